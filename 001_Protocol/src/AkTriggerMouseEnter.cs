@@ -1,0 +1,13 @@
+using UnityEngine;
+
+#pragma warning disable 0169	// Never used method warning.
+
+public class AkTriggerMouseEnter : AkTriggerBase
+{
+	private void OnMouseEnter()
+	{
+		// Mouse callbacks carry no other object; handlers receive null.
+		if( triggerDelegate != null )
+			triggerDelegate( null );
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace Game.UI
+{
+    public class BuildHelper : UnityEngine.MonoBehaviour   
+    {
+        public string param;
+    }
+
+}

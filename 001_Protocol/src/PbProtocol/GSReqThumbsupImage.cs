@@ -1,0 +1,43 @@
+namespace PbProtocol
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GSReqThumbsupImage")]
+  public partial class GSReqThumbsupImage : global::ProtoBuf.IExtensible
+  {
+    /// <summary>
+    /// Needed by protobuf-net when decoding.
+    /// </summary>
+    public GSReqThumbsupImage() {}
+    
+    private ulong _Uid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"Uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    public ulong Uid
+    {
+      get { return _Uid; }
+      set { _Uid = value; }
+    }
+    private int _ImageId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"ImageId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int ImageId
+    {
+      get { return _ImageId; }
+      set { _ImageId = value; }
+    }
+    private int _OpFlag;
+    /// <summary>
+    /// An OpFlag of 0 is not sent, so the receiver sees it the same as an unset flag.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"OpFlag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int OpFlag
+    {
+      get { return _OpFlag; }
+      set { _OpFlag = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

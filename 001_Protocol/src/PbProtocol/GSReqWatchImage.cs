@@ -1,0 +1,35 @@
+namespace PbProtocol
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GSReqWatchImage")]
+  public partial class GSReqWatchImage : global::ProtoBuf.IExtensible
+  {
+    /// <summary>
+    /// Needed by protobuf-net when decoding.
+    /// </summary>
+    public GSReqWatchImage() {}
+    
+    private ulong _Uid;
+    /// <summary>
+    /// Uid and ImageId together pick the image; both omit zero values on the wire.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"Uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    public ulong Uid
+    {
+      get { return _Uid; }
+      set { _Uid = value; }
+    }
+    private int _ImageId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"ImageId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int ImageId
+    {
+      get { return _ImageId; }
+      set { _ImageId = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

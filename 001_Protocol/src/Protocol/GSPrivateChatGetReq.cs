@@ -1,0 +1,222 @@
+using tsf4g_tdr_csharp;
+
+namespace Protocol
+{
+/// <summary>
+/// Request for private messages with a single int32 field, iDummy, so its packed body is always
+/// exactly 4 bytes.
+/// </summary>
+public class GSPrivateChatGetReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface 
+{
+	public GSPrivateChatGetReq()
+	{
+	}
+
+	public static readonly int CLASS_ID = 466;
+	public static readonly uint BASEVERSION = 1;
+	public static readonly uint CURRVERSION = 1;
+
+	public TdrError.ErrorType construct()
+	{
+		return TdrError.ErrorType.TDR_NO_ERROR;
+	}
+	/* the following is pack/unpack/load/save/visualize/construct/destroy/clone/get_size method */
+
+	public TdrError.ErrorType pack(ref byte[] buffer, int size, 
+		ref int usedSize, uint cutVer)
+	{
+		if(null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
+		{
+			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+		}
+
+		// The write buffer comes from TPool and wraps the caller's array with a limit of size
+		// bytes.
+		TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
+		TdrError.ErrorType error = pack(ref destBuf, cutVer);
+		if(TdrError.ErrorType.TDR_NO_ERROR != error)
+		{
+			return error;
+		}
+
+		// buffer and usedSize are only updated on success; on error the caller's values are left
+		// untouched.
+		buffer = destBuf.getBeginPtr();
+		usedSize = destBuf.getUsedSize();
+		return error;
+	}
+
+	public TdrError.ErrorType pack(ref TdrWriteBuf destBuf, uint cutVer)
+	{
+		TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
+
+		// A cutVer of 0, or one above CURRVERSION, is clamped to CURRVERSION. With both versions
+		// at 1, every accepted cutVer ends up as 1.
+		if (0 == cutVer || CURRVERSION < cutVer)
+		{
+			cutVer = CURRVERSION;
+		}
+
+		// This can only fail if BASEVERSION is raised above the clamped cutVer.
+		if (BASEVERSION > cutVer)
+		{
+			return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+		}
+
+		error = destBuf.writeInt32(iDummy);
+		if (TdrError.ErrorType.TDR_NO_ERROR != error)
+		{
+			return error;
+		}
+
+		return error;
+	}
+
+	public TdrError.ErrorType unpack(ref byte[] buffer, int size,
+		ref int usedSize, uint cutVer)
+	{
+		if(null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
+		{
+			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+		}
+
+		TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
+		TdrError.ErrorType error = unpack(ref srcBuf, cutVer);
+		// usedSize is set even when unpack fails, so it reports how many bytes were consumed
+		// before the error.
+		usedSize = srcBuf.getUsedSize();
+		return error;
+	}
+    
+	public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, uint cutVer)
+	{
+		TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
+
+		if (0 == cutVer || CURRVERSION < cutVer)
+		{
+			cutVer = CURRVERSION;
+		}
+
+		if (BASEVERSION > cutVer)
+		{
+			return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+		}
+
+		error = srcBuf.readInt32(ref iDummy);
+		if (TdrError.ErrorType.TDR_NO_ERROR != error)
+		{
+			return error;
+		}
+
+		return error;
+	}
+	
+	public TdrError.ErrorType load(ref byte[] buffer, int size, 
+		ref int usedSize, uint cutVer)
+	{
+		if(null == buffer ||0 == buffer.GetLength(0) || size > buffer.GetLength(0))
+		{
+			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+		}
+
+		TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
+
+		TdrError.ErrorType error = load(ref srcBuf, cutVer);
+		usedSize = srcBuf.getUsedSize();
+		return error;
+    }
+    
+	public TdrError.ErrorType load(ref TdrReadBuf srcBuf, uint cutVer)
+	{
+		// load turns off endian conversion, so it reads the int32 in raw byte order, unlike
+		// unpack.
+		srcBuf.disableEndian();
+
+		TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
+
+		if (0 == cutVer || CURRVERSION < cutVer)
+		{
+			cutVer = CURRVERSION;
+		}
+
+		if (BASEVERSION > cutVer)
+		{
+			return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+		}
+
+		error = srcBuf.readInt32(ref iDummy);
+		if (TdrError.ErrorType.TDR_NO_ERROR != error)
+		{
+			return error;
+		}
+
+		return error;
+	}
+
+    public TdrError.ErrorType visualize(ref string buffer, int indent, char separator)
+    {
+        TdrVisualBuf destBuf = new TdrVisualBuf();
+        TdrError.ErrorType er = visualize(ref destBuf, indent, separator);
+        buffer = destBuf.getVisualBuf();
+        return er;
+    }
+ 
+	public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
+	{
+		TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
+
+		error = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iDummy]", "{0:d}", iDummy);
+		if (TdrError.ErrorType.TDR_NO_ERROR != error)
+		{
+			return error;
+		}
+
+		return error;
+	}
+
+	public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
+	{
+		// Unlike the other entry points, this check does not test buffer for null.
+		if(0 == buffer.GetLength(0) || size > buffer.GetLength(0))
+		{
+			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+		}
+
+		TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
+
+		TdrError.ErrorType error = getSizeInfo(srcBuf, ref sizeInfo);
+		return error;
+	}
+
+	public TdrError.ErrorType getSizeInfo(TdrReadBuf srcBuf, ref uint sizeInfo)
+	{
+		// This message defines no size-info field, so this always returns this error whatever the
+		// input.
+		return TdrError.ErrorType.TDR_ERR_HAVE_NOT_SET_SIZEINFO;
+	}
+
+	/* the above is pack/unpack/load/save/visualize/construct/destroy/clone/get_size method */
+
+	public override int getClassId()
+	{
+		return CLASS_ID;
+	}
+
+	protected override void onRelease()
+	{
+		// This resets the field so a pooled instance starts from zero when it is reused.
+		iDummy = 0;
+	}
+
+	protected override void onUse()
+	{
+	}
+
+	// var define
+
+	public int iDummy = 0; // l:0 h:0 t:0
+
+	public static int usereflection = 0;
+};
+
+}

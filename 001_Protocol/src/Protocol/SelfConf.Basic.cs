@@ -1,0 +1,4 @@
+namespace Protocol
+{
+    using tsf4g_tdr_csharp;
+}

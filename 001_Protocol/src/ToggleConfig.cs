@@ -1,0 +1,47 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// 同ImageConfig，额外可以单独设置三态的sprite
+/// </summary>
+public class ToggleConfig: MonoBehaviour
+{
+    /// <summary>
+    /// Sprite settings for the toggle's disabled, highlighted and pressed states.
+    /// </summary>
+    [HideInInspector]
+    public SpriteConfig disabledSprite;
+    [HideInInspector]
+    public SpriteConfig highlightedSprite;
+    [HideInInspector]
+    public SpriteConfig pressedSprite;
+
+    private Toggle toggle;
+
+    public void Awake()
+    {
+        toggle = gameObject.GetComponent<Toggle>();
+        // All three are replaced with new configs on Awake, whatever was serialized.
+        disabledSprite = new SpriteConfig();
+        highlightedSprite = new SpriteConfig();
+        pressedSprite = new SpriteConfig();
+    }
+
+    public void Reset()
+    {
+        // Only missing configs are created, so existing ones survive a reset.
+        if (disabledSprite == null)
+        {
+            disabledSprite = new SpriteConfig();
+        }
+        if (highlightedSprite == null)
+        {
+            highlightedSprite = new SpriteConfig();
+        }
+        if (pressedSprite == null)
+        {
+            pressedSprite = new SpriteConfig();
+        }
+    }
+
+}
