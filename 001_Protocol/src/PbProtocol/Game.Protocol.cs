@@ -1,6 +1,5 @@
 namespace PbProtocol
 {
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ProtocolBody")]
     public partial class ProtocolBody : global::ProtoBuf.IExtensible
     {
         /// <summary>

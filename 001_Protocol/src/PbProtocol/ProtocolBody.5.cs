@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 namespace PbProtocol {
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ProtocolBody")]
     public partial class ProtocolBody : global::ProtoBuf.IExtensible {
         /// <summary>
         /// Each slot below is an optional protobuf-net member whose wire tag is the ProtoMember

@@ -280,89 +280,14 @@ namespace PbProtocol
 		private PbProtocol.BattleCalcNtf _BattleCalcNtf = null;
 		private PbProtocol.SSNewMailNtf _SSNewMailNtf = null;
 		private PbProtocol.CSSnakeSyncReq _CSSnakeSyncReq = null;
-		private PbProtocol.CSSnakeSyncRes _CSSnakeSyncRes = null;
-		private PbProtocol.MicroInfoNotify _MicroInfoNotify = null;
-		private PbProtocol.CSGetMicroReq _CSGetMicroReq = null;
-		private PbProtocol.CSGetMicroRsp _CSGetMicroRsp = null;
-		private PbProtocol.VoipAccessInfoNtf _VoipAccessInfoNtf = null;
-		private PbProtocol.SmallRoomVoipAccessInfoNtf _SmallRoomVoipAccessInfoNtf = null;
-		private PbProtocol.GSFollowReq _GSFollowReq = null;
-		private PbProtocol.GSFollowRes _GSFollowRes = null;
-		private PbProtocol.GSGetFollowByTimeDescReq _GSGetFollowByTimeDescReq = null;
-		private PbProtocol.GSGetFollowByTimeDescRes _GSGetFollowByTimeDescRes = null;
-		private PbProtocol.GSGetFansByTimeDescReq _GSGetFansByTimeDescReq = null;
-		private PbProtocol.GSGetFansByTimeDescRes _GSGetFansByTimeDescRes = null;
-		private PbProtocol.GSFollowInfoNtf _GSFollowInfoNtf = null;
-		private PbProtocol.SSNewFansNtf _SSNewFansNtf = null;
-		private PbProtocol.UIAction _UIAction = null;
-		private PbProtocol.GSGetOnlineStateReq _GSGetOnlineStateReq = null;
-		private PbProtocol.GSGetOnlineStateRes _GSGetOnlineStateRes = null;
-		private PbProtocol.GSBackLobbyNtf _GSBackLobbyNtf = null;
-		private PbProtocol.GSWatchRelMemberReq _GSWatchRelMemberReq = null;
-		private PbProtocol.GSWatchRelMemberRes _GSWatchRelMemberRes = null;
-		private PbProtocol.GSFlushFeedReq _GSFlushFeedReq = null;
-		private PbProtocol.GSFlushFeedRes _GSFlushFeedRes = null;
-		private PbProtocol.GSGetShareConfReq _GSGetShareConfReq = null;
-		private PbProtocol.GSGetShareConfRes _GSGetShareConfRes = null;
-		private PbProtocol.GSSearchPlayerReq _GSSearchPlayerReq = null;
-		private PbProtocol.GSSearchPlayerRes _GSSearchPlayerRes = null;
-		private PbProtocol.GSInviteReq _GSInviteReq = null;
-		private PbProtocol.GSInviteRes _GSInviteRes = null;
-		private PbProtocol.GSNewTeamReq _GSNewTeamReq = null;
-		private PbProtocol.GSNewTeamRes _GSNewTeamRes = null;
-		private PbProtocol.GSLeaveTeamNtf _GSLeaveTeamNtf = null;
-		private PbProtocol.GSKickTeamNtf _GSKickTeamNtf = null;
-		private PbProtocol.GSJoinTeamNtf _GSJoinTeamNtf = null;
-		private PbProtocol.GSFlushTeamReq _GSFlushTeamReq = null;
-		private PbProtocol.GSFlushTeamRes _GSFlushTeamRes = null;
-		private PbProtocol.GSInviteResultNtf _GSInviteResultNtf = null;
-		private PbProtocol.GSAcceptInviteReq _GSAcceptInviteReq = null;
-		private PbProtocol.GSAcceptInviteRes _GSAcceptInviteRes = null;
-		private PbProtocol.GSInviteNtf _GSInviteNtf = null;
-		private PbProtocol.GSKickMemberNtf _GSKickMemberNtf = null;
-		private PbProtocol.GSPrivateChatSendReq _GSPrivateChatSendReq = null;
-		private PbProtocol.GSPrivateChatSendRes _GSPrivateChatSendRes = null;
-		private PbProtocol.GSChatNtf _GSChatNtf = null;
-		private PbProtocol.GSPrivateChatGetReq _GSPrivateChatGetReq = null;
-		private PbProtocol.GSPrivateChatGetRes _GSPrivateChatGetRes = null;
-		private PbProtocol.GSPrivateChatReadReq _GSPrivateChatReadReq = null;
-		private PbProtocol.GSPrivateChatReadRes _GSPrivateChatReadRes = null;
-		private PbProtocol.BattleTeamReadyNtf _BattleTeamReadyNtf = null;
-		private PbProtocol.BattleTeamMemberReadyNtf _BattleTeamMemberReadyNtf = null;
-		private PbProtocol.GSGetRecentTeamMemberReq _GSGetRecentTeamMemberReq = null;
-		private PbProtocol.GSGetRecentTeamMemberRes _GSGetRecentTeamMemberRes = null;
-		private PbProtocol.GSBoxNtf _GSBoxNtf = null;
-		private PbProtocol.GSGetBoxReq _GSGetBoxReq = null;
-		private PbProtocol.GSGetBoxRes _GSGetBoxRes = null;
-		private PbProtocol.GSStartTimeBoxReq _GSStartTimeBoxReq = null;
-		private PbProtocol.GSStartTimeBoxRes _GSStartTimeBoxRes = null;
-		private PbProtocol.GSOpenTimeBoxReq _GSOpenTimeBoxReq = null;
-		private PbProtocol.GSOpenTimeBoxRes _GSOpenTimeBoxRes = null;
 		/// <summary>
 		/// The follow-for-team-match slots reuse the follow-by-time-desc types. Their payload has
 		/// the same shape as a follow list request and response; only the slot differs.
 		/// </summary>
-		private PbProtocol.GSGetFollowByTimeDescReq _GSGetFollowForTeamMatchReq = null;
-		private PbProtocol.GSGetFollowByTimeDescRes _GSGetFollowForTeamMatchRes = null;
-		private PbProtocol.SSInviteNtf _SSInviteNtf = null;
 		/// <summary>
 		/// The fans-for-chat slots reuse the fans-by-time-desc types, in the same way as the
 		/// team-match follow slots above.
 		/// </summary>
-		private PbProtocol.GSGetFansByTimeDescReq _GSGetFansForChatReq = null;
-		private PbProtocol.GSGetFansByTimeDescRes _GSGetFansForChatRes = null;
-		private PbProtocol.GSGetActivityInfoReq _GSGetActivityInfoReq = null;
-		private PbProtocol.GSGetActivityInfoRes _GSGetActivityInfoRes = null;
-		private PbProtocol.GSActivityInfoNtf _GSActivityInfoNtf = null;
-		private PbProtocol.GSNewPlayerCarnivalNtf _GSNewPlayerCarnivalNtf = null;
-		private PbProtocol.GSSubActivityInfoNtf _GSSubActivityInfoNtf = null;
-		private PbProtocol.GSNewPlayerCarnivalSubNtf _GSNewPlayerCarnivalSubNtf = null;
-		private PbProtocol.GSFirstTopUpNtf _GSFirstTopUpNtf = null;
-		private PbProtocol.GSFirstTopUpSubNtf _GSFirstTopUpSubNtf = null;
-		private PbProtocol.GSFirstTopUpDisplayNtf _GSFirstTopUpDisplayNtf = null;
-		private PbProtocol.GSFirstTopUpClickReq _GSFirstTopUpClickReq = null;
-		private PbProtocol.GSFirstTopUpClickRsp _GSFirstTopUpClickRsp = null;
-		private PbProtocol.GSGetActivityRewardReq _GSGetActivityRewardReq = null;
 		private PbProtocol.GSGetActivityRewardRes _GSGetActivityRewardRes = null;
 		private PbProtocol.GSActivitySortNtf _GSActivitySortNtf = null;
 		private PbProtocol.GSAllActivitySortNtf _GSAllActivitySortNtf = null;
@@ -518,180 +443,43 @@ namespace PbProtocol
 		private PbProtocol.GSGetGuildAwardReq _GSGetGuildAwardReq = null;
 		private PbProtocol.GSGetGuildAwardRes _GSGetGuildAwardRes = null;
 		private PbProtocol.GSGetGuildAwardProgressNtf _GSGetGuildAwardProgressNtf = null;
-		private PbProtocol.CSOvertimeTipsNtf _CSOvertimeTipsNtf = null;
-		private PbProtocol.CSGameItemsIconConfNtf _CSGameItemsIconConfNtf = null;
-		private PbProtocol.CSTeamGotoPosReq _CSTeamGotoPosReq = null;
-		private PbProtocol.CSTeamGotoPosRes _CSTeamGotoPosRes = null;
 		/// <summary>
 		/// This notify slot holds a GSFlushTeamRes, so a pushed team refresh has the same shape as
 		/// the reply to a flush-team request.
 		/// </summary>
-		private PbProtocol.GSFlushTeamRes _GSFlushTeamNtf = null;
-		private PbProtocol.CSSkillDebugInfoNtf _CSSkillDebugInfoNtf = null;
-		private PbProtocol.SSGetFollowEachReq _SSGetFollowEachReq = null;
-		private PbProtocol.SSGetFollowEachRes _SSGetFollowEachRes = null;
-		private PbProtocol.GetForceGuideFinishAwdsReq _GetForceGuideFinishAwdsReq = null;
-		private PbProtocol.GetForceGuideFinishAwdsRsp _GetForceGuideFinishAwdsRsp = null;
-		private PbProtocol.NewerGuideNotify _NewerGuideNotify = null;
-		private PbProtocol.BanFoucusRecommendGuideTodayTips _BanFoucusRecommendGuideTodayTips = null;
-		private PbProtocol.FoucusRecommendGuideNotify _FoucusRecommendGuideNotify = null;
-		private PbProtocol.FocusAllTeamFriendsReq _FocusAllTeamFriendsReq = null;
-		private PbProtocol.FocusAllTeamFriendsRsp _FocusAllTeamFriendsRsp = null;
-		private PbProtocol.EggClickReq _EggClickReq = null;
-		private PbProtocol.EggClickRsp _EggClickRsp = null;
-		private PbProtocol.EggCheck _EggCheck = null;
-		private PbProtocol.EggInfoNtf _EggInfoNtf = null;
         /// <summary>
         /// From here the flower, chat channel, battle item and privacy slots are indented with
         /// spaces rather than tabs. This makes no difference to the declarations.
         /// </summary>
-        private PbProtocol.FlowerSendReq _FlowerSendReq = null;
-        private PbProtocol.FlowerSendRsp _FlowerSendRsp = null;
-        private PbProtocol.FlowerRoleDataReq _FlowerRoleDataReq = null;
-        private PbProtocol.FlowerRoleDataRsp _FlowerRoleDataRsp = null;
-        private PbProtocol.FlowerLogReq _FlowerLogReq = null;
-        private PbProtocol.FlowerLogRsp _FlowerLogRsp = null;
-        private PbProtocol.GSSendFlowerMailNtf _GSSendFlowerMailNtf = null;
-        private PbProtocol.FlowerConfNtf _FlowerConfNtf = null;
-        private PbProtocol.FlowerRoleDataNtf _FlowerRoleDataNtf = null;
-        private PbProtocol.FlowerFeedbackReq _FlowerFeedbackReq = null;
-        private PbProtocol.FlowerFeedbackRsp _FlowerFeedbackRsp = null;
-        private PbProtocol.FlowerFeedbackNtf _FlowerFeedbackNtf = null;
-        private PbProtocol.CSConnChatChannelReq _CSConnChatChannelReq = null;
-		private PbProtocol.CSConnChatChannelRsp _CSConnChatChannelRsp = null;
-		private PbProtocol.SSKeepChatChannelNtf _SSKeepChatChannelNtf = null;
-		private PbProtocol.CSReconnChatChannelNtf _CSReconnChatChannelNtf = null;
-		private PbProtocol.CSSwitchChatChannelReq _CSSwitchChatChannelReq = null;
-		private PbProtocol.CSSwitchChatChannelRsp _CSSwitchChatChannelRsp = null;
-		private PbProtocol.CSChatChannelOverviewReq _CSChatChannelOverviewReq = null;
-		private PbProtocol.CSChatChannelOverviewRsp _CSChatChannelOverviewRsp = null;
-		private PbProtocol.CSChatChannelConnAddrReq _CSChatChannelConnAddrReq = null;
-		private PbProtocol.CSChatChannelConnAddrRsp _CSChatChannelConnAddrRsp = null;
 		/// <summary>
 		/// The SS chat channel slots reuse the CS request and response types. The slot, not the
 		/// type, tells the two routes apart.
 		/// </summary>
-		private PbProtocol.CSConnChatChannelReq _SSConnChatChannelReq = null;
-		private PbProtocol.CSConnChatChannelRsp _SSConnChatChannelRsp = null;
-		private PbProtocol.CSSwitchChatChannelReq _SSSwitchChatChannelReq = null;
-		private PbProtocol.CSSwitchChatChannelRsp _SSSwitchChatChannelRsp = null;
-		private PbProtocol.SSChatChannelMsgNtf _SSChatChannelMsgNtf = null;
-		private PbProtocol.CSActivityGameModeOpenConfNtf _CSActivityGameModeOpenConfNtf = null;
-		private PbProtocol.CSSetShowInPicWallReq _CSSetShowInPicWallReq = null;
-		private PbProtocol.CSSetShowInPicWallRsp _CSSetShowInPicWallRsp = null;
-		private PbProtocol.CSGetPicWallReq _CSGetPicWallReq = null;
-		private PbProtocol.CSGetPicWallRsp _CSGetPicWallRsp = null;
 		/// <summary>
 		/// The SS picture wall slots reuse the CS request and response types, in the same way as
 		/// the chat channel slots above.
 		/// </summary>
-		private PbProtocol.CSGetPicWallReq _SSGetPicWallReq = null;
-		private PbProtocol.CSGetPicWallRsp _SSGetPicWallRsp = null;
-		private PbProtocol.GSChangeRoomTargetNtf _GSChangeRoomTargetNtf = null;
 		/// <summary>
 		/// The GS and SS room-target slots share one type, GSChangeRoomTargetNtf.
 		/// </summary>
-		private PbProtocol.GSChangeRoomTargetNtf _SSChangeRoomTargetNtf = null;
-		private PbProtocol.SendMatchRecordNtf _SendMatchRecordNtf = null;
-		private PbProtocol.CSMatchConfNtf _CSMatchConfNtf = null;
-		private PbProtocol.CSSessionMatchSortNtf _CSSessionMatchSortNtf = null;
-		private PbProtocol.SSNewRecentNtf _SSNewRecentNtf = null;
-        private PbProtocol.CSBattleTeamReadyRes _CSBattleTeamReadyRes = null;
-		private PbProtocol.CSSecretShopItemsNtf _CSSecretShopItemsNtf = null;
-		private PbProtocol.CSSecretShopPurchaseReq _CSSecretShopPurchaseReq = null;
-		private PbProtocol.CSSecretShopPurchaseRsp _CSSecretShopPurchaseRsp = null;
-		private PbProtocol.CSSecretShopRefreshReq _CSSecretShopRefreshReq = null;
-		private PbProtocol.CSSecretShopRefreshRsp _CSSecretShopRefreshRsp = null;
-		private PbProtocol.CSShopBoxPreviewNtf _CSShopBoxPreviewNtf = null;
-		private PbProtocol.CSShopBoxConfNtf _CSShopBoxConfNtf = null;
-		private PbProtocol.CSShopBoxPurchaseReq _CSShopBoxPurchaseReq = null;
-		private PbProtocol.CSShopBoxPurchaseRsp _CSShopBoxPurchaseRsp = null;
-		private PbProtocol.CSShopBoxStatNtf _CSShopBoxStatNtf = null;
-		private PbProtocol.CSHotItemBoxConfNtf _CSHotItemBoxConfNtf = null;
-		private PbProtocol.CSHotItemBoxStatNtf _CSHotItemBoxStatNtf = null;
-		private PbProtocol.CSGetHotItemBoxAwardReq _CSGetHotItemBoxAwardReq = null;
-		private PbProtocol.CSGetHotItemBoxAwardRsp _CSGetHotItemBoxAwardRsp = null;
-		private PbProtocol.CSNoticeMessageNtf _CSNoticeMessageNtf = null;
-		private PbProtocol.SSNoticeMessageNtf _SSNoticeMessageNtf = null;
-		private PbProtocol.CSTPayRefreshReq _CSTPayRefreshReq = null;
-		private PbProtocol.CSTPayRefreshRsp _CSTPayRefreshRsp = null;
-		private PbProtocol.CSPointsShopConfNtf _CSPointsShopConfNtf = null;
-		private PbProtocol.CSGameMoneyExchangeReq _CSGameMoneyExchangeReq = null;
-		private PbProtocol.CSGameMoneyExchangeRsp _CSGameMoneyExchangeRsp = null;
-		private PbProtocol.SSPayForMonthlyCardSuccNtf _SSPayForMonthlyCardSuccNtf = null;
-		private PbProtocol.CSRecvMonthlyCardDailyAwardReq _CSRecvMonthlyCardDailyAwardReq = null;
-		private PbProtocol.CSRecvMonthlyCardPayAwardReq _CSRecvMonthlyCardPayAwardReq = null;
-		private PbProtocol.CSRecvMonthlyCardDailyAwardRes _CSRecvMonthlyCardDailyAwardRes = null;
-		private PbProtocol.CSRecvMonthlyCardPayAwardRes _CSRecvMonthlyCardPayAwardRes = null;
-		private PbProtocol.CSMonthlyCardAwardInfoNtf _CSMonthlyCardAwardInfoNtf = null;
-		private PbProtocol.SSGameShareNtf _SSGameShareNtf = null;
-		private PbProtocol.NewFansMailNtf _NewFansMailNtf = null;
-		private PbProtocol.CSPlayerReportReq _CSPlayerReportReq = null;
-		private PbProtocol.CSPlayerReportRsp _CSPlayerReportRsp = null;
-		private PbProtocol.CSGuildWishNtf _CSGuildWishNtf = null;
-		private PbProtocol.CSSendGuildWishReq _CSSendGuildWishReq = null;
-		private PbProtocol.CSSendGuildWishRsp _CSSendGuildWishRsp = null;
-		private PbProtocol.CSReadGuildDonateNtf _CSReadGuildDonateNtf = null;
-		private PbProtocol.CSDonateGuildWishReq _CSDonateGuildWishReq = null;
-		private PbProtocol.CSDonateGuildWishRsp _CSDonateGuildWishRsp = null;
-		private PbProtocol.CSGuildWishItemNtf _CSGuildWishItemNtf = null;
 		/// <summary>
 		/// The SS guild wish slots from here mirror the CS ones above, type for type.
 		/// </summary>
-		private PbProtocol.CSGuildWishNtf _SSGuildWishNtf = null;
-		private PbProtocol.CSSendGuildWishReq _SSSendGuildWishReq = null;
-		private PbProtocol.CSSendGuildWishRsp _SSSendGuildWishRsp = null;
-		private PbProtocol.CSReadGuildDonateNtf _SSReadGuildDonateNtf = null;
-		private PbProtocol.CSDonateGuildWishReq _SSDonateGuildWishReq = null;
-		private PbProtocol.CSDonateGuildWishRsp _SSDonateGuildWishRsp = null;
-		private PbProtocol.SSOnGuildActChgNtf _SSOnGuildActChgNtf = null;
 		/// <summary>
 		/// The receive-donate slot also uses CSDonateGuildWishRsp, so three slots hold that one
 		/// type: the CS and SS donate responses and this one.
 		/// </summary>
-		private PbProtocol.CSDonateGuildWishRsp _SSReceiveGuildWishDonateRsp = null;
-		private PbProtocol.CSGetMCInfoReq _CSGetMCInfoReq = null;
-		private PbProtocol.CSGetMCInfoRes _CSGetMCInfoRes = null;
-		private PbProtocol.CSItemsPackageConfNtf _CSItemsPackageConfNtf = null;
-		private PbProtocol.CSOpenItemsPackageReq _CSOpenItemsPackageReq = null;
-		private PbProtocol.CSOpenItemsPackageRsp _CSOpenItemsPackageRsp = null;
         /// <summary>
         /// The CS and SS battle item slots drop the prefix from their types. The two use-item
         /// request slots share UseBattleItemReq, and the two response slots share UseBattleItemRsp.
         /// </summary>
-        private PbProtocol.BattleItemConfNtf _CSBattleItemConfNtf = null;
-        private PbProtocol.UseBattleItemReq _CSUseBattleItemReq = null;
-        private PbProtocol.UseBattleItemRsp _CSUseBattleItemRsp = null;
-        private PbProtocol.UseBattleItemReq _SSUseBattleItemReq = null;
-        private PbProtocol.UseBattleItemRsp _SSUseBattleItemRsp = null;
-        private PbProtocol.CSExchangeSliceReq _CSExchangeSliceReq = null;
-        private PbProtocol.CSExchangeSliceRsp _CSExchangeSliceRsp = null;
-        private PbProtocol.CSTeamInvitePushReq _CSTeamInvitePushReq = null;
-        private PbProtocol.CSTeamInvitePushRsp _CSTeamInvitePushRsp = null;
         /// <summary>
         /// The type MonthCardCloseRewardNtf has no CS prefix, while the field has one.
         /// </summary>
-        private PbProtocol.MonthCardCloseRewardNtf _CSMonthCardCloseRewardNtf = null;
-        private PbProtocol.CSReadPrivacyPolicyReq _CSReadPrivacyPolicyReq = null;
-        private PbProtocol.CSReadPrivacyPolicyRsp _CSReadPrivacyPolicyRsp = null;
-        private PbProtocol.CSReadParentNotifyReq _CSReadParentNotifyReq = null;
-        private PbProtocol.CSReadParentNotifyRsp _CSReadParentNotifyRsp = null;
-        private PbProtocol.CSReadPrivacyTermReq _CSReadPrivacyTermReq = null;
-        private PbProtocol.CSReadPrivacyTermRsp _CSReadPrivacyTermRsp = null;
-        private PbProtocol.CSReadAdvertisingConsentReq _CSReadAdvertisingConsentReq = null;
-        private PbProtocol.CSReadAdvertisingConsentRsp _CSReadAdvertisingConsentRsp = null;
-        private PbProtocol.CSReportPlayerAdDataReq _CSReportPlayerAdDataReq = null;
-        private PbProtocol.CSReportPlayerAdDataRsp _CSReportPlayerAdDataRsp = null;
         /// <summary>
         /// "Vedio" is spelled this way in the type names, so the field names keep the same
         /// spelling.
         /// </summary>
-        private PbProtocol.CSReceiveProgressiveVedioRewardReq _CSReceiveProgressiveVedioRewardReq = null;
-        private PbProtocol.CSReceiveProgressiveVedioRewardRsp _CSReceiveProgressiveVedioRewardRsp = null;
-        private PbProtocol.InterstitialConfNtf _InterstitialConfNtf = null;
-        private PbProtocol.ProgressiveVedioRewardNtf _ProgressiveVedioRewardNtf = null;
-        private PbProtocol.RebornPayConfNtf _RebornPayConfNtf = null;
-        private PbProtocol.PayStatusNtf _PayStatusNtf = null;
 
 		/// <summary>
 		/// This is the storage behind ProtoBuf.IExtensible. protobuf-net keeps fields here that it
