@@ -6,7 +6,7 @@ namespace Protocol
 /// Batch notice carrying up to 32 level records; bMore flags further batches and bReset flags a
 /// reset, as their comments state.
 /// </summary>
-public class CSLevelConfNtf : WTdrObject, IPackable, IUnpackable
+public class CSLevelConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
 {
 
     /// <summary>

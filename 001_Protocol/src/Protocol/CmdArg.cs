@@ -4,7 +4,6 @@ using System.Collections.Generic;
 namespace Protocol
 {
     using tsf4g_tdr_csharp;
-    using tsf4g_tdr_def;
     using tsf4g_tdr_define;
     using UINT = System.UInt32;
 

@@ -11,7 +11,7 @@ namespace Protocol
 /// Flower settings list: a count byte followed by up to 30 FlowerConf entries in the TDR wire
 /// layout.
 /// </summary>
-public class FlowerConfNtf : WTdrObject, IPackable, IUnpackable
+public class FlowerConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
 {
 	public FlowerConfNtf()
 	{

@@ -11,7 +11,7 @@ namespace Protocol
 /// Flower send and receive totals, each followed by a counted history of at most 30 entries, in the
 /// TDR wire layout.
 /// </summary>
-public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable
+public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
 {
 	public FlowerLogRsp()
 	{

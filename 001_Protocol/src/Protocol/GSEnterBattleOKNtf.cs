@@ -6,7 +6,7 @@ namespace Protocol
 	// BASE: 	1
 	// CURR: 	1
 	// Desc: 	 进入单挑成功通知
-	public class GSEnterBattleOKNtf : WTdrObject, IPackable, IUnpackable
+	public class GSEnterBattleOKNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
 	{
 		// 目前没有字段
 		public int iDummy;

@@ -1,6 +1,5 @@
 using System;
 using tsf4g_tdr_csharp;
-using TPPackage;
 
 
 namespace Protocol

@@ -6,7 +6,7 @@ namespace Protocol
 	// BASE: 	1
 	// CURR: 	1
 	// Desc: 	单挑杯最高积分
-	public class GSHiScoreReq : WTdrObject, IPackable, IUnpackable
+	public class GSHiScoreReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
 	{
 		// 趣钢币
 		public int iCurScore;

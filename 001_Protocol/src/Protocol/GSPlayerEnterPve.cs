@@ -1,5 +1,4 @@
 using tsf4g_tdr_csharp;
-using ApolloFormulaProtocol;
 
 namespace Protocol {
 public class GSPlayerEnterPve: WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface

@@ -1,6 +1,5 @@
 using Protocol;
 using tsf4g_tdr_csharp;
-using UnityEngine;
 
 namespace Protocol
 {

@@ -5,7 +5,7 @@ namespace Protocol
 /// Notice carrying up to 32 interstitial-ad settings. The count goes on the wire first and only
 /// that many entries follow it, so the writer and the reader must agree on the element layout.
 /// </summary>
-public class InterstitialConfNtf: WTdrObject, IPackable, IUnpackable{
+public class InterstitialConfNtf: WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface{
 
     /// <summary>
     /// Wire count of valid entries in astArray. pack and unpack reject values outside 0..32, and

@@ -3,8 +3,6 @@ using System;
 namespace Protocol
 {
 	using tsf4g_tdr_csharp;
-	using tsf4g_tdr_def;
-	using tsf4g_tdr_define;
 	using CHAR = System.SByte;
 	using INT = System.Int32;
 	using UINT = System.UInt32;

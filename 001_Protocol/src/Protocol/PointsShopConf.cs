@@ -1,5 +1,4 @@
 using System;
-using ProtocolEncrypt;
 using tsf4g_tdr_csharp;
 namespace Protocol {
 /// <summary>

@@ -5,7 +5,7 @@ namespace Protocol
 /// Notice of staged video rewards, with the number already claimed. Its layout is the reward list
 /// followed by one int32.
 /// </summary>
-public class ProgressiveVedioRewardNtf: WTdrObject, IPackable, IUnpackable{
+public class ProgressiveVedioRewardNtf: WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface{
 
     /// <summary>
     /// Taken from the pool at construction. onRelease returns it and sets it to null, and onUse

@@ -1,4 +1,3 @@
-using UnityEngine;
 using tsf4g_tdr_csharp;
 
 #pragma warning disable 219

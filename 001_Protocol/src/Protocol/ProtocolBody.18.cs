@@ -1,6 +1,5 @@
 using System;
 using tsf4g_tdr_csharp;
-using ss;
 namespace Protocol
 {
     public partial class ProtocolBody : WTdrObject

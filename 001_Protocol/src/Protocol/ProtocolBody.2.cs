@@ -2,7 +2,6 @@ namespace Protocol
 {
     using System.Collections.Generic;
     using tsf4g_tdr_csharp;
-    using UnityEngine;
 
     public partial class ProtocolBody : WTdrObject
     {

@@ -2,7 +2,6 @@ using tsf4g_tdr_csharp;
 using System.Runtime.InteropServices;
 
 namespace Protocol {
-[StructLayout(LayoutKind.Explicit)]
 public partial class ProtocolBody : WTdrObject {
 
 	/// <summary>

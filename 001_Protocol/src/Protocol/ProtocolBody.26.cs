@@ -6,7 +6,6 @@ using tsf4g_tdr_csharp;
 
 namespace Protocol
 {
-    [StructLayout(LayoutKind.Explicit)]
     public partial class ProtocolBody : WTdrObject
     {
         private static TdrError.ErrorType construct_stGSKickTeamNtf( ProtocolBody obj )

@@ -1,6 +1,5 @@
 namespace Protocol
 {
-    using Protocol.DataProto;
     using tsf4g_tdr_csharp;
 
     public partial class ProtocolBody : WTdrObject

@@ -6,7 +6,6 @@ namespace Protocol
 	using tsf4g_tdr_csharp;
 
 	/// 身体
-	[StructLayout(LayoutKind.Explicit)]
 	public partial class ProtocolBody : WTdrObject
 	{
 		/// <summary>

@@ -2,7 +2,6 @@ using tsf4g_tdr_csharp;
 using System.Runtime.InteropServices;
 
 namespace Protocol {
-	[StructLayout(LayoutKind.Explicit)]
 	public unsafe partial class ProtocolBody : WTdrObject {
         /// <summary>
         /// Writes the stCSShopBoxPurchaseReq member of the union into destBuf. Every pack_ helper

@@ -2,7 +2,6 @@ namespace Protocol {
 using System.Runtime.InteropServices;
 using tsf4g_tdr_csharp;
 
-    [StructLayout(LayoutKind.Explicit)]
     public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject {
         /// <summary>
         /// Each loader follows one rule: it fills the payload field for its own message kind and

@@ -1,6 +1,5 @@
 namespace Protocol
 {
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
     public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
     {
         /// <summary>

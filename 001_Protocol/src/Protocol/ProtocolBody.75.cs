@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 namespace Protocol
 {
-	[StructLayout(LayoutKind.Explicit)]
 	public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 	{
 		/// <summary>

@@ -3,7 +3,6 @@ using tsf4g_tdr_csharp;
 
 namespace Protocol
 {
-  [StructLayout(LayoutKind.Explicit)]
   public partial class ProtocolBody : WTdrObject
 	{
     #region Visualize 函数实现

@@ -1,4 +1,3 @@
-using ProtocolInterface;
 using tsf4g_tdr_csharp;
 namespace Protocol
 {

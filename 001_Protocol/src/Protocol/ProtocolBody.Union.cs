@@ -4,7 +4,6 @@ using ProtocolDef = global::CS.PROTOCOL;
 
 namespace Protocol
 {
-    [StructLayout(LayoutKind.Explicit)]
     public partial class ProtocolBody : WTdrObject
     {
         /// <summary>

@@ -3,7 +3,6 @@ using tsf4g_tdr_csharp;
 
 
 namespace Protocol{
-	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
 	public partial class ProtocolBody : WTdrObject
 	{
         /// <summary>

@@ -5,7 +5,7 @@ namespace Protocol
 /// Notice carrying up to 64 paid-revive settings. It is written as an int32 count followed by that
 /// many entries.
 /// </summary>
-public class RebornPayConfNtf: WTdrObject, IPackable, IUnpackable{
+public class RebornPayConfNtf: WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface{
 
     /// <summary>
     /// Count of valid entries. pack and unpack reject values outside 0..64, and slots past it are

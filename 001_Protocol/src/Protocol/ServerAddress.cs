@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using tsf4g_tdr_csharp;
-using tsf4g_tdr_reflect;
 
 namespace Protocol
 {

@@ -1,7 +1,6 @@
 using Protocol;
 using System.Collections.Generic;
 using tsf4g_tdr_csharp;
-using UnityEngine;
 
 namespace Protocol
 {

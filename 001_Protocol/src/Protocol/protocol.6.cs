@@ -8,7 +8,7 @@ namespace Protocol
 	/// Notice carrying total and unread mail counts for up to 20 mail types. Both arrays share the
 	/// single count iMailTypeCount, so entry i of each refers to the same mail type.
 	/// </summary>
-	public class GSMailCountNtf:WTdrObject,IPackable,IUnpackable
+	public class GSMailCountNtf:WTdrObject,IPackable,IUnpackable,tsf4g_csharp_interface
 	{
 		//userreflection
 		public static int usereflection = 0;
@@ -444,7 +444,7 @@ namespace Protocol
 	/// Notice delivering up to 30 fetched mails and up to 30 deleted mail IDs, plus the
 	/// full-mailbox, paging-direction and end-of-list flags.
 	/// </summary>
-	public class GSMailNtf:WTdrObject,IPackable,IUnpackable
+	public class GSMailNtf:WTdrObject,IPackable,IUnpackable,tsf4g_csharp_interface
 	{
 		//userreflection
 		public static int usereflection = 0;

@@ -124,7 +124,7 @@ namespace tsf4g_tdr_csharp {
             fromPool = true;
         }
 
-        public static WTdrObject Get<T>(int classId) where T : WTdrObject, new() {
+        public static T Get<T>(int classId) where T : WTdrObject, new() {
             List<WTdrObject> pool = cacheObjects[classId];
 
             if (cacheObjects[classId] == null) {
@@ -151,7 +151,7 @@ namespace tsf4g_tdr_csharp {
             WTdrObject obj = pool[pool.Count - 1];
             pool.RemoveAt(pool.Count - 1);
             obj.use();
-            return obj;
+            return (T)obj;
         }
 
         public static void Release(WTdrObject obj) {
