@@ -13,7 +13,7 @@ using KeraLua;
 using uLuaInterface;
 using LuaFunction = uLuaInterface.LuaFunction;
 
-public class LuaScriptMgr
+public partial class LuaScriptMgr
 {
     /// <summary>What one Lua state (with its coroutines) keeps on the C# side.</summary>
     class State
