@@ -80,6 +80,7 @@ namespace Apollo
         public const int LengthError            = 5;     //请求串长度错误
         public const int Unknown                = 6;     //未知结果
         public const int Empty                  = 7;     //无结果
+        public const int None = -1, Failed = Error, RecoredNULL = 8, CanceledByUser = UserCancel, AuthCancel = 28, AccessTokenInvalid = TokenInvalid, RefreshTokenInvalid = 29, ValueInvalid = 30, VerifyIdCardFailed = NeedRealNameAuth;
         
         public const int PlatformNotInstall     = 10;    //未安装特定平台
         public const int PlatformNotSupportApi  = 11;    //当前平台未提供该功能

@@ -1,4 +1,3 @@
-using Apollo.ApolloInternalMisc;
 
 namespace Apollo
 {
