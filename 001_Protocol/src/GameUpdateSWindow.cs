@@ -188,7 +188,7 @@ public class GameUpdateSWindow : Window
         }
 
         // The update starts once more than 0.1 s has passed and the manager is idle.
-        if (beginUpdateTimer > 0.1f && dolphinMgr.updateStage == DolphinManager.UpdateStage.Idle)
+        if (beginUpdateTimer > 0.1f && dolphinMgr.updateStage == DolphinManager.UpdateStage.None)
         {
             dolphinMgr.StartUpdate();
         }

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 using Apollo;
 
 namespace GCloud
@@ -155,7 +154,7 @@ namespace GCloud
         /// <returns>true成功，false不成功</returns>
         public bool IsSuccess()
         {
-            return this.ErrorCode == GCloud.ErrorCode.Success;
+            return this.ErrorCode == ErrorCode.Success;
         }
 
         public override void WriteTo(Apollo.ApolloBufferWriter write)
@@ -453,7 +452,7 @@ namespace GCloud
         /// <summary>
         /// 用于日志设置
         /// </summary>
-        public abstract void SetLogger(LogPriority pri, LogHandler callback);
+        public abstract void SetLogger(LogPriority pri, LogHandler callback = null);
 
 
         public abstract Result Initialize(InitializeInfo initInfo);

@@ -1,0 +1,125 @@
+// Stand-in for the GCloud Dolphin update service (DolphinFactory, DolphinMgrInterface, version and
+// init info, callback interface). There is no update server: a started service reports, on its next
+// drive, that the newest version is the one set in the environment variable DOLPHIN_REMOTE_VERSION
+// (default "0.0.0"), i.e. no new version, and then reports success.
+using System;
+
+namespace GCloud.Dolphin
+{
+    public enum UpdateInitType { UpdateInitType_OnlyProgram = 0, UpdateInitType_OnlySource = 1, UpdateInitType_All = 2 }
+
+    public enum StringInitType { Chinese = 0, English = 1 }
+
+    public enum MessageBoxType { Ok = 0, YesNo = 1 }
+
+    public enum ErrorCode : uint
+    {
+        QCOM_DLPHN_TASK_IDX_OUT_OF_RANGE = 0x1001,
+        QCOM_DLPHN_TASK_NOT_INITED = 0x1002,
+        QCOM_DLPHN_VER_INDEX_OUT_OF_RANGE = 0x1003,
+    }
+
+    public class UpdateInitInfo
+    {
+        public UpdateInitType updateInitType;
+        public string gameUpdateUrl;
+        public uint updateChannelId;
+        public bool grayUpdate;
+    }
+
+    public class NewVersionInfo
+    {
+        public string versionStr;
+        public bool isCurrentNewest;
+        public bool isForce;
+        public ulong needDownloadSize;
+        public int updateType;
+        public string userDefineStr;
+    }
+
+    public interface DolphinCallBackInterface
+    {
+        void OnNoticeNewVersionInfo(NewVersionInfo newVersionInfo);
+        void OnNoticeInstallApk(string apkPath);
+        void OnNoticeFirstExtractSuccess();
+        void OnNoticeChangeSourceVersion(string newVersionStr);
+        void OnNoticeServerCfgInfo(string config);
+        void OnNoticeUpdateSuccess();
+        void OnUpdateMessageBoxInfo(string msg, MessageBoxType msgBoxType, bool isError, uint errorCode);
+        void OnUpdateProgressInfo(string msg, uint nowSize, uint totalSize, bool isDownloading);
+    }
+
+    public class DolphinUpdateData { }
+
+    public class DolphinProgramUpdateData : DolphinUpdateData { }
+
+    public class DolphinSourceUpdateData : DolphinUpdateData { }
+
+    public class DolphinFactory
+    {
+        public DolphinMgrInterface CreateDolphinMgr(DolphinCallBackInterface callback, DolphinUpdateData updateData)
+        {
+            return new DolphinMgrInterface(callback);
+        }
+    }
+
+    public class DolphinMgrInterface
+    {
+        private readonly DolphinCallBackInterface callback;
+        private UpdateInitInfo initInfo;
+        private bool running;
+        private bool reported;
+
+        public DolphinMgrInterface(DolphinCallBackInterface callback)
+        {
+            this.callback = callback;
+        }
+
+        public bool InitUpdateMgr(UpdateInitInfo info, bool needFirstExtract, StringInitType stringType)
+        {
+            initInfo = info;
+            return info != null;
+        }
+
+        public bool StartUpdateService()
+        {
+            running = initInfo != null;
+            reported = false;
+            return running;
+        }
+
+        public void DriveUpdateService()
+        {
+            if (!running || reported)
+                return;
+            reported = true;
+            NewVersionInfo v = new NewVersionInfo();
+            v.versionStr = Environment.GetEnvironmentVariable("DOLPHIN_REMOTE_VERSION") ?? "0.0.0";
+            v.isCurrentNewest = true;
+            v.userDefineStr = string.Empty;
+            callback.OnNoticeNewVersionInfo(v);
+            if (running)
+                callback.OnNoticeUpdateSuccess();
+        }
+
+        public void Continue()
+        {
+        }
+
+        public uint GetCurrentDownSpeed()
+        {
+            return 0;
+        }
+
+        public void StopUpdateService()
+        {
+            running = false;
+        }
+
+        public void UninitUpdateMgr()
+        {
+            running = false;
+            initInfo = null;
+        }
+    }
+}
