@@ -1877,7 +1877,7 @@ public class GameNetHandler : BaseNetHandler
     {
         if (pkg.CSHead.Result == 0)
         {
-            PbProtocol.ActiveSkinNtf notify = pkg.ProtocolBody.AcitveSkinNtf;
+            PbProtocol.AcitveSkinNtf notify = pkg.ProtocolBody.AcitveSkinNtf;
             Manager.Get<ActivityManager>().UpdateActSkinData(notify);
             Manager.Get<EventManager>().Dispatch((int)GlobalEvent.NTF_GS_CLIENT_ACTIVITY_SKIN_NTF);
         }
