@@ -1,7 +1,12 @@
 // Stand-in for the TDR C# runtime (namespace tsf4g_tdr_csharp): the pooled base of every generated message class
 // (TPool hands objects out with use() and takes them back with release()).
+using System.Runtime.InteropServices;
+
 namespace tsf4g_tdr_csharp
 {
+    // sequential, so the explicit-layout unions derived from it (ProtocolBody, AttrData) load: the runtime refuses an
+    // explicit-layout class over an auto-layout base
+    [StructLayout(LayoutKind.Sequential)]
     public class WTdrObject
     {
         public virtual int getClassId()

@@ -1035,7 +1035,40 @@ namespace Protocol
         /// width. Any code that narrows an id to a smaller integer would truncate the CBH_ values
         /// and this one.
         /// </summary>
-        MSG_Max = 99999
+        MSG_Max = 99999,
+
+        // the names the battle handlers register under, each the selector of the body its handler reads
+        BATTLE_Ntf_BattleEnd = 8015,
+        BATTLE_Ntf_BattleEndFlag = 8038,
+        BATTLE_Ntf_ClearBattle = 8024,
+        BATTLE_Ntf_MicroInfo = 8027,
+        BATTLE_Ntf_Snake_Info = 8138,
+        BATTLE_Ntf_Snake_Move = 8141,
+        CS_Ack_BtlEnd = 8015,
+        CS_Ack_BtlSignalSend = 6002,
+        CS_Ack_GSDebugMsg = 8120,
+        CS_Ack_LockStepFrameData = 8400,
+        CS_Ack_LockStepGameConfigure = 8404,
+        CS_Ack_LockStepSnakeBaseInfo = 8402,
+        CS_Ack_MicroInfo = 8027,
+        CS_Ack_SmallRoomVoipAccessInfo = 8049,
+        CS_Ntf_BtlKill_Feedback = 8029,
+        CS_Ntf_BtlSignalRev = 6002,
+        CS_Ntf_BtlSnakeSkill = 8139,
+        CS_Ntf_HeartBeat = 119,
+        CS_Ntf_NewPlayerJoin = 8180,
+        CS_Ntf_OptimizeGuide = 187,
+        CS_Ntf_TeammatePosition = 8216,
+        CS_Ntf_ZombieCandidate_Open = 8205,
+        CS_Ntf_ZombieCount = 8128,
+        CS_Ntf_ZombieCountDown = 8124,
+        CS_Ntf_ZombieElite = 8127,
+        CS_Ntf_ZombieSkillNtfToZombie = 8143,
+        CS_Req_BtlEndGMCommand = 8405,
+        CS_Req_VoipAccessInfo = 8028,
+        GS_Ntf_SnakeSimpleInfo = 6007,
+        GW_SS_NotifyClientConfInfo = 117,
+        WD_SS_Notify_NewCameraSet = 8021,
 
     };
 
