@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Zalvolio;
 using Protocol;
 using PbProtocol;
+using GradeConfEntry = PbProtocol.GradeConfEntry;
 using UnityEngine;
 
 public class ClientSwitchManager 

@@ -3,6 +3,7 @@ using System;
 using Zalvolio;
 using PbProtocol;
 using Protocol;
+using GSKickOffNtf = PbProtocol.GSKickOffNtf;
 using Network;
 
 public static class KickOffBehave

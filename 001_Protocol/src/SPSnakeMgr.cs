@@ -6,6 +6,8 @@ using Profile;
 using PbProtocol;
 using OblaRex;
 using Protocol;
+using KillReflectionArray = Protocol.KillReflectionArray;
+using SnakeBattleRankInfoNtf = Protocol.SnakeBattleRankInfoNtf;
 
 
 public class SPSnakeMgr

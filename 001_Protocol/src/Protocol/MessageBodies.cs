@@ -14,7 +14,7 @@ namespace Protocol
 
     public class ActiveSkinEquipRsp : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 55;
+        public static readonly int CLASS_ID = 772;
 
         public override int getClassId()
         {
@@ -24,7 +24,7 @@ namespace Protocol
 
     public class ActivityGameModeOpenConf : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 56;
+        public static readonly int CLASS_ID = 773;
 
         public override int getClassId()
         {
@@ -34,7 +34,7 @@ namespace Protocol
 
     public class AddScoreTips : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 57;
+        public static readonly int CLASS_ID = 777;
 
         public override int getClassId()
         {
@@ -44,7 +44,7 @@ namespace Protocol
 
     public class AttrItem : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 58;
+        public static readonly int CLASS_ID = 778;
 
         public override int getClassId()
         {
@@ -95,16 +95,6 @@ namespace Protocol
     public class BattleItemConfNtf : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 72;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class BattleSignalReq : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 85;
 
         public override int getClassId()
         {
@@ -184,7 +174,7 @@ namespace Protocol
 
     public class CSAllAchiveSimpleInfo : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 98;
+        public static readonly int CLASS_ID = 779;
 
         public override int getClassId()
         {
@@ -194,7 +184,7 @@ namespace Protocol
 
     public class CSAttrItemFirstGetNtf : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 99;
+        public static readonly int CLASS_ID = 780;
 
         public override int getClassId()
         {
@@ -324,7 +314,7 @@ namespace Protocol
 
     public class CSGetHotItemBoxAwardRsp : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 154;
+        public static readonly int CLASS_ID = 781;
 
         public override int getClassId()
         {
@@ -334,7 +324,7 @@ namespace Protocol
 
     public class CSGetMCInfoReq : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 155;
+        public static readonly int CLASS_ID = 782;
 
         public override int getClassId()
         {
@@ -344,7 +334,7 @@ namespace Protocol
 
     public class CSGetMCInfoRes : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 156;
+        public static readonly int CLASS_ID = 788;
 
         public override int getClassId()
         {
@@ -434,7 +424,7 @@ namespace Protocol
 
     public class CSGuildGetApplyListReq : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 189;
+        public static readonly int CLASS_ID = 789;
 
         public override int getClassId()
         {
@@ -644,7 +634,7 @@ namespace Protocol
 
     public class CSGuildRejectRes : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 239;
+        public static readonly int CLASS_ID = 790;
 
         public override int getClassId()
         {
@@ -654,7 +644,7 @@ namespace Protocol
 
     public class CSGuildWishItemNtf : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 245;
+        public static readonly int CLASS_ID = 795;
 
         public override int getClassId()
         {
@@ -664,7 +654,7 @@ namespace Protocol
 
     public class CSHotItemBoxConfNtf : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 246;
+        public static readonly int CLASS_ID = 796;
 
         public override int getClassId()
         {
@@ -992,16 +982,6 @@ namespace Protocol
         }
     }
 
-    public class CSStartObserveReq : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 356;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class CSStopObserveRsp : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 357;
@@ -1092,16 +1072,6 @@ namespace Protocol
         }
     }
 
-    public class CSTermObserveNtf : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 374;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class CSZombieModeOverviewNtf : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 380;
@@ -1172,16 +1142,6 @@ namespace Protocol
         }
     }
 
-    public class FoodPositionInfoElem : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 420;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class FoucusRecommendGuideNotify : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 421;
@@ -1204,7 +1164,7 @@ namespace Protocol
 
     public class FreqLimit : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 423;
+        public static readonly int CLASS_ID = 797;
 
         public override int getClassId()
         {
@@ -1274,7 +1234,7 @@ namespace Protocol
 
     public class GSGetNewbieReq : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 446;
+        public static readonly int CLASS_ID = 798;
 
         public override int getClassId()
         {
@@ -1284,7 +1244,7 @@ namespace Protocol
 
     public class GSGetNewbieRes : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 447;
+        public static readonly int CLASS_ID = 825;
 
         public override int getClassId()
         {
@@ -1294,7 +1254,7 @@ namespace Protocol
 
     public class GSGetRankRes : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 448;
+        public static readonly int CLASS_ID = 826;
 
         public override int getClassId()
         {
@@ -1774,7 +1734,7 @@ namespace Protocol
 
     public class GSSetLocationRes : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 587;
+        public static readonly int CLASS_ID = 827;
 
         public override int getClassId()
         {
@@ -1904,7 +1864,7 @@ namespace Protocol
 
     public class GradeChange : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 628;
+        public static readonly int CLASS_ID = 831;
 
         public override int getClassId()
         {
@@ -1914,7 +1874,7 @@ namespace Protocol
 
     public class GradeConfEntry : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 629;
+        public static readonly int CLASS_ID = 832;
 
         public override int getClassId()
         {
@@ -1942,29 +1902,9 @@ namespace Protocol
         }
     }
 
-    public class KillReflectionArray : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 643;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class LevelChange : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 648;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class MicroInfoNotify : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 657;
+        public static readonly int CLASS_ID = 835;
 
         public override int getClassId()
         {
@@ -1994,17 +1934,7 @@ namespace Protocol
 
     public class NewerGuideNotify : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 663;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class NormalFoodPositionInfoElem : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 664;
+        public static readonly int CLASS_ID = 836;
 
         public override int getClassId()
         {
@@ -2014,7 +1944,7 @@ namespace Protocol
 
     public class NoticeMsg : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 665;
+        public static readonly int CLASS_ID = 838;
 
         public override int getClassId()
         {
@@ -2044,7 +1974,7 @@ namespace Protocol
 
     public class RouteMgrCfg : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 686;
+        public static readonly int CLASS_ID = 839;
 
         public override int getClassId()
         {
@@ -2054,7 +1984,7 @@ namespace Protocol
 
     public class SSBattleLoadNtf : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 687;
+        public static readonly int CLASS_ID = 840;
 
         public override int getClassId()
         {
@@ -2292,26 +2222,6 @@ namespace Protocol
         }
     }
 
-    public class SnakeAccelerateReq : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 724;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class SnakeBattleRankInfoNtf : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 725;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class SnakeBodyInfoNew : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 726;
@@ -2332,39 +2242,9 @@ namespace Protocol
         }
     }
 
-    public class SnakeHeadPosElemNtf : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 731;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class SnakeMoveElemNtf : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 732;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class SnakeMoveFrameNtf : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 733;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class SnakeMoveReq : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 739;
 
         public override int getClassId()
         {
@@ -2392,29 +2272,9 @@ namespace Protocol
         }
     }
 
-    public class SnakeSkillReq : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 745;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class SnakeSkillRsp : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 748;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class SubActivityCounterData : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 749;
+        public static readonly int CLASS_ID = 845;
 
         public override int getClassId()
         {
@@ -2461,16 +2321,6 @@ namespace Protocol
             return CLASS_ID;
         }
     }
-    public class FrameData : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 760;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class DelSnakeIndex : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 761;
@@ -2481,23 +2331,4 @@ namespace Protocol
         }
     }
 
-    public class SnakeHeadPosElem : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 762;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class FoodDelElem : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 771;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
 }

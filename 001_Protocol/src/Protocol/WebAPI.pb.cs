@@ -12,7 +12,7 @@ namespace Protocol
         /// <summary>
         /// Identifier returned by getClassId for this message type.
         /// </summary>
-        public static readonly int CLASS_ID = 0x1ea;
+        public static readonly int CLASS_ID = 846;
         public int iSkillCount;
         public string[] aszSkillDesc;
         public int[] SkillIcon;

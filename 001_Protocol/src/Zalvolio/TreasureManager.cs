@@ -1,6 +1,7 @@
 using UnityEngine;
 using Protocol;
 using PbProtocol;
+using GSBoxNtf = PbProtocol.GSBoxNtf;
 
 namespace Zalvolio
 {
