@@ -3066,4 +3066,1268 @@ namespace Protocol
         {
         }
     }
+
+    public class AddScoreTips : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
+    {
+        public int iReason;
+        public int iScore;
+        public int iCount;
+
+        public static readonly int CLASS_ID = 777;
+        public static readonly uint BASEVERSION = 1;
+        public static readonly uint CURRVERSION = 1;
+
+        public AddScoreTips()
+        {
+        }
+
+        public TdrError.ErrorType construct()
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            iReason = 0;
+            iScore = 0;
+            iCount = 0;
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
+            TdrError.ErrorType ret = pack(ref destBuf, cutVer);
+            if (TdrError.ErrorType.TDR_NO_ERROR == ret)
+            {
+                buffer = destBuf.getBeginPtr();
+                usedSize = destBuf.getUsedSize();
+            }
+            TPool.ReleaseWriteBuf(destBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref TdrWriteBuf destBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = destBuf.writeInt32(iReason);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iScore);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
+            TdrError.ErrorType ret = unpack(ref srcBuf, cutVer);
+            usedSize = srcBuf.getUsedSize();
+            TPool.ReleaseReadBuf(srcBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = srcBuf.readInt32(ref iReason);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iScore);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType load(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            srcBuf.disableEndian();
+            return unpack(ref srcBuf, cutVer);
+        }
+
+        public TdrError.ErrorType visualize(ref string buffer, int indent, char separator)
+        {
+            TdrVisualBuf destBuf = new TdrVisualBuf();
+            TdrError.ErrorType ret = visualize(ref destBuf, indent, separator);
+            buffer = destBuf.getVisualBuf();
+            return ret;
+        }
+
+        public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iReason]", "{0:d}", iReason);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iScore]", "{0:d}", iScore);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iCount]", "{0:d}", iCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public override int getClassId()
+        {
+            return CLASS_ID;
+        }
+
+        protected override void onRelease()
+        {
+        }
+
+        protected override void onUse()
+        {
+        }
+    }
+
+    public class CSBattleCountingDownNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
+    {
+        public int iType;
+        public int iTime;
+
+        public static readonly int CLASS_ID = 105;
+        public static readonly uint BASEVERSION = 1;
+        public static readonly uint CURRVERSION = 1;
+
+        public CSBattleCountingDownNtf()
+        {
+        }
+
+        public TdrError.ErrorType construct()
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            iType = 0;
+            iTime = 0;
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
+            TdrError.ErrorType ret = pack(ref destBuf, cutVer);
+            if (TdrError.ErrorType.TDR_NO_ERROR == ret)
+            {
+                buffer = destBuf.getBeginPtr();
+                usedSize = destBuf.getUsedSize();
+            }
+            TPool.ReleaseWriteBuf(destBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref TdrWriteBuf destBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = destBuf.writeInt32(iType);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iTime);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
+            TdrError.ErrorType ret = unpack(ref srcBuf, cutVer);
+            usedSize = srcBuf.getUsedSize();
+            TPool.ReleaseReadBuf(srcBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = srcBuf.readInt32(ref iType);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iTime);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType load(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            srcBuf.disableEndian();
+            return unpack(ref srcBuf, cutVer);
+        }
+
+        public TdrError.ErrorType visualize(ref string buffer, int indent, char separator)
+        {
+            TdrVisualBuf destBuf = new TdrVisualBuf();
+            TdrError.ErrorType ret = visualize(ref destBuf, indent, separator);
+            buffer = destBuf.getVisualBuf();
+            return ret;
+        }
+
+        public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iType]", "{0:d}", iType);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iTime]", "{0:d}", iTime);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public override int getClassId()
+        {
+            return CLASS_ID;
+        }
+
+        protected override void onRelease()
+        {
+        }
+
+        protected override void onUse()
+        {
+        }
+    }
+
+    public class CSZombieModeOverviewNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
+    {
+        public int iHumanNum;
+        public int iZombieNum;
+        public int iMinPlayer;
+        public long llMyScore;
+        public int iMyTeam;
+        public int iMiniMapCount;
+        public static readonly int LENGTH_astMiniMapArray = 64;
+        public MiniMapElem[] astMiniMapArray;
+
+        public static readonly int CLASS_ID = 380;
+        public static readonly uint BASEVERSION = 1;
+        public static readonly uint CURRVERSION = 1;
+
+        public CSZombieModeOverviewNtf()
+        {
+            astMiniMapArray = new MiniMapElem[LENGTH_astMiniMapArray];
+        }
+
+        public TdrError.ErrorType construct()
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            iHumanNum = 0;
+            iZombieNum = 0;
+            iMinPlayer = 0;
+            llMyScore = 0;
+            iMyTeam = 0;
+            iMiniMapCount = 0;
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
+            TdrError.ErrorType ret = pack(ref destBuf, cutVer);
+            if (TdrError.ErrorType.TDR_NO_ERROR == ret)
+            {
+                buffer = destBuf.getBeginPtr();
+                usedSize = destBuf.getUsedSize();
+            }
+            TPool.ReleaseWriteBuf(destBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref TdrWriteBuf destBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = destBuf.writeInt32(iHumanNum);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iZombieNum);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iMinPlayer);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt64(llMyScore);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iMyTeam);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iMiniMapCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            if (0 > iMiniMapCount)
+            {
+                return TdrError.ErrorType.TDR_ERR_MINUS_REFER_VALUE;
+            }
+            if (LENGTH_astMiniMapArray < iMiniMapCount)
+            {
+                return TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
+            }
+            if (astMiniMapArray.Length < iMiniMapCount)
+            {
+                return TdrError.ErrorType.TDR_ERR_VAR_ARRAY_CONFLICT;
+            }
+            for (int i = 0; i < iMiniMapCount; i++)
+            {
+                if (null == astMiniMapArray[i])
+                {
+                    return TdrError.ErrorType.TDR_ERR_UNION_SELECTE_FIELD_IS_NULL;
+                }
+                ret = astMiniMapArray[i].pack(ref destBuf, cutVer);
+                if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+                {
+                    return ret;
+                }
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
+            TdrError.ErrorType ret = unpack(ref srcBuf, cutVer);
+            usedSize = srcBuf.getUsedSize();
+            TPool.ReleaseReadBuf(srcBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = srcBuf.readInt32(ref iHumanNum);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iZombieNum);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iMinPlayer);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt64(ref llMyScore);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iMyTeam);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iMiniMapCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            if (0 > iMiniMapCount)
+            {
+                return TdrError.ErrorType.TDR_ERR_MINUS_REFER_VALUE;
+            }
+            if (LENGTH_astMiniMapArray < iMiniMapCount)
+            {
+                return TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
+            }
+            for (int i = 0; i < iMiniMapCount; i++)
+            {
+                if (null == astMiniMapArray[i])
+                {
+                    astMiniMapArray[i] = TPool.Get<MiniMapElem>(MiniMapElem.CLASS_ID);
+                }
+                ret = astMiniMapArray[i].unpack(ref srcBuf, cutVer);
+                if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+                {
+                    return ret;
+                }
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType load(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            srcBuf.disableEndian();
+            return unpack(ref srcBuf, cutVer);
+        }
+
+        public TdrError.ErrorType visualize(ref string buffer, int indent, char separator)
+        {
+            TdrVisualBuf destBuf = new TdrVisualBuf();
+            TdrError.ErrorType ret = visualize(ref destBuf, indent, separator);
+            buffer = destBuf.getVisualBuf();
+            return ret;
+        }
+
+        public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iHumanNum]", "{0:d}", iHumanNum);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iZombieNum]", "{0:d}", iZombieNum);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iMinPlayer]", "{0:d}", iMinPlayer);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[llMyScore]", "{0:d}", llMyScore);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iMyTeam]", "{0:d}", iMyTeam);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iMiniMapCount]", "{0:d}", iMiniMapCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            for (int i = 0; i < iMiniMapCount && i < astMiniMapArray.Length && null != astMiniMapArray[i]; i++)
+            {
+                ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[astMiniMapArray]", i, true);
+                if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+                {
+                    return ret;
+                }
+                ret = astMiniMapArray[i].visualize(ref destBuf, 0 > indent ? indent : indent + 1, separator);
+                if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+                {
+                    return ret;
+                }
+            }
+            return ret;
+        }
+
+        public override int getClassId()
+        {
+            return CLASS_ID;
+        }
+
+        protected override void onRelease()
+        {
+            for (int i = 0; i < astMiniMapArray.Length; i++)
+            {
+                if (null != astMiniMapArray[i])
+                {
+                    astMiniMapArray[i].release();
+                    astMiniMapArray[i] = null;
+                }
+            }
+        }
+
+        protected override void onUse()
+        {
+        }
+    }
+
+    public class CSBattleProcessNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
+    {
+        public int iType;
+        public int iTeamId;
+        public int iLength;
+        public int iMinTimeMS;
+        public int iMaxTimeMS;
+
+        public static readonly int CLASS_ID = 106;
+        public static readonly uint BASEVERSION = 1;
+        public static readonly uint CURRVERSION = 1;
+
+        public CSBattleProcessNtf()
+        {
+        }
+
+        public TdrError.ErrorType construct()
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            iType = 0;
+            iTeamId = 0;
+            iLength = 0;
+            iMinTimeMS = 0;
+            iMaxTimeMS = 0;
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
+            TdrError.ErrorType ret = pack(ref destBuf, cutVer);
+            if (TdrError.ErrorType.TDR_NO_ERROR == ret)
+            {
+                buffer = destBuf.getBeginPtr();
+                usedSize = destBuf.getUsedSize();
+            }
+            TPool.ReleaseWriteBuf(destBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref TdrWriteBuf destBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = destBuf.writeInt32(iType);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iTeamId);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iLength);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iMinTimeMS);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeInt32(iMaxTimeMS);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
+            TdrError.ErrorType ret = unpack(ref srcBuf, cutVer);
+            usedSize = srcBuf.getUsedSize();
+            TPool.ReleaseReadBuf(srcBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = srcBuf.readInt32(ref iType);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iTeamId);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iLength);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iMinTimeMS);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = srcBuf.readInt32(ref iMaxTimeMS);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType load(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            srcBuf.disableEndian();
+            return unpack(ref srcBuf, cutVer);
+        }
+
+        public TdrError.ErrorType visualize(ref string buffer, int indent, char separator)
+        {
+            TdrVisualBuf destBuf = new TdrVisualBuf();
+            TdrError.ErrorType ret = visualize(ref destBuf, indent, separator);
+            buffer = destBuf.getVisualBuf();
+            return ret;
+        }
+
+        public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iType]", "{0:d}", iType);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iTeamId]", "{0:d}", iTeamId);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iLength]", "{0:d}", iLength);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iMinTimeMS]", "{0:d}", iMinTimeMS);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iMaxTimeMS]", "{0:d}", iMaxTimeMS);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public override int getClassId()
+        {
+            return CLASS_ID;
+        }
+
+        protected override void onRelease()
+        {
+        }
+
+        protected override void onUse()
+        {
+        }
+    }
+
+    public class CSSnakeSkillSetNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
+    {
+        public int iCount;
+        public static readonly int LENGTH_astSkill = 8;
+        public SnakeSkill[] astSkill;
+
+        public static readonly int CLASS_ID = 355;
+        public static readonly uint BASEVERSION = 1;
+        public static readonly uint CURRVERSION = 1;
+
+        public CSSnakeSkillSetNtf()
+        {
+            astSkill = new SnakeSkill[LENGTH_astSkill];
+        }
+
+        public TdrError.ErrorType construct()
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            iCount = 0;
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
+            TdrError.ErrorType ret = pack(ref destBuf, cutVer);
+            if (TdrError.ErrorType.TDR_NO_ERROR == ret)
+            {
+                buffer = destBuf.getBeginPtr();
+                usedSize = destBuf.getUsedSize();
+            }
+            TPool.ReleaseWriteBuf(destBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref TdrWriteBuf destBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = destBuf.writeInt32(iCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            if (0 > iCount)
+            {
+                return TdrError.ErrorType.TDR_ERR_MINUS_REFER_VALUE;
+            }
+            if (LENGTH_astSkill < iCount)
+            {
+                return TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
+            }
+            if (astSkill.Length < iCount)
+            {
+                return TdrError.ErrorType.TDR_ERR_VAR_ARRAY_CONFLICT;
+            }
+            for (int i = 0; i < iCount; i++)
+            {
+                if (null == astSkill[i])
+                {
+                    return TdrError.ErrorType.TDR_ERR_UNION_SELECTE_FIELD_IS_NULL;
+                }
+                ret = astSkill[i].pack(ref destBuf, cutVer);
+                if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+                {
+                    return ret;
+                }
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
+            TdrError.ErrorType ret = unpack(ref srcBuf, cutVer);
+            usedSize = srcBuf.getUsedSize();
+            TPool.ReleaseReadBuf(srcBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = srcBuf.readInt32(ref iCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            if (0 > iCount)
+            {
+                return TdrError.ErrorType.TDR_ERR_MINUS_REFER_VALUE;
+            }
+            if (LENGTH_astSkill < iCount)
+            {
+                return TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
+            }
+            for (int i = 0; i < iCount; i++)
+            {
+                if (null == astSkill[i])
+                {
+                    astSkill[i] = TPool.Get<SnakeSkill>(SnakeSkill.CLASS_ID);
+                }
+                ret = astSkill[i].unpack(ref srcBuf, cutVer);
+                if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+                {
+                    return ret;
+                }
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType load(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            srcBuf.disableEndian();
+            return unpack(ref srcBuf, cutVer);
+        }
+
+        public TdrError.ErrorType visualize(ref string buffer, int indent, char separator)
+        {
+            TdrVisualBuf destBuf = new TdrVisualBuf();
+            TdrError.ErrorType ret = visualize(ref destBuf, indent, separator);
+            buffer = destBuf.getVisualBuf();
+            return ret;
+        }
+
+        public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iCount]", "{0:d}", iCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            for (int i = 0; i < iCount && i < astSkill.Length && null != astSkill[i]; i++)
+            {
+                ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[astSkill]", i, true);
+                if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+                {
+                    return ret;
+                }
+                ret = astSkill[i].visualize(ref destBuf, 0 > indent ? indent : indent + 1, separator);
+                if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+                {
+                    return ret;
+                }
+            }
+            return ret;
+        }
+
+        public override int getClassId()
+        {
+            return CLASS_ID;
+        }
+
+        protected override void onRelease()
+        {
+            for (int i = 0; i < astSkill.Length; i++)
+            {
+                if (null != astSkill[i])
+                {
+                    astSkill[i].release();
+                    astSkill[i] = null;
+                }
+            }
+        }
+
+        protected override void onUse()
+        {
+        }
+    }
+
+    public class CSOptimizeGuideNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
+    {
+        public static readonly uint LENGTH_szMsg = 256;
+        public string szMsg;
+
+        public static readonly int CLASS_ID = 252;
+        public static readonly uint BASEVERSION = 1;
+        public static readonly uint CURRVERSION = 1;
+
+        public CSOptimizeGuideNtf()
+        {
+            szMsg = string.Empty;
+        }
+
+        public TdrError.ErrorType construct()
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            szMsg = string.Empty;
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
+            TdrError.ErrorType ret = pack(ref destBuf, cutVer);
+            if (TdrError.ErrorType.TDR_NO_ERROR == ret)
+            {
+                buffer = destBuf.getBeginPtr();
+                usedSize = destBuf.getUsedSize();
+            }
+            TPool.ReleaseWriteBuf(destBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref TdrWriteBuf destBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            int pos_szMsg = destBuf.getUsedSize();
+            ret = destBuf.reserve(4);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            int begin_szMsg = destBuf.getUsedSize();
+            ret = destBuf.writeCString(ref szMsg, LENGTH_szMsg);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeUInt8(0);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            ret = destBuf.writeUInt32((uint)(destBuf.getUsedSize() - begin_szMsg), pos_szMsg);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
+            TdrError.ErrorType ret = unpack(ref srcBuf, cutVer);
+            usedSize = srcBuf.getUsedSize();
+            TPool.ReleaseReadBuf(srcBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            uint len_szMsg = 0;
+            ret = srcBuf.readUInt32(ref len_szMsg);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            if ((int)len_szMsg > srcBuf.getLeftSize())
+            {
+                return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
+            }
+            if (len_szMsg > LENGTH_szMsg)
+            {
+                return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
+            }
+            if (1 > len_szMsg)
+            {
+                return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
+            }
+            ret = srcBuf.readCString(ref szMsg, (int)len_szMsg);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            if ('\0' != szMsg[szMsg.Length - 1])
+            {
+                return TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
+            }
+            szMsg = szMsg.Remove(szMsg.Length - 1);
+            return ret;
+        }
+
+        public TdrError.ErrorType load(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            srcBuf.disableEndian();
+            return unpack(ref srcBuf, cutVer);
+        }
+
+        public TdrError.ErrorType visualize(ref string buffer, int indent, char separator)
+        {
+            TdrVisualBuf destBuf = new TdrVisualBuf();
+            TdrError.ErrorType ret = visualize(ref destBuf, indent, separator);
+            buffer = destBuf.getVisualBuf();
+            return ret;
+        }
+
+        public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            ret = TdrBufUtil.printString(ref destBuf, indent, separator, "[szMsg]", ref szMsg);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public override int getClassId()
+        {
+            return CLASS_ID;
+        }
+
+        protected override void onRelease()
+        {
+        }
+
+        protected override void onUse()
+        {
+        }
+    }
+
+    public class CSObserverCountNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
+    {
+        public int iCount;
+
+        public static readonly int CLASS_ID = 248;
+        public static readonly uint BASEVERSION = 1;
+        public static readonly uint CURRVERSION = 1;
+
+        public CSObserverCountNtf()
+        {
+        }
+
+        public TdrError.ErrorType construct()
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            iCount = 0;
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
+            TdrError.ErrorType ret = pack(ref destBuf, cutVer);
+            if (TdrError.ErrorType.TDR_NO_ERROR == ret)
+            {
+                buffer = destBuf.getBeginPtr();
+                usedSize = destBuf.getUsedSize();
+            }
+            TPool.ReleaseWriteBuf(destBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType pack(ref TdrWriteBuf destBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = destBuf.writeInt32(iCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
+        {
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            {
+                return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
+            }
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
+            TdrError.ErrorType ret = unpack(ref srcBuf, cutVer);
+            usedSize = srcBuf.getUsedSize();
+            TPool.ReleaseReadBuf(srcBuf);
+            return ret;
+        }
+
+        public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            if (0 == cutVer || CURRVERSION < cutVer)
+            {
+                cutVer = CURRVERSION;
+            }
+            if (BASEVERSION > cutVer)
+            {
+                return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
+            }
+            ret = srcBuf.readInt32(ref iCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public TdrError.ErrorType load(ref TdrReadBuf srcBuf, uint cutVer)
+        {
+            srcBuf.disableEndian();
+            return unpack(ref srcBuf, cutVer);
+        }
+
+        public TdrError.ErrorType visualize(ref string buffer, int indent, char separator)
+        {
+            TdrVisualBuf destBuf = new TdrVisualBuf();
+            TdrError.ErrorType ret = visualize(ref destBuf, indent, separator);
+            buffer = destBuf.getVisualBuf();
+            return ret;
+        }
+
+        public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
+        {
+            TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
+            ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iCount]", "{0:d}", iCount);
+            if (TdrError.ErrorType.TDR_NO_ERROR != ret)
+            {
+                return ret;
+            }
+            return ret;
+        }
+
+        public override int getClassId()
+        {
+            return CLASS_ID;
+        }
+
+        protected override void onRelease()
+        {
+        }
+
+        protected override void onUse()
+        {
+        }
+    }
 }

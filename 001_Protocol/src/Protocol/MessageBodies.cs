@@ -32,16 +32,6 @@ namespace Protocol
         }
     }
 
-    public class AddScoreTips : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 777;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class AttrItem : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 778;
@@ -195,26 +185,6 @@ namespace Protocol
     public class CSAttrItemReplaceNtf : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 104;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class CSBattleCountingDownNtf : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 105;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class CSBattleProcessNtf : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 106;
 
         public override int getClassId()
         {
@@ -672,16 +642,6 @@ namespace Protocol
         }
     }
 
-    public class CSObserverCountNtf : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 248;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class CSOpenItemsPackageReq : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 250;
@@ -695,16 +655,6 @@ namespace Protocol
     public class CSOpenItemsPackageRsp : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 251;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class CSOptimizeGuideNtf : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 252;
 
         public override int getClassId()
         {
@@ -972,16 +922,6 @@ namespace Protocol
         }
     }
 
-    public class CSSnakeSkillSetNtf : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 355;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class CSStopObserveRsp : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 357;
@@ -1065,16 +1005,6 @@ namespace Protocol
     public class CSTeamInvitePushRsp : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 373;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class CSZombieModeOverviewNtf : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 380;
 
         public override int getClassId()
         {
