@@ -16,7 +16,7 @@ namespace UnityEngine
     public enum ScreenOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, AutoRotation, Landscape = 3 }
     public enum DeviceOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, FaceUp, FaceDown }
     public enum DeviceType { Unknown, Handheld, Console, Desktop }
-    public enum SleepTimeout { }
+    public sealed class SleepTimeout { public const int NeverSleep = -1; public const int SystemSetting = -2; }
     public enum OperatingSystemFamily { Other, MacOSX, Windows, Linux }
 
     public static class Application
@@ -278,22 +278,35 @@ namespace UnityEngine
         void LogFormat(LogType logType, Object context, string format, params object[] args);
         void LogException(Exception exception, Object context);
     }
-    public class Logger : ILogHandler
+    public interface ILogger : ILogHandler
+    {
+        ILogHandler logHandler { get; set; }
+        bool logEnabled { get; set; }
+        LogType filterLogType { get; set; }
+        void Log(object message);
+        void Log(string tag, object message);
+        void LogWarning(string tag, object message);
+        void LogError(string tag, object message);
+    }
+    public class Logger : ILogger
     {
         public ILogHandler logHandler { get; set; }
         public bool logEnabled { get; set; } = true;
         public LogType filterLogType { get; set; } = LogType.Log;
         public Logger(ILogHandler handler) { logHandler = handler; }
-        public void Log(object message) { Debug.Log(message); }
-        public void LogFormat(LogType logType, Object context, string format, params object[] args) { Debug.Write(logType, string.Format(format, args)); }
-        public void LogException(Exception exception, Object context) { Debug.LogException(exception); }
+        public void Log(object message) { if (logEnabled) Debug.Log(message); }
+        public void Log(string tag, object message) { if (logEnabled) Debug.Log(tag + ": " + message); }
+        public void LogWarning(string tag, object message) { if (logEnabled) Debug.LogWarning(tag + ": " + message); }
+        public void LogError(string tag, object message) { if (logEnabled) Debug.LogError(tag + ": " + message); }
+        public void LogFormat(LogType logType, Object context, string format, params object[] args) { if (logEnabled) Debug.Write(logType, string.Format(format, args)); }
+        public void LogException(Exception exception, Object context) { if (logEnabled) Debug.LogException(exception); }
     }
 
     /// <summary>Writes every log line to the console.</summary>
     public static class Debug
     {
-        public static ILogHandler unityLogger { get; } = new Logger(null);
-        public static ILogHandler logger { get { return unityLogger; } }
+        public static ILogger unityLogger { get; } = new Logger(null);
+        public static ILogger logger { get { return unityLogger; } }
         public static bool isDebugBuild { get { return true; } }
         public static bool developerConsoleVisible { get; set; }
         internal static void Write(LogType type, string msg)
