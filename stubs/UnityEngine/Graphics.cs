@@ -626,8 +626,10 @@ namespace UnityEngine
         public void SetAlphaTexture(Texture t) { }
         public void SetMesh(Mesh m) { m_Mesh = m; }
         public void Clear() { m_Mesh = null; }
-        public void EnableRectClipping(Rect r) { }
-        public void DisableRectClipping() { }
+        public bool hasRectClipping { get; private set; }
+        public void EnableRectClipping(Rect r) { hasRectClipping = true; }
+        public void DisableRectClipping() { hasRectClipping = false; }
+        public Material GetPopMaterial(int index) { return null; }
         public void SetVertices(List<UIVertex> vertices) { }
         public void SetVertices(UIVertex[] vertices, int size) { }
         public static void SplitUIVertexStreams(List<UIVertex> verts, List<Vector3> positions, List<Color32> colors, List<Vector2> uv0S, List<Vector2> uv1S, List<Vector3> normals, List<Vector4> tangents, List<int> indices) { }
@@ -1209,5 +1211,88 @@ namespace UnityEngine
         public static float fogEndDistance { get; set; }
         public static Color ambientLight { get; set; }
         public static Material skybox { get; set; }
+    }
+
+    // ---------- text layout (monospace estimate: a glyph is half the font size wide, CJK a full size) ----------
+    public struct TextGenerationSettings
+    {
+        public Font font;
+        public Color color;
+        public int fontSize;
+        public float lineSpacing;
+        public bool richText;
+        public float scaleFactor;
+        public FontStyle fontStyle;
+        public TextAnchor textAnchor;
+        public bool alignByGeometry;
+        public bool resizeTextForBestFit;
+        public int resizeTextMinSize;
+        public int resizeTextMaxSize;
+        public bool updateBounds;
+        public VerticalWrapMode verticalOverflow;
+        public HorizontalWrapMode horizontalOverflow;
+        public Vector2 generationExtents;
+        public Vector2 pivot;
+        public bool generateOutOfBounds;
+    }
+    public struct UICharInfo { public Vector2 cursorPos; public float charWidth; }
+    public struct UILineInfo { public int startCharIdx; public int height; public float topY; public float leading; }
+    public sealed class TextGenerator
+    {
+        readonly List<UICharInfo> m_Chars = new List<UICharInfo>();
+        readonly List<UILineInfo> m_Lines = new List<UILineInfo>();
+        readonly List<UIVertex> m_Verts = new List<UIVertex>();
+        public TextGenerator() { }
+        public TextGenerator(int initialCapacity) { }
+        public IList<UIVertex> verts { get { return m_Verts; } }
+        public IList<UICharInfo> characters { get { return m_Chars; } }
+        public IList<UILineInfo> lines { get { return m_Lines; } }
+        public Rect rectExtents { get; private set; }
+        public int vertexCount { get { return m_Verts.Count; } }
+        public int characterCount { get { return m_Chars.Count; } }
+        public int characterCountVisible { get { return Math.Max(0, m_Chars.Count - 1); } }
+        public int lineCount { get { return m_Lines.Count; } }
+        public int fontSizeUsedForBestFit { get; private set; }
+        static float Advance(char c, int size) { return c < 0x2E80 ? size * 0.5f : size; }
+        public float GetPreferredWidth(string str, TextGenerationSettings settings)
+        {
+            float best = 0f, w = 0f; int size = settings.fontSize > 0 ? settings.fontSize : 14;
+            foreach (char c in str ?? "") { if (c == '\n') { best = Math.Max(best, w); w = 0f; } else w += Advance(c, size); }
+            return Math.Max(best, w);
+        }
+        public float GetPreferredHeight(string str, TextGenerationSettings settings)
+        {
+            Populate(str, settings);
+            int size = settings.fontSize > 0 ? settings.fontSize : 14;
+            return m_Lines.Count * size * (settings.lineSpacing > 0f ? settings.lineSpacing : 1f);
+        }
+        public bool Populate(string str, TextGenerationSettings settings)
+        {
+            Invalidate();
+            int size = settings.fontSize > 0 ? settings.fontSize : 14;
+            fontSizeUsedForBestFit = size;
+            float maxW = settings.horizontalOverflow == HorizontalWrapMode.Wrap && settings.generationExtents.x > 0f ? settings.generationExtents.x : float.MaxValue;
+            float x = 0f, y = 0f, lh = size * (settings.lineSpacing > 0f ? settings.lineSpacing : 1f);
+            m_Lines.Add(new UILineInfo { startCharIdx = 0, height = size, topY = 0f });
+            str = str ?? "";
+            for (int i = 0; i < str.Length; i++)
+            {
+                float a = Advance(str[i], size);
+                if (str[i] == '\n' || x + a > maxW) { x = 0f; y -= lh; m_Lines.Add(new UILineInfo { startCharIdx = str[i] == '\n' ? i + 1 : i, height = size, topY = y }); if (str[i] == '\n') { m_Chars.Add(new UICharInfo { cursorPos = new Vector2(x, y) }); continue; } }
+                m_Chars.Add(new UICharInfo { cursorPos = new Vector2(x, y), charWidth = a });
+                for (int k = 0; k < 4; k++) m_Verts.Add(new UIVertex { position = new Vector3(x + (k == 1 || k == 2 ? a : 0f), y - (k >= 2 ? size : 0f), 0f), color = settings.color });
+                x += a;
+            }
+            m_Chars.Add(new UICharInfo { cursorPos = new Vector2(x, y) });
+            rectExtents = new Rect(0f, y - size, GetPreferredWidth(str, settings), -y + size);
+            return true;
+        }
+        public void Invalidate() { m_Chars.Clear(); m_Lines.Clear(); m_Verts.Clear(); }
+        public void GetCharacters(List<UICharInfo> characters) { characters.Clear(); characters.AddRange(m_Chars); }
+        public void GetLines(List<UILineInfo> lines) { lines.Clear(); lines.AddRange(m_Lines); }
+        public void GetVertices(List<UIVertex> vertices) { vertices.Clear(); vertices.AddRange(m_Verts); }
+        public UICharInfo[] GetCharactersArray() { return m_Chars.ToArray(); }
+        public UILineInfo[] GetLinesArray() { return m_Lines.ToArray(); }
+        public UIVertex[] GetVerticesArray() { return m_Verts.ToArray(); }
     }
 }

@@ -73,3 +73,13 @@ namespace UnityEngine.Rendering
     public enum RenderQueue { Background = 1000, Geometry = 2000, AlphaTest = 2450, GeometryLast = 2500, Transparent = 3000, Overlay = 4000 }
     public enum ShadowCastingMode { Off, On, TwoSided, ShadowsOnly }
 }
+
+namespace UnityEngine.Networking
+{
+    /// <summary>Present so the namespace exists; nothing in the code calls into it.</summary>
+    public class UnityWebRequest : System.IDisposable
+    {
+        public string url { get; set; }
+        public void Dispose() { }
+    }
+}
