@@ -1,4 +1,4 @@
-// Stands in for Unity's UI canvas helpers: CanvasScaler (keeps its settings), GraphicRaycaster (finds nothing:
+// Stands in for Unity's UI canvas helpers: CanvasScaler (sets the root canvas's scale factor from the screen size), GraphicRaycaster (finds nothing:
 // no pointer headless), Mask and RectMask2D (keep their flags); nothing is drawn.
 using System.Collections.Generic;
 using UnityEngine.EventSystems;
@@ -24,6 +24,38 @@ namespace UnityEngine.UI
         public ScreenMatchMode screenMatchMode { get { return m_ScreenMatchMode; } set { m_ScreenMatchMode = value; } }
         public float matchWidthOrHeight { get { return m_MatchWidthOrHeight; } set { m_MatchWidthOrHeight = value; } }
         public float referencePixelsPerUnit { get { return m_ReferencePixelsPerUnit; } set { m_ReferencePixelsPerUnit = value; } }
+
+        protected override void OnEnable()
+        {
+            base.OnEnable();
+            Handle();
+        }
+
+        protected virtual void Update()
+        {
+            Handle();
+        }
+
+        // Sets the root canvas's scale factor from the screen size, as the scale mode says.
+        protected virtual void Handle()
+        {
+            Canvas canvas = GetComponent<Canvas>();
+            if (canvas == null || !canvas.isRootCanvas) return;
+            float scale = 1f;
+            if (m_UiScaleMode == ScaleMode.ConstantPixelSize)
+            {
+                scale = m_ScaleFactor;
+            }
+            else if (m_UiScaleMode == ScaleMode.ScaleWithScreenSize)
+            {
+                float w = Screen.width / m_ReferenceResolution.x, h = Screen.height / m_ReferenceResolution.y;
+                if (m_ScreenMatchMode == ScreenMatchMode.Expand) scale = Mathf.Min(w, h);
+                else if (m_ScreenMatchMode == ScreenMatchMode.Shrink) scale = Mathf.Max(w, h);
+                else scale = Mathf.Pow(2f, Mathf.Lerp(Mathf.Log(w, 2f), Mathf.Log(h, 2f), m_MatchWidthOrHeight));
+            }
+            canvas.scaleFactor = scale;
+            canvas.referencePixelsPerUnit = m_ReferencePixelsPerUnit;
+        }
     }
 
     [RequireComponent(typeof(Canvas))]

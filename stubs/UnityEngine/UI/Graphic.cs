@@ -40,11 +40,7 @@ namespace UnityEngine.UI
         {
             get
             {
-                if (s_DefaultUI == null)
-                {
-                    s_DefaultUI = new Material(Shader.Find("UI/Default"));
-                    s_DefaultUI.name = "Default UI Material";
-                }
+                if (s_DefaultUI == null) s_DefaultUI = Canvas.GetDefaultCanvasMaterial();
                 return s_DefaultUI;
             }
         }
