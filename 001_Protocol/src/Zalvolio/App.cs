@@ -1,6 +1,5 @@
 namespace Zalvolio
 {
-    using MiniJSON;
     using UnityEngine;
 
     /// <summary>

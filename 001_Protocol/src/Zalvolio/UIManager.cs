@@ -2,17 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Xml;
-using AppStore.Game.Event;
-using Event;
-using FG.CodeData;
-using GCEngine;
-using GCEngine.Event.EventType;
-using Midas;
-using Midas.Pay;
-using Sea;
 using Zalvolio;
-using Zalvolio.GameEvent;
-using Zalvolio.GameEvent.Global;
 using UnityEngine;
 using UnityEngine.UI;
 
