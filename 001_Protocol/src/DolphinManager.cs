@@ -6,7 +6,6 @@ using UnityEngine;
 using GCloud.Dolphin;
 using UnityEngine.UI;
 using Zalvolio;
-using ICSharpCode.SharpZipLib.Zip;   
 using Ionic.Zip;
 
 public class DolphinManager : Zalvolio.IManager

@@ -123,3 +123,10 @@ namespace GCloud.Dolphin
         }
     }
 }
+
+namespace GCloud.Dolphin
+{
+    public class DolphinCallBack
+    {
+    }
+}

@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
-using System.Text.Json;
 
 namespace Tencent.iMSDK
 {
@@ -61,7 +60,7 @@ namespace Tencent.iMSDK
                 object v = fi.GetValue(this);
                 dict[prop.Name] = v is JsonSerializable ? MiniJson.Parse(v.ToString()) : v;
             }
-            return JsonSerializer.Serialize(dict);
+            return global::MiniJSON.MiniJsonCore.Serialize(dict);
         }
 
         public string ToUnityString()
@@ -70,43 +69,38 @@ namespace Tencent.iMSDK
         }
     }
 
-    /// <summary>JSON text to Dictionary/List/string/double/bool, and plain conversions to field types.</summary>
+    /// <summary>Plain conversions of parsed JSON values to field types.</summary>
     internal static class MiniJson
     {
         public static object Parse(string text)
         {
-            using (JsonDocument doc = JsonDocument.Parse(text))
-                return From(doc.RootElement);
-        }
-
-        private static object From(JsonElement e)
-        {
-            switch (e.ValueKind)
-            {
-                case JsonValueKind.Object:
-                    Dictionary<string, object> d = new Dictionary<string, object>();
-                    foreach (JsonProperty p in e.EnumerateObject()) d[p.Name] = From(p.Value);
-                    return d;
-                case JsonValueKind.Array:
-                    List<object> l = new List<object>();
-                    foreach (JsonElement x in e.EnumerateArray()) l.Add(From(x));
-                    return l;
-                case JsonValueKind.String: return e.GetString();
-                case JsonValueKind.Number: return e.GetDouble();
-                case JsonValueKind.True: return true;
-                case JsonValueKind.False: return false;
-                default: return null;
-            }
+            return global::MiniJSON.MiniJsonCore.Deserialize(text);
         }
 
         public static object Convert(object v, Type t)
         {
             if (t == typeof(string))
-                return v is string ? v : (v is IDictionary || v is IList ? JsonSerializer.Serialize(v) : System.Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture));
+                return v is string ? v : (v is IDictionary || v is IList ? global::MiniJSON.MiniJsonCore.Serialize(v) : System.Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture));
             if (t.IsEnum) return Enum.ToObject(t, System.Convert.ToInt32(v is string ? double.Parse((string)v) : v));
             if (t.IsPrimitive)
                 return System.Convert.ChangeType(v is string && t != typeof(bool) ? double.Parse((string)v, System.Globalization.CultureInfo.InvariantCulture) : v, t, System.Globalization.CultureInfo.InvariantCulture);
             return t.IsInstanceOfType(v) ? v : null;
+        }
+    }
+}
+
+namespace Tencent.iMSDK.MiniJSON
+{
+    public static class Json
+    {
+        public static object Deserialize(string json)
+        {
+            return global::MiniJSON.MiniJsonCore.Deserialize(json);
+        }
+
+        public static string Serialize(object obj)
+        {
+            return global::MiniJSON.MiniJsonCore.Serialize(obj);
         }
     }
 }
