@@ -90,6 +90,8 @@ public class SnakeMesh_CustomLogicPnt : ISnakeMesh
 
     private int mCurrentExpandLength = 0;
 
+    public bool Refresh(bool isAcc, float width, float zOffset) { snakeWidth = width; return logic_pnt_count > 1; }
+
     public void SetLogicPoints(Vector2[] verts, int count)
     {
         if (logicPnts == null || logicPnts.Length < count)

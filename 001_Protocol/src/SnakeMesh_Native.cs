@@ -140,4 +140,5 @@ public class SnakeMesh_Native : ISnakeMesh
     public void SetLogicPoints(Vector2[] verts, int count)
     {
     }
+    public bool Refresh(bool isAcc, float width, float zOffset) { return mSnake != null; }
 }

@@ -9,4 +9,5 @@ public enum SpSnakeType
     Normal = 0,
     Suicide = 1,    //垂死的
     Boos = 2,   //boos
+    AI = 3,
 }

@@ -106,6 +106,12 @@ namespace Zalvolio
 				_listener.RemoveListen (evtName);
 			}
 		}
+
+		public void AddListen(uint evtName, EventDelegate cb, object refObj=null) { AddListen((int)evtName, cb, refObj); }
+
+		public void AddListen<T>(EventDelegate cb, object refObj=null) { AddListen((int)typeof(T).GetField("Value").GetValue(null), cb, refObj); }
+
+		public void Dispatch(uint evtName, params object[] args) { Dispatch((int)evtName, args); }
     }
 
     // used for lua
