@@ -8,7 +8,6 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using LitJson;
 using Protocol;
-using Hive;
 
 [behaviac.TypeMetaInfo]
 public class BTAvatar : Agent, IEventSystemHandler, IPointerDownHandler, IPointerUpHandler

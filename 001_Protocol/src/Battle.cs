@@ -1,10 +1,8 @@
 using OblaRex;
-using OblaRex.Proto;
 using UnityEngine;
 using System;
 using System.Collections.Generic;
 using Zalvolio;
-using SPClientLog.Interface;
 
 public class Battle : MonoBehaviour
 {

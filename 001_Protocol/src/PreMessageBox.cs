@@ -3,7 +3,6 @@ using UnityEngine.UI;
 
 
 using Zalvolio;
-using ZalvolioDebugger;
 
 /// <summary>
 /// Message box with one or two buttons, built from positional window arguments.

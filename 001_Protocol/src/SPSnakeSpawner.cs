@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Capstones.UnityEngineEx;
 using Zalvolio;
 using OblaRex;
 

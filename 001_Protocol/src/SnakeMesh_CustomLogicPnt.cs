@@ -1,7 +1,6 @@
 using UnityEngine;
 using w.snake.lockstep;
 using w.snake.lockstep.FixMath;
-using WTool;
 using System.Diagnostics;
 
 public class SnakeMesh_CustomLogicPnt : ISnakeMesh
