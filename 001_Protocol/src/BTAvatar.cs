@@ -30,7 +30,7 @@ public class BTAvatar : Agent, IEventSystemHandler, IPointerDownHandler, IPointe
     int     waitFrame = 0;
 
     ReceiveTipState         curWaitTipState = ReceiveTipState.None;
-    Text                    tipText;
+    UnityEngine.UI.Text     tipText;
     GameObject              tipObj;
     float                   curDisplayTime;
     float                   displayInterval = 3f;
