@@ -6,6 +6,9 @@ using Profile;
 using PbProtocol;
 using OblaRex;
 using Protocol;
+using HardLevelConf = PbProtocol.HardLevelConf;
+using SnakeBattleRankInfo = Protocol.SnakeBattleRankInfo;
+using SnakeBattleRankInfoNtf = Protocol.SnakeBattleRankInfoNtf;
 
 
 public class SPSnakeMgr

@@ -3,6 +3,7 @@ using UnityEngine;
 using Protocol;
 using PbProtocol;
 using OblaRex;
+using ProfAttrConf = PbProtocol.ProfAttrConf;
 
 public class SnakeBodyNodeController : SnakeBodyNodeControllerBase
 {

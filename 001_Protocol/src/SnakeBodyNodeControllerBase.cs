@@ -3,6 +3,8 @@ using UnityEngine;
 using System.Collections.Generic;
 using Protocol;
 using PbProtocol;
+using SnakeMoveDataInfoElem = Protocol.SnakeMoveDataInfoElem;
+using SnakeMoveStatusInfoElem = Protocol.SnakeMoveStatusInfoElem;
 
 /// <summary>
 /// Shared contract for the snake movement controllers. The setters for moveData and moveStatus copy

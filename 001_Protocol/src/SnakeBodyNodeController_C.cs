@@ -4,10 +4,9 @@ using UnityEngine;
 using Protocol;
 using PbProtocol;
 using Zalvolio;
-using ProtocolError;
-using ErrorConstant;
 using OblaRex;
-using HYW.Event;
+using ProfAttrConf = PbProtocol.ProfAttrConf;
+using SnakeMoveStatusInfoElem = Protocol.SnakeMoveStatusInfoElem;
 
 public class SnakeBodyNodeController_C : SnakeBodyNodeControllerBase {
 

@@ -2,6 +2,7 @@ using UnityEngine;
 
 using PbProtocol;
 using Protocol;
+using SnakeMoveStatusInfoElem = Protocol.SnakeMoveStatusInfoElem;
 
 /// <summary>
 /// Keeps three motion states: Real follows server frames, Logic predicts ahead of Real each render

@@ -1,6 +1,5 @@
 using UnityEngine;
 using w.snake.lockstep;
-using w.snake.lockstep.FixMath;
 using System.Diagnostics;
 
 public class SnakeMesh_CustomLogicPnt : ISnakeMesh

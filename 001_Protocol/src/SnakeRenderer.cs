@@ -3,7 +3,6 @@ using Zalvolio;
 using System.IO;
 using Ionic.Zlib;
 using System.Collections.Generic;
-using w.snake.logic;
 
 public class SnakeRenderer : MonoBehaviour
 {
