@@ -7,6 +7,8 @@ using PbProtocol;
 using OblaRex;
 using Protocol;
 using KillReflectionArray = Protocol.KillReflectionArray;
+using HardLevelConf = PbProtocol.HardLevelConf;
+using SnakeBattleRankInfo = Protocol.SnakeBattleRankInfo;
 using SnakeBattleRankInfoNtf = Protocol.SnakeBattleRankInfoNtf;
 
 

@@ -1,7 +1,5 @@
 using UnityEngine;
 using w.snake.lockstep;
-using w.snake.lockstep.FixMath;
-using WTool;
 using System.Diagnostics;
 
 public class SnakeMesh_CustomLogicPnt : ISnakeMesh
@@ -89,6 +87,8 @@ public class SnakeMesh_CustomLogicPnt : ISnakeMesh
     private bool isTriangleChanged = false;
 
     private int mCurrentExpandLength = 0;
+
+    public bool Refresh(bool isAcc, float width, float zOffset) { snakeWidth = width; return logic_pnt_count > 1; }
 
     public void SetLogicPoints(Vector2[] verts, int count)
     {
