@@ -1,8 +1,8 @@
 namespace OblaRex
 {
     /// <summary>
-    /// One colour pair of the FoodColor table as ProfileFoodColor keeps it: the two layers' colours
-    /// as 0xRRGGBB numbers (the table writes them "#RRGGBB").
+    /// The two colour layers of one food colour (0xRRGGBB values) as ProfileFoodColor reads them
+    /// from the FoodColor table.
     /// </summary>
     public class FoodColorInfo
     {
