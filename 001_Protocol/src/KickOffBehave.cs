@@ -4,6 +4,7 @@ using Zalvolio;
 using PbProtocol;
 using Protocol;
 using GSKickOffNtf = PbProtocol.GSKickOffNtf;
+using ClientBehave = PbProtocol.ClientBehave;
 using Network;
 
 public static class KickOffBehave
