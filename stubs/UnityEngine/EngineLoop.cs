@@ -239,11 +239,28 @@ namespace UnityEngine
         {
             Type t;
             if (s_Types.TryGetValue(name, out t)) return t;
-            foreach (Type x in typeof(EngineLoop).Assembly.GetTypes())
-                if (x.FullName == name || x.Name == name) { if (t == null || x.FullName == name) t = x; }
+            Assembly asm = typeof(EngineLoop).Assembly;
+            t = asm.GetType(name, false) ?? asm.GetType("UnityEngine." + name, false) ?? asm.GetType("UnityEngine.UI." + name, false);
+            if (t == null)
+            {
+                if (s_AllTypes == null)
+                {
+                    try { s_AllTypes = asm.GetTypes(); }
+                    catch (ReflectionTypeLoadException e) { s_AllTypes = Array.FindAll(e.Types, x => x != null); }
+                }
+                foreach (Type x in s_AllTypes) if (x.Name == name) { t = x; break; }
+            }
+            if (t == null)
+                foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    if (a == asm || a.IsDynamic) continue;
+                    try { t = a.GetType(name, false); } catch (Exception) { }
+                    if (t != null) break;
+                }
             s_Types[name] = t;
             return t;
         }
+        static Type[] s_AllTypes;
 
         // ---- coroutines ----
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
