@@ -6,6 +6,10 @@ using Profile;
 using PbProtocol;
 using OblaRex;
 using Protocol;
+using KillReflectionArray = Protocol.KillReflectionArray;
+using HardLevelConf = PbProtocol.HardLevelConf;
+using SnakeBattleRankInfo = Protocol.SnakeBattleRankInfo;
+using SnakeBattleRankInfoNtf = Protocol.SnakeBattleRankInfoNtf;
 
 
 public class SPSnakeMgr
