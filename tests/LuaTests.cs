@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using UnityEngine;
+using uLuaInterface;
+using Xunit;
+using Zalvolio;
+
+// The game's Lua layer through Zalvolio.LuaManager: scripts reach C# classes through their generated wraps
+// (bound when a script first names them), C# calls Lua functions, and a Lua stage is entered by the stage manager.
+[Collection("Engine")]
+public class LuaTests
+{
+    static LuaManager NewLua()
+    {
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "lua-tests-" + Environment.ProcessId));
+        LuaManager lua = new GameObject("Lua").AddComponent<LuaManager>();
+        lua.Run();
+        return lua;
+    }
+
+    [Fact]
+    public void ScriptUsesWrappedStaticInstanceAndField()
+    {
+        LuaManager lua = NewLua();
+        object[] r = lua.DoString(@"
+            local s = LocalSetting.New()
+            s.JoyStickMode = 2
+            s:Save()
+            local t = LocalSetting.New()
+            t:Load()
+            return t.JoyStickMode");
+        Assert.Equal(2.0, r[0]);
+    }
+
+    [Fact]
+    public void CSharpCallsLuaFunctionWithArguments()
+    {
+        LuaManager lua = NewLua();
+        lua.DoString("Calc = {} function Calc.Join(a, b) return a + b, a .. ':' .. b end");
+        Assert.Equal(new object[] { 5.0, "2:3" }, lua.CallLuaFunction("Calc.Join", 2, 3));
+    }
+
+    [Fact]
+    public void WrongArgumentRaisesTheWrapsLuaError()
+    {
+        LuaManager lua = NewLua();
+        object[] r = lua.DoString("return pcall(LocalSetting.New, 1)");
+        Assert.Equal(false, r[0]);
+        Assert.Contains("invalid arguments to method: LocalSetting.New", (string)r[1]);
+    }
+
+    [Fact]
+    public void SwitchToStageEntersTheLuaStage()
+    {
+        EngineLoop.Reset();
+        new GameObject("Managers").AddComponent<SimpleMgrContainer>();
+        Manager.RegisterManager<LuaManager>();
+        Manager.RegisterManager<StageManager>();
+        Manager.Init();
+        LuaManager lua = Manager.Get<LuaManager>();
+        lua.Run();
+        lua.DoString("StartupStage = {} function StartupStage.OnEnter(first) StartupStage.entered = first end");
+        Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "StartupStage", 7);
+        EngineLoop.Run(2);
+        Assert.Equal("StartupStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+        Assert.Equal(7.0, lua.DoString("return StartupStage.entered")[0]);
+    }
+}
