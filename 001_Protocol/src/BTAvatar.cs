@@ -8,7 +8,6 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using LitJson;
 using Protocol;
-using Hive;
 
 [behaviac.TypeMetaInfo]
 public class BTAvatar : Agent, IEventSystemHandler, IPointerDownHandler, IPointerUpHandler
@@ -31,7 +30,7 @@ public class BTAvatar : Agent, IEventSystemHandler, IPointerDownHandler, IPointe
     int     waitFrame = 0;
 
     ReceiveTipState         curWaitTipState = ReceiveTipState.None;
-    Text                    tipText;
+    UnityEngine.UI.Text     tipText;
     GameObject              tipObj;
     float                   curDisplayTime;
     float                   displayInterval = 3f;
