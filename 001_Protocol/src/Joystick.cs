@@ -2,7 +2,6 @@ using System;
 
 using UnityEngine;
 using UnityEngine.UI;
-using ZalvolioDebugger;
 using Protocol;
 
 using EventSystem = UnityEngine.EventSystems.EventSystem;

@@ -292,6 +292,30 @@ public class MotionState : MotionStateBase
 		position += direction.normalized * moveSpeed * moveDeltaTime;
 	}
 
+	public override void AddNode(Vector2 position) { AddNode_CS(position); }
+
+	public override void Update(float deltaTime, bool isHalt, int iterCount = 1, MotionStateBase reference = null)
+	{
+		++this.frame;
+		Step(deltaTime, moveSpeed, rotateSpeed, targetAngle, ref curAngle, ref angle, ref position, ref _direction);
+		if (reference != null)
+			position = Vector2.Lerp(position, reference.position, smoothTime);
+		AddNode_CS(position);
+	}
+
+	public override void ForceSync(List<Vector2> pos)
+	{
+		position = pos[0];
+		CheckNodeLength(pos.Count);
+		nodeCount = 0;
+		length = 0;
+		for (int i = 0; i < pos.Count; ++i)
+		{
+			nodes[nodeCount++] = pos[i];
+			if (i > 0) length += Vector2.Distance(pos[i], pos[i - 1]);
+		}
+	}
+
 	public override void AddNode_CS(Vector2 position)
 	{
 		// In this mode the trail keeps a fixed number of points: each point moves toward the next

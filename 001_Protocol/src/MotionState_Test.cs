@@ -256,6 +256,8 @@ public class MotionState_Test : MotionStateBase
 		position += direction.normalized * moveSpeed * moveDeltaTime;
 	}
 
+	public override void AddNode(Vector2 position) { AddNode_CS(position); }
+
 	public override void AddNode_CS(Vector2 position)
 	{
 		//添加头部到节点列表
