@@ -2,6 +2,7 @@ using Zalvolio;
 using PbProtocol;
 using UnityEngine;
 using Protocol;
+using CSPkg = Protocol.CSPkg;
 
 /// <summary>
 /// 异步对战网络处理

@@ -8,6 +8,8 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using LitJson;
 using Protocol;
+using Text = UnityEngine.UI.Text;
+using CSGachaConfInfo = PbProtocol.CSGachaConfInfo;
 
 [behaviac.TypeMetaInfo]
 public class BTAvatar : Agent, IEventSystemHandler, IPointerDownHandler, IPointerUpHandler
@@ -30,7 +32,7 @@ public class BTAvatar : Agent, IEventSystemHandler, IPointerDownHandler, IPointe
     int     waitFrame = 0;
 
     ReceiveTipState         curWaitTipState = ReceiveTipState.None;
-    UnityEngine.UI.Text     tipText;
+    Text                    tipText;
     GameObject              tipObj;
     float                   curDisplayTime;
     float                   displayInterval = 3f;

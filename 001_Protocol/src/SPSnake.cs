@@ -464,7 +464,7 @@ public class SPSnake : ISPSnake {
         view.SetZennemexData(this);
     }
 
-    public void SetSkin(int skinId, int skinLv, int colorId, int accEffectId = 0, int wingId = 0, int necklaceId = 0, int trailId = 0)
+    public void SetSkin(int skinId, int skinLv, int colorId = 0, int accEffectId = 0, int wingId = 0, int necklaceId = 0, int trailId = 0)
     {
         SkinId = skinId;
         SkinLv = skinLv;

@@ -10,6 +10,7 @@ using KillReflectionArray = Protocol.KillReflectionArray;
 using HardLevelConf = PbProtocol.HardLevelConf;
 using SnakeBattleRankInfo = Protocol.SnakeBattleRankInfo;
 using SnakeBattleRankInfoNtf = Protocol.SnakeBattleRankInfoNtf;
+using KillReflectionElem = Protocol.KillReflectionElem;
 
 
 public class SPSnakeMgr

@@ -151,7 +151,7 @@ public class SpFoodStorage
         return nearcells;
     }
 
-    public void DelFood(ISpFood f, ISPSnake eater)
+    public void DelFood(ISpFood f, ISPSnake eater = null)
     {
         SpFoodBlockCell cell = GetBlockCell(f.Position);
         // The counter drops only when the cell reports that it removed the food.

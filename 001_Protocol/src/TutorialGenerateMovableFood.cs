@@ -68,7 +68,7 @@ public partial class TutorialGenerateMovableFood : BTDurationNode
         // The prefab copy is only a position template and is destroyed when the step ends.
         if (go != null)
         {
-            Destroy(go);
+            GameObject.Destroy(go);
             go = null;
         }
     }
@@ -102,7 +102,7 @@ public partial class TutorialGenerateMovableFood : BTDurationNode
             var obj = Manager.Get<AssetsManager>().Load(prefab);
             if (obj != null)
             {
-                go = Instantiate(obj) as GameObject;
+                go = GameObject.Instantiate(obj) as GameObject;
             }
             if (go == null)
             {

@@ -70,7 +70,7 @@ public partial class TutorialGenerateShapeFood : BTDurationNode
         // The template copy is only used to place food and is destroyed when the step ends.
         if (go != null)
         {
-            Destroy(go);
+            GameObject.Destroy(go);
             go = null;
         }
     }
@@ -103,7 +103,7 @@ public partial class TutorialGenerateShapeFood : BTDurationNode
             var obj = Zalvolio.Manager.Get<Zalvolio.AssetsManager>().Load(prefab);
             if (obj != null)
             {
-                go = Instantiate(obj) as GameObject;
+                go = GameObject.Instantiate(obj) as GameObject;
             }
             if (go == null)
             {
