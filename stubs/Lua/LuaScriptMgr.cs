@@ -6,6 +6,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -378,7 +379,7 @@ H.traceback = debug.traceback
         if (namespaces == null)
         {
             HashSet<string> set = new HashSet<string>();
-            foreach (Type t in typeof(LuaScriptMgr).Assembly.GetTypes())
+            foreach (Type t in typeof(LuaScriptMgr).Assembly.GetTypes().Concat(typeof(object).Assembly.GetExportedTypes()))
             {
                 for (string ns = t.Namespace; !string.IsNullOrEmpty(ns); ns = ns.Contains(".") ? ns.Substring(0, ns.LastIndexOf('.')) : null)
                 {

@@ -1,0 +1,31 @@
+using System;
+using uLuaInterface;
+
+/// <summary>
+/// Exposes UnityEngine.UI.Image to Lua as "UnityEngine.UI.Image", with UnityEngine.UI.MaskableGraphic as its registered base.
+/// </summary>
+public class UnityEngine_UI_ImageWrap
+{
+	static Type classType = typeof(UnityEngine.UI.Image);
+
+	public static void Register(IntPtr L)
+	{
+		LuaMethod[] regs = new LuaMethod[]
+		{
+			new LuaMethod("GetClassType", GetClassType),
+		};
+
+		LuaField[] fields = new LuaField[]
+		{
+		};
+
+		LuaScriptMgr.RegisterLib(L, "UnityEngine.UI.Image", classType, regs, fields, typeof(UnityEngine.UI.MaskableGraphic));
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetClassType(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, classType);
+		return 1;
+	}
+}
