@@ -1,6 +1,5 @@
 using UnityEngine;
 using Mit_McServices.CompanyInfo;
-using Mit_McServices.Mail;
 
 public class TestMcServices : MonoBehaviour
 {
