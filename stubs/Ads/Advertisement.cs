@@ -1,0 +1,76 @@
+// Stand-in for the Unity Ads SDK (UnityEngine.Advertisements): nothing is drawn; once initialized
+// every placement is ready and a shown ad ends at once as Finished.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine.Advertisements
+{
+    public enum ShowResult
+    {
+        Failed = 0,
+        Skipped = 1,
+        Finished = 2,
+    }
+
+    public class ShowOptions
+    {
+        public Action<ShowResult> resultCallback;
+        public string gamerSid;
+    }
+
+    public class MetaData
+    {
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+        public MetaData(string category)
+        {
+            this.category = category;
+        }
+
+        public string category { get; private set; }
+
+        public void Set(string key, object value)
+        {
+            values[key] = value;
+        }
+
+        public object Get(string key)
+        {
+            object v;
+            return values.TryGetValue(key, out v) ? v : null;
+        }
+    }
+
+    public static class Advertisement
+    {
+        private static readonly Dictionary<string, MetaData> metaData = new Dictionary<string, MetaData>();
+
+        public static bool isInitialized { get; private set; }
+
+        public static bool testMode { get; private set; }
+
+        public static void Initialize(string gameId, bool testMode)
+        {
+            isInitialized = !string.IsNullOrEmpty(gameId);
+            Advertisement.testMode = testMode;
+        }
+
+        public static void SetMetaData(MetaData data)
+        {
+            if (data != null)
+                metaData[data.category] = data;
+        }
+
+        public static bool IsReady(string placementId)
+        {
+            return isInitialized && !string.IsNullOrEmpty(placementId);
+        }
+
+        public static void Show(string placementId, ShowOptions options)
+        {
+            ShowResult result = IsReady(placementId) ? ShowResult.Finished : ShowResult.Failed;
+            if (options != null && options.resultCallback != null)
+                options.resultCallback(result);
+        }
+    }
+}
