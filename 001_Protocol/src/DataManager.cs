@@ -2,6 +2,7 @@ using UnityEngine;
 using Protocol;
 using Zalvolio;
 using System.Collections.Generic;
+using MoveDataType = PbProtocol.MoveDataType;
 
 public class DataManager
 {    

@@ -284,14 +284,14 @@ public class FoodManager
 
                 if (zennemexMgr.GetMainPlayer() != null && uIn == zennemexMgr.GetMainPlayer().id)
                 {
-                    if (food.FoodInfo.chFoodType == FoodType.FT_MOVING_BEAN)
+                    if (food.FoodInfo.chFoodType == Protocol.MACROS_KEYWORDS.FT_Movable)
                     {
                         if (snakeView != null)
                         {
                             audioMgr.PlaySound("Play_Eat_Moving", snakeView.gameObject);
                         }
                     }
-                    else if (food.FoodInfo.chFoodType == FoodType.FT_DEAD_BEAN)
+                    else if (food.FoodInfo.chFoodType == Protocol.MACROS_KEYWORDS.FT_AfterDead)
                     {
                         float curTime = Time.realtimeSinceStartup;
                         // Eats more than one second apart restart the combo sound at 01.

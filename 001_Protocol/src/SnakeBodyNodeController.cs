@@ -4,6 +4,7 @@ using Protocol;
 using PbProtocol;
 using OblaRex;
 using ProfAttrConf = PbProtocol.ProfAttrConf;
+using ClientBehave = PbProtocol.ClientBehave;
 
 public class SnakeBodyNodeController : SnakeBodyNodeControllerBase
 {

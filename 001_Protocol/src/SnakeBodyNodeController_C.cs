@@ -7,6 +7,7 @@ using Zalvolio;
 using OblaRex;
 using ProfAttrConf = PbProtocol.ProfAttrConf;
 using SnakeMoveStatusInfoElem = Protocol.SnakeMoveStatusInfoElem;
+using ClientBehave = PbProtocol.ClientBehave;
 
 public class SnakeBodyNodeController_C : SnakeBodyNodeControllerBase {
 

@@ -147,7 +147,7 @@ public class WFood
 
     private Vector2 GetRotatePosition()
     {
-        if (FoodInfo.chFoodType == FoodType.FT_DEAD_BEAN)
+        if (FoodInfo.chFoodType == Protocol.MACROS_KEYWORDS.FT_AfterDead)
         {
             return Position + new Vector2(WFoodFactory.RotateRadius * Mathf.Cos(Angle),
                         WFoodFactory.RotateRadius * Mathf.Sin(Angle));

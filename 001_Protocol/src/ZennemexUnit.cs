@@ -28,6 +28,7 @@ public class ZennemexUnit
         MF_LOGIC,       // 仅逻辑
         MF_VIEW,        // 仅表现
         MF_BOTH,        // 逻辑+表现
+        MF_TRUE = MF_LOGIC, MF_MOVE = MF_LOGIC, MF_NONE = MF_LOGIC,
 
     }
 
