@@ -1,7 +1,6 @@
 using Zalvolio;
 using UnityEngine;
 using UnityEngine.UI;
-using Blade;
 using w.snake.lockstep;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using OblaRex;
-using Priveza;
 using UnityEngine;
 
 namespace w.snake.lockstep

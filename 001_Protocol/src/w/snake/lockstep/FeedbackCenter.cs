@@ -4,7 +4,6 @@ namespace w.snake.lockstep
     using System.Collections.Generic;
     using Zalvolio;
     using OblaRex;
-    using Blade;
     using UnityEngine;
 
     /// <summary>   

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using PbSerizlized;
 using PbProtocol;
 
 namespace w.snake.lockstep

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using OblaRex;
-using Blade;
 using Zalvolio;
 
 namespace w.snake.lockstep

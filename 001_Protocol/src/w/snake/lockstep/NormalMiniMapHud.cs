@@ -1,4 +1,3 @@
-using SnakeSDK;
 using Zalvolio;
 using UnityEngine;
 using UnityEngine.UI;

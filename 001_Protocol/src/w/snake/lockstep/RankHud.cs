@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Zalvolio;
 using UnityEngine.UI;
-using SnakeSDK;
 
 namespace w.snake.lockstep
 {

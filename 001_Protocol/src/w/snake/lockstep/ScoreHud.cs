@@ -1,5 +1,4 @@
 using Protocol;
-using SnakeSDK;
 using Zalvolio;
 using UnityEngine;
 using UnityEngine.UI;

@@ -3,7 +3,6 @@ using UnityEngine;
 using System.IO;
 using System.Collections.Generic;
 using Zalvolio;
-using NativeDataLocSnake;
 using OblaRex;
 
 namespace w.snake.lockstep

@@ -1,14 +1,8 @@
 using System;
 using System.IO;
-using TabTable;
 using UnityEngine;
 using Zalvolio;
-using PbSerizlized;
 using PbProtocol;
-using Google.ProtocolBuffers;
-using GameCore.Config.Client;
-using GameCore.Config.TableConfig;
-using GameCore.Config;
 using w.snake.lockstep;
 
 namespace w.snake.lockstep

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Zalvolio;
-using Zalvolio.UI;
 
 namespace w.snake.lockstep
 {
