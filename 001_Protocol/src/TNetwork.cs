@@ -4,18 +4,13 @@ using System.Collections.Generic;
 using Protocol;
 using PbProtocol;
 using System;
+using CSPkg = PbProtocol.CSPkg;
 
 public enum LoginState
 {
     NotLogin,
     Logining,
     Logined,
-}
-
-public enum TNetMode
-{
-    TCP,
-    UDP,
 }
 
 /// <summary>

@@ -63,7 +63,8 @@ public class WDemoNetHandler : Zalvolio.IManager, Zalvolio.ITickable
         // Connecting always starts from a new WNetwork, which drops pending and waiting requests
         // without calling their callbacks.
         Reset();
-        mNet.Connect("10.8.2.30", 6005, false, AppAccountCenter.DH, 15);
+        string host = Zalvolio.Manager.Contains<Zalvolio.GameSettings>() ? Zalvolio.Manager.Get<Zalvolio.GameSettings>().GetString("demoNetHost") : null;
+        mNet.Connect(string.IsNullOrEmpty(host) ? "10.8.2.30" : host, 6005, false, AppAccountCenter.DH, 15);
     }
 
     public void NetShutdown()

@@ -15,6 +15,7 @@ public class WPacketParser
     public enum Mode
     {
         PB,
+        Pb = PB,
         TDR,
     }
     

@@ -81,6 +81,7 @@ namespace Apollo
         public const int Unknown                = 6;     //未知结果
         public const int Empty                  = 7;     //无结果
         public const int None = -1, Failed = Error, RecoredNULL = 8, CanceledByUser = UserCancel, AuthCancel = 28, AccessTokenInvalid = TokenInvalid, RefreshTokenInvalid = 29, ValueInvalid = 30, VerifyIdCardFailed = NeedRealNameAuth;
+        public const int AR_SUCCESS = Success, apr_succeed = Success, AR_EMPTY_DATA = Empty, apr_waitdata = Empty, AR_EAGAIN = 9, apr_connect_closed = PeerCloseConnection;
         
         public const int PlatformNotInstall     = 10;    //未安装特定平台
         public const int PlatformNotSupportApi  = 11;    //当前平台未提供该功能

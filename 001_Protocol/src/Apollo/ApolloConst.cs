@@ -43,6 +43,7 @@ namespace Apollo
 		QQ = 2, /*!< QQ加密算法 */
         Aes = 3, /*!< AES加密算法 */
         Aes2 = 4, /*!< AES加密算法 */
+        kNone = None, kDHXor = 5,
     };
 
     /// <summary>

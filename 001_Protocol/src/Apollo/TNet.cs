@@ -3,7 +3,6 @@ using ApolloTdr;
 using UnityEngine;
 using Apollo;
 using GCloud;
-using AidLogMgr;
 
 /// <summary>响应结果</summary>
 public enum ResponseResult
@@ -12,6 +11,7 @@ public enum ResponseResult
     /// Only Success is 0. Every nonzero value names a kind of failure.
     /// </summary>
     Success = 0,
+    SUCCESS = Success, Succ = Success, RESPONSE_RESULT_SUCCESS = Success, kNoError = Success,
     TimeOut = 1,
     NetworkError = 2,
     PacketError = 3,

@@ -1,0 +1,366 @@
+// Stand-in for the Apollo SDK's network connector (IApollo.CreateApolloConnection, IApolloConnector): each
+// whole message goes over a TCP socket to the URL's host and port ("tcp://" and "lwip://" alike) with a
+// 4-byte big-endian length in front. Events are raised on the main thread by a pump object the engine
+// loop updates each frame, as the SDK raises its callbacks from its own update.
+using System;
+using System.Collections.Generic;
+using System.Net.Sockets;
+using System.Threading;
+using UnityEngine;
+
+namespace Apollo
+{
+    public interface IApolloConnector
+    {
+        event ConnectEventHandler ConnectEvent;
+        event ReconnectEventHandler ReconnectEvent;
+        event DisconnectEventHandler DisconnectEvent;
+        event ConnectorErrorEventHandler ErrorEvent;
+        bool Connected { get; }
+        ApolloResult SetSecurityInfo(ApolloEncryptMethod encryptMethod, ApolloKeyMaking keyMakingMethod, string dhp);
+        ApolloResult Connect(uint timeout);
+        ApolloResult Disconnect();
+        ApolloResult ReadData(out byte[] buffer);
+        ApolloResult ReadData(ref byte[] buffer, ref int size);
+        ApolloResult ReadUdpData(out byte[] buffer);
+        ApolloResult ReadUdpData(ref byte[] buffer, ref int size);
+        ApolloResult WriteData(byte[] data, int len);
+        ApolloResult WriteUdpData(byte[] data, int len);
+    }
+
+    public partial class IApollo
+    {
+        public IApolloConnector CreateApolloConnection(ApolloPlatform platform, string url)
+        {
+            return CreateApolloConnection(platform, new List<string> { url });
+        }
+
+        public IApolloConnector CreateApolloConnection(ApolloPlatform platform, List<string> urls)
+        {
+            return urls == null || urls.Count == 0 ? null : new ApolloConnector(urls);
+        }
+
+        public void DestroyApolloConnector(IApolloConnector connector)
+        {
+            ApolloConnector c = connector as ApolloConnector;
+            if (c != null)
+            {
+                c.Close(false);
+            }
+        }
+    }
+
+    internal class ApolloConnector : IApolloConnector
+    {
+        // How long a read waits for the answer to a message just written (once per write), so the
+        // frame loop, which does not sleep, sees the loopback server's reply in the same frame.
+        internal static int ReplyWaitMs = 300;
+
+        private readonly List<string> urls;
+        private readonly Queue<byte[]> received = new Queue<byte[]>();
+        private readonly Queue<Action> events = new Queue<Action>();
+        private TcpClient client;
+        private NetworkStream stream;
+        private volatile bool connected;
+        private bool destroyed;
+        private bool awaitingReply;
+
+        public event ConnectEventHandler ConnectEvent;
+        public event ReconnectEventHandler ReconnectEvent;
+        public event DisconnectEventHandler DisconnectEvent;
+        public event ConnectorErrorEventHandler ErrorEvent;
+
+        internal ApolloConnector(List<string> urls)
+        {
+            this.urls = urls;
+        }
+
+        public bool Connected
+        {
+            get { return connected; }
+        }
+
+        public ApolloResult SetSecurityInfo(ApolloEncryptMethod encryptMethod, ApolloKeyMaking keyMakingMethod, string dhp)
+        {
+            return ApolloResult.Success;
+        }
+
+        public ApolloResult Connect(uint timeout)
+        {
+            Close(false);
+            destroyed = false;
+            ApolloResult result = ApolloResult.ConnectFailed;
+            foreach (string url in urls)
+            {
+                Uri uri;
+                if (!Uri.TryCreate(url, UriKind.Absolute, out uri))
+                {
+                    continue;
+                }
+                TcpClient c = new TcpClient();
+                try
+                {
+                    if (c.ConnectAsync(uri.Host, uri.Port).Wait(TimeSpan.FromSeconds(Math.Max(1u, timeout))) && c.Connected)
+                    {
+                        c.NoDelay = true;
+                        client = c;
+                        stream = c.GetStream();
+                        connected = true;
+                        result = ApolloResult.Success;
+                        Thread reader = new Thread(ReadLoop) { IsBackground = true, Name = "ApolloConnector " + url };
+                        reader.Start(stream);
+                        break;
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                c.Close();
+            }
+            Post(() => { if (ConnectEvent != null) ConnectEvent(result, new ApolloLoginInfo()); });
+            return ApolloResult.Success;
+        }
+
+        public ApolloResult Disconnect()
+        {
+            Close(false);
+            return ApolloResult.Success;
+        }
+
+        public ApolloResult ReadData(out byte[] buffer)
+        {
+            lock (received)
+            {
+                if (received.Count == 0 && connected && awaitingReply)
+                {
+                    awaitingReply = false;
+                    Monitor.Wait(received, ReplyWaitMs);
+                }
+                if (received.Count > 0)
+                {
+                    buffer = received.Dequeue();
+                    return ApolloResult.apr_succeed;
+                }
+            }
+            buffer = null;
+            return connected ? ApolloResult.apr_waitdata : ApolloResult.apr_connect_closed;
+        }
+
+        public ApolloResult ReadData(ref byte[] buffer, ref int size)
+        {
+            byte[] data;
+            ApolloResult result = ReadData(out data);
+            if (data == null)
+            {
+                size = 0;
+                return connected ? ApolloResult.AR_EMPTY_DATA : result;
+            }
+            if (buffer == null || buffer.Length < data.Length)
+            {
+                buffer = new byte[data.Length];
+            }
+            Buffer.BlockCopy(data, 0, buffer, 0, data.Length);
+            size = data.Length;
+            return ApolloResult.AR_SUCCESS;
+        }
+
+        // Everything comes over the one stream; the datagram side has nothing of its own.
+        public ApolloResult ReadUdpData(out byte[] buffer)
+        {
+            buffer = null;
+            return ApolloResult.AR_EMPTY_DATA;
+        }
+
+        public ApolloResult ReadUdpData(ref byte[] buffer, ref int size)
+        {
+            size = 0;
+            return ApolloResult.AR_EMPTY_DATA;
+        }
+
+        public ApolloResult WriteUdpData(byte[] data, int len)
+        {
+            return WriteData(data, len);
+        }
+
+        public ApolloResult WriteData(byte[] data, int len)
+        {
+            if (!connected || data == null || len < 0 || len > data.Length)
+            {
+                return ApolloResult.SendFailed;
+            }
+            byte[] frame = new byte[len + 4];
+            frame[0] = (byte)(len >> 24);
+            frame[1] = (byte)(len >> 16);
+            frame[2] = (byte)(len >> 8);
+            frame[3] = (byte)len;
+            Buffer.BlockCopy(data, 0, frame, 4, len);
+            try
+            {
+                stream.Write(frame, 0, frame.Length);
+            }
+            catch (Exception)
+            {
+                return ApolloResult.SendFailed;
+            }
+            lock (received)
+            {
+                awaitingReply = true;
+            }
+            return ApolloResult.Success;
+        }
+
+        internal void Close(bool byPeer)
+        {
+            bool was = connected;
+            connected = false;
+            destroyed = !byPeer;
+            if (client != null)
+            {
+                client.Close();
+                client = null;
+                stream = null;
+            }
+            lock (received)
+            {
+                if (!byPeer)
+                {
+                    received.Clear();
+                }
+                Monitor.PulseAll(received);
+            }
+            if (!byPeer)
+            {
+                lock (events)
+                {
+                    events.Clear();
+                }
+            }
+            if (byPeer && was)
+            {
+                Post(() => { if (DisconnectEvent != null) DisconnectEvent(ApolloResult.Success); });
+            }
+        }
+
+        private void ReadLoop(object state)
+        {
+            NetworkStream s = (NetworkStream)state;
+            byte[] head = new byte[4];
+            try
+            {
+                while (ReadFull(s, head, 4))
+                {
+                    int len = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
+                    byte[] body = new byte[len];
+                    if (len < 0 || !ReadFull(s, body, len))
+                    {
+                        break;
+                    }
+                    lock (received)
+                    {
+                        received.Enqueue(body);
+                        Monitor.PulseAll(received);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            if (s == stream)
+            {
+                Close(true);
+            }
+        }
+
+        private static bool ReadFull(NetworkStream s, byte[] buf, int len)
+        {
+            int got = 0;
+            while (got < len)
+            {
+                int n = s.Read(buf, got, len - got);
+                if (n <= 0)
+                {
+                    return false;
+                }
+                got += n;
+            }
+            return true;
+        }
+
+        private void Post(Action action)
+        {
+            lock (events)
+            {
+                events.Enqueue(action);
+            }
+            ApolloConnectorPump.Watch(this);
+        }
+
+        // Raised on the main thread; a destroyed connector's events are dropped.
+        internal bool RaiseEvents()
+        {
+            while (true)
+            {
+                Action a;
+                lock (events)
+                {
+                    if (events.Count == 0)
+                    {
+                        return false;
+                    }
+                    a = events.Dequeue();
+                }
+                if (!destroyed)
+                {
+                    a();
+                }
+            }
+        }
+    }
+
+    internal class ApolloConnectorPump : MonoBehaviour
+    {
+        private static ApolloConnectorPump instance;
+        private static readonly List<ApolloConnector> pending = new List<ApolloConnector>();
+
+        internal static void Watch(ApolloConnector connector)
+        {
+            lock (pending)
+            {
+                if (!pending.Contains(connector))
+                {
+                    pending.Add(connector);
+                }
+            }
+            if (instance == null && Thread.CurrentThread.ManagedThreadId == mainThread)
+            {
+                GameObject go = new GameObject("ApolloConnectorPump");
+                DontDestroyOnLoad(go);
+                instance = go.AddComponent<ApolloConnectorPump>();
+            }
+        }
+
+        private static readonly int mainThread = Thread.CurrentThread.ManagedThreadId;
+
+        private void Update()
+        {
+            ApolloConnector[] list;
+            lock (pending)
+            {
+                list = pending.ToArray();
+                pending.Clear();
+            }
+            foreach (ApolloConnector c in list)
+            {
+                c.RaiseEvents();
+            }
+        }
+
+        private void OnDestroy()
+        {
+            if (instance == this)
+            {
+                instance = null;
+            }
+        }
+    }
+}

@@ -1,0 +1,272 @@
+// Stand-in for the game server's game connection (outside code): login, role data, heartbeat and the lobby
+// requests, each answer computed from the request and the players it keeps in memory.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using PbProtocol;
+
+namespace GameServer
+{
+    public class Player
+    {
+        public ulong Uin;
+        public string OpenId;
+        public string NickName;
+        public ulong SessionId;
+        public int Coins = 100;
+        public int HiScore;
+        public int EquippedSkin;
+        public int EquippedAdorn;
+        public HashSet<int> Skins = new HashSet<int> { 1 };
+        public HashSet<int> Adorns = new HashSet<int>();
+        public HashSet<int> ShopRedPoints = new HashSet<int> { 1, 2 };
+        public GradeInfo Grade = new GradeInfo { Score = 0, Session = 1, BestScore = 0 };
+        public Connection Conn;
+    }
+
+    public class GameService : IService
+    {
+        /// <summary>The codes the client reads: success, and a wrong or refused request.</summary>
+        public const int Ok = 0, ErrInvalid = -1, ErrNotOwned = -2;
+
+        private readonly StandInServer server;
+        private readonly Dictionary<string, Player> byOpenId = new Dictionary<string, Player>();
+        private readonly Dictionary<string, KeyValuePair<int, string>> refusals = new Dictionary<string, KeyValuePair<int, string>>();
+        private ulong nextUin = 10001;
+        private ulong nextSession = 1;
+        private readonly Random random = new Random();
+
+        public GameService(StandInServer server)
+        {
+            this.server = server;
+        }
+
+        /// <summary>Clients older than this are refused with "version needs update" (null: any).</summary>
+        public string RequiredClientVersion;
+
+        private static bool Older(string version, string required)
+        {
+            System.Version v, r;
+            return !System.Version.TryParse(version ?? string.Empty, out v) || (System.Version.TryParse(required, out r) && v < r);
+        }
+
+        /// <summary>Logins of this account are answered with the code (and tips) until lifted with code 0.</summary>
+        public void Refuse(string openId, int code, string tips = null)
+        {
+            lock (this)
+            {
+                if (code == 0)
+                {
+                    refusals.Remove(openId);
+                }
+                else
+                {
+                    refusals[openId] = new KeyValuePair<int, string>(code, tips);
+                }
+            }
+        }
+
+        public Player Find(string openId)
+        {
+            lock (this)
+            {
+                Player p;
+                return byOpenId.TryGetValue(openId, out p) ? p : null;
+            }
+        }
+
+        public void OnClosed(Connection conn)
+        {
+            Player p = conn.State as Player;
+            if (p != null && p.Conn == conn)
+            {
+                p.Conn = null;
+            }
+        }
+
+        public void OnPacket(Connection conn, CSPkg req)
+        {
+            ProtocolBody b = req.ProtocolBody;
+            Player p = conn.State as Player;
+            if (req.CSHead.MsgId == (int)MsgIdDef.CS_Req_Login)
+            {
+                Login(conn, req);
+                return;
+            }
+            if (p == null)
+            {
+                return; // nothing but a login is answered before one
+            }
+            switch ((MsgIdDef)req.CSHead.MsgId)
+            {
+                case MsgIdDef.CS_Req_GetRoleData:
+                    conn.Reply(req, (int)MsgIdDef.CS_Res_GetRoleData, Ok, r => r.GSRspGetRoleData = new GSRspRoleData { Reserve = 0 });
+                    SendAttributes(conn, p);
+                    break;
+                case MsgIdDef.CS_Req_HeartBeat:
+                    conn.Reply(req, (int)MsgIdDef.CS_Res_HeartBeat, Ok, r => r.CSHeartBeatRes = new CSHeartBeatRes { CSHeartBeatReq = b.CSHeartBeatReq, ServerTimestamp = NowMs() });
+                    break;
+                case MsgIdDef.CS_Req_GetRankReq:
+                    conn.Reply(req, (int)MsgIdDef.CS_Res_GetRankRes, Ok, r => r.GSGetRankRes = new GSGetRankRes { Result = Ok });
+                    break;
+                case MsgIdDef.CS_Req_ChangeSkin:
+                    ChangeSkin(conn, req, p);
+                    break;
+                case MsgIdDef.CS_Req_Change_Adorn:
+                    {
+                        int id = b.GSReqChangeAdorn == null ? 0 : b.GSReqChangeAdorn.Id;
+                        bool ok = id == 0 || p.Adorns.Contains(id);
+                        if (ok)
+                        {
+                            p.EquippedAdorn = id;
+                        }
+                        conn.Reply(req, (int)MsgIdDef.CS_Rsp_Change_Adorn, ok ? Ok : ErrNotOwned, r => r.GSRspChangeAdorn = new GSRspChangeAdorn { Id = id, Type = 0 });
+                    }
+                    break;
+                case MsgIdDef.CS_Req_ClearShopRedPoint:
+                    {
+                        int type = b.GSReqClearShopRedPoint == null ? 0 : b.GSReqClearShopRedPoint.Type;
+                        bool had = p.ShopRedPoints.Remove(type);
+                        conn.Reply(req, (int)MsgIdDef.CS_Rsp_ClearShopRedPoint, had ? Ok : ErrInvalid, r => r.GSRspClearShopRedPoint = new GSRspClearShopRedPoint());
+                    }
+                    break;
+                case MsgIdDef.GS_HiScoreReq:
+                    {
+                        int old = p.HiScore;
+                        int cur = b.GSHiScoreReq == null ? 0 : b.GSHiScoreReq.CurScore;
+                        p.HiScore = Math.Max(old, cur);
+                        conn.Reply(req, (int)MsgIdDef.GS_HiScoreRes, Ok, r => r.GSHiScoreRes = new GSHiScoreRes { OldScore = old });
+                    }
+                    break;
+                case MsgIdDef.CS_Req_ChatChannelConnAddr:
+                    conn.Reply(req, (int)MsgIdDef.CS_Rsp_ChatChannelConnAddr, Ok, r => r.CSChatChannelConnAddrRsp = new CSChatChannelConnAddrRsp { Host = "127.0.0.1", Port = server.ChatPort });
+                    break;
+                case MsgIdDef.CS_Req_BindingCheck:
+                    conn.Reply(req, (int)MsgIdDef.CS_Res_BindingCheck, Ok, r => r.GSRspBindingCheck = new GSRspBindingCheck());
+                    break;
+            }
+        }
+
+        private void Login(Connection conn, CSPkg req)
+        {
+            GSReqLogin login = req.ProtocolBody.GSReqLogin;
+            string openId = login != null && login.OpenAuth != null ? login.OpenAuth.OpenId : null;
+            if (string.IsNullOrEmpty(openId) && login != null && login.ClientInfo != null)
+            {
+                openId = login.ClientInfo.DeviceID;
+            }
+            if (string.IsNullOrEmpty(openId))
+            {
+                conn.Reply(req, (int)MsgIdDef.CS_Rsp_Login, ErrInvalid, r => r.GSRspLogin = new GSRspLogin(), "no account");
+                return;
+            }
+            KeyValuePair<int, string> refusal;
+            if (refusals.TryGetValue(openId, out refusal))
+            {
+                conn.Reply(req, (int)MsgIdDef.CS_Rsp_Login, refusal.Key, r => r.GSRspLogin = new GSRspLogin(), refusal.Value);
+                return;
+            }
+            string version = login.ClientInfo != null ? login.ClientInfo.ClientVersion : null;
+            if (RequiredClientVersion != null && Older(version, RequiredClientVersion))
+            {
+                conn.Reply(req, (int)MsgIdDef.CS_Rsp_Login, (int)Protocol.GameErrorCode.GEC_VersionNeedUpdateForce, r => r.GSRspLogin = new GSRspLogin(),
+                    "client " + version + " is older than " + RequiredClientVersion);
+                return;
+            }
+            Player p;
+            bool created = !byOpenId.TryGetValue(openId, out p);
+            if (created)
+            {
+                p = new Player { Uin = nextUin++, OpenId = openId, NickName = "Player" + nextUin };
+                byOpenId.Add(openId, p);
+            }
+            // The same account signing in elsewhere pushes the earlier connection out.
+            if (p.Conn != null && p.Conn != conn)
+            {
+                Connection old = p.Conn;
+                old.Notify((int)MsgIdDef.CS_Ntf_KickOff, r => r.GSKickOffNtf = new GSKickOffNtf
+                {
+                    Reason = (int)Protocol.GameErrorCode.GEC_KickDuplicate,
+                    ErrorAction = 0,
+                    Tips = string.Empty,
+                });
+                old.State = null;
+            }
+            p.Conn = conn;
+            p.SessionId = (nextSession++ << 32) | (uint)random.Next();
+            conn.State = p;
+            conn.Uin = p.Uin;
+            int language = login.SystemLanguage;
+            conn.Reply(req, (int)MsgIdDef.CS_Rsp_Login, Ok, r => r.GSRspLogin = new GSRspLogin
+            {
+                NewPlayer = created ? 1 : 0,
+                BindingFlag = login.BindingFlag,
+                ClientIp = "127.0.0.1",
+                IdipAreaId = 1,
+                WorldId = 1,
+                DeviceTypeConf = new DeviceTypeConf { Grade = (int)DeviceGradeType.DGT_Auto },
+                ClientLanguage = language,
+                PayEnv = 0,
+                ServerTimestamp = NowMs() / 1000,
+                SessionId = p.SessionId,
+                HasPaid = 0,
+            });
+            conn.Notify((int)MsgIdDef.CS_Ntf_AccountInfo, r => r.GSNotifyAccountInfo = new GSNotifyAccountInfo
+            {
+                AccountInfo = new AccountInfo { NickName = p.NickName, OpenId = p.OpenId, PveHiScore = p.HiScore, Location = string.Empty, ForceGuide = string.Empty },
+            });
+        }
+
+        private void ChangeSkin(Connection conn, CSPkg req, Player p)
+        {
+            int id = req.ProtocolBody.GSReqChangeSkin == null ? 0 : req.ProtocolBody.GSReqChangeSkin.Id;
+            if (id != 0 && !p.Skins.Contains(id))
+            {
+                conn.Reply(req, (int)MsgIdDef.CS_Rsp_ChangeSkin, ErrNotOwned, r => r.GSRspChangeSkin = new GSRspChangeSkin { Id = id });
+                return;
+            }
+            int before = p.EquippedSkin;
+            p.EquippedSkin = id;
+            conn.Reply(req, (int)MsgIdDef.CS_Rsp_ChangeSkin, Ok, r => r.GSRspChangeSkin = new GSRspChangeSkin { Id = id });
+            // The two skins whose state changed, as a partial attribute update.
+            List<AttrSync> changed = new List<AttrSync>();
+            foreach (int skin in new[] { before, id }.Where(s => s != 0).Distinct())
+            {
+                changed.Add(SkinAttr(p, skin));
+            }
+            SendAttrs(conn, changed, false);
+        }
+
+        private void SendAttributes(Connection conn, Player p)
+        {
+            List<AttrSync> all = new List<AttrSync>();
+            all.Add(new AttrSync { Type = (int)AttrType.AT_MONEY, Key = 1, Data = new AttrData { GameMoney = new GameMoney { Amount = p.Coins } } });
+            all.Add(new AttrSync { Type = (int)AttrType.AT_GRADE, Key = 0, Data = new AttrData { GradeInfo = p.Grade } });
+            foreach (int skin in p.Skins.OrderBy(s => s))
+            {
+                all.Add(SkinAttr(p, skin));
+            }
+            SendAttrs(conn, all, true);
+        }
+
+        private static AttrSync SkinAttr(Player p, int skin)
+        {
+            return new AttrSync { Type = (int)AttrType.AT_SKIN, Key = (ulong)skin, Data = new AttrData { SkinInfo = new SkinData { Status = p.EquippedSkin == skin ? 1 : 0 } } };
+        }
+
+        private static void SendAttrs(Connection conn, List<AttrSync> list, bool full)
+        {
+            conn.Notify((int)MsgIdDef.CS_Ntf_AttributeChange, r =>
+            {
+                CSAttributeChangeNtf ntf = new CSAttributeChangeNtf { Full = full ? 1u : 0u, More = 0, Count = list.Count };
+                ntf.Array.AddRange(list);
+                r.AttributeChangeNtf = ntf;
+            });
+        }
+
+        private static ulong NowMs()
+        {
+            return (ulong)DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        }
+    }
+}
