@@ -1160,6 +1160,20 @@ namespace UnityEngine
         public static string LayerToName(int layer) { return layer >= 0 && layer < s_Names.Length ? s_Names[layer] : ""; }
         public static int GetMask(params string[] layerNames) { int m = 0; foreach (string n in layerNames) { int l = NameToLayer(n); if (l >= 0) m |= 1 << l; } return m; }
     }
+    public struct SortingLayer
+    {
+        static readonly string[] s_Names = { "Default", "UI" };
+        int m_Id;
+        public int id { get { return m_Id; } }
+        public string name { get { return IDToName(m_Id); } }
+        public int value { get { return m_Id; } }
+        public static SortingLayer[] layers { get { return new[] { new SortingLayer { m_Id = 0 }, new SortingLayer { m_Id = 1 } }; } }
+        public static int NameToID(string name) { return Array.IndexOf(s_Names, name); }
+        public static string IDToName(int id) { return id >= 0 && id < s_Names.Length ? s_Names[id] : "<unknown layer>"; }
+        public static bool IsValid(int id) { return id >= 0 && id < s_Names.Length; }
+        public static int GetLayerValueFromID(int id) { return id; }
+        public static int GetLayerValueFromName(string name) { return NameToID(name); }
+    }
     public static class Gizmos
     {
         public static Color color { get; set; }
