@@ -1,9 +1,6 @@
 using UnityEngine;
 using Zalvolio;
-using pb = global::Google.ProtocolBuffers;
-using ApolloModule;
 using Apollo;
-using MoonSdk;
 
 /// <summary>
 /// Wraps the Apollo SDK: tracks the login platform, initializes the SDK and decides when a stored

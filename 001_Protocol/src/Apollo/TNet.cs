@@ -3,7 +3,6 @@ using ApolloTdr;
 using UnityEngine;
 using Apollo;
 using GCloud;
-using AidLogMgr;
 
 /// <summary>响应结果</summary>
 public enum ResponseResult

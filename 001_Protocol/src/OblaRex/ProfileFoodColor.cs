@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using ProtoBuf;
 using Zalvolio;
+using Profile;
 
 namespace OblaRex
 {

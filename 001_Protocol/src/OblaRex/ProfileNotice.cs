@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using PrivoVik.Core;
 using Profile;
 using Zalvolio;
 

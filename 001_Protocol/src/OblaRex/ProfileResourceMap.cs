@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.IO;
 using System.Collections.Generic;
-using PrivoVik.Core;
 using PbProtocol;
 using Zalvolio;
 using Profile;

@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 using System.Linq;
-using com.app;
-using google.protobuf;
 using System.Collections.Generic;
 using Zalvolio;
 using Profile;

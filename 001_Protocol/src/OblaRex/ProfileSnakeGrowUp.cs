@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Zalvolio;
 using Profile;
-using Framework4.MobileProtocol;
 using Protocol;
 namespace OblaRex
 {

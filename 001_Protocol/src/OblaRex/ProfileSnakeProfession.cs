@@ -3,9 +3,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using Zalvolio;
 using Profile;
-using Framework4.MobileProtocol;
 using PbProtocol;
 using Protocol;
+using ProfAttrConf = PbProtocol.ProfAttrConf;
 namespace OblaRex
 {
 	public class ProfileSnakeProfession

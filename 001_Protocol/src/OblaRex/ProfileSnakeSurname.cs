@@ -1,5 +1,4 @@
 using Zalvolio;
-using PbCommon;
 using PbProtocol;
 using UnityEngine;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Zalvolio;
-using LuaInterface;
 
 using System.Xml.Serialization;
 

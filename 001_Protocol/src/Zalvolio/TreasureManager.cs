@@ -1,6 +1,8 @@
 using UnityEngine;
 using Protocol;
 using PbProtocol;
+using BoxNotify = PbProtocol.BoxNotify;
+using GSBoxNtf = PbProtocol.GSBoxNtf;
 
 namespace Zalvolio
 {
