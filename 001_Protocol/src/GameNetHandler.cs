@@ -402,7 +402,7 @@ public class GameNetHandler : BaseNetHandler
                     // DGT_AUTO leaves the device quality policy as it is locally. Any other grade
                     // from the server overrides it.
                     PbProtocol.DeviceGradeType policy = (PbProtocol.DeviceGradeType)rsp.DeviceTypeConf.Grade;
-                    if (policy != PbProtocol.DeviceGradeType.DGT_AUTO)
+                    if (policy != PbProtocol.DeviceGradeType.DGT_Auto)
                     {
                         DeviceSetting.policy = policy;
                     }
@@ -2726,15 +2726,15 @@ public class GameNetHandler : BaseNetHandler
         // and the action is quit-game, a quit-game text is used.
         if (string.IsNullOrEmpty(tips))
         {
-            if (notify.Reason == (int)Protocol.GameErrorCode.GEC_DULPLICATE_KICKOFF)
+            if (notify.Reason == (int)Protocol.GameErrorCode.GEC_KickDuplicate)
             {
                 tips = Manager.Get<LocalizationManager>().Get("DuplicateKickOff", "Common");
             }
-            else if (notify.Reason == (int)Protocol.GameErrorCode.GEC_IDIP_KICKOFF)
+            else if (notify.Reason == (int)Protocol.GameErrorCode.GEC_KickIdip)
             {
                 tips = Manager.Get<LocalizationManager>().Get("IDIPKickOff", "Common");
             }
-            else if (notify.Reason == (int)Protocol.GameErrorCode.GEC_NEED_SOURCE_UPGRADE_FORCE) 
+            else if (notify.Reason == (int)Protocol.GameErrorCode.GEC_ResourceVersionNeedUpdateForce) 
             {
                 tips = Manager.Get<LocalizationManager>().Get("C_KICKOFF_TIP_NEED_SOURCE_UPGRADE_FORCE");
             }
