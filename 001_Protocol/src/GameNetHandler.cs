@@ -2208,11 +2208,11 @@ public class GameNetHandler : BaseNetHandler
             else
             {
                 string text = "request sign award error!";
-                if (pkg.CSHead.Result == (int)Protocol.GameErrorCode.GEC_HADSIGN)
+                if (pkg.CSHead.Result == (int)Protocol.GameErrorCode.GEC_HasSignedToday)
                 {
                     text = Manager.Get<LocalizationManager>().Get("HasSignedToday", "Snake");
                 }
-                else if (pkg.CSHead.Result == (int)Protocol.GameErrorCode.GEC_SIGN_EXPIRED)
+                else if (pkg.CSHead.Result == (int)Protocol.GameErrorCode.GEC_SignExpired)
                 {
                     text = Manager.Get<LocalizationManager>().Get("SignExpired", "Snake");
                 }
@@ -2262,7 +2262,7 @@ public class GameNetHandler : BaseNetHandler
             else
             {
                 string text = "request sign info error";
-                if (pkg.CSHead.Result == (int)Protocol.GameErrorCode.GEC_HAS_NO_SIGN_ACTIVITY)
+                if (pkg.CSHead.Result == (int)Protocol.GameErrorCode.GEC_NoSignActivity)
                 {
                     text = Manager.Get<LocalizationManager>().Get("NoSignActivity", "Snake");
                 }

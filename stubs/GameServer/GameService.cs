@@ -20,6 +20,11 @@ namespace GameServer
         public HashSet<int> Skins = new HashSet<int> { 1 };
         public HashSet<int> Adorns = new HashSet<int>();
         public HashSet<int> ShopRedPoints = new HashSet<int> { 1, 2 };
+        public Dictionary<int, int> SkinSlices = new Dictionary<int, int> { { 2, GameService.SlicesPerSkin } };
+        public int SignDays;
+        public DateTime LastSign;
+        public int BoxPoints;
+        public int BoxCount = 1;
         public GradeInfo Grade = new GradeInfo { Score = 0, Session = 1, BestScore = 0 };
         public Connection Conn;
     }
@@ -28,6 +33,7 @@ namespace GameServer
     {
         /// <summary>The codes the client reads: success, and a wrong or refused request.</summary>
         public const int Ok = 0, ErrInvalid = -1, ErrNotOwned = -2;
+        public const int SlicesPerSkin = 10, CoinsPerSignDay = 10, MaxBoxCount = 4;
 
         private readonly StandInServer server;
         private readonly Dictionary<string, Player> byOpenId = new Dictionary<string, Player>();
@@ -141,6 +147,61 @@ namespace GameServer
                 case MsgIdDef.CS_Req_ChatChannelConnAddr:
                     conn.Reply(req, (int)MsgIdDef.CS_Rsp_ChatChannelConnAddr, Ok, r => r.CSChatChannelConnAddrRsp = new CSChatChannelConnAddrRsp { Host = "127.0.0.1", Port = server.ChatPort });
                     break;
+                case MsgIdDef.CS_Req_GetAddupSignInfo:
+                    conn.Reply(req, (int)MsgIdDef.CS_Res_GetAddupSignInfo, Ok, r => r.GSGetAddupSignInfoRes = new GSGetAddupSignInfoRes());
+                    SendSign(conn, p);
+                    break;
+                case MsgIdDef.CS_Req_AddupSignAward:
+                    Sign(conn, req, p);
+                    break;
+                case MsgIdDef.CS_Req_GetBox:
+                    {
+                        int dummy = b.GSGetBoxReq == null ? 0 : b.GSGetBoxReq.dummy;
+                        conn.Reply(req, (int)MsgIdDef.CS_Res_GetBox, Ok, r => r.GSGetBoxRes = new GSGetBoxRes { dummy = dummy });
+                        conn.Notify((int)MsgIdDef.CS_Ntf_Box, r => r.GSBoxNtf = new GSBoxNtf
+                        {
+                            BoxInfo = new BoxInfo { Points = p.BoxPoints, BoxCount = p.BoxCount, TotalBoxCount = p.BoxCount, UpdateTime = NowMs() / 1000 },
+                            MaxBoxCount = MaxBoxCount,
+                            BoxPerDay = MaxBoxCount,
+                        });
+                    }
+                    break;
+                case MsgIdDef.CS_Req_ComposeSkin:
+                    {
+                        int id = b.GSReqComposeSkin == null ? 0 : b.GSReqComposeSkin.Id;
+                        int have;
+                        p.SkinSlices.TryGetValue(id, out have);
+                        if (p.Skins.Contains(id) || have < SlicesPerSkin)
+                        {
+                            conn.Reply(req, (int)MsgIdDef.CS_Rsp_ComposeSkin, (int)Protocol.GameErrorCode.GEC_ItemNotEnough, r => r.GSRspComposeSkin = new GSRspComposeSkin());
+                            break;
+                        }
+                        p.SkinSlices[id] = have - SlicesPerSkin;
+                        p.Skins.Add(id);
+                        conn.Reply(req, (int)MsgIdDef.CS_Rsp_ComposeSkin, Ok, r => r.GSRspComposeSkin = new GSRspComposeSkin());
+                        SendAttrs(conn, new List<AttrSync> { SkinAttr(p, id) }, false);
+                    }
+                    break;
+                case MsgIdDef.CS_Req_GetShareConf:
+                    {
+                        GSGetShareConfReq q = b.GSGetShareConfReq ?? new GSGetShareConfReq();
+                        conn.Reply(req, (int)MsgIdDef.CS_Res_GetShareConf, Ok, r => r.GSGetShareConfRes = new GSGetShareConfRes
+                        {
+                            CaseType = q.CaseType,
+                            SharePlat = q.SharePlat,
+                            Id = q.CaseType * 100 + q.SharePlat,
+                            Title = p.NickName,
+                            Content = "best score " + p.HiScore,
+                            Url = string.Empty,
+                            ImgUrl = string.Empty,
+                            ImgTxt = string.Empty,
+                            Proportion = 100,
+                        });
+                    }
+                    break;
+                case MsgIdDef.CS_Req_FlushFeed:
+                    conn.Reply(req, (int)MsgIdDef.CS_Res_FlushFeed, Ok, r => r.GSFlushFeedRes = new GSFlushFeedRes { Count = 0 });
+                    break;
                 case MsgIdDef.CS_Req_BindingCheck:
                     conn.Reply(req, (int)MsgIdDef.CS_Res_BindingCheck, Ok, r => r.GSRspBindingCheck = new GSRspBindingCheck());
                     break;
@@ -215,6 +276,44 @@ namespace GameServer
             {
                 AccountInfo = new AccountInfo { NickName = p.NickName, OpenId = p.OpenId, PveHiScore = p.HiScore, Location = string.Empty, ForceGuide = string.Empty },
             });
+            SendSign(conn, p);
+        }
+
+        private void SendSign(Connection conn, Player p)
+        {
+            int signed = p.LastSign == DateTime.UtcNow.Date ? 1 : 0;
+            conn.Notify((int)MsgIdDef.CS_Ntf_AddupSign, r => r.GSAddupSignNtf = new GSAddupSignNtf { HasSigned = signed, IsOpen = 0 });
+        }
+
+        // Days are signed one after another, one a day; each day gives its number times the day's coins.
+        private void Sign(Connection conn, CSPkg req, Player p)
+        {
+            int day = req.ProtocolBody.GSAddupSignAwardReq == null ? 0 : req.ProtocolBody.GSAddupSignAwardReq.SignDay;
+            int result = Ok;
+            if (p.LastSign == DateTime.UtcNow.Date)
+            {
+                result = (int)Protocol.GameErrorCode.GEC_HasSignedToday;
+            }
+            else if (day != p.SignDays + 1)
+            {
+                result = (int)Protocol.GameErrorCode.GEC_SignExpired;
+            }
+            if (result != Ok)
+            {
+                conn.Reply(req, (int)MsgIdDef.CS_Res_AddupSignAward, result, r => r.GSAddupSignAwardRes = new GSAddupSignAwardRes());
+                return;
+            }
+            p.SignDays = day;
+            p.LastSign = DateTime.UtcNow.Date;
+            p.Coins += day * CoinsPerSignDay;
+            conn.Reply(req, (int)MsgIdDef.CS_Res_AddupSignAward, Ok, r => r.GSAddupSignAwardRes = new GSAddupSignAwardRes { Awards = new AddupSignAwards() });
+            SendAttrs(conn, new List<AttrSync> { MoneyAttr(p) }, false);
+            SendSign(conn, p);
+        }
+
+        private static AttrSync MoneyAttr(Player p)
+        {
+            return new AttrSync { Type = (int)AttrType.AT_MONEY, Key = 1, Data = new AttrData { GameMoney = new GameMoney { Amount = p.Coins } } };
         }
 
         private void ChangeSkin(Connection conn, CSPkg req, Player p)
@@ -240,7 +339,7 @@ namespace GameServer
         private void SendAttributes(Connection conn, Player p)
         {
             List<AttrSync> all = new List<AttrSync>();
-            all.Add(new AttrSync { Type = (int)AttrType.AT_MONEY, Key = 1, Data = new AttrData { GameMoney = new GameMoney { Amount = p.Coins } } });
+            all.Add(MoneyAttr(p));
             all.Add(new AttrSync { Type = (int)AttrType.AT_GRADE, Key = 0, Data = new AttrData { GradeInfo = p.Grade } });
             foreach (int skin in p.Skins.OrderBy(s => s))
             {
