@@ -117,7 +117,7 @@ namespace Apollo
                 }
                 c.Close();
             }
-            Post(() => { if (ConnectEvent != null) ConnectEvent(result, new ApolloLoginInfo()); });
+            Post(() => { if (ConnectEvent != null) ConnectEvent(result, new ApolloLoginInfo()); }, true);
             return ApolloResult.Success;
         }
 
@@ -237,7 +237,7 @@ namespace Apollo
             }
             if (byPeer && was)
             {
-                Post(() => { if (DisconnectEvent != null) DisconnectEvent(ApolloResult.Success); });
+                Post(() => { if (DisconnectEvent != null) DisconnectEvent(ApolloResult.Success); }, false);
             }
         }
 
@@ -286,13 +286,14 @@ namespace Apollo
             return true;
         }
 
-        private void Post(Action action)
+        // Only the caller's (main) thread makes the pump object; the reader thread only queues.
+        private void Post(Action action, bool onMainThread)
         {
             lock (events)
             {
                 events.Enqueue(action);
             }
-            ApolloConnectorPump.Watch(this);
+            ApolloConnectorPump.Watch(this, onMainThread);
         }
 
         // Raised on the main thread; a destroyed connector's events are dropped.
@@ -322,7 +323,7 @@ namespace Apollo
         private static ApolloConnectorPump instance;
         private static readonly List<ApolloConnector> pending = new List<ApolloConnector>();
 
-        internal static void Watch(ApolloConnector connector)
+        internal static void Watch(ApolloConnector connector, bool onMainThread)
         {
             lock (pending)
             {
@@ -331,15 +332,13 @@ namespace Apollo
                     pending.Add(connector);
                 }
             }
-            if (instance == null && Thread.CurrentThread.ManagedThreadId == mainThread)
+            if (instance == null && onMainThread)
             {
                 GameObject go = new GameObject("ApolloConnectorPump");
                 DontDestroyOnLoad(go);
                 instance = go.AddComponent<ApolloConnectorPump>();
             }
         }
-
-        private static readonly int mainThread = Thread.CurrentThread.ManagedThreadId;
 
         private void Update()
         {
