@@ -1,4 +1,3 @@
-using LuaFramework;
 using Zalvolio;
 using uLuaInterface;
 using UnityEngine;
