@@ -12,6 +12,7 @@ public class ObjectWrap
 	{
 		LuaMethod[] regs = new LuaMethod[]
 		{
+			new LuaMethod("Destroy", Destroy),
 			new LuaMethod("GetClassType", GetClassType),
 		};
 
@@ -27,5 +28,14 @@ public class ObjectWrap
 	{
 		LuaScriptMgr.Push(L, classType);
 		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Destroy(IntPtr L)
+	{
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Object arg0 = (UnityEngine.Object)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Object));
+		UnityEngine.Object.Destroy(arg0);
+		return 0;
 	}
 }
