@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using Zalvolio;
-using FP = NFP.FP;
 
 /// <summary>
 /// Holds references for frame-rate display; it has no behaviour here.

@@ -5,7 +5,6 @@ using PbProtocol;
 using Protocol;
 using GSKickOffNtf = PbProtocol.GSKickOffNtf;
 using ClientBehave = PbProtocol.ClientBehave;
-using Network;
 
 public static class KickOffBehave
 {

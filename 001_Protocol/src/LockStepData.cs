@@ -1,14 +1,7 @@
 using System;
 using UnityEngine;
-using PbCommon;
 using PbProtocol;
-using PbSerizlized;
-using BuffTools;
-using hero.card;
 using UnityEngine.UI;
-using w.wbuffsystem.v2;
-using w.wbuffsystem.v3;
-using w.wbuffsystem.v2.action;
 using w.snake.lockstep;
 
 /// <summary>

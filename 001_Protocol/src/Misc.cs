@@ -1,5 +1,4 @@
 using UnityEngine;
-using Engine.Utility;
 using Zalvolio;
 
 /// <summary>

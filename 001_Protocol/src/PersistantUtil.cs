@@ -2,7 +2,6 @@ using UnityEngine;
 using System.IO;
 using System;
 using System.Runtime.Serialization.Formatters.Binary;
-using ComponentAce.Compression.Libs.zlib;
 using System.Collections.Generic;
 
 //持久化本地文件数据，未考虑合并分发等功能，先用于分享活动，持久化本地数据

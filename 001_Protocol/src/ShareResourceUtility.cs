@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Zalvolio;
 
-using LuaFuns = GM.LuaClient.Util;
 
 /// <summary>
 /// Renders a share canvas offscreen to a texture and writes it to disk.

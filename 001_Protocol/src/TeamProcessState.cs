@@ -1,10 +1,8 @@
 using System.Xml.Serialization;
 using UnityEngine;
 
-using AidLogMgr;
 using Apollo;
 using GCloud;
-using ApolloTdrCS.Tdr;
 
 /// <summary>
 /// No explicit values are given, so TPS_Normal is 0 and is the default state.

@@ -4,7 +4,6 @@ using Zalvolio;
 using PbProtocol;
 using Profile;
 using LitJson;
-using Serclimax;
 using Tencent.iMSDK;
 
 public class Zalvolio_DataWrap
