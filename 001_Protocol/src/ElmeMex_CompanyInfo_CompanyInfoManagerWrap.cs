@@ -1,5 +1,6 @@
 using System;
 using uLuaInterface;
+using ElmeMex = Mit_McServices;
 
 public class ElmeMex_CompanyInfo_CompanyInfoManagerWrap
 {

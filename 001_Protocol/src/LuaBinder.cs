@@ -664,7 +664,7 @@ public static class LuaBinder
 					MessageBox_BoxTypeWrap.Register(L);
 					break;
 				case 94:
-					Mit_McServices_CompanyInfo_CompanyInfoManagerWrap.Register(L);
+					ElmeMex_CompanyInfo_CompanyInfoManagerWrap.Register(L);
 					break;
 				case 95:
 					MonoBehaviourWrap.Register(L);

@@ -173,7 +173,7 @@ namespace Mit_McServices.Newsfeed
 
 namespace Mit_McServices.CompanyInfo
 {
-    public class CompanyInfoManager
+    public class CompanyInfoManager : MonoBehaviour
     {
         private static CompanyInfoManager instance;
 
@@ -185,5 +185,7 @@ namespace Mit_McServices.CompanyInfo
         public void DisplayCorporateInfo() { }
 
         public void DisplayMoreGamesPage() { }
+
+        public void DisplayCustomerSupportPage() { }
     }
 }
