@@ -1,4 +1,6 @@
 // Stand-in for the iMSDK result types (IMRetCode and the results handed to the callbacks).
+using System.Collections.Generic;
+
 namespace Tencent.iMSDK
 {
     public class IMRetCode
@@ -15,20 +17,31 @@ namespace Tencent.iMSDK
         public string Channel;
         [JsonProp("channelId")]
         public int ChannelId;
+        [JsonProp("gameId")]
+        public int GameId;
         [JsonProp("openId")]
         public string OpenId;
         [JsonProp("guid")]
         public string Guid;
-        [JsonProp("guidToken")]
-        public string GuidToken;
-        [JsonProp("guidTokenExpire")]
-        public long GuidTokenExpire;
+        [JsonProp("innerToken")]
+        public string InnerToken;
+        [JsonProp("innerTokenExpire")]
+        public string InnerTokenExpire;
         [JsonProp("guidUserNick")]
         public string GuidUserNick;
-        [JsonProp("channelToken")]
-        public string ChannelToken;
+        [JsonProp("guidUserBirthday")]
+        public string GuidUserBirthday;
+        [JsonProp("guidUserSex")]
+        public int GuidUserSex;
+        [JsonProp("guidUserPortrait")]
+        public string GuidUserPortrait;
         [JsonProp("channelUserId")]
         public string ChannelUserId;
+        [JsonProp("channelToken")]
+        public string ChannelToken;
+        [JsonProp("isFirstLogin")]
+        public int IsFirstLogin;
+        public List<string> ChannelPermissions = new List<string>();
 
         public IMLoginResult() { }
 
@@ -37,12 +50,46 @@ namespace Tencent.iMSDK
         public IMLoginResult(object json) : base(json) { }
     }
 
+    public class IMBindInfoResult : IMSDKResult
+    {
+        [JsonProp("bindList")]
+        public string BindList;
+    }
+
+    public class IMPushResult : IMSDKResult
+    {
+        [JsonProp("type")]
+        public int Type;
+        [JsonProp("message")]
+        public string Message;
+    }
+
+    public class IMLaunchResult : IMSDKResult
+    {
+        [JsonProp("launchData")]
+        public string LaunchData;
+    }
+
+    public class IMRelationResult : IMSDKResult
+    {
+        [JsonProp("friendList")]
+        public string FriendList;
+    }
+
+    public class IMLoadNoticeResult : IMSDKResult
+    {
+        [JsonProp("noticesList")]
+        public string NoticesList;
+    }
+
     public class IMWebViewActionResult : IMSDKResult
     {
         [JsonProp("action")]
         public int Action;
         [JsonProp("msgJsonData")]
         public string MsgJsonData;
+        [JsonProp("stateCode")]
+        public int StateCode;
 
         public IMWebViewActionResult() { }
 
