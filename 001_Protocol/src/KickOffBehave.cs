@@ -3,6 +3,8 @@ using System;
 using Zalvolio;
 using PbProtocol;
 using Protocol;
+using GSKickOffNtf = PbProtocol.GSKickOffNtf;
+using ClientBehave = PbProtocol.ClientBehave;
 using Network;
 
 public static class KickOffBehave

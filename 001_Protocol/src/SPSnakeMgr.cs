@@ -6,6 +6,11 @@ using Profile;
 using PbProtocol;
 using OblaRex;
 using Protocol;
+using KillReflectionArray = Protocol.KillReflectionArray;
+using HardLevelConf = PbProtocol.HardLevelConf;
+using SnakeBattleRankInfo = Protocol.SnakeBattleRankInfo;
+using SnakeBattleRankInfoNtf = Protocol.SnakeBattleRankInfoNtf;
+using KillReflectionElem = Protocol.KillReflectionElem;
 
 
 public class SPSnakeMgr

@@ -3,6 +3,8 @@ using UnityEngine;
 using Protocol;
 using PbProtocol;
 using OblaRex;
+using ProfAttrConf = PbProtocol.ProfAttrConf;
+using ClientBehave = PbProtocol.ClientBehave;
 
 public class SnakeBodyNodeController : SnakeBodyNodeControllerBase
 {

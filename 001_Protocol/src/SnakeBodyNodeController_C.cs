@@ -4,10 +4,10 @@ using UnityEngine;
 using Protocol;
 using PbProtocol;
 using Zalvolio;
-using ProtocolError;
-using ErrorConstant;
 using OblaRex;
-using HYW.Event;
+using ProfAttrConf = PbProtocol.ProfAttrConf;
+using SnakeMoveStatusInfoElem = Protocol.SnakeMoveStatusInfoElem;
+using ClientBehave = PbProtocol.ClientBehave;
 
 public class SnakeBodyNodeController_C : SnakeBodyNodeControllerBase {
 
