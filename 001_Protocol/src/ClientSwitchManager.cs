@@ -7,7 +7,7 @@ using PbProtocol;
 using GradeConfEntry = PbProtocol.GradeConfEntry;
 using UnityEngine;
 
-public class ClientSwitchManager 
+public partial class ClientSwitchManager 
 {
     private static ClientSwitchManager instance;
     public static ClientSwitchManager Instance

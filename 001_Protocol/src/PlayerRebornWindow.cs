@@ -5,7 +5,6 @@ using w.snake.lockstep;
 
 using System.Text;
 using System;
-using Debugger = ZalvolioDebugger.Debugger;
 
 public class PlayerRebornWindow : Zalvolio.Window
 {

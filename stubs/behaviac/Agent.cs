@@ -18,6 +18,13 @@ namespace behaviac
     [AttributeUsage(AttributeTargets.Method)]
     public class MethodMetaInfoAttribute : Attribute
     {
+        public MethodMetaInfoAttribute()
+        {
+        }
+
+        public MethodMetaInfoAttribute(string displayName, string description)
+        {
+        }
     }
 
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
