@@ -3,6 +3,7 @@ using Zalvolio;
 using UnityEngine;
 using UnityEngine.UI;
 using Protocol;
+using KillReflectType = PbProtocol.KillReflectType;
 
 /// <summary>
 /// 表示sprite的信息

@@ -5,7 +5,6 @@ using Protocol;
 using System.Linq;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using DG.Tweening;
 using System;
 
 public class HUD_SkillButtons : MonoBehaviour {

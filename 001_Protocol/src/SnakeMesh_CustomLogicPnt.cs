@@ -88,7 +88,67 @@ public class SnakeMesh_CustomLogicPnt : ISnakeMesh
 
     private int mCurrentExpandLength = 0;
 
-    public bool Refresh(bool isAcc, float width, float zOffset) { snakeWidth = width; return logic_pnt_count > 1; }
+    /// <summary>
+    /// Lays the strip along the logic points: render point 0 is the head pushed out by
+    /// headExtendFactor widths, then the logic points, then the tail pushed out by
+    /// tailExtendFactor widths; each render point gives a left and a right vertex half the width
+    /// apart, u running along the body in units of bodyHdW widths. Unused vertices fold onto the
+    /// tail. Returns false (nothing to draw) with fewer than two points.
+    /// </summary>
+    public bool Refresh(bool isAcc, float width, float zOffset)
+    {
+        snakeWidth = width;
+        if (logic_pnt_count <= 1 || Mesh == null)
+        {
+            return false;
+        }
+        float w = Width;
+        int count = logic_pnt_count + 2;
+        renderPnts[0] = logicPnts[0] + HeadDir.normalized * w * headExtendFactor;
+        for (int i = 0; i < logic_pnt_count; i++)
+        {
+            renderPnts[i + 1] = logicPnts[i];
+        }
+        renderPnts[count - 1] = logicPnts[logic_pnt_count - 1] + TailDir.normalized * w * tailExtendFactor;
+        renderPntDists[0] = 0;
+        for (int i = 1; i < count; i++)
+        {
+            renderPntDists[i] = renderPntDists[i - 1] + Vector2.Distance(renderPnts[i - 1], renderPnts[i]);
+        }
+        Vector2 min = renderPnts[0], max = renderPnts[0];
+        for (int i = 0; i < renderPnts.Length; i++)
+        {
+            int k = Mathf.Min(i, count - 1);
+            Vector2 p = renderPnts[k];
+            Vector2 prev = renderPnts[Mathf.Max(k - 1, 0)];
+            Vector2 next = renderPnts[Mathf.Min(k + 1, count - 1)];
+            Vector2 dir = (prev - next).normalized;
+            Vector2 side = new Vector2(-dir.y, dir.x) * (w / 2f);
+            float u = w > 0 ? renderPntDists[k] / (w * bodyHdW) : 0;
+            result_verts[2 * i] = new Vector3(p.x + side.x, p.y + side.y, zOffset);
+            result_verts[2 * i + 1] = new Vector3(p.x - side.x, p.y - side.y, zOffset);
+            uvs[2 * i] = accUvs[2 * i] = new Vector2(u, 0);
+            uvs[2 * i + 1] = accUvs[2 * i + 1] = new Vector2(u, 1);
+            prevNodes[2 * i] = prevNodes[2 * i + 1] = prev;
+            nextNodes[2 * i] = nextNodes[2 * i + 1] = next;
+            vColors[2 * i] = vColors[2 * i + 1] = new Color32(255, 255, 255, 255);
+            min = Vector2.Min(min, p);
+            max = Vector2.Max(max, p);
+        }
+        Mesh.vertices = result_verts;
+        Mesh.uv = isAcc ? accUvs : uvs;
+        Mesh.uv2 = prevNodes;
+        Mesh.uv3 = nextNodes;
+        Mesh.colors32 = vColors;
+        if (isTriangleChanged)
+        {
+            Mesh.SetTriangles(triangles, 0);
+            isTriangleChanged = false;
+        }
+        meshBound.SetMinMax(new Vector3(min.x - w, min.y - w, zOffset), new Vector3(max.x + w, max.y + w, zOffset));
+        Mesh.bounds = meshBound;
+        return true;
+    }
 
     public void SetLogicPoints(Vector2[] verts, int count)
     {

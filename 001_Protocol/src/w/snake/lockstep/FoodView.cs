@@ -1,6 +1,5 @@
 using OblaRex;
 using UnityEngine;
-using View = w.UI.View;
 
 namespace w.snake.lockstep
 {
