@@ -42,6 +42,18 @@ namespace w.snake.lockstep
 
         public void Sync() { }
 
+        /// <summary>
+        /// Reads type, radius and position from the native food at once.
+        /// </summary>
+        public unsafe void SyncAll()
+        {
+            type = NativeSnake.Food_GetType(ptr);
+            radius = NativeSnake.Food_GetRadius(ptr);
+            float* p = stackalloc float[2];
+            NativeSnake.Food_GetPos(ptr, p);
+            pos.Set(p[0], p[1]);
+        }
+
         public void SyncView(ulong frameId, float delta)
         {
             // Only type 2 food gets a predicted position. Other types keep their current pos.

@@ -593,6 +593,19 @@ namespace w.snake.lockstep
             mNet.SendNtf(pkg, true);
         }
 
+        /// <summary>
+        /// Reports the finished game (battle id and last frame) to the server once the world is over.
+        /// </summary>
+        public void RequestReport()
+        {
+            CSPkg pkg = GetPkg(MsgIdDef.CS_Ntf_LockStepGameDataReport);
+            LockStepGameDataReport report = pkg.stProtocolBody.stLockStepGameDataReport;
+            report.ullBattleId = World.inst.Data.BattleId;
+            report.dwFrameId = (uint)World.inst.frame;
+            report.iSnakeCount = 0;
+            mNet.SendNtf(pkg, true);
+        }
+
         public void GameOver()
         {
             // Auto-connect is disabled before disconnecting. Otherwise the disconnect event would

@@ -722,6 +722,89 @@ namespace w.snake.lockstep
         }
         #endregion
 
+        #region Players and frames into the native terminal
+        /// <summary>
+        /// Registers a player from its base info (replacing an entry with the same uid) and hands it
+        /// to the native world; the local player's ids and join frame are taken from it.
+        /// </summary>
+        public unsafe void SetPlayer(LockStepSnakeBaseInfoElem info)
+        {
+            PlayerData p = new PlayerData();
+            p.ullUid = info.ullUid;
+            p.Index = info.iIndex;
+            p.IndexId = info.iIndex;
+            p.Robot = info.chIsRobot;
+            p.Nickname = info.szNickname;
+            p.Location = info.szLocation;
+            p.ColorId = info.wColorId;
+            p.TeamId = info.iTeam;
+            p.Gender = info.chGender;
+            p.SwingId = info.iSwingId;
+            p.TailId = info.iTailId;
+            p.NeckId = info.iNeckId;
+            p.SkinResId = info.iSkinResId;
+            p.SkinLevel = info.iSkinLevel;
+            p.NewAccEffectId = info.iNewAccEffectId;
+            p.DeadId = info.iDeadId;
+            p.JoinFrameId = info.dwJoinFrameId;
+            p.AiId = info.iAiId;
+            if (info.stSnakeSkillValueArr != null) p.SetEffectAddition(info.stSnakeSkillValueArr);
+            if (info.stPickBattleItem != null) p.SetSkills(info.stPickBattleItem);
+
+            int index = mPlayers.FindIndex(o => o.ullUid == p.ullUid);
+            if (index < 0)
+            {
+                index = mPlayers.Count;
+                mPlayers.Add(p);
+            }
+            else
+            {
+                mPlayers[index] = p;
+            }
+            AddToMap(p);
+            if (p.ullUid == mMyUserData.MyUid)
+            {
+                mMyUserData.MyIndexId = (ulong)p.IndexId;
+                mMyUserData.MyIndex = index;
+                mMyUserData.JoinFrameId = p.JoinFrameId;
+            }
+
+            int[] additions = p.EffectAddition.ToArray();
+            int[] skills = p.SkillIds.ToArray();
+            fixed (int* a = additions, s = skills)
+            {
+                NativeSnake.World_SetPlayer(mNextFrameId, p.ullUid, p.IndexId, p.TeamId, p.Nickname, p.Location, p.AiId,
+                    p.Robot != 0, p.DeadId, a, additions.Length, s, skills.Length);
+            }
+        }
+
+        /// <summary>
+        /// Hands one frame's ops to the native terminal; the next frame to wait for moves past it.
+        /// </summary>
+        public unsafe bool PushCmd(ulong frameId, int clientFrameId, int leaveBits, byte[] data, int count, bool toWait, ulong fromFrameId)
+        {
+            bool ret;
+            fixed (byte* d = data)
+            {
+                ret = NativeSnake.Terminal_PushBinaryCmd(frameId, leaveBits, d, count, toWait, fromFrameId);
+            }
+            if (ret)
+            {
+                if (!mTimeCorrection.IsStarted())
+                {
+                    mTimeCorrection.SetStarted(frameId, 0.05f);
+                }
+                mTimeCorrection.RecalcStartTime(frameId);
+                if (frameId >= mNextFrameId)
+                {
+                    mNextFrameId = frameId + 1;
+                }
+                OnStep(frameId);
+            }
+            return ret;
+        }
+        #endregion
+
         public int SnakeCnt = 0;
 
         /// <summary>

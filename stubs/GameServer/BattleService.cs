@@ -1,0 +1,337 @@
+// Stand-in for the game's lockstep battle server (outside code): its own listener on 127.0.0.1, messages framed
+// by a 4-byte big-endian length (as the Apollo connector stand-in carries them), each a TDR frame: from the
+// client magic 0x6688 + version + Protocol.CSPkg (or 0x77D9 + version + msg id + SnakeMoveReq for moves), to
+// the client magic 0x6688 + CSPkg, as the client's WPacketParser reads it. It answers the enter and start
+// requests, relays every player's latest op each 50 ms frame (LockStepFrameData, one PerSnakeDataLen slot a
+// player in join order), and ends the battle with the battle-end notice when its time is up.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Protocol;
+using tsf4g_tdr_csharp;
+
+namespace GameServer
+{
+    public class BattleService : IDisposable
+    {
+        public const ushort MagicCs = 0x6688;
+        public const ushort MagicBs = 0x77D9;
+        public const int PerSnakeDataLen = 2;
+        public const int FrameMs = 50;
+
+        /// <summary>Battle length in seconds, sent in the game configure notice; the end notice follows it.</summary>
+        public int BattleSeconds = 60;
+        public ulong BattleId = 7;
+        public Action<string> Log = s => { };
+
+        private readonly TcpListener listener;
+        private readonly List<Player> players = new List<Player>();
+        private Timer timer;
+        private uint frame;
+        private uint lastFrame;
+
+        private class Player
+        {
+            public TcpClient Client;
+            public Stream Stream;
+            public ulong Uin;
+            public int Index;
+            public string Name;
+            public uint JoinFrame;
+            public byte[] Op = new byte[PerSnakeDataLen];
+        }
+
+        public BattleService(int port = 0)
+        {
+            listener = new TcpListener(IPAddress.Loopback, port);
+        }
+
+        public int Port { get; private set; }
+
+        public void Start()
+        {
+            listener.Start();
+            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            new Thread(AcceptLoop) { IsBackground = true, Name = "accept battle" }.Start();
+        }
+
+        private void AcceptLoop()
+        {
+            while (true)
+            {
+                TcpClient client;
+                try
+                {
+                    client = listener.AcceptTcpClient();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                client.NoDelay = true;
+                Player p = new Player { Client = client, Stream = client.GetStream() };
+                new Thread(() => ReadLoop(p)) { IsBackground = true, Name = "conn battle" }.Start();
+            }
+        }
+
+        private void ReadLoop(Player p)
+        {
+            byte[] head = new byte[4];
+            try
+            {
+                while (ReadFull(p.Stream, head))
+                {
+                    int len = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
+                    byte[] body = new byte[len];
+                    if (len < 4 || !ReadFull(p.Stream, body))
+                    {
+                        break;
+                    }
+                    CSPkg pkg = Decode(body);
+                    if (pkg != null)
+                    {
+                        lock (players)
+                        {
+                            OnPacket(p, pkg);
+                        }
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                if (!(e is IOException || e is ObjectDisposedException || e is SocketException))
+                {
+                    Log("BattleService: " + e);
+                }
+            }
+            lock (players)
+            {
+                players.Remove(p);
+            }
+            p.Client.Close();
+        }
+
+        private static bool ReadFull(Stream s, byte[] buf)
+        {
+            int got = 0;
+            while (got < buf.Length)
+            {
+                int n = s.Read(buf, got, buf.Length - got);
+                if (n <= 0)
+                {
+                    return false;
+                }
+                got += n;
+            }
+            return true;
+        }
+
+        private static CSPkg Decode(byte[] body)
+        {
+            TdrReadBuf ds = TPool.TdrReadBufGet(ref body, body.Length);
+            ushort magic = 0, version = 0;
+            ds.readUInt16(ref magic);
+            ds.readUInt16(ref version);
+            CSPkg pkg = new CSPkg();
+            if (magic == MagicCs)
+            {
+                return pkg.unpack(ref ds, version) == TdrError.ErrorType.TDR_NO_ERROR ? pkg : null;
+            }
+            if (magic == MagicBs)
+            {
+                int msgId = 0;
+                ds.readInt32(ref msgId);
+                pkg.stCSHead.iMsgId = msgId;
+                pkg.stProtocolBody.stSnakeMoveReq = new SnakeMoveReq();
+                return pkg.stProtocolBody.stSnakeMoveReq.unpack(ref ds, version) == TdrError.ErrorType.TDR_NO_ERROR ? pkg : null;
+            }
+            return null;
+        }
+
+        private void OnPacket(Player p, CSPkg req)
+        {
+            int msgId = req.stCSHead.iMsgId;
+            Log("BattleService <- " + msgId + " cbid " + req.stCSHead.iCbid);
+            if (msgId == (int)MsgIdDef.CS_Req_BtlStart)
+            {
+                BattleStartReq start = req.stProtocolBody.stBattleStartReq;
+                if (!players.Contains(p))
+                {
+                    p.Uin = req.stCSHead.ullUin;
+                    p.Index = players.Count;
+                    p.Name = start.szNickName;
+                    players.Add(p);
+                }
+                CSPkg rsp = NewPkg(msgId, req.stCSHead.iCbid);
+                BattleStartRsp body = rsp.stProtocolBody.stBattleStartRsp;
+                body.iSnakeCount = 20;
+                body.iPerSnakeDataLen = PerSnakeDataLen;
+                body.ullBattleId = BattleId;
+                if (start.iStart == 1)
+                {
+                    p.JoinFrame = frame + 1;
+                    body.iJoinBattleFrame = (int)p.JoinFrame;
+                }
+                Send(p, rsp);
+                if (start.iStart == 1)
+                {
+                    SendConfigure(p);
+                    SendSnakeInfo();
+                    if (timer == null)
+                    {
+                        lastFrame = (uint)(BattleSeconds * 1000 / FrameMs);
+                        timer = new Timer(_ => Tick(), null, FrameMs, FrameMs);
+                    }
+                }
+            }
+            else if (msgId == (int)MsgIdDef.CS_Ntf_LockStepClientOpData)
+            {
+                Buffer.BlockCopy(req.stProtocolBody.stLockStepClientOpData.szLockStepData, 0, p.Op, 0, PerSnakeDataLen);
+            }
+            else if (msgId == (int)MsgIdDef.CS_Req_HeartBeat)
+            {
+                CSPkg rsp = NewPkg(msgId, req.stCSHead.iCbid);
+                rsp.stProtocolBody.stCSHeartBeatRes.stCSHeartBeatReq.ullClientTimestamp = req.stProtocolBody.stCSHeartBeatReq.ullClientTimestamp;
+                Send(p, rsp);
+            }
+        }
+
+        private void SendConfigure(Player p)
+        {
+            CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepGameConfigure, 0);
+            pkg.stProtocolBody.stLockStepGameConfigure.ullBattleId = BattleId;
+            pkg.stProtocolBody.stLockStepGameConfigure.iBattleTime = BattleSeconds;
+            Send(p, pkg);
+        }
+
+        /// <summary>Every player's base info to everyone (the body's construct() cannot fill it: filled here).</summary>
+        private void SendSnakeInfo()
+        {
+            foreach (Player to in players)
+            {
+                CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepSnakeBaseInfo, 0);
+                LockStepSnakeBaseInfo info = new LockStepSnakeBaseInfo();
+                info.iCount = players.Count;
+                info.dwFrameId = frame;
+                info.dwServerId = (uint)players.Count;
+                for (int i = 0; i < players.Count; i++)
+                {
+                    LockStepSnakeBaseInfoElem e = new LockStepSnakeBaseInfoElem();
+                    e.ullUid = players[i].Uin;
+                    e.iIndex = players[i].Index;
+                    e.szNickname = players[i].Name ?? string.Empty;
+                    e.dwJoinFrameId = players[i].JoinFrame;
+                    e.wColorId = 7;
+                    info.astLockStepSnakeBaseInfoElem[i] = e;
+                }
+                for (int i = players.Count; i < info.astLockStepSnakeBaseInfoElem.Length; i++)
+                {
+                    info.astLockStepSnakeBaseInfoElem[i] = new LockStepSnakeBaseInfoElem();
+                }
+                pkg.stProtocolBody.stLockStepSnakeBaseInfo = info;
+                Send(to, pkg);
+            }
+        }
+
+        /// <summary>One frame: each player's latest op in its slot (a reborn op is sent once), then the end notice after the last frame.</summary>
+        private void Tick()
+        {
+            lock (players)
+            {
+                frame++;
+                byte[] data = new byte[PerSnakeDataLen * players.Count];
+                for (int i = 0; i < players.Count; i++)
+                {
+                    Buffer.BlockCopy(players[i].Op, 0, data, i * PerSnakeDataLen, PerSnakeDataLen);
+                    if (players[i].Op[0] == 0x7E)
+                    {
+                        players[i].Op[0] = 0;
+                    }
+                }
+                foreach (Player p in players)
+                {
+                    CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepFrameData, 0);
+                    LockStepFrameData f = pkg.stProtocolBody.stLockStepFrameData;
+                    f.dwFrameId = frame;
+                    f.bDataCnt = (byte)data.Length;
+                    Buffer.BlockCopy(data, 0, f.szLockStepData, 0, data.Length);
+                    Send(p, pkg);
+                }
+                if (frame >= lastFrame)
+                {
+                    timer.Dispose();
+                    foreach (Player p in players)
+                    {
+                        CSPkg end = NewPkg((int)MsgIdDef.CS_Ack_BtlEnd, 0);
+                        end.stProtocolBody.stBattleEndNtf.ullBattleId = BattleId;
+                        Send(p, end);
+                    }
+                }
+            }
+        }
+
+        private static CSPkg NewPkg(int msgId, int cbid)
+        {
+            CSPkg pkg = new CSPkg();
+            pkg.stCSHead.iMsgId = msgId;
+            pkg.stCSHead.iCbid = cbid;
+            // construct() cannot build these two bodies (8402, and 8015 whose BoxNotify it trips on): made directly.
+            if (msgId == (int)MsgIdDef.CS_Ack_BtlEnd)
+            {
+                pkg.stProtocolBody.stBattleEndNtf = new BattleEndNtf();
+            }
+            else if (msgId != (int)MsgIdDef.CS_Ack_LockStepSnakeBaseInfo)
+            {
+                pkg.stProtocolBody.construct(msgId);
+            }
+            return pkg;
+        }
+
+        private void Send(Player p, CSPkg pkg)
+        {
+            byte[] buf = new byte[64 * 1024];
+            TdrWriteBuf ds = TPool.TdrWriteBufGet(ref buf, buf.Length);
+            ds.writeUInt16(MagicCs);
+            TdrError.ErrorType ret = pkg.pack(ref ds, (uint)MetaLib.getVersion());
+            int used = ds.getUsedSize();
+            buf = ds.getBeginPtr();
+            if (ret != TdrError.ErrorType.TDR_NO_ERROR)
+            {
+                Log("BattleService: pack " + pkg.stCSHead.iMsgId + " failed " + ret);
+                return;
+            }
+            byte[] frameBytes = new byte[used + 4];
+            frameBytes[0] = (byte)(used >> 24);
+            frameBytes[1] = (byte)(used >> 16);
+            frameBytes[2] = (byte)(used >> 8);
+            frameBytes[3] = (byte)used;
+            Buffer.BlockCopy(buf, 0, frameBytes, 4, used);
+            try
+            {
+                p.Stream.Write(frameBytes, 0, frameBytes.Length);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        public void Dispose()
+        {
+            listener.Stop();
+            if (timer != null)
+            {
+                timer.Dispose();
+            }
+            lock (players)
+            {
+                foreach (Player p in players)
+                {
+                    p.Client.Close();
+                }
+            }
+        }
+    }
+}
