@@ -164,7 +164,7 @@ public partial class ClientSwitchManager
                 }
             }
 
-            AttrSync attr = Manager.Get<Zalvolio.AttributeManager>().GetAttr(6);
+            PbProtocol.AttrSync attr = Manager.Get<Zalvolio.AttributeManager>().GetAttr(6, 0);
             if (attr == null)
             {
                 re = false;

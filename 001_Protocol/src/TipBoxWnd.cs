@@ -33,7 +33,7 @@ public class TipBoxWnd : Zalvolio.Window
 
 		title.text = m_tip.title;
 		// Any content type other than BOX_TYPE_TEXT is shown as a picture from m_tip.tex.
-		if (m_tip.tipenum == TipBox.CONTENT_TYPE.BOX_TYPE_TEXT) 
+		if (m_tip.tipenum == TipBox.tipeEnum.OnlyString) 
 		{
 			content.text = m_tip.Content;
 			text.gameObject.SetActive (true);

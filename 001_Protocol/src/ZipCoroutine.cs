@@ -110,7 +110,7 @@ public class ZipCoroutine
 
     private void ExtractProgressSingle(object sender, ExtractProgressEventArgs e)
     {
-        if (e.EventType == ZipProgressEventType.Extracting_BeforeWriteEntry)
+        if (e.EventType == ZipProgressEventType.Extracting_EntryBytesWritten)
         {
             // Example: 300 bytes done plus 50 of the current entry, of 1000, gives 0.35. A total
             // of zero gives NaN, not an exception.
