@@ -4,6 +4,9 @@ using UnityEngine;
 public class SnakeAccFxConfig
 {
     public string AccName;
+    public HaloData Halo = new HaloData();
+    public SnakeAccFX[] Small = new SnakeAccFX[0];
+    public SnakeAccFX[] Large = new SnakeAccFX[0];
     public bool IsOverwriteAccColor;
     public Color OverwriteAccColor;
     /// <summary>

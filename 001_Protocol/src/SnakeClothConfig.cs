@@ -11,6 +11,8 @@ public class SnakeClothConfig
     /// 衣服的贴图名
     /// </summary>
     public string ClothName;
+    public bool ClothFlag;
+    public HaloData Halo = new HaloData();
     /// <summary>
     /// 身体展开模式
     /// </summary>

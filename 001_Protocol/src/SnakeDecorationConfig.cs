@@ -22,6 +22,7 @@ public class SnakeDecorationConfig
 
     //名字，必须和Sprite的名字一致
     public string Name;
+    public HaloData Halo = new HaloData();
     //深度类型
     [SerializeField]
     string depthTypeStr;

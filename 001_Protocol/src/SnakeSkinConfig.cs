@@ -12,6 +12,7 @@ public class SnakeSkinConfig
     }
 
     public string SkinName;
+    public HaloData Halo = new HaloData();
 
     /// <summary>
     /// 加法混合

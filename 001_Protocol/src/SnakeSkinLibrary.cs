@@ -413,7 +413,7 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
                 HaloData haloData = skinCfg.Halo;
                 if (haloData.AlphaTex != null && haloData.AlphaTex != string.Empty)
                 {
-                    string alphaPath = SnakePartResPath.GetFullResPath(SnakePartType.Halo, skinCfg.Name, "AlphaTex", 0, haloData.AlphaTex);
+                    string alphaPath = SnakePartResPath.GetFullResPath(SnakePartType.Halo, skinCfg.SkinName, "AlphaTex", 0, haloData.AlphaTex);
                     // The sprite is loaded only to fill the cache; the local is not used.
                     Sprite alphaSprite = GetSprite(alphaPath);
                     
@@ -465,7 +465,7 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
                 HaloData haloData = accFxCfg.Halo;
                 if (haloData.AlphaTex != null && haloData.AlphaTex != string.Empty)
                 {
-                    string alphaPath = SnakePartResPath.GetFullResPath(SnakePartType.Halo, accFxCfg.Name, "AlphaTex", 0, haloData.AlphaTex);
+                    string alphaPath = SnakePartResPath.GetFullResPath(SnakePartType.Halo, accFxCfg.AccName, "AlphaTex", 0, haloData.AlphaTex);
                     Sprite alphaSprite = GetSprite(alphaPath);
                 }
 
@@ -474,7 +474,7 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
                 {
                     SnakeAccFX currAcc = accFxList[j];
 
-                    string accPath = SnakePartResPath.GetFullResPath(SnakePartType.Acc, accFxCfg.Name, currAcc.ResSuffix, skinLv);
+                    string accPath = SnakePartResPath.GetFullResPath(SnakePartType.Acc, accFxCfg.AccName, currAcc.ResSuffix, skinLv);
                     GameObject accAsset = GetPrefab(accPath);
                 }
 
@@ -508,7 +508,7 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
                     HaloData haloData = clothCfg.Halo;
                     if (haloData.AlphaTex != null && haloData.AlphaTex != string.Empty)
                     {
-                        string alphaPath = SnakePartResPath.GetFullResPath(SnakePartType.Halo, clothCfg.Name, "AlphaTex", 0, haloData.AlphaTex);
+                        string alphaPath = SnakePartResPath.GetFullResPath(SnakePartType.Halo, clothCfg.ClothName, "AlphaTex", 0, haloData.AlphaTex);
                         Sprite alphaSprite = GetSprite(alphaPath);
                     }
                 }

@@ -18,6 +18,9 @@ namespace behaviac
     [AttributeUsage(AttributeTargets.Method)]
     public class MethodMetaInfoAttribute : Attribute
     {
+        public MethodMetaInfoAttribute(string displayName = null, string description = null)
+        {
+        }
     }
 
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
