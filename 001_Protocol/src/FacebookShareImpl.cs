@@ -2,7 +2,6 @@ using UnityEngine;
 
 using Zalvolio;
 
-using Json = ShareJsonModel;
 using Protocol;
 using MiniJSON;
 using Tencent.iMSDK;
