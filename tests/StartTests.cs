@@ -13,12 +13,12 @@ public class StartTests
     {
         Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "start-tests-" + Guid.NewGuid().ToString("N")));
         PlayerPrefs.DeleteKey("useApolloIIPS");
-        Assert.False(LoadSettings().Get<bool>("useApolloIIPS"));
+        Assert.True(LoadSettings().Get<bool>("useApolloIIPS"));
 
-        PlayerPrefs.SetString("useApolloIIPS", "true");
+        PlayerPrefs.SetString("useApolloIIPS", "false");
         try
         {
-            Assert.True(LoadSettings().Get<bool>("useApolloIIPS"));
+            Assert.False(LoadSettings().Get<bool>("useApolloIIPS"));
         }
         finally
         {

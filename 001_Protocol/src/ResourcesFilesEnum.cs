@@ -4,6 +4,7 @@
 /// </summary>
 public enum ResourcesFilesEnum
 {
+    GameUpdateSWindow,
     LoadingWindow,
     MessageBox,
     Profile_BL_PreWindow,

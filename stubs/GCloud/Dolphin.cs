@@ -1,8 +1,11 @@
 // Stand-in for the GCloud Dolphin update service (DolphinFactory, DolphinMgrInterface, version and
 // init info, callback interface). There is no update server: a started service reports, on its next
 // drive, that the newest version is the one set in the environment variable DOLPHIN_REMOTE_VERSION
-// (default "0.0.0"), i.e. no new version, and then reports success.
+// (default "0.0.0"), i.e. no new version, and then reports success. A source update asked for a first
+// extract (no local source version yet) first copies the packaged resources, the folders under
+// StreamingAssets, into the service's cache folder {persistentDataPath}/dolphin and reports it.
 using System;
+using System.IO;
 
 namespace GCloud.Dolphin
 {
@@ -69,6 +72,7 @@ namespace GCloud.Dolphin
         private UpdateInitInfo initInfo;
         private bool running;
         private bool reported;
+        private bool firstExtract;
 
         public DolphinMgrInterface(DolphinCallBackInterface callback)
         {
@@ -78,6 +82,7 @@ namespace GCloud.Dolphin
         public bool InitUpdateMgr(UpdateInitInfo info, bool needFirstExtract, StringInitType stringType)
         {
             initInfo = info;
+            firstExtract = needFirstExtract;
             return info != null;
         }
 
@@ -93,6 +98,18 @@ namespace GCloud.Dolphin
             if (!running || reported)
                 return;
             reported = true;
+            if (firstExtract)
+            {
+                firstExtract = false;
+                string packaged = UnityEngine.Application.streamingAssetsPath;
+                string cache = Path.Combine(UnityEngine.Application.persistentDataPath, "dolphin");
+                foreach (string d in Directory.GetDirectories(packaged, "*", SearchOption.AllDirectories))
+                    Directory.CreateDirectory(Path.Combine(cache, Path.GetRelativePath(packaged, d)));
+                foreach (string d in Directory.GetDirectories(packaged))
+                    foreach (string f in Directory.GetFiles(d, "*", SearchOption.AllDirectories))
+                        File.Copy(f, Path.Combine(cache, Path.GetRelativePath(packaged, f)), true);
+                callback.OnNoticeFirstExtractSuccess();
+            }
             NewVersionInfo v = new NewVersionInfo();
             v.versionStr = Environment.GetEnvironmentVariable("DOLPHIN_REMOTE_VERSION") ?? "0.0.0";
             v.isCurrentNewest = true;
