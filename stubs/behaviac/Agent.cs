@@ -18,7 +18,11 @@ namespace behaviac
     [AttributeUsage(AttributeTargets.Method)]
     public class MethodMetaInfoAttribute : Attribute
     {
-        public MethodMetaInfoAttribute(string displayName = null, string description = null)
+        public MethodMetaInfoAttribute()
+        {
+        }
+
+        public MethodMetaInfoAttribute(string displayName, string description)
         {
         }
     }
