@@ -1,0 +1,32 @@
+// Stand-in for the cloud object-storage upload plugin (QCloudManager): keeps the settings; no upload
+// happens, so the success callback is never called.
+using System;
+
+public class QCloudManager
+{
+    private static QCloudManager instance;
+    public static QCloudManager Instance
+    {
+        get { return instance ?? (instance = new QCloudManager()); }
+    }
+
+    public Action<string> uploadSuccessCallback;
+    private string appId;
+    private string bucket;
+    private string sign;
+
+    public void SetAppId(string appId, string bucket)
+    {
+        this.appId = appId;
+        this.bucket = bucket;
+    }
+
+    public void SetSign(string sign)
+    {
+        this.sign = sign;
+    }
+
+    public void UploadFile(string localPath, string remoteName, string dir)
+    {
+    }
+}
