@@ -1,7 +1,5 @@
 using System;
 using uLuaInterface;
-using Tencent.IM;
-using Tencent.IM.Community;
 using UnityEngine;
 using UnityEngine.UI;
 using Zalvolio;

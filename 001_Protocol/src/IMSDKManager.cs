@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using Apollo;
+using Tencent.iMSDK;
+using UnityEngine;
+using Zalvolio;
+
+/// <summary>
+/// The game's side of the sign-in SDK: logs in on a platform (channel), remembers auto-login in
+/// PlayerPrefs, loads notices, registers push and reports events. The SDK calls go to
+/// IMSDKApi.
+/// </summary>
+public class IMSDKManager : IManager
+{
+    public static string PREF_KEY_AUTOLOGIN_ON = "IMSDK_AutoLoginOn";
+    public static string PREF_KEY_AUTOLOGIN_PLATFORM = "IMSDK_AutoLoginPlatform";
+    public static string AdjustAndroidRevenueEventToken = string.Empty;
+    public static string AdjustiOSRevenueEventToken = string.Empty;
+
+    /// <summary>
+    /// The account the Apollo account service was set up with after the last login.
+    /// </summary>
+    public static string AccountGameId = string.Empty;
+    public static ApolloPlatform AccountPlatform = ApolloPlatform.None;
+    public static string AccountOpenId = string.Empty;
+    public static string AccountToken = string.Empty;
+    public static string AccountTokenExpire = string.Empty;
+
+    public List<string> PreLoginNotices = new List<string>();
+    public List<string> LoginNotices = new List<string>();
+    public ApolloPlatform Platform = ApolloPlatform.None;
+
+    public bool Init()
+    {
+        IMSDKApi.Login.Initialize();
+        IMSDKApi.Notice.Initialize();
+        return true;
+    }
+
+    public void Shutdown()
+    {
+    }
+
+    public void Reset()
+    {
+        PreLoginNotices.Clear();
+        LoginNotices.Clear();
+    }
+
+    public static void InitApolloAccountService(string gameId, ApolloPlatform platform, string openId, string token, string expire)
+    {
+        AccountGameId = gameId;
+        AccountPlatform = platform;
+        AccountOpenId = openId;
+        AccountToken = token;
+        AccountTokenExpire = expire;
+    }
+
+    private static string Channel(ApolloPlatform platform)
+    {
+        return platform.ToString();
+    }
+
+    public bool IsPlatformInstalled(string channel)
+    {
+        return true;
+    }
+
+    public void LoginPlatform(ApolloPlatform platform, IMSDKCallback<IMLoginResult> callback)
+    {
+        Platform = platform;
+        IMSDKApi.Login.SetChannel(Channel(platform));
+        IMSDKApi.Login.Login(callback, new List<string>(), true, string.Empty);
+    }
+
+    /// <summary>
+    /// Logs in again with the token kept from the last login.
+    /// </summary>
+    public void QuickLogin(ApolloPlatform platform, IMSDKCallback<IMLoginResult> callback)
+    {
+        Platform = platform;
+        IMSDKApi.Login.SetChannel(Channel(platform));
+        IMSDKApi.Login.QuickLogin(callback);
+    }
+
+    public void BindPlatform(ApolloPlatform platform, IMSDKCallback<IMLoginResult> callback)
+    {
+        IMSDKApi.Login.Bind(Channel(platform), callback, string.Empty, string.Empty);
+    }
+
+    public void SetAutoLoginOn(ApolloPlatform platform)
+    {
+        PlayerPrefs.SetInt(PREF_KEY_AUTOLOGIN_ON, 1);
+        PlayerPrefs.SetInt(PREF_KEY_AUTOLOGIN_PLATFORM, (int)platform);
+        PlayerPrefs.Save();
+    }
+
+    public void SetAutoLoginOff()
+    {
+        PlayerPrefs.SetInt(PREF_KEY_AUTOLOGIN_ON, 0);
+        PlayerPrefs.Save();
+    }
+
+    public void Logout()
+    {
+        IMSDKApi.Login.Logout(result => Util.LogIfNotDist("IMSDK logout: " + result.ToUnityString()));
+        Platform = ApolloPlatform.None;
+    }
+
+    /// <summary>
+    /// Loads the notices for before (false) or after (true) login.
+    /// </summary>
+    public void LoadNotice(bool logined)
+    {
+        List<string> target = logined ? LoginNotices : PreLoginNotices;
+        string language = Manager.Contains<LocalizationManager>() ? Manager.Get<LocalizationManager>().curLanguage.ToString() : "en_us";
+        IMSDKApi.Notice.LoadNoticeData(Version.DolphinSourceVersion, language, 1, 1, false,
+            logined ? IMNoticeType.SYSTEM_TO_LOGINED : IMNoticeType.SYSTEM_TO_UNLOGINED, null, result =>
+            {
+                if (result is IMLoadNoticeResult)
+                {
+                    target.Clear();
+                    target.Add(result.ToUnityString());
+                }
+            });
+    }
+
+    public void ShowIMSDKNotice(string version, int type, string language, string extra, IMSDKCallback<IMLoadNoticeResult> callback)
+    {
+        IMSDKApi.Notice.LoadNoticeData(version, language, 1, 1, false, (IMNoticeType)type, extra, result =>
+        {
+            IMLoadNoticeResult notice = result as IMLoadNoticeResult;
+            if (notice != null && callback != null)
+                callback(notice);
+        });
+    }
+
+    public void RegisterPushOpenId(string openId)
+    {
+        IMSDKApi.Push.Register(openId, result => Util.LogIfNotDist("push register: " + result.ToUnityString()));
+    }
+
+    public void RegistLocalPushImmediately(string title, string content)
+    {
+        RegistLocalPushWithDelay(title, content, 0, false);
+    }
+
+    public void RegistLocalPushWithDelay(string title, string content, int delaySeconds, bool repeat)
+    {
+        Util.LogFormatIfNotDist("local push in {0}s: {1} {2}", delaySeconds, title, content);
+    }
+
+    public void RegistLocalPushTest()
+    {
+        RegistLocalPushImmediately("Test", "Test");
+    }
+
+    public void ClearLocalPush()
+    {
+        IMSDKApi.Push.ClearLocalNotifications(result => { });
+    }
+
+    public void ReportCustomEvent(string eventName)
+    {
+        Util.LogIfNotDist("custom event: " + eventName);
+    }
+
+    public void ReportAdjustPayEvent(string token, string currency, string amount)
+    {
+        Util.LogFormatIfNotDist("pay event {0}: {1} {2}", token, amount, currency);
+    }
+
+    public void OpenWebView(string url, Action<IMWebViewActionResult> callback)
+    {
+        Application.OpenURL(url);
+    }
+}
