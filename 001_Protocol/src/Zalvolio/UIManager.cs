@@ -177,7 +177,7 @@ namespace Zalvolio
             return this.GetList(wndType).GetWindow(wndName) != (Window)null;
         }
 
-        public Window CreateWindow(string wndName, bool auto_open, params object[] args)
+        public Window CreateWindow(string wndName, bool auto_open = true, params object[] args)
         {
             Window window = this.OnCreateWindow(wndName, args);
             if (window == null)
