@@ -7,6 +7,12 @@ using PbProtocol;
 using OblaRex;
 using UnityEngine.EventSystems;
 using Event = Zalvolio.Event;
+using CSPkg = PbProtocol.CSPkg;
+using BattleRoomReq = PbProtocol.BattleRoomReq;
+using BattleRoomRsp = PbProtocol.BattleRoomRsp;
+using CSStartObserveRsp = Protocol.CSStartObserveRsp;
+using TermObserveReason = Protocol.TermObserveReason;
+using FollowButton = PbProtocol.FollowButton;
 
 public class WatchHUDInGame : MonoBehaviour
 {

@@ -854,6 +854,7 @@ namespace UnityEngine
         public void Update(float deltaTime) { }
         public void Rebind() { }
         public void StopPlayback() { }
+        public void Stop() { m_State = 0; }
         public void StartPlayback() { }
         public void SetLayerWeight(int layerIndex, float weight) { }
         public float GetLayerWeight(int layerIndex) { return 1f; }

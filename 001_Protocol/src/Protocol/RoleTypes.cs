@@ -693,7 +693,9 @@ namespace Protocol
 	public enum TermObserveReason
 	{
 		TOR_LeaveBattle,
-		TOR_SnakeDead
+		TOR_SnakeDead,
+		// no notice read (the handler's starting value)
+		TOR_None = -1
 	}
 
 	public enum TextTmplType
