@@ -171,6 +171,23 @@ public partial class Bag<T> : IEnumerable, IEnumerable<T>
         return element;
     }
 
+    /// <summary>
+    /// Removes the last occurrence the same way as Remove(int): the last element takes its
+    /// slot. False when the bag does not hold it.
+    /// </summary>
+    public bool Remove(T element)
+    {
+        for (int i = Count - 1; i >= 0; --i)
+        {
+            if (EqualityComparer<T>.Default.Equals(element, elements[i]))
+            {
+                Remove(i);
+                return true;
+            }
+        }
+        return false;
+    }
+
     public bool RemoveAll(Bag<T> bag)
     {
         bool removed = false;

@@ -645,7 +645,7 @@ public class GameNetHandler : BaseNetHandler
             {
                 // ServerTime is updated only on a successful head result. Listeners are told
                 // through GS_CLIENT_UPDATE_SERVER_TIME.
-                Manager.Get<Data>().ServerTime = pkg.ProtocolBody.CSHeartBeatRes.ServerTimestamp;
+                Manager.Get<Data>().ServerTime = (long)pkg.ProtocolBody.CSHeartBeatRes.ServerTimestamp;
 
                 Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_UPDATE_SERVER_TIME);
             }
@@ -976,7 +976,7 @@ public class GameNetHandler : BaseNetHandler
             }
             else
             {
-                Manager.Get<UIManager>().CreateWindow("TipsWindow", autoClose: true, args: new object[] { Util.GetText("WatchGameFailed"), 3 });
+                Manager.Get<UIManager>().CreateWindow("TipsWindow", auto_open: true, args: new object[] { Util.GetText("WatchGameFailed"), 3 });
                 GameData.Instance.WatchGameInfo.CanJoinWatchGame = true;
             }
         }
@@ -1017,7 +1017,7 @@ public class GameNetHandler : BaseNetHandler
                     tips = Util.GetText("ObserversLimitExceeded");
                 }
             }
-            Manager.Get<UIManager>().CreateWindow("TipsWindow", autoClose:true, args: new object[]{tips,2});
+            Manager.Get<UIManager>().CreateWindow("TipsWindow", auto_open: true, args: new object[]{tips,2});
         }
     }
 
@@ -1074,7 +1074,7 @@ public class GameNetHandler : BaseNetHandler
             }
             else
             {
-                Manager.Get<UIManager>().CreateWindow("TipsWindow", autoClose: true, args: new object[] { "Get ShareConfig Error!", 3 });
+                Manager.Get<UIManager>().CreateWindow("TipsWindow", auto_open: true, args: new object[] { "Get ShareConfig Error!", 3 });
             }
         }
         else
@@ -1967,7 +1967,7 @@ public class GameNetHandler : BaseNetHandler
 
             if (!forcedok)
             {
-                Manager.Get<UIManager>().CreateWindow("TipsWindow", autoClose:true, args: new object[]{"Tutorial Not Finish",2});
+                Manager.Get<UIManager>().CreateWindow("TipsWindow", auto_open: true, args: new object[]{"Tutorial Not Finish",2});
             }
 
             if (forcedok && notify != null)
@@ -2194,7 +2194,7 @@ public class GameNetHandler : BaseNetHandler
             if (pkg.CSHead.Result == 0)
             {
                 PbProtocol.GSAddupSignAwardRes rsp = pkg.ProtocolBody.GSAddupSignAwardRes;
-                Manager.Get<UIManager>().CreateWindow("AwardWindow", autoClose: true, args: new object[] { rsp.Awards });
+                Manager.Get<UIManager>().CreateWindow("AwardWindow", auto_open: true, args: new object[] { rsp.Awards });
                 Manager.Get<EventManager>().Dispatch((int)GlobalEvent.UPDATE_CHECKIN_DATA_EVENT);
                 // A successful claim clears the new-data hint.
                 if (CheckinData.Instance.NewDataHint)
@@ -2219,7 +2219,7 @@ public class GameNetHandler : BaseNetHandler
                 Window window = Manager.Get<UIManager>().GetWindow("TipsWindow");
                 if (window == null)
                 {
-                    Manager.Get<UIManager>().CreateWindow("TipsWindow", autoClose: true, args: new object[] { text, 2 });
+                    Manager.Get<UIManager>().CreateWindow("TipsWindow", auto_open: true, args: new object[] { text, 2 });
                 }
             }
         }
@@ -2269,7 +2269,7 @@ public class GameNetHandler : BaseNetHandler
                 Window window = Manager.Get<UIManager>().GetWindow("TipsWindow");
                 if (window == null)
                 {
-                    Manager.Get<UIManager>().CreateWindow("TipsWindow", autoClose: true, args: new object[] { text, 2 });
+                    Manager.Get<UIManager>().CreateWindow("TipsWindow", auto_open: true, args: new object[] { text, 2 });
                 }
             }
         }

@@ -389,7 +389,7 @@ public class LoginGameSvrTask : ILoginTask
         // own.
         network.AutoConnect = false;
         network.Connect();
-        network.RegisterNotification((int)PEnum.CSNotifyID.E_Notify_JumpArea, OnJumpServerInfoNtf);
+        network.RegisterNotification((int)PbProtocol.MsgIdDef.CS_Ntf_AppleViewJumpInfo, OnJumpServerInfoNtf);
 
         Manager.Get<EventManager>().AddListen(LogicEvent.DISCONNECT, this.OnDisconnect, this);
     }

@@ -493,25 +493,29 @@ public static class Util
     }
 
     /// <summary>
-    /// A 64-bit id kept as a fixed-width decimal string (20 digits), so Lua numbers never round it.
+    /// A 64-bit id kept as a Lua string of its 8 bytes (fixed64, little-endian, as protobuf writes
+    /// it), so Lua numbers never round it.
     /// </summary>
-    public static string Int64ToFixed64String(ulong value)
+    public static LuaStringBuffer Int64ToFixed64String(ulong value)
     {
-        return value.ToString("D20");
+        return new LuaStringBuffer(BitConverter.GetBytes(value));
     }
 
-    public static string Int64ToFixed64String(long value)
+    public static LuaStringBuffer Int64ToFixed64String(long value)
     {
         return Int64ToFixed64String(unchecked((ulong)value));
     }
 
-    public static ulong Fixed64StringToInt64(string str)
+    public static ulong Fixed64StringToInt64(LuaStringBuffer str)
     {
-        ulong v;
-        return ulong.TryParse(str, out v) ? v : 0;
+        if (str == null || str.buffer == null)
+            return 0;
+        byte[] b = new byte[8];
+        Array.Copy(str.buffer, b, Math.Min(8, str.buffer.Length));
+        return BitConverter.ToUInt64(b, 0);
     }
 
-    public static string Fixed64StringToString(string str)
+    public static string Fixed64StringToString(LuaStringBuffer str)
     {
         return Fixed64StringToInt64(str).ToString();
     }

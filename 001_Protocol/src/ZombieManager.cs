@@ -440,7 +440,7 @@ public class ZombieManager {
         }
 
         Instance.ZombieKingId = nty.ullUid;
-        Instance.CanUseBatSkill = (nty.iSkillState == (int)eSnakeSkillState.SNAKE_SKILL_CAN_USE);
+        Instance.CanUseBatSkill = (nty.iSkillState == (int)SnakeSkillState.SSS_Available);
     }
 
     /// <summary>
@@ -495,7 +495,7 @@ public class ZombieManager {
 
                 // A human-win entry stores its per-entry score, not the sum; a later one
                 // overwrites it.
-                if (data.iReason == (int)eAddScoreReason.Emr_AddScore_HumanWin)
+                if (data.iReason == (int)AddScoreReason.ASR_HumanWin)
                 {
                     Instance.HumanWinScore = data.iScore;
                 }

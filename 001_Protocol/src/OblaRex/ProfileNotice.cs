@@ -28,7 +28,7 @@ namespace OblaRex
 
 		void LoadNoticeConfig()
 		{
-			noticeCfgInfos.Clear();
+			this.noticeCfgInfos.Clear();
 			noticeCfgInfoList.Clear();
 
 			TextAsset ta = Manager.Get<AssetsManager>().Load("Snake/Profile/NoticeConfigInfos") as TextAsset;

@@ -172,6 +172,11 @@ namespace Protocol
         /// modes can be added without changing it for as long as BM_Count stays at or below 16.
         /// </summary>
         BM_MaxCnt = 16,
+        /// <summary>
+        /// Countdown kinds beside the modes (ZombieManager): the humans' and the zombies' win.
+        /// </summary>
+        BM_Human,
+        BM_BattleEnd,
 
     }
     public enum BattleProcessNtfType
@@ -429,6 +434,19 @@ namespace Protocol
         EGG_HELP_PLATFORM,
         EGG_HELP_GUILD,
         EGG_HELP_GAMEFRIEND,
+
+    }
+    /// <summary>
+    /// What the client does on a kick-off notice (GSKickOffNtf.ErrorAction). 0, the field's
+    /// default, is none of these.
+    /// </summary>
+    public enum ErrorAction
+    {
+        EA_RECONNECT_FRAME = 1,
+        EA_RECONNECT_SCENE,
+        EA_RECONNECT_BATTLE,
+        EA_KICK_WINDOW_LOGOUT,
+        EA_KICK_WINDOW_QUIT_GAME,
 
     }
     public enum FlowerType
@@ -1293,6 +1311,15 @@ namespace Protocol
         IMAGE_UNCHECK,
         IMAGE_INVALID,
         IMAGE_VALID,
+
+    }
+    /// <summary>
+    /// Kick-off reasons (GSKickOffNtf.Reason) that are messages, not errors: the error codes are
+    /// negative, these positive. Msg_QuickAuth: a quick-auth (trial) login was ended.
+    /// </summary>
+    public enum InGameMessageType
+    {
+        Msg_QuickAuth = 1,
 
     }
     public enum IosReviewOpType

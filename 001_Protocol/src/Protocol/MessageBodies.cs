@@ -2182,16 +2182,6 @@ namespace Protocol
         }
     }
 
-    public class SnakeSimpleBase : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 740;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class SnakeSimplePosInfo : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 744;

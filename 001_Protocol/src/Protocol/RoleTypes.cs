@@ -87,6 +87,16 @@ namespace Protocol
 		PRT_PlayerImage
 	}
 
+	/// <summary>
+	/// Login priority of the sign-in source (GSReqLogin.PriorityType); -1 is the default.
+	/// </summary>
+	public enum PriorityType
+	{
+		QQ_FromQQCenter,
+		WX_FromWxCenter,
+		GuestIsHigherThanCache
+	}
+
 	public enum PrioryBonusType
 	{
 		PBT_BoxCoinBonus,

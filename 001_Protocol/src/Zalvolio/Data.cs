@@ -20,6 +20,24 @@ namespace Zalvolio
             public string dns;
             public string ip;
             public int port;
+
+            /// <summary>
+            /// The addresses to try in order: the dns name's resolved addresses (with the name
+            /// itself last, as MSDKDnsUtility gives them), then the ip; null when neither is set.
+            /// </summary>
+            public List<string> GetAllIps()
+            {
+                List<string> ips = new List<string>();
+                if (!string.IsNullOrEmpty(dns))
+                {
+                    ips.AddRange(MSDKDnsUtility.Instance.DnsQuery(dns));
+                }
+                if (!string.IsNullOrEmpty(ip) && !ips.Contains(ip))
+                {
+                    ips.Add(ip);
+                }
+                return ips.Count > 0 ? ips : null;
+            }
         }
 
         public static Data Inst;

@@ -321,7 +321,7 @@ namespace w.snake.lockstep
             RegisterNotification(mNet, (int)MsgIdDef.CS_Ack_LockStepSnakeBaseInfo, this.OnRecvSnakeInfo);//玩家进入房间，游戏开始
             RegisterNotification(mNet, (int)MsgIdDef.CS_Ack_LockStepFrameData, this.OnRecvFrameNtf);//玩家每帧操作信息
             RegisterNotification(mNet, (int)MsgIdDef.CS_Ack_BtlEnd, this.OnBattleFinished);//游戏结束
-            RegisterNotification(mNet, (int)ProtocolDef.HeartBeatMsgId, this.OnHeartBeatNotify);
+            RegisterNotification(mNet, (int)MsgIdDef.CS_Ntf_HeartBeat, this.OnHeartBeatNotify);
             RegisterNotification(mNet, (int)MsgIdDef.CS_Ack_BtlSignalSend, this.OnSignalNtf);//暗号
             //麦序
             RegisterNotification(mNet, (int)MsgIdDef.CS_Ack_MicroInfo, this.OnRecvMicroInfo);

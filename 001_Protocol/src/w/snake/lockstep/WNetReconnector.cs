@@ -126,7 +126,7 @@ namespace w.snake.lockstep
                 mConnTask = null;
             }
             // 重连成功
-            else if (mConnTask.CurrStatus == WTask.Status.Success) {
+            else if (mConnTask.CurrStatus == WTask.Status.Completed) {
                 mConnTask = null;
             }
 
@@ -178,7 +178,7 @@ namespace w.snake.lockstep
                 base.OnUpdate(delta);
 
                 if (!mHandler.IsConnecting()) {
-                    CurrStatus = mHandler.IsConnected() ? Status.Success : Status.Failed;
+                    CurrStatus = mHandler.IsConnected() ? Status.Completed : Status.Failed;
                 }
             }
         }
