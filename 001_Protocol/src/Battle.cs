@@ -50,7 +50,7 @@ public class Battle : MonoBehaviour
         }
 
         //设备越差，就不那么激进，尽量达到节省的效果
-        if (DeviceSetting.level == DeviceSetting.eDevicelevel.High)
+        if (DeviceSetting.level == DeviceSetting.Quality.Good)
             Application.targetFrameRate = 60;
         else
             Application.targetFrameRate = 35;

@@ -35,7 +35,7 @@ public class Bkg : MonoBehaviour
         bkg_width = 30000f;
         bkg_height = 30000f;
 
-        if (GameData.Instance.CurGameMode == Protocol.BattleMode.BM_PVE && SPGame.Mode == SPGame.GameMode.WATCHGAME)
+        if (GameData.Instance.CurGameMode == Protocol.BattleMode.BM_PVE && SPGame.Mode == SPGame.SpMode.WATCHGAME)
         {
             zennemexMgr = Zalvolio.Manager.Get<ZennemexMgr>();
             // In PVE watch mode the floor is moved every 20 s, so the finite mesh keeps following

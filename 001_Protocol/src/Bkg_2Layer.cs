@@ -29,7 +29,7 @@ public class Bkg_2Layer : MonoBehaviour
         // Runs before Start so the material exists when Start writes its texture scales; replacing
         // the material later drops those scales.
         RandomTexture();  
-        Zalvolio.Manager.Get<Zalvolio.EventManager>().AddListen((uint)UIEvent.MainPageUpdateGameMode, OnGameModeChanged, this);  
+        Zalvolio.Manager.Get<Zalvolio.EventManager>().AddListen((uint)Zalvolio.EventID.GAMEMODE_CHANGE, OnGameModeChanged, this);  
         Zalvolio.Manager.Get<Zalvolio.EventManager>().AddListen(EC.LocalEventDef.MapSizeChange, OnMapSizeChange, this);  
     }  
   
@@ -40,7 +40,7 @@ public class Bkg_2Layer : MonoBehaviour
         bkg_height = 11000;  
         // Only snake survival single player moves the floor with the player; other modes keep a
         // fixed floor.
-        if (GameData.Instance.CurGameMode == Protocol.BattleMode.BM_PVE && SPGame.Mode == SinglePlayerMode.ZennemexSurvival)  
+        if (GameData.Instance.CurGameMode == Protocol.BattleMode.BM_PVE && SPGame.Mode == SPGame.SpMode.Normal)  
         {  
             zennemexMgr = Zalvolio.Manager.Get<ZennemexMgr>();  
             // Snaps the floor under the main snake every 20 seconds, starting at once.

@@ -17,4 +17,29 @@ public class GameMode
     public const int GROUP_WARRIORS_ONETEAM_AI = (int)Protocol.BattleMode.BM_MaxCnt + 2;
     public const int COLORTEAM_WARRIORS_ONETEAM_AI = (int)Protocol.BattleMode.BM_MaxCnt + 3;
     public const int REPLAY = (int)Protocol.BattleMode.BM_MaxCnt + 4;
+    /// <summary>The single-player match in a created room, as SPGame.Mode names it.</summary>
+    public const SPGame.SpMode createroom = SPGame.SpMode.SinglemodeRoom;
+}
+
+namespace Protocol
+{
+    /// <summary>
+    /// The GameMode names as the battle views give them under Protocol.
+    /// </summary>
+    public class GameMode : global::GameMode
+    {
+        public const int GM_ZOMBIE = (int)BattleMode.BM_Zombie;
+    }
+}
+
+namespace Profile
+{
+    /// <summary>
+    /// The GameMode names as the battle views give them under Profile.
+    /// </summary>
+    public class GameMode : global::GameMode
+    {
+        public const int RawSingle = (int)Protocol.BattleMode.BM_PVE;
+        public const int Zombie = (int)Protocol.BattleMode.BM_Zombie;
+    }
 }

@@ -70,7 +70,7 @@ public class HUD_SingleMode_SkillButtons : MonoBehaviour, Zalvolio.RecycleInterf
 		SetPosition();
 
 		Zalvolio.Manager.Get<EventManager>().AddListen((int)GameStateEvent.GSTATE_MY_SNAKE_DIE	, OnMySnakeDie		, this);
-		Zalvolio.Manager.Get<EventManager>().AddListen((int)GuiEvent.GUI_SETTING_CHANGED		, OnSettingChanged	, this);
+		Zalvolio.Manager.Get<EventManager>().AddListen((int)EventId.GameSetttingChanged		, OnSettingChanged	, this);
 	}
 	#region RecycleInterface
 	public void OnUse()

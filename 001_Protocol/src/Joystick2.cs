@@ -303,11 +303,11 @@ public class Joystick2 : MonoBehaviour
             if ((last_touch_pos - pos).magnitude < 0.001)
             {
                 ShowArrow();
-                if (((uint)main.baseInfo.chStatusFlag & (uint)ChStatusFlag.CslSpeed) != 0)
+                if (((uint)main.baseInfo.chStatusFlag & (uint)Protocol.SnakeStatusFlag.ED_ACCELERATE_STATUS) != 0)
                 {
                     if (anim.GetClip("JoyStick_2_speed")) anim.Play("JoyStick_2_speed");
                 }
-                else if (((uint)main.baseInfo.chStatusFlag & (uint)ChStatusFlag.CslSpeed) == 0)
+                else if (((uint)main.baseInfo.chStatusFlag & (uint)Protocol.SnakeStatusFlag.ED_ACCELERATE_STATUS) == 0)
                 {
                     if (anim.GetClip("JoyStick_2_noanim"))
                     {

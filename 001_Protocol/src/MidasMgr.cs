@@ -100,5 +100,14 @@ public class MidasMgr : Singleton<MidasMgr>
         {
             Debug.Log("[Midas] login expired");
         }
+
+        /// <summary>
+        /// Reports a purchase to Goliath as an in-app purchase; no exchange rate is known here, so
+        /// the local price also stands as the dollar price, and the product family is left empty.
+        /// </summary>
+        public static void GoliathReportPurchase(string productId, string midasOrderId, string currency, string localPrice)
+        {
+            GameGoliath.Instance.SendAppPurchase2(localPrice, productId, string.Empty, currency, localPrice, midasOrderId);
+        }
     }
 }

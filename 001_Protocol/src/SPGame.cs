@@ -11,7 +11,7 @@ public class SPGame
 		get{ return theGame; }
 	}
 
-	public enum SpMode {PreBattle=0, Normal=1, PVP=2, SinglemodeRoom=3, NULL=PreBattle, PVP_PRACTICE=PreBattle};
+	public enum SpMode {PreBattle=0, Normal=1, PVP=2, SinglemodeRoom=3, WATCHGAME=4, NULL=PreBattle, PVP_PRACTICE=PreBattle};
 	public static SpMode Mode = SpMode.Normal;
 
     public SPSnakeMgr SnakeMgr;

@@ -500,7 +500,7 @@ public class SnakeProfiler
         pkg.ProtocolBody.BattleQualityEndReport = pb;
         pb.BattleDesc = Serialize();
 
-        Zalvolio.TNetwork network = Zalvolio.Manager.Get<Zalvolio.TNetworkManager>().GetNetwork(Zalvolio.ServerType.GameNetwork);
+        TNetwork network = Zalvolio.Manager.Get<Zalvolio.TNetworkManager>().GetNetwork(ServerType.GameNetwork);
         // With no game network the report is dropped, but it is still logged locally.
         if (network != null)
         {

@@ -293,7 +293,7 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
         if (id == 0)
             return defaultName;
 
-        Profile.ResourceMapConfig cfg = profileMgr.ResourceMap.GetResMapCfg((int)AttrType.AT_DressColor, (ulong)id);
+        Profile.ResourceMapConfig cfg = profileMgr.ResourceMap.GetResMapCfg((int)AttrType.AT_Skin, (ulong)id);
         // The skin name depends on level, for example level 2 takes that level's parameter of the
         // mapped entry.
         if (cfg != null)
@@ -397,7 +397,7 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
         ProfileMgr profile = Manager.Get<ProfileMgr>();
 
         // 皮肤
-        var listResMapCfg = profile.ResourceMap.GetResMapList((int)Protocol.AttrType.AT_DressColor);
+        var listResMapCfg = profile.ResourceMap.GetResMapList((int)Protocol.AttrType.AT_Skin);
         foreach (var resCfg in listResMapCfg)
         {
             int skinLv = 0;
@@ -485,7 +485,7 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
         }
 
         // 衣服
-        var listResMapCfgCloth = profile.ResourceMap.GetResMapList((int)Protocol.AttrType.AT_Dress);
+        var listResMapCfgCloth = profile.ResourceMap.GetResMapList((int)Protocol.AttrType.AT_Slice);
         foreach (var resCfg in listResMapCfgCloth)
         {
             int skinLv = 0;

@@ -187,6 +187,22 @@ namespace OblaRex
             return getResMapCfg(type, id, false);
         }
 
+        /// <summary>
+        /// Every map row of the type, in file order.
+        /// </summary>
+        public List<ResourceMapConfig> GetResMapList(int type)
+        {
+            List<ResourceMapConfig> list = new List<ResourceMapConfig>();
+            for(int i = 0; i < resourceMapConfigs.Count; ++i)
+            {
+                if(resourceMapConfigs[i].type == type)
+                {
+                    list.Add(resourceMapConfigs[i]);
+                }
+            }
+            return list;
+        }
+
         private ResourceMapConfig getResMapCfg(int type, ulong id, bool ignoreResRef)
         {
             int idInt = (int)id;

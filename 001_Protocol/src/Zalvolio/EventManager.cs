@@ -109,6 +109,8 @@ namespace Zalvolio
 
 		public void AddListen(uint evtName, EventDelegate cb, object refObj=null) { AddListen((int)evtName, cb, refObj); }
 
+		public void RemoveListen(uint evtName, EventDelegate cb) { RemoveListen((int)evtName, cb); }
+
 		public void AddListen<T>(EventDelegate cb, object refObj=null) { AddListen((int)typeof(T).GetField("Value").GetValue(null), cb, refObj); }
 
 		public void Dispatch(uint evtName, params object[] args) { Dispatch((int)evtName, args); }

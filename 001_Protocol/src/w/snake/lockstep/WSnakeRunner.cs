@@ -43,6 +43,10 @@ namespace w.snake.lockstep
         /// </summary>
         NET = 0,
         RECORD = 1,
+        /// <summary>The GM window's names: the live battle, whose terminal is captured to file,
+        /// and the recorded battle played back.</summary>
+        Capture = NET,
+        Play = RECORD,
     }
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
