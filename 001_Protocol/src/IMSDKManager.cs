@@ -110,7 +110,7 @@ public class IMSDKManager : IManager
     /// <summary>
     /// Loads the notices for before (false) or after (true) login.
     /// </summary>
-    public void LoadNotice(bool logined = false)
+    public void LoadNotice(bool logined)
     {
         List<string> target = logined ? LoginNotices : PreLoginNotices;
         string language = Manager.Contains<LocalizationManager>() ? Manager.Get<LocalizationManager>().curLanguage.ToString() : "en_us";
@@ -125,7 +125,7 @@ public class IMSDKManager : IManager
             });
     }
 
-    public void ShowIMSDKNotice(string version, int type = (int)IMNoticeType.SYSTEM_TO_LOGINED, string language = null, string extra = null, IMSDKCallback<IMLoadNoticeResult> callback = null)
+    public void ShowIMSDKNotice(string version, int type, string language, string extra, IMSDKCallback<IMLoadNoticeResult> callback)
     {
         IMSDKApi.Notice.LoadNoticeData(version, language, 1, 1, false, (IMNoticeType)type, extra, result =>
         {
@@ -170,7 +170,7 @@ public class IMSDKManager : IManager
         Util.LogFormatIfNotDist("pay event {0}: {1} {2}", token, amount, currency);
     }
 
-    public void OpenWebView(string url, Action<IMWebViewActionResult> callback = null)
+    public void OpenWebView(string url, Action<IMWebViewActionResult> callback)
     {
         Application.OpenURL(url);
     }
