@@ -17,8 +17,6 @@ public class GameMode
     public const int GROUP_WARRIORS_ONETEAM_AI = (int)Protocol.BattleMode.BM_MaxCnt + 2;
     public const int COLORTEAM_WARRIORS_ONETEAM_AI = (int)Protocol.BattleMode.BM_MaxCnt + 3;
     public const int REPLAY = (int)Protocol.BattleMode.BM_MaxCnt + 4;
-    /// <summary>The single-player match in a created room, as SPGame.Mode names it.</summary>
-    public const SPGame.SpMode createroom = SPGame.SpMode.SinglemodeRoom;
 }
 
 namespace Protocol

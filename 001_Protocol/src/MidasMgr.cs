@@ -102,12 +102,14 @@ public class MidasMgr : Singleton<MidasMgr>
         }
 
         /// <summary>
-        /// Reports a purchase to Goliath as an in-app purchase; no exchange rate is known here, so
-        /// the local price also stands as the dollar price, and the product family is left empty.
+        /// Reports a purchase to the scene's Goliath manager as an in-app purchase; no exchange rate
+        /// is known here, so the local price also stands as the purchase value, and the product
+        /// family is left empty.
         /// </summary>
         public static void GoliathReportPurchase(string productId, string midasOrderId, string currency, string localPrice)
         {
-            GameGoliath.Instance.SendAppPurchase2(localPrice, productId, string.Empty, currency, localPrice, midasOrderId);
+            LandaVex.GoliathManager goliath = UnityEngine.Object.FindObjectOfType<LandaVex.GoliathManager>();
+            goliath.PostSimpleInappPurchase(double.Parse(localPrice), productId, string.Empty, currency, localPrice, midasOrderId, "in_app_purchase", string.Empty);
         }
     }
 }

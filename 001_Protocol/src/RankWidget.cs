@@ -45,7 +45,7 @@ public class RankWidget : IWidget
         tranRankItem = gameObject.transform.Find("RankItem");
         // Only PVE matches in a created room shift both the list and the self row down by 25
         // units.
-        if (GameData.Instance.CurGameMode == Protocol.BattleMode.BM_PVE && SPGame.Mode == GameMode.createroom)
+        if (GameData.Instance.CurGameMode == Protocol.BattleMode.BM_PVE && SPGame.Mode == SPGame.SpMode.SinglemodeRoom)
         {
             if (tranRankList != null)
             {
@@ -61,7 +61,7 @@ public class RankWidget : IWidget
     {
         // Undoes the 25-unit shift from OnCreate before the panel is recycled. The panel is kept
         // across scenes, so without this the offset would add up each time a room match reuses it.
-        if (GameData.Instance.CurGameMode == Protocol.BattleMode.BM_PVE && SPGame.Mode == GameMode.createroom)
+        if (GameData.Instance.CurGameMode == Protocol.BattleMode.BM_PVE && SPGame.Mode == SPGame.SpMode.SinglemodeRoom)
         {
             if (tranRankList != null)
             {
