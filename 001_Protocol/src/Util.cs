@@ -487,9 +487,9 @@ public static class Util
         return (long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
     }
 
-    public static ulong GetTimeSeconds()
+    public static long GetTimeSeconds()
     {
-        return (ulong)(GetTime() / 1000);
+        return GetTime() / 1000;
     }
 
     /// <summary>
