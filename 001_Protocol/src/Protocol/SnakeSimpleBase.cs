@@ -18,7 +18,8 @@ public class SnakeSimpleBase : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPa
 
 
 	public static readonly uint BASEVERSION = 1;
-	public static readonly uint CURRVERSION = 1;
+	// The entries' current version, so a cutVer handed down is not cut below what they write.
+	public static readonly uint CURRVERSION = 62;
 	public tsf4g_tdr_csharp.TdrError.ErrorType construct()
 	{
 		return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
@@ -54,15 +55,6 @@ public class SnakeSimpleBase : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPa
 
 		if (BASEVERSION > cutVer)
 			return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
-
-
-
-
-
-
-
-
-
 
 		// iCount is written before it is checked, so a failed range check still leaves four bytes
 		// in destBuf.
