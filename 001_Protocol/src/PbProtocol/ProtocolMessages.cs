@@ -298,6 +298,15 @@ namespace PbProtocol
             get { return _PayInfo; }
         }
 
+        private int _ShowSequence = default(int);
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"ShowSequence", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int ShowSequence
+        {
+            get { return _ShowSequence; }
+            set { _ShowSequence = value; }
+        }
+
         private int _PurchaseType = default(int);
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"PurchaseType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
