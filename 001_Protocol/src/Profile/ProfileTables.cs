@@ -845,6 +845,24 @@ namespace Profile
             get { return _AssetInfos; }
         }
 
+        private int _VersionCode = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"VersionCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int VersionCode
+        {
+            get { return _VersionCode; }
+            set { _VersionCode = value; }
+        }
+
+        private long _Timestamp = default(long);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"Timestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long Timestamp
+        {
+            get { return _Timestamp; }
+            set { _Timestamp = value; }
+        }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
