@@ -122,8 +122,8 @@ public class GameUpdateSWindow : Window
 
     private void OnGUI_UserOptionOK(string info, bool keep, System.Action callback)
     {
-        // When keep is true the box uses type One, otherwise type Zero.
-        PreMessageBox.BoxType msgBoxType = keep ? PreMessageBox.BoxType.One : PreMessageBox.BoxType.Zero;
+        // When keep is true the box uses type OneKeep (1), otherwise type One (0).
+        PreMessageBox.BoxType msgBoxType = keep ? PreMessageBox.BoxType.OneKeep : PreMessageBox.BoxType.One;
         uiMgr.CreateWindow("PreMessageBox", true, info, msgBoxType, callback);
     }
 

@@ -487,9 +487,9 @@ public static class Util
         return (long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
     }
 
-    public static long GetTimeSeconds()
+    public static ulong GetTimeSeconds()
     {
-        return GetTime() / 1000;
+        return (ulong)(GetTime() / 1000);
     }
 
     /// <summary>
@@ -814,7 +814,7 @@ public static class Util
         return new Material(Shader.Find("Sprites/Default"));
     }
 
-    public static void SendTextTexturesToGPU(Text[] texts)
+    public static void SendTextTexturesToGPU(List<Text> texts)
     {
     }
 

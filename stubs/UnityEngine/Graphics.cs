@@ -865,6 +865,7 @@ namespace UnityEngine
 
     // ---------- audio ----------
     public enum AudioDataLoadState { Unloaded, Loading, Loaded, Failed }
+    public enum AudioType { UNKNOWN = 0, WAV = 20 }
     public sealed class AudioClip : Object
     {
         public float length { get; internal set; }
