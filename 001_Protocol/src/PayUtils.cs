@@ -95,7 +95,7 @@ public class PayUtils : IManager
     {
         if (focus && IsPayProcessing())
         {
-            CSPkg package = CSPkg.GetPkg((int)MsgType.MsgTypeTPayReSendReq);
+            CSPkg package = CSPkg.GetPkg((int)MsgIdDef.CS_Req_TPayRefresh);
             CSTPayRefreshReq req = new CSTPayRefreshReq();
 
             package.ProtocolBody.CSTPayRefreshReq = req;
