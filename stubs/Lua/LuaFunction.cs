@@ -139,5 +139,23 @@ namespace uLuaInterface
                 return n;
             }
         }
+
+        /// <summary>The table's key/value pairs as they are now (lua_next order).</summary>
+        public System.Collections.IDictionaryEnumerator GetEnumerator()
+        {
+            Lua lua = LuaScriptMgr.K(L);
+            int top = lua.GetTop();
+            System.Collections.Specialized.OrderedDictionary pairs = new System.Collections.Specialized.OrderedDictionary();
+            Push(L);
+            lua.PushNil();
+            while (lua.Next(-2))
+            {
+                object key = LuaScriptMgr.GetVarObject(L, -2);
+                if (key != null) pairs[key] = LuaScriptMgr.GetVarObject(L, -1);
+                lua.Pop(1);
+            }
+            lua.SetTop(top);
+            return pairs.GetEnumerator();
+        }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the cloud object-storage upload plugin (QCloudManager): keeps the settings; no upload
-// happens, so the success callback is never called.
+// happens (nor any delete), so the success callback is never called.
 using System;
 
 public class QCloudManager
@@ -27,6 +27,10 @@ public class QCloudManager
     }
 
     public void UploadFile(string localPath, string remoteName, string dir)
+    {
+    }
+
+    public void DeleteFile(string remoteName, string dir)
     {
     }
 }
