@@ -1,9 +1,9 @@
 namespace Zalvolio
 {
     /// <summary>
-    /// The friends window ("RelationWindow"); JumpToWindowMgr opens it on a tab given by number.
+    /// The friends window ("RelationWindow"): only its tab numbers, which JumpToWindowMgr opens it on by name.
     /// </summary>
-    public class RelationWindow : Window
+    public class RelationWindow
     {
         /// <summary>
         /// Tabs of the window by number; the friend list is the first.

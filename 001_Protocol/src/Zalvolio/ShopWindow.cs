@@ -1,9 +1,9 @@
 namespace Zalvolio
 {
     /// <summary>
-    /// The shop window ("ShopWnd"); JumpToWindowMgr opens it on a tab given by number.
+    /// The shop window ("ShopWnd"): only its tab numbers, which JumpToWindowMgr opens it on by name.
     /// </summary>
-    public class ShopWindow : Window
+    public class ShopWindow
     {
         /// <summary>
         /// Tabs of the window by number; the store is the first.

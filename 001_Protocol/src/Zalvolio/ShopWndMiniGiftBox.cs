@@ -1,9 +1,9 @@
 namespace Zalvolio
 {
     /// <summary>
-    /// The random gift box shop ("ShopWndMini"); JumpToWindowMgr opens it on a tab given by number.
+    /// The random gift box shop ("ShopWndMini"): only its tab numbers, which JumpToWindowMgr opens it on by name.
     /// </summary>
-    public class ShopWndMiniGiftBox : Window
+    public class ShopWndMiniGiftBox
     {
         /// <summary>
         /// Tabs of the window by number; the mini store is the first.

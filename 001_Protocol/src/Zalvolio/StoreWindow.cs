@@ -1,9 +1,9 @@
 namespace Zalvolio
 {
     /// <summary>
-    /// The wardrobe window ("StoreWindow"); JumpToWindowMgr opens it on a tab given by number.
+    /// The wardrobe window ("StoreWindow"): only its tab numbers, which JumpToWindowMgr opens it on by name.
     /// </summary>
-    public class StoreWindow : Window
+    public class StoreWindow
     {
         /// <summary>
         /// Tabs of the window by number; the preview of the worn skin is the first.
