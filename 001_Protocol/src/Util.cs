@@ -316,7 +316,7 @@ public static class Util
         Debug.LogError("[Bugly] " + msg);
     }
 
-    public static void BuglyReportException(string name, string reason, string stack = "")
+    public static void BuglyReportException(string name, string reason, string stack = null)
     {
         Debug.LogError(string.Format("[Bugly] {0}: {1}\n{2}", name, reason, stack));
     }
