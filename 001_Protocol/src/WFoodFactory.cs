@@ -75,7 +75,7 @@ public class WFoodFactory
         switch (type)
         {
             case (int)NewFood.Normal:
-            case (int)PbProtocol.FoodType.FT_Normal:
+            case (int)PbProtocol.FoodType.FT_Basic:
                 prefab = Manager.Get<AssetsManager>().Load("Food/WBaseFood");
                 food = new WFood();
                 break;
@@ -91,7 +91,7 @@ public class WFoodFactory
                 prefab = Manager.Get<AssetsManager>().Load("Food/WBaseFood");
                 food = new WGrowingFood();
                 break;
-            case (int)PbProtocol.FoodType.FT_Skill:
+            case (int)PbProtocol.FoodType.FT_TracingSkill:
                 prefab = Manager.Get<AssetsManager>().Load("Food/WSkillFoodBianFu");
                 food = new WSkillFoodBat();
                 break;

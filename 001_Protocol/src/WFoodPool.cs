@@ -61,25 +61,25 @@ public class WFoodPool
     {
         Transform parent = this.gameObject.transform;
 
-        Cache(FoodType.FT_BEAN, parent, 70);
+        Cache(Protocol.MACROS_KEYWORDS.FT_Basic, parent, 70);
         yield return null;
 
         Cache(3, parent, 40);
         yield return null;
 
-        Cache(FoodType.FT_MOVING_BEAN, parent, 5);
+        Cache(Protocol.MACROS_KEYWORDS.FT_Movable, parent, 5);
         yield return null;
 
-        Cache(FoodType.FT_GROWING_BEAN, parent, 5);
+        Cache(Protocol.MACROS_KEYWORDS.FT_Growing, parent, 5);
 
         yield return null;
 
-        Cache(FoodType.FT_DEAD_BEAN, parent, 50);
+        Cache(Protocol.MACROS_KEYWORDS.FT_AfterDead, parent, 50);
         yield return null;
 
         if(GameData.Instance.CurGameMode == Protocol.BattleMode.BM_Zombie)
         {
-            Cache(FoodType.FT_LITTER_BEAN, parent, 1);
+            Cache(Protocol.MACROS_KEYWORDS.FT_TracingSkill, parent, 1);
 
             yield return null;
         }

@@ -815,6 +815,15 @@ namespace Profile
             set { _scale_max = value; }
         }
 
+        private bool _self_rotate = default(bool);
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"self_rotate", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool self_rotate
+        {
+            get { return _self_rotate; }
+            set { _self_rotate = value; }
+        }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
