@@ -23,6 +23,8 @@ public partial class SnakeSkinData
         SuperWhite,
         Purple,
         Green,
+        Hero,
+        Champion,
     }
 
     public enum DecorationHookType

@@ -154,8 +154,12 @@ public static class Util
             callback(opType);
     }
 
-    public static void StubLocation()
+    /// <summary>
+    /// The location text shown under a snake's name in place of the player's own: none.
+    /// </summary>
+    public static string StubLocation()
     {
+        return string.Empty;
     }
 
     #endregion

@@ -124,7 +124,7 @@ public class ZennemexMgrView : UnityEngine.MonoBehaviour, IZennemexView
         }
         else if (GameData.Instance.GameMode == Profile.GameMode.Zombie)
         {
-            ZombieManager.Instance.IsZombieKing = snakeBaseInfo.iRole == (int)Profile.zombie_role.Zombie_king;
+            ZombieManager.Instance.IsZombieKing = snakeBaseInfo.iRole == (int)ZombieModeRole.ZMR_ZombieElite;
         }
     }
     private void FreshCameraSizeSingleMode()

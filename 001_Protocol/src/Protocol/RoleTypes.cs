@@ -744,7 +744,8 @@ namespace Protocol
 		ZMR_HumanElite,
 		ZMR_Zombie,
 		ZMR_ZombieElite,
-		ZMR_END
+		ZMR_END,
+		ZMR_Boss
 	}
 
 	public enum ZombieModeTeam
