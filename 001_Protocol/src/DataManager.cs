@@ -2,7 +2,6 @@ using UnityEngine;
 using Protocol;
 using Zalvolio;
 using System.Collections.Generic;
-using MoveDataType = PbProtocol.MoveDataType;
 
 public class DataManager
 {    

@@ -524,7 +524,7 @@ public static class Util
     /// Reads a field of the move bit array: the type's value is the bit offset times 16 plus the
     /// length in bits (0 meaning 16); bit i is bit (i % 16) of element i / 16.
     /// </summary>
-    public static int GetIntFromBits(PbProtocol.MoveDataType type, ushort[] bits)
+    public static int GetIntFromBits(Protocol.MoveDataType type, ushort[] bits)
     {
         int offset = (int)type >> 4;
         int len = (int)type & 15;

@@ -20,6 +20,16 @@ public partial class ZennemexMgr : IManager
 
     }
 
+    // The view's names of the Evt ids (ZennemexMgrView.SendMsg); leaving the battle stage empties its pools.
+    public const int view_msg_main_base_info = Evt.OnMainSnakeBaseInfo;
+    public const int view_msg_main_move_status = Evt.OnMainSnakeMoveStatus;
+    public const int view_msg_snake_del = Evt.OnSnakeDelInfo;
+    public const int view_msg_create_snake = Evt.OnCreateSnake;
+    public const int view_msg_main_die = Evt.OnMainSnakeDie;
+    public const int view_msg_sort_all_snakes = Evt.OnSortAllSnakes;
+    public const int view_msg_player_respawn = Evt.OnRespawnPlayer;
+    public const int view_msg_clear_pool = Evt.OnExitBattleStage;
+
     // hook to changable params
     public float cacheParam1 = 0.01f;
     public float smoothTime = 0.1f;
@@ -679,7 +689,7 @@ public partial class ZennemexMgr : IManager
         UpdateSyncTime(deltaTime);
 
         bool hasDelay = false;
-        if (GameData.Instance.GameMode != (int)BattleMode.BM_ROOKIE && DataManager.Instance.IsInBattle && GameData.Instance.WatchGameInfo.InWatchGameStatus == false)
+        if (GameData.Instance.GameMode != (int)GameConst.BattleMode.TutorialMode && DataManager.Instance.IsInBattle && GameData.Instance.WatchGameInfo.InWatchGameStatus == false)
         {
             long predict_length = lastUpdateFrame - (long)DataManager.Instance.expectFrame ;
             // 延迟超过阀值，后面的叠加，target需要durGame恢复
@@ -730,7 +740,7 @@ public partial class ZennemexMgr : IManager
             }
         }
 
-        if(!hasDelay && GameData.Instance.GameMode != (int)BattleMode.BM_ROOKIE && DataManager.Instance.IsInBattle)
+        if(!hasDelay && GameData.Instance.GameMode != (int)GameConst.BattleMode.TutorialMode && DataManager.Instance.IsInBattle)
         {
             //重置跟随标记
             InGameCamera.Instance.forceFollow = false;
@@ -946,7 +956,7 @@ public partial class ZennemexMgr : IManager
         {
             return GameData.Instance.WatchGameInfo.WatchingPlayerUID == uID;
         }
-        if (GameData.Instance.GameMode == (int)BattleMode.BM_ROOKIE)
+        if (GameData.Instance.GameMode == (int)GameConst.BattleMode.TutorialMode)
         {
             return (SPGame.TheGame.SnakeMgr.MainSnake).ID == uID;
         }

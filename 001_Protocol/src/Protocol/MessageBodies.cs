@@ -1042,29 +1042,9 @@ namespace Protocol
         }
     }
 
-    public class FoodBaseInfoNew : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 405;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
     public class FoodDel : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 406;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class FoodDelNew : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 407;
 
         public override int getClassId()
         {
@@ -2145,26 +2125,6 @@ namespace Protocol
     public class SkinData : TdrEmptyBody
     {
         public static readonly int CLASS_ID = 723;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class SnakeBodyInfoNew : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 726;
-
-        public override int getClassId()
-        {
-            return CLASS_ID;
-        }
-    }
-
-    public class SnakeDelElem : TdrEmptyBody
-    {
-        public static readonly int CLASS_ID = 727;
 
         public override int getClassId()
         {
