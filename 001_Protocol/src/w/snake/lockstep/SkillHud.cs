@@ -250,7 +250,7 @@ namespace w.snake.lockstep
                     bool useSkillAllowed = false;
                     // During the practice tutorial the energy check is skipped, so the skill can
                     // always be used.
-                    if(SPGame.Mode == BattleMode.Practice && !PreGame.TeachFinished)
+                    if(SPGame.Mode == SPGame.SpMode.PVP_PRACTICE && !PreGame.TeachFinished)
                     {
                         useSkillAllowed = true;
                     }

@@ -487,7 +487,7 @@ namespace w.snake.lockstep
         {
             if (index >= mPlayers.Count)
             {
-                if (Zalvolio.FileLog.LogEnabled)
+                if (FileLog.LogEnabled)
                 {
                     FileLog.GetFileLog(FileLog.LogType.LOCKSTEP).PushFormat("Failed Get Index = {0} PlayerCnt = {1} ConfCount = {2}",
                         index, mPlayers.Count, SnakeCnt);
