@@ -20,6 +20,16 @@ public partial class ZennemexMgr : IManager
 
     }
 
+    // The view's names of the Evt ids (ZennemexMgrView.SendMsg); leaving the battle stage empties its pools.
+    public const int view_msg_main_base_info = Evt.OnMainSnakeBaseInfo;
+    public const int view_msg_main_move_status = Evt.OnMainSnakeMoveStatus;
+    public const int view_msg_snake_del = Evt.OnSnakeDelInfo;
+    public const int view_msg_create_snake = Evt.OnCreateSnake;
+    public const int view_msg_main_die = Evt.OnMainSnakeDie;
+    public const int view_msg_sort_all_snakes = Evt.OnSortAllSnakes;
+    public const int view_msg_player_respawn = Evt.OnRespawnPlayer;
+    public const int view_msg_clear_pool = Evt.OnExitBattleStage;
+
     // hook to changable params
     public float cacheParam1 = 0.01f;
     public float smoothTime = 0.1f;
@@ -656,6 +666,33 @@ public partial class ZennemexMgr : IManager
         return new_orig;
     }
 
+    /// <summary>
+    /// Resamples origin into points deltaDist apart along its path with SnakeLib.Interpolate,
+    /// through the manager's two point buffers; result is cleared and refilled. Both point counts
+    /// stay within SnakeLib.VertMaxCount.
+    /// </summary>
+    private unsafe void NativeInterpolate(List<Vector2> origin, float deltaDist, List<Vector2> result)
+    {
+        int count = origin.Count;
+        for (int i = 0; i < count; ++i)
+        {
+            origin_temp_points[i] = origin[i];
+        }
+
+        int resultCount;
+        fixed (Vector2* src = origin_temp_points)
+        fixed (Vector2* dst = result_temp_points)
+        {
+            resultCount = SnakeLib.Interpolate(src, count, dst, deltaDist);
+        }
+
+        result.Clear();
+        for (int i = 0; i < resultCount; ++i)
+        {
+            result.Add(result_temp_points[i]);
+        }
+    }
+
     public void Step(float deltaTime)
     {
 
@@ -679,7 +716,7 @@ public partial class ZennemexMgr : IManager
         UpdateSyncTime(deltaTime);
 
         bool hasDelay = false;
-        if (GameData.Instance.GameMode != (int)BattleMode.BM_ROOKIE && DataManager.Instance.IsInBattle && GameData.Instance.WatchGameInfo.InWatchGameStatus == false)
+        if (GameData.Instance.GameMode != (int)GameConst.BattleMode.TutorialMode && DataManager.Instance.IsInBattle && GameData.Instance.WatchGameInfo.InWatchGameStatus == false)
         {
             long predict_length = lastUpdateFrame - (long)DataManager.Instance.expectFrame ;
             // 延迟超过阀值，后面的叠加，target需要durGame恢复
@@ -730,7 +767,7 @@ public partial class ZennemexMgr : IManager
             }
         }
 
-        if(!hasDelay && GameData.Instance.GameMode != (int)BattleMode.BM_ROOKIE && DataManager.Instance.IsInBattle)
+        if(!hasDelay && GameData.Instance.GameMode != (int)GameConst.BattleMode.TutorialMode && DataManager.Instance.IsInBattle)
         {
             //重置跟随标记
             InGameCamera.Instance.forceFollow = false;
@@ -946,7 +983,7 @@ public partial class ZennemexMgr : IManager
         {
             return GameData.Instance.WatchGameInfo.WatchingPlayerUID == uID;
         }
-        if (GameData.Instance.GameMode == (int)BattleMode.BM_ROOKIE)
+        if (GameData.Instance.GameMode == (int)GameConst.BattleMode.TutorialMode)
         {
             return (SPGame.TheGame.SnakeMgr.MainSnake).ID == uID;
         }
