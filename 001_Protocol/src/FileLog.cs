@@ -29,7 +29,7 @@ public class FileLog
     private string _token = string.Empty;
     private string _uid = string.Empty;
 
-    private FileLog(LogType type)
+    public FileLog(LogType type)
     {
         _type = type;
     }

@@ -30,10 +30,22 @@ public class IMSDKManager : IManager
     public List<string> LoginNotices = new List<string>();
     public ApolloPlatform Platform = ApolloPlatform.None;
 
+    /// <summary>
+    /// The friend list (JSON) of the last GetFriend answer.
+    /// </summary>
+    public string FriendList = string.Empty;
+
+    /// <summary>
+    /// The scene whose scrolling notice shows; empty when none does.
+    /// </summary>
+    public string ScrollNoticeScene = string.Empty;
+
+    private IMSDKCallback<IMLoginResult> _loginCallbacks;
+
     public bool Init()
     {
         IMSDKApi.Login.Initialize();
-        IMSDKApi.Notice.Initialize();
+        IMSDKApi.Notice.Initialize("imsdk");
         return true;
     }
 
@@ -69,8 +81,30 @@ public class IMSDKManager : IManager
     public void LoginPlatform(ApolloPlatform platform, IMSDKCallback<IMLoginResult> callback)
     {
         Platform = platform;
+        AddCallback(callback);
         IMSDKApi.Login.SetChannel(Channel(platform));
-        IMSDKApi.Login.Login(callback, new List<string>(), true, string.Empty);
+        IMSDKApi.Login.Login(OnLoginResult, new List<string>(), true, string.Empty);
+    }
+
+    /// <summary>
+    /// Login answers go to every callback added by a login and not removed; adding one again
+    /// keeps it once.
+    /// </summary>
+    private void AddCallback(IMSDKCallback<IMLoginResult> callback)
+    {
+        _loginCallbacks -= callback;
+        _loginCallbacks += callback;
+    }
+
+    public void RemoveCallback(IMSDKCallback<IMLoginResult> callback)
+    {
+        _loginCallbacks -= callback;
+    }
+
+    private void OnLoginResult(IMLoginResult result)
+    {
+        if (_loginCallbacks != null)
+            _loginCallbacks(result);
     }
 
     /// <summary>
@@ -79,13 +113,44 @@ public class IMSDKManager : IManager
     public void QuickLogin(ApolloPlatform platform, IMSDKCallback<IMLoginResult> callback)
     {
         Platform = platform;
+        AddCallback(callback);
         IMSDKApi.Login.SetChannel(Channel(platform));
-        IMSDKApi.Login.QuickLogin(callback);
+        IMSDKApi.Login.QuickLogin(OnLoginResult);
     }
 
     public void BindPlatform(ApolloPlatform platform, IMSDKCallback<IMLoginResult> callback)
     {
         IMSDKApi.Login.Bind(Channel(platform), callback, string.Empty, string.Empty);
+    }
+
+    /// <summary>
+    /// Asks the platform for the player's friends (only those who play the game when gameFriends);
+    /// the answer lands in FriendList.
+    /// </summary>
+    public void GetFriend(ApolloPlatform platform, bool gameFriends)
+    {
+        IMSDKApi.Relation.GetFriendList(Channel(platform), result =>
+        {
+            if (result.IMSDKRetCode == IMRetCode.Success)
+                FriendList = result.FriendList;
+            else
+                Util.LogIfNotDist("get friend list: " + LocalizeIMResult(result));
+        }, 0, 0, gameFriends ? 1 : -1, string.Empty);
+    }
+
+    /// <summary>
+    /// The player's text for an SDK answer: the localized "IMRetCode_" + code, else the SDK's own
+    /// message.
+    /// </summary>
+    public string LocalizeIMResult(IMResult result)
+    {
+        if (result == null)
+            return string.Empty;
+        string key = "IMRetCode_" + result.IMSDKRetCode;
+        string text = Util.GetText(key);
+        if (string.IsNullOrEmpty(text) || text == key)
+            text = string.Format("{0} ({1})", result.IMSDKRetMsg, result.IMSDKRetCode);
+        return text;
     }
 
     public void SetAutoLoginOn(ApolloPlatform platform)
@@ -110,7 +175,7 @@ public class IMSDKManager : IManager
     /// <summary>
     /// Loads the notices for before (false) or after (true) login.
     /// </summary>
-    public void LoadNotice(bool logined)
+    public void LoadNotice(bool logined = true)
     {
         List<string> target = logined ? LoginNotices : PreLoginNotices;
         string language = Manager.Contains<LocalizationManager>() ? Manager.Get<LocalizationManager>().curLanguage.ToString() : "en_us";
@@ -125,7 +190,7 @@ public class IMSDKManager : IManager
             });
     }
 
-    public void ShowIMSDKNotice(string version, int type, string language, string extra, IMSDKCallback<IMLoadNoticeResult> callback)
+    public void ShowIMSDKNotice(string version, int type = (int)IMNoticeType.SYSTEM_TO_LOGINED, string language = "en_us", string extra = null, IMSDKCallback<IMLoadNoticeResult> callback = null)
     {
         IMSDKApi.Notice.LoadNoticeData(version, language, 1, 1, false, (IMNoticeType)type, extra, result =>
         {
@@ -133,6 +198,25 @@ public class IMSDKManager : IManager
             if (notice != null && callback != null)
                 callback(notice);
         });
+    }
+
+    /// <summary>
+    /// Loads the notices of the scene: the logged-in ones once a platform is logged in.
+    /// </summary>
+    public void ShowNotice(string scene)
+    {
+        Util.LogIfNotDist("show notice: " + scene);
+        LoadNotice(Platform != ApolloPlatform.None);
+    }
+
+    public void ShowScrollNotice(string scene)
+    {
+        ScrollNoticeScene = scene;
+    }
+
+    public void HideScrollNotice()
+    {
+        ScrollNoticeScene = string.Empty;
     }
 
     public void RegisterPushOpenId(string openId)
@@ -170,7 +254,7 @@ public class IMSDKManager : IManager
         Util.LogFormatIfNotDist("pay event {0}: {1} {2}", token, amount, currency);
     }
 
-    public void OpenWebView(string url, Action<IMWebViewActionResult> callback)
+    public void OpenWebView(string url, Action<IMWebViewActionResult> callback = null)
     {
         Application.OpenURL(url);
     }

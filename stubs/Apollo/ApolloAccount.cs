@@ -10,7 +10,7 @@ namespace Apollo
     {
         None = 0, Wechat = 1, QQ = 2, WTLogin, QQHD, QRWechat, QRQQ, QR, Guest, AutoLogin, Facebook, IOS_FACEBOOK,
         GooglePlay, GooglePlus, AppleGameCenter, Twitter, Line, Kakao, Garena, BeeTalk, Zalo, Zing, VNG_THA,
-        VNG_VNM, Email, Efun, Gmei, LD, Link, MTO, Stove, Toy, App, CoSDK, Custom, YSDK_QQ, YSDK_Wechat,
+        VNG_VNM, Email, Efun, Gmei, LD, Link, MTO, Stove, Toy, App, CoSDK, Custom, YSDK_QQ, YSDK_Wechat, App37Wan,
     }
 
     public enum ApolloTokenType { None = 0, Access = 1, Refresh = 2, Pay = 3, Pf = 4 }

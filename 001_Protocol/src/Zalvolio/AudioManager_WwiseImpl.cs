@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -17,6 +18,7 @@ namespace Zalvolio
 
         public static Vector2 mainPlayerPos;
 
+        public SoundGameObjManager m_soundGameObjMgr = new SoundGameObjManager();
         public int loadBankCount;
         public bool loadAllBankOver;
 
@@ -42,7 +44,24 @@ namespace Zalvolio
 
         public override void LoadSound(string soundResName)
         {
-            if (_banks.Add(soundResName))
+            if (_banks.Contains(soundResName))
+                return;
+            uint bankID;
+            AkSoundEngine.LoadBank(soundResName, LoadBankCallback, soundResName, AkSoundEngine.AK_DEFAULT_POOL_ID, out bankID);
+        }
+
+        /// <summary>
+        /// The sound engine's answer to a bank load; the cookie is the bank's name.
+        /// </summary>
+        public void LoadBankCallback(uint in_bankID, IntPtr in_InMemoryBankPtr, AKRESULT in_eLoadResult, uint in_memPoolId, object in_Cookie)
+        {
+            string bank = in_Cookie as string;
+            if (in_eLoadResult != AKRESULT.AK_Success)
+            {
+                Debug.LogWarning(string.Format("LoadBank {0} failed: {1}", bank, in_eLoadResult));
+                return;
+            }
+            if (bank != null && _banks.Add(bank))
                 loadBankCount++;
         }
 
@@ -91,8 +110,10 @@ namespace Zalvolio
 
         public void RegisterGameObject(GameObject obj)
         {
-            if (obj != null)
-                _objectPositions[obj.GetInstanceID()] = obj.transform.position;
+            if (obj == null)
+                return;
+            m_soundGameObjMgr.Register(obj);
+            _objectPositions[obj.GetInstanceID()] = obj.transform.position;
         }
 
         public void SetObjectPosition(int gameobjectID, Vector2 position)
