@@ -115,7 +115,7 @@ namespace Zalvolio
             }
         }
 
-        public string UidFix64
+        public LuaStringBuffer UidFix64
         {
             get { return Util.Int64ToFixed64String(Uid); }
         }
