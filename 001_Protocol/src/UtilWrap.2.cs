@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using uLuaInterface;
+
 public partial class UtilWrap
 {
 	/// <summary>
@@ -378,5 +382,1146 @@ public partial class UtilWrap
 		// registration time. Adding an entry means editing the arrays above and registering again,
 		// because this call is the only place in this method where they are passed on.
 		LuaScriptMgr.RegisterLib(L, "Util", typeof(Util), array, array2, typeof(object));
+	}
+}
+
+public partial class UtilWrap {
+	// The callbacks Register names first: values and ids, paths and files, logs and calls,
+	// interface helpers, component getters, sharing, then the constructor, the class type and the
+	// fields' getters and setters. Each checks its argument count, reads the arguments by stack
+	// index, calls the Util member of the same name and returns how many values it pushed.
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetManager(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Zalvolio.IManager o = Util.GetManager(a1);
+		LuaScriptMgr.PushObject(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int EqualOrComp0(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		int a1 = (int)LuaScriptMgr.GetNumber(L, 1);
+		int a2 = (int)LuaScriptMgr.GetNumber(L, 2);
+		bool o = Util.EqualOrComp0(a1, a2);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Int(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		object a1 = LuaScriptMgr.GetVarObject(L, 1);
+		int o = Util.Int(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Float(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		object a1 = LuaScriptMgr.GetVarObject(L, 1);
+		float o = Util.Float(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Long(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		object a1 = LuaScriptMgr.GetVarObject(L, 1);
+		long o = Util.Long(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Random(IntPtr L) {
+		int count1 = LuaDLL.lua_gettop(L);
+		// Whole numbers pick the int overload (max excluded), any fraction the float one (max
+		// included), the same as UnityEngine.Random.Range.
+		if(count1 == 2 && LuaScriptMgr.GetNumber(L, 1) % 1 == 0 && LuaScriptMgr.GetNumber(L, 2) % 1 == 0) {
+			int a1 = (int)LuaScriptMgr.GetNumber(L, 1);
+			int a2 = (int)LuaScriptMgr.GetNumber(L, 2);
+			int o = Util.Random(a1, a2);
+			LuaScriptMgr.Push(L, o);
+			return 1;
+		}
+		else if(count1 == 2) {
+			float a1 = (float)LuaScriptMgr.GetNumber(L, 1);
+			float a2 = (float)LuaScriptMgr.GetNumber(L, 2);
+			float o = Util.Random(a1, a2);
+			LuaScriptMgr.Push(L, o);
+			return 1;
+		}
+		LuaDLL.luaL_error(L, "invalid arguments to method: Util.Random");
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Uid(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string o = Util.Uid(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetTime(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		long o = Util.GetTime();
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetCurrentDays(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		int o = Util.GetCurrentDays();
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int CheckSameDay(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		long a1 = (long)LuaScriptMgr.GetNumber(L, 1);
+		long a2 = (long)LuaScriptMgr.GetNumber(L, 2);
+		bool o = Util.CheckSameDay(a1, a2);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Child(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.GameObject a1 = (UnityEngine.GameObject)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.GameObject));
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		UnityEngine.GameObject o = Util.Child(a1, a2);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Peer(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.GameObject a1 = (UnityEngine.GameObject)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.GameObject));
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		UnityEngine.GameObject o = Util.Peer(a1, a2);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Encode(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string o = Util.Encode(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Decode(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string o = Util.Decode(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int IsNumeric(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		bool o = Util.IsNumeric(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int HashToMD5Hex(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string o = Util.HashToMD5Hex(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int md5(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string o = Util.md5(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int md5file(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string o = Util.md5file(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int ClearChild(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		Util.ClearChild(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int ClearMemory(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		Util.ClearMemory();
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int CleanUnUsedUIMat(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		Util.CleanUnUsedUIMat();
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int ClearBattle(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		Util.ClearBattle();
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int IsNumber(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		bool o = Util.IsNumber(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetFilePath(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string o = Util.GetFilePath(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetTLuaPath(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		string o = Util.GetTLuaPath();
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int AppContentPath(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		string o = Util.AppContentPath();
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SearchLuaPath(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string o = Util.SearchLuaPath(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int AddLuaPath(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Util.AddLuaPath(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int RemoveLuaPath(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Util.RemoveLuaPath(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Log(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Util.Log(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int LogWarning(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Util.LogWarning(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int LogError(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Util.LogError(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int BuglyInfo(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Util.BuglyInfo(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int BuglyLog(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Util.BuglyLog(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int BuglyError(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Util.BuglyError(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int BuglyReportException(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 3);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		string a3 = LuaScriptMgr.GetLuaString(L, 3);
+		Util.BuglyReportException(a1, a2, a3);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int AddComponent(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.GameObject a1 = (UnityEngine.GameObject)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.GameObject));
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		UnityEngine.Component o = Util.AddComponent(a1, a2);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int CallMethod(IntPtr L) {
+		int count1 = LuaDLL.lua_gettop(L);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		object[] objs3 = LuaScriptMgr.GetParamsObject(L, 3, count1 - 2);
+		object[] o = Util.CallMethod(a1, a2, objs3);
+		LuaScriptMgr.PushArray(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Call(IntPtr L) {
+		int count1 = LuaDLL.lua_gettop(L);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		object[] objs2 = LuaScriptMgr.GetParamsObject(L, 2, count1 - 1);
+		object[] o = Util.Call(a1, objs2);
+		LuaScriptMgr.PushArray(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int WrapLuaFunction(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		LuaFunction a1 = LuaScriptMgr.GetLuaFunction(L, 1);
+		System.Action o = Util.WrapLuaFunction(a1);
+		LuaScriptMgr.PushObject(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentInChildren(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.GameObject a1 = (UnityEngine.GameObject)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.GameObject));
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		UnityEngine.Component o = Util.GetComponentInChildren(a1, a2);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int PrintIntWithSign(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		int a1 = (int)LuaScriptMgr.GetNumber(L, 1);
+		string o = Util.PrintIntWithSign(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetAllFiles(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		string[] o = Util.GetAllFiles(a1, a2);
+		LuaScriptMgr.PushArray(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int LoadPrefab(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		UnityEngine.GameObject o = Util.LoadPrefab(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int WorldPositionToGrid(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.Vector3 a1 = LuaScriptMgr.GetVector3(L, 1);
+		float a2 = (float)LuaScriptMgr.GetNumber(L, 2);
+		UnityEngine.Vector2 o = Util.WorldPositionToGrid(a1, a2);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Platform(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		string o = Util.Platform();
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int IsUnityEditor(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		bool o = Util.IsUnityEditor();
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int UIDrapDownAddEvent(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.UI.Dropdown a1 = (UnityEngine.UI.Dropdown)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.UI.Dropdown));
+		LuaFunction a2 = LuaScriptMgr.GetLuaFunction(L, 2);
+		Util.UIDrapDownAddEvent(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int UISliderAddEvent(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.UI.Slider a1 = (UnityEngine.UI.Slider)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.UI.Slider));
+		LuaFunction a2 = LuaScriptMgr.GetLuaFunction(L, 2);
+		Util.UISliderAddEvent(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int UIToggleAddEvent(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.UI.Toggle a1 = (UnityEngine.UI.Toggle)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.UI.Toggle));
+		LuaFunction a2 = LuaScriptMgr.GetLuaFunction(L, 2);
+		Util.UIToggleAddEvent(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int UIScrollBarAddEvent(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.UI.Scrollbar a1 = (UnityEngine.UI.Scrollbar)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.UI.Scrollbar));
+		LuaFunction a2 = LuaScriptMgr.GetLuaFunction(L, 2);
+		Util.UIScrollBarAddEvent(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int AddToggleEvent(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 3);
+		UnityEngine.UI.Toggle a1 = (UnityEngine.UI.Toggle)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.UI.Toggle));
+		LuaFunction a2 = LuaScriptMgr.GetLuaFunction(L, 2);
+		object a3 = LuaScriptMgr.GetVarObject(L, 3);
+		Util.AddToggleEvent(a1, a2, a3);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int LoadByteFile(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		LuaStringBuffer o = Util.LoadByteFile(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SetTextValue(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.UI.Text a1 = (UnityEngine.UI.Text)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.UI.Text));
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		Util.SetTextValue(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SetTextColor(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.UI.Text a1 = (UnityEngine.UI.Text)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.UI.Text));
+		UnityEngine.Color a2 = LuaScriptMgr.GetColor(L, 2);
+		Util.SetTextColor(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int FastSetTextColor(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 5);
+		UnityEngine.UI.Text a1 = (UnityEngine.UI.Text)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.UI.Text));
+		float a2 = (float)LuaScriptMgr.GetNumber(L, 2);
+		float a3 = (float)LuaScriptMgr.GetNumber(L, 3);
+		float a4 = (float)LuaScriptMgr.GetNumber(L, 4);
+		float a5 = (float)LuaScriptMgr.GetNumber(L, 5);
+		Util.FastSetTextColor(a1, a2, a3, a4, a5);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetTankColor(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		int a1 = (int)LuaScriptMgr.GetNumber(L, 1);
+		UnityEngine.Color o = Util.GetTankColor(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int StreamingAssetsPath(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		string o = Util.StreamingAssetsPath();
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int ReadAllBytes(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		LuaStringBuffer o = Util.ReadAllBytes(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int WriteAllBytes(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		LuaStringBuffer a2 = LuaScriptMgr.GetStringBuffer(L, 2);
+		Util.WriteAllBytes(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int ReadAllText(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string o = Util.ReadAllText(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int WriteAllText(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		Util.WriteAllText(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int TouchPreLoadObj(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 3);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		UnityEngine.GameObject a2 = (UnityEngine.GameObject)LuaScriptMgr.GetUnityObject(L, 2, typeof(UnityEngine.GameObject));
+		bool a3 = LuaScriptMgr.GetBoolean(L, 3);
+		Util.TouchPreLoadObj(a1, a2, a3);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int PlayUIAnim(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.GameObject a1 = (UnityEngine.GameObject)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.GameObject));
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		Util.PlayUIAnim(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int PlayUIAnimation(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.Animation a1 = (UnityEngine.Animation)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Animation));
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		Util.PlayUIAnimation(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SwitchToRectTransform(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.RectTransform o = Util.SwitchToRectTransform(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int FlipAnchorLR(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.Vector2 a1 = LuaScriptMgr.GetVector2(L, 1);
+		UnityEngine.Vector2 a2 = LuaScriptMgr.GetVector2(L, 2);
+		UnityEngine.Vector2[] o = Util.FlipAnchorLR(a1, a2);
+		LuaScriptMgr.PushArray(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SwitchTransform(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.RectTransform a1 = (UnityEngine.RectTransform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.RectTransform));
+		UnityEngine.Transform o = Util.SwitchTransform(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetLocalTexture(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		UnityEngine.Texture2D o = Util.GetLocalTexture(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int FindDescendant_BFS(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		UnityEngine.Transform o = Util.FindDescendant_BFS(a1, a2);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentAnimation(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.Animation o = Util.GetComponentAnimation(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentButton(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.Button o = Util.GetComponentButton(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentCanvas(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.Canvas o = Util.GetComponentCanvas(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentGraphicAlphaController(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		GraphicAlphaController o = Util.GetComponentGraphicAlphaController(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentGrayAll(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		GrayAll o = Util.GetComponentGrayAll(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentGridLayoutGroup(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.GridLayoutGroup o = Util.GetComponentGridLayoutGroup(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentHorizontalScrollSnap(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		HorizontalScrollSnap o = Util.GetComponentHorizontalScrollSnap(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentImage(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.Image o = Util.GetComponentImage(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentInputField(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.InputField o = Util.GetComponentInputField(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentLayoutElement(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.LayoutElement o = Util.GetComponentLayoutElement(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentLoopHorizontalScrollRect(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.LoopHorizontalScrollRect o = Util.GetComponentLoopHorizontalScrollRect(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentLoopVerticalScrollRect(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.LoopVerticalScrollRect o = Util.GetComponentLoopVerticalScrollRect(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentNestLayoutLoopVerticalScrollRect(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.NestLayoutLoopVerticalScrollRect o = Util.GetComponentNestLayoutLoopVerticalScrollRect(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentOutline(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.Outline o = Util.GetComponentOutline(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentProgressBar(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		ProgressBar o = Util.GetComponentProgressBar(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentRawImage(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.RawImage o = Util.GetComponentRawImage(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentRectTransform(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.RectTransform o = Util.GetComponentRectTransform(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentText(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.Text o = Util.GetComponentText(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponentToggle(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Transform a1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Transform));
+		UnityEngine.UI.Toggle o = Util.GetComponentToggle(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SendToThirdParty(IntPtr L) {
+		int count1 = LuaDLL.lua_gettop(L);
+		Zalvolio.SharePlatform a1 = (Zalvolio.SharePlatform)LuaScriptMgr.GetNetObject(L, 1, typeof(Zalvolio.SharePlatform));
+		Protocol.ShareCase a2 = (Protocol.ShareCase)LuaScriptMgr.GetNetObject(L, 2, typeof(Protocol.ShareCase));
+		string a3 = LuaScriptMgr.GetLuaString(L, 3);
+		bool a4 = LuaScriptMgr.GetBoolean(L, 4);
+		object[] objs5 = LuaScriptMgr.GetParamsObject(L, 5, count1 - 4);
+		Util.SendToThirdParty(a1, a2, a3, a4, objs5);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SendToThirdPartyWithFullData(IntPtr L) {
+		int count1 = LuaDLL.lua_gettop(L);
+		Zalvolio.SharePlatform a1 = (Zalvolio.SharePlatform)LuaScriptMgr.GetNetObject(L, 1, typeof(Zalvolio.SharePlatform));
+		Protocol.ShareCase a2 = (Protocol.ShareCase)LuaScriptMgr.GetNetObject(L, 2, typeof(Protocol.ShareCase));
+		string a3 = LuaScriptMgr.GetLuaString(L, 3);
+		bool a4 = LuaScriptMgr.GetBoolean(L, 4);
+		object[] objs5 = LuaScriptMgr.GetParamsObject(L, 5, count1 - 4);
+		Util.SendToThirdPartyWithFullData(a1, a2, a3, a4, objs5);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int PrepareShareData(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		Protocol.ShareCase a1 = (Protocol.ShareCase)LuaScriptMgr.GetNetObject(L, 1, typeof(Protocol.ShareCase));
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		Util.PrepareShareData(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SendWithExistData(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		Zalvolio.SharePlatform a1 = (Zalvolio.SharePlatform)LuaScriptMgr.GetNetObject(L, 1, typeof(Zalvolio.SharePlatform));
+		Util.SendWithExistData(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SendWithTexture2D(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 3);
+		Zalvolio.SharePlatform a1 = (Zalvolio.SharePlatform)LuaScriptMgr.GetNetObject(L, 1, typeof(Zalvolio.SharePlatform));
+		UnityEngine.Texture2D a2 = (UnityEngine.Texture2D)LuaScriptMgr.GetUnityObject(L, 2, typeof(UnityEngine.Texture2D));
+		string a3 = LuaScriptMgr.GetLuaString(L, 3);
+		Util.SendWithTexture2D(a1, a2, a3);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int ShareBroadLive(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 4);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		string a3 = LuaScriptMgr.GetLuaString(L, 3);
+		string a4 = LuaScriptMgr.GetLuaString(L, 4);
+		Util.ShareBroadLive(a1, a2, a3, a4);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int TestSwitchToShare(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		Util.TestSwitchToShare();
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SendToInvite(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Util.SendToInvite(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SendToInviteToPlay(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		Util.SendToInviteToPlay();
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SendToInviteToEnterBattle(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		Util.SendToInviteToEnterBattle(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SendToReqFriendHelp(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		Util.SendToReqFriendHelp(a1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int CreatePictureByPrefab(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		UnityEngine.Texture2D o = Util.CreatePictureByPrefab(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetShareImageLocation(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		string o = Util.GetShareImageLocation();
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SaveBinaryCode(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		string a2 = LuaScriptMgr.GetLuaString(L, 2);
+		Util.SaveBinaryCode(a1, a2);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int CanShare(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		bool o = Util.CanShare();
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int CanInvite(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		bool o = Util.CanInvite();
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int CheckInstall(IntPtr L) {
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string a1 = LuaScriptMgr.GetLuaString(L, 1);
+		bool o = Util.CheckInstall(a1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int _CreateUtil(IntPtr L) {
+		LuaDLL.luaL_error(L, "Util class does not have a constructor function");
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetClassType(IntPtr L) {
+		LuaScriptMgr.Push(L, classType);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_androidPackageName(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.androidPackageName);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_androidMainActivityName(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.androidMainActivityName);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_defaultImagePath(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.defaultImagePath);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_m_TypeNum(IntPtr L) {
+		LuaScriptMgr.PushObject(L, Util.m_TypeNum);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_atlasPath(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.atlasPath);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_bundleAtlasPath(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.bundleAtlasPath);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_matPath(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.matPath);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_atlasCfg(IntPtr L) {
+		LuaScriptMgr.PushObject(L, Util.atlasCfg);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_atlasTmpCfg(IntPtr L) {
+		LuaScriptMgr.PushObject(L, Util.atlasTmpCfg);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_blockingRequestId(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.blockingRequestId);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_needAutoClickFBLogin(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.needAutoClickFBLogin);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get__luaMgr(IntPtr L) {
+		LuaScriptMgr.Push(L, Util._luaMgr);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_NetAvailable(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.NetAvailable);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_IsWifi(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.IsWifi);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_isApplePlatform(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.isApplePlatform);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_luaMgr(IntPtr L) {
+		LuaScriptMgr.Push(L, Util.luaMgr);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_m_TypeNum(IntPtr L) {
+		// Setters read index 3: the field call passes the table and the key first.
+		Util.m_TypeNum = (Dictionary<Type, int>)LuaScriptMgr.GetNetObject(L, 3, typeof(Dictionary<Type, int>));
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_atlasPath(IntPtr L) {
+		// Setters read index 3: the field call passes the table and the key first.
+		Util.atlasPath = LuaScriptMgr.GetString(L, 3);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_bundleAtlasPath(IntPtr L) {
+		// Setters read index 3: the field call passes the table and the key first.
+		Util.bundleAtlasPath = LuaScriptMgr.GetString(L, 3);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_matPath(IntPtr L) {
+		// Setters read index 3: the field call passes the table and the key first.
+		Util.matPath = LuaScriptMgr.GetString(L, 3);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_atlasCfg(IntPtr L) {
+		// Setters read index 3: the field call passes the table and the key first.
+		Util.atlasCfg = (Dictionary<string, List<SprInfo>>)LuaScriptMgr.GetNetObject(L, 3, typeof(Dictionary<string, List<SprInfo>>));
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_atlasTmpCfg(IntPtr L) {
+		// Setters read index 3: the field call passes the table and the key first.
+		Util.atlasTmpCfg = (Dictionary<string, SprInfo>)LuaScriptMgr.GetNetObject(L, 3, typeof(Dictionary<string, SprInfo>));
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_blockingRequestId(IntPtr L) {
+		// Setters read index 3: the field call passes the table and the key first.
+		Util.blockingRequestId = (int)LuaScriptMgr.GetNumber(L, 3);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_needAutoClickFBLogin(IntPtr L) {
+		// Setters read index 3: the field call passes the table and the key first.
+		Util.needAutoClickFBLogin = LuaScriptMgr.GetBoolean(L, 3);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set__luaMgr(IntPtr L) {
+		// Setters read index 3: the field call passes the table and the key first.
+		Util._luaMgr = (Zalvolio.LuaManager)LuaScriptMgr.GetUnityObject(L, 3, typeof(Zalvolio.LuaManager));
+		return 0;
 	}
 }

@@ -1,0 +1,9 @@
+namespace UnityEngine.UI
+{
+    /// <summary>
+    /// Horizontal looping list.
+    /// </summary>
+    public class LoopHorizontalScrollRect : LoopScrollRect
+    {
+    }
+}
