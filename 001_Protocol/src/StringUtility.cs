@@ -430,11 +430,12 @@ public class StringUtility
     }
 
     /// <summary>
-    /// A 64-bit value as its 8 bytes in a Lua string (see Util.Int64ToFixed64String).
+    /// A 64-bit value as its 8 bytes (little-endian) in a Lua string, the form of
+    /// Util.Int64ToFixed64String.
     /// </summary>
     public static LuaStringBuffer UlongToString(ulong value)
     {
-        return Util.Int64ToFixed64String(value);
+        return new LuaStringBuffer(BitConverter.GetBytes(value));
     }
 
     /// <summary>
