@@ -962,7 +962,7 @@ public static class Util
 
     public static float Float(object o)
     {
-        return (float)Math.Round(Convert.ToSingle(o), 2);
+        return Convert.ToSingle(o);
     }
 
     public static long Long(object o)
@@ -1945,7 +1945,7 @@ public static class Util
             minutes += hours * 60;
         StringBuilder sb = new StringBuilder();
         if (showDay && days > 0)
-            sb.Append(string.Format(GetText("CountDown_Day"), days)).Append(' ');
+            sb.Append(FormatText("CountDown_Day", "{0}d", days)).Append(' ');
         if (showHour)
             sb.AppendFormat("{0:D2}:", hours);
         sb.AppendFormat("{0:D2}", minutes);
@@ -1970,10 +1970,19 @@ public static class Util
     {
         long ago = Math.Max(0, NowSeconds() - seconds);
         if (ago < 3600)
-            return string.Format(GetText("Time_MinutesAgo"), Math.Max(1, ago / 60));
+            return FormatText("Time_MinutesAgo", "{0}m ago", Math.Max(1, ago / 60));
         if (ago < 86400)
-            return string.Format(GetText("Time_HoursAgo"), ago / 3600);
-        return string.Format(GetText("Time_DaysAgo"), ago / 86400);
+            return FormatText("Time_HoursAgo", "{0}h ago", ago / 3600);
+        return FormatText("Time_DaysAgo", "{0}d ago", ago / 86400);
+    }
+
+    /// <summary>
+    /// The localized format filled in; the fallback format when the text has no such id.
+    /// </summary>
+    private static string FormatText(string id, string fallback, params object[] args)
+    {
+        string format = GetText(id);
+        return string.Format(string.IsNullOrEmpty(format) ? fallback : format, args);
     }
 
     public static long GetRemainSeconds(long endSeconds)
@@ -1993,7 +2002,7 @@ public static class Util
     {
         long left = GetRemainSeconds(endSeconds);
         if (left >= 86400)
-            return string.Format(GetText("CountDown_Day"), left / 86400);
+            return FormatText("CountDown_Day", "{0}d", left / 86400);
         return GetCountDownDesc(left, false, true, false);
     }
 
