@@ -156,7 +156,7 @@ public static class Util
     }
 
     /// <summary>
-    /// The player's location text; there is no location service, so it is empty.
+    /// The location text shown under a snake's name in place of the player's own: none.
     /// </summary>
     public static string StubLocation()
     {
