@@ -18,3 +18,26 @@ public class GameMode
     public const int COLORTEAM_WARRIORS_ONETEAM_AI = (int)Protocol.BattleMode.BM_MaxCnt + 3;
     public const int REPLAY = (int)Protocol.BattleMode.BM_MaxCnt + 4;
 }
+
+namespace Protocol
+{
+    /// <summary>
+    /// The GameMode names as the battle views give them under Protocol.
+    /// </summary>
+    public class GameMode : global::GameMode
+    {
+        public const int GM_ZOMBIE = (int)BattleMode.BM_Zombie;
+    }
+}
+
+namespace Profile
+{
+    /// <summary>
+    /// The GameMode names as the battle views give them under Profile.
+    /// </summary>
+    public class GameMode : global::GameMode
+    {
+        public const int RawSingle = (int)Protocol.BattleMode.BM_PVE;
+        public const int Zombie = (int)Protocol.BattleMode.BM_Zombie;
+    }
+}

@@ -100,5 +100,16 @@ public class MidasMgr : Singleton<MidasMgr>
         {
             Debug.Log("[Midas] login expired");
         }
+
+        /// <summary>
+        /// Reports a purchase to the scene's Goliath manager as an in-app purchase; no exchange rate
+        /// is known here, so the local price also stands as the purchase value, and the product
+        /// family is left empty.
+        /// </summary>
+        public static void GoliathReportPurchase(string productId, string midasOrderId, string currency, string localPrice)
+        {
+            LandaVex.GoliathManager goliath = UnityEngine.Object.FindObjectOfType<LandaVex.GoliathManager>();
+            goliath.PostSimpleInappPurchase(double.Parse(localPrice), productId, string.Empty, currency, localPrice, midasOrderId, "in_app_purchase", string.Empty);
+        }
     }
 }

@@ -498,7 +498,8 @@ public static class Util
     }
 
     /// <summary>
-    /// A 64-bit id kept as its 8 bytes (little-endian) in a Lua string, so Lua numbers never round it.
+    /// A 64-bit id kept as a Lua string of its 8 bytes (fixed64, little-endian, as protobuf writes
+    /// it), so Lua numbers never round it.
     /// </summary>
     public static LuaStringBuffer Int64ToFixed64String(ulong value)
     {
@@ -510,14 +511,13 @@ public static class Util
         return Int64ToFixed64String(unchecked((ulong)value));
     }
 
-    /// <summary>
-    /// The value of an 8-byte string; 0 when it is shorter.
-    /// </summary>
     public static ulong Fixed64StringToInt64(LuaStringBuffer str)
     {
-        if (str == null || str.buffer == null || str.buffer.Length < 8)
+        if (str == null || str.buffer == null)
             return 0;
-        return BitConverter.ToUInt64(str.buffer, 0);
+        byte[] b = new byte[8];
+        Array.Copy(str.buffer, b, Math.Min(8, str.buffer.Length));
+        return BitConverter.ToUInt64(b, 0);
     }
 
     public static long Fixed64StringToSInt64(LuaStringBuffer str)

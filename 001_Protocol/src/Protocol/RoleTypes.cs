@@ -87,6 +87,16 @@ namespace Protocol
 		PRT_PlayerImage
 	}
 
+	/// <summary>
+	/// Login priority of the sign-in source (GSReqLogin.PriorityType); -1 is the default.
+	/// </summary>
+	public enum PriorityType
+	{
+		QQ_FromQQCenter,
+		WX_FromWxCenter,
+		GuestIsHigherThanCache
+	}
+
 	public enum PrioryBonusType
 	{
 		PBT_BoxCoinBonus,
@@ -693,7 +703,9 @@ namespace Protocol
 	public enum TermObserveReason
 	{
 		TOR_LeaveBattle,
-		TOR_SnakeDead
+		TOR_SnakeDead,
+		// no notice read (the handler's starting value)
+		TOR_None = -1
 	}
 
 	public enum TextTmplType
