@@ -12,13 +12,3 @@ public interface ILoginTask
 
     void End();
 }
-
-/// <summary>
-/// Where a login step stands: Running until it ends as Success or Failed.
-/// </summary>
-public enum LoginTaskStatus
-{
-    Running,
-    Success,
-    Failed,
-}
