@@ -431,12 +431,14 @@ namespace UnityEngine
             if (string.IsNullOrEmpty(name)) return null;
             if (name.IndexOf('/') >= 0)
             {
+                // a leading '/' asks for a root object; otherwise the path may start at any depth
+                bool rootOnly = name[0] == '/';
                 string path = name.TrimStart('/');
                 int i = path.IndexOf('/');
                 string rootName = i < 0 ? path : path.Substring(0, i), rest = i < 0 ? "" : path.Substring(i + 1);
                 foreach (GameObject g in s_Objects)
                 {
-                    if (g.m_Destroyed || g.m_Transform.m_Parent != null || g.name != rootName) continue;
+                    if (g.m_Destroyed || (rootOnly && g.m_Transform.m_Parent != null) || g.name != rootName) continue;
                     Transform t = rest.Length == 0 ? g.m_Transform : g.m_Transform.Find(rest);
                     if (t != null && t.m_GameObject.activeInHierarchy) return t.m_GameObject;
                 }
