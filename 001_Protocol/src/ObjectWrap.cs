@@ -13,11 +13,13 @@ public class ObjectWrap
 		LuaMethod[] regs = new LuaMethod[]
 		{
 			new LuaMethod("Destroy", Destroy),
+			new LuaMethod("Instantiate", Instantiate),
 			new LuaMethod("GetClassType", GetClassType),
 		};
 
 		LuaField[] fields = new LuaField[]
 		{
+			new LuaField("name", get_name, set_name),
 		};
 
 		LuaScriptMgr.RegisterLib(L, "UnityEngine.Object", classType, regs, fields, typeof(object));
@@ -36,6 +38,64 @@ public class ObjectWrap
 		LuaScriptMgr.CheckArgsCount(L, 1);
 		UnityEngine.Object arg0 = (UnityEngine.Object)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Object));
 		UnityEngine.Object.Destroy(arg0);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Instantiate(IntPtr L)
+	{
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		UnityEngine.Object arg0 = (UnityEngine.Object)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Object));
+		UnityEngine.Object o = UnityEngine.Object.Instantiate(arg0);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_name(IntPtr L)
+	{
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		UnityEngine.Object obj = (UnityEngine.Object)o;
+
+		if (obj == null)
+		{
+			LuaTypes types = LuaDLL.lua_type(L, 1);
+
+			if (types == LuaTypes.LUA_TTABLE)
+			{
+				LuaDLL.luaL_error(L, "unknown member name name");
+			}
+			else
+			{
+				LuaDLL.luaL_error(L, "attempt to index name on a nil value");
+			}
+		}
+
+		LuaScriptMgr.Push(L, obj.name);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_name(IntPtr L)
+	{
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		UnityEngine.Object obj = (UnityEngine.Object)o;
+
+		if (obj == null)
+		{
+			LuaTypes types = LuaDLL.lua_type(L, 1);
+
+			if (types == LuaTypes.LUA_TTABLE)
+			{
+				LuaDLL.luaL_error(L, "unknown member name name");
+			}
+			else
+			{
+				LuaDLL.luaL_error(L, "attempt to index name on a nil value");
+			}
+		}
+
+		obj.name = LuaScriptMgr.GetString(L, 3);
 		return 0;
 	}
 }

@@ -9,8 +9,10 @@ function PreBattleStage.OnEnter(fromLobby)
     print("PreBattleStage entered")
     PreBattleStage.fromLobby = fromLobby
     GameData.Instance.GameMode = BM_PVE
-    PreBattleStage.go = UnityEngine.GameObject.New("Battle")
-    PreBattleStage.battle = PreBattleStage.go:AddComponent(Battle.GetClassType())
+    -- the battle scene: its root (InGameRoot, which the games find by name) holds the battle canvas and the Battle
+    PreBattleStage.go = UnityEngine.Object.Instantiate(Util.GetManager("AssetsManager"):Load("Snake/Prefab/InGameRoot"))
+    PreBattleStage.go.name = "InGameRoot"
+    PreBattleStage.battle = Util.GetComponentInChildren(PreBattleStage.go, "Battle")
     PreBattleStage.battle:InitPreBattle()
 end
 
