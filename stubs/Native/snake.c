@@ -81,6 +81,8 @@ static void spawn_snake(Snake *s)
     if (sEvt) sEvt(s->uid, 0, 0, s);
 }
 
+/* reason as Snake_GetDeadReason reports it: 0 killed by another snake (enemy is its uid), 2 the border, the
+   self-caused death (Profile.DeadReason.DESTORY) */
 static void kill_snake(Snake *s, int reason, u64 enemy)
 {
     s->alive = 0; s->deadReason = reason; s->enemy = enemy; s->deaths++;
@@ -119,13 +121,13 @@ static void step_world(void)
         Snake *s = &sSnakes[i];
         if (!s->used || !s->alive) continue;
         V2 h = s->verts[0];
-        if (h.x * h.x + h.y * h.y > (float)RADIUS * RADIUS) { kill_snake(s, 1, 0); continue; }
+        if (h.x * h.x + h.y * h.y > (float)RADIUS * RADIUS) { kill_snake(s, 2, 0); continue; }
         for (int j = 0; j < MAXP; j++) {
             Snake *o = &sSnakes[j];
             if (j == i || !o->used || !o->alive) continue;
             for (int k = 1; k < o->vcnt; k++) {
                 float dx = o->verts[k].x - h.x, dy = o->verts[k].y - h.y;
-                if (dx * dx + dy * dy < 64.0f) { o->kills++; kill_snake(s, 2, o->uid); k = o->vcnt; j = MAXP; }
+                if (dx * dx + dy * dy < 64.0f) { o->kills++; kill_snake(s, 0, o->uid); k = o->vcnt; j = MAXP; }
             }
         }
     }

@@ -1,8 +1,14 @@
 // Stand-in for the behaviac behaviour-tree runtime (Agent, Workspace, BehaviorTask, the meta
-// attributes). Trees are the exported files under Workspace.FilePath; btload answers whether the
-// named tree file exists. Executing a tree is not stood in: btexec answers BT_INVALID.
+// attributes). Trees are the exported XML files under Workspace.FilePath (<behavior> with <node class=...>):
+// btload reads the named tree, btexec ticks it once. Nodes run: Sequence, Selector and Action (an agent method
+// "Self.Type::Name(args)" called by reflection; its EBTStatus is the node's status unless ResultOption says
+// otherwise, a method without one succeeds). A finished tree starts again from its root on the next tick.
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Reflection;
+using System.Xml;
 using UnityEngine;
 
 namespace behaviac
@@ -62,7 +68,116 @@ namespace behaviac
         internal bool TreeExists(string name)
         {
             return !string.IsNullOrEmpty(FilePath) && !string.IsNullOrEmpty(name)
-                && File.Exists(Path.Combine(FilePath, name + (FileFormat == EFileFormat.EFF_bson ? ".bson.bytes" : ".xml")));
+                && File.Exists(Path.Combine(Folder, name + (FileFormat == EFileFormat.EFF_bson ? ".bson.bytes" : ".xml")));
+        }
+
+        /// <summary>FilePath; a relative one ("Assets/...") is taken from the project's folder.</summary>
+        private string Folder
+        {
+            get { return Path.IsPathRooted(FilePath) ? FilePath : Path.Combine(Application.RepoRoot, FilePath); }
+        }
+
+        private readonly Dictionary<string, XmlElement> trees = new Dictionary<string, XmlElement>();
+
+        /// <summary>The root node of the named tree (the first node under behavior), read once.</summary>
+        internal XmlElement LoadTree(string name)
+        {
+            XmlElement root;
+            if (trees.TryGetValue(FilePath + "/" + name, out root)) return root;
+            if (!TreeExists(name) || FileFormat == EFileFormat.EFF_bson) return null;
+            XmlDocument doc = new XmlDocument();
+            doc.Load(Path.Combine(Folder, name + ".xml"));
+            foreach (XmlNode n in doc.DocumentElement.ChildNodes)
+                if (n is XmlElement && n.Name == "node") { root = (XmlElement)n; break; }
+            trees[FilePath + "/" + name] = root;
+            return root;
+        }
+    }
+
+    /// <summary>One tick's walk of a tree: composite nodes keep the child they are running across ticks.</summary>
+    internal class TreeRunner
+    {
+        private readonly Dictionary<XmlElement, int> running = new Dictionary<XmlElement, int>();
+
+        public void Reset() { running.Clear(); }
+
+        public EBTStatus Tick(Agent agent, XmlElement node)
+        {
+            string cls = node.GetAttribute("class");
+            if (cls == "Sequence" || cls == "Selector")
+            {
+                List<XmlElement> children = new List<XmlElement>();
+                foreach (XmlNode n in node.ChildNodes) if (n is XmlElement && n.Name == "node") children.Add((XmlElement)n);
+                EBTStatus stop = cls == "Sequence" ? EBTStatus.BT_FAILURE : EBTStatus.BT_SUCCESS;
+                int i;
+                running.TryGetValue(node, out i);
+                for (; i < children.Count; i++)
+                {
+                    EBTStatus st = Tick(agent, children[i]);
+                    if (st == EBTStatus.BT_RUNNING) { running[node] = i; return st; }
+                    if (st == stop) { running.Remove(node); return st; }
+                }
+                running.Remove(node);
+                return cls == "Sequence" ? EBTStatus.BT_SUCCESS : EBTStatus.BT_FAILURE;
+            }
+            if (cls == "Action")
+            {
+                EBTStatus result = EBTStatus.BT_SUCCESS;
+                object ret = Call(agent, Property(node, "Method"));
+                if (ret is EBTStatus) result = (EBTStatus)ret;
+                string option = Property(node, "ResultOption");
+                if (!string.IsNullOrEmpty(option) && option != "BT_INVALID")
+                    result = (EBTStatus)Enum.Parse(typeof(EBTStatus), option);
+                return result;
+            }
+            Debug.LogWarning("behaviac: node class " + cls + " is not run");
+            return EBTStatus.BT_FAILURE;
+        }
+
+        private static string Property(XmlElement node, string name)
+        {
+            foreach (XmlNode n in node.ChildNodes)
+                if (n is XmlElement && n.Name == "property" && ((XmlElement)n).HasAttribute(name)) return ((XmlElement)n).GetAttribute(name);
+            return null;
+        }
+
+        /// <summary>Calls "Self.Type::Name(arg, ...)" on the agent, converting each literal to the parameter's type.</summary>
+        private static object Call(Agent agent, string call)
+        {
+            int sep = call.IndexOf("::"), open = call.IndexOf('(', sep), close = call.LastIndexOf(')');
+            string name = call.Substring(sep + 2, open - sep - 2);
+            List<string> args = SplitArgs(call.Substring(open + 1, close - open - 1));
+            foreach (MethodInfo m in agent.GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
+            {
+                ParameterInfo[] ps = m.GetParameters();
+                if (m.Name != name || ps.Length != args.Count) continue;
+                object[] values = new object[ps.Length];
+                for (int i = 0; i < ps.Length; i++)
+                {
+                    string a = args[i];
+                    Type t = ps[i].ParameterType;
+                    if (t == typeof(string)) values[i] = a.Trim('"');
+                    else if (t.IsEnum) values[i] = Enum.Parse(t, a.Substring(a.LastIndexOf(':') + 1));
+                    else values[i] = Convert.ChangeType(a, t, CultureInfo.InvariantCulture);
+                }
+                return m.Invoke(agent, values);
+            }
+            throw new MissingMethodException(agent.GetType().Name, name);
+        }
+
+        private static List<string> SplitArgs(string text)
+        {
+            List<string> args = new List<string>();
+            if (text.Trim().Length == 0) return args;
+            bool quoted = false;
+            int start = 0;
+            for (int i = 0; i < text.Length; i++)
+            {
+                if (text[i] == '"') quoted = !quoted;
+                else if (text[i] == ',' && !quoted) { args.Add(text.Substring(start, i - start).Trim()); start = i + 1; }
+            }
+            args.Add(text.Substring(start).Trim());
+            return args;
         }
     }
 
@@ -70,24 +185,28 @@ namespace behaviac
     {
         private string currentTree;
         private bool active = true;
+        private readonly TreeRunner runner = new TreeRunner();
 
         public bool btload(string relativePath)
         {
-            return Workspace.Instance.TreeExists(relativePath);
+            return Workspace.Instance.LoadTree(relativePath) != null;
         }
 
         public void btsetcurrent(string relativePath)
         {
             currentTree = relativePath;
+            runner.Reset();
         }
 
         public void btresetcurrrent()
         {
+            runner.Reset();
         }
 
         public EBTStatus btexec()
         {
-            return EBTStatus.BT_INVALID;
+            XmlElement root = active && currentTree != null ? Workspace.Instance.LoadTree(currentTree) : null;
+            return root == null ? EBTStatus.BT_INVALID : runner.Tick(this, root);
         }
 
         public void SetActive(bool isActive)

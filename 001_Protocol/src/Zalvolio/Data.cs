@@ -74,7 +74,15 @@ namespace Zalvolio
         public bool IsBinding;
         public bool NetBufferCacheToggle;
         public int ChangeNameTimes;
-        public ConstData ConstData;
+        private ConstData constData;
+        /// <summary>
+        /// The const data row: the one a script set, else the profile table's (ConstDatas).
+        /// </summary>
+        public ConstData ConstData
+        {
+            get { return constData ?? Manager.Get<OblaRex.ProfileMgr>().ConstDatas.GetConstData(); }
+            set { constData = value; }
+        }
         public LoginData DataLogin = new LoginData();
         public long ServerTime;
 
