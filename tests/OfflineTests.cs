@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using OblaRex;
+using UnityEngine;
+using Xunit;
+using Zalvolio;
+
+// The offline games, started the host's way: a fresh start enters the Lua PreBattleStage, whose Battle runs the
+// pre-battle game (PreGame with its tutorial tree); single-player and async PVP are started from Lua through
+// BattleWrap on a new battle scene, with the single-player config the server sends after login.
+[Collection("Engine")]
+public class OfflineTests : IClassFixture<OfflineTests.Started>
+{
+    /// <summary>One start for the class (the start path's managers are set up once a process).</summary>
+    public class Started
+    {
+        public Started()
+        {
+            EngineLoop.Reset();
+            Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "offline-tests-" + Guid.NewGuid().ToString("N")));
+            new GameObject("EventSystem", typeof(UnityEngine.EventSystems.EventSystem));
+            new GameObject("Startup").AddComponent<Startup>();
+            for (int i = 0; i < 3000 && !(SPGame.TheGame is PreGame); i++)
+            {
+                EngineLoop.Step();
+            }
+        }
+    }
+
+    /// <summary>The pre-battle game as PreBattleStage starts it on entering (again, if a test has left it).</summary>
+    static PreGame EnterPreBattle()
+    {
+        if (!(SPGame.TheGame is PreGame) || SPGame.TheGame.SnakeMgr.AllSnakes.Count != 1)
+        {
+            Manager.Get<LuaManager>().DoString("PreBattleStage.OnExit() PreBattleStage.OnEnter(false)");
+            EngineLoop.Step();
+        }
+        return Assert.IsType<PreGame>(SPGame.TheGame);
+    }
+
+    /// <summary>
+    /// Leaves the current battle and starts another mode from Lua on a new battle scene, as PreBattleStage does.
+    /// </summary>
+    static SPGame StartFromLua(string init)
+    {
+        SpConfig conf = Manager.Get<SpConfig>();
+        ProfileMgr profile = Manager.Get<ProfileMgr>();
+        // GSInBattleInfoNotify's tables (GameNetHandler.NotifySinglePlayerModeConfig), here the profile's rows
+        conf.SingleData.AIConf = conf.SingleData.PVPAIConf = profile.PreBattleAIInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
+        conf.SingleData.FoodConf = profile.PreBattleFoodInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
+        conf.SingleData.FoodGenerateConf = profile.PreBattleFoodGenerateInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
+        conf.SingleData.MapConf = conf.SingleData.PVPMapConf = profile.PreBattleMapInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
+        conf.SingleData.SnakeConf = profile.PreBattleSnakeInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
+        conf.SingleData.LstHardLevelConf = profile.SnakeAI.infos.Select(i => i.Convert()).ToList();
+        conf.SingleData.ParseInfo();
+        conf.IsDataReady = true;
+
+        LuaManager lua = Manager.Get<LuaManager>();
+        Assert.NotNull(SPGame.TheGame);
+        lua.DoString("PreBattleStage.OnExit()");
+        EngineLoop.Step();
+        Assert.Null(SPGame.TheGame);
+        lua.DoString(@"
+            local go = UnityEngine.Object.Instantiate(Util.GetManager('AssetsManager'):Load('Snake/Prefab/InGameRoot'))
+            go.name = 'InGameRoot'
+            PreBattleStage.go = go
+            Util.GetComponentInChildren(go, 'Battle'):" + init + "()");
+        EngineLoop.Step();
+        return SPGame.TheGame;
+    }
+
+    [Fact]
+    public void PreBattleGameStartsFromItsTablesAndRunsTheTutorial()
+    {
+        PreGame game = EnterPreBattle();
+        // PreBattleMapConfs: MapSize 2000, MapRadius 950; PreBattleSnakeConfs: the player's skin 10053
+        Assert.Equal(950f, game.World.WorldRadius);
+        SPSnake main = game.SnakeMgr.MainSnake;
+        Assert.Equal(10053, main.SkinId);
+        Assert.Single(game.SnakeMgr.AllSnakes);
+        // no food until the lesson ends
+        Assert.Equal(0, ((PreFoodManager)game.FoodMgr).LeftNormalFoodNumber);
+
+        Vector2 head = main.HeadPos;
+        for (int i = 0; i < 30; i++) EngineLoop.Step();
+        // the tutorial's first step pointed the snake right; it moves on its own
+        Assert.True(main.HeadPos.x > head.x + 10f, "head " + head + " -> " + main.HeadPos);
+        Assert.Equal(head.y, main.HeadPos.y, 2);
+
+        // the tree waits for the joystick, then for the boost button
+        Manager.Get<EventManager>().Dispatch((uint)EventID.InGame_HandleInteract);
+        for (int i = 0; i < 3; i++) EngineLoop.Step();
+        Assert.Single(game.SnakeMgr.AllSnakes);
+        Manager.Get<EventManager>().Dispatch(EventSysDefine.CtlUseAcc);
+        for (int i = 0; i < 3; i++) EngineLoop.Step();
+        // the enemy appears beside the player
+        Assert.Equal(2, game.SnakeMgr.AllSnakes.Count);
+    }
+
+    [Fact]
+    public void SinglePlayerSnakeEatsFoodAiSnakesMoveAndRanksFollowLength()
+    {
+        SPGame game = StartFromLua("InitSinglePlayerMode");
+        Assert.Equal(typeof(SPGame), game.GetType());
+        SPSnake main = game.SnakeMgr.MainSnake;
+        List<SPSnake> ais = game.SnakeMgr.AllSnakes.Where(s => s.isAI).ToList();
+        Assert.NotEmpty(ais);
+        Dictionary<SPSnake, Vector2> heads = ais.ToDictionary(s => s, s => s.HeadPos);
+
+        // steer at the nearest food until eaten
+        float energy = main.Energy;
+        for (int i = 0; i < 600 && main.Energy <= energy && !main.Dead; i++)
+        {
+            List<ISpFood> near = new List<ISpFood>();
+            game.FoodMgr.GetNearbyFoods(main.HeadPos, ref near);
+            if (near.Count > 0)
+                main.SetTargetPnt(near.OrderBy(f => (f.Position - main.HeadPos).sqrMagnitude).First().Position);
+            EngineLoop.Step();
+        }
+        Assert.True(main.Energy > energy, "energy " + energy + " -> " + main.Energy);
+        Assert.Contains(ais, s => !s.Dead && (s.HeadPos - heads[s]).magnitude > 10f);
+
+        // ranks follow the energy (the length): the longest first, the shortest last
+        List<SPSnake> alive = game.SnakeMgr.AllSnakes;
+        main.SetEnergy(alive.Max(s => s.Energy) + 100);
+        EngineLoop.Step();
+        Assert.Equal(1, main.Rank);
+        main.SetEnergy(alive.Where(s => s != main).Min(s => s.Energy) - 5);
+        EngineLoop.Step();
+        Assert.Equal(game.SnakeMgr.AllSnakes.Count, main.Rank);
+    }
+
+    [Fact]
+    public void HeadOnAnotherBodyKillsTheSnakeAndDropsFood()
+    {
+        SPGame game = StartFromLua("InitSinglePlayerMode");
+        for (int i = 0; i < 200 && game.SnakeMgr.AllSnakes.Any(s => s.IsInvincible); i++) EngineLoop.Step();
+        SPSnake main = game.SnakeMgr.MainSnake;
+        SPSnake ai = game.SnakeMgr.AllSnakes.First(s => s.isAI && !s.Dead);
+        int dropped = game.FoodMgr.GetAferDeadFoods().Count;
+
+        // move the AI's head onto the middle of the player's body
+        LinkedList<Vector2> nodes = ai.GetNodes();
+        Vector2 shift = main.GetNodes().ElementAt(main.GetNodes().Count / 2) - ai.HeadPos;
+        Vector2[] moved = nodes.Select(p => p + shift).ToArray();
+        nodes.Clear();
+        foreach (Vector2 p in moved) nodes.AddLast(p);
+        EngineLoop.Step();
+
+        Assert.True(ai.Dead);
+        Assert.False(main.Dead);
+        Assert.True(game.FoodMgr.GetAferDeadFoods().Count > dropped);
+    }
+
+    [Fact]
+    public void AsyncPvpGameStartsFromLuaAndSteps()
+    {
+        SPGame game = StartFromLua("InitAsynPVPMode");
+        Assert.IsType<AsynPVPGame>(game);
+        Vector2 head = game.SnakeMgr.MainSnake.HeadPos;
+        for (int i = 0; i < 30; i++) EngineLoop.Step();
+        Assert.NotEqual(head, game.SnakeMgr.MainSnake.HeadPos);
+    }
+}
