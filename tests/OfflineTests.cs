@@ -95,8 +95,20 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         Assert.Single(game.SnakeMgr.AllSnakes);
         Manager.Get<EventManager>().Dispatch(EventSysDefine.CtlUseAcc);
         for (int i = 0; i < 3; i++) EngineLoop.Step();
-        // the enemy appears beside the player
+        // the enemy appears beside the player; once it has run into the player the lesson ends: the food and the AI
+        // snakes come in
         Assert.Equal(2, game.SnakeMgr.AllSnakes.Count);
+        SPSnake enemy = game.SnakeMgr.AllSnakes.First(s => s != main);
+        for (int i = 0; i < 900 && !PreGame.TeachFinished; i++)
+        {
+            // the player turns into the enemy
+            main.SetTargetPnt(enemy.HeadPos);
+            EngineLoop.Step();
+        }
+        Assert.True(enemy.Dead);
+        Assert.True(PreGame.TeachFinished);
+        Assert.True(((PreFoodManager)game.FoodMgr).LeftNormalFoodNumber > 0);
+        Assert.True(game.SnakeMgr.AllSnakes.Count > 1);
     }
 
     [Fact]

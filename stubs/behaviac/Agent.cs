@@ -1,6 +1,6 @@
 // Stand-in for the behaviac behaviour-tree runtime (Agent, Workspace, BehaviorTask, the meta
 // attributes). Trees are the exported XML files under Workspace.FilePath (<behavior> with <node class=...>):
-// btload reads the named tree, btexec ticks it once. Nodes run: Sequence, Selector and Action (an agent method
+// btload reads the named tree, btexec ticks it once. Nodes run: Sequence, Selector, Parallel and Action (an agent method
 // "Self.Type::Name(args)" called by reflection; its EBTStatus is the node's status unless ResultOption says
 // otherwise, a method without one succeeds). A finished tree starts again from its root on the next tick.
 using System;
@@ -119,6 +119,27 @@ namespace behaviac
                 }
                 running.Remove(node);
                 return cls == "Sequence" ? EBTStatus.BT_SUCCESS : EBTStatus.BT_FAILURE;
+            }
+            if (cls == "Parallel")
+            {
+                // every child each tick; SuccessPolicy SUCCEED_ON_ONE ends it with the first child that succeeds
+                // (else all must), FailurePolicy FAIL_ON_ONE with the first that fails (else all)
+                bool onOne = Property(node, "SuccessPolicy") == "SUCCEED_ON_ONE";
+                bool failOnOne = Property(node, "FailurePolicy") != "FAIL_ON_ALL";
+                int count = 0, succeeded = 0, failed = 0;
+                foreach (XmlNode n in node.ChildNodes)
+                {
+                    if (!(n is XmlElement) || n.Name != "node") continue;
+                    count++;
+                    EBTStatus st = Tick(agent, (XmlElement)n);
+                    if (st == EBTStatus.BT_SUCCESS) succeeded++;
+                    else if (st == EBTStatus.BT_FAILURE) failed++;
+                }
+                EBTStatus end = (onOne && succeeded > 0) || succeeded == count ? EBTStatus.BT_SUCCESS
+                    : (failOnOne && failed > 0) || failed == count ? EBTStatus.BT_FAILURE : EBTStatus.BT_RUNNING;
+                if (end != EBTStatus.BT_RUNNING)
+                    foreach (XmlNode d in node.SelectNodes(".//node")) running.Remove((XmlElement)d);
+                return end;
             }
             if (cls == "Action")
             {
