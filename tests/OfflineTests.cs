@@ -47,11 +47,14 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     {
         SpConfig conf = Manager.Get<SpConfig>();
         ProfileMgr profile = Manager.Get<ProfileMgr>();
-        // GSInBattleInfoNotify's tables (GameNetHandler.NotifySinglePlayerModeConfig), here the profile's rows
+        // GSInBattleInfoNotify's tables (GameNetHandler.NotifySinglePlayerModeConfig), here the pre-battle rows
         conf.SingleData.AIConf = conf.SingleData.PVPAIConf = profile.PreBattleAIInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
         conf.SingleData.FoodConf = profile.PreBattleFoodInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
         conf.SingleData.FoodGenerateConf = profile.PreBattleFoodGenerateInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
         conf.SingleData.MapConf = conf.SingleData.PVPMapConf = profile.PreBattleMapInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
+        // a map as large as single-player ones, so snakes moved 3000 away from the player (GetSafePos) stay inside
+        conf.SingleData.MapConf.MapSize = 10000;
+        conf.SingleData.MapConf.MapRadius = 4750;
         conf.SingleData.SnakeConf = profile.PreBattleSnakeInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
         conf.SingleData.LstHardLevelConf = profile.SnakeAI.infos.Select(i => i.Convert()).ToList();
         conf.SingleData.ParseInfo();
@@ -148,17 +151,25 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     public void HeadOnAnotherBodyKillsTheSnakeAndDropsFood()
     {
         SPGame game = StartFromLua("InitSinglePlayerMode");
-        for (int i = 0; i < 200 && game.SnakeMgr.AllSnakes.Any(s => s.IsInvincible); i++) EngineLoop.Step();
         SPSnake main = game.SnakeMgr.MainSnake;
-        SPSnake ai = game.SnakeMgr.AllSnakes.First(s => s.isAI && !s.Dead);
+        SPSnake ai = null;
+        // past the newborns' invincible time, the player circling the centre
+        for (int i = 0; i < 600 && ai == null; i++)
+        {
+            main.SetTargetPnt(game.World.WorldCenter);
+            EngineLoop.Step();
+            if (!main.IsInvincible) ai = game.SnakeMgr.AllSnakes.FirstOrDefault(s => s.isAI && !s.Dead && !s.IsInvincible);
+        }
+        Assert.False(main.Dead);
         int dropped = game.FoodMgr.GetAferDeadFoods().Count;
 
-        // move the AI's head onto the middle of the player's body
+        // lay the AI along a line from the player's tail end, pointing away from the player's head
         LinkedList<Vector2> nodes = ai.GetNodes();
-        Vector2 shift = main.GetNodes().ElementAt(main.GetNodes().Count / 2) - ai.HeadPos;
-        Vector2[] moved = nodes.Select(p => p + shift).ToArray();
+        Vector2 tail = main.GetNodes().Last.Value;
+        Vector2 away = (tail - main.HeadPos).normalized;
+        int count = nodes.Count;
         nodes.Clear();
-        foreach (Vector2 p in moved) nodes.AddLast(p);
+        for (int k = 0; k < count; k++) nodes.AddLast(tail + away * (k * 10f));
         EngineLoop.Step();
 
         Assert.True(ai.Dead);

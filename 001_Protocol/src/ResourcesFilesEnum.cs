@@ -4,6 +4,9 @@
 /// </summary>
 public enum ResourcesFilesEnum
 {
+    Food_BL_WAfterDeadFood,
+    Food_BL_WBaseFood,
+    Food_BL_WMovableFood,
     GameUpdateSWindow,
     LoadingWindow,
     MessageBox,
