@@ -1,36 +1,31 @@
-using System.IO;
-using ProtoBuf;
 using Xunit;
 
-// The login request in a PbProtocol.CSPkg, written and read back with protobuf-net the way the
-// game's packet code (TPacketprocess.Pack / ParseFrom, WPacketParser) calls it. Those two classes
-// do not compile yet (they wait for the engine stand-in and Zalvolio.Data), so the test makes the
-// same Serializer calls they make.
+// The login request in a PbProtocol.CSPkg, packed and parsed by the game's packet code
+// (WPacketParser in protobuf mode, as GameNetwork sends it).
 public class PbPacketTests
 {
-    [Fact]
-    public void LoginRequestPackageRoundTrips()
+    private static PbProtocol.CSPkg LoginRequest()
     {
         PbProtocol.CSPkg pkg = PbProtocol.CSPkg.GetPkg(101);
         pkg.CSHead.Uin = 12345UL;
-        pkg.CSHead.Cbid = 2;
         PbProtocol.GSReqLogin signIn = new PbProtocol.GSReqLogin();
         signIn.ClientInfo = new PbProtocol.ClientInfo();
         signIn.ClientInfo.PlatID = 1;
         signIn.ClientInfo.DeviceID = "device-1";
         pkg.ProtocolBody.GSReqLogin = signIn;
+        return pkg;
+    }
 
-        byte[] buffer;
-        using (MemoryStream ms = new MemoryStream())
-        {
-            Serializer.Serialize(ms, pkg);
-            buffer = ms.ToArray();
-        }
-        PbProtocol.CSPkg back;
-        using (MemoryStream ms = new MemoryStream(buffer))
-        {
-            back = Serializer.NonGeneric.Deserialize(typeof(PbProtocol.CSPkg), ms) as PbProtocol.CSPkg;
-        }
+    [Fact]
+    public void LoginRequestPackageRoundTrips()
+    {
+        WPacketParser parser = new WPacketParser(WPacketParser.Mode.Pb);
+        PbProtocol.CSPkg pkg = LoginRequest();
+        parser.SetSequenceId(pkg, 2);
+        byte[] buffer = new byte[4096];
+        int length = parser.PacketPkgTo(pkg, buffer);
+
+        PbProtocol.CSPkg back = parser.ParsePkgFrom(buffer, length) as PbProtocol.CSPkg;
 
         Assert.Equal(101, back.CSHead.MsgId);
         Assert.Equal(12345UL, back.CSHead.Uin);
@@ -38,5 +33,13 @@ public class PbPacketTests
         Assert.Equal(1, back.ProtocolBody.GSReqLogin.ClientInfo.PlatID);
         Assert.Equal("device-1", back.ProtocolBody.GSReqLogin.ClientInfo.DeviceID);
         Assert.Null(back.ProtocolBody.GSRspLogin);
+    }
+
+    [Fact]
+    public void PackingIntoTooSmallABufferAndParsingGarbageFail()
+    {
+        WPacketParser parser = new WPacketParser(WPacketParser.Mode.Pb);
+        Assert.Equal(-1, parser.PacketPkgTo(LoginRequest(), new byte[4]));
+        Assert.Throws<TNetworkException>(() => parser.ParsePkgFrom(new byte[] { 0xff, 0xff, 0xff }, 3));
     }
 }

@@ -1,20 +1,14 @@
-using System.IO;
 using Xunit;
 
-// A profile table read from Assets/Resources the way the table loaders do (AssetsManager.Load gives
-// the TextAsset, ProfileMgr.Deserialize hands its bytes to protobuf-net). ProfileMgr itself does not
-// compile yet, so the test makes the same two calls.
+// A profile table read from Assets/Resources the way the table loaders do (the TextAsset's bytes handed to
+// ProfileMgr.Deserialize).
 public class ProfileTableTests
 {
     [Fact]
     public void SkinSheetLoadsFromResources()
     {
         UnityEngine.TextAsset asset = UnityEngine.Resources.Load("Snake/Profile/SkinConfSheet") as UnityEngine.TextAsset;
-        Profile.SkinConfSheet sheet;
-        using (MemoryStream ms = new MemoryStream(asset.bytes))
-        {
-            sheet = ProtoBuf.Serializer.Deserialize<Profile.SkinConfSheet>(ms);
-        }
+        Profile.SkinConfSheet sheet = OblaRex.ProfileMgr.Deserialize<Profile.SkinConfSheet>(asset.bytes);
 
         Assert.Equal(2, sheet.all_configs.Count);
         Assert.True(sheet.all_configs[0].is_default);
