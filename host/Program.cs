@@ -1,12 +1,13 @@
 using System;
 using UnityEngine;
+using UnityEngine.EventSystems;
 
 namespace Host
 {
     /// <summary>
-    /// Does the engine's part and no more: makes the scene's root objects (an EventSystem and a GameObject carrying
-    /// OblaRex.Startup) and runs the engine stand-in's frame loop until Application.Quit or the frame count given
-    /// as the first argument (default: run until Quit).
+    /// Does the engine's part and no more: makes the scene's root objects (an EventSystem, the rate popup's
+    /// GameRate and a GameObject carrying OblaRex.Startup) and runs the engine stand-in's frame loop until
+    /// Application.Quit or the frame count given as the first argument (default: run until Quit).
     /// </summary>
     public static class Program
     {
@@ -14,27 +15,9 @@ namespace Host
         {
             int frames = args.Length > 0 ? int.Parse(args[0]) : int.MaxValue;
 
-            Type eventSystem = Type.GetType("UnityEngine.EventSystems.EventSystem, Game");
-            if (eventSystem != null)
-            {
-                new GameObject("EventSystem", eventSystem);
-            }
-            else
-            {
-                // TODO: drop this branch once UnityEngine.EventSystems.EventSystem is in the build
-                Console.WriteLine("host: UnityEngine.EventSystems.EventSystem is not in the build yet");
-            }
-
-            Type startup = Type.GetType("OblaRex.Startup, Game");
-            GameObject root = new GameObject("Startup");
-            if (startup != null)
-            {
-                root.AddComponent(startup);
-            }
-            else
-            {
-                Console.WriteLine("host: OblaRex.Startup is not in the build yet");
-            }
+            new GameObject("EventSystem", typeof(EventSystem));
+            new GameObject("GameRate", typeof(GameRate));
+            new GameObject("Startup", typeof(OblaRex.Startup));
 
             int ran = EngineLoop.Run(frames);
             Console.WriteLine("host: ran " + ran + " frames, time " + Time.time.ToString("F2") + " s" + (EngineLoop.HasQuit ? ", Application.Quit" : ""));

@@ -1,17 +1,96 @@
 using System;
 using System.IO;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using Xunit;
 using Zalvolio;
 
-// The start's settings step (AppLauncher.PrepareLauncherEnv): the init files read with
-// InitFileHandler and put into GameSettings, where a PlayerPrefs value of the same key wins.
+// The program's start as host/Program.cs makes it (the scene's EventSystem, GameRate and the OblaRex.Startup
+// object, then frames) on a fresh persistent folder: down to the first Lua stage, the window XML the launch
+// loads and the localized texts. Also the settings step (AppLauncher.PrepareLauncherEnv): the init files read
+// with InitFileHandler and put into GameSettings, where a PlayerPrefs value of the same key wins.
+[Collection("Engine")]
 public class StartTests
 {
+    static void FreshPersistentFolder()
+    {
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "start-tests-" + Guid.NewGuid().ToString("N")));
+    }
+
+    // Runs frames until the start has entered its first stage (or 600 frames, the host's run); that stage's name.
+    static string StartGame()
+    {
+        EngineLoop.Reset();
+        new GameObject("EventSystem", typeof(EventSystem));
+        new GameObject("GameRate", typeof(GameRate));
+        new GameObject("Startup", typeof(OblaRex.Startup));
+        for (int i = 0; i < 600 && CurrentStage() == null; i++)
+        {
+            EngineLoop.Step();
+        }
+        return CurrentStage();
+    }
+
+    static string CurrentStage()
+    {
+        if (Manager.GetMgrContainer() == null || !Manager.Contains<StageManager>())
+        {
+            return null;
+        }
+        IStage stage = Manager.Get<StageManager>().GetCurrentStage();
+        return stage == null ? null : stage.stageName;
+    }
+
+    [Fact]
+    public void FirstStartEntersPreBattleStageThenStartupStageOncePreBattleFinished()
+    {
+        FreshPersistentFolder();
+        Assert.Equal("PreBattleStage", StartGame());
+        Assert.True(Manager.Contains<AudioManager_WwiseImpl>());
+        Assert.True(Manager.Contains<PayUtils>());
+
+        PlayerPrefs.SetInt(SpConfig.PrefKey, 1);
+        Assert.Equal("StartupStage", StartGame());
+    }
+
+    [Fact]
+    public void WindowFromTheGameWindowXmlOpensAndClosesByName()
+    {
+        FreshPersistentFolder();
+        StartGame();
+        UIManager ui = Manager.Get<UIManager>();
+
+        Window wnd = ui.CreateWindow("WaitingWnd");
+        Assert.IsType<WaitingAndTipsWnd>(wnd);
+        Assert.Same(wnd, ui.GetWindow("WaitingWnd"));
+        Assert.True(wnd.gameObject.activeInHierarchy);
+        GameObject view = wnd.gameObject;
+
+        ui.DestroyWindow("WaitingWnd");
+        EngineLoop.Step();
+        Assert.Null(ui.GetWindow("WaitingWnd"));
+        Assert.True(view == null);
+    }
+
+    [Fact]
+    public void LocalizedTextFollowsTheLanguageSwitch()
+    {
+        FreshPersistentFolder();
+        StartGame();
+        LocalizationManager loc = Manager.Get<LocalizationManager>();
+
+        Assert.Equal(Language.en_us, loc.curLanguage);
+        Assert.Equal("Not enough storage space. Free some space and try again.", loc.Get("StorageFull"));
+        Assert.True(loc.SwitchLanguage(Language.zh_cn));
+        EngineLoop.Run(2);
+        Assert.Equal("存储空间不足，请清理后重试", loc.Get("StorageFull"));
+        Assert.Equal((int)Language.zh_cn, PlayerPrefs.GetInt(LocalizationManager.PrefName_LanguageIdx));
+    }
+
     [Fact]
     public void InitFileKeyIsOverriddenByPlayerPrefs()
     {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "start-tests-" + Guid.NewGuid().ToString("N")));
+        FreshPersistentFolder();
         PlayerPrefs.DeleteKey("useApolloIIPS");
         Assert.True(LoadSettings().Get<bool>("useApolloIIPS"));
 

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using UnityEngine;
 using uLuaInterface;
 
@@ -16,11 +14,6 @@ namespace Zalvolio
     public class LuaManager : MonoBehaviour, IManager
     {
         public LuaScriptMgr lua;
-
-        // LuaBinder is found by name: its table names wraps that are not all written yet, and while it stays out
-        // of the build a wrap is found the way its table files it, by the name plus "Wrap".
-        static readonly Type binderType = typeof(LuaManager).Assembly.GetType("LuaBinder");
-        readonly HashSet<string> bound = new HashSet<string>();
 
         public static string LuaPath
         {
@@ -52,30 +45,10 @@ namespace Zalvolio
                 return;
             }
             lua = new LuaScriptMgr();
-            lua.Binder = Bind;
-            if (binderType != null)
-            {
-                // A new state starts with nothing registered in it.
-                ((List<string>)binderType.GetField("wrapList").GetValue(null)).Clear();
-            }
+            lua.Binder = LuaBinder.Bind;
+            // A new state starts with nothing registered in it.
+            LuaBinder.wrapList.Clear();
             lua.DoString("package.path = [[" + LuaPath + "?.lua;]] .. package.path");
-        }
-
-        void Bind(IntPtr L, string name)
-        {
-            if (binderType != null)
-            {
-                binderType.GetMethod("Bind").Invoke(null, new object[] { L, name });
-            }
-            else if (bound.Add(name))
-            {
-                Type wrap = typeof(LuaManager).Assembly.GetType(name + "Wrap");
-                MethodInfo register = wrap == null ? null : wrap.GetMethod("Register", BindingFlags.Public | BindingFlags.Static);
-                if (register != null)
-                {
-                    register.Invoke(null, new object[] { L });
-                }
-            }
         }
 
         public object[] DoFile(string name)

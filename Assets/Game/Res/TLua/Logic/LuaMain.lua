@@ -12,4 +12,20 @@ function LuaHelper.HandleLocation(clientIp)
     LuaHelper.clientIp = clientIp
 end
 
+-- Zalvolio.AudioManager calls Init once the sound manager is set up (its Inst is that manager then)
+-- and Shutdown before it goes: the sound engine's Init bank is loaded first and unloaded last.
+AudioManager = {}
+
+function AudioManager.Init()
+    AudioManager.inst = Zalvolio.AudioManager.Inst
+    AudioManager.inst:LoadSound("Init")
+end
+
+function AudioManager.Shutdown()
+    if AudioManager.inst then
+        AudioManager.inst:UnloadSound("Init")
+    end
+    AudioManager.inst = nil
+end
+
 print("Logic/LuaMain running")
