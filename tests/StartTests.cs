@@ -66,10 +66,12 @@ public class StartTests
         Assert.True(wnd.gameObject.activeInHierarchy);
         GameObject view = wnd.gameObject;
 
+        // Closing hides the window first (its closing animation), then removes it.
         ui.DestroyWindow("WaitingWnd");
-        EngineLoop.Step();
+        EngineLoop.Run(30);
         Assert.Null(ui.GetWindow("WaitingWnd"));
-        Assert.True(view == null);
+        Assert.Null(wnd.gameObject);
+        Assert.False(view != null && view.activeInHierarchy);
     }
 
     [Fact]
