@@ -46,8 +46,9 @@ public class StartTests
     {
         FreshPersistentFolder();
         Assert.Equal("PreBattleStage", StartGame());
-        Assert.True(Manager.Contains<AudioManager_WwiseImpl>());
+        // The managers joining last are initialised: PayUtils, and the sound manager, whose Lua Init loaded a bank.
         Assert.True(Manager.Contains<PayUtils>());
+        Assert.Equal(1, Manager.Get<AudioManager_WwiseImpl>().loadBankCount);
 
         PlayerPrefs.SetInt(SpConfig.PrefKey, 1);
         Assert.Equal("StartupStage", StartGame());
