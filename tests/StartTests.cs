@@ -5,6 +5,9 @@ using UnityEngine.EventSystems;
 using Xunit;
 using Zalvolio;
 
+// Every test class shares the one engine stand-in (its objects, frame loop and PlayerPrefs), so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 // The program's start as host/Program.cs makes it (the scene's EventSystem, GameRate and the OblaRex.Startup
 // object, then frames) on a fresh persistent folder: down to the first Lua stage, the window XML the launch
 // loads and the localized texts. Also the settings step (AppLauncher.PrepareLauncherEnv): the init files read
