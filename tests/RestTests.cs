@@ -3,6 +3,7 @@ using System.IO;
 using Ionic.Zip;
 using Xunit;
 
+[Collection("Engine")]
 public class RestTests
 {
     private static string MakeZip(string dir, params string[] names)
@@ -51,5 +52,62 @@ public class RestTests
         Assert.True(Run(job, MakeZip(dir, "a.txt", "../evil.txt"), Path.Combine(dir, "out")));
         Assert.False(File.Exists(Path.Combine(dir, "evil.txt")));
         Assert.False(File.Exists(Path.Combine(dir, "out", "a.txt")));
+    }
+
+    // GameData in a team battle (GameMode 1): the rank notice's members fill their teams sorted by energy (the
+    // first is the team lead), the team scores come from the team rank and the leading team is the 1-based
+    // position of the highest score.
+    [Fact]
+    public void GameDataTeamNoticeSetsScoresLeaderAndTeamLead()
+    {
+        if (Zalvolio.Manager.GetMgrContainer() == null)
+        {
+            new UnityEngine.GameObject("Managers").AddComponent<Zalvolio.SimpleMgrContainer>();
+        }
+        if (!Zalvolio.Manager.Contains<ZennemexMgr>())
+        {
+            Zalvolio.Manager.RegisterManager<ZennemexMgr>();
+        }
+        var ntf = new Protocol.SnakeBattleRankInfoNtf();
+        ntf.iCountRank = 3;
+        ntf.astSnakeBattleRankInfo[0] = new Protocol.SnakeBattleRankInfo { ullUin = 11, iTeamId = 2, fEnergy = 50 };
+        ntf.astSnakeBattleRankInfo[1] = new Protocol.SnakeBattleRankInfo { ullUin = 12, iTeamId = 2, fEnergy = 80 };
+        ntf.astSnakeBattleRankInfo[2] = new Protocol.SnakeBattleRankInfo { ullUin = 21, iTeamId = 1, fEnergy = 10 };
+        var teams = ntf.stBattleTargetNotify.stTeamRank;
+        teams.iCount = 3;
+        teams.astTeamRankElem[0] = new Protocol.TeamRankElem { iTeamLength = 300 };
+        teams.astTeamRankElem[1] = new Protocol.TeamRankElem { iTeamLength = 900 };
+        teams.astTeamRankElem[2] = new Protocol.TeamRankElem { iTeamLength = 900 };
+        ntf.stBattleTargetNotify.iTeamLength = 5000;
+
+        GameData data = GameData.Instance;
+        data.GameMode = 1;
+        try
+        {
+            data.UpdateBattleRankInfoNew(ntf);
+        }
+        finally
+        {
+            data.GameMode = 0;
+        }
+
+        Assert.Equal(new[] { 300, 900, 900 }, data.TeamScores);
+        Assert.Equal(2, data.HighScoreTeamId);
+        Assert.Equal(5000, data.BattleEndScore);
+        Assert.Equal(2, data.GetTeamMemberCount(2));
+        Assert.True(data.IsTeamLead(2, 12));
+        Assert.False(data.IsTeamLead(2, 11));
+    }
+
+    // GSCSVReader: the header row names the columns and fixes every row's width (short rows padded with "");
+    // a cell is found by column name and row key.
+    [Fact]
+    public void CsvReaderFindsCellsByColumnAndRowKey()
+    {
+        CSVData data = new GSCSVReader().ReadCSVByString("id,price,name\r\nsword,10,Blade\r\n\r\nshield,5\r\n");
+        Assert.Equal("10", new GSCSVReader().GetByDoubleKey(data, "price", "sword"));
+        Assert.Equal("", new GSCSVReader().GetByDoubleKey(data, "name", "shield"));
+        Assert.Equal(2, data.m_Column.Count);
+        Assert.Equal("Blade", data.m_Column[0]["name"]);
     }
 }

@@ -1,9 +1,14 @@
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using Zalvolio;
 
-// Views: the nested looping list (NestLayoutLoopVerticalScrollRect, filled through the project's
+// Views: the snake body mesh SnakeRenderer builds from its logic points (SnakeMesh_CustomLogicPnt, the mesh
+// SnakeRenderer.Init makes); the battle HUD (hud) showing the length GameData takes from the rank notice the
+// offline game's SPSnakeMgr sends every second.
+// The nested looping list (NestLayoutLoopVerticalScrollRect, filled through the project's
 // TestNestScrollRect) clones only the rows that meet its view, each labelled from its section.
+[Collection("Engine")]
 public class ViewTests
 {
     [Fact]
@@ -34,5 +39,78 @@ public class ViewTests
         Assert.Equal("#Section1", content.transform.GetChild(1).Find("Text").GetComponent<Text>().text);
         Assert.Equal("#1-1", content.transform.GetChild(2).Find("Text").GetComponent<Text>().text);
         Assert.Equal("#Section2", content.transform.GetChild(11).Find("Text").GetComponent<Text>().text);
+    }
+
+    [Fact]
+    public void SnakeBodyMeshFollowsItsLogicPoints()
+    {
+        ISnakeMesh mesh = new SnakeMesh_CustomLogicPnt();
+        mesh.Init();
+        Vector2[] points = { new Vector2(30, 0), new Vector2(20, 0), new Vector2(10, 0), new Vector2(0, 0) };
+        mesh.SetLogicPoints(points, points.Length);
+
+        Assert.True(mesh.Refresh(false, 10f, 5f));
+        Vector3[] v = mesh.Mesh.vertices;
+        // Width 10 x 1.5: the head point lies between vertices 2 and 3, the head cap half a width ahead of it,
+        // the tail cap half a width behind the last point, and the unused vertices fold onto the tail cap.
+        Assert.Equal(new Vector3(30, 7.5f, 5), v[2]);
+        Assert.Equal(new Vector3(30, -7.5f, 5), v[3]);
+        Assert.Equal(new Vector3(37.5f, 7.5f, 5), v[0]);
+        Assert.Equal(new Vector3(-7.5f, -7.5f, 5), v[v.Length - 1]);
+        Assert.Equal(2 * (1000 + 10), mesh.Mesh.vertexCount);
+
+        // More points than the buffer holds: the buffer doubles and the mesh with it.
+        Vector2[] longBody = new Vector2[1500];
+        for (int i = 0; i < longBody.Length; i++)
+        {
+            longBody[i] = new Vector2(100 - i, 50);
+        }
+        mesh.SetLogicPoints(longBody, longBody.Length);
+        Assert.True(mesh.Refresh(true, 10f, 5f));
+        Assert.Equal(2 * (2000 + 10), mesh.Mesh.vertexCount);
+        Assert.Equal(6 * (2010 - 1), mesh.Mesh.triangles.Length);
+        Assert.Equal(new Vector3(100, 57.5f, 5), mesh.Mesh.vertices[2]);
+
+        mesh.SetLogicPoints(longBody, 1);
+        Assert.False(mesh.Refresh(false, 10f, 5f));
+    }
+
+    [Fact]
+    public void HudLengthFollowsTheRankNoticeScore()
+    {
+        if (Manager.GetMgrContainer() == null)
+        {
+            new GameObject("Managers").AddComponent<SimpleMgrContainer>();
+        }
+        if (!Manager.Contains<ZennemexMgr>())
+        {
+            Manager.RegisterManager<ZennemexMgr>();
+        }
+        GameObject root = new GameObject("InGameRoot");
+        hud view = root.AddComponent<hud>();
+        view.mLengthLabel = new GameObject("Length", typeof(RectTransform), typeof(Text)).GetComponent<Text>();
+        GameData.Instance.GameMode = 0;
+        try
+        {
+            GameData.Instance.UpdateBattleRankInfoNew(RankNotice(7, 123.6f));
+            Assert.Equal("123", view.mLengthLabel.text);
+            GameData.Instance.UpdateBattleRankInfoNew(RankNotice(7, 250f));
+            Assert.Equal("250", view.mLengthLabel.text);
+        }
+        finally
+        {
+            Object.DestroyImmediate(root);
+        }
+    }
+
+    private static Protocol.SnakeBattleRankInfoNtf RankNotice(ulong self, float energy)
+    {
+        Protocol.SnakeBattleRankInfoNtf ntf = new Protocol.SnakeBattleRankInfoNtf();
+        ntf.iCountRank = 1;
+        ntf.astSnakeBattleRankInfo[0] = new Protocol.SnakeBattleRankInfo { ullUin = self, szNickname = "me", fEnergy = energy };
+        ntf.stSelfInfo.ullUin = self;
+        ntf.stSelfInfo.fEnergy = energy;
+        ntf.stEnemyInfo = null;
+        return ntf;
     }
 }
