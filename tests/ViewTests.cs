@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
@@ -6,6 +9,8 @@ using Zalvolio;
 // Views: the snake body mesh SnakeRenderer builds from its logic points (SnakeMesh_CustomLogicPnt, the mesh
 // SnakeRenderer.Init makes); the battle HUD (hud) showing the length GameData takes from the rank notice the
 // offline game's SPSnakeMgr sends every second.
+// The start (as host/Program.cs makes it) attaching the debug console and the GM trigger, and the GM window's
+// switch of the main snake's invincibility.
 // The nested looping list (NestLayoutLoopVerticalScrollRect, filled through the project's
 // TestNestScrollRect) clones only the rows that meet its view, each labelled from its section.
 [Collection("Engine")]
@@ -99,7 +104,7 @@ public class ViewTests
         }
         finally
         {
-            Object.DestroyImmediate(root);
+            UnityEngine.Object.DestroyImmediate(root);
         }
     }
 
@@ -112,5 +117,27 @@ public class ViewTests
         ntf.stSelfInfo.fEnergy = energy;
         ntf.stEnemyInfo = null;
         return ntf;
+    }
+
+    [Fact]
+    public void StartAttachesTheConsoleAndTheGmWindowSwitchesTheMainSnakeInvincible()
+    {
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "view-tests-" + Guid.NewGuid().ToString("N")));
+        EngineLoop.Reset();
+        new GameObject("EventSystem", typeof(EventSystem));
+        new GameObject("Startup").AddComponent<OblaRex.Startup>();
+        EngineLoop.Run(300);
+        GameObject start = OblaRex.Startup.instance.gameObject;
+        Assert.NotNull(start.GetComponent<DebugConsole>());
+        Assert.NotNull(start.GetComponent<GMTrigger>());
+
+        Window gm = Manager.Get<UIManager>().CreateWindow("GMCmd", true);
+        EngineLoop.Run(3);
+        GameObject button = gm.gameObject.transform.Find("Panel/BtnPVENB").gameObject;
+        bool before = SpGameData.MainSnakeNB;
+        ExecuteEvents.Execute(button, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
+        Assert.Equal(!before, SpGameData.MainSnakeNB);
+        ExecuteEvents.Execute(button, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
+        Assert.Equal(before, SpGameData.MainSnakeNB);
     }
 }

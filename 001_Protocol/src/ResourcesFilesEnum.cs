@@ -4,6 +4,7 @@
 /// </summary>
 public enum ResourcesFilesEnum
 {
+    GMCmd,
     GameUpdateSWindow,
     LoadingWindow,
     MessageBox,
