@@ -122,11 +122,7 @@ public class ViewTests
     [Fact]
     public void StartAttachesTheConsoleAndTheGmWindowSwitchesTheMainSnakeInvincible()
     {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "view-tests-" + Guid.NewGuid().ToString("N")));
-        EngineLoop.Reset();
-        new GameObject("EventSystem", typeof(EventSystem));
-        new GameObject("Startup").AddComponent<OblaRex.Startup>();
-        EngineLoop.Run(300);
+        StartGame();
         GameObject start = OblaRex.Startup.instance.gameObject;
         Assert.NotNull(start.GetComponent<DebugConsole>());
         Assert.NotNull(start.GetComponent<GMTrigger>());
@@ -139,5 +135,34 @@ public class ViewTests
         Assert.Equal(!before, SpGameData.MainSnakeNB);
         ExecuteEvents.Execute(button, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
         Assert.Equal(before, SpGameData.MainSnakeNB);
+    }
+
+    [Fact]
+    public void SnakeViewDrawsItsSkinnedBodyAlongTheLogicPoints()
+    {
+        StartGame();
+        ZennemexUnitView view = UnityEngine.Object.Instantiate(Manager.Get<AssetsManager>().Load<ZennemexUnitView>("SnakeUnit"));
+        SnakeRenderer body = view.snakeRenderer;
+        body.SetSkinData(Manager.Get<SnakeSkinMgr>().SkinLibrary.GetSkinData(1, 1, 0, 0, 0, 0, null, 0));
+        Vector2[] points = { new Vector2(30, 0), new Vector2(20, 0), new Vector2(10, 0), new Vector2(0, 0) };
+        body.SetLogicPoints(points, points.Length);
+        body.SnakeWidth = 10;
+        body.Refresh();
+
+        Mesh mesh = body.transform.Find("Mesh").GetComponent<MeshFilter>().sharedMesh;
+        Assert.Same(body.SnakeMesh.Mesh, mesh);
+        Assert.Equal(new Vector3(30, 0, 1000), (mesh.vertices[2] + mesh.vertices[3]) / 2);
+        Assert.Equal(new Vector2(0, 0), (Vector2)body.transform.Find("Tail").position);
+        Assert.Equal(Vector3.one * 10, body.transform.Find("Head").localScale);
+    }
+
+    // The start as host/Program.cs makes it, on a fresh persistent folder.
+    private static void StartGame()
+    {
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "view-tests-" + Guid.NewGuid().ToString("N")));
+        EngineLoop.Reset();
+        new GameObject("EventSystem", typeof(EventSystem));
+        new GameObject("Startup").AddComponent<OblaRex.Startup>();
+        EngineLoop.Run(300);
     }
 }

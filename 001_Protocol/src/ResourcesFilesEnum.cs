@@ -9,6 +9,7 @@ public enum ResourcesFilesEnum
     LoadingWindow,
     MessageBox,
     Profile_BL_PreWindow,
+    SnakeUnit,
     Snake_BL_Prefab_BL_Canvas,
     Snake_BL_Prefab_BL_Hud_BL_HUD_KillFeedbackCanvas,
     Snake_BL_Prefab_BL_Hud_BL_HUD_ObserverNumber,
