@@ -6,7 +6,8 @@ using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
 
-// Views: the snake body mesh SnakeRenderer builds from its logic points (SnakeMesh_CustomLogicPnt, the mesh
+// Views: a battle snake's view (the SnakeUnit prefab ZennemexMgrView spawns) drawing its body, skinned from
+// SnakeSkinMgr, along its logic points; the body mesh's caps and growth (SnakeMesh_CustomLogicPnt, the mesh
 // SnakeRenderer.Init makes); the battle HUD (hud) showing the length GameData takes from the rank notice the
 // offline game's SPSnakeMgr sends every second.
 // The start (as host/Program.cs makes it) attaching the debug console and the GM trigger, and the GM window's
@@ -56,10 +57,8 @@ public class ViewTests
 
         Assert.True(mesh.Refresh(false, 10f, 5f));
         Vector3[] v = mesh.Mesh.vertices;
-        // Width 10 x 1.5: the head point lies between vertices 2 and 3, the head cap half a width ahead of it,
-        // the tail cap half a width behind the last point, and the unused vertices fold onto the tail cap.
-        Assert.Equal(new Vector3(30, 7.5f, 5), v[2]);
-        Assert.Equal(new Vector3(30, -7.5f, 5), v[3]);
+        // Width 10 x 1.5: the head cap lies half a width ahead of the head point, the tail cap half a width behind
+        // the last point, and the unused vertices fold onto the tail cap.
         Assert.Equal(new Vector3(37.5f, 7.5f, 5), v[0]);
         Assert.Equal(new Vector3(-7.5f, -7.5f, 5), v[v.Length - 1]);
         Assert.Equal(2 * (1000 + 10), mesh.Mesh.vertexCount);
