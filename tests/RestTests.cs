@@ -1,7 +1,11 @@
 using System;
 using System.IO;
 using Ionic.Zip;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
 using Xunit;
+using Zalvolio;
 
 [Collection("Engine")]
 public class RestTests
@@ -109,5 +113,37 @@ public class RestTests
         Assert.Equal("", new GSCSVReader().GetByDoubleKey(data, "name", "shield"));
         Assert.Equal(2, data.m_Column.Count);
         Assert.Equal("Blade", data.m_Column[0]["name"]);
+    }
+
+    // KickOffBehave, on the server's kick-off notice: one that leaves the game running shows nothing; one that quits
+    // shows the server's tip in a message box whose OK quits the game.
+    [Fact]
+    public void KickOffToQuitShowsTheTipAndItsOkQuits()
+    {
+        StartGame();
+        UIManager ui = Manager.Get<UIManager>();
+        KickOffBehave.KickOffInGame(new PbProtocol.GSKickOffNtf { ErrorAction = (int)PbProtocol.ClientBehave.BEHAVE_RECONNECT }, "Kicked");
+        Assert.Null(ui.GetWindow("MessageBox"));
+
+        KickOffBehave.KickOffInGame(new PbProtocol.GSKickOffNtf { ErrorAction = (int)PbProtocol.ClientBehave.BEHAVE_QUITGAME }, "Kicked");
+        Transform box = ui.GetWindow("MessageBox").gameObject.transform;
+        Assert.True(KickOffBehave.ShowKickOffMsgBox);
+        Assert.Equal("Kicked", box.Find("CanvasFollowCancel/ScrollView/Viewport/Content/View/Text").GetComponent<Text>().text);
+        Assert.False(EngineLoop.HasQuit);
+
+        ExecuteEvents.Execute(box.Find("CanvasFollowCancel/BtnFollowCancelOK").gameObject, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
+        Assert.False(KickOffBehave.ShowKickOffMsgBox);
+        EngineLoop.Step();
+        Assert.True(EngineLoop.HasQuit);
+    }
+
+    // The start as host/Program.cs makes it, on a fresh persistent folder.
+    private static void StartGame()
+    {
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "rest-tests-" + Guid.NewGuid().ToString("N")));
+        EngineLoop.Reset();
+        new GameObject("EventSystem", typeof(EventSystem));
+        new GameObject("Startup").AddComponent<OblaRex.Startup>();
+        EngineLoop.Run(300);
     }
 }
