@@ -143,7 +143,8 @@ public class RestTests
         Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "rest-tests-" + Guid.NewGuid().ToString("N")));
         EngineLoop.Reset();
         new GameObject("EventSystem", typeof(EventSystem));
-        new GameObject("Startup").AddComponent<OblaRex.Startup>();
+        new GameObject("GameRate", typeof(GameRate));
+        new GameObject("Startup", typeof(OblaRex.Startup));
         EngineLoop.Run(300);
     }
 }

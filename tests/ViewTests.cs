@@ -161,7 +161,8 @@ public class ViewTests
         Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "view-tests-" + Guid.NewGuid().ToString("N")));
         EngineLoop.Reset();
         new GameObject("EventSystem", typeof(EventSystem));
-        new GameObject("Startup").AddComponent<OblaRex.Startup>();
+        new GameObject("GameRate", typeof(GameRate));
+        new GameObject("Startup", typeof(OblaRex.Startup));
         EngineLoop.Run(300);
     }
 }
