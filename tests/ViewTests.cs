@@ -48,7 +48,7 @@ public class ViewTests
     }
 
     [Fact]
-    public void SnakeBodyMeshFollowsItsLogicPoints()
+    public void SnakeBodyMeshCapsItsEndsAndGrowsWithThePoints()
     {
         ISnakeMesh mesh = new SnakeMesh_CustomLogicPnt();
         mesh.Init();
