@@ -5,10 +5,12 @@
 public enum ResourcesFilesEnum
 {
     ColliderWindow,
+    GMCmd,
     GameUpdateSWindow,
     LoadingWindow,
     MessageBox,
     Profile_BL_PreWindow,
+    SnakeUnit,
     Snake_BL_Prefab_BL_Canvas,
     Snake_BL_Prefab_BL_Hud_BL_HUD_KillFeedbackCanvas,
     Snake_BL_Prefab_BL_Hud_BL_HUD_ObserverNumber,
