@@ -4,6 +4,8 @@
 /// </summary>
 public enum ResourcesFilesEnum
 {
+    ColliderWindow,
+    GMCmd,
     Food_BL_WAfterDeadFood,
     Food_BL_WBaseFood,
     Food_BL_WMovableFood,
@@ -11,6 +13,7 @@ public enum ResourcesFilesEnum
     LoadingWindow,
     MessageBox,
     Profile_BL_PreWindow,
+    SnakeUnit,
     Snake_BL_Prefab_BL_Canvas,
     Snake_BL_Prefab_BL_Hud_BL_HUD_KillFeedbackCanvas,
     Snake_BL_Prefab_BL_Hud_BL_HUD_ObserverNumber,
