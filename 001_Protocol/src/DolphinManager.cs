@@ -52,6 +52,12 @@ public class DolphinManager : Zalvolio.IManager
     /// </summary>
     public static string GetUpdateUrl()
     {
+        // The setting "updateUrl" (init files or PlayerPrefs) takes the place of the hosts below.
+        string updateUrl = Manager.Contains<GameSettings>() ? Manager.Get<GameSettings>().GetString("updateUrl") : null;
+        if (!string.IsNullOrEmpty(updateUrl))
+        {
+            return updateUrl;
+        }
         // forcePreRelease switches a distribution build to the pre-release host. Any platform
         // other than Android or iOS throws, and that includes the editor.
         if (Util.IsDistributionVersion() && !forcePreRelease)

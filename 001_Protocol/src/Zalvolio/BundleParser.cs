@@ -194,7 +194,8 @@ namespace Zalvolio
 
         private string GetFilePathOnCdn(string file)
         {
-            return string.Format("http://cdn.gameassets.example/BOT/Android/{0}", file);
+            string cdnUrl = Manager.Get<GameSettings>().GetString("bundleCdnUrl");
+            return string.Format(string.IsNullOrEmpty(cdnUrl) ? "http://cdn.gameassets.example/BOT/Android/{0}" : cdnUrl + "{0}", file);
         }
 
         IEnumerator LoadBundle(string path, Action finish)

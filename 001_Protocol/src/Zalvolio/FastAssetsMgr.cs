@@ -47,7 +47,8 @@ namespace Zalvolio
         {
             var version = new System.Version(Version.DolphinSourceVersion);
             var resVersion = new System.Version(version.Major, version.Minor, 0, 0).ToString();
-            fullCDNDir = $"{CDNDir}Distribution/{resVersion}/";
+            string cdnDir = Manager.Get<GameSettings>().GetString("cdnFastAssetsUrl");
+            fullCDNDir = $"{(string.IsNullOrEmpty(cdnDir) ? CDNDir : cdnDir)}Distribution/{resVersion}/";
 
             if (!Directory.Exists(LocalFastAssetsDir))
             {
