@@ -1,21 +1,128 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using MidasUnityPay;
+using OblaRex;
+using PbProtocol;
+using Tencent.iMSDK;
+using UnityEngine;
+using UnityEngine.Advertisements;
+using UnityEngine.EventSystems;
 using Xunit;
 using Zalvolio;
 
-// Platform services as the game reaches them: billing through MidasMgr, sound banks through their handles.
+// Platform services as the started program reaches them: the update check at start, billing through
+// PayUtils, the battle-end ad, local reminders; and sound banks through their handles.
 [Collection("Engine")]
-public class ServiceTests
+public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
 {
-    [Fact]
-    public void PurchaseAfterLoginEndsUnpaid()
+    /// <summary>The program started once for the class, as host/Program.cs starts it (its scene's root objects, then frames).</summary>
+    public class StartedGame
     {
-        MidasMgr midas = Singleton<MidasMgr>.Instance;
-        midas.OnInitMidasData(3, 1);
-        midas.InitMiDas();
-        midas.BuyGameCurrency("diamonds_60", 60);
-        Assert.NotNull(midas.LastResponse);
-        Assert.NotEqual(APMidasResultCode.AP_MIDAS_RESP_RESULT_OK, midas.LastResponse.resultCode);
+        public StartedGame()
+        {
+            Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "service-tests-" + Guid.NewGuid().ToString("N")));
+            EngineLoop.Reset();
+            new GameObject("EventSystem", typeof(EventSystem));
+            new GameObject("Startup").AddComponent<Startup>();
+            new GameObject("GameGoliath", typeof(GameGoliath));
+            new GameObject("GameRate", typeof(GameRate));
+            EngineLoop.Run(300);
+        }
+    }
+
+    public ServiceTests(StartedGame game)
+    {
+    }
+
+    [Fact]
+    public void UpdateCheckAtStartFindsNoNewVersionAndGoesOn()
+    {
+        Assert.Equal(DolphinManager.UpdateStage.End, Manager.Get<DolphinManager>().updateStage);
+        Assert.Equal("1.0.0.0", Version.DolphinSourceVersion);
+        Assert.Equal("PreBattleStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+    }
+
+    [Fact]
+    public void PurchaseThroughPayUtilsEndsUnpaid()
+    {
+        Manager.Get<PayUtils>().PayItemMidas(6, 60, "diamonds_60", 0);
+        Assert.Equal(APMidasResultCode.AP_MIDAS_RESP_RESULT_ERROR, Singleton<MidasMgr>.Instance.LastResponse.resultCode);
+        Assert.False(Manager.Get<PayUtils>().IsPayProcessing());
+    }
+
+    private class AdsHeard : IUnityAdsListener
+    {
+        public readonly List<string> Started = new List<string>();
+        public void OnUnityAdsReady(string placementId) { }
+        public void OnUnityAdsDidError(string message) { }
+        public void OnUnityAdsDidStart(string placementId) { Started.Add(placementId); }
+        public void OnUnityAdsDidFinish(string placementId, ShowResult showResult) { }
+    }
+
+    [Fact]
+    public void BattleEndAdIsSkippedForPaidPlayerAndShownToUnpaid()
+    {
+        AdsManager ads = Manager.Get<AdsManager>();
+        // The server's interstitial notice: from the first login on, an ad after every battle.
+        CSPkg ntf = CSPkg.GetPkg((int)TNetCmd.CMD_AD_INTERSTITIAL_CONF_NTF);
+        ntf.ProtocolBody.InterstitialConfNtf = new InterstitialConfNtf();
+        ntf.ProtocolBody.InterstitialConfNtf.Array.Add(new InterstitialConf { LoginTimes = 1, BattleCnt = 1 });
+        ads.OnNotifyInterstitialConf(ntf, null);
+        // RookieData is the game's Lua module (not in the tree) that counts the player's logins.
+        Manager.Get<LuaManager>().DoString("RookieData = {} function RookieData.GetLoginTimes() return 1 end");
+        AdsHeard heard = new AdsHeard();
+        Advertisement.AddListener(heard);
+        try
+        {
+            int finished = 0;
+            Manager.Get<Data>().DataLogin.hasPaid = true;
+            ads.CheckPlayBattleEndAd(() => finished++);
+            Assert.Equal(1, finished);
+            Assert.Empty(heard.Started);
+
+            Manager.Get<Data>().DataLogin.hasPaid = false;
+            ads.CheckPlayBattleEndAd(() => finished++);
+            Assert.Equal(2, finished);
+            Assert.Equal(new[] { ads.placementId_interstitials }, heard.Started);
+        }
+        finally
+        {
+            Advertisement.RemoveListener(heard);
+        }
+    }
+
+    [Fact]
+    public void LocalRecallNotificationsAreRegisteredAndCleared()
+    {
+        LocalNotifyManager notify = Manager.Get<LocalNotifyManager>();
+        List<Profile.LocalRecallPushInfo> configs = notify.profileLocalRecallPush.localRecallPushConfigs;
+        Assert.NotEmpty(configs);
+        long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+
+        notify.ClearLocalNotifies();
+        notify.RegistLocalRecallNotifies();
+        List<IMLocalMessage> added = IMSDKApi.Push.LocalNotifications;
+        Assert.Equal(configs.Count, added.Count);
+        Assert.Equal(configs[0].Title, added[0].Title);
+        Assert.InRange(added[0].FireTime - now, configs[0].Delay * 60000L, configs[0].Delay * 60000L + 60000L);
+
+        // With no-disturb on, a reminder falling in the quiet hours (23:00 to 08:00) moves to 08:00.
+        Manager.Get<LuaManager>().DoString("TreasureDataCenter.xgPushNoDisturb = true");
+        try
+        {
+            notify.ClearLocalNotifies();
+            notify.RegistLocalRecallNotifies();
+            foreach (IMLocalMessage m in IMSDKApi.Push.LocalNotifications)
+                Assert.InRange(DateTimeOffset.FromUnixTimeMilliseconds(m.FireTime).LocalDateTime.Hour, 8, 22);
+        }
+        finally
+        {
+            Manager.Get<LuaManager>().DoString("TreasureDataCenter.xgPushNoDisturb = false");
+        }
+
+        notify.ClearLocalNotifies();
+        Assert.Empty(IMSDKApi.Push.LocalNotifications);
     }
 
     [Fact]

@@ -6,6 +6,7 @@ using Zalvolio;
 
 // The start's settings step (AppLauncher.PrepareLauncherEnv): the init files read with
 // InitFileHandler and put into GameSettings, where a PlayerPrefs value of the same key wins.
+[Collection("Engine")]
 public class StartTests
 {
     [Fact]

@@ -4,6 +4,7 @@ using Xunit;
 
 // Views: the nested looping list (NestLayoutLoopVerticalScrollRect, filled through the project's
 // TestNestScrollRect) clones only the rows that meet its view, each labelled from its section.
+[Collection("Engine")]
 public class ViewTests
 {
     [Fact]

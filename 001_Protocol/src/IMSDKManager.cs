@@ -229,9 +229,21 @@ public class IMSDKManager : IManager
         RegistLocalPushWithDelay(title, content, 0, false);
     }
 
-    public void RegistLocalPushWithDelay(string title, string content, int delaySeconds, bool repeat)
+    /// <summary>
+    /// Adds a local notification firing delayMinutes from now (the unit LocalNotifyManager's delays
+    /// are in); repeat makes it repeat (repeat type 1), otherwise it fires once (0).
+    /// </summary>
+    public void RegistLocalPushWithDelay(string title, string content, int delayMinutes, bool repeat)
     {
-        Util.LogFormatIfNotDist("local push in {0}s: {1} {2}", delaySeconds, title, content);
+        IMLocalMessage message = new IMLocalMessage();
+        message.Title = title;
+        message.Content = content;
+        message.FireTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + delayMinutes * 60000L;
+        message.RepeatTpye = repeat ? 1 : 0;
+        IMSDKApi.Push.AddLocalNotification(message, new Dictionary<string, string>(), result =>
+        {
+            Util.LogFormatIfNotDist("local push in {0} min: {1} {2} ({3})", delayMinutes, title, content, result.IMSDKRetCode);
+        });
     }
 
     public void RegistLocalPushTest()

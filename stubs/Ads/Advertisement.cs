@@ -1,5 +1,6 @@
 // Stand-in for the Unity Ads SDK (UnityEngine.Advertisements): nothing is drawn; once initialized
-// every placement is ready and a shown ad ends at once as Finished.
+// every placement is ready and a shown ad ends at once as Finished. The SDK's listeners
+// (AddListener) hear each shown ad start and finish.
 using System;
 using System.Collections.Generic;
 
@@ -41,9 +42,28 @@ namespace UnityEngine.Advertisements
         }
     }
 
+    public interface IUnityAdsListener
+    {
+        void OnUnityAdsReady(string placementId);
+        void OnUnityAdsDidError(string message);
+        void OnUnityAdsDidStart(string placementId);
+        void OnUnityAdsDidFinish(string placementId, ShowResult showResult);
+    }
+
     public static class Advertisement
     {
         private static readonly Dictionary<string, MetaData> metaData = new Dictionary<string, MetaData>();
+        private static readonly List<IUnityAdsListener> listeners = new List<IUnityAdsListener>();
+
+        public static void AddListener(IUnityAdsListener listener)
+        {
+            listeners.Add(listener);
+        }
+
+        public static void RemoveListener(IUnityAdsListener listener)
+        {
+            listeners.Remove(listener);
+        }
 
         public static bool isInitialized { get; private set; }
 
@@ -69,6 +89,14 @@ namespace UnityEngine.Advertisements
         public static void Show(string placementId, ShowOptions options)
         {
             ShowResult result = IsReady(placementId) ? ShowResult.Finished : ShowResult.Failed;
+            foreach (IUnityAdsListener l in listeners.ToArray())
+            {
+                if (result == ShowResult.Finished)
+                    l.OnUnityAdsDidStart(placementId);
+                else
+                    l.OnUnityAdsDidError("placement not ready: " + placementId);
+                l.OnUnityAdsDidFinish(placementId, result);
+            }
             if (options != null && options.resultCallback != null)
                 options.resultCallback(result);
         }

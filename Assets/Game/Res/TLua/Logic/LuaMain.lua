@@ -4,6 +4,7 @@
 require "Logic.PreBattleStage"
 require "Logic.StartupStage"
 require "Logic.LobbyStage"
+require "Logic.TreasureDataCenter"
 
 -- GameNetHandler hands over the client's address when the account info arrives after login.
 LuaHelper = {}
