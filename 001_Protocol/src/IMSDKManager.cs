@@ -258,16 +258,30 @@ public class IMSDKManager : IManager
 
     public void ReportCustomEvent(string eventName)
     {
-        Util.LogIfNotDist("custom event: " + eventName);
+        IMSDKApi.Stat.ReportEvent(eventName, false);
     }
 
+    /// <summary>
+    /// Reports a payment under the Adjust revenue event token, with its amount and currency.
+    /// </summary>
     public void ReportAdjustPayEvent(string token, string currency, string amount)
     {
-        Util.LogFormatIfNotDist("pay event {0}: {1} {2}", token, amount, currency);
+        Dictionary<string, string> values = new Dictionary<string, string>();
+        values["currency"] = currency;
+        values["amount"] = amount;
+        IMSDKApi.Stat.ReportEvent(token, values, true);
     }
 
+    /// <summary>
+    /// Opens the page in the SDK's web view; its actions (closed, JS calls) go to callback.
+    /// </summary>
     public void OpenWebView(string url, Action<IMWebViewActionResult> callback = null)
     {
-        Application.OpenURL(url);
+        IMSDKApi.WebViewLite.SetWebViewActionCallback(result =>
+        {
+            if (callback != null)
+                callback(result);
+        }, true);
+        IMSDKApi.WebViewLite.OpenUrl(url, false, false, null);
     }
 }
