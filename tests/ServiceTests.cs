@@ -25,9 +25,9 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
             Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
             EngineLoop.Reset();
             new GameObject("EventSystem", typeof(EventSystem));
-            new GameObject("Startup").AddComponent<Startup>();
-            new GameObject("GameGoliath", typeof(GameGoliath));
             new GameObject("GameRate", typeof(GameRate));
+            new GameObject("GameGoliath", typeof(GameGoliath));
+            new GameObject("Startup", typeof(Startup));
             EngineLoop.Run(300);
         }
     }
