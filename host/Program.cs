@@ -6,8 +6,9 @@ namespace Host
 {
     /// <summary>
     /// Does the engine's part and no more: makes the scene's root objects (an EventSystem, the rate popup's
-    /// GameRate and a GameObject carrying OblaRex.Startup) and runs the engine stand-in's frame loop until
-    /// Application.Quit or the frame count given as the first argument (default: run until Quit).
+    /// GameRate, the analytics manager GameGoliath and a GameObject carrying OblaRex.Startup) and runs the
+    /// engine stand-in's frame loop until Application.Quit or the frame count given as the first argument
+    /// (default: run until Quit).
     /// </summary>
     public static class Program
     {
@@ -17,6 +18,7 @@ namespace Host
 
             new GameObject("EventSystem", typeof(EventSystem));
             new GameObject("GameRate", typeof(GameRate));
+            new GameObject("GameGoliath", typeof(GameGoliath));
             new GameObject("Startup", typeof(OblaRex.Startup));
 
             int ran = EngineLoop.Run(frames);
