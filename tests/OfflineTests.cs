@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using OblaRex;
 using UnityEngine;
 using Xunit;
@@ -13,15 +14,23 @@ using Zalvolio;
 [Collection("Engine")]
 public class OfflineTests : IClassFixture<OfflineTests.Started>
 {
-    /// <summary>One start for the class (the start path's managers are set up once a process).</summary>
+    /// <summary>One start for the class, as host/Program.cs makes it (the start path's managers are set up once a
+    /// process); the analytics posts go to this machine.</summary>
     public class Started
     {
         public Started()
         {
             EngineLoop.Reset();
+            // SpSimulator and the DataManager keep the first ZennemexMgr they find for good (one start a process in the
+            // game); an earlier test's start has shut that one down
+            typeof(SpSimulator).GetField("_zennemexMgr", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            typeof(DataManager).GetField("inst", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "offline-tests-" + Guid.NewGuid().ToString("N")));
+            Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
             new GameObject("EventSystem", typeof(UnityEngine.EventSystems.EventSystem));
-            new GameObject("Startup").AddComponent<Startup>();
+            new GameObject("GameRate", typeof(GameRate));
+            new GameObject("GameGoliath", typeof(GameGoliath));
+            new GameObject("Startup", typeof(Startup));
             for (int i = 0; i < 3000 && !(SPGame.TheGame is PreGame); i++)
             {
                 EngineLoop.Step();
