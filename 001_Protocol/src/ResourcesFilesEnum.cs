@@ -4,6 +4,7 @@
 /// </summary>
 public enum ResourcesFilesEnum
 {
+    ColliderWindow,
     GameUpdateSWindow,
     LoadingWindow,
     MessageBox,

@@ -26,6 +26,10 @@ namespace GameServer
         public int BoxPoints;
         public int BoxCount = 1;
         public GradeInfo Grade = new GradeInfo { Score = 0, Session = 1, BestScore = 0 };
+        /// <summary>The answers the login reports (0 unanswered, which makes the client ask): 1 under 16, 2 of 16 or more;
+        /// 1 in the EEA or Switzerland, 2 outside. The stand-in's players are adults outside the EEA.</summary>
+        public int Age16State = 2;
+        public int EeaState = 2;
         public Connection Conn;
     }
 
@@ -70,6 +74,31 @@ namespace GameServer
                     refusals[openId] = new KeyValuePair<int, string>(code, tips);
                 }
             }
+        }
+
+        /// <summary>Kicks the account's connection off (as the operator's kick, GEC_KickIdip, or a duplicate login):
+        /// the notice tells the client to show the kick window and log out; the connection is answered no more.</summary>
+        public bool KickOff(string openId, int reason, string tips)
+        {
+            lock (this)
+            {
+                Player p = Find(openId);
+                return p != null && p.Conn != null && KickOff(p, reason, tips);
+            }
+        }
+
+        private static bool KickOff(Player p, int reason, string tips)
+        {
+            Connection old = p.Conn;
+            old.Notify((int)MsgIdDef.CS_Ntf_KickOff, r => r.GSKickOffNtf = new GSKickOffNtf
+            {
+                Reason = reason,
+                ErrorAction = (int)Protocol.ErrorAction.EA_KICK_WINDOW_LOGOUT,
+                Tips = tips ?? string.Empty,
+            });
+            old.State = null;
+            p.Conn = null;
+            return true;
         }
 
         public Player Find(string openId)
@@ -244,14 +273,7 @@ namespace GameServer
             // The same account signing in elsewhere pushes the earlier connection out.
             if (p.Conn != null && p.Conn != conn)
             {
-                Connection old = p.Conn;
-                old.Notify((int)MsgIdDef.CS_Ntf_KickOff, r => r.GSKickOffNtf = new GSKickOffNtf
-                {
-                    Reason = (int)Protocol.GameErrorCode.GEC_KickDuplicate,
-                    ErrorAction = 0,
-                    Tips = string.Empty,
-                });
-                old.State = null;
+                KickOff(p, (int)Protocol.GameErrorCode.GEC_KickDuplicate, "This account has signed in on another device.");
             }
             p.Conn = conn;
             p.SessionId = (nextSession++ << 32) | (uint)random.Next();
@@ -271,6 +293,8 @@ namespace GameServer
                 ServerTimestamp = NowMs() / 1000,
                 SessionId = p.SessionId,
                 HasPaid = 0,
+                IsUnderAge16 = p.Age16State,
+                IsEEACountry = p.EeaState,
             });
             conn.Notify((int)MsgIdDef.CS_Ntf_AccountInfo, r => r.GSNotifyAccountInfo = new GSNotifyAccountInfo
             {

@@ -49,6 +49,16 @@ namespace GameServer
 
         public void Start()
         {
+            // The first use of CSPkg builds protobuf-net's serializer for its hundreds of bodies, which takes
+            // seconds: done before listening, so the first request is answered as soon as the later ones.
+            using (MemoryStream ms = new MemoryStream())
+            {
+                CSPkg warm = CSPkg.GetPkg((int)MsgIdDef.CS_Req_Login);
+                warm.ProtocolBody.GSReqLogin = new GSReqLogin();
+                Serializer.Serialize(ms, warm);
+                ms.Position = 0;
+                Serializer.Deserialize<CSPkg>(ms);
+            }
             GamePort = Listen(gamePort, Game);
             ChatPort = Listen(chatPort, Chat);
         }
