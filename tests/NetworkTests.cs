@@ -1,29 +1,42 @@
 using System;
 using System.IO;
+using System.Threading;
 using GameServer;
+using OblaRex;
 using PbProtocol;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using Xunit;
 using Zalvolio;
 
-// The game's connections (TNetwork: GameNetwork with GameNetHandler, ChatNetwork) against the stand-in server
-// started in the test on free loopback ports, driven by the engine stand-in's frame loop.
+// The game online against the stand-in server started in the test on free loopback ports: the program's start
+// as the host makes it (first run: the pre-battle stage), the game server switched to the test's one the way a
+// jump notice does, then the startup Lua stage's guest login through LoginHandler, the lobby and chat requests.
 [Collection("Engine")]
 public class NetworkTests : IDisposable
 {
     readonly StandInServer server = new StandInServer();
+    volatile bool loginAnswered;
 
     public NetworkTests()
     {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "net-tests-" + Environment.ProcessId));
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "net-tests-" + Guid.NewGuid().ToString("N")));
+        server.Log = s => { if (s.Contains("-> " + (int)MsgIdDef.CS_Rsp_Login + " ")) loginAnswered = true; };
         server.Start();
         EngineLoop.Reset();
-        new GameObject("Managers").AddComponent<SimpleMgrContainer>();
-        Manager.RegisterManager<Data>();
-        Manager.RegisterManager<CoroutineManager>();
-        Manager.RegisterManager<LuaManager>();
-        Manager.Init();
-        Manager.Get<LuaManager>().Run();
+        new GameObject("EventSystem", typeof(EventSystem));
+        new GameObject("GameGoliath", typeof(GameGoliath));
+        new GameObject("GameRate", typeof(GameRate));
+        new GameObject("Startup", typeof(Startup));
+        Until(() => Manager.GetMgrContainer() != null && Manager.Contains<StageManager>() && Manager.Get<StageManager>().GetCurrentStage() != null);
+        Manager.Get<ProfileMgr>().Servers.SetAndSwitchJumpServer(new Profile.ServerInfo
+        {
+            name = "jumpServer",
+            host = "127.0.0.1",
+            guest_host = "127.0.0.1",
+            guest_android_port = server.GamePort,
+            battle_host = "127.0.0.1",
+        });
     }
 
     public void Dispose()
@@ -39,15 +52,32 @@ public class NetworkTests : IDisposable
         }
     }
 
-    ChatNetwork ConnectChat()
+    static Data Data { get { return Manager.Get<Data>(); } }
+    static TNetwork Game { get { return Manager.Get<TNetworkManager>().GetNetwork(ServerType.GameNetwork); } }
+
+    // The startup stage's guest login; true once the server's answer to it has been handled.
+    bool StartupLogin()
     {
-        Manager.Get<Data>().ChatConnectable = true;
-        ChatNetwork chat = new ChatNetwork();
-        chat.SetIP("127.0.0.1", server.ChatPort);
-        chat.Connect();
-        Until(() => { chat.Tick(); return chat.ConnectStatus == TNetwork.ConnStatus.Connected; });
-        Assert.Equal(TNetwork.ConnStatus.Connected, chat.ConnectStatus);
-        return chat;
+        return Answered(() => Manager.Get<StageManager>().SwitchToStage(typeof(LuaStage).FullName, "StartupStage", new object[0]));
+    }
+
+    // A login retried on the startup stage's LoginHandler, as its login button does.
+    bool Relogin()
+    {
+        return Answered(() => GameObject.Find("LoginHandler").GetComponent<LoginHandler>().Login(Apollo.ApolloPlatform.Guest));
+    }
+
+    bool Answered(Action login)
+    {
+        loginAnswered = false;
+        login();
+        Until(() => loginAnswered);
+        for (int i = 0; i < 10; i++)
+        {
+            Thread.Sleep(20);
+            EngineLoop.Step();
+        }
+        return loginAnswered;
     }
 
     static CSPkg Pkg(MsgIdDef id, Action<ProtocolBody> fill)
@@ -58,30 +88,106 @@ public class NetworkTests : IDisposable
     }
 
     [Fact]
-    public void ChatMessageIsSentAndReceived()
+    public void GuestLoginFillsTheLoginDataFetchesRoleDataAndKeepsTheHeartbeat()
     {
-        Manager.Get<Data>().Uid = 42;
-        ChatNetwork chat = ConnectChat();
-        string received = null;
-        chat.RegisterNotification((int)MsgIdDef.SS_Ntf_ChatChannelMsg, (pkg, data) => received = pkg.ProtocolBody.SSChatChannelMsgNtf.ChatChannelMsg.TextMsg);
-        ResponseResult joined = ResponseResult.TimeOut;
-        chat.SendRequest(Pkg(MsgIdDef.CS_Req_ConnChatChannel, b => b.CSConnChatChannelReq = new CSConnChatChannelReq { ChannelId = 3 }), (r, m, d) => joined = r);
-        chat.SendRequest(Pkg(MsgIdDef.GS_SendChatMsg_Req, b => b.GSSendChatMsgReq = new GSSendChatMsgReq { ChatContent = "hello snakes" }), null);
-        Until(() => { chat.Tick(); return received != null; });
-        Assert.Equal(ResponseResult.Success, joined);
-        Assert.Equal("hello snakes", received);
+        Assert.True(StartupLogin());
+        Player player = server.Game.Find(SystemInfo.deviceUniqueIdentifier);
+        Assert.True(Data.IsLogin);
+        Assert.Equal(player.Uin, Data.Uid);
+        Assert.Equal(player.SessionId, Data.sessionId);
+        Assert.False(Data.DataLogin.hasPaid);
+        Assert.True(Data.DataLogin.needName);
+        Until(() => Manager.Get<AttributeManager>().GetAttr((int)AttrType.AT_MONEY, 1) != null);
+        Assert.Equal(player.Coins, Manager.Get<AttributeManager>().GetAttr((int)AttrType.AT_MONEY, 1).Data.GameMoney.Amount);
+
+        int heartbeats = 0;
+        Manager.Get<EventManager>().AddListen((int)GlobalEvent.GS_CLIENT_UPDATE_SERVER_TIME, e => heartbeats++, this);
+        EngineLoop.Run(40 * Application.targetFrameRate);
+        Assert.True(heartbeats >= 2, "heartbeats answered in 40 s: " + heartbeats);
+        Assert.Equal(TNetwork.ConnStatus.Connected, Game.ConnectStatus);
+    }
+
+    [Fact]
+    public void LoginErrorCodesMinus63AndMinus10AreLeftAloneOthersFailAndDisconnect()
+    {
+        string account = SystemInfo.deviceUniqueIdentifier;
+        server.Game.Refuse(account, -63);
+        Assert.True(StartupLogin());
+        Assert.False(Data.IsLogin);
+        Assert.Equal(TNetwork.ConnStatus.Connected, Game.ConnectStatus);
+        // Left alone, the login task gives up after 20 s and the handler logs out.
+        EngineLoop.Run(21 * Application.targetFrameRate);
+        Assert.Equal(TNetwork.ConnStatus.NotConnect, Game.ConnectStatus);
+
+        server.Game.Refuse(account, -10);
+        Assert.True(Relogin());
+        Assert.False(Data.IsLogin);
+        Assert.Equal(TNetwork.ConnStatus.Connected, Game.ConnectStatus);
+        EngineLoop.Run(21 * Application.targetFrameRate);
+
+        server.Game.Refuse(account, GameService.ErrInvalid, "no such account");
+        Assert.True(Relogin());
+        Assert.False(Data.IsLogin);
+        Assert.Equal(TNetwork.ConnStatus.NotConnect, Game.ConnectStatus);
     }
 
     [Fact]
     public void RequestTimesOutWhenTheServerStaysSilent()
     {
-        ChatNetwork chat = ConnectChat();
+        Assert.True(StartupLogin());
         server.Paused = true;
         ResponseResult? result = null;
-        chat.SendRequest(Pkg(MsgIdDef.CS_Req_ChatChannelOverview, b => b.CSChatChannelOverviewReq = new CSChatChannelOverviewReq { ChannelId = 1 }), (r, m, d) => result = r);
+        Game.SendRequest(Pkg(MsgIdDef.CS_Req_GetRankReq, b => b.GSGetRankReq = new GSGetRankReq()), (r, m, d) => result = r);
         float start = Time.realtimeSinceStartup;
-        Until(() => { chat.Tick(); return result != null; });
+        Until(() => result != null);
         Assert.Equal(ResponseResult.TimeOut, result);
         Assert.True(Time.realtimeSinceStartup - start >= 15f);
+    }
+
+    [Fact]
+    public void LobbySignInInfoIsAnsweredAndItsNoticeReachesTheCheckinHandler()
+    {
+        Assert.True(StartupLogin());
+        CheckinData.Instance.CurData = null;
+        CheckinData.Instance.NewDataHint = false;
+        GameNetHandler handler = (GameNetHandler)Manager.Get<TNetworkManager>().GetNetHandler(ServerType.GameNetwork);
+        handler.RequestSignedInfo();
+        Until(() => CheckinData.Instance.CurData != null);
+        Assert.NotNull(CheckinData.Instance.CurData);
+        Assert.Equal(0, CheckinData.Instance.CurData.HasSigned);
+        Assert.True(CheckinData.Instance.NewDataHint);
+    }
+
+    [Fact]
+    public void KickOffNoticeDisablesTheNetworksAndShowsTheKickWindow()
+    {
+        Assert.True(StartupLogin());
+        Assert.True(server.Game.KickOff(SystemInfo.deviceUniqueIdentifier, (int)Protocol.GameErrorCode.GEC_KickIdip, "kicked by the operator"));
+        Until(() => Game.Disabled);
+        Assert.True(Game.Disabled);
+        Assert.False(Game.AutoConnect);
+        Assert.True(KickOffBehave.ShowKickOffMsgBox);
+        Assert.NotNull(Manager.Get<UIManager>().GetWindow("MessageBox"));
+    }
+
+    [Fact]
+    public void ChatMessageIsSentAndReceived()
+    {
+        Assert.True(StartupLogin());
+        CSChatChannelConnAddrRsp addr = null;
+        Game.SendRequest(Pkg(MsgIdDef.CS_Req_ChatChannelConnAddr, b => b.CSChatChannelConnAddrReq = new CSChatChannelConnAddrReq()), (r, m, d) => addr = m.ProtocolBody.CSChatChannelConnAddrRsp);
+        Until(() => addr != null);
+
+        ChatNetwork chat = (ChatNetwork)Manager.Get<TNetworkManager>().GetNetwork(ServerType.ChatNetwork);
+        chat.SetIP(addr.Host, addr.Port);
+        chat.Connect();
+        string received = null;
+        chat.RegisterNotification((int)MsgIdDef.SS_Ntf_ChatChannelMsg, (pkg, data) => received = pkg.ProtocolBody.SSChatChannelMsgNtf.ChatChannelMsg.TextMsg);
+        ResponseResult joined = ResponseResult.TimeOut;
+        chat.SendRequest(Pkg(MsgIdDef.CS_Req_ConnChatChannel, b => b.CSConnChatChannelReq = new CSConnChatChannelReq { ChannelId = 3 }), (r, m, d) => joined = r);
+        chat.SendRequest(Pkg(MsgIdDef.GS_SendChatMsg_Req, b => b.GSSendChatMsgReq = new GSSendChatMsgReq { ChatContent = "hello snakes" }), null);
+        Until(() => received != null);
+        Assert.Equal(ResponseResult.Success, joined);
+        Assert.Equal("hello snakes", received);
     }
 }

@@ -53,8 +53,9 @@ namespace Apollo
     internal class ApolloConnector : IApolloConnector
     {
         // How long a read waits for the answer to a message just written (once per write), so the
-        // frame loop, which does not sleep, sees the loopback server's reply in the same frame.
-        internal static int ReplyWaitMs = 300;
+        // frame loop, which does not sleep, sees the loopback server's reply in the same frame (on a
+        // busy machine the server's first answers take over a second).
+        internal static int ReplyWaitMs = 3000;
 
         private readonly List<string> urls;
         private readonly Queue<byte[]> received = new Queue<byte[]>();
