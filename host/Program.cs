@@ -36,6 +36,11 @@ namespace Host
                 Console.WriteLine("host: OblaRex.Startup is not in the build yet");
             }
 
+            // The scene's service objects the code reaches through their static Instance and never makes:
+            // the analytics manager (GameGoliath) and the rate popup (GameRate).
+            new GameObject("GameGoliath", typeof(GameGoliath));
+            new GameObject("GameRate", typeof(GameRate));
+
             int ran = EngineLoop.Run(frames);
             Console.WriteLine("host: ran " + ran + " frames, time " + Time.time.ToString("F2") + " s" + (EngineLoop.HasQuit ? ", Application.Quit" : ""));
             return 0;
