@@ -41,7 +41,6 @@ namespace Zalvolio
         public static readonly int SKILL_SET = EventID.Create();
         public static readonly int SKILL_TURNOFF = EventID.Create();
         public static readonly int SPGame_KillEnemy = EventID.Create();
-        public static readonly int SPGame_OnSnakeDie = EventID.Create();
         public static readonly int START_ACC = EventID.Create();
         public static readonly int START_SKILL = EventID.Create();
         public static readonly int START_SKILL_FAILED = EventID.Create();
@@ -51,6 +50,8 @@ namespace Zalvolio
         public static readonly int SmallSettingClose = EventID.Create();
         public static readonly int SmallSettingOpen = EventID.Create();
         public static readonly int SpEvent_SnakeDie = EventID.Create();
+        // the same event: SPSnake dispatches it as EV_SP_SNAKE_DIE, the kill feedback and the pre-battle food listen here
+        public static readonly int SPGame_OnSnakeDie = SpEvent_SnakeDie;
         public static readonly int Tutorial_ResetCD = EventID.Create();
         public static readonly int Tutorial_ShowUseSkill = EventID.Create();
         public static readonly int Tutorial_UseSkill = EventID.Create();
