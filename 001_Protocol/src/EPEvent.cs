@@ -9,7 +9,7 @@ public static class EPEvent
     public class MainSnakeDie { public static readonly int Value = ZalvolioDefines.EV_SP_MAIN_SNAKE_DIE; }
     public class MainSnakeReborn { public static readonly int Value = EventID.Create(); }
     public class BattleEnd { public static readonly int Value = EventID.Create(); }
-    public class PlayerAccBegin { public static readonly int Value = EventID.Create(); }
-    public class PlayerAccEnd { public static readonly int Value = EventID.Create(); }
-    public class WorldCenterChanged { public static readonly int Value = EventID.Create(); }
+    public class PlayerAccBegin { public static readonly int Value = EventNameDefine.REQ_SINGLE_ACC_START; }
+    public class PlayerAccEnd { public static readonly int Value = EventNameDefine.REQ_SINGLE_ACC_END; }
+    public class WorldCenterChanged { public static readonly int Value = EventID.BATTLEMAP_POSITION_CHANGE; }
 }

@@ -7,6 +7,6 @@ public struct GameStateEvent
 {
     public static readonly int GSTATE_MY_SNAKE_DIE = ZalvolioDefines.EV_SP_MAIN_SNAKE_DIE;
     public static readonly int GSTATE_MY_PREBATTLE_USE_SKILL = EventID.Tutorial_UseSkill;
-    public static readonly int GSTATE_MY_PREBATTLE_SKILLTIPS = EventID.Create();
-    public static readonly int GSTATE_GAME_OBSERVER_NUMBER = EventID.Create();
+    public static readonly int GSTATE_MY_PREBATTLE_SKILLTIPS = EventID.Tutorial_ShowUseSkill;
+    public static readonly int GSTATE_GAME_OBSERVER_NUMBER = GameEvent.UPDATE_OBSERVER_COUNT;
 }

@@ -10,10 +10,10 @@ namespace Zalvolio
             public static readonly int SnakeDie = ZalvolioDefines.EV_SP_SNAKE_DIE;
             public static readonly int MainSnake_UseSkill = EventID.Tutorial_UseSkill;
             public static readonly int OnMainSnakeCreated = GameEventType.CreateMainSnakeHandler;
-            public static readonly int LevelAIChange = EventID.Create();
+            public static readonly int LevelAIChange = EventID.AIChanged;
             public static readonly int ClickStartGame = EventID.Create();
-            public static readonly int RecvBoundTipSuc = EventID.Create();
-            public static readonly int RecvBoundTipFail = EventID.Create();
+            public static readonly int RecvBoundTipSuc = GlobalEvent.GS_CLIENT_BOUND_TIPS_NTF;
+            public static readonly int RecvBoundTipFail = GlobalEvent.GS_CLIENT_BOUND_ERROR_NTF;
             public static readonly int MainPlayerEnterCamera = EventID.Create();
             public static readonly int MoveTargetDie = EventID.Create();
             public static readonly int EnterWatchGameMode = EventID.Create();

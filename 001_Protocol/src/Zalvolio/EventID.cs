@@ -6,7 +6,8 @@ namespace Zalvolio
     /// </summary>
     public struct EventID
     {
-        private static int _next = 10000;
+        // above every id the code names by number (BattleEvents, 10020, 10070, 30010 ...), so no created id meets them
+        private static int _next = 100000;
 
         public static int Create()
         {
@@ -15,7 +16,7 @@ namespace Zalvolio
 
         public static readonly int AIChanged = EventID.Create();
         public static readonly int BATTLEMAP_POSITION_CHANGE = EventID.Create();
-        public static readonly int BATTLEMAP_SIZE_CHANGE = EventID.Create();
+        public static readonly int BATTLEMAP_SIZE_CHANGE = BattleEvents.BattleMapSizeChange;
         public static readonly int BattleAutoReconnect = EventID.Create();
         public static readonly int BattleBegin = EventID.Create();
         public static readonly int BattleEnd = EventID.Create();

@@ -5,7 +5,7 @@ namespace Zalvolio
     /// </summary>
     public struct LogicEvent
     {
-        public static readonly int DISCONNECT = EventID.Create();
+        public static readonly int DISCONNECT = GameEvent.NET_LOGOUT;
         public static readonly int FY_NOTICE_ALL_FINISHED = EventID.Create();
         public static readonly int INTERACT_TRACKING_PRIVACY = EventID.Create();
         public static readonly int INTERACT_TRACKING_START = EventID.Create();

@@ -10,7 +10,7 @@ namespace w.snake.lockstep
     public struct Events
     {
         public static readonly int FEEDBACK = EventID.Create();
-        public static readonly int FORBBIDEN_PLAY = EventID.Create();
+        public static readonly int FORBBIDEN_PLAY = BattleEvents.LockStepTeam_BigSnakeDead;
         public static readonly int VOICE_OPEN = EventID.Create();
     }
 }
