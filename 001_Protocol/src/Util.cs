@@ -2566,7 +2566,7 @@ public static class Util
     }
 
     /// <summary>
-    /// The battle connection's handler; made when missing and create is set.
+    /// The battle connection's handler; made (registered and initialised) when missing and create is set.
     /// </summary>
     public static WBattleNetHandler GetBattleHandler(bool create)
     {
@@ -2574,7 +2574,8 @@ public static class Util
         {
             if (!create)
                 return null;
-            Manager.RegisterManager<WBattleNetHandler>();
+            Manager.RegisterManager<WBattleNetHandler>(WBattleNetHandler.MGR_GROUP);
+            Manager.Init();
         }
         return Manager.Get<WBattleNetHandler>();
     }

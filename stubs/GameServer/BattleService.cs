@@ -3,7 +3,9 @@
 // client magic 0x6688 + version + Protocol.CSPkg (or 0x77D9 + version + msg id + SnakeMoveReq for moves), to
 // the client magic 0x6688 + CSPkg, as the client's WPacketParser reads it. It answers the enter and start
 // requests, relays every player's latest op each 50 ms frame (LockStepFrameData, one PerSnakeDataLen slot a
-// player in join order), and ends the battle with the battle-end notice when its time is up.
+// player in join order), and ends the battle with the battle-end notice when its time is up. Made with
+// stateSync set, it is instead the state-sync battle server WBattleNetHandler plays against: a SnakeWorld
+// steered by the moves (8006) it receives, its frames sent each 50 ms, heartbeats answered (119).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -28,6 +30,7 @@ namespace GameServer
         public Action<string> Log = s => { };
 
         private readonly TcpListener listener;
+        private readonly SnakeWorld world;
         private readonly List<Player> players = new List<Player>();
         private Timer timer;
         private uint frame;
@@ -44,12 +47,14 @@ namespace GameServer
             public byte[] Op = new byte[PerSnakeDataLen];
         }
 
-        public BattleService(int port = 0)
+        public BattleService(int port = 0, bool stateSync = false)
         {
             listener = new TcpListener(IPAddress.Loopback, port);
+            world = stateSync ? new SnakeWorld() : null;
         }
 
         public int Port { get; private set; }
+
 
         public void Start()
         {
@@ -154,7 +159,10 @@ namespace GameServer
         private void OnPacket(Player p, CSPkg req)
         {
             int msgId = req.stCSHead.iMsgId;
-            Log("BattleService <- " + msgId + " cbid " + req.stCSHead.iCbid);
+            if (msgId != (int)MsgIdDef.CS_Req_BtlSnakeMove)
+            {
+                Log("BattleService <- " + msgId + " cbid " + req.stCSHead.iCbid);
+            }
             if (msgId == (int)MsgIdDef.CS_Req_BtlStart)
             {
                 BattleStartReq start = req.stProtocolBody.stBattleStartReq;
@@ -165,7 +173,7 @@ namespace GameServer
                     p.Name = start.szNickName;
                     players.Add(p);
                 }
-                CSPkg rsp = NewPkg(msgId, req.stCSHead.iCbid);
+                CSPkg rsp = NewPkg((int)MsgIdDef.CS_Rsp_BtlStart, req.stCSHead.iCbid);
                 BattleStartRsp body = rsp.stProtocolBody.stBattleStartRsp;
                 body.iSnakeCount = 20;
                 body.iPerSnakeDataLen = PerSnakeDataLen;
@@ -175,11 +183,18 @@ namespace GameServer
                     p.JoinFrame = frame + 1;
                     body.iJoinBattleFrame = (int)p.JoinFrame;
                 }
+                if (world != null)
+                {
+                    FillStateSyncStart(p, start, body);
+                }
                 Send(p, rsp);
                 if (start.iStart == 1)
                 {
-                    SendConfigure(p);
-                    SendSnakeInfo();
+                    if (world == null)
+                    {
+                        SendConfigure(p);
+                        SendSnakeInfo();
+                    }
                     if (timer == null)
                     {
                         lastFrame = (uint)(BattleSeconds * 1000 / FrameMs);
@@ -191,11 +206,31 @@ namespace GameServer
             {
                 Buffer.BlockCopy(req.stProtocolBody.stLockStepClientOpData.szLockStepData, 0, p.Op, 0, PerSnakeDataLen);
             }
+            else if (msgId == (int)MsgIdDef.CS_Req_BtlSnakeMove && world != null)
+            {
+                world.Move(p.Uin, req.stProtocolBody.stSnakeMoveReq.bTarget);
+            }
             else if (msgId == (int)MsgIdDef.CS_Req_HeartBeat)
             {
-                CSPkg rsp = NewPkg(msgId, req.stCSHead.iCbid);
+                CSPkg rsp = NewPkg((int)MsgIdDef.CS_Ntf_HeartBeat, req.stCSHead.iCbid);
                 rsp.stProtocolBody.stCSHeartBeatRes.stCSHeartBeatReq.ullClientTimestamp = req.stProtocolBody.stCSHeartBeatReq.ullClientTimestamp;
                 Send(p, rsp);
+            }
+        }
+
+        /// <summary>The state-sync start answer: frame length, move record size and map; a started player's snake joins the world.</summary>
+        private void FillStateSyncStart(Player p, BattleStartReq start, BattleStartRsp body)
+        {
+            body.iEverySnakeLength = SnakeWorld.EverySnakeLength;
+            body.fFramesMsSec = FrameMs / 1000f;
+            body.iFramesPerSec = 1000 / FrameMs;
+            body.iMapSize = (int)SnakeWorld.MapSize;
+            body.iRemainTimeInSeconds = BattleSeconds;
+            body.iMaxNoPackageTime = 5000;
+            body.iMaxMissMatch = 30;
+            if (start.iStart == 1)
+            {
+                world.Join(p.Uin, p.Name);
             }
         }
 
@@ -242,6 +277,11 @@ namespace GameServer
             lock (players)
             {
                 frame++;
+                if (world != null)
+                {
+                    TickWorld();
+                    return;
+                }
                 byte[] data = new byte[PerSnakeDataLen * players.Count];
                 for (int i = 0; i < players.Count; i++)
                 {
@@ -273,17 +313,46 @@ namespace GameServer
             }
         }
 
+        /// <summary>One state-sync frame: the world steps, its info and its move frame go to every player; then the end.</summary>
+        private void TickWorld()
+        {
+            world.Step();
+            SnakeInfoNtf info = world.TakeInfo(frame);
+            SnakeMoveFrameNtf move = world.MoveFrame(frame);
+            foreach (Player p in players)
+            {
+                CSPkg ip = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Info, 0);
+                ip.stProtocolBody.stSnakeInfoNtf = info;
+                Send(p, ip);
+                CSPkg mp = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Move, 0);
+                mp.stProtocolBody.stSnakeMoveFrameNtf = move;
+                Send(p, mp);
+            }
+            if (frame >= lastFrame)
+            {
+                timer.Dispose();
+                foreach (Player p in players)
+                {
+                    CSPkg end = NewPkg((int)MsgIdDef.BATTLE_Ntf_BattleEnd, 0);
+                    end.stProtocolBody.stBattleEndNtf = world.End(BattleId, p.Uin);
+                    Send(p, end);
+                }
+            }
+        }
+
         private static CSPkg NewPkg(int msgId, int cbid)
         {
             CSPkg pkg = new CSPkg();
             pkg.stCSHead.iMsgId = msgId;
             pkg.stCSHead.iCbid = cbid;
-            // construct() cannot build these two bodies (8402, and 8015 whose BoxNotify it trips on): made directly.
+            // construct() cannot build these bodies (8402, 8138, and 8015 whose BoxNotify it trips on): made directly,
+            // as is the state-sync move frame (8141) the world builds.
             if (msgId == (int)MsgIdDef.CS_Ack_BtlEnd)
             {
                 pkg.stProtocolBody.stBattleEndNtf = new BattleEndNtf();
             }
-            else if (msgId != (int)MsgIdDef.CS_Ack_LockStepSnakeBaseInfo)
+            else if (msgId != (int)MsgIdDef.CS_Ack_LockStepSnakeBaseInfo && msgId != (int)MsgIdDef.BATTLE_Ntf_Snake_Info
+                && msgId != (int)MsgIdDef.BATTLE_Ntf_Snake_Move)
             {
                 pkg.stProtocolBody.construct(msgId);
             }

@@ -4,6 +4,8 @@
 require "Logic.PreBattleStage"
 require "Logic.StartupStage"
 require "Logic.LobbyStage"
+require "Logic.BattleStage"
+require "Logic.BattleData"
 
 -- GameNetHandler hands over the client's address when the account info arrives after login.
 LuaHelper = {}

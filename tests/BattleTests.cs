@@ -1,0 +1,118 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+using Zalvolio;
+
+// Online state-sync battles: the game started the host's way, then the battle entered as the lobby's Lua does
+// after the room answer (battle server address set, RequestEnterGameOutside, on SNAKE_CONNECTED the Lua
+// BattleStage, which builds the battle scene and calls RequestBattleStart), against the stand-in server's
+// state-sync battle side started on a free port.
+[Collection("Engine")]
+public class BattleTests : IDisposable
+{
+    Process server;
+    int battlePort;
+
+    public BattleTests()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "battle-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        File.WriteAllText(Path.Combine(dir, "PlayerPrefs.txt"), "PreBattleFinish\t1\n");
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", dir);
+        EngineLoop.Reset();
+        new GameObject("EventSystem", typeof(UnityEngine.EventSystems.EventSystem));
+        new GameObject("Startup").AddComponent<OblaRex.Startup>();
+        Until(() => Manager.Contains<ZennemexMgr>() && Manager.Get<StageManager>() != null && Manager.Get<StageManager>().GetCurrentStage() != null, 600, false);
+    }
+
+    public void Dispose()
+    {
+        if (server != null && !server.HasExited)
+        {
+            server.Kill();
+        }
+    }
+
+    /// <summary>The stand-in server in its own process (the TDR pools are one per process), on free ports.</summary>
+    void StartServer(int battleSeconds)
+    {
+        TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+        free.Start();
+        int gamePort = ((IPEndPoint)free.LocalEndpoint).Port;
+        free.Stop();
+        battlePort = gamePort + 2;
+        string dll = Path.Combine(AppContext.BaseDirectory, "GameServer.dll");
+        ProcessStartInfo info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + gamePort + " " + (gamePort + 1) + " " + battleSeconds);
+        info.RedirectStandardOutput = true;
+        server = Process.Start(info);
+        while (!server.StandardOutput.ReadLine().StartsWith("GameServer:"))
+        {
+        }
+        new Thread(() => { while (server.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+    }
+
+    /// <summary>Frames paced to real time (the server's frames are), until done or the count runs out.</summary>
+    static void Until(Func<bool> done, int frames = 600, bool paced = true)
+    {
+        for (int i = 0; i < frames && !done(); i++)
+        {
+            EngineLoop.Step();
+            if (paced)
+            {
+                Thread.Sleep(1000 / Math.Max(Application.targetFrameRate, 1));
+            }
+        }
+    }
+
+    WBattleNetHandler Enter(int battleSeconds)
+    {
+        StartServer(battleSeconds);
+        Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort);
+        bool connected = false;
+        Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_CONNECTED, e => connected = true);
+        WBattleNetHandler handler = Util.GetBattleHandler(true);
+        handler.RequestEnterGameOutside("tester");
+        Until(() => connected);
+        Assert.True(connected);
+        Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "BattleStage");
+        return handler;
+    }
+
+    [Fact]
+    public void EnteredBattleReceivesFramesThatMoveTheSnakeTheWayItSteers()
+    {
+        WBattleNetHandler handler = Enter(60);
+        ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
+        // the server's snake info places the snake (its world starts the first snake at 1000, 1000, heading right)
+        Until(() => snakes.MainSnake != null && DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5);
+        Assert.NotNull(snakes.MainSnake);
+        Vector2 start = snakes.MainSnake.GetHeadPos();
+        Assert.True(Vector2.Distance(start, new Vector2(1000, 1000)) < 50, "head " + start);
+
+        // 30 steps of 3 degrees: straight up; the server turns the snake and its frames carry the turn back
+        Until(() => { handler.SendMoveNtf(30); return snakes.MainSnake.GetHeadPos().y > start.y + 5; });
+        Vector2 now = snakes.MainSnake.GetHeadPos();
+        Assert.True(now.y > start.y + 5, "head " + now + " from " + start);
+    }
+
+    [Fact]
+    public void BattleEndNoticeEndsTheBattle()
+    {
+        WBattleNetHandler handler = Enter(2);
+        Until(() => DataManager.Instance.IsInBattle);
+        Assert.True(DataManager.Instance.IsInBattle);
+
+        bool ended = false;
+        Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_BATTLE_END, e => ended = true);
+        Until(() => ended && !handler.IsNetConnected());
+        Assert.True(ended);
+        Assert.False(DataManager.Instance.IsInBattle);
+        Assert.True(GameData.Instance.GameStop);
+        Assert.False(handler.IsNetConnected());
+    }
+}
