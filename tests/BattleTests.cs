@@ -7,6 +7,7 @@ using System.Threading;
 using UnityEngine;
 using Xunit;
 using Zalvolio;
+using w.snake.lockstep;
 
 // Online state-sync battles: the game started the host's way, then the battle entered as the lobby's Lua does
 // after the room answer (battle server address set, RequestEnterGameOutside, on SNAKE_CONNECTED the Lua
@@ -114,5 +115,27 @@ public class BattleTests : IDisposable
         Assert.False(DataManager.Instance.IsInBattle);
         Assert.True(GameData.Instance.GameStop);
         Assert.False(handler.IsNetConnected());
+    }
+
+    [Fact(Skip = "WBattleStage's world view needs the battle's prefab views (Prefab/World, the Prefab/UI/Battle HUDs, PlayerRebornWindow), not in Assets yet")]
+    public void ReplayRunnerStepsTheRecordedBattleFromItsFile()
+    {
+        // the replay marker and the terminal file it names, where the runner reads them (persistentDataPath)
+        foreach (string f in Directory.GetFiles(Path.Combine(Application.dataPath, "..", "tests", "Replay")))
+        {
+            File.Copy(f, Path.Combine(Application.persistentDataPath, Path.GetFileName(f)));
+        }
+        Manager.Get<Data>().lockstep_runmode = 1;
+        Manager.Get<StageManager>().SwitchToStage("WBattleStage");
+        Until(() => World.inst != null && World.inst.mySnake != null, 60, false);
+        Assert.NotNull(World.inst.mySnake);
+        Until(() => World.inst.frame >= 20, 600, false);
+        Vector2 atTurn = World.inst.mySnake.GetRealPos();
+
+        Until(() => World.inst.frame >= 40, 600, false);
+        Assert.Equal(40ul, World.inst.frame);
+        Vector2 end = World.inst.mySnake.GetRealPos();
+        // frames 21-40 steer it from 0 to 90 degrees: up
+        Assert.True(end.y > atTurn.y + 50, "head " + end + " from " + atTurn);
     }
 }

@@ -69,4 +69,9 @@ public enum ResourcesFilesEnum
     Snake_BL_Profile_BL_TrailConfSheet,
     Snake_BL_Profile_BL_Window,
     WaitingWnd,
+    WBattleMatchWindow,
+    Prefab_BL_Battle_BL_SnakeMesh,
+    Prefab_BL_Battle_BL_Food_Base,
+    Prefab_BL_Battle_BL_Food_Move,
+    Prefab_BL_Battle_BL_Food_Dead,
 }
