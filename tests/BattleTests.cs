@@ -117,7 +117,7 @@ public class BattleTests : IDisposable
         Assert.False(handler.IsNetConnected());
     }
 
-    [Fact(Skip = "WBattleStage's world view needs the battle's prefab views (Prefab/World, the Prefab/UI/Battle HUDs, PlayerRebornWindow), not in Assets yet")]
+    [Fact]
     public void ReplayRunnerStepsTheRecordedBattleFromItsFile()
     {
         // the replay marker and the terminal file it names, where the runner reads them (persistentDataPath)
@@ -130,12 +130,21 @@ public class BattleTests : IDisposable
         Until(() => World.inst != null && World.inst.mySnake != null, 60, false);
         Assert.NotNull(World.inst.mySnake);
         Until(() => World.inst.frame >= 20, 600, false);
-        Vector2 atTurn = World.inst.mySnake.GetRealPos();
+        Vector2 atTurn = Head(World.inst.mySnake);
 
+        // the recorded frames are all stepped, and no further
         Until(() => World.inst.frame >= 40, 600, false);
+        EngineLoop.Run(30);
         Assert.Equal(40ul, World.inst.frame);
-        Vector2 end = World.inst.mySnake.GetRealPos();
         // frames 21-40 steer it from 0 to 90 degrees: up
+        Vector2 end = Head(World.inst.mySnake);
         Assert.True(end.y > atTurn.y + 50, "head " + end + " from " + atTurn);
+    }
+
+    static Vector2 Head(w.snake.lockstep.Snake snake)
+    {
+        float x = 0, y = 0;
+        NativeSnake.Snake_GetHeadCorner(snake.ptr, ref x, ref y);
+        return new Vector2(x, y);
     }
 }
