@@ -17,7 +17,7 @@ using w.snake.lockstep;
 public class BattleTests : IDisposable
 {
     Process server;
-    int battlePort;
+    int battlePort; // the state-sync battle listener; the lockstep one is the next port
 
     public BattleTests()
     {
@@ -115,6 +115,18 @@ public class BattleTests : IDisposable
         Assert.False(DataManager.Instance.IsInBattle);
         Assert.True(GameData.Instance.GameStop);
         Assert.False(handler.IsNetConnected());
+    }
+
+    [Fact]
+    public void LockstepBattleStepsTheFramesTheServerRelays()
+    {
+        StartServer(60);
+        Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort + 1);
+        Manager.Get<Data>().lockstep_runmode = 0;
+        Manager.Get<StageManager>().SwitchToStage("WBattleStage");
+        Until(() => World.inst != null && World.inst.mySnake != null && World.inst.frame >= 10);
+        Assert.NotNull(World.inst.mySnake);
+        Assert.True(World.inst.frame >= 10, "frame " + World.inst.frame);
     }
 
     [Fact]
