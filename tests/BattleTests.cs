@@ -3,13 +3,14 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using UnityEngine;
 using Xunit;
 using Zalvolio;
 using w.snake.lockstep;
 
-// Online state-sync battles: the game started the host's way, then the battle entered as the lobby's Lua does
+// Battles: the game started the host's way, then the battle entered as the lobby's Lua does
 // after the room answer (battle server address set, RequestEnterGameOutside, on SNAKE_CONNECTED the Lua
 // BattleStage, which builds the battle scene and calls RequestBattleStart), against the stand-in server's
 // state-sync battle side started on a free port.
@@ -26,8 +27,14 @@ public class BattleTests : IDisposable
         File.WriteAllText(Path.Combine(dir, "PlayerPrefs.txt"), "PreBattleFinish\t1\n");
         Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", dir);
         EngineLoop.Reset();
+        // the DataManager keeps the first ZennemexMgr it finds for good (one start a process in the game); an earlier
+        // test's start has shut that one down
+        typeof(DataManager).GetField("inst", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
         new GameObject("EventSystem", typeof(UnityEngine.EventSystems.EventSystem));
-        new GameObject("Startup").AddComponent<OblaRex.Startup>();
+        new GameObject("GameRate", typeof(GameRate));
+        new GameObject("GameGoliath", typeof(GameGoliath));
+        new GameObject("Startup", typeof(OblaRex.Startup));
         Until(() => Manager.Contains<ZennemexMgr>() && Manager.Get<StageManager>() != null && Manager.Get<StageManager>().GetCurrentStage() != null, 600, false);
     }
 
@@ -57,10 +64,12 @@ public class BattleTests : IDisposable
         new Thread(() => { while (server.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
     }
 
-    /// <summary>Frames paced to real time (the server's frames are), until done or the count runs out.</summary>
+    /// <summary>Frames, until done or the count runs out; paced, they keep to real time (the server's frames do) and
+    /// run until done or 30 s have passed.</summary>
     static void Until(Func<bool> done, int frames = 600, bool paced = true)
     {
-        for (int i = 0; i < frames && !done(); i++)
+        Stopwatch clock = Stopwatch.StartNew();
+        for (int i = 0; (paced ? clock.Elapsed.TotalSeconds < 30 : i < frames) && !done(); i++)
         {
             EngineLoop.Step();
             if (paced)

@@ -229,9 +229,21 @@ public class IMSDKManager : IManager
         RegistLocalPushWithDelay(title, content, 0, false);
     }
 
-    public void RegistLocalPushWithDelay(string title, string content, int delaySeconds, bool repeat)
+    /// <summary>
+    /// Adds a local notification firing delayMinutes from now (the unit LocalNotifyManager's delays
+    /// are in); repeat makes it repeat (repeat type 1), otherwise it fires once (0).
+    /// </summary>
+    public void RegistLocalPushWithDelay(string title, string content, int delayMinutes, bool repeat)
     {
-        Util.LogFormatIfNotDist("local push in {0}s: {1} {2}", delaySeconds, title, content);
+        IMLocalMessage message = new IMLocalMessage();
+        message.Title = title;
+        message.Content = content;
+        message.FireTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + delayMinutes * 60000L;
+        message.RepeatTpye = repeat ? 1 : 0;
+        IMSDKApi.Push.AddLocalNotification(message, new Dictionary<string, string>(), result =>
+        {
+            Util.LogFormatIfNotDist("local push in {0} min: {1} {2} ({3})", delayMinutes, title, content, result.IMSDKRetCode);
+        });
     }
 
     public void RegistLocalPushTest()
@@ -246,16 +258,30 @@ public class IMSDKManager : IManager
 
     public void ReportCustomEvent(string eventName)
     {
-        Util.LogIfNotDist("custom event: " + eventName);
+        IMSDKApi.Stat.ReportEvent(eventName, false);
     }
 
+    /// <summary>
+    /// Reports a payment under the Adjust revenue event token, with its amount and currency.
+    /// </summary>
     public void ReportAdjustPayEvent(string token, string currency, string amount)
     {
-        Util.LogFormatIfNotDist("pay event {0}: {1} {2}", token, amount, currency);
+        Dictionary<string, string> values = new Dictionary<string, string>();
+        values["currency"] = currency;
+        values["amount"] = amount;
+        IMSDKApi.Stat.ReportEvent(token, values, true);
     }
 
+    /// <summary>
+    /// Opens the page in the SDK's web view; its actions (closed, JS calls) go to callback.
+    /// </summary>
     public void OpenWebView(string url, Action<IMWebViewActionResult> callback = null)
     {
-        Application.OpenURL(url);
+        IMSDKApi.WebViewLite.SetWebViewActionCallback(result =>
+        {
+            if (callback != null)
+                callback(result);
+        }, true);
+        IMSDKApi.WebViewLite.OpenUrl(url, false, false, null);
     }
 }
