@@ -5,7 +5,10 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using Protocol;
+using tsf4g_tdr_csharp;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
 using w.snake.lockstep;
@@ -124,6 +127,69 @@ public class BattleTests : IDisposable
         Assert.False(DataManager.Instance.IsInBattle);
         Assert.True(GameData.Instance.GameStop);
         Assert.False(handler.IsNetConnected());
+    }
+
+    [Fact]
+    public void WatchingARunningBattleFollowsTheWatchedPlayerUntilItLeaves()
+    {
+        StartServer(60);
+        // the watched player: another client in the battle, its start request sent as the handler sends it
+        TcpClient player = new TcpClient("127.0.0.1", battlePort);
+        CSPkg start = new CSPkg();
+        start.stCSHead.iMsgId = (int)MsgIdDef.CS_Req_BtlStart;
+        start.stCSHead.ullUin = 9001;
+        start.stProtocolBody.construct(start.stCSHead.iMsgId);
+        start.stProtocolBody.stBattleStartReq.iStart = 1;
+        start.stProtocolBody.stBattleStartReq.szNickName = "watched";
+        byte[] buf = new byte[64 * 1024];
+        TdrWriteBuf ds = TPool.TdrWriteBufGet(ref buf, buf.Length);
+        ds.writeUInt16(0x6688);
+        ds.writeUInt16((ushort)MetaLib.getVersion());
+        start.pack(ref ds, (uint)MetaLib.getVersion());
+        int used = ds.getUsedSize();
+        player.GetStream().Write(new[] { (byte)(used >> 24), (byte)(used >> 16), (byte)(used >> 8), (byte)used }, 0, 4);
+        player.GetStream().Write(ds.getBeginPtr(), 0, used);
+        ManualResetEvent joined = new ManualResetEvent(false);
+        new Thread(() => { try { while (player.GetStream().Read(buf, 0, buf.Length) > 0) { joined.Set(); } } catch (Exception) { } }) { IsBackground = true }.Start();
+        Assert.True(joined.WaitOne(10000));
+
+        // as the lobby's Lua does: the watch info, the battle server, the outside request; once let in, the battle
+        // scene and the start of the watch
+        GameData.Instance.WatchGameInfo.InWatchGameStatus = true;
+        GameData.Instance.WatchGameInfo.WatchingPlayerUID = 9001;
+        Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort);
+        bool connected = false;
+        Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_CONNECTED, e => connected = true);
+        WBattleNetHandler handler = Util.GetBattleHandler(true);
+        handler.RequestEnterWatchGameOutside(9001);
+        Until(() => connected);
+        Assert.True(connected);
+        GameObject root = (GameObject)UnityEngine.Object.Instantiate(Manager.Get<AssetsManager>().Load("Snake/Prefab/InGameRoot"));
+        root.name = "InGameRoot";
+        handler.RequestStartWatchGame(9001);
+
+        // the watched player's snake is the one shown, moving as the server's frames move it
+        ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
+        Until(() => snakes.MainSnake != null && DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5);
+        Assert.NotNull(snakes.MainSnake);
+        Vector2 first = snakes.MainSnake.GetHeadPos();
+        Until(() => snakes.MainSnake.GetHeadPos().x > first.x + 20);
+        Assert.True(snakes.MainSnake.GetHeadPos().x > first.x + 20, "head " + snakes.MainSnake.GetHeadPos() + " from " + first);
+        Assert.Equal(9001ul, GameData.Instance.WatchGameInfo.WatchingPlayerUID);
+        WatchHUDInGame watchHud = root.GetComponentInChildren<WatchHUDInGame>();
+        Assert.Equal("watched", watchHud.NameText.text);
+        Assert.True(watchHud.GuestIcon.gameObject.activeSelf);
+        Text observers = root.transform.Find("Canvas/ObserverNumber/Content/Number").GetComponent<Text>();
+        // the observer count notice shows the count (its text's format is in the text table, not shipped)
+        Until(() => observers.enabled);
+        Assert.True(observers.enabled);
+
+        // the watched player leaves: the term-observe notice ends the watch
+        player.Close();
+        Until(() => !GameData.Instance.WatchGameInfo.InWatchGameStatus);
+        Assert.False(GameData.Instance.WatchGameInfo.InWatchGameStatus);
+        Assert.True(GameData.Instance.GameStop);
+        UnityEngine.Object.Destroy(root);
     }
 
     [Fact]

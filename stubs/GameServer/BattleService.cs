@@ -5,7 +5,8 @@
 // requests, relays every player's latest op each 50 ms frame (LockStepFrameData, one PerSnakeDataLen slot a
 // player in join order), and ends the battle with the battle-end notice when its time is up. Made with
 // stateSync set, it is instead the state-sync battle server WBattleNetHandler plays against: a SnakeWorld
-// steered by the moves (8006) it receives, its frames sent each 50 ms, heartbeats answered (119).
+// steered by the moves (8006) it receives, its frames sent each 50 ms, heartbeats answered (119); its
+// observers (BattleService.Observe.cs) get the same frames.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,7 +18,7 @@ using tsf4g_tdr_csharp;
 
 namespace GameServer
 {
-    public class BattleService : IDisposable
+    public partial class BattleService : IDisposable
     {
         public const ushort MagicCs = 0x6688;
         public const ushort MagicBs = 0x77D9;
@@ -115,6 +116,7 @@ namespace GameServer
             lock (players)
             {
                 players.Remove(p);
+                OnLeft(p);
             }
             p.Client.Close();
         }
@@ -209,6 +211,10 @@ namespace GameServer
             else if (msgId == (int)MsgIdDef.CS_Req_BtlSnakeMove && world != null)
             {
                 world.Move(p.Uin, req.stProtocolBody.stSnakeMoveReq.bTarget);
+            }
+            else if (msgId == (int)MsgIdDef.CS_Req_StartObserve && world != null)
+            {
+                OnStartObserve(p, req);
             }
             else if (msgId == (int)MsgIdDef.CS_Req_HeartBeat)
             {
@@ -319,7 +325,7 @@ namespace GameServer
             world.Step();
             SnakeInfoNtf info = world.TakeInfo(frame);
             SnakeMoveFrameNtf move = world.MoveFrame(frame);
-            foreach (Player p in players)
+            foreach (Player p in Receivers())
             {
                 CSPkg ip = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Info, 0);
                 ip.stProtocolBody.stSnakeInfoNtf = info;
@@ -331,10 +337,10 @@ namespace GameServer
             if (frame >= lastFrame)
             {
                 timer.Dispose();
-                foreach (Player p in players)
+                foreach (Player p in Receivers())
                 {
                     CSPkg end = NewPkg((int)MsgIdDef.BATTLE_Ntf_BattleEnd, 0);
-                    end.stProtocolBody.stBattleEndNtf = world.End(BattleId, p.Uin);
+                    end.stProtocolBody.stBattleEndNtf = world.End(BattleId, ShownUin(p));
                     Send(p, end);
                 }
             }
