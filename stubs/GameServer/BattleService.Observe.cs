@@ -29,6 +29,15 @@ namespace GameServer
             return watching.TryGetValue(p, out target) ? target.Uin : p.Uin;
         }
 
+        /// <summary>Whether the uin plays in this battle (the game server's room answer asks).</summary>
+        public bool Plays(ulong uin)
+        {
+            lock (players)
+            {
+                return players.Exists(x => x.Uin == uin);
+            }
+        }
+
         private void OnStartObserve(Player p, CSPkg req)
         {
             CSStartObserveReq ask = req.stProtocolBody.stCSStartObserveReq;

@@ -33,7 +33,7 @@ namespace GameServer
         public Connection Conn;
     }
 
-    public class GameService : IService
+    public partial class GameService : IService
     {
         /// <summary>The codes the client reads: success, and a wrong or refused request.</summary>
         public const int Ok = 0, ErrInvalid = -1, ErrNotOwned = -2;
@@ -172,6 +172,9 @@ namespace GameServer
                         p.HiScore = Math.Max(old, cur);
                         conn.Reply(req, (int)MsgIdDef.GS_HiScoreRes, Ok, r => r.GSHiScoreRes = new GSHiScoreRes { OldScore = old });
                     }
+                    break;
+                case MsgIdDef.CS_Req_BtlRoom:
+                    BattleRoom(conn, req);
                     break;
                 case MsgIdDef.CS_Req_ChatChannelConnAddr:
                     conn.Reply(req, (int)MsgIdDef.CS_Rsp_ChatChannelConnAddr, Ok, r => r.CSChatChannelConnAddrRsp = new CSChatChannelConnAddrRsp { Host = "127.0.0.1", Port = server.ChatPort });

@@ -22,6 +22,7 @@ namespace GameServer
                 battle.BattleSeconds = lockStep.BattleSeconds = battleSeconds;
                 battle.Start();
                 lockStep.Start();
+                server.Game.Battle = battle;
                 server.Log = Console.WriteLine;
                 server.Start();
                 Console.WriteLine("GameServer: game on 127.0.0.1:" + server.GamePort + ", chat on 127.0.0.1:" + server.ChatPort
