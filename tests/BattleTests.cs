@@ -129,18 +129,16 @@ public class BattleTests : IDisposable
         Assert.False(handler.IsNetConnected());
     }
 
-    [Fact]
-    public void WatchingARunningBattleFollowsTheWatchedPlayerUntilItLeaves()
+    /// <summary>Another client in the battle, the player to watch: its start request sent as the handler sends it.</summary>
+    TcpClient Player(ulong uin, string name)
     {
-        StartServer(60);
-        // the watched player: another client in the battle, its start request sent as the handler sends it
         TcpClient player = new TcpClient("127.0.0.1", battlePort);
         CSPkg start = new CSPkg();
         start.stCSHead.iMsgId = (int)MsgIdDef.CS_Req_BtlStart;
-        start.stCSHead.ullUin = 9001;
+        start.stCSHead.ullUin = uin;
         start.stProtocolBody.construct(start.stCSHead.iMsgId);
         start.stProtocolBody.stBattleStartReq.iStart = 1;
-        start.stProtocolBody.stBattleStartReq.szNickName = "watched";
+        start.stProtocolBody.stBattleStartReq.szNickName = name;
         byte[] buf = new byte[64 * 1024];
         TdrWriteBuf ds = TPool.TdrWriteBufGet(ref buf, buf.Length);
         ds.writeUInt16(0x6688);
@@ -152,26 +150,41 @@ public class BattleTests : IDisposable
         ManualResetEvent joined = new ManualResetEvent(false);
         new Thread(() => { try { while (player.GetStream().Read(buf, 0, buf.Length) > 0) { joined.Set(); } } catch (Exception) { } }) { IsBackground = true }.Start();
         Assert.True(joined.WaitOne(10000));
+        return player;
+    }
 
-        // as the lobby's Lua does: the watch info, the battle server, the outside request; once let in, the battle
-        // scene and the start of the watch
+    /// <summary>As the lobby's Lua does: the watch info, the battle server, the outside request; once let in, the
+    /// battle scene (as the BattleStage builds it) and the start of the watch. Until the watched snake is shown.</summary>
+    GameObject Watch(ulong uin)
+    {
         GameData.Instance.WatchGameInfo.InWatchGameStatus = true;
-        GameData.Instance.WatchGameInfo.WatchingPlayerUID = 9001;
+        GameData.Instance.WatchGameInfo.WatchingPlayerUID = uin;
         Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort);
         bool connected = false;
         Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_CONNECTED, e => connected = true);
         WBattleNetHandler handler = Util.GetBattleHandler(true);
-        handler.RequestEnterWatchGameOutside(9001);
+        handler.RequestEnterWatchGameOutside(uin);
         Until(() => connected);
         Assert.True(connected);
         GameObject root = (GameObject)UnityEngine.Object.Instantiate(Manager.Get<AssetsManager>().Load("Snake/Prefab/InGameRoot"));
         root.name = "InGameRoot";
-        handler.RequestStartWatchGame(9001);
-
-        // the watched player's snake is the one shown, moving as the server's frames move it
+        handler.RequestStartWatchGame(uin);
         ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
         Until(() => snakes.MainSnake != null && DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5);
         Assert.NotNull(snakes.MainSnake);
+        return root;
+    }
+
+    [Fact]
+    public void WatchingARunningBattleFollowsTheWatchedPlayerUntilItLeaves()
+    {
+        StartServer(60);
+        TcpClient player = Player(9001, "watched");
+        GameObject root = Watch(9001);
+
+        // the watched player's snake is the one shown, moving as the server's frames move it
+        ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
+        Assert.Equal(9001ul, snakes.MainSnake.id);
         Vector2 first = snakes.MainSnake.GetHeadPos();
         Until(() => snakes.MainSnake.GetHeadPos().x > first.x + 20);
         Assert.True(snakes.MainSnake.GetHeadPos().x > first.x + 20, "head " + snakes.MainSnake.GetHeadPos() + " from " + first);
@@ -179,8 +192,8 @@ public class BattleTests : IDisposable
         WatchHUDInGame watchHud = root.GetComponentInChildren<WatchHUDInGame>();
         Assert.Equal("watched", watchHud.NameText.text);
         Assert.True(watchHud.GuestIcon.gameObject.activeSelf);
-        Text observers = root.transform.Find("Canvas/ObserverNumber/Content/Number").GetComponent<Text>();
         // the observer count notice shows the count (its text's format is in the text table, not shipped)
+        Text observers = root.transform.Find("Canvas/ObserverNumber/Content/Number").GetComponent<Text>();
         Until(() => observers.enabled);
         Assert.True(observers.enabled);
 
