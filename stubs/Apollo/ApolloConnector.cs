@@ -91,6 +91,8 @@ namespace Apollo
             Close(false);
             destroyed = false;
             ApolloResult result = ApolloResult.ConnectFailed;
+            // the login info names the server reached as its URL ("tcp://host:port"), as the battle's listeners read it
+            ApolloLoginInfo info = new ApolloLoginInfo();
             foreach (string url in urls)
             {
                 Uri uri;
@@ -108,6 +110,7 @@ namespace Apollo
                         stream = c.GetStream();
                         connected = true;
                         result = ApolloResult.Success;
+                        info.CurrentIp = url;
                         Thread reader = new Thread(ReadLoop) { IsBackground = true, Name = "ApolloConnector " + url };
                         reader.Start(stream);
                         break;
@@ -118,7 +121,7 @@ namespace Apollo
                 }
                 c.Close();
             }
-            Post(() => { if (ConnectEvent != null) ConnectEvent(result, new ApolloLoginInfo()); }, true);
+            Post(() => { if (ConnectEvent != null) ConnectEvent(result, info); }, true);
             return ApolloResult.Success;
         }
 
