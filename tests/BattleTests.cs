@@ -82,6 +82,23 @@ public class BattleTests : IDisposable
         }
     }
 
+    /// <summary>The guest login to the server's game side (as NetworkTests: the game server switched to it, the startup
+    /// stage entered anew), until the player's attributes (its equipped skin among them) have come.</summary>
+    void Login()
+    {
+        Manager.Get<OblaRex.ProfileMgr>().Servers.SetAndSwitchJumpServer(new Profile.ServerInfo
+        {
+            name = "jumpServer",
+            host = "127.0.0.1",
+            guest_host = "127.0.0.1",
+            guest_android_port = battlePort - 2,
+            battle_host = "127.0.0.1",
+        });
+        Manager.Get<StageManager>().ForceSwitchToStage(typeof(LuaStage).FullName, "StartupStage");
+        Until(() => Manager.Get<AttributeManager>().GetAttr((int)enum_Game.eGAME_ATTR_Basic, (ulong)enum_Item.eITEM_BasicID_UseId) != null);
+        Assert.True(Manager.Get<Data>().IsLogin);
+    }
+
     WBattleNetHandler Enter(int battleSeconds)
     {
         StartServer(battleSeconds);
@@ -209,6 +226,7 @@ public class BattleTests : IDisposable
     public void LockstepBattleStepsTheFramesTheServerRelays()
     {
         StartServer(60);
+        Login();
         Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort + 1);
         Manager.Get<Data>().lockstep_runmode = 0;
         Manager.Get<StageManager>().SwitchToStage("WBattleStage");
@@ -225,6 +243,8 @@ public class BattleTests : IDisposable
         {
             File.Copy(f, Path.Combine(Application.persistentDataPath, Path.GetFileName(f)));
         }
+        StartServer(60);
+        Login();
         Manager.Get<Data>().lockstep_runmode = 1;
         Manager.Get<StageManager>().SwitchToStage("WBattleStage");
         Until(() => World.inst != null && World.inst.mySnake != null, 60, false);

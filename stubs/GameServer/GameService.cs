@@ -360,6 +360,7 @@ namespace GameServer
             {
                 changed.Add(SkinAttr(p, skin));
             }
+            changed.Add(CurSkinAttr(p));
             SendAttrs(conn, changed, false);
         }
 
@@ -368,11 +369,18 @@ namespace GameServer
             List<AttrSync> all = new List<AttrSync>();
             all.Add(MoneyAttr(p));
             all.Add(new AttrSync { Type = (int)AttrType.AT_GRADE, Key = 0, Data = new AttrData { GradeInfo = p.Grade } });
+            // the equipped skin's slot (the battle's snake views read the player's own skin from it)
+            all.Add(CurSkinAttr(p));
             foreach (int skin in p.Skins.OrderBy(s => s))
             {
                 all.Add(SkinAttr(p, skin));
             }
             SendAttrs(conn, all, true);
+        }
+
+        private static AttrSync CurSkinAttr(Player p)
+        {
+            return new AttrSync { Type = (int)AttrType.AT_GACHA_INFO, Key = (ulong)GachaType.GACHA_CUR_SKIN, Data = new AttrData { GachaInfo = new GachaInfo { Value = p.EquippedSkin } } };
         }
 
         private static AttrSync SkinAttr(Player p, int skin)
