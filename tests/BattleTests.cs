@@ -259,6 +259,9 @@ public class BattleTests : IDisposable
         // frames 21-40 steer it from 0 to 90 degrees: up
         Vector2 end = Head(World.inst.mySnake);
         Assert.True(end.y > atTurn.y + 50, "head " + end + " from " + atTurn);
+        // the snake's view stands where the logic put its head
+        Vector2 shown = World.inst.mySnake.view.transform.position;
+        Assert.True(Vector2.Distance(shown, end) < 1, "view " + shown + ", head " + end);
     }
 
     static Vector2 Head(w.snake.lockstep.Snake snake)
