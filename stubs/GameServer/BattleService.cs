@@ -121,7 +121,8 @@ namespace GameServer
             p.Client.Close();
         }
 
-        private static bool ReadFull(Stream s, byte[] buf)
+        /// <summary>Reads exactly buf.Length bytes; false when the peer closed first. Both listeners frame with it.</summary>
+        internal static bool ReadFull(Stream s, byte[] buf)
         {
             int got = 0;
             while (got < buf.Length)

@@ -146,11 +146,11 @@ namespace GameServer
             byte[] head = new byte[4];
             try
             {
-                while (ReadFull(head))
+                while (BattleService.ReadFull(stream, head))
                 {
                     int len = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
                     byte[] body = new byte[len];
-                    if (len < 0 || !ReadFull(body))
+                    if (len < 0 || !BattleService.ReadFull(stream, body))
                     {
                         break;
                     }
@@ -186,21 +186,6 @@ namespace GameServer
             {
                 service.OnClosed(this);
             }
-        }
-
-        private bool ReadFull(byte[] buf)
-        {
-            int got = 0;
-            while (got < buf.Length)
-            {
-                int n = stream.Read(buf, got, buf.Length - got);
-                if (n <= 0)
-                {
-                    return false;
-                }
-                got += n;
-            }
-            return true;
         }
 
         /// <summary>Answers a request: same Cbid, the given message id and result.</summary>
