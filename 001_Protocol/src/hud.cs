@@ -331,7 +331,10 @@ public class hud : MonoBehaviour
                 continue;
             int size = elem.iRole == 4 ? 36 : 8;
             UpdatePosImgDictZombieMode(elem.ullUin, new Vector2(elem.stPosition.fPosX, elem.stPosition.fPosY), i, size);
-            PosImg img = mPosImgDict[elem.ullUin];
+            PosImg img;
+            // no dot when the hud has no pool to take one from (Init not run, or no preload image)
+            if (!mPosImgDict.TryGetValue(elem.ullUin, out img))
+                continue;
             img.teamId = elem.iTeam;
             if (img.mImage != null)
                 img.mImage.sprite = GetSprite(elem.iRole == 4 ? ZombieEliteStr : elem.iTeam == 1 ? ZBlueStr : elem.iTeam == 2 ? ZRedStr : WhiteStr);
