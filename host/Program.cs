@@ -16,14 +16,20 @@ namespace Host
         {
             int frames = args.Length > 0 ? int.Parse(args[0]) : int.MaxValue;
 
-            new GameObject("EventSystem", typeof(EventSystem));
-            new GameObject("GameRate", typeof(GameRate));
-            new GameObject("GameGoliath", typeof(GameGoliath));
-            new GameObject("Startup", typeof(OblaRex.Startup));
+            MakeScene();
 
             int ran = EngineLoop.Run(frames);
             Console.WriteLine("host: ran " + ran + " frames, time " + Time.time.ToString("F2") + " s" + (EngineLoop.HasQuit ? ", Application.Quit" : ""));
             return 0;
+        }
+
+        /// <summary>The scene's root objects; the start begins when the frame loop next runs. Tests start the game with it too.</summary>
+        public static void MakeScene()
+        {
+            new GameObject("EventSystem", typeof(EventSystem));
+            new GameObject("GameRate", typeof(GameRate));
+            new GameObject("GameGoliath", typeof(GameGoliath));
+            new GameObject("Startup", typeof(OblaRex.Startup));
         }
     }
 }

@@ -34,10 +34,7 @@ public class BattleTests : IDisposable
         // test's start has shut that one down
         typeof(DataManager).GetField("inst", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
-        new GameObject("EventSystem", typeof(UnityEngine.EventSystems.EventSystem));
-        new GameObject("GameRate", typeof(GameRate));
-        new GameObject("GameGoliath", typeof(GameGoliath));
-        new GameObject("Startup", typeof(OblaRex.Startup));
+        Host.Program.MakeScene();
         Until(() => Manager.Contains<ZennemexMgr>() && Manager.Get<StageManager>() != null && Manager.Get<StageManager>().GetCurrentStage() != null, 600, false);
     }
 

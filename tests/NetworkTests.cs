@@ -24,10 +24,7 @@ public class NetworkTests : IDisposable
         server.Log = s => { if (s.Contains("-> " + (int)MsgIdDef.CS_Rsp_Login + " ")) loginAnswered = true; };
         server.Start();
         EngineLoop.Reset();
-        new GameObject("EventSystem", typeof(EventSystem));
-        new GameObject("GameGoliath", typeof(GameGoliath));
-        new GameObject("GameRate", typeof(GameRate));
-        new GameObject("Startup", typeof(Startup));
+        Host.Program.MakeScene();
         Until(() => Manager.GetMgrContainer() != null && Manager.Contains<StageManager>() && Manager.Get<StageManager>().GetCurrentStage() != null);
         Manager.Get<ProfileMgr>().Servers.SetAndSwitchJumpServer(new Profile.ServerInfo
         {

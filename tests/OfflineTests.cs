@@ -27,10 +27,7 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
             typeof(DataManager).GetField("inst", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "offline-tests-" + Guid.NewGuid().ToString("N")));
             Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
-            new GameObject("EventSystem", typeof(UnityEngine.EventSystems.EventSystem));
-            new GameObject("GameRate", typeof(GameRate));
-            new GameObject("GameGoliath", typeof(GameGoliath));
-            new GameObject("Startup", typeof(Startup));
+            Host.Program.MakeScene();
             for (int i = 0; i < 3000 && !(SPGame.TheGame is PreGame); i++)
             {
                 EngineLoop.Step();

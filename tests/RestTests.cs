@@ -142,9 +142,7 @@ public class RestTests
     {
         Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "rest-tests-" + Guid.NewGuid().ToString("N")));
         EngineLoop.Reset();
-        new GameObject("EventSystem", typeof(EventSystem));
-        new GameObject("GameRate", typeof(GameRate));
-        new GameObject("Startup", typeof(OblaRex.Startup));
+        Host.Program.MakeScene();
         EngineLoop.Run(300);
     }
 }

@@ -24,10 +24,7 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
             Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "service-tests-" + Guid.NewGuid().ToString("N")));
             Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
             EngineLoop.Reset();
-            new GameObject("EventSystem", typeof(EventSystem));
-            new GameObject("GameRate", typeof(GameRate));
-            new GameObject("GameGoliath", typeof(GameGoliath));
-            new GameObject("Startup", typeof(Startup));
+            Host.Program.MakeScene();
             EngineLoop.Run(300);
         }
     }

@@ -24,9 +24,7 @@ public class StartTests
     static string StartGame()
     {
         EngineLoop.Reset();
-        new GameObject("EventSystem", typeof(EventSystem));
-        new GameObject("GameRate", typeof(GameRate));
-        new GameObject("Startup", typeof(OblaRex.Startup));
+        Host.Program.MakeScene();
         for (int i = 0; i < 600 && CurrentStage() == null; i++)
         {
             EngineLoop.Step();
