@@ -168,7 +168,7 @@ public class BattleTests : IDisposable
     }
 
     /// <summary>As the lobby's Lua does: the watch info, the battle server, the outside request; once let in, the
-    /// battle scene (as the BattleStage builds it) and the start of the watch. Until the watched snake is shown.</summary>
+    /// Lua BattleStage (the battle scene and the start of the watch). Until the watched snake is shown.</summary>
     GameObject Watch(ulong uin)
     {
         GameData.Instance.WatchGameInfo.InWatchGameStatus = true;
@@ -176,17 +176,14 @@ public class BattleTests : IDisposable
         Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort);
         bool connected = false;
         Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_CONNECTED, e => connected = true);
-        WBattleNetHandler handler = Util.GetBattleHandler(true);
-        handler.RequestEnterWatchGameOutside(uin);
+        Util.GetBattleHandler(true).RequestEnterWatchGameOutside(uin);
         Until(() => connected);
         Assert.True(connected);
-        GameObject root = (GameObject)UnityEngine.Object.Instantiate(Manager.Get<AssetsManager>().Load("Snake/Prefab/InGameRoot"));
-        root.name = "InGameRoot";
-        handler.RequestStartWatchGame(uin);
+        Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "BattleStage");
         ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
         Until(() => snakes.MainSnake != null && DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5);
         Assert.NotNull(snakes.MainSnake);
-        return root;
+        return GameObject.Find("InGameRoot");
     }
 
     [Fact]
@@ -216,7 +213,6 @@ public class BattleTests : IDisposable
         Until(() => !GameData.Instance.WatchGameInfo.InWatchGameStatus);
         Assert.False(GameData.Instance.WatchGameInfo.InWatchGameStatus);
         Assert.True(GameData.Instance.GameStop);
-        UnityEngine.Object.Destroy(root);
     }
 
     [Fact]

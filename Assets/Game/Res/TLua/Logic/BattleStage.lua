@@ -1,6 +1,7 @@
 -- The online battle stage, entered once the battle server has taken the player in (WBattleNetHandler's
--- RequestEnterGameOutside answered: SNAKE_CONNECTED). It builds the battle scene and asks the battle server
--- to start; the battle's frames then drive the snakes, and its end notice ends it.
+-- RequestEnterGameOutside, or RequestEnterWatchGameOutside for a watcher, answered: SNAKE_CONNECTED). It builds
+-- the battle scene and asks the battle server to start the battle (or the watch); the battle's frames then
+-- drive the snakes, and its end notice (or the watched player's leaving) ends it.
 
 BattleStage = {}
 
@@ -10,7 +11,12 @@ function BattleStage.OnEnter()
     BattleStage.go = UnityEngine.Object.Instantiate(Util.GetManager("AssetsManager"):Load("Snake/Prefab/InGameRoot"))
     BattleStage.go.name = "InGameRoot"
     BattleStage.battle = Util.GetComponentInChildren(BattleStage.go, "Battle")
-    Util.GetBattleHandler(true):RequestBattleStart()
+    local watch = GameData.Instance.WatchGameInfo
+    if watch.InWatchGameStatus then
+        Util.GetBattleHandler(true):RequestStartWatchGame(watch.WatchingPlayerUID)
+    else
+        Util.GetBattleHandler(true):RequestBattleStart()
+    end
 end
 
 function BattleStage.OnExit()
