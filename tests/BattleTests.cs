@@ -143,6 +143,25 @@ public class BattleTests : IDisposable
         Assert.False(handler.IsNetConnected());
     }
 
+    [Fact]
+    public void AccelerationSkillBoostsTheSnakeUntilItEnds()
+    {
+        WBattleNetHandler handler = Enter(60);
+        ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
+        Until(() => snakes.MainSnake != null);
+        bool started = false;
+        Manager.Get<EventManager>().AddListen((int)GameEvent.USE_SKILL_OK, e => started = true);
+        handler.RequestSkill((int)skill_type.ACC, 1);
+        Until(() => started && snakes.MainSnake.isAcc);
+        Assert.True(started);
+        Assert.True(snakes.MainSnake.isAcc);
+
+        // the skill button's release ends it without waiting for an answer
+        handler.RequestSkillNoQueue((int)skill_type.ACC, 2);
+        Until(() => !snakes.MainSnake.isAcc);
+        Assert.False(snakes.MainSnake.isAcc);
+    }
+
     /// <summary>Another client in the battle, the player to watch: its start request sent as the handler sends it.</summary>
     TcpClient Player(ulong uin, string name)
     {

@@ -213,6 +213,18 @@ namespace GameServer
             {
                 world.Move(p.Uin, req.stProtocolBody.stSnakeMoveReq.bTarget);
             }
+            else if (msgId == (int)MsgIdDef.CS_Req_BtlSnakeSkill && world != null)
+            {
+                SnakeSkillReq ask = req.stProtocolBody.stSnakeSkillReq;
+                world.Skill(p.Uin, ask.iSkillType, ask.chStatus);
+                if (req.stCSHead.iCbid != 0)
+                {
+                    CSPkg rsp = NewPkg((int)MsgIdDef.CS_Rsp_BtlSnakeSkill, req.stCSHead.iCbid);
+                    rsp.stProtocolBody.stSnakeSkillRsp.iSkillType = ask.iSkillType;
+                    rsp.stProtocolBody.stSnakeSkillRsp.chStatus = ask.chStatus;
+                    Send(p, rsp);
+                }
+            }
             else if (msgId == (int)MsgIdDef.CS_Req_StartObserve && world != null)
             {
                 OnStartObserve(p, req);

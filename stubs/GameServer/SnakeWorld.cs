@@ -1,7 +1,7 @@
 // Stand-in for the game's state-sync battle server's world (outside code): the small world BattleService runs
 // for WBattleNetHandler's battles. Each snake steers toward the last move (SnakeMoveReq.bTarget: 120 steps
-// of 3 degrees) its player sent, eats the food its head reaches, and every 50 ms frame the world is sent as
-// the client reads it: a SnakeMoveFrameNtf (per snake iEverySnakeLength entries: index, angle in bits 0-6
+// of 3 degrees) its player sent, goes twice as fast while its acceleration skill is on, eats the food its head
+// reaches, and every 50 ms frame the world is sent as the client reads it: a SnakeMoveFrameNtf (per snake iEverySnakeLength entries: index, angle in bits 0-6
 // and boost in bit 7 of the second, level) and a SnakeInfoNtf for the same frame (every head; base info,
 // move status and data and body of all when one joins and once a second; food added and removed).
 using System;
@@ -84,6 +84,17 @@ namespace GameServer
             }
         }
 
+        /// <summary>A skill request (SnakeSkillReq, sent without a queue to end it): the acceleration skill starts (status 1)
+        /// or ends (2) the snake's boost, which doubles its speed.</summary>
+        public void Skill(ulong uid, int skillType, sbyte status)
+        {
+            Snake s = Snakes.Find(x => x.Uid == uid);
+            if (s != null && skillType == (int)SnakeSkillType.SST_Accelerate)
+            {
+                s.Acc = status == 1;
+            }
+        }
+
         /// <summary>One frame: the snakes turn (at most 10 degrees) toward their target and go forward; food reached is eaten and replaced.</summary>
         public void Step()
         {
@@ -93,8 +104,9 @@ namespace GameServer
                 float d = (target - s.Dir + 540f) % 360f - 180f;
                 s.Dir = (s.Dir + Math.Clamp(d, -10f, 10f) + 360f) % 360f;
                 float rad = s.Dir * (float)Math.PI / 180f;
-                s.X = Math.Clamp(s.X + (float)Math.Cos(rad) * Speed, 0, MapSize);
-                s.Y = Math.Clamp(s.Y + (float)Math.Sin(rad) * Speed, 0, MapSize);
+                float speed = s.Acc ? Speed * 2 : Speed;
+                s.X = Math.Clamp(s.X + (float)Math.Cos(rad) * speed, 0, MapSize);
+                s.Y = Math.Clamp(s.Y + (float)Math.Sin(rad) * speed, 0, MapSize);
                 for (int i = foods.Count - 1; i >= 0; i--)
                 {
                     Food f = foods[i];
