@@ -47,7 +47,7 @@ public class BattleTests : IDisposable
     }
 
     /// <summary>The stand-in server in its own process (the TDR pools are one per process), on free ports.</summary>
-    void StartServer(int battleSeconds)
+    void StartServer(int battleSeconds, int battleMode = 0)
     {
         TcpListener free = new TcpListener(IPAddress.Loopback, 0);
         free.Start();
@@ -55,7 +55,7 @@ public class BattleTests : IDisposable
         free.Stop();
         battlePort = gamePort + 2;
         string dll = Path.Combine(AppContext.BaseDirectory, "GameServer.dll");
-        ProcessStartInfo info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + gamePort + " " + (gamePort + 1) + " " + battleSeconds);
+        ProcessStartInfo info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + gamePort + " " + (gamePort + 1) + " " + battleSeconds + " " + battleMode);
         info.RedirectStandardOutput = true;
         server = Process.Start(info);
         while (!server.StandardOutput.ReadLine().StartsWith("GameServer:"))
@@ -96,9 +96,9 @@ public class BattleTests : IDisposable
         Assert.True(Manager.Get<Data>().IsLogin);
     }
 
-    WBattleNetHandler Enter(int battleSeconds)
+    WBattleNetHandler Enter(int battleSeconds, int battleMode = 0)
     {
-        StartServer(battleSeconds);
+        StartServer(battleSeconds, battleMode);
         Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort);
         bool connected = false;
         Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_CONNECTED, e => connected = true);
@@ -141,6 +141,34 @@ public class BattleTests : IDisposable
         Assert.False(DataManager.Instance.IsInBattle);
         Assert.True(GameData.Instance.GameStop);
         Assert.False(handler.IsNetConnected());
+    }
+
+    [Fact]
+    public void ZombieModeTurnsTheFirstSnakeZombieEliteAndItsBodyTurnsAHumanItTouches()
+    {
+        GameData.Instance.GameMode = (int)BattleMode.BM_Zombie; // as the lobby's Lua sets it before entering
+        Enter(60, (int)BattleMode.BM_Zombie);
+        ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
+        Until(() => snakes.MainSnake != null && ZombieManager.Instance.HumanNumber == 1);
+        Assert.NotNull(snakes.MainSnake);
+        Assert.Equal(1, ZombieManager.Instance.HumanNumber);
+        // a second player joins, human; both snakes run right until they stop at the border, one upon the other
+        TcpClient other = Player(9001, "other");
+        Until(() => ZombieManager.Instance.BattleHasStart && ZombieManager.Instance.HumanNumber == 0);
+
+        // the prepare countdown came on the join, the one to the battle's end with the zombie: the first snake to
+        // join, the main one, is the elite
+        Assert.True(ZombieManager.Instance.BattlePrepareStart);
+        Assert.True(ZombieManager.Instance.BattleHasStart);
+        Assert.True(ZombieManager.Instance.IsZombieKing);
+        Assert.Equal((int)ZombieModeRole.ZMR_ZombieElite, snakes.MainSnake.baseInfo.iRole);
+        // the human whose head touched the elite's body turned zombie; the count tells both
+        Until(() => snakes.FindPlayer(9001) != null && snakes.FindPlayer(9001).baseInfo.iRole == (int)ZombieModeRole.ZMR_Zombie);
+        Assert.Equal((int)ZombieModeRole.ZMR_Zombie, snakes.FindPlayer(9001).baseInfo.iRole);
+        Assert.Equal(0, ZombieManager.Instance.HumanNumber);
+        Assert.Equal(2, ZombieManager.Instance.ZombieNumber);
+        other.Close();
+        GameData.Instance.GameMode = 0;
     }
 
     /// <summary>Another client in the battle, the player to watch: its start request sent as the handler sends it.</summary>

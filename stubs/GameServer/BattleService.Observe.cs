@@ -64,6 +64,7 @@ namespace GameServer
             body.chGender = -1;
             body.iMapSize = (int)SnakeWorld.MapSize;
             body.iEverySnakeLength = SnakeWorld.EverySnakeLength;
+            body.iGameMode = Mode;
             if (body.stBattleConfig == null)
             {
                 body.stBattleConfig = new BattleStartRsp();
@@ -76,6 +77,7 @@ namespace GameServer
             config.fFramesMsSec = FrameMs / 1000f;
             config.iFramesPerSec = 1000 / FrameMs;
             config.iMapSize = (int)SnakeWorld.MapSize;
+            config.iBattleMode = Mode;
             config.iRemainTimeInSeconds = (int)((lastFrame - frame) * FrameMs / 1000);
             config.iMaxNoPackageTime = 5000;
             config.iMaxMissMatch = 30;

@@ -6,7 +6,7 @@
 // player in join order), and ends the battle with the battle-end notice when its time is up. Made with
 // stateSync set, it is instead the state-sync battle server WBattleNetHandler plays against: a SnakeWorld
 // steered by the moves (8006) it receives, its frames sent each 50 ms, heartbeats answered (119); its
-// observers (BattleService.Observe.cs) get the same frames.
+// observers (BattleService.Observe.cs) get the same frames; its zombie mode is in BattleService.Zombie.cs.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -232,6 +232,7 @@ namespace GameServer
             body.fFramesMsSec = FrameMs / 1000f;
             body.iFramesPerSec = 1000 / FrameMs;
             body.iMapSize = (int)SnakeWorld.MapSize;
+            body.iBattleMode = Mode;
             body.iRemainTimeInSeconds = BattleSeconds;
             body.iMaxNoPackageTime = 5000;
             body.iMaxMissMatch = 30;
@@ -324,6 +325,10 @@ namespace GameServer
         private void TickWorld()
         {
             world.Step();
+            if (world.Zombie)
+            {
+                TickZombie();
+            }
             SnakeInfoNtf info = world.TakeInfo(frame);
             SnakeMoveFrameNtf move = world.MoveFrame(frame);
             foreach (Player p in Receivers())

@@ -3,7 +3,9 @@
 // of 3 degrees) its player sent, eats the food its head reaches, and every 50 ms frame the world is sent as
 // the client reads it: a SnakeMoveFrameNtf (per snake iEverySnakeLength entries: index, angle in bits 0-6
 // and boost in bit 7 of the second, level) and a SnakeInfoNtf for the same frame (every head; base info,
-// move status and data and body of all when one joins and once a second; food added and removed).
+// move status and data and body of all when one joins and once a second; food added and removed). In zombie mode
+// (BattleService.Zombie.cs) every snake joins human, one turns zombie elite, and a human whose head touches a
+// zombie's body turns zombie; the base info carries each snake's role and team.
 using System;
 using System.Collections.Generic;
 using Protocol;
@@ -32,6 +34,14 @@ namespace GameServer
             public float X, Y, Dir;
             public float Energy = 100;
             public bool Joined;
+            /// <summary>Zombie mode: its ZombieModeRole (0 outside zombie mode).</summary>
+            public int Role;
+
+            /// <summary>Zombie mode: its ZombieModeTeam by its role (0 outside zombie mode).</summary>
+            public int Team
+            {
+                get { return Role == 0 ? 0 : Role <= (int)ZombieModeRole.ZMR_HumanElite ? (int)ZombieModeTeam.ZMT_Human : (int)ZombieModeTeam.ZMT_Zombie; }
+            }
         }
 
         private class Food
@@ -46,6 +56,8 @@ namespace GameServer
         private readonly List<Food> added = new List<Food>();
         private readonly Random random = new Random(7);
         private int nextFoodId = 1;
+        /// <summary>Zombie mode: snakes join human.</summary>
+        public bool Zombie;
 
         public SnakeWorld()
         {
@@ -67,7 +79,7 @@ namespace GameServer
             Snake s = Snakes.Find(x => x.Uid == uid);
             if (s == null)
             {
-                s = new Snake { Uid = uid, Index = Snakes.Count + 1, Name = name ?? string.Empty };
+                s = new Snake { Uid = uid, Index = Snakes.Count + 1, Name = name ?? string.Empty, Role = Zombie ? (int)ZombieModeRole.ZMR_Human : 0 };
                 s.X = MapSize / 2 + 100 * Snakes.Count;
                 s.Y = MapSize / 2;
                 Snakes.Add(s);
@@ -161,6 +173,8 @@ namespace GameServer
                 b.szLocation = string.Empty;
                 b.wColorId = 1;
                 b.fDirAngle = s.Dir;
+                b.iRole = s.Role;
+                b.iTeam = s.Team;
                 ntf.stSnakeBaseInfo.astSnakeBaseInfoElem[i] = b;
                 SnakeMoveStatusInfoElem st = new SnakeMoveStatusInfoElem();
                 st.iIndex = s.Index;
@@ -172,16 +186,16 @@ namespace GameServer
                 md.iIndex = s.Index;
                 md.iProfId = 1;
                 ntf.stSnakeMoveStatusInfoElemNtf.astSnakeMoveDataInfoElem[i] = md;
-                // the body: points a width apart behind the head, against its heading
                 SnakeBodyInfoElemNew body = new SnakeBodyInfoElemNew();
                 body.iIndex = s.Index;
                 body.iSnakePointCountUint16 = BodyPoints;
-                float rad = s.Dir * (float)Math.PI / 180f;
                 for (int k = 0; k < BodyPoints; k++)
                 {
+                    float x, y;
+                    BodyPoint(s, k, out x, out y);
                     Uint16Point pt = new Uint16Point();
-                    pt.wPosX = (ushort)Math.Clamp(s.X - (float)Math.Cos(rad) * Width * k, 0, MapSize);
-                    pt.wPosY = (ushort)Math.Clamp(s.Y - (float)Math.Sin(rad) * Width * k, 0, MapSize);
+                    pt.wPosX = (ushort)x;
+                    pt.wPosY = (ushort)y;
                     body.astPositionUint16[k] = pt;
                 }
                 body.stHeadPosition.fPosX = s.X;
@@ -215,6 +229,68 @@ namespace GameServer
             }
             eaten.Clear();
             return ntf;
+        }
+
+        /// <summary>The body: point k of BodyPoints, a width apart behind the head, against its heading.</summary>
+        private static void BodyPoint(Snake s, int k, out float x, out float y)
+        {
+            float rad = s.Dir * (float)Math.PI / 180f;
+            x = Math.Clamp(s.X - (float)Math.Cos(rad) * Width * k, 0, MapSize);
+            y = Math.Clamp(s.Y - (float)Math.Sin(rad) * Width * k, 0, MapSize);
+        }
+
+        /// <summary>Zombie mode: the first snake to have joined that is still human turns zombie elite (null: none).</summary>
+        public Snake ChooseZombie()
+        {
+            Snake s = Snakes.Find(x => x.Team == (int)ZombieModeTeam.ZMT_Human);
+            if (s != null)
+            {
+                s.Role = (int)ZombieModeRole.ZMR_ZombieElite;
+            }
+            return s;
+        }
+
+        /// <summary>Zombie mode: every human whose head is within a width of a point of a zombie's body turns zombie; those turned.</summary>
+        public List<Snake> Infect()
+        {
+            List<Snake> turned = new List<Snake>();
+            foreach (Snake h in Snakes)
+            {
+                if (h.Team != (int)ZombieModeTeam.ZMT_Human)
+                {
+                    continue;
+                }
+                foreach (Snake z in Snakes)
+                {
+                    if (z.Team == (int)ZombieModeTeam.ZMT_Zombie && !turned.Contains(z) && Touches(h, z))
+                    {
+                        h.Role = (int)ZombieModeRole.ZMR_Zombie;
+                        turned.Add(h);
+                        break;
+                    }
+                }
+            }
+            return turned;
+        }
+
+        private static bool Touches(Snake head, Snake body)
+        {
+            for (int k = 0; k < BodyPoints; k++)
+            {
+                float x, y;
+                BodyPoint(body, k, out x, out y);
+                if (Math.Abs(head.X - x) < Width && Math.Abs(head.Y - y) < Width)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>Zombie mode: how many are human and how many zombie.</summary>
+        public int Count(ZombieModeTeam team)
+        {
+            return Snakes.FindAll(s => s.Team == (int)team).Count;
         }
 
         /// <summary>The end notice for one player: every snake ranked by energy, the player's own line.</summary>
