@@ -2,7 +2,7 @@
 // observe a player (CSStartObserveReq 7003: first with bLoadOK 0 to be let in, then with bLoadOK 1 once loaded,
 // or bToNext 1 for the player after the one named) is answered with that player's name and the battle's
 // settings (CSStartObserveRsp 7004) and, once loaded, gets the battle's frames as the players do. The watched
-// player and its observers are told how many watch it (CSObserverCountNtf 8312) whenever that changes; when the
+// player and its observers are told how many watch it (CSObserverCountNtf 8312) with the frame after it changes; when the
 // watched player leaves the battle its observers get the term-observe notice (CSTermObserveNtf 7008, leave).
 using System.Collections.Generic;
 using Protocol;
@@ -13,6 +13,8 @@ namespace GameServer
     {
         /// <summary>Observer → the player it watches.</summary>
         private readonly Dictionary<Player, Player> watching = new Dictionary<Player, Player>();
+        /// <summary>Players whose observer count changed since the last frame.</summary>
+        private readonly HashSet<Player> countDue = new HashSet<Player>();
 
         /// <summary>Everyone the frames go to: the players, then the observers.</summary>
         private List<Player> Receivers()
@@ -20,6 +22,13 @@ namespace GameServer
             List<Player> all = new List<Player>(players);
             all.AddRange(watching.Keys);
             return all;
+        }
+
+        /// <summary>Those a notice goes to, once a client: the players' started connections (a client that enters on two
+        /// connections starts on its first; the second, which carries its moves, only entered) and the observers.</summary>
+        private List<Player> NoticeReceivers()
+        {
+            return Receivers().FindAll(p => p.JoinFrame != 0 || !players.Contains(p));
         }
 
         /// <summary>The uin whose view a connection gets: the watched player's for an observer.</summary>
@@ -64,6 +73,7 @@ namespace GameServer
             body.chGender = -1;
             body.iMapSize = (int)SnakeWorld.MapSize;
             body.iEverySnakeLength = SnakeWorld.EverySnakeLength;
+            body.iGameMode = Mode;
             if (body.stBattleConfig == null)
             {
                 body.stBattleConfig = new BattleStartRsp();
@@ -76,6 +86,7 @@ namespace GameServer
             config.fFramesMsSec = FrameMs / 1000f;
             config.iFramesPerSec = 1000 / FrameMs;
             config.iMapSize = (int)SnakeWorld.MapSize;
+            config.iBattleMode = Mode;
             config.iRemainTimeInSeconds = (int)((lastFrame - frame) * FrameMs / 1000);
             config.iMaxNoPackageTime = 5000;
             config.iMaxMissMatch = 30;
@@ -87,8 +98,32 @@ namespace GameServer
                 watching[p] = target;
                 if (before != null && before != target)
                 {
-                    SendObserverCount(before);
+                    CountDue(before);
                 }
+                CountDue(target);
+            }
+        }
+
+        /// <summary>The player's observer count goes out with the next frame.</summary>
+        private void CountDue(Player target)
+        {
+            lock (countDue)
+            {
+                countDue.Add(target);
+            }
+        }
+
+        /// <summary>The counts due, sent with a frame.</summary>
+        private void SendCountsDue()
+        {
+            List<Player> due;
+            lock (countDue)
+            {
+                due = new List<Player>(countDue);
+                countDue.Clear();
+            }
+            foreach (Player target in due)
+            {
                 SendObserverCount(target);
             }
         }
@@ -119,7 +154,7 @@ namespace GameServer
             if (watching.TryGetValue(p, out target))
             {
                 watching.Remove(p);
-                SendObserverCount(target);
+                CountDue(target);
                 return;
             }
             foreach (Player o in new List<Player>(watching.Keys))
