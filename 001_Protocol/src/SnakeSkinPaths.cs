@@ -1,11 +1,11 @@
 /// <summary>
-/// Resource folders of the snake skin parts, the same roots as SnakeSkinMgr.SkinResRoot, AccResRoot, ClothResRoot, DecorationResRoot and TrailResRoot.
+/// Resource folders of the snake skin parts: SnakeSkinMgr's roots under the names the skin configs use.
 /// </summary>
 public static class SnakeSkinPaths
 {
-    public const string SkinBasePath_SKIN = "SnakeSkin/Skin";
-    public const string SkinBasePath_ACCFX = "SnakeSkin/AccFx";
-    public const string SkinBasePath_CLOTH = "SnakeSkin/Cloth";
-    public const string SkinBasePath_DECO = "SnakeSkin/Decoration";
-    public const string SkinBasePath_TRAIL = "SnakeSkin/Trail";
+    public const string SkinBasePath_SKIN = SnakeSkinMgr.SkinResRoot;
+    public const string SkinBasePath_ACCFX = SnakeSkinMgr.AccResRoot;
+    public const string SkinBasePath_CLOTH = SnakeSkinMgr.ClothResRoot;
+    public const string SkinBasePath_DECO = SnakeSkinMgr.DecorationResRoot;
+    public const string SkinBasePath_TRAIL = SnakeSkinMgr.TrailResRoot;
 }
