@@ -253,12 +253,12 @@ public class hud : MonoBehaviour
         return img;
     }
 
-    private void SetPosImg(PosImg img, Vector2 pos, int size)
+    private void SetPosImg(PosImg img, Vector2 pos, float size)
     {
         img.pos = pos;
         RectTransform rt = img.ImgObj.GetComponent<RectTransform>();
         rt.anchoredPosition = ToRadar(pos);
-        rt.sizeDelta = new Vector2(size, size) * radarSpriteSizeScale;
+        rt.sizeDelta = new Vector2(size, size);
         if (!img.ImgObj.activeSelf)
             img.ImgObj.SetActive(true);
     }
@@ -294,7 +294,7 @@ public class hud : MonoBehaviour
             string spriteName = revenger ? RevengeStr : i == 0 ? CrownStr : i == 1 ? CrownSilverStr : i == 2 ? CrownBronzeStr : WhiteStr;
             if (img.mImage != null)
                 img.mImage.sprite = GetSprite(spriteName);
-            SetPosImg(img, info.pos, revenger ? revengeImgSize : SizeForEnergy(info.energy));
+            SetPosImg(img, info.pos, (revenger ? revengeImgSize : SizeForEnergy(info.energy)) * radarSpriteSizeScale);
         }
     }
 
@@ -317,7 +317,7 @@ public class hud : MonoBehaviour
                     img.mImage.sprite = GetSprite(lead ? WhiteStarStr : WhiteStr);
                     img.mImage.color = GetColorByTeamId(team.Key);
                 }
-                SetPosImg(img, info.pos, lead ? teamPlayerImgSize * 2 : teamPlayerImgSize);
+                SetPosImg(img, info.pos, (lead ? teamPlayerImgSize * 2 : teamPlayerImgSize) * radarSpriteSizeScale);
             }
         }
     }
@@ -347,12 +347,7 @@ public class hud : MonoBehaviour
         if (img == null)
             return;
         img.level = index;
-        img.pos = pos;
-        RectTransform rt = img.ImgObj.GetComponent<RectTransform>();
-        rt.anchoredPosition = ToRadar(pos);
-        rt.sizeDelta = new Vector2(imgSize, imgSize);
-        if (!img.ImgObj.activeSelf)
-            img.ImgObj.SetActive(true);
+        SetPosImg(img, pos, imgSize);
     }
 
     /// <summary>
