@@ -329,12 +329,12 @@ public class hud : MonoBehaviour
             Protocol.MiniMapElem elem = info.astMiniMapArray[i];
             if (elem.ullUin == GameData.Instance.MainPlayerUin)
                 continue;
-            int size = elem.iRole == 4 ? 36 : 8;
-            UpdatePosImgDictZombieMode(elem.ullUin, new Vector2(elem.stPosition.fPosX, elem.stPosition.fPosY), i, size);
-            PosImg img;
+            PosImg img = GetPosImg(mPosImgDict, elem.ullUin, WhiteStr);
             // no dot when the hud has no pool to take one from (Init not run, or no preload image)
-            if (!mPosImgDict.TryGetValue(elem.ullUin, out img))
+            if (img == null)
                 continue;
+            img.level = i;
+            SetPosImg(img, new Vector2(elem.stPosition.fPosX, elem.stPosition.fPosY), elem.iRole == 4 ? 36 : 8);
             img.teamId = elem.iTeam;
             if (img.mImage != null)
                 img.mImage.sprite = GetSprite(elem.iRole == 4 ? ZombieEliteStr : elem.iTeam == 1 ? ZBlueStr : elem.iTeam == 2 ? ZRedStr : WhiteStr);
