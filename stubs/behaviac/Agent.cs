@@ -98,6 +98,8 @@ namespace behaviac
     internal class TreeRunner
     {
         private readonly Dictionary<XmlElement, int> running = new Dictionary<XmlElement, int>();
+        // each Action node's method and arguments, found once for this runner's agent (the tree ticks every frame)
+        private readonly Dictionary<XmlElement, KeyValuePair<MethodInfo, object[]>> calls = new Dictionary<XmlElement, KeyValuePair<MethodInfo, object[]>>();
 
         public void Reset() { running.Clear(); }
 
@@ -144,7 +146,9 @@ namespace behaviac
             if (cls == "Action")
             {
                 EBTStatus result = EBTStatus.BT_SUCCESS;
-                object ret = Call(agent, Property(node, "Method"));
+                KeyValuePair<MethodInfo, object[]> call;
+                if (!calls.TryGetValue(node, out call)) calls[node] = call = Bind(agent.GetType(), Property(node, "Method"));
+                object ret = call.Key.Invoke(agent, call.Value);
                 if (ret is EBTStatus) result = (EBTStatus)ret;
                 string option = Property(node, "ResultOption");
                 if (!string.IsNullOrEmpty(option) && option != "BT_INVALID")
@@ -162,13 +166,13 @@ namespace behaviac
             return null;
         }
 
-        /// <summary>Calls "Self.Type::Name(arg, ...)" on the agent, converting each literal to the parameter's type.</summary>
-        private static object Call(Agent agent, string call)
+        /// <summary>The agent type's method "Self.Type::Name(arg, ...)" names, with each literal converted to the parameter's type.</summary>
+        private static KeyValuePair<MethodInfo, object[]> Bind(Type agentType, string call)
         {
             int sep = call.IndexOf("::"), open = call.IndexOf('(', sep), close = call.LastIndexOf(')');
             string name = call.Substring(sep + 2, open - sep - 2);
             List<string> args = SplitArgs(call.Substring(open + 1, close - open - 1));
-            foreach (MethodInfo m in agent.GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
+            foreach (MethodInfo m in agentType.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
             {
                 ParameterInfo[] ps = m.GetParameters();
                 if (m.Name != name || ps.Length != args.Count) continue;
@@ -181,9 +185,9 @@ namespace behaviac
                     else if (t.IsEnum) values[i] = Enum.Parse(t, a.Substring(a.LastIndexOf(':') + 1));
                     else values[i] = Convert.ChangeType(a, t, CultureInfo.InvariantCulture);
                 }
-                return m.Invoke(agent, values);
+                return new KeyValuePair<MethodInfo, object[]>(m, values);
             }
-            throw new MissingMethodException(agent.GetType().Name, name);
+            throw new MissingMethodException(agentType.Name, name);
         }
 
         private static List<string> SplitArgs(string text)
