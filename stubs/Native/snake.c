@@ -254,7 +254,7 @@ int Terminal_DerializeFromFile(const char *file)
     if (!fp) return 0;
     sPlayerCnt = 0; sNextFrame = 1; sDoneFrame = 0;
     while (fgets(line, sizeof line, fp)) {
-        u64 u; int id, team, leave; unsigned long long f;
+        u64 u; int id, team, leave, got; unsigned long long f;
         if (sscanf(line, "max %d", &id) == 1) sMaxPlayer = id;
         else if (sscanf(line, "player %llu %d %d %127s %127s", &u, &id, &team, a, b) == 5 && sPlayerCnt < MAXP) {
             Player *p = &sPlayers[sPlayerCnt++];
@@ -262,9 +262,9 @@ int Terminal_DerializeFromFile(const char *file)
             snprintf(p->name, sizeof p->name, "%s", strcmp(a, "-") ? a : "");
             snprintf(p->location, sizeof p->location, "%s", strcmp(b, "-") ? b : "");
         }
-        else if (sscanf(line, "frame %llu %d %514s", &f, &leave, hex) >= 2) {
+        else if ((got = sscanf(line, "frame %llu %d %514s", &f, &leave, hex)) >= 2) {
             unsigned char data[MAXP * PER_SNAKE]; int n = 0;
-            if (sscanf(line, "frame %llu %d %514s", &f, &leave, hex) < 3) hex[0] = 0;
+            if (got < 3) hex[0] = 0;
             for (; hex[n * 2] && hex[n * 2 + 1] && n < MAXP * PER_SNAKE; n++) { unsigned int v; sscanf(hex + n * 2, "%2x", &v); data[n] = (unsigned char)v; }
             Terminal_PushBinaryCmd(f, leave, data, n, 0, 0);
         }
