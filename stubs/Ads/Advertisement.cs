@@ -52,7 +52,6 @@ namespace UnityEngine.Advertisements
 
     public static class Advertisement
     {
-        private static readonly Dictionary<string, MetaData> metaData = new Dictionary<string, MetaData>();
         private static readonly List<IUnityAdsListener> listeners = new List<IUnityAdsListener>();
 
         public static void AddListener(IUnityAdsListener listener)
@@ -77,8 +76,6 @@ namespace UnityEngine.Advertisements
 
         public static void SetMetaData(MetaData data)
         {
-            if (data != null)
-                metaData[data.category] = data;
         }
 
         public static bool IsReady(string placementId)

@@ -19,8 +19,6 @@ namespace com.tencent.pandora
         }
 
         private Action<Dictionary<string, string>> gameCallback;
-        private Dictionary<string, string> userData = new Dictionary<string, string>();
-        private Dictionary<string, GameObject> panelParents = new Dictionary<string, GameObject>();
 
         public void SetGameCallback(Action<Dictionary<string, string>> callback)
         {
@@ -29,12 +27,10 @@ namespace com.tencent.pandora
 
         public void SetUserData(Dictionary<string, string> data)
         {
-            userData = new Dictionary<string, string>(data);
         }
 
         public void SetPanelParent(string module, GameObject parent)
         {
-            panelParents[module] = parent;
         }
 
         public void Do(Dictionary<string, string> command)
@@ -57,8 +53,6 @@ namespace com.tencent.pandora
 
         public void Logout()
         {
-            userData.Clear();
-            panelParents.Clear();
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the cloud object-storage upload plugin (QCloudManager): keeps the settings; no upload
+// Stand-in for the cloud object-storage upload plugin (QCloudManager): no upload
 // happens (nor any delete), so the success callback is never called.
 using System;
 
@@ -11,19 +11,13 @@ public class QCloudManager
     }
 
     public Action<string> uploadSuccessCallback;
-    private string appId;
-    private string bucket;
-    private string sign;
 
     public void SetAppId(string appId, string bucket)
     {
-        this.appId = appId;
-        this.bucket = bucket;
     }
 
     public void SetSign(string sign)
     {
-        this.sign = sign;
     }
 
     public void UploadFile(string localPath, string remoteName, string dir)

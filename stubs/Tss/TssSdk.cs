@@ -1,4 +1,4 @@
-// Stand-in for the TSS anti-cheat SDK (TssSdk): no native library here; the calls record what the
+// Stand-in for the TSS anti-cheat SDK (TssSdk): no native library here; the calls keep nothing the
 // game hands over and produce no anti-cheat data. Encrypt and decrypt copy the bytes unchanged.
 using System;
 
@@ -36,10 +36,6 @@ public class TssSdk
         public IntPtr anti_data;
     }
 
-    private static uint gameId;
-    private static EGAMESTATUS gameStatus = EGAMESTATUS.GAME_STATUS_FRONTEND;
-    private static string openId;
-
     public static bool Is64bit()
     {
         return IntPtr.Size == 8;
@@ -52,22 +48,18 @@ public class TssSdk
 
     public static void TssSdkInit(uint id)
     {
-        gameId = id;
     }
 
     public static void TssSdkSetGameStatus(EGAMESTATUS status)
     {
-        gameStatus = status;
     }
 
     public static void TssSdkSetUserInfo(EENTRYID entryId, string uin, string appId)
     {
-        openId = uin;
     }
 
     public static void TssSdkSetUserInfoEx(EENTRYID entryId, string uin, string appId, uint worldId, string roleId)
     {
-        openId = uin;
     }
 
     public static void TssSdkRcvAntiData(byte[] data, ushort length)

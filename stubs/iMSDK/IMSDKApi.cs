@@ -169,7 +169,6 @@ namespace Tencent.iMSDK
     public class IMPushApi
     {
         private readonly List<IMLocalMessage> localNotifications = new List<IMLocalMessage>();
-        private IMSDKCallback<IMPushResult> actionListener;
 
         /// <summary>The local notifications added and not yet cleared.</summary>
         public List<IMLocalMessage> LocalNotifications
@@ -207,7 +206,6 @@ namespace Tencent.iMSDK
 
         public void SetNotificationActionListener(IMSDKCallback<IMPushResult> listener)
         {
-            actionListener = listener;
         }
 
         public void AddLocalNotification(IMLocalMessage message, Dictionary<string, string> extras, IMSDKCallback<IMSDKResult> callback)
