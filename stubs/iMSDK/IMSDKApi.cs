@@ -105,7 +105,7 @@ namespace Tencent.iMSDK
         {
             IMLoginResult r = IMSDKApi.Answer<IMLoginResult>(IMRetCode.Success, "success");
             r.Channel = channel;
-            r.OpenId = "guest_" + channel.ToLowerInvariant() + "_" + SystemInfo.deviceUniqueIdentifier.GetHashCode().ToString("x8");
+            r.OpenId = "guest_" + channel.ToLowerInvariant() + "_" + SystemInfo.deviceUniqueIdentifier;
             r.Guid = r.OpenId;
             r.ChannelUserId = r.OpenId;
             r.InnerToken = Guid.NewGuid().ToString("N");
