@@ -7,10 +7,7 @@ BattleStage = {}
 
 function BattleStage.OnEnter()
     print("BattleStage entered")
-    -- the battle scene: its root (InGameRoot, which the games find by name) holds the battle canvas and the Battle
-    BattleStage.go = UnityEngine.Object.Instantiate(Util.GetManager("AssetsManager"):Load("Snake/Prefab/InGameRoot"))
-    BattleStage.go.name = "InGameRoot"
-    BattleStage.battle = Util.GetComponentInChildren(BattleStage.go, "Battle")
+    BattleStage.go, BattleStage.battle = BattleScene.Open()
     local watch = GameData.Instance.WatchGameInfo
     if watch.InWatchGameStatus then
         Util.GetBattleHandler(true):RequestStartWatchGame(watch.WatchingPlayerUID)

@@ -1,6 +1,7 @@
 -- Logic/LuaMain: the game's main script, run once by AppLauncher when the Lua environment starts.
 -- It loads the stages Zalvolio.LuaStage enters by name, and the tables the C# side calls on the way.
 
+require "Logic.BattleScene"
 require "Logic.PreBattleStage"
 require "Logic.StartupStage"
 require "Logic.LobbyStage"

@@ -9,10 +9,7 @@ function PreBattleStage.OnEnter(fromLobby)
     print("PreBattleStage entered")
     PreBattleStage.fromLobby = fromLobby
     GameData.Instance.GameMode = BM_PVE
-    -- the battle scene: its root (InGameRoot, which the games find by name) holds the battle canvas and the Battle
-    PreBattleStage.go = UnityEngine.Object.Instantiate(Util.GetManager("AssetsManager"):Load("Snake/Prefab/InGameRoot"))
-    PreBattleStage.go.name = "InGameRoot"
-    PreBattleStage.battle = Util.GetComponentInChildren(PreBattleStage.go, "Battle")
+    PreBattleStage.go, PreBattleStage.battle = BattleScene.Open()
     PreBattleStage.battle:InitPreBattle()
 end
 
