@@ -1,13 +1,22 @@
 -- Logic/LuaMain: the game's main script, run once by AppLauncher when the Lua environment starts.
 -- It loads the stages Zalvolio.LuaStage enters by name, and the tables the C# side calls on the way.
 
-require "Logic.BattleScene"
 require "Logic.PreBattleStage"
 require "Logic.StartupStage"
 require "Logic.LobbyStage"
 require "Logic.BattleStage"
 require "Logic.BattleData"
 require "Logic.TreasureDataCenter"
+
+-- The battle scene the battle stages build: its root (InGameRoot, which the games find by name) holds the battle
+-- canvas and the Battle. Open builds it and returns its root and its Battle.
+BattleScene = {}
+
+function BattleScene.Open()
+    local go = UnityEngine.Object.Instantiate(Util.GetManager("AssetsManager"):Load("Snake/Prefab/InGameRoot"))
+    go.name = "InGameRoot"
+    return go, Util.GetComponentInChildren(go, "Battle")
+end
 
 -- GameNetHandler hands over the client's address when the account info arrives after login.
 LuaHelper = {}
