@@ -12,22 +12,14 @@ namespace Zalvolio
         object[] CallLua(string func, params object[] args)
         {
             LuaManager lua = Manager.Get<LuaManager>();
-            uLuaInterface.LuaFunction f = lua == null ? null : lua.GetLuaFunction(name + "." + func);
-            if (f == null)
+            if (lua == null || lua.lua == null)
             {
                 return null;
             }
             object[] all = new object[args.Length + 1];
             all[0] = this;
             args.CopyTo(all, 1);
-            try
-            {
-                return f.Call(all);
-            }
-            finally
-            {
-                f.Dispose();
-            }
+            return lua.lua.CallLuaFunction(name + "." + func, all);
         }
 
         protected override void OnCreate(object[] args)
