@@ -6,8 +6,9 @@ namespace Zalvolio
 {
     /// <summary>
     /// The sound manager of the game: sound events by name on game objects, sound banks, one
-    /// background music, volumes and the listener. Headless nothing is heard; it keeps what plays
-    /// and where the listener is.
+    /// background music, volumes and the listener. Headless nothing is heard: it keeps the loaded
+    /// banks and the main player's position; playing, stopping, volumes, object positions and the
+    /// listener are the base's no-ops.
     /// </summary>
     public class AudioManager_WwiseImpl : AudioManager
     {
@@ -23,14 +24,6 @@ namespace Zalvolio
         public bool loadAllBankOver;
 
         private readonly HashSet<string> _banks = new HashSet<string>();
-        private readonly HashSet<string> _ignored = new HashSet<string>();
-        private readonly Dictionary<string, GameObject> _playing = new Dictionary<string, GameObject>();
-        private readonly Dictionary<int, Vector3> _objectPositions = new Dictionary<int, Vector3>();
-        private readonly Dictionary<SoundType, float> _volumes = new Dictionary<SoundType, float>();
-        private string _bgm;
-        private GameObject _listenerTarget;
-        private Vector3 _listenerPos;
-        private Vector3 _playerListenerPos;
 
         public override bool LoadEnveroment()
         {
@@ -71,81 +64,37 @@ namespace Zalvolio
                 loadBankCount--;
         }
 
+        /// <summary>
+        /// No sound event is muted by name.
+        /// </summary>
         public bool IgnoreSound(string evt)
         {
-            return _ignored.Contains(evt);
-        }
-
-        public override void PlayEvent(string evt, GameObject obj = null)
-        {
-            PlaySound(evt, obj);
-        }
-
-        public override void PlaySound(string evt, GameObject obj = null, int maxDisX = -1, int maxDisY = -1)
-        {
-            if (string.IsNullOrEmpty(evt) || IgnoreSound(evt))
-                return;
-            _playing[evt] = obj != null ? obj : wwiseGlobal;
-        }
-
-        public override void StopSound(string evt)
-        {
-            _playing.Remove(evt);
-        }
-
-        public override void PlayBGM(string evt)
-        {
-            _bgm = evt;
-        }
-
-        public override void StopBGM()
-        {
-            _bgm = null;
-        }
-
-        public override void SetVolume(SoundType soundType, float volume)
-        {
-            _volumes[soundType] = Mathf.Clamp01(volume);
+            return false;
         }
 
         public void RegisterGameObject(GameObject obj)
         {
-            if (obj == null)
-                return;
-            m_soundGameObjMgr.Register(obj);
-            _objectPositions[obj.GetInstanceID()] = obj.transform.position;
         }
 
         public void SetObjectPosition(int gameobjectID, Vector2 position)
         {
-            _objectPositions[gameobjectID] = new Vector3(position.x, position.y, 0f);
-        }
-
-        public override void SetObjectPosition(int gameobjectID, Vector3 position, Vector3 orientation)
-        {
-            _objectPositions[gameobjectID] = position;
         }
 
         public void SetPlayerListenerPos(Vector3 pos)
         {
-            _playerListenerPos = pos;
             mainPlayerPos = new Vector2(pos.x, pos.y);
         }
 
         public void SetGlobalListenerPos(Vector3 pos)
         {
-            _listenerPos = pos;
         }
 
         public void SetGlobalListenerTarget(GameObject target)
         {
-            _listenerTarget = target;
         }
 
         public void ResetGlobalListener()
         {
-            _listenerTarget = null;
-            _listenerPos = Vector3.zero;
         }
     }
 }

@@ -1,19 +1,10 @@
-using System.Collections.Generic;
-using UnityEngine;
-
 namespace Zalvolio
 {
     /// <summary>
-    /// The game objects registered with the sound engine, by instance id.
+    /// The sound manager's register of game objects (AudioManager_WwiseImpl.m_soundGameObjMgr, a
+    /// field its wrap names); headless no object is registered with the sound engine.
     /// </summary>
     public class SoundGameObjManager
     {
-        private readonly Dictionary<int, GameObject> _objects = new Dictionary<int, GameObject>();
-
-        public void Register(GameObject obj)
-        {
-            if (obj != null)
-                _objects[obj.GetInstanceID()] = obj;
-        }
     }
 }
