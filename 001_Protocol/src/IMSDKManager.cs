@@ -238,7 +238,7 @@ public class IMSDKManager : IManager
         IMLocalMessage message = new IMLocalMessage();
         message.Title = title;
         message.Content = content;
-        message.FireTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + delayMinutes * 60000L;
+        message.FireTime = Util.GetTime() + delayMinutes * 60000L;
         message.RepeatTpye = repeat ? 1 : 0;
         IMSDKApi.Push.AddLocalNotification(message, new Dictionary<string, string>(), result =>
         {

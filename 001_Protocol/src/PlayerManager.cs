@@ -1,4 +1,3 @@
-using System;
 using Zalvolio;
 
 /// <summary>
@@ -33,7 +32,7 @@ public class PlayerManager
     /// </summary>
     public static long LocalTime
     {
-        get { return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
+        get { return Util.GetTime(); }
     }
 
     /// <summary>
