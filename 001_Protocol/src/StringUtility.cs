@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Security.Cryptography;
 using System.Text;
 using UnityEngine.UI;
 
@@ -149,11 +148,7 @@ public class StringUtility
 
     public static string GetMD5(string str)
     {
-        using (MD5 md5 = MD5.Create())
-        {
-            byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(str ?? string.Empty));
-            return ByteArrayToHexString(hash, hash.Length);
-        }
+        return Tucao.GetMd5(str ?? string.Empty);
     }
 
     public static string ByteArrayToHexString(byte[] bytes, int len)

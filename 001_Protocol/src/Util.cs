@@ -1040,14 +1040,7 @@ public static class Util
 
     public static string HashToMD5Hex(string sourceStr)
     {
-        using (MD5 md5 = MD5.Create())
-        {
-            byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(sourceStr));
-            StringBuilder sb = new StringBuilder();
-            foreach (byte b in hash)
-                sb.Append(b.ToString("x2"));
-            return sb.ToString();
-        }
+        return Tucao.GetMd5(sourceStr);
     }
 
     public static string md5(string source)
