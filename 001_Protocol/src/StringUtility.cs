@@ -430,7 +430,7 @@ public class StringUtility
     /// </summary>
     public static LuaStringBuffer UlongToString(ulong value)
     {
-        return new LuaStringBuffer(BitConverter.GetBytes(value));
+        return Util.Int64ToFixed64String(value);
     }
 
     /// <summary>
