@@ -264,7 +264,7 @@ public class StringUtility
         return true;
     }
 
-    private static DateTime LocalTime(double seconds)
+    internal static DateTime LocalTime(double seconds)
     {
         return DateTimeOffset.FromUnixTimeMilliseconds((long)(seconds * 1000)).LocalDateTime;
     }

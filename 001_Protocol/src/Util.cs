@@ -1002,7 +1002,7 @@ public static class Util
     /// </summary>
     public static bool CheckSameDay(long time1, long time2)
     {
-        return ToLocalTime(time1).Date == ToLocalTime(time2).Date;
+        return StringUtility.LocalTime(time1).Date == StringUtility.LocalTime(time2).Date;
     }
 
     public static string Encode(string message)
@@ -1799,11 +1799,6 @@ public static class Util
 
     private const string PrefKey_SavedDay = "Util_SavedDay";
 
-    private static DateTime ToLocalTime(long seconds)
-    {
-        return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(seconds).ToLocalTime();
-    }
-
     /// <summary>
     /// The server's clock in seconds since 1970 when known, else the device's.
     /// </summary>
@@ -1831,7 +1826,7 @@ public static class Util
 
     public static string GetFormatDate(float seconds, string format)
     {
-        return ToLocalTime((long)seconds).ToString(format);
+        return StringUtility.LocalTime((long)seconds).ToString(format);
     }
 
     /// <summary>
@@ -1839,12 +1834,12 @@ public static class Util
     /// </summary>
     public static string GetSpecialDate(float seconds)
     {
-        return ToLocalTime((long)seconds).ToString("MM/dd HH:mm");
+        return StringUtility.LocalTime((long)seconds).ToString("MM/dd HH:mm");
     }
 
     public static string GetDateStrYMD(long seconds)
     {
-        return ToLocalTime(seconds).ToString("yyyy-MM-dd");
+        return StringUtility.GetFormatDateYMD(seconds);
     }
 
     /// <summary>
@@ -1882,12 +1877,12 @@ public static class Util
 
     public static string GetDateStrMD(long seconds)
     {
-        return ToLocalTime(seconds).ToString("MM-dd");
+        return StringUtility.GetFormatDateMD(seconds);
     }
 
     public static string GetDateStrYMDByPoint(long seconds)
     {
-        return ToLocalTime(seconds).ToString("yyyy.MM.dd");
+        return StringUtility.LocalTime(seconds).ToString("yyyy.MM.dd");
     }
 
     /// <summary>
