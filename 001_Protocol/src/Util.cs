@@ -793,7 +793,7 @@ public static class Util
     {
         if (image == null)
             return;
-        Sprite sprite = Manager.Get<AssetsManager>().Load(path, typeof(Sprite)) as Sprite;
+        Sprite sprite = GetSprite(path);
         if (sprite != null)
             image.sprite = sprite;
     }
@@ -802,7 +802,7 @@ public static class Util
     {
         if (renderer == null)
             return;
-        Sprite sprite = Manager.Get<AssetsManager>().Load(path, typeof(Sprite)) as Sprite;
+        Sprite sprite = GetSprite(path);
         if (sprite != null)
             renderer.sprite = sprite;
     }
