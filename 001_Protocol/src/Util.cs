@@ -340,21 +340,18 @@ public static class Util
 
     public static void Waiting(bool show)
     {
-        UIManager ui = Manager.Get<UIManager>();
-        if (ui == null)
-            return;
-        if (show)
-        {
-            if (ui.GetWindow("WaitingWnd") == null)
-                ui.CreateWindow("WaitingWnd", true);
-        }
-        else
-        {
-            ui.DestroyWindow("WaitingWnd", false);
-        }
+        ShowOrHideWaitingWnd(show);
     }
 
     public static void WaitingAndTips(bool show, string tips)
+    {
+        ShowOrHideWaitingWnd(show, tips);
+    }
+
+    /// <summary>
+    /// Opens the waiting window with args when it is not open yet, or closes it.
+    /// </summary>
+    private static void ShowOrHideWaitingWnd(bool show, params object[] args)
     {
         UIManager ui = Manager.Get<UIManager>();
         if (ui == null)
@@ -362,7 +359,7 @@ public static class Util
         if (show)
         {
             if (ui.GetWindow("WaitingWnd") == null)
-                ui.CreateWindow("WaitingWnd", true, tips);
+                ui.CreateWindow("WaitingWnd", true, args);
         }
         else
         {
@@ -377,9 +374,7 @@ public static class Util
 
     public static void DestroyWaitingWndIfExists()
     {
-        UIManager ui = Manager.Get<UIManager>();
-        if (ui != null && ui.GetWindow("WaitingWnd") != null)
-            ui.DestroyWindow("WaitingWnd", false);
+        Waiting(false);
     }
 
     public static void Block(bool block)
