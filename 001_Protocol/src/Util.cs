@@ -443,7 +443,7 @@ public static class Util
 
     public static bool IsForceTutorialFinished()
     {
-        return PlayerPrefs.HasKey("PreBattleFinish");
+        return PlayerPrefs.HasKey(SpConfig.PrefKey);
     }
 
     private static object FirstOrDefault(object[] rets)
