@@ -2801,8 +2801,7 @@ public static class Util
     {
         if (anim == null || anim.clip == null)
             return;
-        ShowAnimFrame(anim, anim.clip.name, false);
-        anim.Stop();
+        anim.Display1stFrame();
     }
 
     public static void GroupSetActive(GameObject group, bool active)
