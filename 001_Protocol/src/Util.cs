@@ -1080,7 +1080,7 @@ public static class Util
     public static string GetTLuaPath()
     {
         if (Application.isEditor)
-            return Application.dataPath.Replace("/Assets", string.Empty) + AppParams.LuaBasePath;
+            return LuaManager.LuaPath;
         return Application.persistentDataPath + AppParams.LuaBasePath;
     }
 
