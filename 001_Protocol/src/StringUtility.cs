@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Security.Cryptography;
 using System.Text;
 using UnityEngine.UI;
 
@@ -149,11 +148,7 @@ public class StringUtility
 
     public static string GetMD5(string str)
     {
-        using (MD5 md5 = MD5.Create())
-        {
-            byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(str ?? string.Empty));
-            return ByteArrayToHexString(hash, hash.Length);
-        }
+        return Tucao.GetMd5(str ?? string.Empty);
     }
 
     public static string ByteArrayToHexString(byte[] bytes, int len)
@@ -269,7 +264,7 @@ public class StringUtility
         return true;
     }
 
-    private static DateTime LocalTime(double seconds)
+    internal static DateTime LocalTime(double seconds)
     {
         return DateTimeOffset.FromUnixTimeMilliseconds((long)(seconds * 1000)).LocalDateTime;
     }
@@ -435,7 +430,7 @@ public class StringUtility
     /// </summary>
     public static LuaStringBuffer UlongToString(ulong value)
     {
-        return new LuaStringBuffer(BitConverter.GetBytes(value));
+        return Util.Int64ToFixed64String(value);
     }
 
     /// <summary>

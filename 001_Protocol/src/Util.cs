@@ -340,21 +340,18 @@ public static class Util
 
     public static void Waiting(bool show)
     {
-        UIManager ui = Manager.Get<UIManager>();
-        if (ui == null)
-            return;
-        if (show)
-        {
-            if (ui.GetWindow("WaitingWnd") == null)
-                ui.CreateWindow("WaitingWnd", true);
-        }
-        else
-        {
-            ui.DestroyWindow("WaitingWnd", false);
-        }
+        ShowOrHideWaitingWnd(show);
     }
 
     public static void WaitingAndTips(bool show, string tips)
+    {
+        ShowOrHideWaitingWnd(show, tips);
+    }
+
+    /// <summary>
+    /// Opens the waiting window with args when it is not open yet, or closes it.
+    /// </summary>
+    private static void ShowOrHideWaitingWnd(bool show, params object[] args)
     {
         UIManager ui = Manager.Get<UIManager>();
         if (ui == null)
@@ -362,7 +359,7 @@ public static class Util
         if (show)
         {
             if (ui.GetWindow("WaitingWnd") == null)
-                ui.CreateWindow("WaitingWnd", true, tips);
+                ui.CreateWindow("WaitingWnd", true, args);
         }
         else
         {
@@ -377,9 +374,7 @@ public static class Util
 
     public static void DestroyWaitingWndIfExists()
     {
-        UIManager ui = Manager.Get<UIManager>();
-        if (ui != null && ui.GetWindow("WaitingWnd") != null)
-            ui.DestroyWindow("WaitingWnd", false);
+        Waiting(false);
     }
 
     public static void Block(bool block)
@@ -448,7 +443,7 @@ public static class Util
 
     public static bool IsForceTutorialFinished()
     {
-        return PlayerPrefs.HasKey("PreBattleFinish");
+        return PlayerPrefs.HasKey(SpConfig.PrefKey);
     }
 
     private static object FirstOrDefault(object[] rets)
@@ -793,7 +788,7 @@ public static class Util
     {
         if (image == null)
             return;
-        Sprite sprite = Manager.Get<AssetsManager>().Load(path, typeof(Sprite)) as Sprite;
+        Sprite sprite = GetSprite(path);
         if (sprite != null)
             image.sprite = sprite;
     }
@@ -802,7 +797,7 @@ public static class Util
     {
         if (renderer == null)
             return;
-        Sprite sprite = Manager.Get<AssetsManager>().Load(path, typeof(Sprite)) as Sprite;
+        Sprite sprite = GetSprite(path);
         if (sprite != null)
             renderer.sprite = sprite;
     }
@@ -1002,7 +997,7 @@ public static class Util
     /// </summary>
     public static bool CheckSameDay(long time1, long time2)
     {
-        return ToLocalTime(time1).Date == ToLocalTime(time2).Date;
+        return StringUtility.LocalTime(time1).Date == StringUtility.LocalTime(time2).Date;
     }
 
     public static string Encode(string message)
@@ -1040,14 +1035,7 @@ public static class Util
 
     public static string HashToMD5Hex(string sourceStr)
     {
-        using (MD5 md5 = MD5.Create())
-        {
-            byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(sourceStr));
-            StringBuilder sb = new StringBuilder();
-            foreach (byte b in hash)
-                sb.Append(b.ToString("x2"));
-            return sb.ToString();
-        }
+        return Tucao.GetMd5(sourceStr);
     }
 
     public static string md5(string source)
@@ -1092,7 +1080,7 @@ public static class Util
     public static string GetTLuaPath()
     {
         if (Application.isEditor)
-            return Application.dataPath.Replace("/Assets", string.Empty) + AppParams.LuaBasePath;
+            return LuaManager.LuaPath;
         return Application.persistentDataPath + AppParams.LuaBasePath;
     }
 
@@ -1806,11 +1794,6 @@ public static class Util
 
     private const string PrefKey_SavedDay = "Util_SavedDay";
 
-    private static DateTime ToLocalTime(long seconds)
-    {
-        return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(seconds).ToLocalTime();
-    }
-
     /// <summary>
     /// The server's clock in seconds since 1970 when known, else the device's.
     /// </summary>
@@ -1838,7 +1821,7 @@ public static class Util
 
     public static string GetFormatDate(float seconds, string format)
     {
-        return ToLocalTime((long)seconds).ToString(format);
+        return StringUtility.LocalTime((long)seconds).ToString(format);
     }
 
     /// <summary>
@@ -1846,12 +1829,12 @@ public static class Util
     /// </summary>
     public static string GetSpecialDate(float seconds)
     {
-        return ToLocalTime((long)seconds).ToString("MM/dd HH:mm");
+        return StringUtility.LocalTime((long)seconds).ToString("MM/dd HH:mm");
     }
 
     public static string GetDateStrYMD(long seconds)
     {
-        return ToLocalTime(seconds).ToString("yyyy-MM-dd");
+        return StringUtility.GetFormatDateYMD(seconds);
     }
 
     /// <summary>
@@ -1889,12 +1872,12 @@ public static class Util
 
     public static string GetDateStrMD(long seconds)
     {
-        return ToLocalTime(seconds).ToString("MM-dd");
+        return StringUtility.GetFormatDateMD(seconds);
     }
 
     public static string GetDateStrYMDByPoint(long seconds)
     {
-        return ToLocalTime(seconds).ToString("yyyy.MM.dd");
+        return StringUtility.LocalTime(seconds).ToString("yyyy.MM.dd");
     }
 
     /// <summary>
@@ -2818,8 +2801,7 @@ public static class Util
     {
         if (anim == null || anim.clip == null)
             return;
-        ShowAnimFrame(anim, anim.clip.name, false);
-        anim.Stop();
+        anim.Display1stFrame();
     }
 
     public static void GroupSetActive(GameObject group, bool active)
