@@ -431,24 +431,23 @@ public static class Util
 
     #region game state
 
+    /// <summary>The online battle's start request has been answered (or the battle connection was stopped).</summary>
     public static bool IsGameJoinRsped()
     {
-        return Convert.ToBoolean(FirstOrDefault(Manager.Get<LuaManager>().CallLuaFunction("BattleData.IsGameJoinRsped", new object[0])));
+        WBattleNetHandler handler = GetBattleHandler(false);
+        return handler != null && handler.IsGameJoinRsped();
     }
 
+    /// <summary>A lockstep battle runs while its stage is the current one.</summary>
     public static bool LockStepInBattle()
     {
-        return Convert.ToBoolean(FirstOrDefault(Manager.Get<LuaManager>().CallLuaFunction("BattleData.LockStepInBattle", new object[0])));
+        IStage stage = Manager.Get<StageManager>().GetCurrentStage();
+        return stage != null && stage.stageName == "WBattleStage";
     }
 
     public static bool IsForceTutorialFinished()
     {
         return PlayerPrefs.HasKey(SpConfig.PrefKey);
-    }
-
-    private static object FirstOrDefault(object[] rets)
-    {
-        return rets != null && rets.Length > 0 ? rets[0] : null;
     }
 
     /// <summary>

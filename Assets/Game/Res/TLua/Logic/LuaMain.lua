@@ -5,7 +5,6 @@ require "Logic.PreBattleStage"
 require "Logic.StartupStage"
 require "Logic.LobbyStage"
 require "Logic.BattleStage"
-require "Logic.BattleData"
 require "Logic.TreasureDataCenter"
 
 -- The battle scene the battle stages build: its root (InGameRoot, which the games find by name) holds the battle
