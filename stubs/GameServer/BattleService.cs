@@ -85,17 +85,11 @@ namespace GameServer
 
         private void ReadLoop(Player p)
         {
-            byte[] head = new byte[4];
             try
             {
-                while (ReadFull(p.Stream, head))
+                byte[] body;
+                while ((body = ReadFrame(p.Stream, 4)) != null)
                 {
-                    int len = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
-                    byte[] body = new byte[len];
-                    if (len < 4 || !ReadFull(p.Stream, body))
-                    {
-                        break;
-                    }
                     CSPkg pkg = Decode(body);
                     if (pkg != null)
                     {
@@ -121,8 +115,34 @@ namespace GameServer
             p.Client.Close();
         }
 
-        /// <summary>Reads exactly buf.Length bytes; false when the peer closed first. Both listeners frame with it.</summary>
-        internal static bool ReadFull(Stream s, byte[] buf)
+        /// <summary>Reads one message (a 4-byte big-endian length, then that many bytes); null when the peer closed first or
+        /// the length is under minLength. Both listeners frame with it.</summary>
+        internal static byte[] ReadFrame(Stream s, int minLength)
+        {
+            byte[] head = new byte[4];
+            if (!ReadFull(s, head))
+            {
+                return null;
+            }
+            int len = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
+            byte[] body = new byte[len];
+            return len < minLength || !ReadFull(s, body) ? null : body;
+        }
+
+        /// <summary>The first length bytes of body behind their 4-byte big-endian length, as both listeners send them.</summary>
+        internal static byte[] Frame(byte[] body, int length)
+        {
+            byte[] frame = new byte[length + 4];
+            frame[0] = (byte)(length >> 24);
+            frame[1] = (byte)(length >> 16);
+            frame[2] = (byte)(length >> 8);
+            frame[3] = (byte)length;
+            Buffer.BlockCopy(body, 0, frame, 4, length);
+            return frame;
+        }
+
+        /// <summary>Reads exactly buf.Length bytes; false when the peer closed first.</summary>
+        private static bool ReadFull(Stream s, byte[] buf)
         {
             int got = 0;
             while (got < buf.Length)
@@ -397,12 +417,7 @@ namespace GameServer
                 Log("BattleService: pack " + pkg.stCSHead.iMsgId + " failed " + ret);
                 return;
             }
-            byte[] frameBytes = new byte[used + 4];
-            frameBytes[0] = (byte)(used >> 24);
-            frameBytes[1] = (byte)(used >> 16);
-            frameBytes[2] = (byte)(used >> 8);
-            frameBytes[3] = (byte)used;
-            Buffer.BlockCopy(buf, 0, frameBytes, 4, used);
+            byte[] frameBytes = Frame(buf, used);
             try
             {
                 p.Stream.Write(frameBytes, 0, frameBytes.Length);

@@ -143,17 +143,11 @@ namespace GameServer
 
         internal void ReadLoop()
         {
-            byte[] head = new byte[4];
             try
             {
-                while (BattleService.ReadFull(stream, head))
+                byte[] body;
+                while ((body = BattleService.ReadFrame(stream, 0)) != null)
                 {
-                    int len = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
-                    byte[] body = new byte[len];
-                    if (len < 0 || !BattleService.ReadFull(stream, body))
-                    {
-                        break;
-                    }
                     CSPkg pkg;
                     using (MemoryStream ms = new MemoryStream(body))
                     {
@@ -220,12 +214,7 @@ namespace GameServer
                 Serializer.Serialize(ms, pkg);
                 body = ms.ToArray();
             }
-            byte[] frame = new byte[body.Length + 4];
-            frame[0] = (byte)(body.Length >> 24);
-            frame[1] = (byte)(body.Length >> 16);
-            frame[2] = (byte)(body.Length >> 8);
-            frame[3] = (byte)body.Length;
-            Buffer.BlockCopy(body, 0, frame, 4, body.Length);
+            byte[] frame = BattleService.Frame(body, body.Length);
             server.Log("  -> " + msgId + " cbid " + cbid + " result " + result);
             try
             {
