@@ -82,14 +82,7 @@ namespace GameServer
             BattleStartRsp config = body.stBattleConfig;
             config.ullBattleId = BattleId;
             config.iSnakeCount = 20;
-            config.iEverySnakeLength = SnakeWorld.EverySnakeLength;
-            config.fFramesMsSec = FrameMs / 1000f;
-            config.iFramesPerSec = 1000 / FrameMs;
-            config.iMapSize = (int)SnakeWorld.MapSize;
-            config.iBattleMode = Mode;
-            config.iRemainTimeInSeconds = (int)((lastFrame - frame) * FrameMs / 1000);
-            config.iMaxNoPackageTime = 5000;
-            config.iMaxMissMatch = 30;
+            FillStateSyncSettings(config, (int)((lastFrame - frame) * FrameMs / 1000));
             Send(p, rsp);
             if (ask.bLoadOK == 1)
             {

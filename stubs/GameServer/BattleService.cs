@@ -260,18 +260,24 @@ namespace GameServer
         /// <summary>The state-sync start answer: frame length, move record size and map; a started player's snake joins the world.</summary>
         private void FillStateSyncStart(Player p, BattleStartReq start, BattleStartRsp body)
         {
+            FillStateSyncSettings(body, BattleSeconds);
+            if (start.iStart == 1)
+            {
+                world.Join(p.Uin, p.Name);
+            }
+        }
+
+        /// <summary>The state-sync battle's settings, as the start answer and the observe answer's config tell them.</summary>
+        private void FillStateSyncSettings(BattleStartRsp body, int remainSeconds)
+        {
             body.iEverySnakeLength = SnakeWorld.EverySnakeLength;
             body.fFramesMsSec = FrameMs / 1000f;
             body.iFramesPerSec = 1000 / FrameMs;
             body.iMapSize = (int)SnakeWorld.MapSize;
             body.iBattleMode = Mode;
-            body.iRemainTimeInSeconds = BattleSeconds;
+            body.iRemainTimeInSeconds = remainSeconds;
             body.iMaxNoPackageTime = 5000;
             body.iMaxMissMatch = 30;
-            if (start.iStart == 1)
-            {
-                world.Join(p.Uin, p.Name);
-            }
         }
 
         private void SendConfigure(Player p)
