@@ -132,12 +132,9 @@ namespace GameServer
                     to.Add(w.Key);
                 }
             }
-            foreach (Player p in to)
-            {
-                CSPkg ntf = NewPkg((int)MsgIdDef.CS_Ntf_ObserverCount, 0);
-                ntf.stProtocolBody.stCSObserverCountNtf.iCount = to.Count - 1;
-                Send(p, ntf);
-            }
+            CSPkg ntf = NewPkg((int)MsgIdDef.CS_Ntf_ObserverCount, 0);
+            ntf.stProtocolBody.stCSObserverCountNtf.iCount = to.Count - 1;
+            Send(to, ntf);
         }
 
         /// <summary>A connection has gone: an observer no longer counts; a watched player's observers are told the watch ends.</summary>

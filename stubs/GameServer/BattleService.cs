@@ -291,30 +291,27 @@ namespace GameServer
         /// <summary>Every player's base info to everyone (the body's construct() cannot fill it: filled here).</summary>
         private void SendSnakeInfo()
         {
-            foreach (Player to in players)
+            CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepSnakeBaseInfo, 0);
+            LockStepSnakeBaseInfo info = new LockStepSnakeBaseInfo();
+            info.iCount = players.Count;
+            info.dwFrameId = frame;
+            info.dwServerId = (uint)players.Count;
+            for (int i = 0; i < players.Count; i++)
             {
-                CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepSnakeBaseInfo, 0);
-                LockStepSnakeBaseInfo info = new LockStepSnakeBaseInfo();
-                info.iCount = players.Count;
-                info.dwFrameId = frame;
-                info.dwServerId = (uint)players.Count;
-                for (int i = 0; i < players.Count; i++)
-                {
-                    LockStepSnakeBaseInfoElem e = new LockStepSnakeBaseInfoElem();
-                    e.ullUid = players[i].Uin;
-                    e.iIndex = players[i].Index;
-                    e.szNickname = players[i].Name ?? string.Empty;
-                    e.dwJoinFrameId = players[i].JoinFrame;
-                    e.wColorId = 7;
-                    info.astLockStepSnakeBaseInfoElem[i] = e;
-                }
-                for (int i = players.Count; i < info.astLockStepSnakeBaseInfoElem.Length; i++)
-                {
-                    info.astLockStepSnakeBaseInfoElem[i] = new LockStepSnakeBaseInfoElem();
-                }
-                pkg.stProtocolBody.stLockStepSnakeBaseInfo = info;
-                Send(to, pkg);
+                LockStepSnakeBaseInfoElem e = new LockStepSnakeBaseInfoElem();
+                e.ullUid = players[i].Uin;
+                e.iIndex = players[i].Index;
+                e.szNickname = players[i].Name ?? string.Empty;
+                e.dwJoinFrameId = players[i].JoinFrame;
+                e.wColorId = 7;
+                info.astLockStepSnakeBaseInfoElem[i] = e;
             }
+            for (int i = players.Count; i < info.astLockStepSnakeBaseInfoElem.Length; i++)
+            {
+                info.astLockStepSnakeBaseInfoElem[i] = new LockStepSnakeBaseInfoElem();
+            }
+            pkg.stProtocolBody.stLockStepSnakeBaseInfo = info;
+            Send(players, pkg);
         }
 
         /// <summary>One frame: each player's latest op in its slot (a reborn op is sent once), then the end notice after the last frame.</summary>
@@ -337,24 +334,18 @@ namespace GameServer
                         players[i].Op[0] = 0;
                     }
                 }
-                foreach (Player p in players)
-                {
-                    CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepFrameData, 0);
-                    LockStepFrameData f = pkg.stProtocolBody.stLockStepFrameData;
-                    f.dwFrameId = frame;
-                    f.bDataCnt = (byte)data.Length;
-                    Buffer.BlockCopy(data, 0, f.szLockStepData, 0, data.Length);
-                    Send(p, pkg);
-                }
+                CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepFrameData, 0);
+                LockStepFrameData f = pkg.stProtocolBody.stLockStepFrameData;
+                f.dwFrameId = frame;
+                f.bDataCnt = (byte)data.Length;
+                Buffer.BlockCopy(data, 0, f.szLockStepData, 0, data.Length);
+                Send(players, pkg);
                 if (frame >= lastFrame)
                 {
                     timer.Dispose();
-                    foreach (Player p in players)
-                    {
-                        CSPkg end = NewPkg((int)MsgIdDef.CS_Ack_BtlEnd, 0);
-                        end.stProtocolBody.stBattleEndNtf.ullBattleId = BattleId;
-                        Send(p, end);
-                    }
+                    CSPkg end = NewPkg((int)MsgIdDef.CS_Ack_BtlEnd, 0);
+                    end.stProtocolBody.stBattleEndNtf.ullBattleId = BattleId;
+                    Send(players, end);
                 }
             }
         }
@@ -369,15 +360,13 @@ namespace GameServer
             }
             SnakeInfoNtf info = world.TakeInfo(frame);
             SnakeMoveFrameNtf move = world.MoveFrame(frame);
-            foreach (Player p in Receivers())
-            {
-                CSPkg ip = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Info, 0);
-                ip.stProtocolBody.stSnakeInfoNtf = info;
-                Send(p, ip);
-                CSPkg mp = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Move, 0);
-                mp.stProtocolBody.stSnakeMoveFrameNtf = move;
-                Send(p, mp);
-            }
+            List<Player> receivers = Receivers();
+            CSPkg ip = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Info, 0);
+            ip.stProtocolBody.stSnakeInfoNtf = info;
+            Send(receivers, ip);
+            CSPkg mp = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Move, 0);
+            mp.stProtocolBody.stSnakeMoveFrameNtf = move;
+            Send(receivers, mp);
             SendCountsDue();
             if (frame >= lastFrame)
             {
@@ -412,6 +401,12 @@ namespace GameServer
 
         private void Send(Player p, CSPkg pkg)
         {
+            Send(new List<Player> { p }, pkg);
+        }
+
+        /// <summary>The message packed once and written to each connection.</summary>
+        private void Send(List<Player> to, CSPkg pkg)
+        {
             byte[] buf = new byte[64 * 1024];
             TdrWriteBuf ds = TPool.TdrWriteBufGet(ref buf, buf.Length);
             ds.writeUInt16(MagicCs);
@@ -424,12 +419,15 @@ namespace GameServer
                 return;
             }
             byte[] frameBytes = Frame(buf, used);
-            try
+            foreach (Player p in to)
             {
-                p.Stream.Write(frameBytes, 0, frameBytes.Length);
-            }
-            catch (Exception)
-            {
+                try
+                {
+                    p.Stream.Write(frameBytes, 0, frameBytes.Length);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
