@@ -25,10 +25,9 @@ public class BattleTests : IDisposable
 
     public BattleTests()
     {
-        string dir = Path.Combine(Path.GetTempPath(), "battle-tests-" + Guid.NewGuid().ToString("N"));
+        string dir = TestGame.FreshPersistentFolder("battle");
         Directory.CreateDirectory(dir);
         File.WriteAllText(Path.Combine(dir, "PlayerPrefs.txt"), "PreBattleFinish\t1\n");
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", dir);
         EngineLoop.Reset();
         // the DataManager keeps the first ZennemexMgr it finds for good (one start a process in the game); an earlier
         // test's start has shut that one down

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Threading;
 using GameServer;
 using OblaRex;
@@ -20,7 +19,7 @@ public class NetworkTests : IDisposable
 
     public NetworkTests()
     {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "net-tests-" + Guid.NewGuid().ToString("N")));
+        TestGame.FreshPersistentFolder("net");
         server.Log = s => { if (s.Contains("-> " + (int)MsgIdDef.CS_Rsp_Login + " ")) loginAnswered = true; };
         server.Start();
         EngineLoop.Reset();

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using OblaRex;
@@ -25,7 +24,7 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
             // game); an earlier test's start has shut that one down
             typeof(SpSimulator).GetField("_zennemexMgr", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             typeof(DataManager).GetField("inst", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "offline-tests-" + Guid.NewGuid().ToString("N")));
+            TestGame.FreshPersistentFolder("offline");
             Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
             Host.Program.MakeScene();
             for (int i = 0; i < 3000 && !(SPGame.TheGame is PreGame); i++)

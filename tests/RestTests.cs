@@ -120,7 +120,7 @@ public class RestTests
     [Fact]
     public void KickOffToQuitShowsTheTipAndItsOkQuits()
     {
-        StartGame();
+        TestGame.Start("rest");
         UIManager ui = Manager.Get<UIManager>();
         KickOffBehave.KickOffInGame(new PbProtocol.GSKickOffNtf { ErrorAction = (int)PbProtocol.ClientBehave.BEHAVE_RECONNECT }, "Kicked");
         Assert.Null(ui.GetWindow("MessageBox"));
@@ -135,14 +135,5 @@ public class RestTests
         Assert.False(KickOffBehave.ShowKickOffMsgBox);
         EngineLoop.Step();
         Assert.True(EngineLoop.HasQuit);
-    }
-
-    // The start as host/Program.cs makes it, on a fresh persistent folder.
-    private static void StartGame()
-    {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "rest-tests-" + Guid.NewGuid().ToString("N")));
-        EngineLoop.Reset();
-        Host.Program.MakeScene();
-        EngineLoop.Run(300);
     }
 }

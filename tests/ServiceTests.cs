@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using MidasUnityPay;
 using OblaRex;
 using PbProtocol;
@@ -21,11 +20,8 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
     {
         public StartedGame()
         {
-            Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "service-tests-" + Guid.NewGuid().ToString("N")));
             Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
-            EngineLoop.Reset();
-            Host.Program.MakeScene();
-            EngineLoop.Run(300);
+            TestGame.Start("service");
         }
     }
 

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
@@ -15,11 +13,6 @@ using Zalvolio;
 [Collection("Engine")]
 public class StartTests
 {
-    static void FreshPersistentFolder()
-    {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "start-tests-" + Guid.NewGuid().ToString("N")));
-    }
-
     // Runs frames until the start has entered its first stage (or 600 frames, the host's run); that stage's name.
     static string StartGame()
     {
@@ -45,7 +38,7 @@ public class StartTests
     [Fact]
     public void FirstStartEntersPreBattleStageThenStartupStageOncePreBattleFinished()
     {
-        FreshPersistentFolder();
+        TestGame.FreshPersistentFolder("start");
         Assert.Equal("PreBattleStage", StartGame());
         // The managers joining last are initialised: PayUtils, and the sound manager, whose Lua Init loaded a bank.
         Assert.True(Manager.Contains<PayUtils>());
@@ -58,7 +51,7 @@ public class StartTests
     [Fact]
     public void WindowFromTheGameWindowXmlOpensAndClosesByName()
     {
-        FreshPersistentFolder();
+        TestGame.FreshPersistentFolder("start");
         StartGame();
         UIManager ui = Manager.Get<UIManager>();
 
@@ -79,7 +72,7 @@ public class StartTests
     [Fact]
     public void LocalizedTextFollowsTheLanguageSwitch()
     {
-        FreshPersistentFolder();
+        TestGame.FreshPersistentFolder("start");
         StartGame();
         LocalizationManager loc = Manager.Get<LocalizationManager>();
 
@@ -94,7 +87,7 @@ public class StartTests
     [Fact]
     public void InitFileKeyIsOverriddenByPlayerPrefs()
     {
-        FreshPersistentFolder();
+        TestGame.FreshPersistentFolder("start");
         PlayerPrefs.DeleteKey("useApolloIIPS");
         Assert.True(LoadSettings().Get<bool>("useApolloIIPS"));
 

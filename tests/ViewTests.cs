@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -121,7 +119,7 @@ public class ViewTests
     [Fact]
     public void StartAttachesTheConsoleAndTheGmWindowSwitchesTheMainSnakeInvincible()
     {
-        StartGame();
+        TestGame.Start("view");
         GameObject start = OblaRex.Startup.instance.gameObject;
         Assert.NotNull(start.GetComponent<DebugConsole>());
         Assert.NotNull(start.GetComponent<GMTrigger>());
@@ -139,7 +137,7 @@ public class ViewTests
     [Fact]
     public void SnakeViewDrawsItsSkinnedBodyAlongTheLogicPoints()
     {
-        StartGame();
+        TestGame.Start("view");
         ZennemexUnitView view = UnityEngine.Object.Instantiate(Manager.Get<AssetsManager>().Load<ZennemexUnitView>("SnakeUnit"));
         SnakeRenderer body = view.snakeRenderer;
         body.SetSkinData(Manager.Get<SnakeSkinMgr>().SkinLibrary.GetSkinData(1, 1, 0, 0, 0, 0, null, 0));
@@ -153,14 +151,5 @@ public class ViewTests
         Assert.Equal(new Vector3(30, 0, 1000), (mesh.vertices[2] + mesh.vertices[3]) / 2);
         Assert.Equal(new Vector2(0, 0), (Vector2)body.transform.Find("Tail").position);
         Assert.Equal(Vector3.one * 10, body.transform.Find("Head").localScale);
-    }
-
-    // The start as host/Program.cs makes it, on a fresh persistent folder.
-    private static void StartGame()
-    {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "view-tests-" + Guid.NewGuid().ToString("N")));
-        EngineLoop.Reset();
-        Host.Program.MakeScene();
-        EngineLoop.Run(300);
     }
 }
