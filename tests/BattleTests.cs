@@ -34,7 +34,7 @@ public class BattleTests : IDisposable
         typeof(DataManager).GetField("inst", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
         Host.Program.MakeScene();
-        Until(() => Manager.Contains<ZennemexMgr>() && Manager.Get<StageManager>() != null && Manager.Get<StageManager>().GetCurrentStage() != null, 600, false);
+        TestGame.Until(() => Manager.Contains<ZennemexMgr>() && Manager.Get<StageManager>() != null && Manager.Get<StageManager>().GetCurrentStage() != null, 600);
     }
 
     public void Dispose()
@@ -63,18 +63,15 @@ public class BattleTests : IDisposable
         new Thread(() => { while (server.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
     }
 
-    /// <summary>Frames, until done or the count runs out; paced, they keep to real time (the server's frames do) and
-    /// run until done or 30 s have passed.</summary>
-    static void Until(Func<bool> done, int frames = 600, bool paced = true)
+    /// <summary>Frames kept to real time (the server's frames do), until done or 30 s have passed; unpaced frames are
+    /// TestGame.Until's.</summary>
+    static void Until(Func<bool> done)
     {
         Stopwatch clock = Stopwatch.StartNew();
-        for (int i = 0; (paced ? clock.Elapsed.TotalSeconds < 30 : i < frames) && !done(); i++)
+        while (clock.Elapsed.TotalSeconds < 30 && !done())
         {
             EngineLoop.Step();
-            if (paced)
-            {
-                Thread.Sleep(1000 / Math.Max(Application.targetFrameRate, 1));
-            }
+            Thread.Sleep(1000 / Math.Max(Application.targetFrameRate, 1));
         }
     }
 
@@ -287,13 +284,13 @@ public class BattleTests : IDisposable
         Login();
         Manager.Get<Data>().lockstep_runmode = 1;
         Manager.Get<StageManager>().SwitchToStage("WBattleStage");
-        Until(() => World.inst != null && World.inst.mySnake != null, 60, false);
+        TestGame.Until(() => World.inst != null && World.inst.mySnake != null, 60);
         Assert.NotNull(World.inst.mySnake);
-        Until(() => World.inst.frame >= 20, 600, false);
+        TestGame.Until(() => World.inst.frame >= 20, 600);
         Vector2 atTurn = Head(World.inst.mySnake);
 
         // the recorded frames are all stepped, and no further
-        Until(() => World.inst.frame >= 40, 600, false);
+        TestGame.Until(() => World.inst.frame >= 40, 600);
         EngineLoop.Run(30);
         Assert.Equal(40ul, World.inst.frame);
         // frames 21-40 steer it from 0 to 90 degrees: up

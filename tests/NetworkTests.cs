@@ -42,10 +42,7 @@ public class NetworkTests : IDisposable
 
     static void Until(Func<bool> done, int frames = 900)
     {
-        for (int i = 0; i < frames && !done(); i++)
-        {
-            EngineLoop.Step();
-        }
+        TestGame.Until(done, frames);
     }
 
     static Data Data { get { return Manager.Get<Data>(); } }

@@ -27,10 +27,7 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
             TestGame.FreshPersistentFolder("offline");
             Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
             Host.Program.MakeScene();
-            for (int i = 0; i < 3000 && !(SPGame.TheGame is PreGame); i++)
-            {
-                EngineLoop.Step();
-            }
+            TestGame.Until(() => SPGame.TheGame is PreGame, 3000);
         }
     }
 

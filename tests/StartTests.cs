@@ -18,10 +18,7 @@ public class StartTests
     {
         EngineLoop.Reset();
         Host.Program.MakeScene();
-        for (int i = 0; i < 600 && CurrentStage() == null; i++)
-        {
-            EngineLoop.Step();
-        }
+        TestGame.Until(() => CurrentStage() != null, 600);
         return CurrentStage();
     }
 

@@ -22,4 +22,13 @@ static class TestGame
         Host.Program.MakeScene();
         EngineLoop.Run(300);
     }
+
+    /// <summary>Frames, as fast as they run, until done or the count runs out.</summary>
+    public static void Until(Func<bool> done, int frames)
+    {
+        for (int i = 0; i < frames && !done(); i++)
+        {
+            EngineLoop.Step();
+        }
+    }
 }
