@@ -89,17 +89,17 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         Assert.Equal(0, ((PreFoodManager)game.FoodMgr).LeftNormalFoodNumber);
 
         Vector2 head = main.HeadPos;
-        for (int i = 0; i < 30; i++) EngineLoop.Step();
+        EngineLoop.Run(30);
         // the tutorial's first step pointed the snake right; it moves on its own
         Assert.True(main.HeadPos.x > head.x + 10f, "head " + head + " -> " + main.HeadPos);
         Assert.Equal(head.y, main.HeadPos.y, 2);
 
         // the tree waits for the joystick, then for the boost button
         Manager.Get<EventManager>().Dispatch((uint)EventID.InGame_HandleInteract);
-        for (int i = 0; i < 3; i++) EngineLoop.Step();
+        EngineLoop.Run(3);
         Assert.Single(game.SnakeMgr.AllSnakes);
         Manager.Get<EventManager>().Dispatch(EventSysDefine.CtlUseAcc);
-        for (int i = 0; i < 3; i++) EngineLoop.Step();
+        EngineLoop.Run(3);
         // the enemy appears beside the player; once it has run into the player the lesson ends: the food and the AI
         // snakes come in
         Assert.Equal(2, game.SnakeMgr.AllSnakes.Count);
@@ -185,7 +185,7 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         SPGame game = StartFromLua("InitAsynPVPMode");
         Assert.IsType<AsynPVPGame>(game);
         Vector2 head = game.SnakeMgr.MainSnake.HeadPos;
-        for (int i = 0; i < 30; i++) EngineLoop.Step();
+        EngineLoop.Run(30);
         Assert.NotEqual(head, game.SnakeMgr.MainSnake.HeadPos);
     }
 }
