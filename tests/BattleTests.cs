@@ -79,14 +79,7 @@ public class BattleTests : IDisposable
     /// stage entered anew), until the player's attributes (its equipped skin among them) have come.</summary>
     void Login()
     {
-        Manager.Get<OblaRex.ProfileMgr>().Servers.SetAndSwitchJumpServer(new Profile.ServerInfo
-        {
-            name = "jumpServer",
-            host = "127.0.0.1",
-            guest_host = "127.0.0.1",
-            guest_android_port = battlePort - 2,
-            battle_host = "127.0.0.1",
-        });
+        TestGame.SwitchGameServer(battlePort - 2);
         Manager.Get<StageManager>().ForceSwitchToStage(typeof(LuaStage).FullName, "StartupStage");
         Until(() => Manager.Get<AttributeManager>().GetAttr((int)enum_Game.eGAME_ATTR_Basic, (ulong)enum_Item.eITEM_BasicID_UseId) != null);
         Assert.True(Manager.Get<Data>().IsLogin);

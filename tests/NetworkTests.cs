@@ -25,14 +25,7 @@ public class NetworkTests : IDisposable
         EngineLoop.Reset();
         Host.Program.MakeScene();
         Until(() => Manager.GetMgrContainer() != null && Manager.Contains<StageManager>() && Manager.Get<StageManager>().GetCurrentStage() != null);
-        Manager.Get<ProfileMgr>().Servers.SetAndSwitchJumpServer(new Profile.ServerInfo
-        {
-            name = "jumpServer",
-            host = "127.0.0.1",
-            guest_host = "127.0.0.1",
-            guest_android_port = server.GamePort,
-            battle_host = "127.0.0.1",
-        });
+        TestGame.SwitchGameServer(server.GamePort);
     }
 
     public void Dispose()

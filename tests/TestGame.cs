@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using UnityEngine;
+using Zalvolio;
 
 // What the test classes share of the program's start.
 static class TestGame
@@ -21,6 +22,19 @@ static class TestGame
         EngineLoop.Reset();
         Host.Program.MakeScene();
         EngineLoop.Run(300);
+    }
+
+    /// <summary>The game server switched to the stand-in's game side on the port, the way a jump notice does.</summary>
+    public static void SwitchGameServer(int port)
+    {
+        Manager.Get<OblaRex.ProfileMgr>().Servers.SetAndSwitchJumpServer(new Profile.ServerInfo
+        {
+            name = "jumpServer",
+            host = "127.0.0.1",
+            guest_host = "127.0.0.1",
+            guest_android_port = port,
+            battle_host = "127.0.0.1",
+        });
     }
 
     /// <summary>Frames, as fast as they run, until done or the count runs out.</summary>
