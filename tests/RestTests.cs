@@ -64,14 +64,7 @@ public class RestTests
     [Fact]
     public void GameDataTeamNoticeSetsScoresLeaderAndTeamLead()
     {
-        if (Zalvolio.Manager.GetMgrContainer() == null)
-        {
-            new UnityEngine.GameObject("Managers").AddComponent<Zalvolio.SimpleMgrContainer>();
-        }
-        if (!Zalvolio.Manager.Contains<ZennemexMgr>())
-        {
-            Zalvolio.Manager.RegisterManager<ZennemexMgr>();
-        }
+        TestGame.ZennemexMgrAlone();
         var ntf = new Protocol.SnakeBattleRankInfoNtf();
         ntf.iCountRank = 3;
         ntf.astSnakeBattleRankInfo[0] = new Protocol.SnakeBattleRankInfo { ullUin = 11, iTeamId = 2, fEnergy = 50 };

@@ -24,6 +24,19 @@ static class TestGame
         EngineLoop.Run(300);
     }
 
+    /// <summary>Without a start: a manager container holding the ZennemexMgr (GameData's rank notice reads it).</summary>
+    public static void ZennemexMgrAlone()
+    {
+        if (Manager.GetMgrContainer() == null)
+        {
+            new GameObject("Managers").AddComponent<SimpleMgrContainer>();
+        }
+        if (!Manager.Contains<ZennemexMgr>())
+        {
+            Manager.RegisterManager<ZennemexMgr>();
+        }
+    }
+
     /// <summary>The game server switched to the stand-in's game side on the port, the way a jump notice does.</summary>
     public static void SwitchGameServer(int port)
     {

@@ -80,14 +80,7 @@ public class ViewTests
     [Fact]
     public void HudLengthFollowsTheRankNoticeScore()
     {
-        if (Manager.GetMgrContainer() == null)
-        {
-            new GameObject("Managers").AddComponent<SimpleMgrContainer>();
-        }
-        if (!Manager.Contains<ZennemexMgr>())
-        {
-            Manager.RegisterManager<ZennemexMgr>();
-        }
+        TestGame.ZennemexMgrAlone();
         GameObject root = new GameObject("InGameRoot");
         hud view = root.AddComponent<hud>();
         view.mLengthLabel = new GameObject("Length", typeof(RectTransform), typeof(Text)).GetComponent<Text>();
