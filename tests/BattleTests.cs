@@ -88,11 +88,18 @@ public class BattleTests : IDisposable
     WBattleNetHandler Enter(int battleSeconds, int battleMode = 0)
     {
         StartServer(battleSeconds, battleMode);
+        return EnterBattleStage(handler => handler.RequestEnterGameOutside("tester"));
+    }
+
+    /// <summary>As the lobby's Lua does: the battle server set, the outside request sent; on SNAKE_CONNECTED the Lua
+    /// BattleStage.</summary>
+    WBattleNetHandler EnterBattleStage(Action<WBattleNetHandler> request)
+    {
         Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort);
         bool connected = false;
         Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_CONNECTED, e => connected = true);
         WBattleNetHandler handler = Util.GetBattleHandler(true);
-        handler.RequestEnterGameOutside("tester");
+        request(handler);
         Until(() => connected);
         Assert.True(connected);
         Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "BattleStage");
@@ -210,13 +217,7 @@ public class BattleTests : IDisposable
     {
         GameData.Instance.WatchGameInfo.InWatchGameStatus = true;
         GameData.Instance.WatchGameInfo.WatchingPlayerUID = uin;
-        Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort);
-        bool connected = false;
-        Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_CONNECTED, e => connected = true);
-        Util.GetBattleHandler(true).RequestEnterWatchGameOutside(uin);
-        Until(() => connected);
-        Assert.True(connected);
-        Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "BattleStage");
+        EnterBattleStage(handler => handler.RequestEnterWatchGameOutside(uin));
         ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
         Until(() => snakes.MainSnake != null && DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5);
         Assert.NotNull(snakes.MainSnake);
