@@ -58,7 +58,8 @@ namespace GameServer
             bool overview = humans != lastHumans || zombies != lastZombies || frame % SnakeWorld.FullSyncFrames == 0;
             lastHumans = humans;
             lastZombies = zombies;
-            foreach (Player p in NoticeReceivers())
+            List<Player> receivers = NoticeReceivers();
+            foreach (Player p in receivers)
             {
                 if (p.JoinFrame == frame || frame == comingFrame)
                 {
@@ -69,24 +70,24 @@ namespace GameServer
                     cd.stProtocolBody.stCSBattleCountingDownNtf.iTime = (int)(((coming ? comingFrame : lastFrame) - frame) * FrameMs / 1000);
                     Send(p, cd);
                 }
-                foreach (SnakeWorld.Snake s in turned)
-                {
-                    CSPkg rc = NewPkg((int)MsgIdDef.CS_Ntf_ZombieElite, 0);
-                    CSSnakeRoleChangeNtf ntf = rc.stProtocolBody.stCSSnakeRoleChangeNtf;
-                    ntf.ullUid = s.Uid;
-                    ntf.iTeam = s.Team;
-                    ntf.iRole = s.Role;
-                    ntf.szName = s.Name;
-                    ntf.stPosition.fPosX = s.X;
-                    ntf.stPosition.fPosY = s.Y;
-                    Send(p, rc);
-                }
+            }
+            foreach (SnakeWorld.Snake s in turned)
+            {
+                CSPkg rc = NewPkg((int)MsgIdDef.CS_Ntf_ZombieElite, 0);
+                CSSnakeRoleChangeNtf ntf = rc.stProtocolBody.stCSSnakeRoleChangeNtf;
+                ntf.ullUid = s.Uid;
+                ntf.iTeam = s.Team;
+                ntf.iRole = s.Role;
+                ntf.szName = s.Name;
+                ntf.stPosition.fPosX = s.X;
+                ntf.stPosition.fPosY = s.Y;
+                Send(receivers, rc);
             }
             if (!overview)
             {
                 return;
             }
-            foreach (Player p in NoticeReceivers())
+            foreach (Player p in receivers)
             {
                 CSPkg op = NewPkg((int)MsgIdDef.CS_Ntf_ZombieCount, 0);
                 CSZombieModeOverviewNtf ntf = op.stProtocolBody.stCSZombieModeOverviewNtf;
