@@ -321,7 +321,7 @@ namespace GameServer
                 {
                     end.stSnakePosNtf.stSnakeSelfSimpleInfo.ullUid = uid;
                     end.stSnakePosNtf.stSnakeSelfSimpleInfo.iRank = i + 1;
-                    end.stSnakePosNtf.stSnakeSelfSimpleInfo.stSnakeSimpleBaseInfo = Simple(ranked[i], i + 1);
+                    end.stSnakePosNtf.stSnakeSelfSimpleInfo.stSnakeSimpleBaseInfo = info;
                 }
             }
             return end;
