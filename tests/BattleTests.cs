@@ -6,7 +6,6 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using Protocol;
-using tsf4g_tdr_csharp;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -25,17 +24,16 @@ public class BattleTests : IDisposable
 
     public BattleTests()
     {
-        string dir = Path.Combine(Path.GetTempPath(), "battle-tests-" + Guid.NewGuid().ToString("N"));
+        string dir = TestGame.FreshPersistentFolder("battle");
         Directory.CreateDirectory(dir);
         File.WriteAllText(Path.Combine(dir, "PlayerPrefs.txt"), "PreBattleFinish\t1\n");
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", dir);
         EngineLoop.Reset();
         // the DataManager keeps the first ZennemexMgr it finds for good (one start a process in the game); an earlier
         // test's start has shut that one down
         typeof(DataManager).GetField("inst", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
         Host.Program.MakeScene();
-        Until(() => Manager.Contains<ZennemexMgr>() && Manager.Get<StageManager>() != null && Manager.Get<StageManager>().GetCurrentStage() != null, 600, false);
+        TestGame.Until(() => Manager.Contains<ZennemexMgr>() && Manager.Get<StageManager>() != null && Manager.Get<StageManager>().GetCurrentStage() != null, 600);
     }
 
     public void Dispose()
@@ -64,18 +62,15 @@ public class BattleTests : IDisposable
         new Thread(() => { while (server.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
     }
 
-    /// <summary>Frames, until done or the count runs out; paced, they keep to real time (the server's frames do) and
-    /// run until done or 30 s have passed.</summary>
-    static void Until(Func<bool> done, int frames = 600, bool paced = true)
+    /// <summary>Frames kept to real time (the server's frames do), until done or 30 s have passed; unpaced frames are
+    /// TestGame.Until's.</summary>
+    static void Until(Func<bool> done)
     {
         Stopwatch clock = Stopwatch.StartNew();
-        for (int i = 0; (paced ? clock.Elapsed.TotalSeconds < 30 : i < frames) && !done(); i++)
+        while (clock.Elapsed.TotalSeconds < 30 && !done())
         {
             EngineLoop.Step();
-            if (paced)
-            {
-                Thread.Sleep(1000 / Math.Max(Application.targetFrameRate, 1));
-            }
+            Thread.Sleep(1000 / Math.Max(Application.targetFrameRate, 1));
         }
     }
 
@@ -83,14 +78,7 @@ public class BattleTests : IDisposable
     /// stage entered anew), until the player's attributes (its equipped skin among them) have come.</summary>
     void Login()
     {
-        Manager.Get<OblaRex.ProfileMgr>().Servers.SetAndSwitchJumpServer(new Profile.ServerInfo
-        {
-            name = "jumpServer",
-            host = "127.0.0.1",
-            guest_host = "127.0.0.1",
-            guest_android_port = battlePort - 2,
-            battle_host = "127.0.0.1",
-        });
+        TestGame.SwitchGameServer(battlePort - 2);
         Manager.Get<StageManager>().ForceSwitchToStage(typeof(LuaStage).FullName, "StartupStage");
         Until(() => Manager.Get<AttributeManager>().GetAttr((int)enum_Game.eGAME_ATTR_Basic, (ulong)enum_Item.eITEM_BasicID_UseId) != null);
         Assert.True(Manager.Get<Data>().IsLogin);
@@ -99,11 +87,18 @@ public class BattleTests : IDisposable
     WBattleNetHandler Enter(int battleSeconds, int battleMode = 0)
     {
         StartServer(battleSeconds, battleMode);
+        return EnterBattleStage(handler => handler.RequestEnterGameOutside("tester"));
+    }
+
+    /// <summary>As the lobby's Lua does: the battle server set, the outside request sent; on SNAKE_CONNECTED the Lua
+    /// BattleStage.</summary>
+    WBattleNetHandler EnterBattleStage(Action<WBattleNetHandler> request)
+    {
         Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort);
         bool connected = false;
         Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_CONNECTED, e => connected = true);
         WBattleNetHandler handler = Util.GetBattleHandler(true);
-        handler.RequestEnterGameOutside("tester");
+        request(handler);
         Until(() => connected);
         Assert.True(connected);
         Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "BattleStage");
@@ -202,13 +197,9 @@ public class BattleTests : IDisposable
         start.stProtocolBody.stBattleStartReq.iStart = 1;
         start.stProtocolBody.stBattleStartReq.szNickName = name;
         byte[] buf = new byte[64 * 1024];
-        TdrWriteBuf ds = TPool.TdrWriteBufGet(ref buf, buf.Length);
-        ds.writeUInt16(0x6688);
-        ds.writeUInt16((ushort)MetaLib.getVersion());
-        start.pack(ref ds, (uint)MetaLib.getVersion());
-        int used = ds.getUsedSize();
+        int used = new WPacketParser(WPacketParser.Mode.TDR).PacketPkgTo(start, buf);
         player.GetStream().Write(new[] { (byte)(used >> 24), (byte)(used >> 16), (byte)(used >> 8), (byte)used }, 0, 4);
-        player.GetStream().Write(ds.getBeginPtr(), 0, used);
+        player.GetStream().Write(buf, 0, used);
         ManualResetEvent joined = new ManualResetEvent(false);
         new Thread(() => { try { while (player.GetStream().Read(buf, 0, buf.Length) > 0) { joined.Set(); } } catch (Exception) { } }) { IsBackground = true }.Start();
         Assert.True(joined.WaitOne(10000));
@@ -221,13 +212,7 @@ public class BattleTests : IDisposable
     {
         GameData.Instance.WatchGameInfo.InWatchGameStatus = true;
         GameData.Instance.WatchGameInfo.WatchingPlayerUID = uin;
-        Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort);
-        bool connected = false;
-        Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_CONNECTED, e => connected = true);
-        Util.GetBattleHandler(true).RequestEnterWatchGameOutside(uin);
-        Until(() => connected);
-        Assert.True(connected);
-        Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "BattleStage");
+        EnterBattleStage(handler => handler.RequestEnterWatchGameOutside(uin));
         ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
         Until(() => snakes.MainSnake != null && DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5);
         Assert.NotNull(snakes.MainSnake);
@@ -288,13 +273,13 @@ public class BattleTests : IDisposable
         Login();
         Manager.Get<Data>().lockstep_runmode = 1;
         Manager.Get<StageManager>().SwitchToStage("WBattleStage");
-        Until(() => World.inst != null && World.inst.mySnake != null, 60, false);
+        TestGame.Until(() => World.inst != null && World.inst.mySnake != null, 60);
         Assert.NotNull(World.inst.mySnake);
-        Until(() => World.inst.frame >= 20, 600, false);
+        TestGame.Until(() => World.inst.frame >= 20, 600);
         Vector2 atTurn = Head(World.inst.mySnake);
 
         // the recorded frames are all stepped, and no further
-        Until(() => World.inst.frame >= 40, 600, false);
+        TestGame.Until(() => World.inst.frame >= 40, 600);
         EngineLoop.Run(30);
         Assert.Equal(40ul, World.inst.frame);
         // frames 21-40 steer it from 0 to 90 degrees: up

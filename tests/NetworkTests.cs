@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Threading;
 using GameServer;
 using OblaRex;
@@ -20,20 +19,13 @@ public class NetworkTests : IDisposable
 
     public NetworkTests()
     {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "net-tests-" + Guid.NewGuid().ToString("N")));
+        TestGame.FreshPersistentFolder("net");
         server.Log = s => { if (s.Contains("-> " + (int)MsgIdDef.CS_Rsp_Login + " ")) loginAnswered = true; };
         server.Start();
         EngineLoop.Reset();
         Host.Program.MakeScene();
         Until(() => Manager.GetMgrContainer() != null && Manager.Contains<StageManager>() && Manager.Get<StageManager>().GetCurrentStage() != null);
-        Manager.Get<ProfileMgr>().Servers.SetAndSwitchJumpServer(new Profile.ServerInfo
-        {
-            name = "jumpServer",
-            host = "127.0.0.1",
-            guest_host = "127.0.0.1",
-            guest_android_port = server.GamePort,
-            battle_host = "127.0.0.1",
-        });
+        TestGame.SwitchGameServer(server.GamePort);
     }
 
     public void Dispose()
@@ -43,10 +35,7 @@ public class NetworkTests : IDisposable
 
     static void Until(Func<bool> done, int frames = 900)
     {
-        for (int i = 0; i < frames && !done(); i++)
-        {
-            EngineLoop.Step();
-        }
+        TestGame.Until(done, frames);
     }
 
     static Data Data { get { return Manager.Get<Data>(); } }

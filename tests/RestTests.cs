@@ -64,14 +64,7 @@ public class RestTests
     [Fact]
     public void GameDataTeamNoticeSetsScoresLeaderAndTeamLead()
     {
-        if (Zalvolio.Manager.GetMgrContainer() == null)
-        {
-            new UnityEngine.GameObject("Managers").AddComponent<Zalvolio.SimpleMgrContainer>();
-        }
-        if (!Zalvolio.Manager.Contains<ZennemexMgr>())
-        {
-            Zalvolio.Manager.RegisterManager<ZennemexMgr>();
-        }
+        TestGame.ZennemexMgrAlone();
         var ntf = new Protocol.SnakeBattleRankInfoNtf();
         ntf.iCountRank = 3;
         ntf.astSnakeBattleRankInfo[0] = new Protocol.SnakeBattleRankInfo { ullUin = 11, iTeamId = 2, fEnergy = 50 };
@@ -120,7 +113,7 @@ public class RestTests
     [Fact]
     public void KickOffToQuitShowsTheTipAndItsOkQuits()
     {
-        StartGame();
+        TestGame.Start("rest");
         UIManager ui = Manager.Get<UIManager>();
         KickOffBehave.KickOffInGame(new PbProtocol.GSKickOffNtf { ErrorAction = (int)PbProtocol.ClientBehave.BEHAVE_RECONNECT }, "Kicked");
         Assert.Null(ui.GetWindow("MessageBox"));
@@ -135,14 +128,5 @@ public class RestTests
         Assert.False(KickOffBehave.ShowKickOffMsgBox);
         EngineLoop.Step();
         Assert.True(EngineLoop.HasQuit);
-    }
-
-    // The start as host/Program.cs makes it, on a fresh persistent folder.
-    private static void StartGame()
-    {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "rest-tests-" + Guid.NewGuid().ToString("N")));
-        EngineLoop.Reset();
-        Host.Program.MakeScene();
-        EngineLoop.Run(300);
     }
 }

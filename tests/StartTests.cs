@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
@@ -15,20 +13,12 @@ using Zalvolio;
 [Collection("Engine")]
 public class StartTests
 {
-    static void FreshPersistentFolder()
-    {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "start-tests-" + Guid.NewGuid().ToString("N")));
-    }
-
     // Runs frames until the start has entered its first stage (or 600 frames, the host's run); that stage's name.
     static string StartGame()
     {
         EngineLoop.Reset();
         Host.Program.MakeScene();
-        for (int i = 0; i < 600 && CurrentStage() == null; i++)
-        {
-            EngineLoop.Step();
-        }
+        TestGame.Until(() => CurrentStage() != null, 600);
         return CurrentStage();
     }
 
@@ -45,7 +35,7 @@ public class StartTests
     [Fact]
     public void FirstStartEntersPreBattleStageThenStartupStageOncePreBattleFinished()
     {
-        FreshPersistentFolder();
+        TestGame.FreshPersistentFolder("start");
         Assert.Equal("PreBattleStage", StartGame());
         // The managers joining last are initialised: PayUtils, and the sound manager, whose Lua Init loaded a bank.
         Assert.True(Manager.Contains<PayUtils>());
@@ -58,7 +48,7 @@ public class StartTests
     [Fact]
     public void WindowFromTheGameWindowXmlOpensAndClosesByName()
     {
-        FreshPersistentFolder();
+        TestGame.FreshPersistentFolder("start");
         StartGame();
         UIManager ui = Manager.Get<UIManager>();
 
@@ -79,7 +69,7 @@ public class StartTests
     [Fact]
     public void LocalizedTextFollowsTheLanguageSwitch()
     {
-        FreshPersistentFolder();
+        TestGame.FreshPersistentFolder("start");
         StartGame();
         LocalizationManager loc = Manager.Get<LocalizationManager>();
 
@@ -94,7 +84,7 @@ public class StartTests
     [Fact]
     public void InitFileKeyIsOverriddenByPlayerPrefs()
     {
-        FreshPersistentFolder();
+        TestGame.FreshPersistentFolder("start");
         PlayerPrefs.DeleteKey("useApolloIIPS");
         Assert.True(LoadSettings().Get<bool>("useApolloIIPS"));
 

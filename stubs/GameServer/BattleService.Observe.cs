@@ -82,14 +82,7 @@ namespace GameServer
             BattleStartRsp config = body.stBattleConfig;
             config.ullBattleId = BattleId;
             config.iSnakeCount = 20;
-            config.iEverySnakeLength = SnakeWorld.EverySnakeLength;
-            config.fFramesMsSec = FrameMs / 1000f;
-            config.iFramesPerSec = 1000 / FrameMs;
-            config.iMapSize = (int)SnakeWorld.MapSize;
-            config.iBattleMode = Mode;
-            config.iRemainTimeInSeconds = (int)((lastFrame - frame) * FrameMs / 1000);
-            config.iMaxNoPackageTime = 5000;
-            config.iMaxMissMatch = 30;
+            FillStateSyncSettings(config, (int)((lastFrame - frame) * FrameMs / 1000));
             Send(p, rsp);
             if (ask.bLoadOK == 1)
             {
@@ -139,12 +132,9 @@ namespace GameServer
                     to.Add(w.Key);
                 }
             }
-            foreach (Player p in to)
-            {
-                CSPkg ntf = NewPkg((int)MsgIdDef.CS_Ntf_ObserverCount, 0);
-                ntf.stProtocolBody.stCSObserverCountNtf.iCount = to.Count - 1;
-                Send(p, ntf);
-            }
+            CSPkg ntf = NewPkg((int)MsgIdDef.CS_Ntf_ObserverCount, 0);
+            ntf.stProtocolBody.stCSObserverCountNtf.iCount = to.Count - 1;
+            Send(to, ntf);
         }
 
         /// <summary>A connection has gone: an observer no longer counts; a watched player's observers are told the watch ends.</summary>

@@ -85,17 +85,11 @@ namespace GameServer
 
         private void ReadLoop(Player p)
         {
-            byte[] head = new byte[4];
             try
             {
-                while (ReadFull(p.Stream, head))
+                byte[] body;
+                while ((body = ReadFrame(p.Stream, 4)) != null)
                 {
-                    int len = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
-                    byte[] body = new byte[len];
-                    if (len < 4 || !ReadFull(p.Stream, body))
-                    {
-                        break;
-                    }
                     CSPkg pkg = Decode(body);
                     if (pkg != null)
                     {
@@ -121,8 +115,34 @@ namespace GameServer
             p.Client.Close();
         }
 
-        /// <summary>Reads exactly buf.Length bytes; false when the peer closed first. Both listeners frame with it.</summary>
-        internal static bool ReadFull(Stream s, byte[] buf)
+        /// <summary>Reads one message (a 4-byte big-endian length, then that many bytes); null when the peer closed first or
+        /// the length is under minLength. Both listeners frame with it.</summary>
+        internal static byte[] ReadFrame(Stream s, int minLength)
+        {
+            byte[] head = new byte[4];
+            if (!ReadFull(s, head))
+            {
+                return null;
+            }
+            int len = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
+            byte[] body = new byte[len];
+            return len < minLength || !ReadFull(s, body) ? null : body;
+        }
+
+        /// <summary>The first length bytes of body behind their 4-byte big-endian length, as both listeners send them.</summary>
+        internal static byte[] Frame(byte[] body, int length)
+        {
+            byte[] frame = new byte[length + 4];
+            frame[0] = (byte)(length >> 24);
+            frame[1] = (byte)(length >> 16);
+            frame[2] = (byte)(length >> 8);
+            frame[3] = (byte)length;
+            Buffer.BlockCopy(body, 0, frame, 4, length);
+            return frame;
+        }
+
+        /// <summary>Reads exactly buf.Length bytes; false when the peer closed first.</summary>
+        private static bool ReadFull(Stream s, byte[] buf)
         {
             int got = 0;
             while (got < buf.Length)
@@ -240,18 +260,24 @@ namespace GameServer
         /// <summary>The state-sync start answer: frame length, move record size and map; a started player's snake joins the world.</summary>
         private void FillStateSyncStart(Player p, BattleStartReq start, BattleStartRsp body)
         {
+            FillStateSyncSettings(body, BattleSeconds);
+            if (start.iStart == 1)
+            {
+                world.Join(p.Uin, p.Name);
+            }
+        }
+
+        /// <summary>The state-sync battle's settings, as the start answer and the observe answer's config tell them.</summary>
+        private void FillStateSyncSettings(BattleStartRsp body, int remainSeconds)
+        {
             body.iEverySnakeLength = SnakeWorld.EverySnakeLength;
             body.fFramesMsSec = FrameMs / 1000f;
             body.iFramesPerSec = 1000 / FrameMs;
             body.iMapSize = (int)SnakeWorld.MapSize;
             body.iBattleMode = Mode;
-            body.iRemainTimeInSeconds = BattleSeconds;
+            body.iRemainTimeInSeconds = remainSeconds;
             body.iMaxNoPackageTime = 5000;
             body.iMaxMissMatch = 30;
-            if (start.iStart == 1)
-            {
-                world.Join(p.Uin, p.Name);
-            }
         }
 
         private void SendConfigure(Player p)
@@ -265,30 +291,27 @@ namespace GameServer
         /// <summary>Every player's base info to everyone (the body's construct() cannot fill it: filled here).</summary>
         private void SendSnakeInfo()
         {
-            foreach (Player to in players)
+            CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepSnakeBaseInfo, 0);
+            LockStepSnakeBaseInfo info = new LockStepSnakeBaseInfo();
+            info.iCount = players.Count;
+            info.dwFrameId = frame;
+            info.dwServerId = (uint)players.Count;
+            for (int i = 0; i < players.Count; i++)
             {
-                CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepSnakeBaseInfo, 0);
-                LockStepSnakeBaseInfo info = new LockStepSnakeBaseInfo();
-                info.iCount = players.Count;
-                info.dwFrameId = frame;
-                info.dwServerId = (uint)players.Count;
-                for (int i = 0; i < players.Count; i++)
-                {
-                    LockStepSnakeBaseInfoElem e = new LockStepSnakeBaseInfoElem();
-                    e.ullUid = players[i].Uin;
-                    e.iIndex = players[i].Index;
-                    e.szNickname = players[i].Name ?? string.Empty;
-                    e.dwJoinFrameId = players[i].JoinFrame;
-                    e.wColorId = 7;
-                    info.astLockStepSnakeBaseInfoElem[i] = e;
-                }
-                for (int i = players.Count; i < info.astLockStepSnakeBaseInfoElem.Length; i++)
-                {
-                    info.astLockStepSnakeBaseInfoElem[i] = new LockStepSnakeBaseInfoElem();
-                }
-                pkg.stProtocolBody.stLockStepSnakeBaseInfo = info;
-                Send(to, pkg);
+                LockStepSnakeBaseInfoElem e = new LockStepSnakeBaseInfoElem();
+                e.ullUid = players[i].Uin;
+                e.iIndex = players[i].Index;
+                e.szNickname = players[i].Name ?? string.Empty;
+                e.dwJoinFrameId = players[i].JoinFrame;
+                e.wColorId = 7;
+                info.astLockStepSnakeBaseInfoElem[i] = e;
             }
+            for (int i = players.Count; i < info.astLockStepSnakeBaseInfoElem.Length; i++)
+            {
+                info.astLockStepSnakeBaseInfoElem[i] = new LockStepSnakeBaseInfoElem();
+            }
+            pkg.stProtocolBody.stLockStepSnakeBaseInfo = info;
+            Send(players, pkg);
         }
 
         /// <summary>One frame: each player's latest op in its slot (a reborn op is sent once), then the end notice after the last frame.</summary>
@@ -311,24 +334,18 @@ namespace GameServer
                         players[i].Op[0] = 0;
                     }
                 }
-                foreach (Player p in players)
-                {
-                    CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepFrameData, 0);
-                    LockStepFrameData f = pkg.stProtocolBody.stLockStepFrameData;
-                    f.dwFrameId = frame;
-                    f.bDataCnt = (byte)data.Length;
-                    Buffer.BlockCopy(data, 0, f.szLockStepData, 0, data.Length);
-                    Send(p, pkg);
-                }
+                CSPkg pkg = NewPkg((int)MsgIdDef.CS_Ack_LockStepFrameData, 0);
+                LockStepFrameData f = pkg.stProtocolBody.stLockStepFrameData;
+                f.dwFrameId = frame;
+                f.bDataCnt = (byte)data.Length;
+                Buffer.BlockCopy(data, 0, f.szLockStepData, 0, data.Length);
+                Send(players, pkg);
                 if (frame >= lastFrame)
                 {
                     timer.Dispose();
-                    foreach (Player p in players)
-                    {
-                        CSPkg end = NewPkg((int)MsgIdDef.CS_Ack_BtlEnd, 0);
-                        end.stProtocolBody.stBattleEndNtf.ullBattleId = BattleId;
-                        Send(p, end);
-                    }
+                    CSPkg end = NewPkg((int)MsgIdDef.CS_Ack_BtlEnd, 0);
+                    end.stProtocolBody.stBattleEndNtf.ullBattleId = BattleId;
+                    Send(players, end);
                 }
             }
         }
@@ -343,15 +360,13 @@ namespace GameServer
             }
             SnakeInfoNtf info = world.TakeInfo(frame);
             SnakeMoveFrameNtf move = world.MoveFrame(frame);
-            foreach (Player p in Receivers())
-            {
-                CSPkg ip = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Info, 0);
-                ip.stProtocolBody.stSnakeInfoNtf = info;
-                Send(p, ip);
-                CSPkg mp = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Move, 0);
-                mp.stProtocolBody.stSnakeMoveFrameNtf = move;
-                Send(p, mp);
-            }
+            List<Player> receivers = Receivers();
+            CSPkg ip = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Info, 0);
+            ip.stProtocolBody.stSnakeInfoNtf = info;
+            Send(receivers, ip);
+            CSPkg mp = NewPkg((int)MsgIdDef.BATTLE_Ntf_Snake_Move, 0);
+            mp.stProtocolBody.stSnakeMoveFrameNtf = move;
+            Send(receivers, mp);
             SendCountsDue();
             if (frame >= lastFrame)
             {
@@ -386,6 +401,12 @@ namespace GameServer
 
         private void Send(Player p, CSPkg pkg)
         {
+            Send(new List<Player> { p }, pkg);
+        }
+
+        /// <summary>The message packed once and written to each connection.</summary>
+        private void Send(List<Player> to, CSPkg pkg)
+        {
             byte[] buf = new byte[64 * 1024];
             TdrWriteBuf ds = TPool.TdrWriteBufGet(ref buf, buf.Length);
             ds.writeUInt16(MagicCs);
@@ -397,18 +418,16 @@ namespace GameServer
                 Log("BattleService: pack " + pkg.stCSHead.iMsgId + " failed " + ret);
                 return;
             }
-            byte[] frameBytes = new byte[used + 4];
-            frameBytes[0] = (byte)(used >> 24);
-            frameBytes[1] = (byte)(used >> 16);
-            frameBytes[2] = (byte)(used >> 8);
-            frameBytes[3] = (byte)used;
-            Buffer.BlockCopy(buf, 0, frameBytes, 4, used);
-            try
+            byte[] frameBytes = Frame(buf, used);
+            foreach (Player p in to)
             {
-                p.Stream.Write(frameBytes, 0, frameBytes.Length);
-            }
-            catch (Exception)
-            {
+                try
+                {
+                    p.Stream.Write(frameBytes, 0, frameBytes.Length);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
