@@ -68,10 +68,9 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         EngineLoop.Step();
         Assert.Null(SPGame.TheGame);
         lua.DoString(@"
-            local go = UnityEngine.Object.Instantiate(Util.GetManager('AssetsManager'):Load('Snake/Prefab/InGameRoot'))
-            go.name = 'InGameRoot'
+            local go, battle = BattleScene.Open()
             PreBattleStage.go = go
-            Util.GetComponentInChildren(go, 'Battle'):" + init + "()");
+            battle:" + init + "()");
         EngineLoop.Step();
         return SPGame.TheGame;
     }
