@@ -1,9 +1,10 @@
 // Stand-in for the game's state-sync battle server's world (outside code): the small world BattleService runs
 // for WBattleNetHandler's battles. Each snake steers toward the last move (SnakeMoveReq.bTarget: 120 steps
 // of 3 degrees) its player sent, goes twice as fast while its acceleration skill is on, eats the food its head
-// reaches, and every 50 ms frame the world is sent as the client reads it: a SnakeMoveFrameNtf (per snake iEverySnakeLength entries: index, angle in bits 0-6
-// and boost in bit 7 of the second, level) and a SnakeInfoNtf for the same frame (every head; base info,
-// move status and data and body of all when one joins and once a second; food added and removed). In zombie mode
+// reaches, and every 50 ms frame the world is sent as the client reads it: a SnakeMoveFrameNtf (per snake
+// iEverySnakeLength entries: index, angle in bits 0-6 and boost in bit 7 of the second, level) and a SnakeInfoNtf
+// for the same frame (every head; base info, move status and data and body of all when one joins and once a
+// second; food added and removed). In zombie mode
 // (BattleService.Zombie.cs) every snake joins human, one turns zombie elite, and a human whose head touches a
 // zombie's body turns zombie; the base info carries each snake's role and team.
 using System;
