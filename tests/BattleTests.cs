@@ -259,6 +259,13 @@ public class BattleTests : IDisposable
         Until(() => World.inst != null && World.inst.mySnake != null && World.inst.frame >= 10);
         Assert.NotNull(World.inst.mySnake);
         Assert.True(World.inst.frame >= 10, "frame " + World.inst.frame);
+        // the player's view draws its body along the native snake's points (its head node within two steps: the view
+        // may draw a frame behind), the head turned the way it runs
+        ISnakeMesh body = World.inst.mySnake.view.transform.Find("SnakeRenderer").GetComponent<SnakeRenderer>().SnakeMesh;
+        Vector3[] v = body.Mesh.vertices;
+        float angle = NativeSnake.Snake_GetAngle(World.inst.mySnake.ptr) * Mathf.Deg2Rad;
+        Assert.True(Vector2.Distance((v[2] + v[3]) / 2f, Head(World.inst.mySnake)) < 13, "head " + (v[2] + v[3]) / 2f);
+        Assert.True(Vector2.Dot(body.HeadDir.normalized, new Vector2(Mathf.Cos(angle), Mathf.Sin(angle))) > 0.95f, "head dir " + body.HeadDir);
     }
 
     [Fact]

@@ -140,5 +140,50 @@ public class SnakeMesh_Native : ISnakeMesh
     public void SetLogicPoints(Vector2[] verts, int count)
     {
     }
-    public bool Refresh(bool isAcc, float width, float zOffset) { return mSnake != null; }
+
+    /// <summary>
+    /// Has the native side lay the body strip along the lockstep snake's shown points with the skin's
+    /// parameters, copies it into the buffers (grown to its size) and hands them to the mesh. The strip's
+    /// nodes are the head pushed out, the points, the tail pushed out, so the head and tail are read off
+    /// the middles of its vertex pairs. Returns false (nothing to draw) with no snake or no strip.
+    /// </summary>
+    public unsafe bool Refresh(bool isAcc, float width, float zOffset)
+    {
+        if (mSnake == null || mSnake.ptr == System.IntPtr.Zero || Mesh == null)
+        {
+            return false;
+        }
+        NativeSnake.Snake_Shadow_SetMeshParams(mSnake.ptr, headHdW, bodyHdW, tailHdW, headExtendFactor, widthExpandFactor, tailExtendFactor, zOffset, (int)bodyWrapMode);
+        int size = NativeSnake.Snake_Shadow_CreateMesh(mSnake.ptr, isAcc);
+        if (size < 8)
+        {
+            return false;
+        }
+        Expand(size);
+        fixed (Vector3* verts = result_verts)
+        fixed (Vector2* uv1 = uvs, uv2 = prevNodes, uv3 = nextNodes, accUv = accUvs)
+        fixed (Color32* colors = vColors)
+        {
+            NativeSnake.Snake_Shadow_GetMesh(mSnake.ptr, verts, uv1, uv2, uv3, accUv, colors, result_verts.Length);
+        }
+        InitMesh(Mesh);
+        if (isAcc)
+        {
+            Mesh.uv = accUvs;
+        }
+        Mesh.colors32 = vColors;
+        isTriangleChanged = false;
+
+        int tail = size / 2 - 2;
+        HeadPos = Node(1);
+        HeadDir = Node(1) - Node(2);
+        TailPos = Node(tail);
+        TailDir = Node(tail) - Node(tail - 1);
+        return true;
+    }
+
+    private Vector2 Node(int i)
+    {
+        return (result_verts[2 * i] + result_verts[2 * i + 1]) / 2f;
+    }
 }

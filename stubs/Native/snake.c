@@ -24,6 +24,7 @@ typedef struct { float x, y; } V2;
 typedef struct {
     u64 uid; int used, alive, team, energy, maxEnergy, acc, kills, deaths, deadReason;
     u64 enemy; float angle, target; V2 verts[MAXV]; int vcnt; V2 prevHead;
+    float headExt, widthExt, tailExt, bodyHdW, meshZ;
     char name[128], location[128];
 } Snake;
 typedef struct { u64 uid; int used; float x, y; int radius, type, style; } Food;
@@ -339,6 +340,49 @@ int Snake_Shadow_InRealBounds(Snake *s, int x0, int y0, int x1, int y1)
 }
 int Snake_Shadow_PushLocalOp(Snake *s, int frameId, int angle, int acc) { (void)s; (void)frameId; (void)angle; (void)acc; return 1; }
 void Snake_Shadow_Reset(Snake *s) { (void)s; }
+
+/* the shown body's strip (SnakeMesh_Native): nodes are the head pushed out by headExt widths, the points, the tail
+ * pushed out by tailExt widths; a node gives a left and a right vertex a width (Snake_GetWidth * widthExt) apart at
+ * meshZ, u the length along the body in bodyHdW widths (acc uvs alike), uv2/uv3 the nodes before and after. The
+ * vertices past the strip fold onto the tail. Half-widths of head and tail and the wrap mode are the shader's. */
+typedef struct { float x, y, z; } V3;
+typedef struct { unsigned char r, g, b, a; } C32;
+void Snake_Shadow_SetMeshParams(Snake *s, float headHdW, float bodyHdW, float tailHdW, float headExt, float bodyExt,
+    float tailExt, float z, int wrap)
+{
+    (void)headHdW; (void)tailHdW; (void)wrap;
+    s->headExt = headExt; s->widthExt = bodyExt; s->tailExt = tailExt; s->bodyHdW = bodyHdW; s->meshZ = z;
+}
+int Snake_Shadow_CreateMesh(Snake *s, int forceAcc) { (void)forceAcc; return s->vcnt < 2 ? 0 : 2 * (s->vcnt + 2); }
+static V2 mesh_node(Snake *s, int k, float w)
+{
+    int n = s->vcnt;
+    if (k > 0 && k <= n) return s->verts[k - 1];
+    V2 a = k == 0 ? s->verts[0] : s->verts[n - 1], b = k == 0 ? s->verts[1] : s->verts[n - 2];
+    float len = hypotf(a.x - b.x, a.y - b.y), f = (k == 0 ? s->headExt : s->tailExt) * w;
+    if (len > 0) { a.x += (a.x - b.x) / len * f; a.y += (a.y - b.y) / len * f; }
+    return a;
+}
+int Snake_Shadow_GetMesh(Snake *s, V3 *v, V2 *uv, V2 *uv2, V2 *uv3, V2 *acc, C32 *col, int size)
+{
+    if (s->vcnt < 2) return 0;
+    int last = s->vcnt + 1;
+    float w = Snake_GetWidth(s) * s->widthExt, u = 0;
+    V2 was = mesh_node(s, 0, w);
+    for (int i = 0; i < size / 2; i++) {
+        int k = i < last ? i : last;
+        V2 p = mesh_node(s, k, w), a = mesh_node(s, k > 0 ? k - 1 : 0, w), b = mesh_node(s, k < last ? k + 1 : last, w);
+        float dx = a.x - b.x, dy = a.y - b.y, len = hypotf(dx, dy), sx = 0, sy = 0;
+        if (len > 0) { sx = -dy / len * w / 2; sy = dx / len * w / 2; }
+        if (w * s->bodyHdW > 0) u += hypotf(p.x - was.x, p.y - was.y) / (w * s->bodyHdW);
+        was = p;
+        v[2 * i] = (V3){ p.x + sx, p.y + sy, s->meshZ }; v[2 * i + 1] = (V3){ p.x - sx, p.y - sy, s->meshZ };
+        uv[2 * i] = acc[2 * i] = (V2){ u, 0 }; uv[2 * i + 1] = acc[2 * i + 1] = (V2){ u, 1 };
+        uv2[2 * i] = uv2[2 * i + 1] = a; uv3[2 * i] = uv3[2 * i + 1] = b;
+        col[2 * i] = col[2 * i + 1] = (C32){ 255, 255, 255, 255 };
+    }
+    return 2 * (last + 1);
+}
 
 /* food */
 void Food_GetPos(Food *f, float *pos) { pos[0] = f->x; pos[1] = f->y; }
