@@ -255,8 +255,9 @@ public class BattleTests : IDisposable
         Login();
         Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort + 1);
         Manager.Get<Data>().lockstep_runmode = 0;
+        World before = World.inst; // an earlier test's world, left standing
         Manager.Get<StageManager>().SwitchToStage("WBattleStage");
-        Until(() => World.inst != null && World.inst.mySnake != null && World.inst.frame >= 10);
+        Until(() => World.inst != before && World.inst != null && World.inst.mySnake != null && World.inst.frame >= 10);
         Assert.NotNull(World.inst.mySnake);
         Assert.True(World.inst.frame >= 10, "frame " + World.inst.frame);
         // the player's view draws its body along the native snake's points (its head node within two steps: the view
