@@ -1,5 +1,7 @@
+using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
 
@@ -8,7 +10,8 @@ using Zalvolio;
 
 // The program's start as host/Program.cs makes it (the scene's EventSystem, GameRate and the OblaRex.Startup
 // object, then frames) on a fresh persistent folder: down to the first Lua stage, the window XML the launch
-// loads and the localized texts. Also the settings step (AppLauncher.PrepareLauncherEnv): the init files read
+// loads and the localized texts; with a newer version on the update service, the update prompts (PreMessageBox)
+// hold the start until answered. Also the settings step (AppLauncher.PrepareLauncherEnv): the init files read
 // with InitFileHandler and put into GameSettings, where a PlayerPrefs value of the same key wins.
 [Collection("Engine")]
 public class StartTests
@@ -43,6 +46,49 @@ public class StartTests
 
         PlayerPrefs.SetInt(SpConfig.PrefKey, 1);
         Assert.Equal("StartupStage", StartGame());
+    }
+
+    [Fact]
+    public void NewerRemoteVersionPromptsAndTheStartGoesOnOnceAnswered()
+    {
+        TestGame.FreshPersistentFolder("start");
+        Environment.SetEnvironmentVariable("DOLPHIN_REMOTE_VERSION", "2.1.0.0");
+        try
+        {
+            EngineLoop.Reset();
+            Host.Program.MakeScene();
+            // The program update: not now (the two-button box's Btn1); then the source update: yes (Btn2).
+            Window box = WaitForUpdatePrompt(null);
+            LocalizationManager loc = Manager.Get<LocalizationManager>();
+            Assert.Equal(loc.Get("C_UPDATE_MSG_PROGRAM_UPDATE_OPTIONAL"), box.gameObject.transform.Find("TextContent").GetComponent<Text>().text);
+            Click(box.gameObject.transform.Find("CanvasTwoButton/Btn1").gameObject);
+            box = WaitForUpdatePrompt(box);
+            Assert.StartsWith(loc.Get("C_UPDATE_MSG_SOURCE_UPDATE_OPTIONAL"), box.gameObject.transform.Find("TextContent").GetComponent<Text>().text);
+            Assert.Null(CurrentStage());
+            Click(box.gameObject.transform.Find("CanvasTwoButton/Btn2").gameObject);
+
+            TestGame.Until(() => CurrentStage() != null, 600);
+            Assert.Equal("PreBattleStage", CurrentStage());
+            Assert.Equal("2.1.0.0", Version.DolphinSourceVersion);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("DOLPHIN_REMOTE_VERSION", null);
+        }
+    }
+
+    // Frames until the update's message box other than the one given is open; that box.
+    static Window WaitForUpdatePrompt(Window before)
+    {
+        Func<Window> box = () => Manager.GetMgrContainer() != null && Manager.Contains<UIManager>() ? Manager.Get<UIManager>().GetWindow("PreMessageBox") : null;
+        TestGame.Until(() => box() != null && box() != before, 600);
+        Assert.NotNull(box());
+        return box();
+    }
+
+    static void Click(GameObject button)
+    {
+        ExecuteEvents.Execute(button, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
     }
 
     [Fact]

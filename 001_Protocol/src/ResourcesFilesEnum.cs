@@ -12,6 +12,7 @@ public enum ResourcesFilesEnum
     GameUpdateSWindow,
     LoadingWindow,
     MessageBox,
+    PreMessageBox,
     Profile_BL_PreWindow,
     SnakeUnit,
     Snake_BL_Prefab_BL_Canvas,

@@ -1,9 +1,12 @@
 // Stand-in for the GCloud Dolphin update service (DolphinFactory, DolphinMgrInterface, version and
 // init info, callback interface). There is no update server: a started service reports, on its next
 // drive, that the newest version is the one set in the environment variable DOLPHIN_REMOTE_VERSION
-// (default "0.0.0"), i.e. no new version, and then reports success. A source update asked for a first
-// extract (no local source version yet) first copies the packaged resources, the folders under
-// StreamingAssets, into the service's cache folder {persistentDataPath}/dolphin and reports it.
+// (default "0.0.0"). Not newer than the local one (the program's or the applied source version), it
+// is the newest and success follows; newer, it is not, and the service waits until the game
+// continues: then, on its next drive, a source update reports that version as applied (there is
+// nothing to download) and success. A source update asked for a first extract (no local source
+// version yet) first copies the packaged resources, the folders under StreamingAssets, into the
+// service's cache folder {persistentDataPath}/dolphin and reports it.
 using System;
 using System.IO;
 
@@ -73,6 +76,8 @@ namespace GCloud.Dolphin
         private bool running;
         private bool reported;
         private bool firstExtract;
+        private NewVersionInfo waiting;
+        private bool continued;
 
         public DolphinMgrInterface(DolphinCallBackInterface callback)
         {
@@ -95,6 +100,13 @@ namespace GCloud.Dolphin
 
         public void DriveUpdateService()
         {
+            if (running && waiting != null && continued)
+            {
+                if (initInfo.updateInitType == UpdateInitType.UpdateInitType_OnlySource)
+                    callback.OnNoticeChangeSourceVersion(waiting.versionStr);
+                waiting = null;
+                callback.OnNoticeUpdateSuccess();
+            }
             if (!running || reported)
                 return;
             reported = true;
@@ -112,15 +124,19 @@ namespace GCloud.Dolphin
             }
             NewVersionInfo v = new NewVersionInfo();
             v.versionStr = Environment.GetEnvironmentVariable("DOLPHIN_REMOTE_VERSION") ?? "0.0.0";
-            v.isCurrentNewest = true;
+            string local = initInfo.updateInitType == UpdateInitType.UpdateInitType_OnlySource ? Version.DolphinSourceVersion : Version.DolphinProgramVersion;
+            v.isCurrentNewest = new System.Version(v.versionStr) <= new System.Version(local);
             v.userDefineStr = string.Empty;
+            waiting = v.isCurrentNewest ? null : v;
+            continued = false;
             callback.OnNoticeNewVersionInfo(v);
-            if (running)
+            if (running && v.isCurrentNewest)
                 callback.OnNoticeUpdateSuccess();
         }
 
         public void Continue()
         {
+            continued = true;
         }
 
         public uint GetCurrentDownSpeed()
