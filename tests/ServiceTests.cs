@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using MidasUnityPay;
 using OblaRex;
 using PbProtocol;
@@ -7,11 +8,12 @@ using Tencent.iMSDK;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.EventSystems;
+using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
 
 // Platform services as the started program reaches them: the update check at start, billing through
-// PayUtils, the battle-end ad, local reminders; and sound banks through their handles.
+// PayUtils, the battle-end ad, local reminders, the privacy and terms alert; and sound banks through their handles.
 [Collection("Engine")]
 public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
 {
@@ -134,5 +136,25 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
         Assert.DoesNotContain("UI.bnk", SoundBankManager.BanksToUnload);
         Assert.Equal(1, bank.RefCount);
         Assert.Single(loads);
+    }
+
+    [Fact]
+    public void PrivacyTermAlertOpensAndAcceptingBothReachesTheCallback()
+    {
+        bool accepted = false;
+        Manager.Get<PrivacyAlertManager>().ShowPrivacyTermAlert(() => accepted = true);
+        EngineLoop.Run(3);
+        Window alert = Manager.Get<UIManager>().GetWindow("PrivacyTermAlert");
+        Assert.NotNull(alert);
+        Transform other = alert.gameObject.transform.Find("BoxBG/SystemSetting/CanvasOther");
+        Button ok = other.Find("LoginInfo/BtnOK").GetComponent<Button>();
+
+        // OK is open only once both the privacy and the terms are ticked.
+        other.Find("agree1").GetComponent<Toggle>().isOn = true;
+        Assert.False(ok.interactable);
+        other.Find("agree2").GetComponent<Toggle>().isOn = true;
+        Assert.True(ok.interactable);
+        ExecuteEvents.Execute(ok.gameObject, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
+        Assert.True(accepted);
     }
 }

@@ -5,6 +5,7 @@
 public enum ResourcesFilesEnum
 {
     ColliderWindow,
+    FaceBookBindWnd,
     GMCmd,
     Food_BL_WAfterDeadFood,
     Food_BL_WBaseFood,
@@ -13,6 +14,7 @@ public enum ResourcesFilesEnum
     LoadingWindow,
     MessageBox,
     PreMessageBox,
+    PrivacyTermAlert,
     Profile_BL_PreWindow,
     SnakeUnit,
     Snake_BL_Prefab_BL_Canvas,
