@@ -13,7 +13,8 @@ using Xunit;
 using Zalvolio;
 
 // Platform services as the started program reaches them: the update check at start, billing through
-// PayUtils, the battle-end ad, local reminders, the privacy and terms alert; and sound banks through their handles.
+// PayUtils, the battle-end ad, local reminders, the privacy and terms alert, a camera capture; and sound banks
+// through their handles.
 [Collection("Engine")]
 public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
 {
@@ -156,5 +157,33 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
         Assert.True(ok.interactable);
         ExecuteEvents.Execute(ok.gameObject, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
         Assert.True(accepted);
+    }
+
+    [Fact]
+    public void CameraCaptureFinishesAndItsPictureEncodesToPng()
+    {
+        Camera camera = new GameObject("CaptureCamera").AddComponent<Camera>();
+        ScreenCaptureManager capture = Manager.Get<ScreenCaptureManager>();
+        capture.SetCamera(camera);
+        GameData.Instance.GameMode = 0;
+        bool captured = false;
+        try
+        {
+            capture.Capture(ScreenCaptureManager.ECapturedTextureType.User, "mine", 1, () => captured = true);
+            TestGame.Until(() => captured, 5);
+            Assert.True(captured);
+            Assert.False(capture.CurCameraCapturer.IsCapturing());
+
+            byte[] png = CameraCapturer.RenderTexture2Texture2D(capture.GetUserCaptureDatas()[0].texture).EncodeToPNG();
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, png[..4]);
+            Texture2D read = new Texture2D(4, 4);
+            Assert.True(read.LoadImage(png));
+            Assert.Equal(new[] { Screen.width, Screen.height }, new[] { read.width, read.height });
+        }
+        finally
+        {
+            capture.Clear();
+            UnityEngine.Object.DestroyImmediate(camera.gameObject);
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Stands in for the Unity engine (UnityEngine): the player loop, run headless in fixed time steps (no sleeping):
-// life cycle messages by reflection, coroutines and yield instructions, Invoke, deferred Destroy, Instantiate (clone).
+// life cycle messages by reflection (OnRenderImage on the behaviours of enabled cameras after LateUpdate),
+// coroutines and yield instructions, Invoke, deferred Destroy, Instantiate (clone).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -114,6 +115,13 @@ namespace UnityEngine
             RunCoroutines(0);
             CallStarts();
             foreach (MonoBehaviour b in Live()) if (b.isActiveAndEnabled && b.m_Started) CallNoArgs(b, "LateUpdate");
+            // rendering: an enabled camera's enabled behaviours get OnRenderImage(the frame it drew, its target)
+            foreach (MonoBehaviour b in Live())
+            {
+                MethodInfo render = b.isActiveAndEnabled ? FindMethod(b.GetType(), "OnRenderImage", 2) : null;
+                Camera cam = render == null ? null : b.GetComponent<Camera>();
+                if (cam != null && cam.isActiveAndEnabled) Invoke(render, b, new object[] { new RenderTexture(cam.pixelWidth, cam.pixelHeight, 24), cam.targetTexture });
+            }
             RunCoroutines(1);
             RunDestroys();
             if (s_QuitRequested && !s_Quitted)

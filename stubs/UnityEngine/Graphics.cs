@@ -1,8 +1,11 @@
 // Stands in for the Unity engine (UnityEngine): cameras, renderers, meshes, materials, shaders, textures, sprites, fonts,
-// canvas types, animation, audio, particles, physics components: headless holders of their values, nothing is drawn.
+// canvas types, animation, audio, particles, physics components: headless holders of their values, nothing is drawn
+// (a texture's pixels encode to PNG).
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 
 namespace UnityEngine
 {
@@ -170,9 +173,38 @@ namespace UnityEngine
         }
         public void LoadRawTextureData(byte[] data) { }
         public byte[] GetRawTextureData() { byte[] b = new byte[m_Pixels.Length * 4]; for (int i = 0; i < m_Pixels.Length; i++) { b[i * 4] = m_Pixels[i].r; b[i * 4 + 1] = m_Pixels[i].g; b[i * 4 + 2] = m_Pixels[i].b; b[i * 4 + 3] = m_Pixels[i].a; } return b; }
-        public byte[] EncodeToPNG() { return new byte[0]; }
-        public byte[] EncodeToJPG() { return new byte[0]; }
-        public byte[] EncodeToJPG(int quality) { return new byte[0]; }
+        /// <summary>The pixels as an 8-bit RGBA PNG, top row first, compressed through the runtime's zlib stream.</summary>
+        public byte[] EncodeToPNG()
+        {
+            MemoryStream raw = new MemoryStream();
+            using (ZLibStream z = new ZLibStream(raw, CompressionLevel.Optimal, true))
+                for (int y = m_Height - 1; y >= 0; y--)
+                {
+                    z.WriteByte(0);
+                    for (int x = 0; x < m_Width; x++) { Color32 p = m_Pixels[y * m_Width + x]; z.Write(new[] { p.r, p.g, p.b, p.a }, 0, 4); }
+                }
+            MemoryStream png = new MemoryStream();
+            png.Write(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10 }, 0, 8);
+            PngChunk(png, "IHDR", new byte[] { (byte)(m_Width >> 24), (byte)(m_Width >> 16), (byte)(m_Width >> 8), (byte)m_Width, (byte)(m_Height >> 24), (byte)(m_Height >> 16), (byte)(m_Height >> 8), (byte)m_Height, 8, 6, 0, 0, 0 });
+            PngChunk(png, "IDAT", raw.ToArray());
+            PngChunk(png, "IEND", new byte[0]);
+            return png.ToArray();
+        }
+        static void PngChunk(Stream s, string type, byte[] data)
+        {
+            byte[] body = new byte[4 + data.Length];
+            for (int i = 0; i < 4; i++) body[i] = (byte)type[i];
+            Array.Copy(data, 0, body, 4, data.Length);
+            uint crc = 0xFFFFFFFF;
+            foreach (byte b in body) { crc ^= b; for (int k = 0; k < 8; k++) crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1)); }
+            crc = ~crc;
+            s.Write(new[] { (byte)(data.Length >> 24), (byte)(data.Length >> 16), (byte)(data.Length >> 8), (byte)data.Length }, 0, 4);
+            s.Write(body, 0, body.Length);
+            s.Write(new[] { (byte)(crc >> 24), (byte)(crc >> 16), (byte)(crc >> 8), (byte)crc }, 0, 4);
+        }
+        /// <summary>No JPEG encoder here: the PNG encoder's bytes.</summary>
+        public byte[] EncodeToJPG() { return EncodeToPNG(); }
+        public byte[] EncodeToJPG(int quality) { return EncodeToPNG(); }
         public void Compress(bool highQuality) { }
         public Rect[] PackTextures(Texture2D[] textures, int padding, int maximumAtlasSize) { return new Rect[textures.Length]; }
         public static Texture2D CreateExternalTexture(int width, int height, TextureFormat format, bool mipmap, bool linear, IntPtr nativeTex) { return new Texture2D(width, height, format, mipmap); }
