@@ -13,8 +13,8 @@ using Xunit;
 using Zalvolio;
 
 // Platform services as the started program reaches them: the update check at start, billing through
-// PayUtils, the battle-end ad, local reminders, the privacy and terms alert, a camera capture; and sound banks
-// through their handles.
+// PayUtils, the battle-end ad, local reminders, the privacy and terms alert, a camera capture, the link
+// share; and sound banks through their handles.
 [Collection("Engine")]
 public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
 {
@@ -185,5 +185,24 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
             capture.Clear();
             UnityEngine.Object.DestroyImmediate(camera.gameObject);
         }
+    }
+
+    [Fact]
+    public void LinkShareToFacebookIsSentToTheShareSdk()
+    {
+        List<string> logged = new List<string>();
+        Application.LogCallback heard = (text, trace, type) => logged.Add(text);
+        Application.logMessageReceived += heard;
+        try
+        {
+            Manager.Get<ShareUtility>().ShareWithFullData(SharePlatform.Facebook, Protocol.ShareCase.SC_Lobby, "Lobby", false,
+                "Snake", "come and play", "http://127.0.0.1/icon.png", "http://127.0.0.1/");
+        }
+        finally
+        {
+            Application.logMessageReceived -= heard;
+        }
+        // The sign-in SDK stand-in has no share channel and answers so.
+        Assert.Contains(logged, l => l.Contains("no share channel"));
     }
 }

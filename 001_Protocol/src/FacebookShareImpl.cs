@@ -61,6 +61,7 @@ public class FacebookShareImpl : ShareApolloImpl
 
     protected override void SendToFacebookUrl()
     {
+        doShare();
     }
 
     void doShare()
