@@ -14,7 +14,7 @@ using Zalvolio;
 
 // Platform services as the started program reaches them: the update check at start, billing through
 // PayUtils, the battle-end ad, local reminders, the privacy and terms alert, a camera capture, the link
-// share; and sound banks through their handles.
+// share, the photo upload; and sound banks through their handles.
 [Collection("Engine")]
 public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
 {
@@ -204,5 +204,26 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
         }
         // The sign-in SDK stand-in has no share channel and answers so.
         Assert.Contains(logged, l => l.Contains("no share channel"));
+    }
+
+    [Fact]
+    public void PhotoUploadReportsTheAddressOfTheStoredCopy()
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(PhotoUploadMgr.CropFilePath));
+        File.WriteAllBytes(PhotoUploadMgr.CropFilePath, new byte[] { 1, 2, 3 });
+        LuaManager lua = Manager.Get<LuaManager>();
+        // Facade is the game's Lua module (not in the tree) the upload tells its address.
+        lua.DoString("Facade = {} function Facade.SendNotification(name, body) Facade[name] = body end");
+        try
+        {
+            PhotoUploadMgr.Instance.UploadFile(PhotoUploadMgr.CropFilePath, 2);
+            string url = (string)lua.DoString("return Facade.PHOTO_UPLOAD_SUCCESS")[0];
+            Assert.StartsWith("file://", url);
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(new Uri(url).LocalPath));
+        }
+        finally
+        {
+            lua.DoString("Facade = nil");
+        }
     }
 }
