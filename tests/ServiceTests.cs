@@ -14,7 +14,7 @@ using Zalvolio;
 
 // Platform services as the started program reaches them: the update check at start, billing through
 // PayUtils, the battle-end ad, local reminders, the privacy and terms alert, a camera capture, the link
-// share, the photo upload; and sound banks through their handles.
+// share, the photo upload and the sound switches; and sound banks through their handles.
 [Collection("Engine")]
 public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
 {
@@ -224,6 +224,30 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
         finally
         {
             lua.DoString("Facade = nil");
+        }
+    }
+
+    [Fact]
+    public void SoundSwitchReadsBackAndAPlayedSoundReachesTheSoundEngine()
+    {
+        AudioManager sound = AudioManager.Inst;
+        try
+        {
+            sound.SetSFXOpen(false);
+            Assert.False(sound.GetSFXOpen());
+            sound.PlaySound("Play_Kill");
+            Assert.DoesNotContain("Play_Kill", AkSoundEngine.Playing.Values);
+
+            sound.SetSFXOpen(true);
+            Assert.True(sound.GetSFXOpen());
+            sound.PlaySound("Play_Kill");
+            Assert.Contains("Play_Kill", AkSoundEngine.Playing.Values);
+            sound.StopSound("Play_Kill");
+            Assert.DoesNotContain("Play_Kill", AkSoundEngine.Playing.Values);
+        }
+        finally
+        {
+            sound.SetSFXOpen(true);
         }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the Wwise sound engine's Unity integration (AkSoundEngine, AKRESULT,
 // AkCallbackManager, AkBankManager, AkUnityEventHandler, AkUtilities.ShortIDGenerator,
-// AkBasePathGetter). Nothing is played: bank loads succeed (their callbacks run at once), and
-// names map to IDs with the 32-bit FNV-1 hash of the lower-case name.
+// AkBasePathGetter). Nothing is heard: bank loads succeed (their callbacks run at once), a posted
+// event gets a playing ID and is kept (Playing) until it is stopped, states are kept, and names
+// map to IDs with the 32-bit FNV-1 hash of the lower-case name.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -23,6 +24,14 @@ public static class AkSoundEngine
     public const int AK_DEFAULT_POOL_ID = -1;
     private static bool initialized = true;
     private static readonly Dictionary<uint, uint> states = new Dictionary<uint, uint>();
+    private static readonly Dictionary<uint, string> playing = new Dictionary<uint, string>();
+    private static uint lastPlayingID;
+
+    /// <summary>The events posted and not stopped, by playing ID.</summary>
+    public static Dictionary<uint, string> Playing
+    {
+        get { return playing; }
+    }
 
     public static bool IsInitialized()
     {
@@ -66,13 +75,38 @@ public static class AkSoundEngine
         return AKRESULT.AK_Success;
     }
 
+    public static AKRESULT SetState(string stateGroup, string state)
+    {
+        return SetState(GetIDFromString(stateGroup), GetIDFromString(state));
+    }
+
     public static AKRESULT SetSwitch(uint switchGroup, uint switchState, GameObject gameObject)
     {
         return AKRESULT.AK_Success;
     }
 
+    public static AKRESULT SetRTPCValue(string rtpcName, float value)
+    {
+        return AKRESULT.AK_Success;
+    }
+
+    /// <summary>The event's playing ID, or 0 (no event named).</summary>
+    public static uint PostEvent(string eventName, GameObject gameObject)
+    {
+        if (string.IsNullOrEmpty(eventName))
+            return 0;
+        playing[++lastPlayingID] = eventName;
+        return lastPlayingID;
+    }
+
+    public static void StopPlayingID(uint playingID)
+    {
+        playing.Remove(playingID);
+    }
+
     public static void StopAll()
     {
+        playing.Clear();
     }
 
     public static AKRESULT RenderAudio()
