@@ -83,6 +83,7 @@ public class NetworkTests : IDisposable
         Assert.Equal(player.SessionId, Data.sessionId);
         Assert.False(Data.DataLogin.hasPaid);
         Assert.True(Data.DataLogin.needName);
+        Assert.Equal("Player" + Data.Uid, Data.NickName);
         Until(() => Manager.Get<AttributeManager>().GetAttr((int)AttrType.AT_MONEY, 1) != null);
         Assert.Equal(player.Coins, Manager.Get<AttributeManager>().GetAttr((int)AttrType.AT_MONEY, 1).Data.GameMoney.Amount);
 
@@ -154,6 +155,9 @@ public class NetworkTests : IDisposable
         Assert.False(Game.AutoConnect);
         Assert.True(KickOffBehave.ShowKickOffMsgBox);
         Assert.NotNull(Manager.Get<UIManager>().GetWindow("MessageBox"));
+        // the server closes the kicked connection
+        Until(() => Game.ConnectStatus == TNetwork.ConnStatus.NotConnect);
+        Assert.Equal(TNetwork.ConnStatus.NotConnect, Game.ConnectStatus);
     }
 
     [Fact]

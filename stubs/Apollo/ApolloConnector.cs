@@ -76,9 +76,10 @@ namespace Apollo
             this.urls = urls;
         }
 
+        // Still connected while messages the peer sent before it closed are unread, so they are read before the close.
         public bool Connected
         {
-            get { return connected; }
+            get { lock (received) { return connected || received.Count > 0; } }
         }
 
         public ApolloResult SetSecurityInfo(ApolloEncryptMethod encryptMethod, ApolloKeyMaking keyMakingMethod, string dhp)

@@ -77,7 +77,7 @@ namespace GameServer
         }
 
         /// <summary>Kicks the account's connection off (as the operator's kick, GEC_KickIdip, or a duplicate login):
-        /// the notice tells the client to show the kick window and log out; the connection is answered no more.</summary>
+        /// the notice tells the client to show the kick window and log out, then the connection is closed.</summary>
         public bool KickOff(string openId, int reason, string tips)
         {
             lock (this)
@@ -97,6 +97,7 @@ namespace GameServer
                 Tips = tips ?? string.Empty,
             });
             old.State = null;
+            old.Close();
             p.Conn = null;
             return true;
         }
@@ -270,7 +271,7 @@ namespace GameServer
             bool created = !byOpenId.TryGetValue(openId, out p);
             if (created)
             {
-                p = new Player { Uin = nextUin++, OpenId = openId, NickName = "Player" + nextUin };
+                p = new Player { Uin = nextUin, OpenId = openId, NickName = "Player" + nextUin++ };
                 byOpenId.Add(openId, p);
             }
             // The same account signing in elsewhere pushes the earlier connection out.
