@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using GameServer;
 using OblaRex;
@@ -158,6 +159,35 @@ public class NetworkTests : IDisposable
         // the server closes the kicked connection
         Until(() => Game.ConnectStatus == TNetwork.ConnStatus.NotConnect);
         Assert.Equal(TNetwork.ConnStatus.NotConnect, Game.ConnectStatus);
+    }
+
+    [Fact]
+    public void LobbyRequestsAreAnsweredFromThePlayersState()
+    {
+        Assert.True(StartupLogin());
+        Player player = server.Game.Find(SystemInfo.deviceUniqueIdentifier);
+        player.Adorns.Add(5);
+        GameNetHandler handler = (GameNetHandler)Manager.Get<TNetworkManager>().GetNetHandler(ServerType.GameNetwork);
+        EventManager events = Manager.Get<EventManager>();
+        List<string> seen = new List<string>();
+        string tips = null;
+        events.AddListen((int)GlobalEvent.FOLLOW_NUM_CHANGED_EVENT, e => seen.Add("remind " + e.args[0] + " " + e.args[1]), this);
+        events.AddListen((int)GlobalEvent.ON_OBSERVE_QUERY, e => seen.Add("observe " + e.args[0]), this);
+        events.AddListen((int)GlobalEvent.GS_CLIENT_BOUND_TIPS_NTF, e => seen.Add("tips " + (tips = (string)e.args[0])), this);
+        events.AddListen((int)GlobalEvent.REQ_EQUIP_ACTIVITY_SKIN, e => seen.Add("equip"), this);
+        events.AddListen((int)GlobalEvent.REQ_OFF_ACTIVITY_SKIN, e => seen.Add("off"), this);
+        ResponseResult? review = null;
+        handler.RequestRemind(42);
+        handler.RequestObserverQuery(player.Uin);
+        handler.RequestBoundTip(0, 1);
+        handler.RequestActivitySkin(1);
+        handler.RequestEquipAdorn(5);
+        handler.ReqCommentStatus(1, 0, (r, m, d) => review = r);
+        Until(() => seen.Count == 5 && review != null);
+        Assert.Equal(new[] { "remind 42 1", "observe GEC_ObservedPlayerNotInBattle", "tips " + tips, "equip", "equip" }, seen);
+        Assert.Contains(player.NickName, tips);
+        Assert.Equal(1, player.EquippedSkin);
+        Assert.Equal(ResponseResult.Success, review);
     }
 
     [Fact]

@@ -25,6 +25,8 @@ namespace GameServer
         public DateTime LastSign;
         public int BoxPoints;
         public int BoxCount = 1;
+        public HashSet<ulong> Watched = new HashSet<ulong>();
+        public bool Reviewed;
         public GradeInfo Grade = new GradeInfo { Score = 0, Session = 1, BestScore = 0 };
         /// <summary>The answers the login reports (0 unanswered, which makes the client ask): 1 under 16, 2 of 16 or more;
         /// 1 in the EEA or Switzerland, 2 outside. The stand-in's players are adults outside the EEA.</summary>
@@ -145,8 +147,27 @@ namespace GameServer
                 case MsgIdDef.CS_Req_GetRankReq:
                     conn.Reply(req, (int)MsgIdDef.CS_Res_GetRankRes, Ok, r => r.GSGetRankRes = new GSGetRankRes { Result = Ok });
                     break;
+                case MsgIdDef.GS_SendIosReviewReq:
+                    {
+                        // type 1: the player has reviewed; until then the review entry shows (and pops up when asked again)
+                        GSSendIosReviewReq q = b.GSSendIosReviewReq ?? new GSSendIosReviewReq();
+                        p.Reviewed |= q.Type == 1;
+                        int open = p.Reviewed ? 0 : 1;
+                        conn.Reply(req, (int)MsgIdDef.GS_SendIosReviewRes, Ok, r => r.GSSendIosReviewRes = new GSSendIosReviewRes { status = new IosReviewStatus { icon = open, red_point = open, popup = open & q.Passive } });
+                    }
+                    break;
                 case MsgIdDef.CS_Req_ChangeSkin:
-                    ChangeSkin(conn, req, p);
+                    {
+                        int id = b.GSReqChangeSkin == null ? 0 : b.GSReqChangeSkin.Id;
+                        ChangeSkin(conn, req, p, id, (int)MsgIdDef.CS_Rsp_ChangeSkin, r => r.GSRspChangeSkin = new GSRspChangeSkin { Id = id });
+                    }
+                    break;
+                case MsgIdDef.CS_Req_ActiveSkinEquip:
+                    {
+                        // the activity skin is equipped as a skin; -1 takes it off
+                        ActiveSkinEquipReq ask = b.ActiveSkinEquipReq ?? new ActiveSkinEquipReq();
+                        ChangeSkin(conn, req, p, Math.Max(ask.SkinId, 0), (int)MsgIdDef.CS_Rsp_ActiveSkinEquip, r => r.ActiveSkinEquipRsp = new ActiveSkinEquipRsp { ActiveSkinEquipReq = ask });
+                    }
                     break;
                 case MsgIdDef.CS_Req_Change_Adorn:
                     {
@@ -156,7 +177,7 @@ namespace GameServer
                         {
                             p.EquippedAdorn = id;
                         }
-                        conn.Reply(req, (int)MsgIdDef.CS_Rsp_Change_Adorn, ok ? Ok : ErrNotOwned, r => r.GSRspChangeAdorn = new GSRspChangeAdorn { Id = id, Type = 0 });
+                        conn.Reply(req, (int)MsgIdDef.CS_Rsp_Change_Adorn, ok ? Ok : ErrNotOwned, r => r.GSRspChangeAdorn = new GSRspChangeAdorn { Id = id, Type = id == 0 ? 0 : 1 });
                     }
                     break;
                 case MsgIdDef.CS_Req_ClearShopRedPoint:
@@ -234,6 +255,35 @@ namespace GameServer
                     break;
                 case MsgIdDef.CS_Req_FlushFeed:
                     conn.Reply(req, (int)MsgIdDef.CS_Res_FlushFeed, Ok, r => r.GSFlushFeedRes = new GSFlushFeedRes { Count = 0 });
+                    break;
+                case MsgIdDef.CS_Req_WatchRelMember:
+                    {
+                        // the remind on a followed player: each request turns it on or off
+                        GSWatchRelMemberReq q = b.GSWatchRelMemberReq ?? new GSWatchRelMemberReq();
+                        bool on = !p.Watched.Remove(q.Uin) && p.Watched.Add(q.Uin);
+                        conn.Reply(req, (int)MsgIdDef.CS_Res_WatchRelMember, Ok, r => r.GSWatchRelMemberRes = new GSWatchRelMemberRes { Uin = q.Uin, Type = q.Type, Watch = on ? 1 : 0 });
+                    }
+                    break;
+                case MsgIdDef.CS_Req_ObserveQuery:
+                    {
+                        // the battle server of the player to watch, while that player is in the battle
+                        ulong uin = b.CSObserveQueryReq == null ? 0 : b.CSObserveQueryReq.Uin;
+                        BattleService battle = Battle != null && Battle.Plays(uin) ? Battle : null;
+                        conn.Reply(req, (int)MsgIdDef.CS_Rsp_ObserveQuery, battle != null ? Ok : (int)Protocol.GameErrorCode.GEC_ObservedPlayerNotInBattle, r => r.CSObserveQueryRsp = new CSObserveQueryRsp
+                        {
+                            Uin = uin,
+                            ServPort = battle != null ? (uint)battle.Port : 0,
+                            ServerAddress = new ServerAddress { DNS = string.Empty, IP = battle != null ? "127.0.0.1" : string.Empty },
+                        });
+                    }
+                    break;
+                case MsgIdDef.CS_Req_BoundTips:
+                    {
+                        // the lobby avatar's line: on a touch (1 once, 2 again and again) or after the player idled LockTime seconds
+                        GSReqBoundTips q = b.GSReqBoundTips ?? new GSReqBoundTips();
+                        string tips = q.TouchArea != 0 ? p.NickName + (q.TouchArea == 2 ? ", not so many taps!" : ", hello!") : q.LockTime + " s idle; best score " + p.HiScore;
+                        conn.Reply(req, (int)MsgIdDef.CS_Rsp_BoundTips, Ok, r => r.GSRspBoundTips = new GSRspBoundTips { Tips = tips });
+                    }
                     break;
                 case MsgIdDef.CS_Req_BindingCheck:
                     conn.Reply(req, (int)MsgIdDef.CS_Res_BindingCheck, Ok, r => r.GSRspBindingCheck = new GSRspBindingCheck());
@@ -344,17 +394,16 @@ namespace GameServer
             return new AttrSync { Type = (int)AttrType.AT_MONEY, Key = 1, Data = new AttrData { GameMoney = new GameMoney { Amount = p.Coins } } };
         }
 
-        private void ChangeSkin(Connection conn, CSPkg req, Player p)
+        private void ChangeSkin(Connection conn, CSPkg req, Player p, int id, int rspId, Action<ProtocolBody> fill)
         {
-            int id = req.ProtocolBody.GSReqChangeSkin == null ? 0 : req.ProtocolBody.GSReqChangeSkin.Id;
             if (id != 0 && !p.Skins.Contains(id))
             {
-                conn.Reply(req, (int)MsgIdDef.CS_Rsp_ChangeSkin, ErrNotOwned, r => r.GSRspChangeSkin = new GSRspChangeSkin { Id = id });
+                conn.Reply(req, rspId, ErrNotOwned, fill);
                 return;
             }
             int before = p.EquippedSkin;
             p.EquippedSkin = id;
-            conn.Reply(req, (int)MsgIdDef.CS_Rsp_ChangeSkin, Ok, r => r.GSRspChangeSkin = new GSRspChangeSkin { Id = id });
+            conn.Reply(req, rspId, Ok, fill);
             // The two skins whose state changed, as a partial attribute update.
             List<AttrSync> changed = new List<AttrSync>();
             foreach (int skin in new[] { before, id }.Where(s => s != 0).Distinct())
