@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using GameServer;
 using OblaRex;
 using UnityEngine;
 using Xunit;
@@ -9,14 +10,17 @@ using Zalvolio;
 
 // The offline games, started the host's way: a fresh start enters the Lua PreBattleStage, whose Battle runs the
 // pre-battle game (PreGame with its tutorial tree); single-player and async PVP are started from Lua through
-// BattleWrap on a new battle scene, with the single-player config the server sends after login.
+// BattleWrap on a new battle scene, with the single-player config the stand-in server sends after the login.
 [Collection("Engine")]
 public class OfflineTests : IClassFixture<OfflineTests.Started>
 {
     /// <summary>One start for the class, as host/Program.cs makes it (the start path's managers are set up once a
-    /// process); the analytics posts go to this machine.</summary>
-    public class Started
+    /// process), logged in to the stand-in server as NetworkTests does, then back to the pre-battle stage; the
+    /// analytics posts go to this machine.</summary>
+    public class Started : IDisposable
     {
+        readonly StandInServer server = new StandInServer();
+
         public Started()
         {
             EngineLoop.Reset();
@@ -26,8 +30,19 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
             typeof(DataManager).GetField("inst", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             TestGame.FreshPersistentFolder("offline");
             Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
+            server.Start();
             Host.Program.MakeScene();
             TestGame.Until(() => SPGame.TheGame is PreGame, 3000);
+            TestGame.SwitchGameServer(server.GamePort);
+            Manager.Get<StageManager>().SwitchToStage(typeof(LuaStage).FullName, "StartupStage");
+            TestGame.Until(() => Manager.Get<SpConfig>().IsDataReady, 900);
+            Manager.Get<StageManager>().SwitchToStage(typeof(LuaStage).FullName, "PreBattleStage", false);
+            TestGame.Until(() => SPGame.TheGame is PreGame, 300);
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
         }
     }
 
@@ -47,21 +62,7 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     /// </summary>
     static SPGame StartFromLua(string init)
     {
-        SpConfig conf = Manager.Get<SpConfig>();
-        ProfileMgr profile = Manager.Get<ProfileMgr>();
-        // GSInBattleInfoNotify's tables (GameNetHandler.NotifySinglePlayerModeConfig), here the pre-battle rows
-        conf.SingleData.AIConf = conf.SingleData.PVPAIConf = profile.PreBattleAIInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
-        conf.SingleData.FoodConf = profile.PreBattleFoodInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
-        conf.SingleData.FoodGenerateConf = profile.PreBattleFoodGenerateInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
-        conf.SingleData.MapConf = conf.SingleData.PVPMapConf = profile.PreBattleMapInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
-        // a map as large as single-player ones, so snakes moved 3000 away from the player (GetSafePos) stay inside
-        conf.SingleData.MapConf.MapSize = 10000;
-        conf.SingleData.MapConf.MapRadius = 4750;
-        conf.SingleData.SnakeConf = profile.PreBattleSnakeInfo.Get(PbProtocol.BattleMode.BM_PVE).Convert();
-        conf.SingleData.LstHardLevelConf = profile.SnakeAI.infos.Select(i => i.Convert()).ToList();
-        conf.SingleData.ParseInfo();
-        conf.IsDataReady = true;
-
+        Assert.True(Manager.Get<SpConfig>().IsDataReady);
         LuaManager lua = Manager.Get<LuaManager>();
         Assert.NotNull(SPGame.TheGame);
         lua.DoString("PreBattleStage.OnExit()");

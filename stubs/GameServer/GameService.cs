@@ -355,6 +355,7 @@ namespace GameServer
                 AccountInfo = new AccountInfo { NickName = p.NickName, OpenId = p.OpenId, PveHiScore = p.HiScore, Location = string.Empty, ForceGuide = string.Empty },
             });
             SendSign(conn, p);
+            SendSinglePlayerConfig(conn);
         }
 
         private void SendSign(Connection conn, Player p)

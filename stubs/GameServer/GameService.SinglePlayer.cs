@@ -1,0 +1,44 @@
+// Stand-in for the game server's game connection (outside code), the single-player config it sends after a login
+// (128, GSInBattleInfoNotify), which the single-player and async PVP games play by: built from the profile tables
+// in the tree, the pre-battle tables' PVE rows (for both games) and the AI levels (SpSnakeAIInfos), on a map larger
+// than the pre-battle one, as a snake put out of harm's way (SPSnakeMgr.GetSafePos) goes 3000 from where it was.
+using System.IO;
+using System.Linq;
+using PbProtocol;
+using Profile;
+using UnityEngine;
+
+namespace GameServer
+{
+    public partial class GameService
+    {
+        private const int SinglePlayerMapSize = 10000;
+
+        private static T Table<T>(string name)
+        {
+            return OblaRex.ProfileMgr.Deserialize<T>(File.ReadAllBytes(Path.Combine(Application.dataPath, "Resources", "Snake", "Profile", name + ".bytes")));
+        }
+
+        private static void SendSinglePlayerConfig(Connection conn)
+        {
+            int pve = (int)PbProtocol.BattleMode.BM_PVE;
+            MapConf map = Table<PreBattleMapConfs>("PreBattleMapConfs").items.First(i => i.BattleMode == pve).Convert();
+            map.MapSize = SinglePlayerMapSize;
+            map.MapRadius = map.MapSize / 2 - map.MapBorder;
+            AIConf ai = Table<PreBattleAIConfs>("PreBattleAIConfs").items.First(i => i.BattleMode == pve).Convert();
+            GSInBattleInfoNotify ntf = new GSInBattleInfoNotify
+            {
+                AIConfTable = ai,
+                RewardModeAIConfTable = ai,
+                MapConfTable = map,
+                RewardModeMapConfTable = map,
+                FoodConfTable = Table<PreBattleFoodConfs>("PreBattleFoodConfs").items.First(i => i.BattleMode == pve).Convert(),
+                FoodGenerateTable = Table<PreBattleFoodGenerateConfs>("PreBattleFoodGenerateConfs").items.First(i => i.BattleMode == pve).Convert(),
+                SnakeConfTable = Table<PreBattleSnakeConfs>("PreBattleSnakeConfs").items.First(i => i.BattleMode == pve).Convert(),
+            };
+            ntf.HardLevelConfTable.AddRange(Table<SpSnakeAIInfos>("SpSnakeAIInfos").all_infos.Select(i => i.Convert()));
+            ntf.HardLevelConfCount = ntf.HardLevelConfTable.Count;
+            conn.Notify((int)MsgIdDef.CS_INBATTLEINFO_NTF, r => r.GSInBattleInfoNotify = ntf);
+        }
+    }
+}
