@@ -31,7 +31,6 @@ public class BattleTests : IDisposable
         // the DataManager keeps the first ZennemexMgr it finds for good (one start a process in the game); an earlier
         // test's start has shut that one down
         typeof(DataManager).GetField("inst", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
         Host.Program.MakeScene();
         TestGame.Until(() => Manager.Contains<ZennemexMgr>() && Manager.Get<StageManager>() != null && Manager.Get<StageManager>().GetCurrentStage() != null, 600);
     }

@@ -15,8 +15,7 @@ using Zalvolio;
 public class OfflineTests : IClassFixture<OfflineTests.Started>
 {
     /// <summary>One start for the class, as host/Program.cs makes it (the start path's managers are set up once a
-    /// process), logged in to the stand-in server as NetworkTests does, then back to the pre-battle stage; the
-    /// analytics posts go to this machine.</summary>
+    /// process), logged in to the stand-in server as NetworkTests does, then back to the pre-battle stage.</summary>
     public class Started : IDisposable
     {
         readonly StandInServer server = new StandInServer();
@@ -29,7 +28,6 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
             typeof(SpSimulator).GetField("_zennemexMgr", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             typeof(DataManager).GetField("inst", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             TestGame.FreshPersistentFolder("offline");
-            Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
             server.Start();
             Host.Program.MakeScene();
             TestGame.Until(() => SPGame.TheGame is PreGame, 3000);

@@ -20,7 +20,6 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
     {
         public StartedGame()
         {
-            Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
             TestGame.Start("service");
         }
     }

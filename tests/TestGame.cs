@@ -7,11 +7,12 @@ using Zalvolio;
 static class TestGame
 {
     /// <summary>A fresh persistent folder (GAME_PERSISTENT_DATA_PATH) for the starts that follow, named after the test
-    /// class; its path (not yet made).</summary>
+    /// class; its path (not yet made). The analytics posts of those starts go to this machine (GOLIATH_ENDPOINT).</summary>
     public static string FreshPersistentFolder(string name)
     {
         string dir = Path.Combine(Path.GetTempPath(), name + "-tests-" + Guid.NewGuid().ToString("N"));
         Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", dir);
+        Environment.SetEnvironmentVariable("GOLIATH_ENDPOINT", "http://127.0.0.1:8711/");
         return dir;
     }
 
