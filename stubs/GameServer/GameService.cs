@@ -1,5 +1,5 @@
-// Stand-in for the game server's game connection (outside code): login, role data, heartbeat and the lobby
-// requests, each answer computed from the request and the players it keeps in memory.
+// Stand-in for the game server's game connection (outside code): login, role data, heartbeat, the lobby
+// requests and GM commands (none known), each answer computed from the request and the players it keeps in memory.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -175,6 +175,14 @@ namespace GameServer
                     break;
                 case MsgIdDef.CS_Req_BtlRoom:
                     BattleRoom(conn, req);
+                    break;
+                case MsgIdDef.CS_Req_GMCmd:
+                    {
+                        // No GM command is rebuilt here: each is answered as unknown, by its name or number.
+                        GSGMCmdReq gm = b.GSGMCmdReq ?? new GSGMCmdReq();
+                        string name = string.IsNullOrEmpty(gm.CmdName) ? gm.Cmd.ToString() : gm.CmdName;
+                        conn.Reply(req, (int)MsgIdDef.CS_Res_GMCmd, ErrInvalid, r => r.GSGMCmdRes = new GSGMCmdRes { Result = ErrInvalid }, "unknown GM command: " + name);
+                    }
                     break;
                 case MsgIdDef.CS_Req_ChatChannelConnAddr:
                     conn.Reply(req, (int)MsgIdDef.CS_Rsp_ChatChannelConnAddr, Ok, r => r.CSChatChannelConnAddrRsp = new CSChatChannelConnAddrRsp { Host = "127.0.0.1", Port = server.ChatPort });
