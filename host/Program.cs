@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
@@ -8,7 +9,7 @@ namespace Host
     /// Does the engine's part and no more: makes the scene's root objects (an EventSystem, the rate popup's
     /// GameRate, the analytics manager GameGoliath and a GameObject carrying OblaRex.Startup) and runs the
     /// engine stand-in's frame loop until Application.Quit or the frame count given as the first argument
-    /// (default: run until Quit).
+    /// (default: run until Quit), handing each line typed on its standard input to the engine's GUI.
     /// </summary>
     public static class Program
     {
@@ -17,6 +18,8 @@ namespace Host
             int frames = args.Length > 0 ? int.Parse(args[0]) : int.MaxValue;
 
             MakeScene();
+            // The keyboard: each line typed on stdin goes to the engine's GUI, read aside so the frames never wait for it.
+            new Thread(() => { string line; while ((line = Console.ReadLine()) != null) EngineLoop.TypeLine(line); }) { IsBackground = true }.Start();
 
             int ran = EngineLoop.Run(frames);
             Console.WriteLine("host: ran " + ran + " frames, time " + Time.time.ToString("F2") + " s" + (EngineLoop.HasQuit ? ", Application.Quit" : ""));

@@ -10,7 +10,8 @@ using Zalvolio;
 
 // The game online against the stand-in server started in the test on free loopback ports: the program's start
 // as the host makes it (first run: the pre-battle stage), the game server switched to the test's one the way a
-// jump notice does, then the startup Lua stage's guest login through LoginHandler, the lobby and chat requests.
+// jump notice does, then the startup Lua stage's guest login through LoginHandler, the lobby and chat requests, the
+// debug console's typed commands.
 [Collection("Engine")]
 public class NetworkTests : IDisposable
 {
@@ -154,6 +155,22 @@ public class NetworkTests : IDisposable
         Assert.False(Game.AutoConnect);
         Assert.True(KickOffBehave.ShowKickOffMsgBox);
         Assert.NotNull(Manager.Get<UIManager>().GetWindow("MessageBox"));
+    }
+
+    [Fact]
+    public void LinesTypedIntoTheDebugConsoleRunItsCommandsAndAGmCommandIsAnsweredByTheServer()
+    {
+        Assert.True(StartupLogin());
+        CSPkg answer = null;
+        Game.DataRecvEvent += (pkg, data, length) => { if (pkg.CSHead.MsgId == (int)MsgIdDef.CS_Res_GMCmd) answer = pkg; };
+        EngineLoop.TypeLine("gm");
+        Until(() => Manager.Get<UIManager>().GetWindow("GMCmd") != null, 5);
+        Assert.NotNull(Manager.Get<UIManager>().GetWindow("GMCmd"));
+
+        EngineLoop.TypeLine("GM_TEST level=10");
+        Until(() => answer != null);
+        Assert.Equal(GameService.ErrInvalid, answer.CSHead.Result);
+        Assert.Equal("unknown GM command: GM_TEST", answer.CSHead.Tips);
     }
 
     [Fact]

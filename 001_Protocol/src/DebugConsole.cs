@@ -41,6 +41,45 @@ public class DebugConsole : MonoBehaviour
         _myLog.Terminiate();
     }
 
+    void OnGUI()
+    {
+        // The log shows while the console is open; a click with an empty field opens or closes it.
+        if (_openConsole)
+        {
+            List<LogItem> list = _showError ? _myLog.logs.FindAll(x => x.logType == LogType.Error || x.logType == LogType.Exception) : _myLog.logs;
+            // While updating, the upward view follows the newest entry.
+            if (_updating)
+            {
+                _lastEnd = list.Count - 1;
+            }
+            Rect view = new Rect(0, 0, Screen.width, Screen.height - _seperatorY);
+            scrollPosition = GUI.BeginScrollView(view, scrollPosition, view);
+            if (_upwards)
+            {
+                ShowUpwards(list);
+            }
+            else
+            {
+                ShowDownwards(list);
+            }
+            GUI.EndScrollView();
+        }
+        _input = GUI.TextField(_tfRect, _input);
+        if (GUI.Button(_btnRect, "Enter"))
+        {
+            if (string.IsNullOrEmpty(_input))
+            {
+                _openConsole = !_openConsole;
+            }
+            else
+            {
+                string cmd = _input;
+                _input = string.Empty;
+                ExecuteCommand(cmd);
+            }
+        }
+    }
+
     //从下往上看
     void ShowUpwards(List<LogItem> list)
     {

@@ -1,6 +1,6 @@
 // Stands in for the Unity engine (UnityEngine): the player loop, run headless in fixed time steps (no sleeping):
-// life cycle messages by reflection (OnRenderImage on the behaviours of enabled cameras after LateUpdate),
-// coroutines and yield instructions, Invoke, deferred Destroy, Instantiate (clone).
+// life cycle messages by reflection (OnRenderImage on the behaviours of enabled cameras after LateUpdate, then OnGUI
+// with the keyboard's typed lines), coroutines and yield instructions, Invoke, deferred Destroy, Instantiate (clone).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -122,6 +122,8 @@ namespace UnityEngine
                 Camera cam = render == null ? null : b.GetComponent<Camera>();
                 if (cam != null && cam.isActiveAndEnabled) Invoke(render, b, new object[] { new RenderTexture(cam.pixelWidth, cam.pixelHeight, 24), cam.targetTexture });
             }
+            GUI.BeginPass();
+            foreach (MonoBehaviour b in Live()) if (b.isActiveAndEnabled && b.m_Started) CallNoArgs(b, "OnGUI");
             RunCoroutines(1);
             RunDestroys();
             if (s_QuitRequested && !s_Quitted)
@@ -131,6 +133,8 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>Types a line and its Return on the keyboard, as a user would (any thread): the GUI takes one line a frame.</summary>
+        public static void TypeLine(string line) { GUI.s_Typed.Enqueue(line); }
         /// <summary>Sends OnApplicationPause(paused) to every live MonoBehaviour, as the OS would.</summary>
         public static void Pause(bool paused) { foreach (MonoBehaviour b in Live()) CallMessage(b, "OnApplicationPause", paused); }
         /// <summary>Sends OnApplicationFocus(focus) to every live MonoBehaviour.</summary>

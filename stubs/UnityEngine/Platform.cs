@@ -1,6 +1,8 @@
 // Stands in for the Unity engine (UnityEngine): Android Java bridge (AndroidJavaObject/Class answering defaults), immediate-mode
-// GUI (GUI/GUILayout/GUIStyle/GUISkin/GUIContent: nothing drawn, buttons never pressed), TouchScreenKeyboard, JsonUtility, Ping.
+// GUI (GUI/GUILayout/GUIStyle/GUISkin/GUIContent: nothing drawn; a line typed on the keyboard goes to the GUI.TextField drawn
+// first and its Return presses the GUI.Button drawn next), TouchScreenKeyboard, JsonUtility, Ping.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -192,20 +194,20 @@ namespace UnityEngine
         public static void Box(Rect position, string text, GUIStyle style) { }
         public static void Box(Rect position, GUIContent content) { }
         public static void Box(Rect position, Texture image) { }
-        public static bool Button(Rect position, string text) { return false; }
-        public static bool Button(Rect position, string text, GUIStyle style) { return false; }
-        public static bool Button(Rect position, GUIContent content) { return false; }
-        public static bool Button(Rect position, GUIContent content, GUIStyle style) { return false; }
-        public static bool Button(Rect position, Texture image) { return false; }
-        public static bool Button(Rect position, Texture image, GUIStyle style) { return false; }
+        public static bool Button(Rect position, string text) { return Pressed(); }
+        public static bool Button(Rect position, string text, GUIStyle style) { return Pressed(); }
+        public static bool Button(Rect position, GUIContent content) { return Pressed(); }
+        public static bool Button(Rect position, GUIContent content, GUIStyle style) { return Pressed(); }
+        public static bool Button(Rect position, Texture image) { return Pressed(); }
+        public static bool Button(Rect position, Texture image, GUIStyle style) { return Pressed(); }
         public static bool RepeatButton(Rect position, string text) { return false; }
         public static bool Toggle(Rect position, bool value, string text) { return value; }
         public static bool Toggle(Rect position, bool value, string text, GUIStyle style) { return value; }
         public static bool Toggle(Rect position, bool value, GUIContent content) { return value; }
-        public static string TextField(Rect position, string text) { return text; }
-        public static string TextField(Rect position, string text, int maxLength) { return text; }
-        public static string TextField(Rect position, string text, GUIStyle style) { return text; }
-        public static string TextField(Rect position, string text, int maxLength, GUIStyle style) { return text; }
+        public static string TextField(Rect position, string text) { return Typed(text, 0); }
+        public static string TextField(Rect position, string text, int maxLength) { return Typed(text, maxLength); }
+        public static string TextField(Rect position, string text, GUIStyle style) { return Typed(text, 0); }
+        public static string TextField(Rect position, string text, int maxLength, GUIStyle style) { return Typed(text, maxLength); }
         public static string TextArea(Rect position, string text) { return text; }
         public static string TextArea(Rect position, string text, GUIStyle style) { return text; }
         public static string PasswordField(Rect position, string password, char maskChar) { return password; }
@@ -231,6 +233,31 @@ namespace UnityEngine
         public static void FocusControl(string name) { }
         public static void SetNextControlName(string name) { }
         public static string GetNameOfFocusedControl() { return ""; }
+
+        // The keyboard: a typed line (EngineLoop.TypeLine) waits for an OnGUI pass that draws a text field; the first one
+        // drawn has the focus and takes it, and the Return ending the line presses the button drawn next.
+        internal static readonly ConcurrentQueue<string> s_Typed = new ConcurrentQueue<string>();
+        static string s_Line;
+        static bool s_Return;
+        internal static void BeginPass()
+        {
+            if (s_Line == null) s_Typed.TryDequeue(out s_Line);
+            s_Return = false;
+        }
+        static string Typed(string text, int maxLength)
+        {
+            if (s_Line == null) return text;
+            text += s_Line;
+            s_Line = null;
+            s_Return = true;
+            return maxLength > 0 && text.Length > maxLength ? text.Substring(0, maxLength) : text;
+        }
+        static bool Pressed()
+        {
+            bool pressed = s_Return;
+            s_Return = false;
+            return pressed;
+        }
     }
     public static class GUILayout
     {
