@@ -7,8 +7,8 @@ namespace Host
 {
     /// <summary>
     /// Does the engine's part and no more: makes the scene's root objects (an EventSystem, the rate popup's
-    /// GameRate, the analytics manager GameGoliath and a GameObject carrying OblaRex.Startup) and runs the
-    /// engine stand-in's frame loop until Application.Quit or the frame count given as the first argument
+    /// GameRate, the analytics manager GameGoliath, the newsfeed board GameNewsfeed and a GameObject carrying
+    /// OblaRex.Startup) and runs the engine stand-in's frame loop until Application.Quit or the frame count given as the first argument
     /// (default: run until Quit), handing each line typed on its standard input to the engine's GUI.
     /// </summary>
     public static class Program
@@ -32,6 +32,7 @@ namespace Host
             new GameObject("EventSystem", typeof(EventSystem));
             new GameObject("GameRate", typeof(GameRate));
             new GameObject("GameGoliath", typeof(GameGoliath));
+            new GameObject("GameNewsfeed", typeof(GameNewsfeed));
             new GameObject("Startup", typeof(OblaRex.Startup));
         }
     }
