@@ -4,7 +4,9 @@ using System.Threading;
 using GameServer;
 using OblaRex;
 using PbProtocol;
+using Tencent.iMSDK;
 using UnityEngine;
+using UnityEngine.Advertisements;
 using UnityEngine.EventSystems;
 using Xunit;
 using Zalvolio;
@@ -12,7 +14,8 @@ using Zalvolio;
 // The game online against the stand-in server started in the test on free loopback ports: the program's start
 // as the host makes it (first run: the pre-battle stage), the game server switched to the test's one the way a
 // jump notice does, then the startup Lua stage's guest login through LoginHandler, the lobby and chat requests, the
-// debug console's typed commands.
+// debug console's typed commands, and what the Lua data centres keep of the server's notices (login count, seasons)
+// for the jobs reading them.
 [Collection("Engine")]
 public class NetworkTests : IDisposable
 {
@@ -226,5 +229,67 @@ public class NetworkTests : IDisposable
         Until(() => received != null);
         Assert.Equal(ResponseResult.Success, joined);
         Assert.Equal("hello snakes", received);
+    }
+
+    private class AdsHeard : IUnityAdsListener
+    {
+        public readonly List<string> Started = new List<string>();
+        public void OnUnityAdsReady(string placementId) { }
+        public void OnUnityAdsDidError(string message) { }
+        public void OnUnityAdsDidStart(string placementId) { Started.Add(placementId); }
+        public void OnUnityAdsDidFinish(string placementId, ShowResult showResult) { }
+    }
+
+    [Fact]
+    public void BattleEndAdFollowsTheLoginCountTheServerSendsAndSkipsPaidPlayers()
+    {
+        Assert.True(StartupLogin());
+        AdsManager ads = Manager.Get<AdsManager>();
+        // The server's interstitial notice: an ad after every battle at the first login, every third later.
+        CSPkg ntf = CSPkg.GetPkg((int)TNetCmd.CMD_AD_INTERSTITIAL_CONF_NTF);
+        ntf.ProtocolBody.InterstitialConfNtf = new InterstitialConfNtf();
+        ntf.ProtocolBody.InterstitialConfNtf.Array.Add(new InterstitialConf { LoginTimes = 1, BattleCnt = 1 });
+        ntf.ProtocolBody.InterstitialConfNtf.Array.Add(new InterstitialConf { LoginTimes = 5, BattleCnt = 3 });
+        ads.OnNotifyInterstitialConf(ntf, null);
+        Assert.Equal(1, ads.GetInterstitialAdBattleIndex());
+        AdsHeard heard = new AdsHeard();
+        Advertisement.AddListener(heard);
+        try
+        {
+            int finished = 0;
+            Data.DataLogin.hasPaid = true;
+            ads.CheckPlayBattleEndAd(() => finished++);
+            Assert.Equal(1, finished);
+            Assert.Empty(heard.Started);
+
+            Data.DataLogin.hasPaid = false;
+            ads.CheckPlayBattleEndAd(() => finished++);
+            Assert.Equal(2, finished);
+            Assert.Equal(new[] { ads.placementId_interstitials }, heard.Started);
+        }
+        finally
+        {
+            Advertisement.RemoveListener(heard);
+        }
+    }
+
+    // The player's own login registers the local reminders (the role data's answer then clears the mark); the
+    // season-end reminder fires when the season the server names ends.
+    [Fact]
+    public void LoginRegistersTheLocalRemindersAndTheSeasonEndReminderFollowsTheServersSeason()
+    {
+        Manager.Get<LocalNotifyManager>().ClearLocalNotifies();
+        Assert.True(StartupLogin());
+        List<IMLocalMessage> added = IMSDKApi.Push.LocalNotifications;
+        Assert.Equal(Manager.Get<LocalNotifyManager>().profileLocalRecallPush.localRecallPushConfigs.Count, added.Count);
+        Assert.False(Data.isUserLogin);
+
+        Manager.Get<LocalNotifyManager>().ClearLocalNotifies();
+        Manager.Get<LocalNotifyManager>().RegistSeasonEndLocalNotify();
+        DateTime now = DateTime.UtcNow;
+        DateTime end = new DateTime(now.Year, now.Month, 1, 0, 0, 0, DateTimeKind.Utc).AddMonths(1);
+        IMLocalMessage season = Assert.Single(added);
+        Assert.Equal("Season 1 is over: come and see your grade rewards!", season.Content);
+        Assert.InRange(new DateTimeOffset(end).ToUnixTimeMilliseconds() - season.FireTime, 0, 120000);
     }
 }

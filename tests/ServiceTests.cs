@@ -6,15 +6,14 @@ using OblaRex;
 using PbProtocol;
 using Tencent.iMSDK;
 using UnityEngine;
-using UnityEngine.Advertisements;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
 
 // Platform services as the started program reaches them: the update check at start, billing through
-// PayUtils, the battle-end ad, local reminders, the privacy and terms alert, a camera capture, the link
-// share, the photo upload and the sound switches; and sound banks through their handles.
+// PayUtils, local reminders, the privacy and terms alert, a camera capture, the link share, the photo
+// upload and the sound switches; and sound banks through their handles.
 [Collection("Engine")]
 public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
 {
@@ -45,47 +44,6 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
         Manager.Get<PayUtils>().PayItemMidas(6, 60, "diamonds_60", 0);
         Assert.Equal(APMidasResultCode.AP_MIDAS_RESP_RESULT_ERROR, Singleton<MidasMgr>.Instance.LastResponse.resultCode);
         Assert.False(Manager.Get<PayUtils>().IsPayProcessing());
-    }
-
-    private class AdsHeard : IUnityAdsListener
-    {
-        public readonly List<string> Started = new List<string>();
-        public void OnUnityAdsReady(string placementId) { }
-        public void OnUnityAdsDidError(string message) { }
-        public void OnUnityAdsDidStart(string placementId) { Started.Add(placementId); }
-        public void OnUnityAdsDidFinish(string placementId, ShowResult showResult) { }
-    }
-
-    [Fact]
-    public void BattleEndAdIsSkippedForPaidPlayerAndShownToUnpaid()
-    {
-        AdsManager ads = Manager.Get<AdsManager>();
-        // The server's interstitial notice: from the first login on, an ad after every battle.
-        CSPkg ntf = CSPkg.GetPkg((int)TNetCmd.CMD_AD_INTERSTITIAL_CONF_NTF);
-        ntf.ProtocolBody.InterstitialConfNtf = new InterstitialConfNtf();
-        ntf.ProtocolBody.InterstitialConfNtf.Array.Add(new InterstitialConf { LoginTimes = 1, BattleCnt = 1 });
-        ads.OnNotifyInterstitialConf(ntf, null);
-        // RookieData is the game's Lua module (not in the tree) that counts the player's logins.
-        Manager.Get<LuaManager>().DoString("RookieData = {} function RookieData.GetLoginTimes() return 1 end");
-        AdsHeard heard = new AdsHeard();
-        Advertisement.AddListener(heard);
-        try
-        {
-            int finished = 0;
-            Manager.Get<Data>().DataLogin.hasPaid = true;
-            ads.CheckPlayBattleEndAd(() => finished++);
-            Assert.Equal(1, finished);
-            Assert.Empty(heard.Started);
-
-            Manager.Get<Data>().DataLogin.hasPaid = false;
-            ads.CheckPlayBattleEndAd(() => finished++);
-            Assert.Equal(2, finished);
-            Assert.Equal(new[] { ads.placementId_interstitials }, heard.Started);
-        }
-        finally
-        {
-            Advertisement.RemoveListener(heard);
-        }
     }
 
     [Fact]

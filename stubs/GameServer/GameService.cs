@@ -27,6 +27,7 @@ namespace GameServer
         public int BoxCount = 1;
         public HashSet<ulong> Watched = new HashSet<ulong>();
         public bool Reviewed;
+        public int LoginTimes;
         public GradeInfo Grade = new GradeInfo { Score = 0, Session = 1, BestScore = 0 };
         /// <summary>The answers the login reports (0 unanswered, which makes the client ask): 1 under 16, 2 of 16 or more;
         /// 1 in the EEA or Switzerland, 2 outside. The stand-in's players are adults outside the EEA.</summary>
@@ -364,6 +365,7 @@ namespace GameServer
             });
             SendSign(conn, p);
             SendSinglePlayerConfig(conn);
+            SendLoginInfo(conn, p);
         }
 
         private void SendSign(Connection conn, Player p)

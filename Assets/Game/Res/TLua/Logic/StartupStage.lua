@@ -1,10 +1,19 @@
 -- The startup stage: the login. A LoginHandler logs in as a guest; when the login tasks are done
--- it switches to LobbyStage itself.
+-- it switches to LobbyStage itself. It is the player's own login (Data.isUserLogin, which the role data's
+-- answer clears), so the game server's login answer registers the local reminders, which a re-login after a
+-- dropped connection does not; the data centres hear the game server's notices from then on.
 
 StartupStage = {}
 
 function StartupStage.OnEnter()
     print("StartupStage entered")
+    local network = Zalvolio.Manager.Get("TNetworkManager"):GetNetwork(ServerType.GameNetwork)
+    if StartupStage.network ~= network then
+        StartupStage.network = network
+        RookieData.Listen(network)
+        GradeCenter.Listen(network)
+    end
+    Zalvolio.Data.Inst.isUserLogin = true
     StartupStage.go = UnityEngine.GameObject.New("LoginHandler")
     StartupStage.handler = StartupStage.go:AddComponent(LoginHandler.GetClassType())
     StartupStage.handler:OnEnterLoginWindow(false)
