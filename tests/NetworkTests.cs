@@ -292,4 +292,33 @@ public class NetworkTests : IDisposable
         Assert.Equal("Season 1 is over: come and see your grade rewards!", season.Content);
         Assert.InRange(new DateTimeOffset(end).ToUnixTimeMilliseconds() - season.FireTime, 0, 120000);
     }
+
+    // An invitation before the tutorial is recorded done gets a tip, not the invitation window (GM tutfls records it).
+    [Fact]
+    public void InvitationGetsATipUntilTheTutorialIsDone()
+    {
+        Assert.True(StartupLogin());
+        List<string> logs = new List<string>();
+        Application.LogCallback heard = (text, trace, type) => logs.Add(text);
+        Application.logMessageReceived += heard;
+        try
+        {
+            Player player = server.Game.Find(SystemInfo.deviceUniqueIdentifier);
+            Action invite = () => player.Conn.Notify((int)MsgIdDef.CS_Ntf_Invite, b => b.GSInviteNtf = new GSInviteNtf { Uin = 777, NickName = "friend" });
+            invite();
+            Until(() => logs.Exists(l => l.Contains("Create Window")));
+            Assert.Contains(logs, l => l.Contains("Create Window TipsWindow"));
+            Assert.DoesNotContain(logs, l => l.Contains("DispatchPkg"));
+
+            logs.Clear();
+            GMCmd.ExecuteTextCommand("tutfls", null);
+            invite();
+            Until(() => logs.Exists(l => l.Contains("Create Window")));
+            Assert.Contains(logs, l => l.Contains("Create Window InvitedPopWindow"));
+        }
+        finally
+        {
+            Application.logMessageReceived -= heard;
+        }
+    }
 }
