@@ -210,8 +210,9 @@ public class NetworkTests : IDisposable
         Assert.Equal("unknown GM command: GM_TEST", answer.CSHead.Tips);
     }
 
+    // On connecting, the chat (Lua ChatCenter, which ChatNetwork tells) joins its channel and keeps its messages.
     [Fact]
-    public void ChatMessageIsSentAndReceived()
+    public void ChatJoinsItsChannelOnConnectAndItsMessagesComeBack()
     {
         Assert.True(StartupLogin());
         CSChatChannelConnAddrRsp addr = null;
@@ -219,16 +220,16 @@ public class NetworkTests : IDisposable
         Until(() => addr != null);
 
         ChatNetwork chat = (ChatNetwork)Manager.Get<TNetworkManager>().GetNetwork(ServerType.ChatNetwork);
+        LuaManager lua = Manager.Get<LuaManager>();
         chat.SetIP(addr.Host, addr.Port);
         chat.Connect();
+        Until(() => true.Equals(lua.DoString("return ChatCenter.joined")[0]));
         string received = null;
         chat.RegisterNotification((int)MsgIdDef.SS_Ntf_ChatChannelMsg, (pkg, data) => received = pkg.ProtocolBody.SSChatChannelMsgNtf.ChatChannelMsg.TextMsg);
-        ResponseResult joined = ResponseResult.TimeOut;
-        chat.SendRequest(Pkg(MsgIdDef.CS_Req_ConnChatChannel, b => b.CSConnChatChannelReq = new CSConnChatChannelReq { ChannelId = 3 }), (r, m, d) => joined = r);
         chat.SendRequest(Pkg(MsgIdDef.GS_SendChatMsg_Req, b => b.GSSendChatMsgReq = new GSSendChatMsgReq { ChatContent = "hello snakes" }), null);
         Until(() => received != null);
-        Assert.Equal(ResponseResult.Success, joined);
         Assert.Equal("hello snakes", received);
+        Assert.Equal(new object[] { 1.0, "hello snakes" }, lua.DoString("local m = ChatCenter.messages[#ChatCenter.messages] return m.channelId, m.text"));
     }
 
     private class AdsHeard : IUnityAdsListener
