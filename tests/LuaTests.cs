@@ -59,10 +59,10 @@ public class LuaTests
         Manager.Init();
         LuaManager lua = Manager.Get<LuaManager>();
         lua.Run();
-        lua.DoString("StartupStage = {} function StartupStage.OnEnter(first) StartupStage.entered = first end");
-        Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "StartupStage", 7);
+        lua.DoString("ProbeStage = {} function ProbeStage.OnEnter(first) ProbeStage.entered = first end");
+        Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "ProbeStage", 7);
         EngineLoop.Run(2);
-        Assert.Equal("StartupStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
-        Assert.Equal(7.0, lua.DoString("return StartupStage.entered")[0]);
+        Assert.Equal("ProbeStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+        Assert.Equal(7.0, lua.DoString("return ProbeStage.entered")[0]);
     }
 }
