@@ -4,7 +4,9 @@ using System.Threading;
 using GameServer;
 using OblaRex;
 using PbProtocol;
+using Tencent.iMSDK;
 using UnityEngine;
+using UnityEngine.Advertisements;
 using UnityEngine.EventSystems;
 using Xunit;
 using Zalvolio;
@@ -12,7 +14,8 @@ using Zalvolio;
 // The game online against the stand-in server started in the test on free loopback ports: the program's start
 // as the host makes it (first run: the pre-battle stage), the game server switched to the test's one the way a
 // jump notice does, then the startup Lua stage's guest login through LoginHandler, the lobby and chat requests, the
-// debug console's typed commands.
+// debug console's typed commands, and what the Lua data centres keep of the server's notices (login count, seasons)
+// for the jobs reading them.
 [Collection("Engine")]
 public class NetworkTests : IDisposable
 {
@@ -207,8 +210,9 @@ public class NetworkTests : IDisposable
         Assert.Equal("unknown GM command: GM_TEST", answer.CSHead.Tips);
     }
 
+    // On connecting, the chat (Lua ChatCenter, which ChatNetwork tells) joins its channel and keeps its messages.
     [Fact]
-    public void ChatMessageIsSentAndReceived()
+    public void ChatJoinsItsChannelOnConnectAndItsMessagesComeBack()
     {
         Assert.True(StartupLogin());
         CSChatChannelConnAddrRsp addr = null;
@@ -216,15 +220,106 @@ public class NetworkTests : IDisposable
         Until(() => addr != null);
 
         ChatNetwork chat = (ChatNetwork)Manager.Get<TNetworkManager>().GetNetwork(ServerType.ChatNetwork);
+        LuaManager lua = Manager.Get<LuaManager>();
         chat.SetIP(addr.Host, addr.Port);
         chat.Connect();
+        Until(() => true.Equals(lua.DoString("return ChatCenter.joined")[0]));
         string received = null;
         chat.RegisterNotification((int)MsgIdDef.SS_Ntf_ChatChannelMsg, (pkg, data) => received = pkg.ProtocolBody.SSChatChannelMsgNtf.ChatChannelMsg.TextMsg);
-        ResponseResult joined = ResponseResult.TimeOut;
-        chat.SendRequest(Pkg(MsgIdDef.CS_Req_ConnChatChannel, b => b.CSConnChatChannelReq = new CSConnChatChannelReq { ChannelId = 3 }), (r, m, d) => joined = r);
         chat.SendRequest(Pkg(MsgIdDef.GS_SendChatMsg_Req, b => b.GSSendChatMsgReq = new GSSendChatMsgReq { ChatContent = "hello snakes" }), null);
         Until(() => received != null);
-        Assert.Equal(ResponseResult.Success, joined);
         Assert.Equal("hello snakes", received);
+        Assert.Equal(new object[] { 1.0, "hello snakes" }, lua.DoString("local m = ChatCenter.messages[#ChatCenter.messages] return m.channelId, m.text"));
+    }
+
+    private class AdsHeard : IUnityAdsListener
+    {
+        public readonly List<string> Started = new List<string>();
+        public void OnUnityAdsReady(string placementId) { }
+        public void OnUnityAdsDidError(string message) { }
+        public void OnUnityAdsDidStart(string placementId) { Started.Add(placementId); }
+        public void OnUnityAdsDidFinish(string placementId, ShowResult showResult) { }
+    }
+
+    [Fact]
+    public void BattleEndAdFollowsTheLoginCountTheServerSendsAndSkipsPaidPlayers()
+    {
+        Assert.True(StartupLogin());
+        AdsManager ads = Manager.Get<AdsManager>();
+        // The server's interstitial notice: an ad after every battle at the first login, every third later.
+        CSPkg ntf = CSPkg.GetPkg((int)TNetCmd.CMD_AD_INTERSTITIAL_CONF_NTF);
+        ntf.ProtocolBody.InterstitialConfNtf = new InterstitialConfNtf();
+        ntf.ProtocolBody.InterstitialConfNtf.Array.Add(new InterstitialConf { LoginTimes = 1, BattleCnt = 1 });
+        ntf.ProtocolBody.InterstitialConfNtf.Array.Add(new InterstitialConf { LoginTimes = 5, BattleCnt = 3 });
+        ads.OnNotifyInterstitialConf(ntf, null);
+        Assert.Equal(1, ads.GetInterstitialAdBattleIndex());
+        AdsHeard heard = new AdsHeard();
+        Advertisement.AddListener(heard);
+        try
+        {
+            int finished = 0;
+            Data.DataLogin.hasPaid = true;
+            ads.CheckPlayBattleEndAd(() => finished++);
+            Assert.Equal(1, finished);
+            Assert.Empty(heard.Started);
+
+            Data.DataLogin.hasPaid = false;
+            ads.CheckPlayBattleEndAd(() => finished++);
+            Assert.Equal(2, finished);
+            Assert.Equal(new[] { ads.placementId_interstitials }, heard.Started);
+        }
+        finally
+        {
+            Advertisement.RemoveListener(heard);
+        }
+    }
+
+    // The player's own login registers the local reminders (the role data's answer then clears the mark); the
+    // season-end reminder fires when the season the server names ends.
+    [Fact]
+    public void LoginRegistersTheLocalRemindersAndTheSeasonEndReminderFollowsTheServersSeason()
+    {
+        Manager.Get<LocalNotifyManager>().ClearLocalNotifies();
+        Assert.True(StartupLogin());
+        List<IMLocalMessage> added = IMSDKApi.Push.LocalNotifications;
+        Assert.Equal(Manager.Get<LocalNotifyManager>().profileLocalRecallPush.localRecallPushConfigs.Count, added.Count);
+        Assert.False(Data.isUserLogin);
+
+        Manager.Get<LocalNotifyManager>().ClearLocalNotifies();
+        Manager.Get<LocalNotifyManager>().RegistSeasonEndLocalNotify();
+        DateTime now = DateTime.UtcNow;
+        DateTime end = new DateTime(now.Year, now.Month, 1, 0, 0, 0, DateTimeKind.Utc).AddMonths(1);
+        IMLocalMessage season = Assert.Single(added);
+        Assert.Equal("Season 1 is over: come and see your grade rewards!", season.Content);
+        Assert.InRange(new DateTimeOffset(end).ToUnixTimeMilliseconds() - season.FireTime, 0, 120000);
+    }
+
+    // An invitation before the tutorial is recorded done gets a tip, not the invitation window (GM tutfls records it).
+    [Fact]
+    public void InvitationGetsATipUntilTheTutorialIsDone()
+    {
+        Assert.True(StartupLogin());
+        List<string> logs = new List<string>();
+        Application.LogCallback heard = (text, trace, type) => logs.Add(text);
+        Application.logMessageReceived += heard;
+        try
+        {
+            Player player = server.Game.Find(SystemInfo.deviceUniqueIdentifier);
+            Action invite = () => player.Conn.Notify((int)MsgIdDef.CS_Ntf_Invite, b => b.GSInviteNtf = new GSInviteNtf { Uin = 777, NickName = "friend" });
+            invite();
+            Until(() => logs.Exists(l => l.Contains("Create Window")));
+            Assert.Contains(logs, l => l.Contains("Create Window TipsWindow"));
+            Assert.DoesNotContain(logs, l => l.Contains("DispatchPkg"));
+
+            logs.Clear();
+            GMCmd.ExecuteTextCommand("tutfls", null);
+            invite();
+            Until(() => logs.Exists(l => l.Contains("Create Window")));
+            Assert.Contains(logs, l => l.Contains("Create Window InvitedPopWindow"));
+        }
+        finally
+        {
+            Application.logMessageReceived -= heard;
+        }
     }
 }
