@@ -72,6 +72,18 @@ public class TdrTests
     }
 
     [Fact]
+    public void PoolHandsEachClassItsOwnObjects()
+    {
+        // the added classes once shared the ids of FlowerSendLog, FlowerRecvLog, SecretShopItem
+        TPool.Get<FlowerSendLog>(FlowerSendLog.CLASS_ID).release();
+        TPool.Get<FlowerRecvLog>(FlowerRecvLog.CLASS_ID).release();
+        TPool.Get<SecretShopItem>(SecretShopItem.CLASS_ID).release();
+        Assert.IsType<BattleSignalReq>(TPool.Get<BattleSignalReq>(BattleSignalReq.CLASS_ID));
+        Assert.IsType<BattleTeamMemberReadyNtf>(TPool.Get<BattleTeamMemberReadyNtf>(BattleTeamMemberReadyNtf.CLASS_ID));
+        Assert.IsType<BattleTgwReport>(TPool.Get<BattleTgwReport>(BattleTgwReport.CLASS_ID));
+    }
+
+    [Fact]
     public void CutVersionDropsNewerFields()
     {
         BattleSignalNtf ntf = new BattleSignalNtf();

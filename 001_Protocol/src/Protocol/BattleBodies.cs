@@ -2659,7 +2659,7 @@ namespace Protocol
     {
         public int iButtonId;
 
-        public static readonly int CLASS_ID = 85;
+        public static readonly int CLASS_ID = 849;
         public static readonly uint BASEVERSION = 1;
         public static readonly uint CURRVERSION = 1;
 

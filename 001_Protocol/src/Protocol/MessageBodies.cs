@@ -94,7 +94,7 @@ namespace Protocol
 
     public class BattleTeamMemberReadyNtf : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 86;
+        public static readonly int CLASS_ID = 850;
 
         public override int getClassId()
         {
@@ -104,7 +104,7 @@ namespace Protocol
 
     public class BattleTgwReport : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 87;
+        public static readonly int CLASS_ID = 851;
 
         public override int getClassId()
         {
