@@ -66,9 +66,13 @@ public class TdrTests
         int read = 0;
         Assert.Equal(TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ, new CSPkg().unpack(ref buf, used - 1, ref read, 0));
 
-        int usedLong = 0;
+        // the field's size counts the NUL: the longest title that packs unpacks, one byte more does not pack
+        int full = (int)GSAddupSignNtf.LENGTH_szTitle, usedLong = 0;
+        Assert.Equal(TdrError.ErrorType.TDR_NO_ERROR, SignPkg(new string('x', full - 1)).pack(ref buf, buf.Length, ref usedLong, 0));
+        read = 0;
+        Assert.Equal(TdrError.ErrorType.TDR_NO_ERROR, new CSPkg().unpack(ref buf, usedLong, ref read, 0));
         Assert.Equal(TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG,
-            SignPkg(new string('x', 200)).pack(ref buf, buf.Length, ref usedLong, 0));
+            SignPkg(new string('x', full)).pack(ref buf, buf.Length, ref usedLong, 0));
     }
 
     [Fact]

@@ -117,11 +117,12 @@ namespace tsf4g_tdr_csharp
         public TdrError.ErrorType writeInt32(int src, int pos) { return put((uint)src, 4, pos); }
         public TdrError.ErrorType writeUInt32(uint src, int pos) { return put(src, 4, pos); }
 
-        /// <summary>Writes the UTF-8 text without its terminator (the caller writes the NUL); text longer than maxLen bytes is refused.</summary>
+        /// <summary>Writes the UTF-8 text without its terminator (the caller writes the NUL); maxLen counts that NUL, as
+        /// the generated unpack's length check does, so text of maxLen bytes or more is refused.</summary>
         public TdrError.ErrorType writeCString(ref string src, int maxLen)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(src ?? string.Empty);
-            if (bytes.Length > maxLen)
+            if (bytes.Length >= maxLen)
             {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
             }
