@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -125,6 +126,29 @@ public class StartTests
         EngineLoop.Run(2);
         Assert.Equal("存储空间不足，请清理后重试", loc.Get("StorageFull"));
         Assert.Equal((int)Language.zh_cn, PlayerPrefs.GetInt(LocalizationManager.PrefName_LanguageIdx));
+    }
+
+    [Fact]
+    public void FestivalFoodTheCdnDeliversAtStartIsCutIntoTheFoodSprites()
+    {
+        // The fast-assets CDN is a folder here: this version's manifest naming a 64x32 festival food PNG.
+        string cdn = TestGame.FreshPersistentFolder("start") + "-cdn/";
+        string dir = Path.Combine(cdn, "Distribution", "1.0.0.0");
+        Directory.CreateDirectory(dir);
+        Profile.CDNUpdateList list = new Profile.CDNUpdateList { VersionCode = 1 };
+        list.AssetInfos.Add(new Profile.AssetInfo { Name = "festivalFood.png", Hash = "1" });
+        using (FileStream f = File.Create(Path.Combine(dir, "CDNAssetManifest.bytes")))
+        {
+            ProtoBuf.Serializer.Serialize(f, list);
+        }
+        File.WriteAllBytes(Path.Combine(dir, "festivalFood.png"),
+            new byte[] { 0x89, 0x50, 0x4E, 0x47, 13, 10, 26, 10, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 0, 64, 0, 0, 0, 32 });
+        PlayerPrefs.SetString("cdnFastAssetsUrl", "file://" + cdn);
+
+        StartGame();
+        EngineLoop.Run(5);
+        // cut 2x2: each sprite a quarter of the downloaded image
+        Assert.Equal(new Rect(32, 16, 32, 16), Manager.Get<FoodSpriteMgr>().GetFestivalSpriteByFoodUid(3).rect);
     }
 
     [Fact]

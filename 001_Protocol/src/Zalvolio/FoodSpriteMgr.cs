@@ -21,6 +21,8 @@ namespace Zalvolio
             // A null texture leaves the list untouched, so a failed load keeps any sprites already
             // cut.
             ProcessTexture(texture2D, festivalMoveFoodSprites, 2, 2);
+            // A festival image the CDN delivers later replaces these sprites (FastAssetChanged).
+            Manager.Get<CdnFastAssetsMgr>().RegisterHandler(FestivalFoodAssetName, this);
 
             return true;
         }
