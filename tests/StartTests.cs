@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -44,6 +45,9 @@ public class StartTests
         // The managers joining last are initialised: PayUtils, and the sound manager, whose Lua Init loaded a bank.
         Assert.True(Manager.Contains<PayUtils>());
         Assert.Equal(1, Manager.Get<AudioManager_WwiseImpl>().loadBankCount);
+        // Pandora's messages reach the game's PandoraManager: an opened pop-up notice answered as over.
+        com.tencent.pandora.Pandora.Instance.Do(new Dictionary<string, string> { { "module", "patface" }, { "type", "open" } });
+        Assert.True(Manager.Get<PandoraManager>().NoticeData.AllOver);
 
         PlayerPrefs.SetInt(SpConfig.PrefKey, 1);
         Assert.Equal("StartupStage", StartGame());

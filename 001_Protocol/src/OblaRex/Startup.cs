@@ -120,6 +120,8 @@ namespace OblaRex
 
             Manager.RegisterManager<MnaManager>('g');
 
+            Manager.RegisterManager<PandoraManager>('g');
+
                       
 
             // Init runs once after this whole registration batch, so the managers above are all
