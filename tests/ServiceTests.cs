@@ -36,6 +36,8 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
     {
         Assert.Equal(DolphinManager.UpdateStage.End, Manager.Get<DolphinManager>().updateStage);
         Assert.Equal("1.0.0.0", Version.DolphinSourceVersion);
+        // the first extract's source version is where the next start looks: it does not extract again
+        Assert.False(Manager.Get<DolphinManager>().NeedFirstExtract());
         Assert.Equal("PreBattleStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
     }
 

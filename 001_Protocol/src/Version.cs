@@ -10,7 +10,7 @@ public class Version
 {
     public static string VersionFilename = "version";
     public static string AppFileVersionFileName = "appversion.txt";
-    public static string SourceVersionFileName = "sourceversion.txt";
+    public static string SourceVersionFileName = "dolphin_source_version.txt";
     public static string Md5FileName = "md5.txt";
     public static string ServerFileName = "Server.txt";
 
