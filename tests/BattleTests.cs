@@ -248,9 +248,9 @@ public class BattleTests : IDisposable
     }
 
     [Fact]
-    public void LockstepBattleStepsTheFramesTheServerRelays()
+    public void LockstepBattleStepsTheFramesTheServerRelaysAndReplaysOnceOver()
     {
-        StartServer(60);
+        StartServer(3);
         Login();
         Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort + 1);
         Manager.Get<Data>().lockstep_runmode = 0;
@@ -266,6 +266,18 @@ public class BattleTests : IDisposable
         float angle = NativeSnake.Snake_GetAngle(World.inst.mySnake.ptr) * Mathf.Deg2Rad;
         Assert.True(Vector2.Distance((v[2] + v[3]) / 2f, Head(World.inst.mySnake)) < 13, "head " + (v[2] + v[3]) / 2f);
         Assert.True(Vector2.Dot(body.HeadDir.normalized, new Vector2(Mathf.Cos(angle), Mathf.Sin(angle))) > 0.95f, "head dir " + body.HeadDir);
+
+        // the battle's end (the server's notice after 3 s): on leaving, the world writes the replay marker
+        Until(() => World.inst.Data.BattleEnd);
+        Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "LobbyStage");
+        EngineLoop.Run(5);
+        string marker = Path.Combine(Application.persistentDataPath, "lockstep_replay.txt");
+        Assert.True(File.Exists(marker));
+        // and the battle just played replays
+        Manager.Get<Data>().lockstep_runmode = 1;
+        Manager.Get<StageManager>().SwitchToStage("WBattleStage");
+        TestGame.Until(() => World.inst != null && World.inst.mySnake != null && World.inst.frame >= 10, 600);
+        Assert.True(World.inst.frame >= 10);
     }
 
     [Fact]

@@ -107,6 +107,7 @@ public class FileLog
                 sb.AppendLine("Attached: " + f);
         }
         string path = Path.Combine(Application.persistentDataPath, "log", "report_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt");
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
         File.WriteAllText(path, sb.ToString());
     }
 }
