@@ -148,6 +148,16 @@ public class NetworkTests : IDisposable
     }
 
     [Fact]
+    public void BoxInfoRequestIsAnsweredAndItsNoticeGivesTheDaysBoxes()
+    {
+        Assert.True(StartupLogin());
+        GameNetHandler handler = (GameNetHandler)Manager.Get<TNetworkManager>().GetNetHandler(ServerType.GameNetwork);
+        handler.RequestBoxInfo();
+        Until(() => Manager.Get<TreasureManager>().CurDayData != null);
+        Assert.Equal(GameService.MaxBoxCount, Manager.Get<TreasureManager>().MaxBoxNumDaily);
+    }
+
+    [Fact]
     public void KickOffNoticeDisablesTheNetworksAndShowsTheKickWindow()
     {
         Assert.True(StartupLogin());

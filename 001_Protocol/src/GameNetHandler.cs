@@ -31,6 +31,7 @@ public class GameNetHandler : BaseNetHandler
         this.RegisterNotify((int)TNetCmd.CMD_ATTRIBUTE_CHANGE_NTF, this.NotifyAttrChange);
         this.RegisterNotify((int)TNetCmd.CMD_INVITED_NTF, this.OnInvitedNtf);
         this.RegisterNotify((int)TNetCmd.CMD_ADDUP_SIGN_NTF, this.HandleNtfCheckin);
+        this.RegisterNotify((int)TNetCmd.CMD_BOX_NTF, this.HandleNtfBox);
         this.RegisterNotify((int)TNetCmd.CMD_PVE_INFO_NOTIFY, this.OnPveInfoNotify);
         this.RegisterNotify((int)TNetCmd.CMD_SKINDATA_CONFIG_NOTIFY, this.NotifySkinConfig);
         this.RegisterNotify((int)TNetCmd.CMD_ADORN_CONFIG_NOTIFY, this.NotifyAdornConfig);
@@ -88,6 +89,7 @@ public class GameNetHandler : BaseNetHandler
         this.UnregisterNotify((int)TNetCmd.CMD_ATTRIBUTE_CHANGE_NTF, this.NotifyAttrChange);
         this.UnregisterNotify((int)TNetCmd.CMD_INVITED_NTF, this.OnInvitedNtf);
         this.UnregisterNotify((int)TNetCmd.CMD_ADDUP_SIGN_NTF, this.HandleNtfCheckin);
+        this.UnregisterNotify((int)TNetCmd.CMD_BOX_NTF, this.HandleNtfBox);
         this.UnregisterNotify((int)TNetCmd.CMD_PVE_INFO_NOTIFY, this.OnPveInfoNotify);
         this.UnregisterNotify((int)TNetCmd.CMD_SKINDATA_CONFIG_NOTIFY, this.NotifySkinConfig);
         this.UnregisterNotify((int)TNetCmd.CMD_ADORN_CONFIG_NOTIFY, this.NotifyAdornConfig);

@@ -44,6 +44,7 @@ public enum TNetCmd
     CMD_FLUSH_FEED_REQ = (int)MsgIdDef.CS_Req_FlushFeed,
     CMD_INVITED_NTF = (int)MsgIdDef.CS_Ntf_Invite,
     CMD_GET_BOX_REQ = (int)MsgIdDef.CS_Req_GetBox,
+    CMD_BOX_NTF = (int)MsgIdDef.CS_Ntf_Box,
     CMD_SEND_IOS_REVIEW_REQ = (int)MsgIdDef.GS_SendIosReviewReq,
     CMD_GRADE_CONF_NOTIFY = (int)MsgIdDef.CS_GradeConf_Ntf,
     CMD_FOLLOW_LIST_NOTIFY = (int)MsgIdDef.GS_FollowListNtf,
