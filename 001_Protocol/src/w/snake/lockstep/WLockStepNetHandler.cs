@@ -594,7 +594,8 @@ namespace w.snake.lockstep
         }
 
         /// <summary>
-        /// Reports the finished game (battle id and last frame) to the server once the world is over.
+        /// Reports the game's battle id and current frame to the server: the world sends it once it
+        /// is over, the GM commands (GMTrigger, GMCmd) while it runs.
         /// </summary>
         public void RequestReport()
         {
