@@ -280,14 +280,6 @@ namespace PbProtocol
 		private PbProtocol.BattleCalcNtf _BattleCalcNtf = null;
 		private PbProtocol.SSNewMailNtf _SSNewMailNtf = null;
 		private PbProtocol.CSSnakeSyncReq _CSSnakeSyncReq = null;
-		/// <summary>
-		/// The follow-for-team-match slots reuse the follow-by-time-desc types. Their payload has
-		/// the same shape as a follow list request and response; only the slot differs.
-		/// </summary>
-		/// <summary>
-		/// The fans-for-chat slots reuse the fans-by-time-desc types, in the same way as the
-		/// team-match follow slots above.
-		/// </summary>
 		private PbProtocol.GSGetActivityRewardRes _GSGetActivityRewardRes = null;
 		private PbProtocol.GSActivitySortNtf _GSActivitySortNtf = null;
 		private PbProtocol.GSAllActivitySortNtf _GSAllActivitySortNtf = null;
@@ -443,43 +435,6 @@ namespace PbProtocol
 		private PbProtocol.GSGetGuildAwardReq _GSGetGuildAwardReq = null;
 		private PbProtocol.GSGetGuildAwardRes _GSGetGuildAwardRes = null;
 		private PbProtocol.GSGetGuildAwardProgressNtf _GSGetGuildAwardProgressNtf = null;
-		/// <summary>
-		/// This notify slot holds a GSFlushTeamRes, so a pushed team refresh has the same shape as
-		/// the reply to a flush-team request.
-		/// </summary>
-        /// <summary>
-        /// From here the flower, chat channel, battle item and privacy slots are indented with
-        /// spaces rather than tabs. This makes no difference to the declarations.
-        /// </summary>
-		/// <summary>
-		/// The SS chat channel slots reuse the CS request and response types. The slot, not the
-		/// type, tells the two routes apart.
-		/// </summary>
-		/// <summary>
-		/// The SS picture wall slots reuse the CS request and response types, in the same way as
-		/// the chat channel slots above.
-		/// </summary>
-		/// <summary>
-		/// The GS and SS room-target slots share one type, GSChangeRoomTargetNtf.
-		/// </summary>
-		/// <summary>
-		/// The SS guild wish slots from here mirror the CS ones above, type for type.
-		/// </summary>
-		/// <summary>
-		/// The receive-donate slot also uses CSDonateGuildWishRsp, so three slots hold that one
-		/// type: the CS and SS donate responses and this one.
-		/// </summary>
-        /// <summary>
-        /// The CS and SS battle item slots drop the prefix from their types. The two use-item
-        /// request slots share UseBattleItemReq, and the two response slots share UseBattleItemRsp.
-        /// </summary>
-        /// <summary>
-        /// The type MonthCardCloseRewardNtf has no CS prefix, while the field has one.
-        /// </summary>
-        /// <summary>
-        /// "Vedio" is spelled this way in the type names, so the field names keep the same
-        /// spelling.
-        /// </summary>
 
 		/// <summary>
 		/// This is the storage behind ProtoBuf.IExtensible. protobuf-net keeps fields here that it

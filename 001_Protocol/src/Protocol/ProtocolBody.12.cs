@@ -2,11 +2,6 @@ namespace Protocol
 {
     using System.Runtime.InteropServices;
 
-    /// <summary>
-    /// Explicit layout with every field at offset 0 makes these bodies share one reference slot.
-    /// Only the field that matches the current message number is meaningful, and storing through
-    /// any field replaces what all the others see.
-    /// </summary>
     public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
     {
         /// <summary>
