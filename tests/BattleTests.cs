@@ -273,6 +273,7 @@ public class BattleTests : IDisposable
         EngineLoop.Run(5);
         string marker = Path.Combine(Application.persistentDataPath, "lockstep_replay.txt");
         Assert.True(File.Exists(marker));
+        Assert.Null(World.inst);
         // and the battle just played replays
         Manager.Get<Data>().lockstep_runmode = 1;
         Manager.Get<StageManager>().SwitchToStage("WBattleStage");
