@@ -78,13 +78,15 @@ public class TdrTests
     [Fact]
     public void PoolHandsEachClassItsOwnObjects()
     {
-        // the added classes once shared the ids of FlowerSendLog, FlowerRecvLog, SecretShopItem
+        // the added classes once shared the ids of FlowerSendLog, FlowerRecvLog, SecretShopItem, LevelAwardsItem
         TPool.Get<FlowerSendLog>(FlowerSendLog.CLASS_ID).release();
         TPool.Get<FlowerRecvLog>(FlowerRecvLog.CLASS_ID).release();
         TPool.Get<SecretShopItem>(SecretShopItem.CLASS_ID).release();
+        TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID).release();
         Assert.IsType<BattleSignalReq>(TPool.Get<BattleSignalReq>(BattleSignalReq.CLASS_ID));
         Assert.IsType<BattleTeamMemberReadyNtf>(TPool.Get<BattleTeamMemberReadyNtf>(BattleTeamMemberReadyNtf.CLASS_ID));
         Assert.IsType<BattleTgwReport>(TPool.Get<BattleTgwReport>(BattleTgwReport.CLASS_ID));
+        Assert.IsType<TCaplusDir>(TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID));
     }
 
     [Fact]

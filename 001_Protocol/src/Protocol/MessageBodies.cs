@@ -2164,7 +2164,7 @@ namespace Protocol
 
     public class TCaplusDir : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 752;
+        public static readonly int CLASS_ID = 858;
 
         public override int getClassId()
         {
@@ -2174,7 +2174,7 @@ namespace Protocol
 
     public class TCaplusTable : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 753;
+        public static readonly int CLASS_ID = 859;
 
         public override int getClassId()
         {
@@ -2184,7 +2184,7 @@ namespace Protocol
 
     public class VoipConfig : TdrEmptyBody
     {
-        public static readonly int CLASS_ID = 754;
+        public static readonly int CLASS_ID = 860;
 
         public override int getClassId()
         {
