@@ -1,4 +1,4 @@
-// Stands in for the Unity engine (UnityEngine): Application, Time, Screen, Input (no touches), SystemInfo, Debug (to the console),
+// Stands in for the Unity engine (UnityEngine): Application, Time, Screen, Input (the touches a test queues), SystemInfo, Debug (to the console),
 // PlayerPrefs (a file under persistentDataPath), Handheld, QualitySettings.
 using System;
 using System.Collections.Generic;
@@ -173,12 +173,21 @@ namespace UnityEngine
     }
     public enum IMECompositionMode { Auto, On, Off }
 
-    /// <summary>No device input: no touches, no keys, no buttons.</summary>
+    /// <summary>Device input: the screen's touches, which a test queues (touchQueue); no keys, no buttons, no mouse.</summary>
     public static class Input
     {
-        public static int touchCount { get { return 0; } }
-        public static Touch[] touches { get { return new Touch[0]; } }
-        public static Touch GetTouch(int index) { throw new ArgumentOutOfRangeException("index", "Index out of bounds."); }
+        /// <summary>The touches of the frames to come, one array a frame (each finger's Began, then Moved or Stationary,
+        /// then Ended, as a device reports them); each frame takes the next, no touch once the queue is empty.</summary>
+        public static readonly Queue<Touch[]> touchQueue = new Queue<Touch[]>();
+        static Touch[] s_Touches = new Touch[0];
+        internal static void NextFrame() { s_Touches = touchQueue.Count > 0 ? touchQueue.Dequeue() : new Touch[0]; }
+        public static int touchCount { get { return s_Touches.Length; } }
+        public static Touch[] touches { get { return (Touch[])s_Touches.Clone(); } }
+        public static Touch GetTouch(int index)
+        {
+            if (index < 0 || index >= s_Touches.Length) throw new ArgumentOutOfRangeException("index", "Index out of bounds.");
+            return s_Touches[index];
+        }
         public static bool touchSupported { get { return true; } }
         public static bool multiTouchEnabled { get; set; } = true;
         public static bool mousePresent { get { return false; } }

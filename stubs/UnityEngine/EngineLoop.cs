@@ -98,6 +98,7 @@ namespace UnityEngine
             Time.s_DeltaTime = dt;
             Time.s_Time += dt;
             Time.s_FrameCount++;
+            Input.NextFrame();
             // fixed updates
             s_FixedAccum += dt;
             while (s_FixedAccum + 1e-6f >= Time.fixedDeltaTime && Time.fixedDeltaTime > 0f)
@@ -146,6 +147,7 @@ namespace UnityEngine
             foreach (GameObject g in s_Objects.ToArray()) if (g.transform.m_Parent == null) DestroyNow(g);
             s_Objects.Clear(); s_Behaviours.Clear(); s_Coroutines.Clear(); s_Invokes.Clear(); s_PendingDestroy.Clear();
             s_QuitRequested = false; s_Quitted = false; s_FixedAccum = 0f;
+            Input.touchQueue.Clear(); Input.NextFrame();
             Time.s_Time = 0f; Time.s_FixedTime = 0f; Time.s_FrameCount = 0; Time.s_DeltaTime = 0f;
         }
 

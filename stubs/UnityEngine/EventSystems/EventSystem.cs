@@ -1,5 +1,6 @@
-// Stands in for Unity's EventSystems EventSystem, BaseInputModule and BaseRaycaster. Headless: there is no
-// pointer over any object, raycasts find nothing; selection is kept and announced to the handlers.
+// Stands in for Unity's EventSystems EventSystem, BaseInputModule and BaseRaycaster. The screen's touches (Input) are
+// raycast against the UI (the raycasters: GraphicRaycaster); the current EventSystem does the touch input module's part
+// (the scene has none): a touch beginning on an object presses it, its end releases it. Selection is kept and announced.
 using System.Collections.Generic;
 
 namespace UnityEngine.EventSystems
@@ -73,17 +74,63 @@ namespace UnityEngine.EventSystems
             return false;
         }
 
+        /// <summary>Whether the touch of that finger is over a UI object (no mouse: the mouse's ids are never over one).</summary>
         public bool IsPointerOverGameObject(int pointerId)
         {
+            foreach (Touch t in Input.touches)
+                if (t.fingerId == pointerId) return Raycast(t.position).gameObject != null;
             return false;
         }
 
+        /// <summary>Every raycaster's hits, the topmost first (the highest canvas sorting order, then the last drawn).</summary>
         public void RaycastAll(PointerEventData eventData, List<RaycastResult> raycastResults)
         {
             raycastResults.Clear();
-            foreach (BaseRaycaster r in BaseRaycaster.s_Raycasters)
+            foreach (BaseRaycaster r in BaseRaycaster.s_Raycasters.ToArray())
             {
                 if (r != null && r.IsActive()) r.Raycast(eventData, raycastResults);
+            }
+            raycastResults.Sort((a, b) => a.sortingOrder != b.sortingOrder ? b.sortingOrder.CompareTo(a.sortingOrder) : b.depth.CompareTo(a.depth));
+        }
+
+        RaycastResult Raycast(Vector2 position)
+        {
+            List<RaycastResult> hits = new List<RaycastResult>();
+            RaycastAll(new PointerEventData(this) { position = position }, hits);
+            return hits.Count > 0 ? hits[0] : new RaycastResult();
+        }
+
+        // the touches pressing an object, by finger
+        private readonly Dictionary<int, PointerEventData> m_Pressed = new Dictionary<int, PointerEventData>();
+
+        // The touch input module's part: a touch that begins presses the topmost object under it (pointer down, to the
+        // first handler up its hierarchy); when it ends, that object is released (pointer up) and clicked if the touch
+        // ends over it.
+        protected virtual void Update()
+        {
+            if (current != this) return;
+            foreach (Touch t in Input.touches)
+            {
+                PointerEventData data;
+                if (t.phase == TouchPhase.Began)
+                {
+                    data = new PointerEventData(this) { pointerId = t.fingerId, position = t.position, pressPosition = t.position };
+                    data.pointerPressRaycast = data.pointerCurrentRaycast = Raycast(t.position);
+                    GameObject hit = data.pointerCurrentRaycast.gameObject;
+                    data.pointerPress = ExecuteEvents.ExecuteHierarchy(hit, data, ExecuteEvents.pointerDownHandler) ?? ExecuteEvents.GetEventHandler<IPointerClickHandler>(hit);
+                    data.rawPointerPress = hit;
+                    data.eligibleForClick = true;
+                    m_Pressed[t.fingerId] = data;
+                }
+                else if ((t.phase == TouchPhase.Ended || t.phase == TouchPhase.Canceled) && m_Pressed.TryGetValue(t.fingerId, out data))
+                {
+                    m_Pressed.Remove(t.fingerId);
+                    data.position = t.position;
+                    data.pointerCurrentRaycast = Raycast(t.position);
+                    ExecuteEvents.Execute(data.pointerPress, data, ExecuteEvents.pointerUpHandler);
+                    if (data.pointerPress != null && data.pointerPress == ExecuteEvents.GetEventHandler<IPointerClickHandler>(data.pointerCurrentRaycast.gameObject))
+                        ExecuteEvents.Execute(data.pointerPress, data, ExecuteEvents.pointerClickHandler);
+                }
             }
         }
 

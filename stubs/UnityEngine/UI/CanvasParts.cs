@@ -1,5 +1,5 @@
-// Stands in for Unity's UI canvas helpers: CanvasScaler (sets the root canvas's scale factor from the screen size), GraphicRaycaster (finds nothing:
-// no pointer headless), Mask and RectMask2D (keep their flags); nothing is drawn.
+// Stands in for Unity's UI canvas helpers: CanvasScaler (sets the root canvas's scale factor from the screen size), GraphicRaycaster (the
+// canvas's raycast-target graphics whose rectangle holds the screen point), Mask and RectMask2D (keep their flags); nothing is drawn.
 using System.Collections.Generic;
 using UnityEngine.EventSystems;
 
@@ -75,7 +75,18 @@ namespace UnityEngine.UI
             }
         }
 
-        public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList) { }
+        /// <summary>The canvas's active raycast-target graphics under the point, each with its drawing order as depth.</summary>
+        public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList)
+        {
+            Canvas canvas = GetComponent<Canvas>();
+            Graphic[] graphics = GetComponentsInChildren<Graphic>();
+            for (int i = 0; i < graphics.Length; i++)
+            {
+                Graphic g = graphics[i];
+                if (g.Raycast(eventData.position, eventCamera) && RectTransformUtility.RectangleContainsScreenPoint(g.rectTransform, eventData.position, eventCamera))
+                    resultAppendList.Add(new RaycastResult { gameObject = g.gameObject, module = this, depth = i, sortingOrder = canvas != null ? canvas.sortingOrder : 0, screenPosition = eventData.position });
+            }
+        }
     }
 
     [RequireComponent(typeof(RectTransform))]
