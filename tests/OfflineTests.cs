@@ -78,8 +78,8 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     public void PreBattleGameStartsFromItsTablesAndRunsTheTutorial()
     {
         PreGame game = EnterPreBattle();
-        // PreBattleMapConfs: MapSize 2000, MapRadius 950; PreBattleSnakeConfs: the player's skin 10053
-        Assert.Equal(950f, game.World.WorldRadius);
+        // PreBattleMapConfs: MapSize 10000, MapRadius 4750; PreBattleSnakeConfs: the player's skin 10053
+        Assert.Equal(4750f, game.World.WorldRadius);
         SPSnake main = game.SnakeMgr.MainSnake;
         Assert.Equal(10053, main.SkinId);
         Assert.Single(game.SnakeMgr.AllSnakes);
