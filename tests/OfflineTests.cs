@@ -178,12 +178,20 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     }
 
     [Fact]
-    public void AsyncPvpGameStartsFromLuaAndSteps()
+    public void AsyncPvpGameStepsAndRebornsWithWhatTheDeathLeft()
     {
         SPGame game = StartFromLua("InitAsynPVPMode");
         Assert.IsType<AsynPVPGame>(game);
         Vector2 head = game.SnakeMgr.MainSnake.HeadPos;
         EngineLoop.Run(30);
         Assert.NotEqual(head, game.SnakeMgr.MainSnake.HeadPos);
+
+        // a death at 385: the energy kept for the reborn snake and the energy the death cost add up to it
+        game.SnakeMgr.MainSnake.SetEnergy(385);
+        game.SnakeMgr.MainSnake.Die(game.SnakeMgr.MainSnake);
+        AsynPVPStatistic statistic = (AsynPVPStatistic)game.Staticstic;
+        TestGame.Until(() => statistic.TotalDeathConsumeEnergy != 0, 300);
+        Assert.False(game.SnakeMgr.MainSnake.Dead);
+        Assert.Equal(385f, game.SnakeMgr.MainSnake.Energy + statistic.TotalDeathConsumeEnergy, 2);
     }
 }

@@ -948,6 +948,7 @@ public class SpSnakeViewHandler : MonoBehaviour
 
     void OnSnakeDiePVP()
     {
+        lastEnerty = zennemexMgr.MainSnake.Energy;
         this.StopAllCoroutines();
         StartCoroutine(PVPBattleWaitToRebornCoroutine());
     }
