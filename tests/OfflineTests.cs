@@ -136,12 +136,21 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         }
         Assert.True(main.Energy > energy, "energy " + energy + " -> " + main.Energy);
         Assert.Contains(ais, s => !s.Dead && (s.HeadPos - heads[s]).magnitude > 10f);
+        // the snake's view (made by the battle scene's ZennemexMgrView) stands at the logic head, the camera on it
+        Transform view = ((ZennemexUnitView)Manager.Get<ZennemexMgr>().MainSnake.View).transform;
+        Assert.Equal(main.HeadPos, (Vector2)view.position);
+        Assert.Equal(main.HeadPos, (Vector2)InGameCamera.Instance.transform.position);
 
         // ranks follow the energy (the length): the longest first, the shortest last
         List<SPSnake> alive = game.SnakeMgr.AllSnakes;
         main.SetEnergy(alive.Max(s => s.Energy) + 100);
         EngineLoop.Step();
         Assert.Equal(1, main.Rank);
+        // the HUD shows the length and the rank list from each second's rank notice
+        hud hud = GameData.Instance.GameHud;
+        TestGame.Until(() => hud.mLengthLabel.text == ((int)main.Energy).ToString(), 200);
+        Assert.Equal(((int)main.Energy).ToString(), hud.mLengthLabel.text);
+        Assert.StartsWith("1. " + main.Name + "\n", hud.mRankLabel.text);
         main.SetEnergy(alive.Where(s => s != main).Min(s => s.Energy) - 5);
         EngineLoop.Step();
         Assert.Equal(game.SnakeMgr.AllSnakes.Count, main.Rank);

@@ -116,6 +116,12 @@ public class hud : MonoBehaviour
         GameData.Instance.GameHud = this;
     }
 
+    // the radar's dot pools are made once the view is in the scene
+    void Start()
+    {
+        StartCoroutine(Init());
+    }
+
     void OnDestroy()
     {
         if (GameData.Instance.GameHud == this)
