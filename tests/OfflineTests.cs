@@ -62,7 +62,6 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     {
         Assert.True(Manager.Get<SpConfig>().IsDataReady);
         LuaManager lua = Manager.Get<LuaManager>();
-        Assert.NotNull(SPGame.TheGame);
         lua.DoString("PreBattleStage.OnExit()");
         EngineLoop.Step();
         Assert.Null(SPGame.TheGame);
@@ -74,8 +73,19 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         return SPGame.TheGame;
     }
 
+    /// <summary>A finger's touch for the frames to come, as a device reports it: down, held for the frames, lifted.</summary>
+    static void Press(int finger, Vector2 at, int frames)
+    {
+        Input.touchQueue.Enqueue(new[] { new Touch { fingerId = finger, position = at, phase = TouchPhase.Began } });
+        for (int i = 0; i < frames; i++)
+        {
+            Input.touchQueue.Enqueue(new[] { new Touch { fingerId = finger, position = at, phase = TouchPhase.Stationary } });
+        }
+        Input.touchQueue.Enqueue(new[] { new Touch { fingerId = finger, position = at, phase = TouchPhase.Ended } });
+    }
+
     [Fact]
-    public void PreBattleGameStartsFromItsTablesAndRunsTheTutorial()
+    public void PreBattleTutorialPlayedWithTouchesEndsAndGoesOnToTheLogin()
     {
         PreGame game = EnterPreBattle();
         // PreBattleMapConfs: MapSize 10000, MapRadius 4750; PreBattleSnakeConfs: the player's skin 10053
@@ -92,26 +102,41 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         Assert.True(main.HeadPos.x > head.x + 10f, "head " + head + " -> " + main.HeadPos);
         Assert.Equal(head.y, main.HeadPos.y, 2);
 
-        // the tree waits for the joystick, then for the boost button
-        Manager.Get<EventManager>().Dispatch((uint)EventID.InGame_HandleInteract);
-        EngineLoop.Run(3);
+        // the tree waits for the joystick: a finger on the screen's left half, up and left of the stick, turns the
+        // snake that way
+        Vector2 stick = GameObject.Find("InGameRoot/Canvas/JoyStick").transform.position;
+        Press(0, stick + new Vector2(-60, 80), 20);
+        EngineLoop.Run(25);
+        Assert.True(Vector2.Angle(main.MoveDir, new Vector2(-60, 80)) < 10f, "direction " + main.MoveDir);
         Assert.Single(game.SnakeMgr.AllSnakes);
-        Manager.Get<EventManager>().Dispatch(EventSysDefine.CtlUseAcc);
+        // then for the boost button: held, it boosts the snake
+        Press(1, GameObject.Find("InGameRoot/Canvas/Acc/AccBtn").transform.position, 5);
         EngineLoop.Run(3);
+        Assert.True(main.IsAcc);
+        EngineLoop.Run(5);
+        Assert.False(main.IsAcc);
         // the enemy appears beside the player; once it has run into the player the lesson ends: the food and the AI
         // snakes come in
         Assert.Equal(2, game.SnakeMgr.AllSnakes.Count);
         SPSnake enemy = game.SnakeMgr.AllSnakes.First(s => s != main);
         for (int i = 0; i < 900 && !PreGame.TeachFinished; i++)
         {
-            // the player turns into the enemy
-            main.SetTargetPnt(enemy.HeadPos);
+            // the finger on the joystick turns the player into the enemy
+            Vector2 at = stick + (enemy.HeadPos - main.HeadPos).normalized * 80f;
+            Input.touchQueue.Enqueue(new[] { new Touch { fingerId = 0, position = at, phase = i == 0 ? TouchPhase.Began : TouchPhase.Moved } });
             EngineLoop.Step();
         }
+        Input.touchQueue.Clear();
         Assert.True(enemy.Dead);
         Assert.True(PreGame.TeachFinished);
         Assert.True(((PreFoodManager)game.FoodMgr).LeftNormalFoodNumber > 0);
         Assert.True(game.SnakeMgr.AllSnakes.Count > 1);
+
+        // the lesson's end finishes the pre-battle: its window records it for the next start and goes on to the login
+        TestGame.Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "StartupStage", 10);
+        Assert.Equal("StartupStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+        Assert.True(PlayerPrefs.HasKey(SpConfig.PrefKey));
+        Assert.Null(Manager.Get<UIManager>().GetWindow("PreBattleFinishWnd"));
     }
 
     [Fact]

@@ -11,6 +11,7 @@ public enum ResourcesFilesEnum
     Food_BL_WBaseFood,
     Food_BL_WMovableFood,
     GameUpdateSWindow,
+    PreBattleFinishWnd,
     LoadingWindow,
     MessageBox,
     PreMessageBox,

@@ -15,7 +15,8 @@ namespace Zalvolio
             public static readonly int RecvBoundTipSuc = GlobalEvent.GS_CLIENT_BOUND_TIPS_NTF;
             public static readonly int RecvBoundTipFail = GlobalEvent.GS_CLIENT_BOUND_ERROR_NTF;
             public static readonly int MainPlayerEnterCamera = EventID.Create();
-            public static readonly int MoveTargetDie = EventID.Create();
+            // the same event: the joystick dispatches it when a touch steers the offline game's snake, the tutorial's joystick step waits for it
+            public static readonly int MoveTargetDie = EventID.InGame_HandleInteract;
             public static readonly int EnterWatchGameMode = EventID.Create();
             public static readonly int EnterNormalGameMode = EventID.Create();
             public static readonly int LeaveWatchGameMode = EventID.Create();

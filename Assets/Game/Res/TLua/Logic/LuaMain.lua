@@ -11,6 +11,7 @@ require "Logic.RookieData"
 require "Logic.GradeCenter"
 require "Logic.TutorialDataCenter"
 require "Logic.ChatCenter"
+require "Logic.PreBattleFinishWnd"
 
 -- The battle scene the battle stages build: its root (InGameRoot, which the games find by name) holds the battle
 -- canvas and the Battle. Open builds it and returns its root and its Battle.
