@@ -1,7 +1,7 @@
 // Stand-in for the game server's game connection (outside code), the single-player config it sends after a login
 // (128, GSInBattleInfoNotify), which the single-player and async PVP games play by: built from the profile tables
-// in the tree, the pre-battle tables' PVE rows (for both games) and the AI levels (SpSnakeAIInfos), on a map larger
-// than the pre-battle one, as a snake put out of harm's way (SPSnakeMgr.GetSafePos) goes 3000 from where it was.
+// in the tree, the pre-battle tables' PVE rows (for both games) and the AI levels (SpSnakeAIInfos), on a map 10000
+// wide, as a snake put out of harm's way (SPSnakeMgr.GetSafePos) goes 3000 from where it was.
 using System.IO;
 using System.Linq;
 using PbProtocol;
