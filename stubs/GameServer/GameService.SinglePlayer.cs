@@ -1,7 +1,6 @@
 // Stand-in for the game server's game connection (outside code), the single-player config it sends after a login
 // (128, GSInBattleInfoNotify), which the single-player and async PVP games play by: built from the profile tables
-// in the tree, the pre-battle tables' PVE rows (for both games) and the AI levels (SpSnakeAIInfos), on a map 10000
-// wide, as a snake put out of harm's way (SPSnakeMgr.GetSafePos) goes 3000 from where it was.
+// in the tree, the pre-battle tables' PVE rows (for both games) and the AI levels (SpSnakeAIInfos).
 using System.IO;
 using System.Linq;
 using PbProtocol;
@@ -12,8 +11,6 @@ namespace GameServer
 {
     public partial class GameService
     {
-        private const int SinglePlayerMapSize = 10000;
-
         private static T Table<T>(string name)
         {
             return OblaRex.ProfileMgr.Deserialize<T>(File.ReadAllBytes(Path.Combine(Application.dataPath, "Resources", "Snake", "Profile", name + ".bytes")));
@@ -23,8 +20,6 @@ namespace GameServer
         {
             int pve = (int)PbProtocol.BattleMode.BM_PVE;
             MapConf map = Table<PreBattleMapConfs>("PreBattleMapConfs").items.First(i => i.BattleMode == pve).Convert();
-            map.MapSize = SinglePlayerMapSize;
-            map.MapRadius = map.MapSize / 2 - map.MapBorder;
             AIConf ai = Table<PreBattleAIConfs>("PreBattleAIConfs").items.First(i => i.BattleMode == pve).Convert();
             GSInBattleInfoNotify ntf = new GSInBattleInfoNotify
             {
