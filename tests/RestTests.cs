@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Ionic.Zip;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
@@ -124,7 +123,7 @@ public class RestTests
         Assert.Equal("Kicked", box.Find("CanvasFollowCancel/ScrollView/Viewport/Content/View/Text").GetComponent<Text>().text);
         Assert.False(EngineLoop.HasQuit);
 
-        ExecuteEvents.Execute(box.Find("CanvasFollowCancel/BtnFollowCancelOK").gameObject, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
+        TestGame.Click(box.Find("CanvasFollowCancel/BtnFollowCancelOK").gameObject);
         Assert.False(KickOffBehave.ShowKickOffMsgBox);
         EngineLoop.Step();
         Assert.True(EngineLoop.HasQuit);

@@ -6,7 +6,6 @@ using OblaRex;
 using PbProtocol;
 using Tencent.iMSDK;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
@@ -114,7 +113,7 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
         Assert.False(ok.interactable);
         other.Find("agree2").GetComponent<Toggle>().isOn = true;
         Assert.True(ok.interactable);
-        ExecuteEvents.Execute(ok.gameObject, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
+        TestGame.Click(ok.gameObject);
         Assert.True(accepted);
     }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
@@ -66,11 +65,11 @@ public class StartTests
             Window box = WaitForUpdatePrompt(null);
             LocalizationManager loc = Manager.Get<LocalizationManager>();
             Assert.Equal(loc.Get("C_UPDATE_MSG_PROGRAM_UPDATE_OPTIONAL"), box.gameObject.transform.Find("TextContent").GetComponent<Text>().text);
-            Click(box.gameObject.transform.Find("CanvasTwoButton/Btn1").gameObject);
+            TestGame.Click(box.gameObject.transform.Find("CanvasTwoButton/Btn1").gameObject);
             box = WaitForUpdatePrompt(box);
             Assert.StartsWith(loc.Get("C_UPDATE_MSG_SOURCE_UPDATE_OPTIONAL"), box.gameObject.transform.Find("TextContent").GetComponent<Text>().text);
             Assert.Null(CurrentStage());
-            Click(box.gameObject.transform.Find("CanvasTwoButton/Btn2").gameObject);
+            TestGame.Click(box.gameObject.transform.Find("CanvasTwoButton/Btn2").gameObject);
 
             TestGame.Until(() => CurrentStage() != null, 600);
             Assert.Equal("PreBattleStage", CurrentStage());
@@ -89,11 +88,6 @@ public class StartTests
         TestGame.Until(() => box() != null && box() != before, 600);
         Assert.NotNull(box());
         return box();
-    }
-
-    static void Click(GameObject button)
-    {
-        ExecuteEvents.Execute(button, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
     }
 
     [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using Zalvolio;
 
 // What the test classes share of the program's start.
@@ -58,5 +59,11 @@ static class TestGame
         {
             EngineLoop.Step();
         }
+    }
+
+    /// <summary>A click on the object, as the event system sends it.</summary>
+    public static void Click(GameObject button)
+    {
+        ExecuteEvents.Execute(button, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
     }
 }

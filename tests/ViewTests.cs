@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
@@ -121,9 +120,9 @@ public class ViewTests
         EngineLoop.Run(3);
         GameObject button = gm.gameObject.transform.Find("Panel/BtnPVENB").gameObject;
         bool before = SpGameData.MainSnakeNB;
-        ExecuteEvents.Execute(button, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
+        TestGame.Click(button);
         Assert.Equal(!before, SpGameData.MainSnakeNB);
-        ExecuteEvents.Execute(button, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
+        TestGame.Click(button);
         Assert.Equal(before, SpGameData.MainSnakeNB);
     }
 
