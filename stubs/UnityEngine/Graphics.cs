@@ -195,9 +195,7 @@ namespace UnityEngine
             byte[] body = new byte[4 + data.Length];
             for (int i = 0; i < 4; i++) body[i] = (byte)type[i];
             Array.Copy(data, 0, body, 4, data.Length);
-            uint crc = 0xFFFFFFFF;
-            foreach (byte b in body) { crc ^= b; for (int k = 0; k < 8; k++) crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1)); }
-            crc = ~crc;
+            uint crc = (uint)CRC32.CRC.crc32(body);
             s.Write(new[] { (byte)(data.Length >> 24), (byte)(data.Length >> 16), (byte)(data.Length >> 8), (byte)data.Length }, 0, 4);
             s.Write(body, 0, body.Length);
             s.Write(new[] { (byte)(crc >> 24), (byte)(crc >> 16), (byte)(crc >> 8), (byte)crc }, 0, 4);
