@@ -176,12 +176,13 @@ namespace UnityEngine
         /// <summary>The pixels as an 8-bit RGBA PNG, top row first, compressed through the runtime's zlib stream.</summary>
         public byte[] EncodeToPNG()
         {
+            byte[] rgba = GetRawTextureData();
             MemoryStream raw = new MemoryStream();
             using (ZLibStream z = new ZLibStream(raw, CompressionLevel.Optimal, true))
                 for (int y = m_Height - 1; y >= 0; y--)
                 {
                     z.WriteByte(0);
-                    for (int x = 0; x < m_Width; x++) { Color32 p = m_Pixels[y * m_Width + x]; z.Write(new[] { p.r, p.g, p.b, p.a }, 0, 4); }
+                    z.Write(rgba, y * m_Width * 4, m_Width * 4);
                 }
             MemoryStream png = new MemoryStream();
             png.Write(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10 }, 0, 8);
