@@ -86,7 +86,7 @@ namespace UnityEngine.EventSystems
         public void RaycastAll(PointerEventData eventData, List<RaycastResult> raycastResults)
         {
             raycastResults.Clear();
-            foreach (BaseRaycaster r in BaseRaycaster.s_Raycasters.ToArray())
+            foreach (BaseRaycaster r in BaseRaycaster.s_Raycasters)
             {
                 if (r != null && r.IsActive()) r.Raycast(eventData, raycastResults);
             }
