@@ -108,12 +108,16 @@ public class RestTests
     }
 
     // KickOffBehave, on the server's kick-off notice: one that leaves the game running shows nothing; one that quits
-    // shows the server's tip in a message box whose OK quits the game.
+    // shows the server's tip in a message box whose OK quits the game. Its box with the server's own buttons (the
+    // login's version alert) is the pre-launch message box, in the game's window list too.
     [Fact]
     public void KickOffToQuitShowsTheTipAndItsOkQuits()
     {
         TestGame.Start("rest");
         UIManager ui = Manager.Get<UIManager>();
+        KickOffBehave.ShowMsgBox("New version", "Later", PbProtocol.ClientBehave.BEHAVE_NULL);
+        Assert.Equal("New version", ui.GetWindow("PreMessageBox").gameObject.transform.Find("TextContent").GetComponent<Text>().text);
+
         KickOffBehave.KickOffInGame(new PbProtocol.GSKickOffNtf { ErrorAction = (int)PbProtocol.ClientBehave.BEHAVE_RECONNECT }, "Kicked");
         Assert.Null(ui.GetWindow("MessageBox"));
 
