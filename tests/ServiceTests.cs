@@ -108,7 +108,9 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
         Transform other = alert.gameObject.transform.Find("BoxBG/SystemSetting/CanvasOther");
         Button ok = other.Find("LoginInfo/BtnOK").GetComponent<Button>();
 
-        // OK is open only once both the privacy and the terms are ticked.
+        // OK is open only once both the privacy and the terms are ticked: clicked before, it does nothing.
+        TestGame.Click(ok.gameObject);
+        Assert.False(accepted);
         other.Find("agree1").GetComponent<Toggle>().isOn = true;
         Assert.False(ok.interactable);
         other.Find("agree2").GetComponent<Toggle>().isOn = true;
