@@ -165,6 +165,8 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         Transform view = ((ZennemexUnitView)Manager.Get<ZennemexMgr>().MainSnake.View).transform;
         Assert.Equal(main.HeadPos, (Vector2)view.position);
         Assert.Equal(main.HeadPos, (Vector2)InGameCamera.Instance.transform.position);
+        // its size the code's default (375) times the scale the snake's width gives
+        Assert.Equal(375f * InGameCamera.Instance.m_CurScale, InGameCamera.Instance.MainCamera.orthographicSize, 2);
 
         // ranks follow the energy (the length): the longest first, the shortest last
         List<SPSnake> alive = game.SnakeMgr.AllSnakes;
