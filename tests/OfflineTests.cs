@@ -9,8 +9,9 @@ using Xunit;
 using Zalvolio;
 
 // The offline games, started the host's way: a fresh start enters the Lua PreBattleStage, whose Battle runs the
-// pre-battle game (PreGame with its tutorial tree); single-player and async PVP are started from Lua through
-// BattleWrap on a new battle scene, with the single-player config the stand-in server sends after the login.
+// pre-battle game (PreGame with its tutorial tree); single-player and async PVP are entered from the lobby the game's
+// way (JumpToWindowMgr's jump, the GM window's PVP button: Lua LuaJumpMgr.EnterSingleMode) into their Lua stage, on the
+// single-player config the stand-in server sends after the login, and left for the lobby.
 [Collection("Engine")]
 public class OfflineTests : IClassFixture<OfflineTests.Started>
 {
@@ -44,33 +45,52 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         }
     }
 
-    /// <summary>The pre-battle game as PreBattleStage starts it on entering (again, if a test has left it).</summary>
+    /// <summary>The pre-battle game as PreBattleStage starts it on entering (again, from the lobby, if a test has left
+    /// it).</summary>
     static PreGame EnterPreBattle()
     {
         if (!(SPGame.TheGame is PreGame) || SPGame.TheGame.SnakeMgr.AllSnakes.Count != 1)
         {
-            Manager.Get<LuaManager>().DoString("PreBattleStage.OnExit() PreBattleStage.OnEnter(false)");
+            LeaveForLobby();
+            Manager.Get<StageManager>().SwitchToStage(typeof(LuaStage).FullName, "PreBattleStage", false);
             EngineLoop.Step();
         }
         return Assert.IsType<PreGame>(SPGame.TheGame);
     }
 
     /// <summary>
-    /// Leaves the current battle and starts another mode from Lua on a new battle scene, as PreBattleStage does.
+    /// Leaves the current game for the lobby as the C# leaves a battle (JumpToWindowMgr's Lobby jump): the game's stage
+    /// is left, and with it the battle scene and the game.
     /// </summary>
-    static SPGame StartFromLua(string init)
+    static void LeaveForLobby()
+    {
+        Manager.Get<JumpToWindowMgr>().JumpTo("Lobby");
+        TestGame.Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "LobbyStage", 3);
+        Assert.Equal("LobbyStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+        Assert.Null(SPGame.TheGame);
+        Assert.Null(GameObject.Find("InGameRoot"));
+    }
+
+    /// <summary>
+    /// From the lobby, an offline game entered by the game's own entry (Lua LuaJumpMgr.EnterSingleMode, which the
+    /// lobby's jump and the GM window's PVP button call), in its Lua stage; the entry is done once it is entered.
+    /// </summary>
+    static SPGame EnterFromLobby(Action entry)
     {
         Assert.True(Manager.Get<SpConfig>().IsDataReady);
-        LuaManager lua = Manager.Get<LuaManager>();
-        lua.DoString("PreBattleStage.OnExit()");
+        LeaveForLobby();
+        entry();
+        TestGame.Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "SingleModeStage", 3);
+        Assert.Equal("SingleModeStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
         EngineLoop.Step();
-        Assert.Null(SPGame.TheGame);
-        lua.DoString(@"
-            local go, battle = BattleScene.Open()
-            PreBattleStage.go = go
-            battle:" + init + "()");
-        EngineLoop.Step();
+        Assert.Equal(false, Manager.Get<LuaManager>().DoString("return LuaJumpMgr.isJoiningBattle")[0]);
         return SPGame.TheGame;
+    }
+
+    /// <summary>The lobby's jump to the single-player game.</summary>
+    static void JumpToSingleMode()
+    {
+        Manager.Get<JumpToWindowMgr>().JumpTo("BM_PVE");
     }
 
     /// <summary>A finger's touch for the frames to come, as a device reports it: down, held for the frames, lifted.</summary>
@@ -142,7 +162,7 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     [Fact]
     public void SinglePlayerSnakeEatsFoodAiSnakesMoveAndRanksFollowLength()
     {
-        SPGame game = StartFromLua("InitSinglePlayerMode");
+        SPGame game = EnterFromLobby(JumpToSingleMode);
         Assert.Equal(typeof(SPGame), game.GetType());
         SPSnake main = game.SnakeMgr.MainSnake;
         List<SPSnake> ais = game.SnakeMgr.AllSnakes.Where(s => s.isAI).ToList();
@@ -184,7 +204,7 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     [Fact]
     public void HeadOnAnotherBodyKillsTheSnakeAndDropsFood()
     {
-        SPGame game = StartFromLua("InitSinglePlayerMode");
+        SPGame game = EnterFromLobby(JumpToSingleMode);
         SPSnake main = game.SnakeMgr.MainSnake;
         SPSnake ai = null;
         // past the newborns' invincible time, the player circling the centre
@@ -214,7 +234,16 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     [Fact]
     public void AsyncPvpGameStepsAndRebornsWithWhatTheDeathLeft()
     {
-        SPGame game = StartFromLua("InitAsynPVPMode");
+        // the GM window (the debug console's gm) and its PVP button; the lobby's single-player jump asked for in the
+        // same frame, while that entry is under way, does nothing
+        EngineLoop.TypeLine("gm");
+        TestGame.Until(() => Manager.Get<UIManager>().GetWindow("GMCmd") != null, 5);
+        GameObject gm = Manager.Get<UIManager>().GetWindow("GMCmd").gameObject;
+        SPGame game = EnterFromLobby(() =>
+        {
+            TestGame.Click(gm.transform.Find("Panel/BtnPVP").gameObject);
+            JumpToSingleMode();
+        });
         Assert.IsType<AsynPVPGame>(game);
         Vector2 head = game.SnakeMgr.MainSnake.HeadPos;
         EngineLoop.Run(30);
@@ -227,5 +256,8 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         TestGame.Until(() => statistic.TotalDeathConsumeEnergy != 0, 300);
         Assert.False(game.SnakeMgr.MainSnake.Dead);
         Assert.Equal(385f, game.SnakeMgr.MainSnake.Energy + statistic.TotalDeathConsumeEnergy, 2);
+
+        // leaving it for the lobby ends the game
+        LeaveForLobby();
     }
 }

@@ -7,3 +7,17 @@ LuaJumpMgr = {}
 function LuaJumpMgr.SetIsJoiningBattle(flag)
     LuaJumpMgr.isJoiningBattle = flag
 end
+
+-- The offline games (JumpToWindowMgr's BM_PVE jump: single-player against the AI; the GM window's PVP button, "pvp":
+-- the async PVP) in SingleModeStage, on the single-player config the game server sends after the login. Before that
+-- config, while an entry is under way, or in that stage already (the stage manager drops a switch to the stage on
+-- top, which would leave the flag set), nothing is entered.
+function LuaJumpMgr.EnterSingleMode(mode)
+    local stages = Zalvolio.Manager.Get("StageManager")
+    if LuaJumpMgr.isJoiningBattle or not Zalvolio.Manager.Get("SpConfig").IsDataReady
+        or stages:GetCurrentStage().stageName == "SingleModeStage" then
+        return
+    end
+    LuaJumpMgr.SetIsJoiningBattle(true)
+    stages:SwitchToStage("Zalvolio.LuaStage", "SingleModeStage", mode)
+end
