@@ -269,6 +269,8 @@ public class BattleTests : IDisposable
 
         // the battle's end (the server's notice after 3 s): on leaving, the world writes the replay marker
         Until(() => World.inst.Data.BattleEnd);
+        ulong lastFrame = World.inst.frame;
+        Vector2 lastHead = Head(World.inst.mySnake);
         Manager.Get<StageManager>().SwitchToStage("Zalvolio.LuaStage", "LobbyStage");
         EngineLoop.Run(5);
         string marker = Path.Combine(Application.persistentDataPath, "lockstep_replay.txt");
@@ -279,6 +281,10 @@ public class BattleTests : IDisposable
         Manager.Get<StageManager>().SwitchToStage("WBattleStage");
         TestGame.Until(() => World.inst != null && World.inst.mySnake != null && World.inst.frame >= 10, 600);
         Assert.True(World.inst.frame >= 10);
+        // it reproduces the live battle: at the live battle's last frame the snake's head stands where it stood
+        TestGame.Until(() => World.inst.frame >= lastFrame, 600);
+        Assert.Equal(lastFrame, World.inst.frame);
+        Assert.Equal(lastHead, Head(World.inst.mySnake));
     }
 
     [Fact]

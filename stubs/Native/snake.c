@@ -139,7 +139,7 @@ void CreateWorld(int mode, EvtHandler h)
 {
     (void)mode;
     memset(sSnakes, 0, sizeof sSnakes); memset(sFoods, 0, sizeof sFoods);
-    sEvt = h; sFrame = 0; sNextFrame = 1; sDoneFrame = 0; sFoodUid = 0; sPlayerCnt = 0; sTimeLimit = 0;
+    sEvt = h; sFrame = 0; sNextFrame = 1; sDoneFrame = 0; sFoodUid = 0; sPlayerCnt = 0; sTimeLimit = 0; sSeed = 1;
     free(sCmds); sCmds = NULL; sCmdCap = 0;
 }
 void SetFrameDelta(int ms) { sFrameDelta = ms > 0 ? ms : 50; }
