@@ -15,7 +15,8 @@ using Zalvolio;
 public class OfflineTests : IClassFixture<OfflineTests.Started>
 {
     /// <summary>One start for the class, as host/Program.cs makes it (the start path's managers are set up once a
-    /// process), logged in to the stand-in server as NetworkTests does, then back to the pre-battle stage.</summary>
+    /// process), logged in to the stand-in server as NetworkTests does, the player's skin 1 equipped, then back to the
+    /// pre-battle stage.</summary>
     public class Started : IDisposable
     {
         readonly StandInServer server = new StandInServer();
@@ -34,6 +35,9 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
             TestGame.SwitchGameServer(server.GamePort);
             Manager.Get<StageManager>().SwitchToStage(typeof(LuaStage).FullName, "StartupStage");
             TestGame.Until(() => Manager.Get<SpConfig>().IsDataReady, 900);
+            // the player equips the skin it has (the stand-in server's skin 1)
+            ((GameNetHandler)Manager.Get<TNetworkManager>().GetNetHandler(ServerType.GameNetwork)).RequestEquipSkin(1);
+            TestGame.Until(() => Manager.Get<AttributeManager>().GetAttr(4, 1)?.Data.GachaInfo.Value == 1, 900);
             Manager.Get<StageManager>().SwitchToStage(typeof(LuaStage).FullName, "PreBattleStage", false);
             TestGame.Until(() => SPGame.TheGame is PreGame, 300);
         }
@@ -145,6 +149,8 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         SPGame game = StartFromLua("InitSinglePlayerMode");
         Assert.Equal(typeof(SPGame), game.GetType());
         SPSnake main = game.SnakeMgr.MainSnake;
+        // it wears the skin the player equipped (the fixture's)
+        Assert.Equal(1, main.SkinId);
         List<SPSnake> ais = game.SnakeMgr.AllSnakes.Where(s => s.isAI).ToList();
         Assert.NotEmpty(ais);
         Dictionary<SPSnake, Vector2> heads = ais.ToDictionary(s => s, s => s.HeadPos);

@@ -365,6 +365,7 @@ namespace GameServer
             });
             SendSign(conn, p);
             SendSinglePlayerConfig(conn);
+            SendSkinConfig(conn, p);
             SendLoginInfo(conn, p);
         }
 
@@ -447,6 +448,19 @@ namespace GameServer
         private static AttrSync SkinAttr(Player p, int skin)
         {
             return new AttrSync { Type = (int)AttrType.AT_SKIN, Key = (ulong)skin, Data = new AttrData { SkinInfo = new SkinData { Status = p.EquippedSkin == skin ? 1 : 0 } } };
+        }
+
+        // The config of the skins the server has for the player (owned, or in slices): each one's id and the slices a
+        // compose takes; the client looks skins up in it (the single-player snake's equipped skin).
+        private static void SendSkinConfig(Connection conn, Player p)
+        {
+            GSSkinCfgInfoNtf ntf = new GSSkinCfgInfoNtf { Reset = 1, More = 0 };
+            foreach (int skin in p.Skins.Union(p.SkinSlices.Keys).OrderBy(s => s))
+            {
+                ntf.Config.Add(new SkinCfgInfo { SkinBasicInfo = new t_SkinBasicInfo { Id = skin, ComposeSliceCount = SlicesPerSkin } });
+            }
+            ntf.Count = ntf.Config.Count;
+            conn.Notify((int)MsgIdDef.CS_Skin_Cfg_Notify, r => r.GSSkinCfgNotify = ntf);
         }
 
         private static void SendAttrs(Connection conn, List<AttrSync> list, bool full)
