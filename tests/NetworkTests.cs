@@ -202,6 +202,20 @@ public class NetworkTests : IDisposable
         Assert.Contains(player.NickName, tips);
         Assert.Equal(1, player.EquippedSkin);
         Assert.Equal(ResponseResult.Success, review);
+
+        // a battle jumped to as the lobby does: this server runs no battle and refuses the room; nothing is entered and
+        // the next jump asks again
+        int refused = 0;
+        server.Log = s => { if (s.Contains("-> " + (int)MsgIdDef.CS_Rsp_BtlRoom + " cbid") && s.EndsWith(" result " + (int)Code.WatchPlayGameGameStop)) refused++; };
+        Func<object> joining = () => Manager.Get<LuaManager>().DoString("return LuaJumpMgr.isJoiningBattle")[0];
+        for (int i = 0; i < 2; i++)
+        {
+            Manager.Get<JumpToWindowMgr>().JumpTo("BM_Normal");
+            Assert.Equal(true, joining());
+            Until(() => false.Equals(joining()));
+        }
+        Assert.Equal(2, refused);
+        Assert.Equal("StartupStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
     }
 
     [Fact]

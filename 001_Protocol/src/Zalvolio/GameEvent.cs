@@ -26,7 +26,9 @@ namespace Zalvolio
         public static readonly int RoundCounterDown = EventID.Create();
         public static readonly int SNAKE_BATTLE_END = EventID.Create();
         public static readonly int SNAKE_BATTLE_TYPE_CHANGED = EventID.GAMEMODE_CHANGE;
-        public static readonly int SNAKE_CONNECTED = EventID.Create();
+        // a fixed id, which the lobby's Lua (LuaJumpMgr) names to hear it: no wrap gives Lua this struct's ids; below the
+        // ids EventID.Create hands out (from 100001) and above every id the code names by number
+        public static readonly int SNAKE_CONNECTED = 100000;
         public static readonly int SNAKE_GAME_RESTART = EventID.Create();
         public static readonly int SNAKE_GAME_START = EventID.Create();
         public static readonly int SNAKE_NET_CONNECTED = EVT_NETWORK_CONNECTED;
