@@ -12,15 +12,16 @@ using Xunit;
 using Zalvolio;
 using w.snake.lockstep;
 
-// Battles: the game started the host's way, then the battle entered as the lobby's Lua does
-// after the room answer (battle server address set, RequestEnterGameOutside, on SNAKE_CONNECTED the Lua
-// BattleStage, which builds the battle scene and calls RequestBattleStart), against the stand-in server's
-// state-sync battle side started on a free port.
+// Battles: the game started the host's way and logged in, then the battle entered as the lobby enters it
+// (JumpToWindowMgr.JumpTo: the Lua LuaJumpMgr's room request, whose answer names the battle server;
+// RequestEnterGameOutside, on SNAKE_CONNECTED the Lua BattleStage, which builds the battle scene and calls
+// RequestBattleStart), against the stand-in server's state-sync battle side started on a free port.
 [Collection("Engine")]
 public class BattleTests : IDisposable
 {
     Process server;
     int battlePort; // the state-sync battle listener; the lockstep one is the next port
+    int roomAnswers; // the game server's room answers (8012)
 
     public BattleTests()
     {
@@ -44,7 +45,7 @@ public class BattleTests : IDisposable
     }
 
     /// <summary>The stand-in server in its own process (the TDR pools are one per process), on free ports.</summary>
-    void StartServer(int battleSeconds, int battleMode = 0)
+    void StartServer(int battleSeconds)
     {
         TcpListener free = new TcpListener(IPAddress.Loopback, 0);
         free.Start();
@@ -52,13 +53,13 @@ public class BattleTests : IDisposable
         free.Stop();
         battlePort = gamePort + 2;
         string dll = Path.Combine(AppContext.BaseDirectory, "GameServer.dll");
-        ProcessStartInfo info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + gamePort + " " + (gamePort + 1) + " " + battleSeconds + " " + battleMode);
+        ProcessStartInfo info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + gamePort + " " + (gamePort + 1) + " " + battleSeconds);
         info.RedirectStandardOutput = true;
         server = Process.Start(info);
         while (!server.StandardOutput.ReadLine().StartsWith("GameServer:"))
         {
         }
-        new Thread(() => { while (server.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+        new Thread(() => { for (string line; (line = server.StandardOutput.ReadLine()) != null;) { if (line.Contains("-> " + (int)PbProtocol.MsgIdDef.CS_Rsp_BtlRoom + " ")) Interlocked.Increment(ref roomAnswers); } }) { IsBackground = true }.Start();
     }
 
     /// <summary>Frames kept to real time (the server's frames do), until done or 30 s have passed; unpaced frames are
@@ -83,10 +84,19 @@ public class BattleTests : IDisposable
         Assert.True(Manager.Get<Data>().IsLogin);
     }
 
-    WBattleNetHandler Enter(int battleSeconds, int battleMode = 0)
+    /// <summary>Logged in, the battle mode jumped to as the lobby does (asked twice: the second while the first entry is
+    /// under way does nothing), until the Lua BattleStage is entered.</summary>
+    WBattleNetHandler Enter(int battleSeconds, string mode = "BM_Normal")
     {
-        StartServer(battleSeconds, battleMode);
-        return EnterBattleStage(handler => handler.RequestEnterGameOutside("tester"));
+        StartServer(battleSeconds);
+        Login();
+        Manager.Get<JumpToWindowMgr>().JumpTo(mode);
+        Manager.Get<JumpToWindowMgr>().JumpTo(mode);
+        Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "BattleStage");
+        Assert.Equal("BattleStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+        Assert.Equal(1, roomAnswers);
+        Assert.Equal(false, Manager.Get<LuaManager>().DoString("return LuaJumpMgr.isJoiningBattle")[0]);
+        return Util.GetBattleHandler(false);
     }
 
     /// <summary>As the lobby's Lua does: the battle server set, the outside request sent; on SNAKE_CONNECTED the Lua
@@ -160,8 +170,7 @@ public class BattleTests : IDisposable
     [Fact]
     public void ZombieModeTurnsTheFirstSnakeZombieEliteAndItsBodyTurnsAHumanItTouches()
     {
-        GameData.Instance.GameMode = (int)BattleMode.BM_Zombie; // as the lobby's Lua sets it before entering
-        Enter(60, (int)BattleMode.BM_Zombie);
+        Enter(60, "BM_ShengHua");
         ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
         Until(() => snakes.MainSnake != null && ZombieManager.Instance.HumanNumber == 1);
         Assert.NotNull(snakes.MainSnake);

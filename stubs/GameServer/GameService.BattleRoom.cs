@@ -1,7 +1,8 @@
 // Stand-in for the game server's game connection (outside code), its battle room request (8011, BattleRoomReq):
 // answered (8012, BattleRoomRsp) with the address and port of the state-sync battle server it runs beside and that
-// battle's id; asked to play with a player (PlayWithUin, as the watch HUD's join asks), only while that player is
-// in the battle, else WatchPlayGameGameStop.
+// battle's id, the battle taking the mode asked (BattleMode: 0 normal, 4 zombie; a play-with asks the battle's own);
+// asked to play with a player (PlayWithUin, as the watch HUD's join asks), only while that player is in the battle,
+// else WatchPlayGameGameStop.
 using PbProtocol;
 
 namespace GameServer
@@ -20,6 +21,7 @@ namespace GameServer
                 conn.Reply(req, (int)MsgIdDef.CS_Rsp_BtlRoom, (int)Code.WatchPlayGameGameStop, r => r.BattleRoomRsp = new BattleRoomRsp { BattleRoomReq = ask });
                 return;
             }
+            battle.Mode = ask.BattleMode;
             conn.Reply(req, (int)MsgIdDef.CS_Rsp_BtlRoom, Ok, r => r.BattleRoomRsp = new BattleRoomRsp
             {
                 BattleRoomReq = ask,

@@ -1,8 +1,7 @@
 // Stand-in for the game's servers (outside code): runs the game and chat connections on 127.0.0.1 until
-// the process ends, with the battle listeners beside them: state-sync battles on gamePort + 2, lockstep
-// battles on gamePort + 3, each battle lasting battleSeconds (default 60); the state-sync battles are of
-// battleMode (Protocol.BattleMode, default 0: normal; 4: zombie).
-// Usage: dotnet run --project stubs/GameServer [gamePort [chatPort [battleSeconds [battleMode]]]]
+// the process ends, with the battle listeners beside them: state-sync battles on gamePort + 2 (of the mode the room
+// request asks), lockstep battles on gamePort + 3, each battle lasting battleSeconds (default 60).
+// Usage: dotnet run --project stubs/GameServer [gamePort [chatPort [battleSeconds]]]
 using System;
 using System.Threading;
 
@@ -15,14 +14,12 @@ namespace GameServer
             int gamePort = args.Length > 0 ? int.Parse(args[0]) : StandInServer.DefaultGamePort;
             int chatPort = args.Length > 1 ? int.Parse(args[1]) : gamePort + 1;
             int battleSeconds = args.Length > 2 ? int.Parse(args[2]) : 60;
-            int battleMode = args.Length > 3 ? int.Parse(args[3]) : 0;
             using (StandInServer server = new StandInServer(gamePort, chatPort))
             using (BattleService battle = new BattleService(gamePort + 2, true))
             using (BattleService lockStep = new BattleService(gamePort + 3))
             {
                 battle.Log = lockStep.Log = Console.WriteLine;
                 battle.BattleSeconds = lockStep.BattleSeconds = battleSeconds;
-                battle.Mode = battleMode;
                 battle.Start();
                 lockStep.Start();
                 server.Game.Battle = battle;
