@@ -161,6 +161,10 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         Assert.Equal("StartupStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
         Assert.True(PlayerPrefs.HasKey(SpConfig.PrefKey));
         Assert.Null(Manager.Get<UIManager>().GetWindow("PreBattleFinishWnd"));
+        // the fixture's login left in this process, the login goes through again (the account known: on to the lobby)
+        TestGame.Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "LobbyStage", 3000);
+        Assert.Equal("LobbyStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+        Assert.True(Manager.Get<Data>().IsLogin);
     }
 
     [Fact]

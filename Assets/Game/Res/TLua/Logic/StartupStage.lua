@@ -13,6 +13,14 @@ function StartupStage.OnEnter()
         RookieData.Listen(network)
         GradeCenter.Listen(network)
     end
+    -- a login left from earlier in this process (the tutorial's end after one, a kick-off's re-login) is logged out
+    -- first as LoginHandler does: else the new connection keeps the old one's login state and sends no login, and
+    -- an answer while IsLogin holds counts as a reconnect's; the kick-off also disabled the connection
+    if Zalvolio.Data.Inst.IsLogin then
+        network:CloseImmediate()
+        Zalvolio.Data.Inst.IsLogin = false
+    end
+    network.Disabled = false
     Zalvolio.Data.Inst.isUserLogin = true
     StartupStage.go = UnityEngine.GameObject.New("LoginHandler")
     StartupStage.handler = StartupStage.go:AddComponent(LoginHandler.GetClassType())
