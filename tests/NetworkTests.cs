@@ -161,9 +161,26 @@ public class NetworkTests : IDisposable
     }
 
     [Fact]
-    public void KickOffNoticeDisablesTheNetworksAndShowsTheKickWindow()
+    public void KickOffNoticeDisablesTheNetworksAndShowsTheKickWindowWhoseReloginLogsInAgain()
     {
         Assert.True(StartupLogin());
+        // in the lobby, a kick-off whose action is to log in again (2: BEHAVE_RELOGIN, and as Protocol.ErrorAction a
+        // scene reconnect, which disables the networks), the connection then closed: the kick window's OK logs out to
+        // the login stage (KickOffBehave.Logout), whose guest login, of a known account now, goes on to the lobby
+        Manager.Get<JumpToWindowMgr>().JumpTo("Lobby");
+        Connection kicked = server.Game.Find(SystemInfo.deviceUniqueIdentifier).Conn;
+        kicked.Notify((int)MsgIdDef.CS_Ntf_KickOff, b => b.GSKickOffNtf = new GSKickOffNtf { ErrorAction = (int)ClientBehave.BEHAVE_RELOGIN, Tips = "log in again" });
+        kicked.Close();
+        Until(() => KickOffBehave.ShowKickOffMsgBox && Game.ConnectStatus == TNetwork.ConnStatus.NotConnect);
+        Assert.True(Game.Disabled);
+        Assert.Equal(TNetwork.ConnStatus.NotConnect, Game.ConnectStatus);
+        TestGame.Click(Manager.Get<UIManager>().GetWindow("MessageBox").gameObject.transform.Find("CanvasFollowCancel/BtnFollowCancelOK").gameObject);
+        Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "StartupStage");
+        Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "LobbyStage");
+        Assert.Equal("LobbyStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+        Assert.True(Data.IsLogin);
+        Assert.Equal(TNetwork.ConnStatus.Connected, Game.ConnectStatus);
+
         Assert.True(server.Game.KickOff(SystemInfo.deviceUniqueIdentifier, (int)Protocol.GameErrorCode.GEC_KickIdip, "kicked by the operator"));
         Until(() => Game.Disabled);
         Assert.True(Game.Disabled);

@@ -242,7 +242,8 @@ namespace Apollo
             }
             if (byPeer && was)
             {
-                Post(() => { if (DisconnectEvent != null) DisconnectEvent(ApolloResult.Success); }, false);
+                // the peer's close ("peer disconnected"), not Success, which the caller takes for its own clean disconnect
+                Post(() => { if (DisconnectEvent != null) DisconnectEvent(ApolloResult.PeerCloseConnection); }, false);
             }
         }
 
