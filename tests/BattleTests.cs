@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -117,6 +118,10 @@ public class BattleTests : IDisposable
     [Fact]
     public void EnteredBattleReceivesFramesThatMoveTheSnakeTheWayItSteers()
     {
+        // a frame dispatched before the battle scene's Start (FoodManager.Init) throws and is logged as DispatchPkg
+        List<string> logs = new List<string>();
+        Application.LogCallback heard = (text, trace, type) => logs.Add(text);
+        Application.logMessageReceived += heard;
         WBattleNetHandler handler = Enter(60);
         ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
         // the server's snake info places the snake (its world starts the first snake at 1000, 1000, heading right)
@@ -129,6 +134,8 @@ public class BattleTests : IDisposable
         Until(() => { handler.SendMoveNtf(30); return snakes.MainSnake.GetHeadPos().y > start.y + 5; });
         Vector2 now = snakes.MainSnake.GetHeadPos();
         Assert.True(now.y > start.y + 5, "head " + now + " from " + start);
+        Application.logMessageReceived -= heard;
+        Assert.DoesNotContain(logs, l => l.Contains("DispatchPkg"));
     }
 
     [Fact]
