@@ -52,9 +52,10 @@ namespace Apollo
 
     internal class ApolloConnector : IApolloConnector
     {
-        // How long a read waits for the answer to a message just written (once per write), so the
-        // frame loop, which does not sleep, sees the loopback server's reply in the same frame (on a
-        // busy machine the server's first answers take over a second).
+        // How long a read in a later frame than a write waits for its answer (once per write), so the
+        // frame loop, which does not sleep, sees the loopback server's reply in the next frame (on a
+        // busy machine the server's first answers take over a second). As over a real network, what
+        // comes after a frame's first write is read no sooner than the next frame.
         internal static int ReplyWaitMs = 3000;
 
         private readonly List<string> urls;
@@ -65,6 +66,8 @@ namespace Apollo
         private volatile bool connected;
         private bool destroyed;
         private bool awaitingReply;
+        private int writeFrame = -1; // the frame of the latest write
+        private int readable;        // in that frame, the messages that came before its first write
 
         public event ConnectEventHandler ConnectEvent;
         public event ReconnectEventHandler ReconnectEvent;
@@ -136,19 +139,25 @@ namespace Apollo
         {
             lock (received)
             {
-                if (received.Count == 0 && connected && awaitingReply)
+                bool written = writeFrame == Time.frameCount;
+                if (received.Count == 0 && connected && awaitingReply && !written)
                 {
                     awaitingReply = false;
                     Monitor.Wait(received, ReplyWaitMs);
                 }
-                if (received.Count > 0)
+                if (received.Count > 0 && (!written || readable > 0))
                 {
+                    // one that came after the write is its answer: no more waiting for it
+                    if (--readable < 0)
+                    {
+                        awaitingReply = false;
+                    }
                     buffer = received.Dequeue();
                     return ApolloResult.apr_succeed;
                 }
+                buffer = null;
+                return connected || received.Count > 0 ? ApolloResult.apr_waitdata : ApolloResult.apr_connect_closed;
             }
-            buffer = null;
-            return connected ? ApolloResult.apr_waitdata : ApolloResult.apr_connect_closed;
         }
 
         public ApolloResult ReadData(ref byte[] buffer, ref int size)
@@ -199,6 +208,14 @@ namespace Apollo
             frame[2] = (byte)(len >> 8);
             frame[3] = (byte)len;
             Buffer.BlockCopy(data, 0, frame, 4, len);
+            lock (received)
+            {
+                if (writeFrame != Time.frameCount)
+                {
+                    writeFrame = Time.frameCount;
+                    readable = received.Count;
+                }
+            }
             try
             {
                 stream.Write(frame, 0, frame.Length);
