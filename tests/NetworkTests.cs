@@ -164,32 +164,20 @@ public class NetworkTests : IDisposable
     public void KickOffNoticeDisablesTheNetworksAndShowsTheKickWindowWhoseReloginLogsInAgain()
     {
         Assert.True(StartupLogin());
-        // in the lobby, a kick-off whose action is to log in again (2: BEHAVE_RELOGIN, and as Protocol.ErrorAction a
-        // scene reconnect, which disables the networks), the connection then closed: the kick window's OK logs out to
-        // the login stage (KickOffBehave.Logout), whose guest login, of a known account now, goes on to the lobby
+        // in the lobby, the server's kick-off (its kick window logs out) disables the networks and closes the
+        // connection; the kick window's OK logs out to the login stage (KickOffBehave.Logout), whose guest login, of
+        // a known account now, goes on to the lobby
         Manager.Get<JumpToWindowMgr>().JumpTo("Lobby");
-        Connection kicked = server.Game.Find(SystemInfo.deviceUniqueIdentifier).Conn;
-        kicked.Notify((int)MsgIdDef.CS_Ntf_KickOff, b => b.GSKickOffNtf = new GSKickOffNtf { ErrorAction = (int)ClientBehave.BEHAVE_RELOGIN, Tips = "log in again" });
-        kicked.Close();
+        Assert.True(server.Game.KickOff(SystemInfo.deviceUniqueIdentifier, (int)Protocol.GameErrorCode.GEC_KickIdip, "kicked by the operator"));
         Until(() => KickOffBehave.ShowKickOffMsgBox && Game.ConnectStatus == TNetwork.ConnStatus.NotConnect);
         Assert.True(Game.Disabled);
-        Assert.Equal(TNetwork.ConnStatus.NotConnect, Game.ConnectStatus);
+        Assert.False(Game.AutoConnect);
         TestGame.Click(Manager.Get<UIManager>().GetWindow("MessageBox").gameObject.transform.Find("CanvasFollowCancel/BtnFollowCancelOK").gameObject);
         Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "StartupStage");
         Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "LobbyStage");
         Assert.Equal("LobbyStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
         Assert.True(Data.IsLogin);
         Assert.Equal(TNetwork.ConnStatus.Connected, Game.ConnectStatus);
-
-        Assert.True(server.Game.KickOff(SystemInfo.deviceUniqueIdentifier, (int)Protocol.GameErrorCode.GEC_KickIdip, "kicked by the operator"));
-        Until(() => Game.Disabled);
-        Assert.True(Game.Disabled);
-        Assert.False(Game.AutoConnect);
-        Assert.True(KickOffBehave.ShowKickOffMsgBox);
-        Assert.NotNull(Manager.Get<UIManager>().GetWindow("MessageBox"));
-        // the server closes the kicked connection
-        Until(() => Game.ConnectStatus == TNetwork.ConnStatus.NotConnect);
-        Assert.Equal(TNetwork.ConnStatus.NotConnect, Game.ConnectStatus);
     }
 
     [Fact]

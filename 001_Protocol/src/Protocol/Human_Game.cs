@@ -438,14 +438,15 @@ namespace Protocol
     }
     /// <summary>
     /// What the client does on a kick-off notice (GSKickOffNtf.ErrorAction). 0, the field's
-    /// default, is none of these.
+    /// default, is none of these. KickOffBehave reads the same field as a ClientBehave: the kick
+    /// window's logout is its return to the login frame (5), its quit the quit (6).
     /// </summary>
     public enum ErrorAction
     {
         EA_RECONNECT_FRAME = 1,
         EA_RECONNECT_SCENE,
         EA_RECONNECT_BATTLE,
-        EA_KICK_WINDOW_LOGOUT,
+        EA_KICK_WINDOW_LOGOUT = 5,
         EA_KICK_WINDOW_QUIT_GAME,
 
     }
