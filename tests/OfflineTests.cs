@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using GameServer;
 using OblaRex;
+using PbProtocol;
 using UnityEngine;
 using Xunit;
 using Zalvolio;
@@ -20,7 +22,7 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     /// pre-battle stage.</summary>
     public class Started : IDisposable
     {
-        readonly StandInServer server = new StandInServer();
+        public readonly StandInServer server = new StandInServer();
 
         public Started()
         {
@@ -47,6 +49,13 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         {
             server.Dispose();
         }
+    }
+
+    readonly Started started;
+
+    public OfflineTests(Started started)
+    {
+        this.started = started;
     }
 
     /// <summary>The pre-battle game as PreBattleStage starts it on entering (again, from the lobby, if a test has left
@@ -211,6 +220,18 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         main.SetEnergy(alive.Where(s => s != main).Min(s => s.Energy) - 5);
         EngineLoop.Step();
         Assert.Equal(game.SnakeMgr.AllSnakes.Count, main.Rank);
+
+        // its death asks for the revive window (the lobby's Lua, not in the tree); revived as that window reports it, its
+        // next death ends the game: the game over (the top score to the server, 8149, and its window) runs once
+        int topScores = 0;
+        started.server.Log = s => { if (s.Contains("<- " + (int)MsgIdDef.GS_HiScoreReq + " ")) Interlocked.Increment(ref topScores); };
+        main.Die(main);
+        Manager.Get<EventManager>().Dispatch((uint)SinglemodeEvent.SinglemodeSnakeReviveSuccess, null, true);
+        game.SnakeMgr.MainSnake.Die(game.SnakeMgr.MainSnake);
+        TestGame.Until(() => topScores > 0, 300);
+        EngineLoop.Run(60);
+        started.server.Log = s => { };
+        Assert.Equal(1, topScores);
     }
 
     [Fact]

@@ -871,7 +871,7 @@ public class SpSnakeViewHandler : MonoBehaviour
             Zalvolio.Manager.Get<Zalvolio.SchedularManager>().AddFrameSchedule((t) =>
             {
                 ShowGameOverWnd();
-            }, 2);
+            }, 2, 0, 1);
         }
         else
         {
