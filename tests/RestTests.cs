@@ -125,6 +125,7 @@ public class RestTests
         Transform box = ui.GetWindow("MessageBox").gameObject.transform;
         Assert.True(KickOffBehave.ShowKickOffMsgBox);
         Assert.Equal("Kicked", box.Find("CanvasFollowCancel/ScrollView/Viewport/Content/View/Text").GetComponent<Text>().text);
+        Assert.Equal("Notice", box.Find("CanvasFollowCancel/CanvasTitle/Text").GetComponent<Text>().text);
         Assert.False(EngineLoop.HasQuit);
 
         TestGame.Click(box.Find("CanvasFollowCancel/BtnFollowCancelOK").gameObject);
