@@ -266,6 +266,10 @@ public class BattleTests : IDisposable
     [Fact]
     public void LockstepBattleStepsTheFramesTheServerRelaysAndReplaysOnceOver()
     {
+        // a food view whose prefab lacks its modifier's sprite renderers throws in WorldView.CreateFood
+        List<string> logs = new List<string>();
+        Application.LogCallback heard = (text, trace, type) => logs.Add(text);
+        Application.logMessageReceived += heard;
         StartServer(3);
         Login();
         Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort + 1);
@@ -301,6 +305,8 @@ public class BattleTests : IDisposable
         TestGame.Until(() => World.inst.frame >= lastFrame, 600);
         Assert.Equal(lastFrame, World.inst.frame);
         Assert.Equal(lastHead, Head(World.inst.mySnake));
+        Application.logMessageReceived -= heard;
+        Assert.DoesNotContain(logs, l => l.Contains("CreateFood"));
     }
 
     [Fact]
