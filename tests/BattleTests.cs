@@ -139,7 +139,7 @@ public class BattleTests : IDisposable
     }
 
     [Fact]
-    public void BattleEndNoticeEndsTheBattle()
+    public void BattleEndNoticeEndsTheBattleAndTheNextOneStarts()
     {
         WBattleNetHandler handler = Enter(2);
         Until(() => DataManager.Instance.IsInBattle);
@@ -153,6 +153,15 @@ public class BattleTests : IDisposable
         Assert.False(DataManager.Instance.IsInBattle);
         Assert.True(GameData.Instance.GameStop);
         Assert.False(handler.IsNetConnected());
+
+        // the lobby, then the next battle against the same server: it starts
+        Manager.Get<JumpToWindowMgr>().JumpTo("Lobby");
+        EngineLoop.Run(90);
+        Manager.Get<JumpToWindowMgr>().JumpTo("BM_Normal");
+        ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
+        Until(() => snakes.MainSnake != null && DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5);
+        Assert.NotNull(snakes.MainSnake);
+        Assert.True(DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5, "frame " + DataManager.Instance.expectFrame);
     }
 
     [Fact]

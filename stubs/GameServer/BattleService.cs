@@ -218,9 +218,9 @@ namespace GameServer
                         SendConfigure(p);
                         SendSnakeInfo();
                     }
-                    if (timer == null)
+                    if (timer == null || frame >= lastFrame)
                     {
-                        lastFrame = (uint)(BattleSeconds * 1000 / FrameMs);
+                        lastFrame = frame + (uint)(BattleSeconds * 1000 / FrameMs);
                         timer = new Timer(_ => Tick(), null, FrameMs, FrameMs);
                     }
                 }
