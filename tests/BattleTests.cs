@@ -154,14 +154,20 @@ public class BattleTests : IDisposable
         Assert.True(GameData.Instance.GameStop);
         Assert.False(handler.IsNetConnected());
 
-        // the lobby, then the next battle against the same server: it starts
+        // the lobby (longer than the battle's heartbeat interval), then the next battle against the same server: it
+        // starts, and nothing of the ended battle runs on (its heartbeat, on the shut connection, threw in RequestPing)
+        List<string> logs = new List<string>();
+        Application.LogCallback heard = (text, trace, type) => logs.Add(text);
+        Application.logMessageReceived += heard;
         Manager.Get<JumpToWindowMgr>().JumpTo("Lobby");
         EngineLoop.Run(90);
         Manager.Get<JumpToWindowMgr>().JumpTo("BM_Normal");
         ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
         Until(() => snakes.MainSnake != null && DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5);
+        Application.logMessageReceived -= heard;
         Assert.NotNull(snakes.MainSnake);
         Assert.True(DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5, "frame " + DataManager.Instance.expectFrame);
+        Assert.DoesNotContain(logs, l => l.Contains("RequestPing") || l.Contains("DispatchPkg"));
     }
 
     [Fact]

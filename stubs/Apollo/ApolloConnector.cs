@@ -132,6 +132,7 @@ namespace Apollo
         public ApolloResult Disconnect()
         {
             Close(false);
+            destroyed = false;
             return ApolloResult.Success;
         }
 
@@ -257,10 +258,11 @@ namespace Apollo
                     events.Clear();
                 }
             }
-            if (byPeer && was)
+            if (was)
             {
-                // the peer's close ("peer disconnected"), not Success, which the caller takes for its own clean disconnect
-                Post(() => { if (DisconnectEvent != null) DisconnectEvent(ApolloResult.PeerCloseConnection); }, false);
+                // the peer's close as "peer disconnected", not Success, which the caller takes for its own clean disconnect
+                // (its Disconnect, so reported); a destroyed connector's report is dropped
+                Post(() => { if (DisconnectEvent != null) DisconnectEvent(byPeer ? ApolloResult.PeerCloseConnection : ApolloResult.Success); }, !byPeer);
             }
         }
 
