@@ -31,7 +31,7 @@ namespace GameServer
         public Action<string> Log = s => { };
 
         private readonly TcpListener listener;
-        private readonly SnakeWorld world;
+        private SnakeWorld world;
         private readonly List<Player> players = new List<Player>();
         private Timer timer;
         private uint frame;
@@ -218,9 +218,9 @@ namespace GameServer
                         SendConfigure(p);
                         SendSnakeInfo();
                     }
-                    if (timer == null || frame >= lastFrame)
+                    if (timer == null)
                     {
-                        lastFrame = frame + (uint)(BattleSeconds * 1000 / FrameMs);
+                        lastFrame = (uint)(BattleSeconds * 1000 / FrameMs);
                         timer = new Timer(_ => Tick(), null, FrameMs, FrameMs);
                     }
                 }
@@ -343,6 +343,8 @@ namespace GameServer
                 if (frame >= lastFrame)
                 {
                     timer.Dispose();
+                    timer = null;
+                    frame = 0;
                     CSPkg end = NewPkg((int)MsgIdDef.CS_Ack_BtlEnd, 0);
                     end.stProtocolBody.stBattleEndNtf.ullBattleId = BattleId;
                     Send(players, end);
@@ -377,6 +379,10 @@ namespace GameServer
                     end.stProtocolBody.stBattleEndNtf = world.End(BattleId, ShownUin(p));
                     Send(p, end);
                 }
+                // the next start request starts the next battle: a new world from frame 0
+                timer = null;
+                frame = 0;
+                world = new SnakeWorld { Zombie = world.Zombie };
             }
         }
 
