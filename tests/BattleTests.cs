@@ -154,18 +154,20 @@ public class BattleTests : IDisposable
         Assert.True(GameData.Instance.GameStop);
         Assert.False(handler.IsNetConnected());
 
-        // the lobby (longer than the battle's heartbeat interval), then the next battle against the same server: it
-        // starts, and nothing of the ended battle runs on (its heartbeat, on the shut connection, threw in RequestPing)
+        // the lobby (longer than the battle's heartbeat interval), then the next battle, a zombie one, against the same
+        // server: it starts anew (its snake joins human), and nothing of the ended battle runs on (its heartbeat, on the
+        // shut connection, threw in RequestPing)
         List<string> logs = new List<string>();
         Application.LogCallback heard = (text, trace, type) => logs.Add(text);
         Application.logMessageReceived += heard;
         Manager.Get<JumpToWindowMgr>().JumpTo("Lobby");
         EngineLoop.Run(90);
-        Manager.Get<JumpToWindowMgr>().JumpTo("BM_Normal");
+        Manager.Get<JumpToWindowMgr>().JumpTo("BM_ShengHua");
         ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
         Until(() => snakes.MainSnake != null && DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5);
         Application.logMessageReceived -= heard;
         Assert.NotNull(snakes.MainSnake);
+        Assert.Equal((int)ZombieModeRole.ZMR_Human, snakes.MainSnake.baseInfo.iRole);
         Assert.True(DataManager.Instance.expectFrame > DataManager.Instance.startSvrFrame + 5, "frame " + DataManager.Instance.expectFrame);
         Assert.DoesNotContain(logs, l => l.Contains("RequestPing") || l.Contains("DispatchPkg"));
     }
@@ -291,7 +293,11 @@ public class BattleTests : IDisposable
         Manager.Get<Data>().lockstep_runmode = 0;
         World before = World.inst; // an earlier test's world, left standing
         Manager.Get<StageManager>().SwitchToStage("WBattleStage");
-        Until(() => World.inst != before && World.inst != null && World.inst.mySnake != null && World.inst.frame >= 10);
+        // the native world calls back through the handlers its Init gave it, after any collection
+        Until(() => World.inst != before && World.inst != null);
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        Until(() => World.inst.mySnake != null && World.inst.frame >= 10);
         Assert.NotNull(World.inst.mySnake);
         Assert.True(World.inst.frame >= 10, "frame " + World.inst.frame);
         // the player's view draws its body along the native snake's points (its head node within two steps: the view

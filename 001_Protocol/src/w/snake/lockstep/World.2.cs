@@ -163,6 +163,12 @@ namespace w.snake.lockstep
 		// 获取地图中自己的蛇
 		public Snake mySnake = null;
 		public static World inst = null;
+
+		// the handlers the native world calls back, kept from the garbage collector for as long as it may call them
+		private static readonly EvtHandler evtHandler = OnEventHandler;
+		private static readonly LogHandler logHandler = OnLogCallback;
+		private static readonly KillNotifyHander killNotifyHandler = OnKillNotify;
+		private static readonly SkillNotifyHander skillNotifyHandler = OnSkillNotify;
 		
 		// 世界初始化
 		public void Init()
@@ -171,13 +177,13 @@ namespace w.snake.lockstep
 			mView = new WorldView(this);
 			mView.Init();
 			if (GameData.Instance.GameMode == 8) {
-				NativeSnake.CreateWorld(1, new EvtHandler(OnEventHandler));
+				NativeSnake.CreateWorld(1, evtHandler);
 			} else {
-				NativeSnake.CreateWorld(0, new EvtHandler(OnEventHandler));
+				NativeSnake.CreateWorld(0, evtHandler);
 			}
-			NativeSnake.SetLogHandler(new LogHandler(OnLogCallback));
-			NativeSnake.SetKillNotifyHandler(new KillNotifyHander(OnKillNotify));
-			NativeSnake.SetSkillNotifyHandler(new SkillNotifyHander(OnSkillNotify));
+			NativeSnake.SetLogHandler(logHandler);
+			NativeSnake.SetKillNotifyHandler(killNotifyHandler);
+			NativeSnake.SetSkillNotifyHandler(skillNotifyHandler);
 		}
 		
 		[MonoPInvokeCallback(typeof(ProfilerSampleBegin))]
