@@ -131,8 +131,14 @@ namespace Apollo
 
         public ApolloResult Disconnect()
         {
+            bool was = connected;
             Close(false);
             destroyed = false;
+            if (was)
+            {
+                // the caller's own disconnect: Success, which it takes for its own clean disconnect
+                Post(() => { if (DisconnectEvent != null) DisconnectEvent(ApolloResult.Success); }, true);
+            }
             return ApolloResult.Success;
         }
 
@@ -258,11 +264,10 @@ namespace Apollo
                     events.Clear();
                 }
             }
-            if (was)
+            if (byPeer && was)
             {
-                // the peer's close as "peer disconnected", not Success, which the caller takes for its own clean disconnect
-                // (its Disconnect, so reported); a destroyed connector's report is dropped
-                Post(() => { if (DisconnectEvent != null) DisconnectEvent(byPeer ? ApolloResult.PeerCloseConnection : ApolloResult.Success); }, !byPeer);
+                // the peer's close ("peer disconnected"), not Success, which the caller takes for its own clean disconnect
+                Post(() => { if (DisconnectEvent != null) DisconnectEvent(ApolloResult.PeerCloseConnection); }, false);
             }
         }
 
