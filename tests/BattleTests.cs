@@ -57,8 +57,15 @@ public class BattleTests : IDisposable
         ProcessStartInfo info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + gamePort + " " + (gamePort + 1) + " " + battleSeconds);
         info.RedirectStandardOutput = true;
         server = Process.Start(info);
-        while (!server.StandardOutput.ReadLine().StartsWith("GameServer:"))
+        string started;
+        while ((started = server.StandardOutput.ReadLine()) != null && !started.StartsWith("GameServer:"))
         {
+        }
+        if (started == null)
+        {
+            // one of the ports after the free one was taken meanwhile (a client socket's): on other ports
+            StartServer(battleSeconds);
+            return;
         }
         new Thread(() => { for (string line; (line = server.StandardOutput.ReadLine()) != null;) { if (line.Contains("-> " + (int)PbProtocol.MsgIdDef.CS_Rsp_BtlRoom + " ")) Interlocked.Increment(ref roomAnswers); } }) { IsBackground = true }.Start();
     }
