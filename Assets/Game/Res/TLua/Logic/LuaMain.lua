@@ -14,6 +14,7 @@ require "Logic.TutorialDataCenter"
 require "Logic.ChatCenter"
 require "Logic.PreBattleFinishWnd"
 require "Logic.LuaJumpMgr"
+require "Logic.DataCenter"
 
 -- The battle scene the battle stages build: its root (InGameRoot, which the games find by name) holds the battle
 -- canvas and the Battle. Open builds it and returns its root and its Battle.
