@@ -326,8 +326,17 @@ public class BattleTests : IDisposable
         TestGame.Until(() => World.inst.frame >= lastFrame, 600);
         Assert.Equal(lastFrame, World.inst.frame);
         Assert.Equal(lastHead, Head(World.inst.mySnake));
+        // the player's snake dies (the death the world hands its view): the reborn window shows, and its Quit leaves
+        // the battle for the lobby at once (no grade tip)
+        World.inst.View.OnSnakeDied(null, World.inst.mySnake);
+        Window reborn = Manager.Get<UIManager>().GetWindow("PlayerRebornWindow");
+        Assert.True(reborn.IsShowed());
+        TestGame.Click(reborn.gameObject.transform.Find("Content/BackButton").gameObject);
+        TestGame.Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "LobbyStage", 60);
+        Assert.Equal("LobbyStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
         Application.logMessageReceived -= heard;
         Assert.DoesNotContain(logs, l => l.Contains("CreateFood"));
+        Assert.DoesNotContain(logs, l => l.Contains("GetGradeQuitTip") || l.Contains("OnQuitClick"));
     }
 
     [Fact]

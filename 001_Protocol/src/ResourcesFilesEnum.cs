@@ -12,6 +12,7 @@ public enum ResourcesFilesEnum
     Food_BL_WMovableFood,
     GameUpdateSWindow,
     PreBattleFinishWnd,
+    StageChangeWindow,
     LoadingWindow,
     MessageBox,
     PreMessageBox,

@@ -13,6 +13,7 @@ require "Logic.GradeCenter"
 require "Logic.TutorialDataCenter"
 require "Logic.ChatCenter"
 require "Logic.PreBattleFinishWnd"
+require "Logic.StageChangeWindow"
 require "Logic.LuaJumpMgr"
 require "Logic.DataCenter"
 
