@@ -343,7 +343,7 @@ public class BattleTests : IDisposable
         Assert.Equal("LobbyStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
         Application.logMessageReceived -= heard;
         Assert.DoesNotContain(logs, l => l.Contains("CreateFood"));
-        Assert.DoesNotContain(logs, l => l.Contains("GetGradeQuitTip") || l.Contains("OnQuitClick"));
+        Assert.DoesNotContain(logs, l => l.Contains("GetGradeQuitTip") || l.Contains("OnQuitClick") || l.Contains("OnCloseView") || l.Contains("I18n_Error"));
     }
 
     [Fact]

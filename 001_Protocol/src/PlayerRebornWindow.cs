@@ -44,7 +44,10 @@ public class PlayerRebornWindow : Zalvolio.Window
     protected override void OnCloseView()
     {
         base.OnCloseView();
-        World.inst.View.SnakeDiedEvent -= OnSnakeDied;
+        if (World.inst != null)
+        {
+            World.inst.View.SnakeDiedEvent -= OnSnakeDied;
+        }
     }
 
     protected override void Update(float dt)
