@@ -8,6 +8,7 @@ using Tencent.iMSDK;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.EventSystems;
+using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
 
@@ -336,8 +337,8 @@ public class NetworkTests : IDisposable
             Player player = server.Game.Find(SystemInfo.deviceUniqueIdentifier);
             Action invite = () => player.Conn.Notify((int)MsgIdDef.CS_Ntf_Invite, b => b.GSInviteNtf = new GSInviteNtf { Uin = 777, NickName = "friend" });
             invite();
-            Until(() => logs.Exists(l => l.Contains("Create Window")));
-            Assert.Contains(logs, l => l.Contains("Create Window TipsWindow"));
+            Until(() => Manager.Get<UIManager>().GetWindow("TipsWindow")?.gameObject != null);
+            Assert.Equal("Tutorial Not Finish", Manager.Get<UIManager>().GetWindow("TipsWindow").gameObject.transform.Find("Text").GetComponent<Text>().text);
             Assert.DoesNotContain(logs, l => l.Contains("DispatchPkg"));
 
             logs.Clear();

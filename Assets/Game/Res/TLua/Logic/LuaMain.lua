@@ -14,6 +14,7 @@ require "Logic.TutorialDataCenter"
 require "Logic.ChatCenter"
 require "Logic.PreBattleFinishWnd"
 require "Logic.StageChangeWindow"
+require "Logic.TextWindows"
 require "Logic.LuaJumpMgr"
 require "Logic.DataCenter"
 
