@@ -164,6 +164,11 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         Assert.True(PreGame.TeachFinished);
         Assert.True(((PreFoodManager)game.FoodMgr).LeftNormalFoodNumber > 0);
         Assert.True(game.SnakeMgr.AllSnakes.Count > 1);
+        // the statistics start with the lesson's end: the player's snake at length 1000 gets its tip, PreBattleTipsWnd
+        // showing the text PreStaticstic hands it after the key
+        main.SetEnergy(1000);
+        EngineLoop.Step();
+        Assert.Equal("Length 1000 reached!", Manager.Get<UIManager>().GetWindow("PreBattleTipsWnd").gameObject.transform.Find("Text").GetComponent<UnityEngine.UI.Text>().text);
 
         // the lesson's end finishes the pre-battle: its window records it for the next start and goes on to the login
         TestGame.Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "StartupStage", 10);
