@@ -208,6 +208,8 @@ public class NetworkTests : IDisposable
         Assert.Contains(player.NickName, tips);
         Assert.Equal(1, player.EquippedSkin);
         Assert.Equal(ResponseResult.Success, review);
+        // the observe answer (-16, no tips) opens the TipsWindow with the error text HandleResult builds
+        Assert.Equal((int)MsgIdDef.CS_Rsp_ObserveQuery + ": " + Util.GetErrorCode((int)Protocol.GameErrorCode.GEC_ObservedPlayerNotInBattle), Manager.Get<UIManager>().GetWindow("TipsWindow").gameObject.transform.Find("Text").GetComponent<Text>().text);
 
         // a battle jumped to as the lobby does: this server runs no battle and refuses the room; nothing is entered and
         // the next jump asks again
@@ -238,6 +240,8 @@ public class NetworkTests : IDisposable
         Until(() => answer != null);
         Assert.Equal(GameService.ErrInvalid, answer.CSHead.Result);
         Assert.Equal("unknown GM command: GM_TEST", answer.CSHead.Tips);
+        Until(() => Manager.Get<UIManager>().GetWindow("TipsWindow")?.gameObject != null);
+        Assert.Equal(answer.CSHead.Tips, Manager.Get<UIManager>().GetWindow("TipsWindow").gameObject.transform.Find("Text").GetComponent<Text>().text);
     }
 
     // On connecting, the chat (Lua ChatCenter, which ChatNetwork tells) joins its channel and keeps its messages.
