@@ -122,6 +122,8 @@ public class NetworkTests : IDisposable
         Assert.True(Relogin());
         Assert.False(Data.IsLogin);
         Assert.Equal(TNetwork.ConnStatus.NotConnect, Game.ConnectStatus);
+        Until(() => Manager.Get<UIManager>().GetWindow("HintWindow")?.gameObject != null);
+        Assert.Equal("no such account", Manager.Get<UIManager>().GetWindow("HintWindow").gameObject.transform.Find("Text").GetComponent<Text>().text);
     }
 
     [Fact]
