@@ -344,6 +344,7 @@ public class BattleTests : IDisposable
         Application.logMessageReceived -= heard;
         Assert.DoesNotContain(logs, l => l.Contains("CreateFood"));
         Assert.DoesNotContain(logs, l => l.Contains("GetGradeQuitTip") || l.Contains("OnQuitClick") || l.Contains("OnCloseView") || l.Contains("I18n_Error"));
+        Assert.DoesNotContain(logs, l => l.Contains("Resource not found") || l.Contains("MiniMapHud"));
     }
 
     [Fact]

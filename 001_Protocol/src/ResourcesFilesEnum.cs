@@ -32,6 +32,7 @@ public enum ResourcesFilesEnum
     Snake_BL_Prefab_BL_Hud_BL_HUD_SkillButtonsCanvas,
     Snake_BL_Prefab_BL_Hud_BL_HUD_TeamModeCanvas,
     Snake_BL_Prefab_BL_Hud_BL_HUD_TeamScore,
+    Snake_BL_Prefab_BL_Hud_BL_Radar_BL_BigDead,
     Snake_BL_Prefab_BL_InGameRoot,
     Snake_BL_Prefab_BL_PreBattle_BL_PreBattleBubble,
     Snake_BL_Prefab_BL_PreBattle_BL_PreBattleHandle,
