@@ -45,13 +45,17 @@ public class BattleTests : IDisposable
         }
     }
 
-    /// <summary>The stand-in server in its own process (the TDR pools are one per process), on free ports.</summary>
-    void StartServer(int battleSeconds)
+    /// <summary>The stand-in server in its own process (the TDR pools are one per process), on free ports, or again on
+    /// the game port given and those after it.</summary>
+    void StartServer(int battleSeconds, int gamePort = 0)
     {
-        TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-        free.Start();
-        int gamePort = ((IPEndPoint)free.LocalEndpoint).Port;
-        free.Stop();
+        if (gamePort == 0)
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            gamePort = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+        }
         battlePort = gamePort + 2;
         string dll = Path.Combine(AppContext.BaseDirectory, "GameServer.dll");
         ProcessStartInfo info = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + gamePort + " " + (gamePort + 1) + " " + battleSeconds);
@@ -141,8 +145,26 @@ public class BattleTests : IDisposable
         Until(() => { handler.SendMoveNtf(30); return snakes.MainSnake.GetHeadPos().y > start.y + 5; });
         Vector2 now = snakes.MainSnake.GetHeadPos();
         Assert.True(now.y > start.y + 5, "head " + now + " from " + start);
+
+        // the server goes away (its sockets closed) and comes back on its ports: the battle link's reconnect tips show in
+        // NetTipsWindow, the first attempt's, then in its place the next ones' (refused meanwhile), until the link is back
+        server.Kill();
+        server.WaitForExit();
+        LocalizationManager texts = Manager.Get<LocalizationManager>();
+        Func<GameObject> tips = () => Manager.Get<UIManager>().GetWindow("NetTipsWindow")?.gameObject;
+        Until(() => tips() != null);
+        GameObject view = tips();
+        Assert.NotNull(view);
+        Assert.Equal(texts.Get("AutoConnect"), view.transform.Find("Text").GetComponent<Text>().text);
+        Until(() => view.transform.Find("Text").GetComponent<Text>().text != texts.Get("AutoConnect"));
+        Assert.Same(view, tips());
+        Assert.Equal(string.Format(texts.Get("ContinueAutoConnect"), 1, 5), view.transform.Find("Text").GetComponent<Text>().text);
+        StartServer(60, battlePort - 2);
+        Until(() => tips() == null);
+        Assert.Null(Manager.Get<UIManager>().GetWindow("NetTipsWindow"));
+        Assert.True(handler.IsNetConnected());
         Application.logMessageReceived -= heard;
-        Assert.DoesNotContain(logs, l => l.Contains("DispatchPkg"));
+        Assert.DoesNotContain(logs, l => l.Contains("DispatchPkg") || l.Contains("Failed to find window"));
     }
 
     [Fact]

@@ -268,12 +268,14 @@ public class WSequenceTask : WTask {
 
     protected override void OnUpdate(float delta) {
 
-        // Only the current child is updated. The inherited CheckOver below advances currindex_
-        // when that child reports Completed.
+        // Only the current child is updated. A finished sequence takes that child's status;
+        // otherwise TryContinueTask starts the next child once the current one has completed.
         tasks[currindex_].DoUpdate(delta);
 
         if (CheckOver()) {
-            ChangeStatusTo(Status.Completed);
+            ChangeStatusTo(CurrTaskStatus);
+        } else {
+            TryContinueTask();
         }
     }
 
@@ -383,8 +385,12 @@ public class WSelectorTask : WTask{
 
         tasks[currindex_].DoUpdate(delta);
 
+        // A finished selector takes its current child's status: Completed, or Failed after the
+        // last one; otherwise TryContinueTask starts the next child once the current one has failed.
         if (CheckOver()) {
-            ChangeStatusTo(Status.Completed);
+            ChangeStatusTo(CurrTaskStatus);
+        } else {
+            TryContinueTask();
         }
     }
 
@@ -631,8 +637,8 @@ public class WNotTask : WTask {
 }
 
 /// <summary>
-/// Runs two tasks in parallel and takes expectedReturnStatus only when both reach it. An Error in
-/// either one interrupts the other.
+/// Runs two tasks in parallel and takes expectedReturnStatus only when both reach it, Failed when
+/// both have ended otherwise. An Error in either one interrupts the other.
 /// </summary>
 public class WAndTask : WTask
 {
@@ -690,6 +696,10 @@ public class WAndTask : WTask
         if (task1_.CurrStatus == returnStatus_ && task2_.CurrStatus == returnStatus_)
         {
             ChangeStatusTo(returnStatus_);
+        }
+        else if (task1_.CurrStatus != Status.Running && task2_.CurrStatus != Status.Running)
+        {
+            ChangeStatusTo(Status.Failed);
         }
     }
 

@@ -64,6 +64,7 @@ namespace Apollo
         private TcpClient client;
         private NetworkStream stream;
         private volatile bool connected;
+        private bool up; // a connection made that the caller has not closed (its peer may have)
         private bool destroyed;
         private bool awaitingReply;
         private int writeFrame = -1; // the frame of the latest write
@@ -112,7 +113,7 @@ namespace Apollo
                         c.NoDelay = true;
                         client = c;
                         stream = c.GetStream();
-                        connected = true;
+                        connected = up = true;
                         result = ApolloResult.Success;
                         info.CurrentIp = url;
                         Thread reader = new Thread(ReadLoop) { IsBackground = true, Name = "ApolloConnector " + url };
@@ -131,7 +132,7 @@ namespace Apollo
 
         public ApolloResult Disconnect()
         {
-            bool was = connected;
+            bool was = up;
             Close(false);
             destroyed = false;
             if (was)
@@ -259,6 +260,7 @@ namespace Apollo
             }
             if (!byPeer)
             {
+                up = false;
                 lock (events)
                 {
                     events.Clear();
