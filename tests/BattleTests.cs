@@ -307,8 +307,8 @@ public class BattleTests : IDisposable
         Until(() => !GameData.Instance.WatchGameInfo.InWatchGameStatus);
         Assert.False(GameData.Instance.WatchGameInfo.InWatchGameStatus);
         Assert.True(GameData.Instance.GameStop);
-        Until(() => Manager.Get<UIManager>().GetWindow("HintWindow")?.gameObject != null);
-        Assert.Equal(Manager.Get<LocalizationManager>().Get("WatchPlayerLeavrBTL", "Snake"), Manager.Get<UIManager>().GetWindow("HintWindow").gameObject.transform.Find("Text").GetComponent<Text>().text);
+        Until(() => TestGame.ShownText("HintWindow") != null);
+        Assert.Equal(Manager.Get<LocalizationManager>().Get("WatchPlayerLeavrBTL", "Snake"), TestGame.ShownText("HintWindow"));
     }
 
     [Fact]

@@ -8,7 +8,6 @@ using Tencent.iMSDK;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using Xunit;
 using Zalvolio;
 
@@ -122,8 +121,8 @@ public class NetworkTests : IDisposable
         Assert.True(Relogin());
         Assert.False(Data.IsLogin);
         Assert.Equal(TNetwork.ConnStatus.NotConnect, Game.ConnectStatus);
-        Until(() => Manager.Get<UIManager>().GetWindow("HintWindow")?.gameObject != null);
-        Assert.Equal("no such account", Manager.Get<UIManager>().GetWindow("HintWindow").gameObject.transform.Find("Text").GetComponent<Text>().text);
+        Until(() => TestGame.ShownText("HintWindow") != null);
+        Assert.Equal("no such account", TestGame.ShownText("HintWindow"));
     }
 
     [Fact]
@@ -211,7 +210,7 @@ public class NetworkTests : IDisposable
         Assert.Equal(1, player.EquippedSkin);
         Assert.Equal(ResponseResult.Success, review);
         // the observe answer (-16, no tips) opens the TipsWindow with the error text HandleResult builds
-        Assert.Equal((int)MsgIdDef.CS_Rsp_ObserveQuery + ": " + Util.GetErrorCode((int)Protocol.GameErrorCode.GEC_ObservedPlayerNotInBattle), Manager.Get<UIManager>().GetWindow("TipsWindow").gameObject.transform.Find("Text").GetComponent<Text>().text);
+        Assert.Equal((int)MsgIdDef.CS_Rsp_ObserveQuery + ": " + Util.GetErrorCode((int)Protocol.GameErrorCode.GEC_ObservedPlayerNotInBattle), TestGame.ShownText("TipsWindow"));
 
         // a battle jumped to as the lobby does: this server runs no battle and refuses the room; nothing is entered and
         // the next jump asks again
@@ -242,8 +241,8 @@ public class NetworkTests : IDisposable
         Until(() => answer != null);
         Assert.Equal(GameService.ErrInvalid, answer.CSHead.Result);
         Assert.Equal("unknown GM command: GM_TEST", answer.CSHead.Tips);
-        Until(() => Manager.Get<UIManager>().GetWindow("TipsWindow")?.gameObject != null);
-        Assert.Equal(answer.CSHead.Tips, Manager.Get<UIManager>().GetWindow("TipsWindow").gameObject.transform.Find("Text").GetComponent<Text>().text);
+        Until(() => TestGame.ShownText("TipsWindow") != null);
+        Assert.Equal(answer.CSHead.Tips, TestGame.ShownText("TipsWindow"));
     }
 
     // On connecting, the chat (Lua ChatCenter, which ChatNetwork tells) joins its channel and keeps its messages.
@@ -343,8 +342,8 @@ public class NetworkTests : IDisposable
             Player player = server.Game.Find(SystemInfo.deviceUniqueIdentifier);
             Action invite = () => player.Conn.Notify((int)MsgIdDef.CS_Ntf_Invite, b => b.GSInviteNtf = new GSInviteNtf { Uin = 777, NickName = "friend" });
             invite();
-            Until(() => Manager.Get<UIManager>().GetWindow("TipsWindow")?.gameObject != null);
-            Assert.Equal("Tutorial Not Finish", Manager.Get<UIManager>().GetWindow("TipsWindow").gameObject.transform.Find("Text").GetComponent<Text>().text);
+            Until(() => TestGame.ShownText("TipsWindow") != null);
+            Assert.Equal("Tutorial Not Finish", TestGame.ShownText("TipsWindow"));
             Assert.DoesNotContain(logs, l => l.Contains("DispatchPkg"));
 
             logs.Clear();

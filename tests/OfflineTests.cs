@@ -168,7 +168,7 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         // showing the text PreStaticstic hands it after the key
         main.SetEnergy(1000);
         EngineLoop.Step();
-        Assert.Equal("Length 1000 reached!", Manager.Get<UIManager>().GetWindow("PreBattleTipsWnd").gameObject.transform.Find("Text").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.Equal("Length 1000 reached!", TestGame.ShownText("PreBattleTipsWnd"));
 
         // the lesson's end finishes the pre-battle: its window records it for the next start and goes on to the login
         TestGame.Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "StartupStage", 10);

@@ -66,4 +66,11 @@ static class TestGame
     {
         ExecuteEvents.Execute(button, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
     }
+
+    /// <summary>The text a message window (TipsWindow, HintWindow, ...) shows in its view, or null while none is shown.</summary>
+    public static string ShownText(string window)
+    {
+        GameObject view = Manager.Get<UIManager>().GetWindow(window)?.gameObject;
+        return view == null ? null : view.transform.Find("Text").GetComponent<UnityEngine.UI.Text>().text;
+    }
 }
