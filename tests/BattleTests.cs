@@ -155,10 +155,10 @@ public class BattleTests : IDisposable
         Until(() => tips() != null);
         GameObject view = tips();
         Assert.NotNull(view);
-        Assert.Equal(texts.Get("AutoConnect"), view.transform.Find("Text").GetComponent<Text>().text);
-        Until(() => view.transform.Find("Text").GetComponent<Text>().text != texts.Get("AutoConnect"));
+        Assert.Equal(texts.Get("AutoConnect"), TestGame.ShownText("NetTipsWindow"));
+        Until(() => TestGame.ShownText("NetTipsWindow") != texts.Get("AutoConnect"));
         Assert.Same(view, tips());
-        Assert.Equal(string.Format(texts.Get("ContinueAutoConnect"), 1, 5), view.transform.Find("Text").GetComponent<Text>().text);
+        Assert.Equal(string.Format(texts.Get("ContinueAutoConnect"), 1, 5), TestGame.ShownText("NetTipsWindow"));
         StartServer(60, battlePort - 2);
         Until(() => tips() == null);
         Assert.Null(Manager.Get<UIManager>().GetWindow("NetTipsWindow"));
