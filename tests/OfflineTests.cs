@@ -164,14 +164,23 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         Assert.True(PreGame.TeachFinished);
         Assert.True(((PreFoodManager)game.FoodMgr).LeftNormalFoodNumber > 0);
         Assert.True(game.SnakeMgr.AllSnakes.Count > 1);
-        // the statistics start with the lesson's end: the player's snake at length 1000 gets its tip, PreBattleTipsWnd
-        // showing the text PreStaticstic hands it after the key
+        // the lesson's end starts the fight: the tree's 60 seconds, with the bots, in the pre-battle stage
+        float fightEnd = Time.time + 60f;
+        EngineLoop.Run(5);
+        Assert.Equal("PreBattleStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+        // the statistics start with the fight: the player's snake at length 1000 gets its tip, PreBattleTipsWnd showing
+        // the text PreStaticstic hands it after the key
         main.SetEnergy(1000);
         EngineLoop.Step();
         Assert.Equal("Length 1000 reached!", TestGame.ShownText("PreBattleTipsWnd"));
 
-        // the lesson's end finishes the pre-battle: its window records it for the next start and goes on to the login
-        TestGame.Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "StartupStage", 10);
+        // once the fight's time is up the pre-battle ends: its window records it for the next start and goes on to the
+        // login
+        TestGame.Until(() => Time.time >= fightEnd - 1f, 4000);
+        Assert.True(game.SnakeMgr.AllSnakes.Count > 1);
+        Assert.Equal("PreBattleStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+        Assert.False(PlayerPrefs.HasKey(SpConfig.PrefKey));
+        TestGame.Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "StartupStage", 120);
         Assert.Equal("StartupStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
         Assert.True(PlayerPrefs.HasKey(SpConfig.PrefKey));
         Assert.Null(Manager.Get<UIManager>().GetWindow("PreBattleFinishWnd"));

@@ -10,6 +10,8 @@ function PreBattleStage.OnEnter(fromLobby)
     PreBattleStage.fromLobby = fromLobby
     GameData.Instance.GameMode = BM_PVE
     PreBattleStage.go, PreBattleStage.battle = BattleScene.Open()
+    -- the fight after the lesson, which ends the pre-battle when its time is up
+    Util.AddComponent(PreBattleStage.go, "PreBattleFight")
     PreBattleStage.battle:InitPreBattle()
 end
 
