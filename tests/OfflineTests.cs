@@ -177,8 +177,8 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         // once the fight's time is up the pre-battle ends: its window records it for the next start and goes on to the
         // login
         TestGame.Until(() => Time.time >= fightEnd - 1f, 4000);
-        Assert.True(game.SnakeMgr.AllSnakes.Count > 1);
         Assert.Equal("PreBattleStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
+        Assert.True(game.SnakeMgr.AllSnakes.Count > 1);
         Assert.False(PlayerPrefs.HasKey(SpConfig.PrefKey));
         TestGame.Until(() => Manager.Get<StageManager>().GetCurrentStage().stageName == "StartupStage", 120);
         Assert.Equal("StartupStage", Manager.Get<StageManager>().GetCurrentStage().stageName);
