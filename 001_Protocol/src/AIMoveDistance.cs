@@ -14,14 +14,18 @@ public partial class AIMoveDistance : BTDurationNode
     {
         base.Begin(args);
 
-        // Without a distance argument the goal stays at 100 and beginPosition keeps its old value.
+        if (snake != null)
+        {
+            beginPosition = snake.HeadPos;
+        }
+
+        // Without a distance argument the goal stays at 100.
         if (args == null || args.Length < 1)
         {
             return;
         }
 
         targetDistance = (float)args[0];
-        beginPosition  = snake.HeadPos;
     }
 
     public override void End(params object[] args)
