@@ -274,8 +274,8 @@ public class AccBtn : MonoBehaviour
 
     void EndAcc()
     {
-        // When control is lost, release does nothing, so is_acc and isLocalAcc can stay true.
-        if (!CheckAccBtnEnable())
+        // When control is lost, release does nothing unless a boost is active.
+        if (!CheckAccBtnEnable() && !is_acc)
         {
             return;
         }
