@@ -28,10 +28,12 @@ public static class AnimationExtension {
 
     public static void DisplayLastFrame(this Animation anim, string animname) {
         // Time 1 with speed 0 holds the final pose when sampled.
+        float speed = anim[animname].speed;
         anim[animname].normalizedTime = 1;
         anim[animname].speed = 0;
         anim.Play(animname);
         anim.Sample();
         anim.Stop();
+        anim[animname].speed = speed;
     }
 }
