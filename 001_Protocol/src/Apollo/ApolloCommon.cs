@@ -704,7 +704,7 @@ namespace Apollo
         public ApolloServerRouteInfo FromString(string data)
 	    {
             ApolloStringParser parser = new ApolloStringParser(data);
-            ServerId = parser.GetUInt32("ServerId");
+            ulong.TryParse(parser.GetString("ServerId"), out ServerId);
 		    return this;
 	    }
     }
