@@ -41,7 +41,7 @@ public class AssetUtils : MonoBehaviour
         { "bytes", typeof (TextAsset) },
         { "wav", typeof (AudioClip) },
         { "mp3", typeof (AudioClip) },
-        { "controller", typeof (Animator) },
+        { "controller", typeof (RuntimeAnimatorController) },
         { "anim", typeof (AnimationClip) },
         { "png", typeof (Sprite) },
         { "jpg", typeof (Texture2D) },
