@@ -117,7 +117,7 @@ public class BTNormalSnake : behaviac.Agent
     bool IsStop()
     {
         //stop state also means invalide of other function
-        return snake != null && !snake.Attribute.IsStop;
+        return snake != null && snake.Attribute.IsStop;
     }
 
     [behaviac.MethodMetaInfo]

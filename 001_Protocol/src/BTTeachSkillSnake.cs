@@ -68,7 +68,7 @@ public class BTTeachSkillSnake : BTTeachSnake
     public
     behaviac.EBTStatus Stop(bool stop)
     {
-        // Sets the flag that IsStop reads, with its return inverted.
+        // Sets the flag that IsStop reads.
         snake.Attribute.IsStop = stop;
         return behaviac.EBTStatus.BT_SUCCESS;
     }
