@@ -34,7 +34,7 @@ public class BaseNetHandler
         if (bodyFields == null)
         {
             bodyFields = new Dictionary<string, FieldInfo>();
-            var fieldInfolist = typeof(PbProtocol.ProtocolBody).GetFields(BindingFlags.Public);
+            var fieldInfolist = typeof(PbProtocol.ProtocolBody).GetFields(BindingFlags.Public | BindingFlags.Instance);
             foreach (var field in fieldInfolist)
             {
                 bodyFields.Add(field.Name, field);
