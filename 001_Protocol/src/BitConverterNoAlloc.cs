@@ -74,14 +74,14 @@ public partial class BitConverterNoAlloc
 
     public static byte[] GetBytesTemp(long value)
     {
-        GetBytes(value, m4);
-        return m4;
+        GetBytes(value, m8);
+        return m8;
     }
 
     public static byte[] GetBytesTemp(ulong value)
     {
-        GetBytes(value, m4);
-        return m4;
+        GetBytes(value, m8);
+        return m8;
     }
 
     /// <summary>
