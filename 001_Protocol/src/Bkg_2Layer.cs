@@ -26,8 +26,8 @@ public class Bkg_2Layer : MonoBehaviour
   
     void Awake()  
     {  
-        // Runs before Start so the material exists when Start writes its texture scales; replacing
-        // the material later drops those scales.
+        // Runs before Start so the material exists when Start writes its texture scales; a later
+        // replacement carries those scales over.
         RandomTexture();  
         Zalvolio.Manager.Get<Zalvolio.EventManager>().AddListen((uint)Zalvolio.EventID.GAMEMODE_CHANGE, OnGameModeChanged, this);  
         Zalvolio.Manager.Get<Zalvolio.EventManager>().AddListen(EC.LocalEventDef.MapSizeChange, OnMapSizeChange, this);  
@@ -101,9 +101,17 @@ public class Bkg_2Layer : MonoBehaviour
         // are named from 1 to BgCount.
         int rnd = Random.Range(0, BkgCfgs.BgCount);  
         Material mt = Zalvolio.Manager.Get<Zalvolio.AssetsManager>().Load<Material>(string.Format("BattleBkg/BattleBkg{0}", rnd+1));  
+        Material oldMt = FloorMesh.material;  
         FloorMesh.material = mt;  
         FloorMesh.material.SetVector("_ViewScale", BkgCfgs.ViewScale);  
         FloorMesh.material.SetVector("_OffsetScale", BkgCfgs.OffsetScale);  
+        // After Start has configured the floor, carry its scales and map size over to the new material.
+        if (bkg_width > 0 && oldMt != null)  
+        {  
+            FloorMesh.material.SetTextureScale("_GridTex", oldMt.GetTextureScale("_GridTex"));  
+            FloorMesh.material.SetTextureScale("_MainTex", oldMt.GetTextureScale("_MainTex"));  
+            FloorMesh.material.SetVector("_Param", oldMt.GetVector("_Param"));  
+        }  
     }  
   
     void OnGameModeChanged(Zalvolio.Event evt)  
