@@ -99,7 +99,7 @@ public class CCTweenNumber : CCTweener {
     public void DoPerStepAction(LuaFunction func)
     {
         if (perStepFunction != null)
-            func.Call();
+            perStepFunction.Call();
     }
 
     void OnDestroy()
