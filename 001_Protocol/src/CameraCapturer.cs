@@ -69,15 +69,18 @@ public class CameraCapturer : MonoBehaviour
 		{
 			this.recycledRenderTexture = recycledRenderTexture;
 		}
-		this.capturedCallback = capturedCallback;
-		// A second call while one is pending answers the new callback with null at once. The
-		// pending frame then finds no callback, so the first callback is never called.
+		// A second call while one is pending answers the new callback with null at once and
+		// leaves the pending callback in place.
 		if (this.captureFlag)
 		{
-			this.finishCapture(null);
+			if (capturedCallback != null)
+			{
+				capturedCallback(null);
+			}
 		}
 		else
 		{
+			this.capturedCallback = capturedCallback;
 			this.captureFlag = true;
 			base.enabled = true;
 		}
