@@ -57,7 +57,9 @@ public class ChatContentHandler
 	        XmlNodeList nodes = rootNode.SelectNodes("Room");
 	        foreach (XmlNode room in nodes)
 	        {
-	            if (Convert.ToUInt64(room.Attributes["roomID"].Value) == Util.Fixed64StringToInt64(roomID))
+	            XmlAttribute idAttr = room.Attributes["roomID"];
+	            ulong idValue;
+	            if (idAttr != null && ulong.TryParse(idAttr.Value, out idValue) && idValue == Util.Fixed64StringToInt64(roomID))
 	            {
 	                returnRoomEle = (XmlElement) room;
 	                break;
@@ -176,7 +178,7 @@ public class ChatContentHandler
 
 	public static void SaveContent(LuaStringBuffer myID, LuaStringBuffer roomID, LuaStringBuffer uid, string text, long time, uint textID, int msgType)
 	{
-		text = text.Trim ();
+		text = text.Trim ().Replace ("\r\n", " ").Replace ('\r', ' ').Replace ('\n', ' ');
 		string file = GetFile (Util.Fixed64StringToInt64 (myID), Util.Fixed64StringToInt64 (roomID));
 		using (StreamWriter sw = new StreamWriter(file, true))
 		{
