@@ -51,16 +51,25 @@ public class ChatNetHandler : BaseNetHandler
 	{
         while (true)
         {
-            // Each yield null waits only one frame and then continues the same pass, so these
-            // checks delay the heartbeat by a frame without skipping it.
+            // Each check waits one frame and then starts the next pass, so no heartbeat is sent
+            // while any of them holds.
             if (network.Disabled)
+            {
                 yield return null;
+                continue;
+            }
 
             if (WBattleNetHandler.Busy || IsInBattle)
+            {
                 yield return null;
+                continue;
+            }
 
             if (!Zalvolio.Manager.Get<Zalvolio.Data>().IsLogin)
+            {
                 yield return null;
+                continue;
+            }
 
 			// The heartbeat bytes are built once, after a nonzero Uid exists, and reused for every
 			// later send, so they keep the first Uid.
