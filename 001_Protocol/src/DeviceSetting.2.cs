@@ -66,10 +66,10 @@ public class DeviceSetting {
         if (constDatas != null) {
             constData = constDatas.GetConstData();
         }
-        // Defaults to 3000 and 1500 MB when no profile data exists. The check is on constDatas, so
-        // a null GetConstData result would throw here.
-        int memousageH = (constDatas == null) ? 3000 : constData.quality_high_memory;   //memory > memousageH = 高品质
-        int memousageL = (constDatas == null) ? 1500 : constData.quality_medium_memory; //memory > memousageL = 中品质
+        // Defaults to 3000 and 1500 MB when no profile data exists. A missing constant data
+        // entry uses the same defaults.
+        int memousageH = (constData == null) ? 3000 : constData.quality_high_memory;   //memory > memousageH = 高品质
+        int memousageL = (constData == null) ? 1500 : constData.quality_medium_memory; //memory > memousageL = 中品质
 
         // systemMemorySize is reported in MB.
         int memousage = SystemInfo.systemMemorySize;   //获取设备内存大小
@@ -85,8 +85,8 @@ public class DeviceSetting {
         {
             _level = Quality.Low;
         }
-        float hscale = (float)((constDatas == null) ? 1.0f : constData.quality_medium_screen_scale);
-        float lscale = (float)((constDatas == null) ? 1.0f : constData.quality_low_screen_scale);
+        float hscale = (float)((constData == null) ? 1.0f : constData.quality_medium_screen_scale);
+        float lscale = (float)((constData == null) ? 1.0f : constData.quality_low_screen_scale);
 
         float screenScale = 1;
         // Good keeps a scale of 1.
