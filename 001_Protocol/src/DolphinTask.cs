@@ -356,7 +356,7 @@ public class DolphinProgramUpdateTask : DolphinUpdateBaseTask
         }
         else
         {
-            var updateInfo = Json.Deserialize(newVersionInfo.userDefineStr) as Dictionary<string, object>;
+            var updateInfo = Json.Deserialize(newVersionInfo.userDefineStr) as Dictionary<string, object> ?? new Dictionary<string, object>();
             foreach (var pair in updateInfo)
             {
                 Debug.LogFormat("[UserDefineStr pair] {0}: {1}", pair.Key, pair.Value);
@@ -375,7 +375,7 @@ public class DolphinProgramUpdateTask : DolphinUpdateBaseTask
                 }
                 else
                 {
-                    var customStrDict = Json.Deserialize(customStrJson) as Dictionary<string, object>;
+                    var customStrDict = Json.Deserialize(customStrJson) as Dictionary<string, object> ?? new Dictionary<string, object>();
                     if (customStrDict.ContainsKey("gray"))
                     {
                         string gray = customStrDict["gray"] as string;
