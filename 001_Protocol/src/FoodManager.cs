@@ -276,6 +276,10 @@ public class FoodManager
                     {
                         food.Eaten(snakeView.transform, snake);
                     }
+                    else
+                    {
+                        food.Eaten(targetPos);
+                    }
                 }
                 else
                 {
