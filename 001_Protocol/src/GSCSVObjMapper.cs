@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.IO;
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -288,7 +289,7 @@ public class GSCSVObjMapper
         if (type == typeof(float))
         {
             float num2 = 0f;
-            float.TryParse(valuestring, out num2);
+            float.TryParse(valuestring, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num2);
             return num2;
         }
         if (type == typeof(uint))
@@ -883,7 +884,7 @@ public class GSCSVObjMapper
         }
         if (type == typeof(float))
         {
-            return obj.ToString();
+            return ((float)obj).ToString(CultureInfo.InvariantCulture);
         }
         if (type == typeof(List<int>))
         {
