@@ -62,7 +62,7 @@ public class GSCSVReader
                 string[] column = row[i].Split(',');
 
                 List<string> valueCol = new List<string>();
-                if (i == 0)
+                if (allValues.Count == 0)
                 {
                     // The header's column count fixes every row's width. Short rows are padded
                     // with "" and extra cells are dropped.
@@ -127,8 +127,8 @@ public class GSCSVReader
         return csvData;
     }
     /// <summary>
-    /// Only paths containing "Resources/" are loaded, through Resources.Load without the ".csv"
-    /// extension. Example: "Assets/Resources/Data/item.csv" loads "Data/item".
+    /// Paths containing "Resources/" are loaded through Resources.Load without the ".csv"
+    /// extension; other existing files are read from disk. Example: "Assets/Resources/Data/item.csv" loads "Data/item".
     /// </summary>
     public CSVData ReadCSV(string path)
     {
@@ -140,7 +140,11 @@ public class GSCSVReader
             return null;
         }
 
-        if (string.IsNullOrEmpty(fullString))
+        if (split.Length != 2)
+        {
+            fullString = File.ReadAllText(path);
+        }
+        else
         {
             path = split[1];
             path = path.Replace(".csv", string.Empty);
