@@ -32,7 +32,7 @@ namespace Game.UI.UIComponent
                 var rectTransforms = GetComponentsInChildren<RectTransform>();
                 foreach (var rectTransform in rectTransforms)
                 {
-                    rectTransform.localScale = value;
+                    rectTransform.localScale = rectTransform == transform ? value : Vector3.one;
                 }
             }
         }
@@ -51,7 +51,7 @@ namespace Game.UI.UIComponent
                 {
                     // Replaces the whole rotation with one about Z, which drops any X or Y
                     // rotation.
-                    rectTransform.localRotation = Quaternion.AngleAxis(value, Vector3.forward);
+                    rectTransform.localRotation = rectTransform == transform ? Quaternion.AngleAxis(value, Vector3.forward) : Quaternion.identity;
                 }
             }
         }
