@@ -122,7 +122,11 @@ namespace Game.UI.UIComponent
 
         private void HideCurrentState()
         {
-            GetStateTriple(State).gameObject.SetActive(false);
+            GameObject go = GetStateTriple(State).gameObject;
+            if (go != null)
+            {
+                go.SetActive(false);
+            }
         }
         private void ShowCurrentState() 
         {
@@ -360,9 +364,9 @@ namespace Game.UI.UIComponent
 
         public T GetComponent<T>() where T : Component
         {
-            // The first component fetched is cached, and later calls reuse it, cast with as to the
-            // requested type.
-            if (gameObject != null && _component == null)
+            // The component fetched is cached, and later calls for the same type reuse it; a
+            // different type fetches again.
+            if (gameObject != null && !(_component is T))
             {
                 _component = gameObject.GetComponent<T>();
             }
