@@ -29,10 +29,10 @@ namespace Game.UI.UIComponent
                 // 限定[0,1]区间
                 _alpha = Mathf.Clamp01(value);
                 // Every state must carry an ImageWrapper. The clamped value, for example 1.5
-                // becoming 1, multiplies each state's own Alpha.
+                // becoming 1, is set as each state's Alpha.
                 for(int i = 0; i < this.StateCount; i++)
                 {
-                    this.GetStateComponent<ImageWrapper>(i).Alpha *= _alpha;
+                    this.GetStateComponent<ImageWrapper>(i).Alpha = _alpha;
                 }
             }
         }
