@@ -50,11 +50,11 @@ namespace Game.UI.UIComponent
             {
                 // 限定[0,1]区间
                 _alpha = Mathf.Clamp01(value);
-                // The clamped value, for example -0.2 becoming 0, multiplies each state's own
-                // Alpha rather than replacing it.
+                // The clamped value, for example -0.2 becoming 0, replaces each state's own
+                // Alpha.
                 for (int i = 0; i < this.StateCount; i++)
                 {
-                    this.GetStateComponent<TextWrapper>(i).Alpha *= _alpha;
+                    this.GetStateComponent<TextWrapper>(i).Alpha = _alpha;
                 }
             }
         }
