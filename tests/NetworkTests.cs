@@ -99,6 +99,23 @@ public class NetworkTests : IDisposable
         Assert.Equal(TNetwork.ConnStatus.Connected, Game.ConnectStatus);
     }
 
+    // A line the server drops after the login: the next request reconnects, logs in again and keeps the new session.
+    [Fact]
+    public void AReconnectAfterADroppedLineTakesTheNewLoginsSession()
+    {
+        Assert.True(StartupLogin());
+        Player player = server.Game.Find(SystemInfo.deviceUniqueIdentifier);
+        ulong first = player.SessionId;
+        player.Conn.Close();
+        Until(() => Game.ConnectStatus == TNetwork.ConnStatus.NotConnect);
+        ResponseResult? result = null;
+        Assert.True(Answered(() => Game.SendRequest(Pkg(MsgIdDef.CS_Req_GetRankReq, b => b.GSGetRankReq = new GSGetRankReq()), (r, m, d) => result = r)));
+        Until(() => result != null);
+        Assert.Equal(ResponseResult.Succ, result);
+        Assert.NotEqual(first, player.SessionId);
+        Assert.Equal(player.SessionId, Data.sessionId);
+    }
+
     [Fact]
     public void LoginErrorCodesMinus63AndMinus10AreLeftAloneOthersFailAndDisconnect()
     {

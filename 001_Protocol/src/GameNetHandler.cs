@@ -343,7 +343,7 @@ public class GameNetHandler : BaseNetHandler
             PbProtocol.GSRspLogin rsp = pkg.ProtocolBody.GSRspLogin;
 
             data.ChatConnectable = true;
-            if (this.ActionLoginSucc != null && pkg.CSHead != null)
+            if (pkg.CSHead != null)
             {
                 // Both 0 and -11 count as a successful login here. Any other head result falls
                 // through to the error handling below.
@@ -369,7 +369,10 @@ public class GameNetHandler : BaseNetHandler
                     // refreshes the session fields above and restarts the heartbeat.
                     if (!data.IsLogin)
                     {
-                        this.ActionLoginSucc(pkg.ProtocolBody.GSRspLogin.NewPlayer);
+                        if (this.ActionLoginSucc != null)
+                        {
+                            this.ActionLoginSucc(pkg.ProtocolBody.GSRspLogin.NewPlayer);
+                        }
                         data.clientIp = pkg.ProtocolBody.GSRspLogin.ClientIp;
                         data.idipAreaId = pkg.ProtocolBody.GSRspLogin.IdipAreaId;
 
