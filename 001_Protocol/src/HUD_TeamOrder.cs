@@ -499,6 +499,13 @@ public class HUD_TeamOrder : MonoBehaviour, RecycleInterface
             }
             btnIndex++;
         }
+        for (; btnIndex < this.ctrlBtnList.Length; btnIndex++)
+        {
+            if (this.ctrlBtnList[btnIndex] != null)
+            {
+                this.ctrlBtnList[btnIndex].btnObj.SetActive(false);
+            }
+        }
     }
 
     public void UpdatePanel(BattleSignalButtonArray teamCtrlInfo, int TeamId)
