@@ -109,8 +109,8 @@ public class HUD_TeamScore : MonoBehaviour
 
         int teamCnt = scores.Length;
 
-        // Allocated only once, so a later rise in team count would index past its end.
-        if (tmpRank == null)
+        // Reallocated whenever the team count changes, so its size always matches the team count.
+        if (tmpRank == null || tmpRank.Length != teamCnt)
         {
             tmpRank = new ExpressItem[teamCnt];
         }
