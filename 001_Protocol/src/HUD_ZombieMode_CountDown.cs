@@ -175,8 +175,8 @@ public class HUD_ZombieMode_CountDown : MonoBehaviour
             candidatePanelTip.text = cdInfo;
         }
         else {
-            // selectZombieEnable is not set on this path and keeps its previous value, so the
-            // vampire request may or may not be sent.
+            // selectZombieEnable is set before the toggle changes, so the vampire request is sent.
+            selectZombieEnable = true;
             if (!zombieTog.isOn) {
                 zombieTog.isOn = true;
             }
