@@ -260,7 +260,7 @@ public class InGameCamera : MonoBehaviour
     public void Follow(UInt64 id, bool isFollowImmediately = true)
     {
         targetWrap.Id = id;
-        IsFollowImmediately = true;
+        IsFollowImmediately = isFollowImmediately;
     }
 
     public void SetPosition(Vector2 pos)
