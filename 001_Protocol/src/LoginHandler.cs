@@ -203,9 +203,13 @@ public class LoginHandler : MonoBehaviour
 				}
 				yield break;
 			}
-			// The retry's result is not checked; the flow goes on to the prompts after it.
+			// The retry must succeed before the flow goes on to the prompts.
 			yield return base.StartCoroutine(this.RunTask(new LoginGameSvrTask()));
 			dataLogin.needJumpServer = false;
+			if (this.mCurrentTask.Status != LoginTaskStatus.Success)
+			{
+				yield break;
+			}
 		}
 		if (!Util.ForPressPress() && Manager.Get<Data>().DataLogin.versionAlert != null)
 		{
