@@ -236,6 +236,7 @@ public class AuthTask : ILoginTask
         // The handler is added here and removed in End, so a late callback after a timeout does
         // not touch this task.
         accountService.LoginEvent += AccountLoginHandler;
+        accountService.Login(mPlatform);
     }
 
     public void Process()
