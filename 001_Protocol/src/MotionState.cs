@@ -123,9 +123,8 @@ public class MotionState : MotionStateBase
 
 	public override void CopyFrom(MotionStateBase state)
 	{
+		CheckNodeLength(state.nodeCount);
 		nodeCount = state.nodeCount;
-		// Copies into the existing array without growing it, so this array must already hold at
-		// least state.nodeCount entries.
 		for (int i = 0; i < state.nodeCount; ++i)
 		{
 			nodes[i] = state.nodes[i];

@@ -82,6 +82,7 @@ public class MotionState_Test : MotionStateBase
 
 	public override void CopyFrom(MotionStateBase state)
 	{
+		CheckNodeLength(state.nodeCount);
 		nodeCount = state.nodeCount;
 		for (int i = 0; i < state.nodeCount; ++i)
 		{
@@ -191,7 +192,7 @@ public class MotionState_Test : MotionStateBase
 			//第一个节点到第二个节点的方向
 			var nextToFirstDirVec = nodes[1] - nodes[0];
 
-			var angleBetweenNodeTow = Vector2.Angle(lastToCurDirVec, nextToFirstDirVec);
+			var angleBetweenNodeTow = Vector2.Angle(lastToCurDirVec, -nextToFirstDirVec);
 
 			// Adds a point only when the head has moved more than 1 unit from nodes[0] and turned
 			// more than 60 degrees away from the body line. A straight run adds no points, so
