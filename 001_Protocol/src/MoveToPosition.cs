@@ -101,6 +101,10 @@ public class MoveToPosition : MonoBehaviour
         if (mEnable)
         {
             UpdateMoveSpeed(deltaTime);
+            if (!mEnable)
+            {
+                return;
+            }
             float moveDistance = mMoveSpeed * deltaTime;
             mDistance -= moveDistance;
             // Overshoot or zero speed counts as arrival, and the object is not snapped onto the
