@@ -45,6 +45,7 @@ public class NativeUtil : MonoBehaviour
     /// </summary>
     public static ulong GetFreeDiskSpace()
     {
+        if (Application.platform != RuntimePlatform.Android) return 100 << 20; // return 100MB for unity editor
         using (AndroidJavaClass jc = new AndroidJavaClass("com.norronor.snakewars.Utils"))
         {
             if (jc == null) return 100 << 20; // return 100MB for unity editor
@@ -65,6 +66,7 @@ public class NativeUtil : MonoBehaviour
     {
         this.permissionGrantedHandler = permissionGrantedHandler;
 
+        if (Application.platform != RuntimePlatform.Android) return true; // return true for unity editor
         using (AndroidJavaClass jc = new AndroidJavaClass("com.norronor.snakewars.PermissionsChecker"))
         {
             if (jc == null) return true; // return true for unity editor
@@ -77,6 +79,7 @@ public class NativeUtil : MonoBehaviour
     {
         this.permissionGrantedHandler = permissionGrantedHandler;
 
+        if (Application.platform != RuntimePlatform.Android) return true; // return true for unity editor
         using (AndroidJavaClass jc = new AndroidJavaClass("com.norronor.snakewars.PermissionsChecker"))
         {
             if (jc == null) return true; // return true for unity editor
