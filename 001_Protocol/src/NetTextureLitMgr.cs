@@ -37,7 +37,7 @@ public class NetTextureLitMgr : MonoBehaviour, IManager
 
     /// <summary>
     /// The widget is hidden until a texture is set. On a memory hit whose entry is still pending,
-    /// this widget is not queued, so it stays hidden even after that download finishes.
+    /// this widget is queued and shown when that download finishes.
     /// </summary>
     public void GetPortraitByUrl(string url,string featureStr, GameObject widget)
     {
@@ -70,6 +70,10 @@ public class NetTextureLitMgr : MonoBehaviour, IManager
                     rImage.gameObject.SetActive(true);
                 }
             }
+            else
+            {
+                chache.TextureWidgetList.Add(widget);
+            }
         }
         else
         {
@@ -97,7 +101,7 @@ public class NetTextureLitMgr : MonoBehaviour, IManager
             }
             else
             {
-                // Only the widget that misses first is queued; the entry added below marks the key
+                // The widget that misses first is queued here; the entry added below marks the key
                 // as pending.
                 chache.TextureWidgetList.Add(widget);
                 RequestTexture(md5Key, url);
