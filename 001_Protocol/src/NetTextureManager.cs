@@ -127,6 +127,10 @@ public class NetTextureManager : MonoBehaviour, IManager
                     rImage.gameObject.SetActive(true);
                 }
             }
+            else
+            {
+                chache.TextureWidgetList.Add(widget);
+            }
         }
         else
         {
@@ -157,8 +161,8 @@ public class NetTextureManager : MonoBehaviour, IManager
             }
             else
             {
-                // Only the widget that misses first is queued. Later callers find the pending
-                // entry and stay hidden.
+                // The widget that misses first is queued here; later callers join the pending
+                // entry's list.
                 chache.TextureWidgetList.Add(widget);
                 RequestTexture(md5Key, url);
             }
