@@ -48,11 +48,11 @@ public class NoticeSample : BaseSample
             Application.LoadLevel("MainTester");
         }
 
-        // Inputs are limited to 25 characters, which is shorter than EXTRA_EXAMPLE, so an edited
-        // extra string gets cut.
+        // Version and language are limited to 25 characters; the extra field has no limit so
+        // EXTRA_EXAMPLE fits whole.
         mVersion = GUI.TextField(NextVerticalRect(), mVersion, 25);
         mLanguage = GUI.TextField(NextHorizontalRect(), mLanguage, 25);
-        mExtraJson = GUI.TextField(NextHorizontalRect(), mExtraJson, 25);
+        mExtraJson = GUI.TextField(NextHorizontalRect(), mExtraJson);
 
         if (GUI.Button(NextVerticalRect(), "Get Notice"))
         {
