@@ -85,7 +85,10 @@ public sealed class ObjectPool : MonoBehaviour
     {
         // Drops the pool entries without destroying their clones.
         if (mInstance)
+        {
             mInstance.mCachePool.Clear();
+            mInstance.mLookUpPool.Clear();
+        }
     }
 
     public void ReleaseAllObj()
@@ -241,6 +244,7 @@ public sealed class ObjectPool : MonoBehaviour
             }
             else
             {
+                mAutoRecyclePool.Remove(obj);
                 obj.gameObject.SetActive(false);
                 UnityEngine.Object.Destroy(obj.gameObject);
             }
