@@ -358,8 +358,9 @@ public class PerfStatistics : MonoBehaviour
     {
         get {
             // Default when the average op delay does not exceed half the server delta. For
-            // example, a targetFrameRate of 30 gives 15000.
-            float uplink = 500 * Application.targetFrameRate;
+            // example, a targetFrameRate of 30 gives about 16.7. With no target rate set, the
+            // last frame's duration is used.
+            float uplink = Application.targetFrameRate > 0 ? 500.0f / Application.targetFrameRate : 500 * Time.deltaTime;
             float halfSvrDeltaTime = DataManager.Instance.svrDeltaTime * 1000 / 2.0f;
             if (AvgOpDelay > halfSvrDeltaTime)
             {
