@@ -1008,10 +1008,14 @@ public class AIConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
                 }
             }
         }
-        // Always 8 entries, matching the fixed-size suit block in the config layout. If the array
-        // has 8 or more slots but some are empty, this loop does not fill them.
+        // Always 8 entries, matching the fixed-size suit block in the config layout. Empty slots
+        // are filled from the pool before loading.
         for (int i = 0; i < 8; ++i)
         {
+            if (astAISuits[i] == null)
+            {
+                astAISuits[i] = (AISuit)TPool.Get<AISuit>(AISuit.CLASS_ID);
+            }
             ret = astAISuits[i].load(ref srcBuf, cutVer);
             if(TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
