@@ -362,7 +362,7 @@ public class AcitveSkinNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
         }
         int i;
         // Unlike unpack, this requires all 8 slots. An array of length 8 or more is kept as it is,
-        // so slots that are already there must not be null.
+        // and any null slot in it is filled from the pool before loading.
         if (this.astCSActiveSkin.Length < 8) {
             this.astCSActiveSkin = new CSActiveSkin[8];
             for (i = 0; i< 8; i++) {
@@ -372,6 +372,9 @@ public class AcitveSkinNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
             }
         }
         for (i=0; i < 8; i++) {
+            if (this.astCSActiveSkin[i] == null) {
+                this.astCSActiveSkin[i] = (CSActiveSkin)(TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID));
+            }
             error = this.astCSActiveSkin[i].load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR) {
                 return (error);
