@@ -11,9 +11,8 @@ namespace Protocol
 	{
 		public AllAchiveSimpleInfoRsp()
 		{
-			// The element loops below are empty, so both arrays start full of nulls. construct()
-			// dereferences every slot and would throw on a freshly built instance; pack and unpack
-			// fill slots from the pool on demand instead.
+			// The element loops below are empty, so both arrays start full of nulls. construct,
+			// load, pack and unpack fill slots from the pool on demand.
 			astNextLevAwards = new AttrItem[3];
 			for (int i = 0; i < 3; ++i)
 			{
@@ -42,6 +41,10 @@ namespace Protocol
 			iAwardsCnt = (int)(0);
 			for (int i = 0; i < 3; ++i)
 			{
+				if (null == astNextLevAwards[i]) 
+				{
+					astNextLevAwards[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				}
 				ret = astNextLevAwards[i].construct();
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
@@ -49,6 +52,10 @@ namespace Protocol
 			iAchiveCnt = (int)(0);
 			for (int i = 0; i < 64; ++i)
 			{
+				if (null == astAchiveArr[i]) 
+				{
+					astAchiveArr[i] = (NewAchiveSimpleItem)TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
+				}
 				ret = astAchiveArr[i].construct();
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
@@ -421,11 +428,13 @@ namespace Protocol
 				}
 			}
 			
-			// This loop dereferences every slot without a null check. It relies on all 3 slots
-			// having been filled earlier, for example by unpack or the resize above; a slot left
-			// null by onRelease or the constructor makes it throw.
+			// This loop reads all 3 slots, filling any null slot from the pool first.
 			for (int i = 0; i < 3; ++i)
 			{
+				if (null == astNextLevAwards[i]) 
+				{
+					astNextLevAwards[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				}
 				ret = astNextLevAwards[i].load(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;	
@@ -448,9 +457,13 @@ namespace Protocol
 				}
 			}
 			
-			// Like the award loop, this reads all 64 entries and needs every slot non-null.
+			// Like the award loop, this reads all 64 entries, filling any null slot first.
 			for (int i = 0; i < 64; ++i)
 			{
+				if (null == astAchiveArr[i]) 
+				{
+					astAchiveArr[i] = (NewAchiveSimpleItem)TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
+				}
 				ret = astAchiveArr[i].load(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;	
@@ -630,7 +643,7 @@ namespace Protocol
 
 		/// <summary>
 		/// Releases pooled items and nulls their slots but keeps the arrays themselves. A reused
-		/// instance therefore has null slots, which load cannot handle until they are refilled.
+		/// instance therefore has null slots, which are refilled from the pool when next needed.
 		/// </summary>
 		protected override void onRelease()
 		{
