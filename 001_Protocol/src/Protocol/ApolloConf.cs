@@ -1274,7 +1274,7 @@ namespace Protocol
         int i;
         for (i = 0; i < 4; i++)
         {
-          iRet = destBuf.sprintf("{0:d}", ApolloApiTestConfig[i]);
+          iRet = destBuf.sprintf(" {0:d}", ApolloApiTestConfig[i]);
           if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
           {
             return iRet;
