@@ -40,15 +40,15 @@ public AttrData() {
 }
 
 /// <summary>
-/// Returns the member for the selector, taking one from TPool first if that member is null. An
-/// existing non-null member is always returned as it is, because only the null test leads to a pool
-/// fetch. Any selector outside 1 to 16 returns null, and the callers treat that as "nothing to do".
+/// Returns the member for the selector, taking one from TPool first if that member is null or,
+/// as all members share one slot, holds another kind. Any selector outside 1 to 16 returns null,
+/// and the callers treat that as "nothing to do".
 /// </summary>
 public tsf4g_csharp_interface select(long selector) {
 	if (1 == selector) {
 		Type type = typeof(GameMoney);
 		if(null == this.stGameMoney || !type.IsInstanceOfType(this.stGameMoney)) {
-			if(null == this.stGameMoney) {
+			if(null == this.stGameMoney || !type.IsInstanceOfType(this.stGameMoney)) {
 				this.stGameMoney = (GameMoney) TPool.Get<GameMoney>(GameMoney.CLASS_ID);
 			}
 		}
@@ -57,7 +57,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (2 == selector) {
 		Type type = typeof(SkinData);
 		if(null == this.stSkinInfo || !type.IsInstanceOfType(this.stSkinInfo)) {
-			if(null == this.stSkinInfo) {
+			if(null == this.stSkinInfo || !type.IsInstanceOfType(this.stSkinInfo)) {
 				this.stSkinInfo = (SkinData) TPool.Get<SkinData>(SkinData.CLASS_ID);
 			}
 		}
@@ -66,7 +66,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (3 == selector) {
 		Type type = typeof(SkinSliceData);
 		if(null == this.stSkinSliceInfo || !type.IsInstanceOfType(this.stSkinSliceInfo)) {
-			if(null == this.stSkinSliceInfo) {
+			if(null == this.stSkinSliceInfo || !type.IsInstanceOfType(this.stSkinSliceInfo)) {
 				this.stSkinSliceInfo = (SkinSliceData) TPool.Get<SkinSliceData>(SkinSliceData.CLASS_ID);
 			}
 		}
@@ -75,7 +75,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (4 == selector) {
 		Type type = typeof(GachaInfo);
 		if(null == this.stGachaInfo || !type.IsInstanceOfType(this.stGachaInfo)) {
-			if(null == this.stGachaInfo) {
+			if(null == this.stGachaInfo || !type.IsInstanceOfType(this.stGachaInfo)) {
 				this.stGachaInfo = (GachaInfo) TPool.Get<GachaInfo>(GachaInfo.CLASS_ID);
 			}
 		}
@@ -84,7 +84,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (5 == selector) {
 		Type type = typeof(ShopGoods);
 		if(null == this.stShopGoods || !type.IsInstanceOfType(this.stShopGoods)) {
-			if(null == this.stShopGoods) {
+			if(null == this.stShopGoods || !type.IsInstanceOfType(this.stShopGoods)) {
 				this.stShopGoods = (ShopGoods) TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
 			}
 		}
@@ -93,7 +93,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (6 == selector) {
 		Type type = typeof(GradeInfo);
 		if(null == this.stGradeInfo || !type.IsInstanceOfType(this.stGradeInfo)) {
-			if(null == this.stGradeInfo) {
+			if(null == this.stGradeInfo || !type.IsInstanceOfType(this.stGradeInfo)) {
 				this.stGradeInfo = (GradeInfo) TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
 			}
 		}
@@ -102,7 +102,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (7 == selector) {
 		Type type = typeof(GiftData);
 		if(null == this.stGiftInfo || !type.IsInstanceOfType(this.stGiftInfo)) {
-			if(null == this.stGiftInfo) {
+			if(null == this.stGiftInfo || !type.IsInstanceOfType(this.stGiftInfo)) {
 				this.stGiftInfo = (GiftData) TPool.Get<GiftData>(GiftData.CLASS_ID);
 			}
 		}
@@ -111,7 +111,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (8 == selector) {
 		Type type = typeof(ActItemData);
 		if(null == this.stActItemInfo || !type.IsInstanceOfType(this.stActItemInfo)) {
-			if(null == this.stActItemInfo) {
+			if(null == this.stActItemInfo || !type.IsInstanceOfType(this.stActItemInfo)) {
 				this.stActItemInfo = (ActItemData) TPool.Get<ActItemData>(ActItemData.CLASS_ID);
 			}
 		}
@@ -120,7 +120,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (9 == selector) {
 		Type type = typeof(AdornData);
 		if(null == this.stAdornInfo || !type.IsInstanceOfType(this.stAdornInfo)) {
-			if(null == this.stAdornInfo) {
+			if(null == this.stAdornInfo || !type.IsInstanceOfType(this.stAdornInfo)) {
 				this.stAdornInfo = (AdornData) TPool.Get<AdornData>(AdornData.CLASS_ID);
 			}
 		}
@@ -129,7 +129,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (10 == selector) {
 		Type type = typeof(SliceData);
 		if(null == this.stSliceInfo || !type.IsInstanceOfType(this.stSliceInfo)) {
-			if(null == this.stSliceInfo) {
+			if(null == this.stSliceInfo || !type.IsInstanceOfType(this.stSliceInfo)) {
 				this.stSliceInfo = (SliceData) TPool.Get<SliceData>(SliceData.CLASS_ID);
 			}
 		}
@@ -138,7 +138,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (11 == selector) {
 		Type type = typeof(LevelInfo);
 		if(null == this.stLevelInfo || !type.IsInstanceOfType(this.stLevelInfo)) {
-			if(null == this.stLevelInfo) {
+			if(null == this.stLevelInfo || !type.IsInstanceOfType(this.stLevelInfo)) {
 				this.stLevelInfo = (LevelInfo) TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
 			}
 		}
@@ -147,7 +147,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (12 == selector) {
 		Type type = typeof(ShopRedPointInfo);
 		if(null == this.stShopRedPointInfo || !type.IsInstanceOfType(this.stShopRedPointInfo)) {
-			if(null == this.stShopRedPointInfo) {
+			if(null == this.stShopRedPointInfo || !type.IsInstanceOfType(this.stShopRedPointInfo)) {
 				this.stShopRedPointInfo = (ShopRedPointInfo) TPool.Get<ShopRedPointInfo>(ShopRedPointInfo.CLASS_ID);
 			}
 		}
@@ -156,7 +156,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (13 == selector) {
 		Type type = typeof(AchievementLevel);
 		if(null == this.stAchievementLevel || !type.IsInstanceOfType(this.stAchievementLevel)) {
-			if(null == this.stAchievementLevel) {
+			if(null == this.stAchievementLevel || !type.IsInstanceOfType(this.stAchievementLevel)) {
 				this.stAchievementLevel = (AchievementLevel) TPool.Get<AchievementLevel>(AchievementLevel.CLASS_ID);
 			}
 		}
@@ -165,7 +165,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (14 == selector) {
 		Type type = typeof(AvatarFrameData);
 		if(null == this.stAvatarFrameInfo || !type.IsInstanceOfType(this.stAvatarFrameInfo)) {
-			if(null == this.stAvatarFrameInfo) {
+			if(null == this.stAvatarFrameInfo || !type.IsInstanceOfType(this.stAvatarFrameInfo)) {
 				this.stAvatarFrameInfo = (AvatarFrameData) TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
 			}
 		}
@@ -174,7 +174,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (15 == selector) {
 		Type type = typeof(ItemsPackage);
 		if(null == this.stItemsPackage || !type.IsInstanceOfType(this.stItemsPackage)) {
-			if(null == this.stItemsPackage) {
+			if(null == this.stItemsPackage || !type.IsInstanceOfType(this.stItemsPackage)) {
 				this.stItemsPackage = (ItemsPackage) TPool.Get<ItemsPackage>(ItemsPackage.CLASS_ID);
 			}
 		}
@@ -183,7 +183,7 @@ public tsf4g_csharp_interface select(long selector) {
 	else if (16 == selector) {
 		Type type = typeof(BattleItem);
 		if(null == this.stBattleItem || !type.IsInstanceOfType(this.stBattleItem)) {
-			if(null == this.stBattleItem) {
+			if(null == this.stBattleItem || !type.IsInstanceOfType(this.stBattleItem)) {
 				this.stBattleItem = (BattleItem) TPool.Get<BattleItem>(BattleItem.CLASS_ID);
 			}
 		}
@@ -436,9 +436,9 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 
 	if (1 == selector) {
-		// A null member is filled from TPool before reading, so unpack never returns the
-		// null-field error that pack does.
-		if (null == this.stGameMoney) {
+		// A null member, or one of another kind in the shared slot, is filled from TPool before
+		// reading, so unpack never returns the null-field error that pack does.
+		if (null == this.stGameMoney || !typeof(GameMoney).IsInstanceOfType(this.stGameMoney)) {
 			this.stGameMoney = (GameMoney) TPool.Get<GameMoney>(GameMoney.CLASS_ID);
 			
 		}
@@ -449,7 +449,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (2 == selector) {
-		if (null == this.stSkinInfo) {
+		if (null == this.stSkinInfo || !typeof(SkinData).IsInstanceOfType(this.stSkinInfo)) {
 			this.stSkinInfo = (SkinData) TPool.Get<SkinData>(SkinData.CLASS_ID);
 			
 		}
@@ -460,7 +460,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (3 == selector) {
-		if (null == this.stSkinSliceInfo) {
+		if (null == this.stSkinSliceInfo || !typeof(SkinSliceData).IsInstanceOfType(this.stSkinSliceInfo)) {
 			this.stSkinSliceInfo = (SkinSliceData) TPool.Get<SkinSliceData>(SkinSliceData.CLASS_ID);
 			
 		}
@@ -471,7 +471,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (4 == selector) {
-		if (null == this.stGachaInfo) {
+		if (null == this.stGachaInfo || !typeof(GachaInfo).IsInstanceOfType(this.stGachaInfo)) {
 			this.stGachaInfo = (GachaInfo) TPool.Get<GachaInfo>(GachaInfo.CLASS_ID);
 			
 		}
@@ -482,7 +482,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (5 == selector) {
-		if (null == this.stShopGoods) {
+		if (null == this.stShopGoods || !typeof(ShopGoods).IsInstanceOfType(this.stShopGoods)) {
 			this.stShopGoods = (ShopGoods) TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
 			
 		}
@@ -493,7 +493,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (6 == selector) {
-		if (null == this.stGradeInfo) {
+		if (null == this.stGradeInfo || !typeof(GradeInfo).IsInstanceOfType(this.stGradeInfo)) {
 			this.stGradeInfo = (GradeInfo) TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
 			
 		}
@@ -504,7 +504,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (7 == selector) {
-		if (null == this.stGiftInfo) {
+		if (null == this.stGiftInfo || !typeof(GiftData).IsInstanceOfType(this.stGiftInfo)) {
 			this.stGiftInfo = (GiftData) TPool.Get<GiftData>(GiftData.CLASS_ID);
 			
 		}
@@ -515,7 +515,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (8 == selector) {
-		if (null == this.stActItemInfo) {
+		if (null == this.stActItemInfo || !typeof(ActItemData).IsInstanceOfType(this.stActItemInfo)) {
 			this.stActItemInfo = (ActItemData) TPool.Get<ActItemData>(ActItemData.CLASS_ID);
 			
 		}
@@ -526,7 +526,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (9 == selector) {
-		if (null == this.stAdornInfo) {
+		if (null == this.stAdornInfo || !typeof(AdornData).IsInstanceOfType(this.stAdornInfo)) {
 			this.stAdornInfo = (AdornData) TPool.Get<AdornData>(AdornData.CLASS_ID);
 			
 		}
@@ -537,7 +537,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (10 == selector) {
-		if (null == this.stSliceInfo) {
+		if (null == this.stSliceInfo || !typeof(SliceData).IsInstanceOfType(this.stSliceInfo)) {
 			this.stSliceInfo = (SliceData) TPool.Get<SliceData>(SliceData.CLASS_ID);
 			
 		}
@@ -548,7 +548,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (11 == selector) {
-		if (null == this.stLevelInfo) {
+		if (null == this.stLevelInfo || !typeof(LevelInfo).IsInstanceOfType(this.stLevelInfo)) {
 			this.stLevelInfo = (LevelInfo) TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
 			
 		}
@@ -559,7 +559,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (12 == selector) {
-		if (null == this.stShopRedPointInfo) {
+		if (null == this.stShopRedPointInfo || !typeof(ShopRedPointInfo).IsInstanceOfType(this.stShopRedPointInfo)) {
 			this.stShopRedPointInfo = (ShopRedPointInfo) TPool.Get<ShopRedPointInfo>(ShopRedPointInfo.CLASS_ID);
 			
 		}
@@ -570,7 +570,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (13 == selector) {
-		if (null == this.stAchievementLevel) {
+		if (null == this.stAchievementLevel || !typeof(AchievementLevel).IsInstanceOfType(this.stAchievementLevel)) {
 			this.stAchievementLevel = (AchievementLevel) TPool.Get<AchievementLevel>(AchievementLevel.CLASS_ID);
 			
 		}
@@ -581,7 +581,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (14 == selector) {
-		if (null == this.stAvatarFrameInfo) {
+		if (null == this.stAvatarFrameInfo || !typeof(AvatarFrameData).IsInstanceOfType(this.stAvatarFrameInfo)) {
 			this.stAvatarFrameInfo = (AvatarFrameData) TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
 			
 		}
@@ -592,7 +592,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (15 == selector) {
-		if (null == this.stItemsPackage) {
+		if (null == this.stItemsPackage || !typeof(ItemsPackage).IsInstanceOfType(this.stItemsPackage)) {
 			this.stItemsPackage = (ItemsPackage) TPool.Get<ItemsPackage>(ItemsPackage.CLASS_ID);
 			
 		}
@@ -603,7 +603,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		}
 	}
 	else if (16 == selector) {
-		if (null == this.stBattleItem) {
+		if (null == this.stBattleItem || !typeof(BattleItem).IsInstanceOfType(this.stBattleItem)) {
 			this.stBattleItem = (BattleItem) TPool.Get<BattleItem>(BattleItem.CLASS_ID);
 			
 		}
