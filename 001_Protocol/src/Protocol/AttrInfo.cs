@@ -36,7 +36,7 @@ public class AttrInfo : WTdrObject
 			System.Type t = typeof(PlayerGradeInfo);
 			if(this.stPlayerGradeInfo == null ||!(t.IsInstanceOfType(this.stPlayerGradeInfo)))
 			{
-				if(this.stPlayerGradeInfo == null)
+				if(this.stPlayerGradeInfo == null || !(t.IsInstanceOfType(this.stPlayerGradeInfo)))
 				{
 					this.stPlayerGradeInfo = (PlayerGradeInfo) TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 				}
@@ -51,7 +51,7 @@ public class AttrInfo : WTdrObject
 			System.Type t = typeof(PlayerLevelInfo);
 			if(this.stPlayerLevelInfo == null ||!(t.IsInstanceOfType(this.stPlayerLevelInfo)))
 			{
-				if(this.stPlayerLevelInfo == null)
+				if(this.stPlayerLevelInfo == null || !(t.IsInstanceOfType(this.stPlayerLevelInfo)))
 				{
 					this.stPlayerLevelInfo = (PlayerLevelInfo) TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
 				}
@@ -188,9 +188,9 @@ public class AttrInfo : WTdrObject
 
 		if(selector == 6)
 		{
-			// unpack allocates the selected member from the pool when it is absent, so reading
-			// into a fresh instance works.
-			if(this.stPlayerGradeInfo == null)
+			// unpack allocates the selected member from the pool when it is absent or of the other
+			// kind in the shared slot, so reading into a fresh instance works.
+			if(this.stPlayerGradeInfo == null || !(typeof(PlayerGradeInfo).IsInstanceOfType(this.stPlayerGradeInfo)))
 			{
 				this.stPlayerGradeInfo = (PlayerGradeInfo) TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 			}
@@ -205,7 +205,7 @@ public class AttrInfo : WTdrObject
 		
 		if(selector == 11)
 		{
-			if(this.stPlayerLevelInfo == null)
+			if(this.stPlayerLevelInfo == null || !(typeof(PlayerLevelInfo).IsInstanceOfType(this.stPlayerLevelInfo)))
 			{
 				this.stPlayerLevelInfo = (PlayerLevelInfo) TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
 			}
