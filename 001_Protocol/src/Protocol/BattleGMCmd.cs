@@ -221,6 +221,10 @@ namespace Protocol
 				int i;
 				for (i = 0;i < 10;i++)
 				{
+					if (this.astCmdArg[i] == null)
+					{
+						this.astCmdArg[i] = (Protocol.CmdArg)tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
+					}
 					ret = this.astCmdArg[i].load(ref srcBuf, cutVer);
 					if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 					{
