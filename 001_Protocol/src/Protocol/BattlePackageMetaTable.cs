@@ -268,6 +268,7 @@ public class CurrentGradeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
     // astGradeInfo
     for (int i1 = 0; i1 < (int)2; ++i1)
     {
+      if (astGradeInfo[i1]==null)astGradeInfo[i1] =(GradeInfo)TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
       iRet = astGradeInfo[i1].load(ref srcBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
       {
@@ -645,6 +646,7 @@ public class HistoryMatchRecordInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
     // astMatchRecordInfo
     for (int i1 = 0; i1 < (int)128; ++i1)
     {
+      if (astMatchRecordInfo[i1]==null)astMatchRecordInfo[i1] =(MatchRecordInfo)TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
       iRet = astMatchRecordInfo[i1].load(ref srcBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
       {
