@@ -245,8 +245,8 @@ namespace Protocol
             }
 
 
-            // Load needs all 16 slots populated, since the loop below dereferences each without a
-            // null check.
+            // Load needs all 16 slots; the loop below fills any null slot from the pool before
+            // loading it.
             if (astCSBattleSignalButton.Length < 16)
             {
                 astCSBattleSignalButton = new CSBattleSignalButton[16];
@@ -262,11 +262,15 @@ namespace Protocol
 
             }
 
-            // A 16-slot array left with null entries by unpack or release would fail here on the
-            // first null slot.
+            // A 16-slot array left with null entries by unpack or release gets pooled buttons
+            // for those slots here.
             for (int i = 0; i < 16; i++)
             {
+                if (astCSBattleSignalButton[i] == null)
+                {
+                    astCSBattleSignalButton[i] = (CSBattleSignalButton)TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
 
+                }
                 iRet = astCSBattleSignalButton[i].load(ref srcBuf, cutVer);
 
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
