@@ -26,7 +26,7 @@ namespace Protocol
             {astItems = new AttrItem[32];}
 
         /// <summary>
-        /// Calls construct on all 32 slots, so every slot must already hold an object; the
+        /// Calls construct on all 32 slots, filling any null slot from the pool first; the
         /// constructor alone leaves them null.
         /// </summary>
         public TdrError.ErrorType construct() {
@@ -34,6 +34,10 @@ namespace Protocol
             this.iCount = 0;
 			for (int i = 0; i < 32; i++)
 			{
+                if (null == astItems[i])
+                {
+                    astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 iRet = astItems[i].construct();
 				if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 				{
@@ -258,7 +262,7 @@ namespace Protocol
             }
 
 			// Makes sure all 32 slots exist. If the array is already long enough, any null slot in
-			// the first 32 is not filled, and loading it would fail.
+			// the first 32 is filled from the pool just before its item is loaded.
 			if(this.astItems.Length < 32)
 			{
 				this.astItems = new AttrItem[32];
@@ -272,6 +276,10 @@ namespace Protocol
 			}
 			for (int i = 0; i < 32; i++) 
 			{ 
+                if (null == astItems[i])
+                {
+                    astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 iRet = this.astItems[i].load(ref srcBuf,cutVer);
                 if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
                 {
