@@ -314,6 +314,10 @@ namespace Protocol
 			}
 			for( int i5=0; i5 < 20; ++i5 )
 			{
+				if ( astSpeedUpConf[i5] == null )
+				{
+					astSpeedUpConf[i5] = (TimeBoxSpeedUpConf)TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
+				}
 				error = astSpeedUpConf[i5].load(ref srcBuf,cutVer);
 				if( TdrError.ErrorType.TDR_NO_ERROR != error )
 				{
@@ -340,6 +344,10 @@ namespace Protocol
 			}
 			for( int i6=0; i6 < 10; ++i6 )
 			{
+				if ( astTypeConf[i6] == null )
+				{
+					astTypeConf[i6] = (TimeBoxTypeConf)TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
+				}
 				error = astTypeConf[i6].load(ref srcBuf,cutVer);
 				if( TdrError.ErrorType.TDR_NO_ERROR != error )
 				{
