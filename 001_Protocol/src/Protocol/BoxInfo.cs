@@ -891,8 +891,11 @@ namespace Protocol
             // holds.
             for (int i = 0; i < 4; i++)
             {
-		        // Each slot must be non-null at this point; the allocation above only runs when
-		        // the array is shorter than 4.
+		        // A slot left null by the constructor or onRelease is filled from the pool here.
+		        if (null == astTimeBox[i])
+		        {
+		            astTimeBox[i] = (TimeBox)TPool.Get<TimeBox>(TimeBox.CLASS_ID);
+		        }
 		        ret = astTimeBox[i].load(ref srcBuf, cutVer);
 		        if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 		        {
@@ -925,8 +928,11 @@ namespace Protocol
             // All 30 box-flag slots are loaded in fixed order, whatever value iFCount holds.
             for (int i = 0; i < 30; i++)
             {
-		        // Each slot must be non-null at this point; the allocation above only runs when
-		        // the array is shorter than 30.
+		        // A slot left null by the constructor or onRelease is filled from the pool here.
+		        if (null == astBoxFlag[i])
+		        {
+		            astBoxFlag[i] = (BoxFlag)TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
+		        }
 		        ret = astBoxFlag[i].load(ref srcBuf, cutVer);
 		        if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 		        {
