@@ -391,8 +391,8 @@ namespace GameServer
             CSPkg pkg = new CSPkg();
             pkg.stCSHead.iMsgId = msgId;
             pkg.stCSHead.iCbid = cbid;
-            // construct() cannot build these bodies (8402, 8138, and 8015 whose BoxNotify it trips on): made directly,
-            // as is the state-sync move frame (8141) the world builds.
+            // construct() cannot build these bodies (8402, 8138): made directly, as are the battle end (8015)
+            // and the state-sync move frame (8141) the world builds.
             if (msgId == (int)MsgIdDef.CS_Ack_BtlEnd)
             {
                 pkg.stProtocolBody.stBattleEndNtf = new BattleEndNtf();

@@ -79,6 +79,9 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		iPostPoints = 0;
 		iLivenessCount = 0;
 		for (int i = 0; i < 20; i++ ) {
+			if (astLivenessInfo[i] == null) {
+				astLivenessInfo[i] = (LivenessInfo)TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
+			}
 			ret = (TdrError.ErrorType)astLivenessInfo[i].construct();
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
@@ -87,6 +90,9 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		
 		iBoxCount = 0;
 		for (int i = 0; i < 100; i++ ) {
+			if (astBoxAwards[i] == null) {
+				astBoxAwards[i] = (BoxAwards)TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
+			}
 			ret = (TdrError.ErrorType)astBoxAwards[i].construct();
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
@@ -495,6 +501,9 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 
 		// Reads 20 entries even when iLivenessCount is 0.
 		for (int i = 0; i < 20; i++) {
+			if (this.astLivenessInfo[i] == null) {
+				this.astLivenessInfo[i] = (LivenessInfo)TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
+			}
 			ret = (TdrError.ErrorType)this.astLivenessInfo[i].load(ref srcBuf , cutVer );
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
@@ -516,6 +525,9 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		}
 
 		for (int i = 0; i < 100; i++) {
+			if (this.astBoxAwards[i] == null) {
+				this.astBoxAwards[i] = (BoxAwards)TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
+			}
 			ret = (TdrError.ErrorType)this.astBoxAwards[i].load(ref srcBuf , cutVer );
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
