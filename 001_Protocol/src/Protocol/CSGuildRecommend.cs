@@ -7,8 +7,8 @@ public class CSGuildRecommendRes : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp
 		tsf4g_tdr_csharp.IUnpackable, tsf4g_tdr_csharp.tsf4g_csharp_interface
 {
 	/// <summary>
-	/// The array has twenty slots but none are filled here; construct calls into every slot, so it
-	/// only works once all twenty hold objects.
+	/// The array has twenty slots but none are filled here; construct fills any empty slot from the
+	/// pool before calling into it.
 	/// </summary>
 	public CSGuildRecommendRes ()
 	{
@@ -35,6 +35,10 @@ public TdrError.ErrorType construct()
 	// fails.
 	for (int i = 0; i < 20; i++ )
 	{
+		if (null == astGuildInfo[i])
+		{
+			astGuildInfo[i] = (GuildInfo)TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+		}
 		iRet = astGuildInfo[i].construct();
 		if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
@@ -237,10 +241,13 @@ public TdrError.ErrorType load(ref TdrReadBuf srcBuf,uint cutVer)
 			}
 		}
 	}
-	// Every slot is dereferenced without a null check, so this relies on all twenty slots being
-	// filled.
+	// An empty slot is refilled from the pool before it is read, so all twenty slots are filled.
 	for (int i = 0; i < 20; i++)
 	{
+		if (null == astGuildInfo[i])
+		{
+			astGuildInfo[i] = (GuildInfo)TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+		}
 		iRet =     astGuildInfo[i].load(ref srcBuf,  cutVer);
 	if (iRet != 0)
 		return iRet;
