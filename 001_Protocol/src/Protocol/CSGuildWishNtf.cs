@@ -39,6 +39,8 @@ namespace Protocol
 
             for (int i = 0; i < 128; ++i)
             {
+                if (null == astWish[i])
+                    astWish[i] = (GuildWishInfo)TPool.Get<GuildWishInfo>((int)GuildWishInfo.CLASS_ID);
                 terr = astWish[i].construct();
                 if (terr != TdrError.ErrorType.TDR_NO_ERROR)
                     return terr;
@@ -50,6 +52,8 @@ namespace Protocol
 
             for (int i = 0; i < 8; ++i)
             {
+                if (null == astDonateReward[i])
+                    astDonateReward[i] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
                 terr = astDonateReward[i].construct();
                 if (terr != TdrError.ErrorType.TDR_NO_ERROR)
                     return terr;
@@ -319,10 +323,11 @@ namespace Protocol
                 }
             }
 
-            // Every slot must be non-null at this point. Slots are only pool-filled when the array
-            // was just reallocated above.
+            // Any null slot is filled from the pool before it is loaded.
             for (int i = 0; i < 128; ++i)
             {
+                if (null == astWish[i])
+                    astWish[i] = (GuildWishInfo)TPool.Get<GuildWishInfo>((int)GuildWishInfo.CLASS_ID);
                 terr = astWish[i].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != terr)
                     return terr;
@@ -358,6 +363,8 @@ namespace Protocol
             // are still consumed from the buffer.
             for (int i = 0; i < 8; ++i)
             {
+                if (null == astDonateReward[i])
+                    astDonateReward[i] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
                 terr = astDonateReward[i].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != terr)
                     return terr;
