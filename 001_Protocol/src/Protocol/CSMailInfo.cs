@@ -46,6 +46,8 @@ namespace Protocol
             chAttachCount = 0;
             for (int i = 0; i < 6; ++i)
             {
+                if (astAttachments[i] == null)
+                    astAttachments[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 ret = astAttachments[i].construct();
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
                     return ret;
@@ -592,6 +594,10 @@ namespace Protocol
 			// blocks between the count and the head frame.
 			for (int i0 = 0; i0 < 6; ++i0)
 			{
+				if (astAttachments[i0] == null)
+				{
+					astAttachments[i0] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				}
 				ret = astAttachments[i0].load(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 					return ret;
@@ -753,7 +759,7 @@ namespace Protocol
 		public static int usereflection;
 		/// <summary>
 		/// The constructor gives every string an empty value and allocates six attachment slots.
-		/// The slots stay null until pack, unpack or load fills them.
+		/// The slots stay null until construct, pack, unpack or load fills them.
 		/// </summary>
 		public CSMailInfo()
 		{
