@@ -267,7 +267,7 @@ namespace Protocol
             {
                 return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
             }
-            if((int)szTitle_byte_count > LENGTH_szTitle)
+            if(szTitle_byte_count > LENGTH_szTitle)
             {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
             }
@@ -302,7 +302,7 @@ namespace Protocol
             {
                 return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
             }
-            if((int)szContent_byte_count > LENGTH_szContent)
+            if(szContent_byte_count > LENGTH_szContent)
             {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
             }
