@@ -30,9 +30,7 @@ namespace Protocol
         public AttrItem stBaseAwards;
 
         /// <summary>
-        /// Only stBaseAwards is taken from the pool here. The additional-award slots stay null
-        /// until load, pack or unpack fills them, so construct() on a new instance dereferences
-        /// null slots.
+        /// stBaseAwards and all 32 additional-award slots are taken from the pool here.
         /// </summary>
         public CSRecommendAwardsInfo()
         {
@@ -41,6 +39,10 @@ namespace Protocol
                 this.stBaseAwards = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
             }
             this.astAdditionalAwardsArr = new AttrItem[0x20];
+            for (int i = 0; i < 0x20; i++)
+            {
+                this.astAdditionalAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+            }
             this.RecommendFriendCnt = new int[0x20];
             this.szSelfRecommendCode = string.Empty;
         }
@@ -95,7 +97,7 @@ namespace Protocol
 
         /// <summary>
         /// Every pooled AttrItem goes back to the pool and its slot is nulled, so the arrays keep
-        /// their length with empty entries. onUse refetches only stBaseAwards.
+        /// their length with empty entries. onUse refetches stBaseAwards and refills the empty slots.
         /// </summary>
         protected override void onRelease()
         {
@@ -129,6 +131,16 @@ namespace Protocol
             if (this.stBaseAwards == null)
             {
                 this.stBaseAwards = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+            }
+            if (this.astAdditionalAwardsArr != null)
+            {
+                for (int i = 0; i < this.astAdditionalAwardsArr.Length; i++)
+                {
+                    if (this.astAdditionalAwardsArr[i] == null)
+                    {
+                        this.astAdditionalAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    }
+                }
             }
         }
 
@@ -170,9 +182,8 @@ namespace Protocol
             {
                 return tdr_no_error;
             }
-            // Slots are filled only when the array is reallocated. An array that is already long
-            // enough but holds nulls (for example after onRelease) is not refilled before the loop
-            // below.
+            // Slots are filled here only when the array is reallocated. An array that is already
+            // long enough has had all its slots filled by the constructor or onUse.
             if (this.astAdditionalAwardsArr.Length < 0x20)
             {
                 this.astAdditionalAwardsArr = new AttrItem[0x20];
