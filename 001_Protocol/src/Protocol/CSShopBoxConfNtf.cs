@@ -24,7 +24,8 @@ namespace Protocol
 			iConfCount = 0;
 			for( int i=0; i<8; ++i )
 			{
-				// Touches all eight slots, so construct needs every slot filled first.
+				// Touches all eight slots, filling any empty slot from the pool first.
+				if(astConfArray[i] == null) {astConfArray[i] = TPool.Get<ShopBoxPayConf>(ShopBoxPayConf.CLASS_ID);}
 				iRet = astConfArray[i].construct();
 				if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
 				{
@@ -217,6 +218,7 @@ namespace Protocol
 			}
 			for( int i=0; i<8; ++i )
 			{
+				if(astConfArray[i] == null) {astConfArray[i] = TPool.Get<ShopBoxPayConf>(ShopBoxPayConf.CLASS_ID);}
 				iRet = astConfArray[i].load( ref srcBuf, cutVer );
 				if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
 				{
