@@ -114,6 +114,10 @@ namespace Protocol
             this.iPayInfoCount = 0;
             for (index = 0; index < 4; index++)
             {
+                if (this.astPayInfo[index] == null)
+                {
+                    this.astPayInfo[index] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 error = this.astPayInfo[index].construct();
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -131,6 +135,10 @@ namespace Protocol
             this.iOriginalPayInfoCount = 0;
             for (index = 0; index < 4; index++)
             {
+                if (this.astOriginalPayInfo[index] == null)
+                {
+                    this.astOriginalPayInfo[index] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 error = this.astOriginalPayInfo[index].construct();
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -147,6 +155,10 @@ namespace Protocol
             this.iItemCnt = 0;
             for (index = 0; index < 0x10; index++)
             {
+                if (this.astItemInfo[index] == null)
+                {
+                    this.astItemInfo[index] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 error = this.astItemInfo[index].construct();
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -237,6 +249,10 @@ namespace Protocol
             // All 4 slots are read regardless of iPayInfoCount.
             for (int i = 0; i < 4; i++)
             {
+                if (this.astPayInfo[i] == null)
+                {
+                    this.astPayInfo[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 type = this.astPayInfo[i].load(ref srcBuf, cutVer);
                 if (type != TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -313,6 +329,10 @@ namespace Protocol
             }
             for (int j = 0; j < 4; j++)
             {
+                if (this.astOriginalPayInfo[j] == null)
+                {
+                    this.astOriginalPayInfo[j] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 type = this.astOriginalPayInfo[j].load(ref srcBuf, cutVer);
                 if (type != TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -375,6 +395,10 @@ namespace Protocol
             // All 16 item slots are read regardless of iItemCnt.
             for (int k = 0; k < 0x10; k++)
             {
+                if (this.astItemInfo[k] == null)
+                {
+                    this.astItemInfo[k] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 type = this.astItemInfo[k].load(ref srcBuf, cutVer);
                 if (type != TdrError.ErrorType.TDR_NO_ERROR)
                 {
