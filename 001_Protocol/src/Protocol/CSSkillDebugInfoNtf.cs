@@ -219,7 +219,7 @@ namespace Protocol
 
             for (int i = 0; i < iSkillCount; ++i)
             {
-                iRet = destBuf.sprintf("{0:d}", SkillId[i]);
+                iRet = destBuf.sprintf(" {0:d}", SkillId[i]);
                 if (iRet != TdrError.ErrorType.TDR_NO_ERROR) {
                     return iRet;
                 }
