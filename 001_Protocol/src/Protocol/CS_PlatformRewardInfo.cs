@@ -45,6 +45,10 @@ namespace Protocol
             int astRewardInfoIdx;
             for( astRewardInfoIdx=0; astRewardInfoIdx < 10; ++astRewardInfoIdx)
             {
+                if( astRewardInfo[astRewardInfoIdx] == null )
+                {
+                  astRewardInfo[astRewardInfoIdx] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                }
                 ret = astRewardInfo[astRewardInfoIdx].construct();
                 if(ret != TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -260,8 +264,8 @@ namespace Protocol
                 return ret;
             }
             // The array is rebuilt with ten pooled items when it is shorter than ten. An array
-            // that already holds ten slots is used as-is, so its slots must be non-null before
-            // calling load.
+            // that already holds ten slots is used as-is, and any null slot in it is filled from
+            // the pool before reading into it.
             if(astRewardInfo.Length < 10)
             {
                 astRewardInfo = new AttrItem[10];
@@ -277,6 +281,10 @@ namespace Protocol
             int astRewardInfoIdx__idx;
             for (astRewardInfoIdx__idx = 0; astRewardInfoIdx__idx < 10; ++astRewardInfoIdx__idx)
             {
+                if( astRewardInfo[astRewardInfoIdx__idx] == null )
+                {
+                  astRewardInfo[astRewardInfoIdx__idx] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                }
                 ret = astRewardInfo[astRewardInfoIdx__idx].load(ref srcBuf, cutVer);
                 if( ret != TdrError.ErrorType.TDR_NO_ERROR)
                 {
