@@ -31,8 +31,8 @@ namespace Protocol
 		public static readonly uint CURRVERSION = 55u;
 
 		/// <summary>
-		/// construct calls into every one of the 10 slots without a null check, so each slot must
-		/// already hold an AttrItem.
+		/// construct calls into every one of the 10 slots, filling any null slot from the pool
+		/// first.
 		/// </summary>
 		public tsf4g_tdr_csharp.TdrError.ErrorType construct()
 		{
@@ -40,6 +40,10 @@ namespace Protocol
 			this.nCount = 0;
 			for (int i = 0; i < 10; i++)
 			{
+				if (this.astInfo[i] == null)
+				{
+					this.astInfo[i] = (AttrItem)tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				}
 				result = this.astInfo[i].construct();
 				if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 				{
@@ -229,7 +233,7 @@ namespace Protocol
 				return result;
 			}
 			// An array shorter than 10 is replaced by a fully pooled one. A long enough array is
-			// used as is, and the loop below calls load on each slot without a null check.
+			// used as is, and the loop below fills any null slot from the pool before loading it.
 			if (this.astInfo.Length < 10)
 			{
 				this.astInfo = new AttrItem[10];
@@ -243,6 +247,10 @@ namespace Protocol
 			}
 			for (int i = 0; i < 10; i++)
 			{
+				if (this.astInfo[i] == null)
+				{
+					this.astInfo[i] = (AttrItem)tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				}
 				result = this.astInfo[i].load(ref srcBuf, cutVer);
 				if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 				{
