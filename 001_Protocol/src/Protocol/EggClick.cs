@@ -201,7 +201,7 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
             return iRet;
         }
         // An array shorter than 32 is replaced and fully filled from the pool. A 32-slot array is
-        // used as it stands, and the loop below calls load on each of its entries directly.
+        // kept, and the loop below fills any null entry from the pool before calling load on it.
         if (astItems.Length < 32)
         {
             astItems = new AttrItem[32];
@@ -215,6 +215,10 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
 		}
         for (int i = 0; i < 32; i++)
         {
+            if (null == astItems[i])
+            {
+                astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+            }
             iRet = astItems[i].load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
             {
