@@ -174,8 +174,8 @@ public class FoodBaseInfo : tsf4g_tdr_csharp.WTdrObject,tsf4g_tdr_csharp.IPackab
 		if( ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR ) {
 			return ret;
 		}
-		 // After this step, all 128 slots are filled. Element load is then called directly,
-		 // without a null check.
+		 // After this step, the array holds 128 slots. A null slot is filled from the pool
+		 // before its element load is called.
 		 if( astFoodBaseInfoElem.Length <128)
 		{
 			astFoodBaseInfoElem = new FoodBaseInfoElem[ 128];
@@ -191,6 +191,10 @@ public class FoodBaseInfo : tsf4g_tdr_csharp.WTdrObject,tsf4g_tdr_csharp.IPackab
 		for( int i=0;i<128;i++ )
 		{
 			{
+				if( astFoodBaseInfoElem[i] == null )
+				{
+					astFoodBaseInfoElem[i]=(FoodBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
+				}
 				ret = astFoodBaseInfoElem[i].load(ref srcBuf, cutVer );
 				if( ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR ) {
 					return ret;
