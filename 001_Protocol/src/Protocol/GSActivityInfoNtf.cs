@@ -9,8 +9,8 @@ namespace Protocol {
 	/// </summary>
 	public class GSActivityInfoNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface   {
 		public GSActivityInfoNtf() {
-			// Slots start null, so construct() fails on the first slot unless entries are placed
-			// first; pack and unpack fill missing slots from the pool on demand.
+			// Slots start null; construct(), load, pack and unpack fill missing slots from the pool
+			// on demand.
 			astInfos = new GSActivityInfo[32];
 			DelIds = new int[32];
 		}
@@ -21,8 +21,8 @@ namespace Protocol {
 			TdrError.ErrorType errCode = TdrError.ErrorType.TDR_NO_ERROR;
 			iCount = 0;
 			for (int i0 = 0; i0 < 32; ++ i0) {
-				// Walks all 32 slots rather than iCount, so every slot must hold an entry before
-				// this call.
+				// Walks all 32 slots rather than iCount, filling any empty slot from the pool first.
+				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].construct();
 				if (errCode!= TdrError.ErrorType.TDR_NO_ERROR) return errCode;
 			}
@@ -178,6 +178,7 @@ namespace Protocol {
 			}
 			for ( int i0 = 0; (i0 < 32); ++ i0 ) {
 				// Reads all 32 entries regardless of iCount, so the stored layout is fixed-size.
+				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].load(ref srcBuf, cutVer);
 				if (errCode != TdrError.ErrorType.TDR_NO_ERROR)
 					return errCode;
