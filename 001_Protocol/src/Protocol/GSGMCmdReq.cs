@@ -262,8 +262,8 @@ namespace Protocol
 				return ret;
 			
 			
-			// At least ten slots must exist, and every slot must hold an element, because the read
-			// loop does not fill nulls.
+			// At least ten slots must exist. The read loop fills any null slot with a pooled
+			// element.
 			if (this.astCmdArg.Length < 10)
 			{
 				astCmdArg = new CmdArg[10];
@@ -275,6 +275,8 @@ namespace Protocol
 			}
 			for (int i_astCmdArg=0; i_astCmdArg < 10; ++i_astCmdArg)
 			{
+				if (null == astCmdArg[i_astCmdArg])
+					astCmdArg[i_astCmdArg] = (CmdArg)TPool.Get<CmdArg>(CmdArg.CLASS_ID);
 				ret = astCmdArg[i_astCmdArg].load(ref srcBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;
