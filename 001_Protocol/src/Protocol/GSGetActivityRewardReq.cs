@@ -68,10 +68,13 @@ using tsf4g_tdr_csharp;
 			iSubId = 0;
 			iItemCount = 0;
 			
-			// Calls construct on all five slots without a null check, so each slot must already
-			// hold an item.
+			// Calls construct on all five slots, filling any empty slot from the pool first.
 			for ( int i = 0; i < 5; i++ )
 			{
+				if( astItems[i] == null )
+				{
+					astItems[i] = (AttrItem)TPool.Get<AttrItem>( AttrItem.CLASS_ID );
+				}
 				iRet = astItems[i] . construct();
 				if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
 				{
@@ -320,10 +323,13 @@ using tsf4g_tdr_csharp;
 				}
 			}
 
-			// Any null slot in the first five throws here, because unlike unpack, load does not
-			// refill empty slots.
+			// Like unpack, load refills any empty slot in the first five from the pool.
 			for( int i = 0; i < 5; ++i )
 			{
+				if( astItems[i] == null )
+				{
+					astItems[i] = (AttrItem)TPool.Get<AttrItem>( AttrItem.CLASS_ID );
+				}
 				iRet = astItems[i] . load(ref srcBuf, cutVer );
 				if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
 				{
