@@ -31,8 +31,7 @@ public class GSGetFansByFansRes: WTdrObject , IPackable , IUnpackable, tsf4g_csh
 	}
 
 	/// <summary>
-	/// Calls construct on all 500 slots, so it fails with a null reference on a fresh object whose
-	/// slots were never filled.
+	/// Calls construct on all 500 slots, filling any null slot from the pool first.
 	/// </summary>
 	public TdrError.ErrorType construct()
 	{
@@ -40,6 +39,10 @@ public class GSGetFansByFansRes: WTdrObject , IPackable , IUnpackable, tsf4g_csh
 		iCount = 0;
 		for( int i = 0; i < 500; ++i )
 		{
+			if( null == astElement[i] )
+			{
+				astElement[i] = (FollowElement)TPool.Get<FollowElement>( FollowElement.CLASS_ID );
+			}
 			iRet = astElement[i].construct();
 			if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
 				return iRet;
@@ -238,10 +241,14 @@ public class GSGetFansByFansRes: WTdrObject , IPackable , IUnpackable, tsf4g_csh
 			}
 		}
 
-		// This assumes no slot is null. A freshly built object whose array is already 500 long
-		// skips the fill above and throws here.
+		// A freshly built object whose array is already 500 long skips the fill above, so null
+		// slots get a pooled element here.
 		for( int i = 0; i < 500; ++i )
 		{
+			if( null == astElement[i] )
+			{
+				astElement[i] = (FollowElement)TPool.Get<FollowElement>( FollowElement.CLASS_ID );
+			}
 			iRet = astElement[i].load( ref srcBuf, cutVer);
 			if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
