@@ -20,8 +20,7 @@ namespace Protocol
         public GSGetFollowByOnlineRes()
         {
             // The array is sized to the 500-entry limit up front, but the slots stay null here.
-            // construct() calls into every slot, so it needs them filled first, while pack and
-            // unpack fill null slots themselves.
+            // construct(), pack and unpack fill null slots themselves before calling into them.
             astElement = new FollowElement[500];
             for (int i = 0; (i < 500); i++)
             {
@@ -38,6 +37,10 @@ namespace Protocol
             this.iCount = 0;
             for (int i = 0; (i < 500); i++)
             {
+                if ((null == this.astElement[i]))
+                {
+                    this.astElement[i] = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+                }
                 iRet = this.astElement[i].construct();
                 if ((TdrError.ErrorType.TDR_NO_ERROR != iRet))
                 {
@@ -277,10 +280,13 @@ namespace Protocol
                     }
                 }
             }
-            // This loop calls into each of the 500 slots. If the array was already at least 500
-            // long, its slots must be non-null beforehand.
+            // This loop calls into each of the 500 slots, filling any null slot from the pool first.
             for (int i = 0; (i < 500); i++)
             {
+                if ((null == this.astElement[i]))
+                {
+                    this.astElement[i] = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+                }
                 iRet = this.astElement[i].load(ref srcBuf, cutVer);
                 if ((TdrError.ErrorType.TDR_NO_ERROR != iRet))
                 {
