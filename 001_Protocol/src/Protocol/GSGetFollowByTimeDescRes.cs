@@ -425,6 +425,8 @@ namespace Protocol
             }
             for( int i1 = 0; i1<500; ++i1 )
             {
+                if(astElement[i1] == null)
+        			astElement[i1] = (FollowElement)tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                 ret = astElement[i1].load(ref srcBuf,cutVer);
                 if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     return ret;
