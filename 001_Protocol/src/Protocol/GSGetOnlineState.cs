@@ -534,9 +534,9 @@ namespace Protocol
 				return iRet;
 			}
 
-			// Pooled entries are created only when the array is replaced. An existing array of 500
-			// or more must already have non-null slots, because the loop below calls load on every
-			// one of the 500 entries without a null check.
+			// Pooled entries are created here when the array is replaced. In an existing array of
+			// 500 or more, null slots are filled from the pool by the loop below before load is
+			// called on each of the 500 entries.
 			if (astState.Length < 500)
 			{
 				astState = new OnlineStateSimple[500];
@@ -551,6 +551,10 @@ namespace Protocol
 			// As in the request, load walks all 500 entries regardless of iCount.
 			for (int i=0; i<500; ++i)
 			{
+				if (astState[i] == null)
+				{
+					astState[i] = TPool.Get<OnlineStateSimple>(OnlineStateSimple.CLASS_ID);
+				}
 				iRet = astState[i].load( ref srcBuf, cutVer );
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				{
