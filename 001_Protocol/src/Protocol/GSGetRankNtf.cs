@@ -66,6 +66,8 @@ namespace Protocol
 			iCount = 0;
 			for(int i=0; i < 100; ++i)
 			{
+				if (null == astRankElement[i])
+					astRankElement[i] = (RankElement)TPool.Get<RankElement>(RankElement.CLASS_ID);
 				ret = astRankElement[i].construct();
 				if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 					return ret;
@@ -75,6 +77,8 @@ namespace Protocol
 			iOffset = 0;
 			for(int i=0; i < 100; ++i)
 			{
+				if (null == astGuildRankElement[i])
+					astGuildRankElement[i] = (GuildRankElement)TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
 				ret = astGuildRankElement[i].construct();
 				if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 					return ret;
@@ -342,10 +346,12 @@ namespace Protocol
 						astRankElement[i_astRankElement] = (RankElement)TPool.Get<RankElement>(RankElement.CLASS_ID);
 				}
 			}
-			// All 100 elements are read whatever iCount says. Unlike unpack, there is no lazy null
-			// fill here, so every slot must already hold an element.
+			// All 100 elements are read whatever iCount says. As in unpack, an empty slot is
+			// filled from the pool before it is read.
 			for (int i_astRankElement=0; i_astRankElement < 100; ++i_astRankElement)
 			{
+				if (null == astRankElement[i_astRankElement])
+					astRankElement[i_astRankElement] = (RankElement)TPool.Get<RankElement>(RankElement.CLASS_ID);
 				ret = astRankElement[i_astRankElement].load(ref srcBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;
@@ -380,6 +386,8 @@ namespace Protocol
 			}
 			for (int i_astGuildRankElement=0; i_astGuildRankElement < 100; ++i_astGuildRankElement)
 			{
+				if (null == astGuildRankElement[i_astGuildRankElement])
+					astGuildRankElement[i_astGuildRankElement] = (GuildRankElement)TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
 				ret = astGuildRankElement[i_astGuildRankElement].load(ref srcBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;
