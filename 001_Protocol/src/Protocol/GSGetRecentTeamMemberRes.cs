@@ -27,6 +27,10 @@ namespace Protocol
 			this.iCount = 0;
 			for (int i = 0; i < 500; i++)
 			{
+				if (this.astMember[i] == null)
+				{
+					this.astMember[i] = (global::Protocol.SearchResult)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
+				}
 				result = this.astMember[i].construct();
 				if (result != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 				{
@@ -218,6 +222,10 @@ namespace Protocol
 			}
 			for (int j = 0; j < 500; j++)
 			{
+				if (this.astMember[j] == null)
+				{
+					this.astMember[j] = (global::Protocol.SearchResult)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
+				}
 				errorType = this.astMember[j].load(ref srcBuf, cutVer);
 				if (errorType != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 				{
