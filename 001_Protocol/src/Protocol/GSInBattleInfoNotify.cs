@@ -546,13 +546,15 @@ namespace Protocol
 			    }
 			}
 			// All 20 slots are loaded, not just iHardLevelConfCount of them; this only works
-			// because the array was sized to at least 20 above or by the constructor with filled
-			// slots.
+			// because the array was sized to at least 20 above or by the constructor.
 			for (int i = 0; i < 20; ++i)
 			{
-			    // No null check here, unlike pack and unpack; a slot left null by onRelease or the
-			    // constructor (which sizes the array but does not fill it) makes this throw unless
-			    // the resize branch above ran.
+			    // As in pack and unpack, a slot left null by onRelease or the constructor (which
+			    // sizes the array but does not fill it) is filled from the pool before loading.
+			    if (astHardLevelConfTable[i] == null)
+			    {
+			        astHardLevelConfTable[i] = (HardLevelConf)TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
+			    }
 			    ret = astHardLevelConfTable[i].load( ref srcBuf, cutVer);
 			    if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			    {
@@ -580,6 +582,10 @@ namespace Protocol
 			// iModeCount.
 			for (int i = 0; i < 10; ++i)
 			{
+			    if (astAllMapConfTable[i] == null)
+			    {
+			        astAllMapConfTable[i] = (MapConf)TPool.Get<MapConf>(MapConf.CLASS_ID);
+			    }
 			    ret = astAllMapConfTable[i].load( ref srcBuf, cutVer);
 			    if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			    {
@@ -607,6 +613,10 @@ namespace Protocol
             // iProfConfCount.
             for (int i = 0; i < 64; ++i)
             {
+                if (astAllProfConfTable[i] == null)
+                {
+                    astAllProfConfTable[i] = (ProfAttrConf)TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
+                }
                 ret = astAllProfConfTable[i].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                 {
