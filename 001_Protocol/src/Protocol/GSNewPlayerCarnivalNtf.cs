@@ -8,8 +8,8 @@ namespace Protocol {
 	/// </summary>
 	public class GSNewPlayerCarnivalNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface   {
 		public GSNewPlayerCarnivalNtf() {
-			// Slots start null, so construct() fails unless entries are placed first; pack and
-			// unpack take missing ones from the pool.
+			// Slots start null; construct, pack, unpack and load take missing ones from the
+			// pool.
 			astInfos = new GSActivityInfo[32];
 			DelIds = new int[32];
 		}
@@ -20,7 +20,8 @@ namespace Protocol {
 			TdrError.ErrorType errCode = TdrError.ErrorType.TDR_NO_ERROR;
 			iCount = 0;
 			for (int i0 = 0; i0 < 32; ++ i0) {
-				// Covers all 32 slots, not just iCount, so each slot must already hold an entry.
+				// Covers all 32 slots, not just iCount; missing entries are taken from the pool.
+				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].construct();
 				if (errCode!= TdrError.ErrorType.TDR_NO_ERROR) return errCode;
 			}
@@ -172,6 +173,7 @@ namespace Protocol {
 			}
 			for ( int i0 = 0; (i0 < 32); ++ i0 ) {
 				// All 32 entries are read regardless of iCount.
+				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].load(ref srcBuf, cutVer);
 				if (errCode != TdrError.ErrorType.TDR_NO_ERROR)
 					return errCode;
