@@ -30,7 +30,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
 			    this.stToGetAward = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
             }
             // Only the array is created; all three slots start null. They are filled from the pool
-            // when pack, unpack or load reaches them.
+            // when construct, pack, unpack or load reaches them.
             this.astAwards = new AttrItem[3];
         }
 
@@ -47,8 +47,9 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
 
             for (int i1 = 0; i1 < 3; i1++)
             {
-                // Calls construct on all three slots without a null check, and the constructor
-                // leaves them null. This only works once pack, unpack or load has filled them.
+                // Empty slots are filled from the pool before construct is called on them.
+                if ((null == this.astAwards[i1]))
+                    this.astAwards[i1] = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
                 ret = this.astAwards[i1].construct();
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                     return ret;
@@ -240,9 +241,9 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
             }
             for (int i1 = 0; i1 < 3; i1++)
             {
-                // No null check on each slot. With the 3-slot array from the constructor, the
-                // slots are never filled here, so this needs unpack or pack to have filled them
-                // first.
+                // Empty slots are filled from the pool before each entry is loaded.
+                if ((null == this.astAwards[i1]))
+                    this.astAwards[i1] = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
                 ret = this.astAwards[i1].load(ref srcBuf, cutVer);
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                     return ret;
@@ -374,7 +375,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
         }
 
         /// <summary>
-        /// Only stToGetAward is restored. Award slots stay null until pack, unpack or load fills
+        /// Only stToGetAward is restored. Award slots stay null until construct, pack, unpack or load fills
         /// them.
         /// </summary>
         protected override void onUse()
