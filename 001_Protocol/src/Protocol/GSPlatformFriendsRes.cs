@@ -17,8 +17,7 @@ namespace Protocol
 		// 初始化数组对象.
 		public GSPlatformFriendsRes()
 		{
-			// The array slots start null; pack, unpack and load fill them from TPool on demand,
-			// but construct calls into every slot without such a check.
+			// The array slots start null; pack, unpack, load and construct fill them from TPool on demand.
 			astElement = new FollowElement[500];
 		}
 
@@ -34,6 +33,10 @@ namespace Protocol
 			// construct fails, leaving later slots untouched.
 			for (int i = 0; i < 500; i++)
 			{
+				if (null == astElement[i])
+				{
+					astElement[i] = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+				}
 				Ret = astElement[i].construct();
 				if (Ret != TdrError.ErrorType.TDR_NO_ERROR)
 				{
@@ -244,6 +247,10 @@ namespace Protocol
 			}
 			for (int i = 0; i < 500; i++)
 			{
+				if (null == astElement[i])
+				{
+					astElement[i] = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+				}
 				iRet = astElement[i].load(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				{
