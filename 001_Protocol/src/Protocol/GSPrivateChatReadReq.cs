@@ -194,12 +194,12 @@ public class GSPrivateChatReadReq : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 
 			// Each length must fit in the remaining buffer and lie in 1..128. The minimum of 1
 			// leaves room for the terminator.
-			if ((int)var_size1 > srcBuf.getLeftSize())
+			if ((long)var_size1 > srcBuf.getLeftSize())
 			{
 				return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 			}
 
-			if ((int)var_size1 > LENGTH_aszMsgId)
+			if (var_size1 > LENGTH_aszMsgId)
 			{
 				return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
 			}
