@@ -291,14 +291,13 @@ namespace Protocol
             {
                 return tDR_NO_ERROR;
             }
-            // The cast to int makes a prefix of 0x80000000 or more negative, so this check and the
-            // next pass it. The check at 260 still runs on the unsigned value and does not reject
-            // it.
-            if (((int) iData) > srcBuf.getLeftSize())
+            // Both checks compare the unsigned prefix, so a prefix of 0x80000000 or more is
+            // rejected rather than read as a negative length.
+            if (iData > srcBuf.getLeftSize())
             {
                 return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
             }
-            if (((int) iData) > LENGTH_szChatContent)
+            if (iData > LENGTH_szChatContent)
             {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
             }
