@@ -30,8 +30,8 @@ namespace Protocol
 
         /// <summary>
         /// The constructor sizes each array to its wire maximum (5, 2, 200 and 500 slots), but it
-        /// leaves every slot null. Slots are filled from TPool only when pack, unpack or load
-        /// reaches them.
+        /// leaves every slot null. Slots are filled from TPool only when construct, pack, unpack or
+        /// load reaches them.
         /// </summary>
         public GSShareActivityInfoNtf()
         {
@@ -58,6 +58,10 @@ namespace Protocol
             this.iAwardRecordCnt = 0;
             for (int i = 0; i < 5; i++)
             {
+                if (this.astAwardRecord[i] == null)
+                {
+                    this.astAwardRecord[i] = (AwardRecord) TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
+                }
                 tnormal = this.astAwardRecord[i].construct();
                 // Throughout this class, any result greater than TDR_NO_ERROR counts as a failure
                 // and is passed straight back to the caller.
@@ -70,6 +74,10 @@ namespace Protocol
             this.iDailyMaxAwardNum = 0;
             for (int j = 0; j < 2; j++)
             {
+                if (this.astAwardFirst[j] == null)
+                {
+                    this.astAwardFirst[j] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 tnormal = this.astAwardFirst[j].construct();
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -79,6 +87,10 @@ namespace Protocol
             this.iLogCount = 0;
             for (int k = 0; k < 200; k++)
             {
+                if (this.astShareLog[k] == null)
+                {
+                    this.astShareLog[k] = (ShareLog) TPool.Get<ShareLog>(ShareLog.CLASS_ID);
+                }
                 tnormal = this.astShareLog[k].construct();
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -88,6 +100,10 @@ namespace Protocol
             this.iFriendCount = 0;
             for (int m = 0; m < 500; m++)
             {
+                if (this.astRegFriends[m] == null)
+                {
+                    this.astRegFriends[m] = (FollowElement) TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+                }
                 tnormal = this.astRegFriends[m].construct();
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -204,8 +220,8 @@ namespace Protocol
                 return tnormal;
             }
             // The array is rebuilt only when it is shorter than 5. If it has already been
-            // allocated at full length, its null slots are not filled here, and the load call in
-            // the next loop needs every slot to be non-null.
+            // allocated at full length, its null slots are filled in the next loop, just before
+            // each one is loaded.
             if (this.astAwardRecord.Length < 5)
             {
                 this.astAwardRecord = new AwardRecord[5];
@@ -219,6 +235,10 @@ namespace Protocol
             }
             for (loop = 0L; loop < 5L; loop += 1L)
             {
+                if (this.astAwardRecord[(int) loop] == null)
+                {
+                    this.astAwardRecord[(int) loop] = (AwardRecord) TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
+                }
                 tnormal = this.astAwardRecord[(int) loop].load(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -235,10 +255,14 @@ namespace Protocol
             {
                 return tnormal;
             }
-            // There is no count for first-share awards and no check that their slots are non-null,
-            // so both slots must already be set before load runs.
+            // There is no count for first-share awards, so both slots are always read, and a null
+            // slot is filled from TPool first.
             for (loop = 0L; loop < 2L; loop += 1L)
             {
+                if (this.astAwardFirst[(int) loop] == null)
+                {
+                    this.astAwardFirst[(int) loop] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 tnormal = this.astAwardFirst[(int) loop].load(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -263,6 +287,10 @@ namespace Protocol
             }
             for (loop = 0L; loop < 200L; loop += 1L)
             {
+                if (this.astShareLog[(int) loop] == null)
+                {
+                    this.astShareLog[(int) loop] = (ShareLog) TPool.Get<ShareLog>(ShareLog.CLASS_ID);
+                }
                 tnormal = this.astShareLog[(int) loop].load(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -287,6 +315,10 @@ namespace Protocol
             }
             for (loop = 0L; loop < 500L; loop += 1L)
             {
+                if (this.astRegFriends[(int) loop] == null)
+                {
+                    this.astRegFriends[(int) loop] = (FollowElement) TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+                }
                 tnormal = this.astRegFriends[(int) loop].load(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
                 {
