@@ -17,8 +17,8 @@ namespace Protocol
 
         public GSShareAwardRes()
         {
-            // Only the slots are allocated here; items stay null until pack or unpack fetch them
-            // from the pool.
+            // Only the slots are allocated here; items stay null until construct, pack, unpack or
+            // load fetch them from the pool.
             astItems = new AttrItem[6];
         }
 
@@ -29,8 +29,11 @@ namespace Protocol
             {
                 for (int i = 0; i < 6; i++)
                 {
-                    // Calls construct on every slot, so it requires all six items to be non-null;
-                    // a freshly built instance has none.
+                    // Calls construct on every slot; empty slots are first filled from the pool.
+                    if (this.astItems[i] == null)
+                    {
+                        this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    }
                     iRet = this.astItems[i].construct();
                     if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
                     {
@@ -219,8 +222,7 @@ namespace Protocol
                 return iRet;
             }
             // The array is rebuilt with six pooled items only when shorter than six. Otherwise
-            // every existing slot must already be non-null, as the following loop does not fill
-            // gaps.
+            // the following loop fills any empty slot from the pool.
             if (this.astItems.Length < 6)
             {
                 this.astItems = new AttrItem[6];
@@ -237,6 +239,10 @@ namespace Protocol
             {
                 for (int i = 0; i < 6; i++)
                 {
+                    if (this.astItems[i] == null)
+                    {
+                        this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    }
                     iRet = this.astItems[i].load(ref srcBuf, cutVer);
                     if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
                     {
