@@ -25,7 +25,7 @@ namespace Protocol
         /// <summary>
         /// This method resets the scalars and returns the first error from construct on a nested
         /// item. Because it returns early, later fields may keep their old values after a failure.
-        /// It also expects every array slot to be non-null, which is not the case after onRelease.
+        /// A null array slot, as after onRelease, is filled from the pool first.
         /// </summary>
         public tsf4g_tdr_csharp.TdrError.ErrorType construct()
         {
@@ -34,6 +34,10 @@ namespace Protocol
             this.iRewardCount = 0;
             for (int i = 0; i < 5; i++)
             {
+                if (null == this.astRewards[i])
+                {
+                    this.astRewards[i] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 ret = this.astRewards[i].construct();
                 if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -50,6 +54,10 @@ namespace Protocol
             this.iItemCount = 0;
             for (int j = 0; j < 6; j++)
             {
+                if (null == this.astItems[j])
+                {
+                    this.astItems[j] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 ret = this.astItems[j].construct();
                 if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -61,6 +69,10 @@ namespace Protocol
             this.iSpecialRewardCount = 0;
             for (int k = 0; k < 5; k++)
             {
+                if (null == this.astSpecialRewards[k])
+                {
+                    this.astSpecialRewards[k] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 ret = this.astSpecialRewards[k].construct();
                 if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -183,11 +195,14 @@ namespace Protocol
                 }
             }
 
-            // Existing slots are reused without a null check. After onRelease nulls them, calling
-            // load fails unless the array is reallocated first. The array is reallocated only when
-            // it is shorter than 5.
+            // Existing slots are reused; a slot nulled by onRelease is filled from the pool before
+            // it is loaded.
             for (int i = 0; i < 5; i++)
             {
+                if (null == this.astRewards[i])
+                {
+                    this.astRewards[i] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 t_ErrorType = this.astRewards[i].load(ref srcBuf, cutVer);
                 if (t_ErrorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -267,6 +282,10 @@ namespace Protocol
 
             for (int i = 0; i < 6; i++)
             {
+                if (null == this.astItems[i])
+                {
+                    this.astItems[i] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 t_ErrorType = this.astItems[i].load(ref srcBuf, cutVer);
                 if (t_ErrorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -303,6 +322,10 @@ namespace Protocol
 
             for (int i = 0; i < 5; i++)
             {
+                if (null == this.astSpecialRewards[i])
+                {
+                    this.astSpecialRewards[i] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 t_ErrorType = this.astSpecialRewards[i].load(ref srcBuf, cutVer);
                 if (t_ErrorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -325,7 +348,7 @@ namespace Protocol
 
         /// <summary>
         /// This method returns nested items to the pool and nulls their slots but keeps the arrays.
-        /// After this, pack and unpack refill slots on demand, while construct and load do not.
+        /// After this, construct, pack, unpack and load refill slots on demand.
         /// </summary>
         protected override void onRelease()
         {
