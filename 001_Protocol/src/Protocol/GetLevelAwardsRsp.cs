@@ -49,8 +49,7 @@ namespace Protocol
 
 
         /// <summary>
-        /// The slots are never null-checked here, so construct fails with a null reference if any
-        /// of the three elements has not been set.
+        /// Null slots among the three elements are filled from the pool before being constructed.
         /// </summary>
         public TdrError.ErrorType construct()
 
@@ -65,6 +64,14 @@ namespace Protocol
             for (int i = 0; i < 3; i++)
 
             {
+
+                if (null == astCurAwardsArr[i])
+
+                {
+
+                    astCurAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+
+                }
 
                 ret = astCurAwardsArr[i].construct();
 
@@ -85,6 +92,14 @@ namespace Protocol
             for (int i = 0; i < 3; i++)
 
             {
+
+                if (null == astCanGotAwardsArr[i])
+
+                {
+
+                    astCanGotAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+
+                }
 
                 ret = astCanGotAwardsArr[i].construct();
 
@@ -715,8 +730,16 @@ namespace Protocol
 
 	        {
 
-		        // No null check here. A short array that was rebuilt is filled from the pool, but
-		        // a 3-slot array with null slots fails on this call.
+		        // A short array that was rebuilt is filled from the pool above; a null slot of a
+		        // 3-slot array is filled here.
+                if (null == astCurAwardsArr[i])
+
+                {
+
+                    astCurAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+
+                }
+
 		        ret = astCurAwardsArr[i].load(ref srcBuf, cutVer);
 
 		        if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -780,6 +803,14 @@ namespace Protocol
 	        for (int i = 0; i < 3; i++)
 
 	        {
+
+                if (null == astCanGotAwardsArr[i])
+
+                {
+
+                    astCanGotAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+
+                }
 
 		        ret = astCanGotAwardsArr[i].load(ref srcBuf, cutVer);
 
