@@ -433,9 +433,11 @@ namespace Protocol {
 	 	 	 }
 
 	 	 	 // This loop needs a non-null entry in each of the first 4 slots. The block above
-	 	 	 // fills them only when it creates a new array.
+	 	 	 // fills them only when it creates a new array, so any slot still null is filled here.
 	 	 	 for (int i = 0; i < 4; i++)
 	 	 	 {
+	 	 	 	 if (null == this.astDetails[i])
+	 	 	 	 	 this.astDetails[i] = (GradeChangeDetail)TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
 	 	 	 	 ret = this.astDetails[i].load(ref srcBuf, cutVer);
 	 	 	 	 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 	 	 	 	 	 return ret;
