@@ -673,7 +673,7 @@ namespace Protocol {
 			}
 
 			// load reads a fixed block of 10 elements no matter what iCount says, so the array is
-			// grown to 10 and every slot filled before the loop below dereferences them.
+			// grown to 10 and every null slot is filled from the pool before it is dereferenced.
 			if (astArray.Length < 10) {
 				astArray = new FeedbackElem[10];
 				for (_indexi = 0; _indexi < 10; _indexi++) {
@@ -686,6 +686,9 @@ namespace Protocol {
 			// Always 10 elements, not iCount: a load image carries every slot of the bounded
 			// array, so reading fewer would leave the buffer misaligned for whatever follows.
 			for (_indexi = 0; _indexi < 10; _indexi++) {
+				if (astArray[_indexi] == null) {
+					astArray[_indexi] = (FeedbackElem)TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
+				}
 				ret = astArray[_indexi].load(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
 					return ret;
