@@ -46,6 +46,7 @@ namespace Protocol
             // All 32 slots are constructed, not just the first iDonationCnt.
             for (int _i0 = 0; _i0 < 32; _i0++)
             {
+                if (astDonation[_i0] == null) astDonation[_i0] = TPool.Get<GuildDonation>(GuildDonation.CLASS_ID);
                 error = astDonation[_i0].construct();
                 if (ErrorType.TDR_NO_ERROR != error)
                 {
@@ -324,6 +325,7 @@ namespace Protocol
             // later with whatever they held before.
             for (int _i0 = 0; _i0 < 32; ++_i0)
             {
+                if (astDonation[_i0] == null) astDonation[_i0] = TPool.Get<GuildDonation>(GuildDonation.CLASS_ID);
                 error = astDonation[_i0].load(ref srcBuf, cutVer);
                 if (ErrorType.TDR_NO_ERROR != error)
                 {
