@@ -39,6 +39,8 @@ namespace Protocol
     	    iOpenAwardCount = 0;
 		    for(int i1 = 0; i1 < 4; ++i1)
             {
+			    if (null == astOpenAwardArray[i1])
+			        astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID) as OpenAwardInfo;
 			    ret = astOpenAwardArray[i1].construct();
 			    if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				    return ret;
@@ -46,6 +48,8 @@ namespace Protocol
     	    iBoxAwardCount = 0;
 		    for(int i1 = 0; i1 < 16; ++i1)
             {
+			    if (null == astBoxAwardArray[i1])
+			        astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID) as ShopBoxItem;
 			    ret = astBoxAwardArray[i1].construct();
 			    if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				    return ret;
@@ -422,6 +426,8 @@ namespace Protocol
 
         for (int i1=0; i1< 4; ++i1)
         {
+            if (null == astOpenAwardArray[i1])
+                astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID) as OpenAwardInfo;
             ret = astOpenAwardArray[i1].load(ref srcBuf,  cutVer);
             if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                 return ret;
@@ -444,6 +450,8 @@ namespace Protocol
 
         for (int i1=0; i1< 16; ++i1)
         {
+            if (null == astBoxAwardArray[i1])
+                astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID) as ShopBoxItem;
             ret = astBoxAwardArray[i1].load(ref srcBuf,  cutVer);
             if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                 return ret;
