@@ -505,10 +505,14 @@ public class IdipInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
                 }
             }
     
-        // Each entry is assumed non-null here. The array from the constructor starts with null
-        // slots and is not refilled, because its length is already 6.
+        // The array from the constructor starts with null slots and is not replaced, because its
+        // length is already 6. Null slots are filled from the pool here.
         for (int i = 0; i < 6; i++)
         {
+            if(null == this.astRankBanInfo[i])
+            {
+                this.astRankBanInfo[i] =  (RankBanInfo)TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
+            }
             ret = this.astRankBanInfo[i].load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
