@@ -228,8 +228,8 @@ public class InterstitialConfNtf: WTdrObject, IPackable, IUnpackable, tsf4g_csha
 
         
    
-        // Slots are created only when the array is rebuilt here. A 32-long array with a null slot,
-        // left by onRelease, would fail in the loop below.
+        // Slots are created here when the array is rebuilt. A 32-long array with a null slot,
+        // left by onRelease, has that slot filled in the loop below.
         if (this.astArray.Length < 32) 
         { 
             this.astArray = new InterstitialConf[32];
@@ -242,6 +242,7 @@ public class InterstitialConfNtf: WTdrObject, IPackable, IUnpackable, tsf4g_csha
         /* unpack "astArray" */
         for (int i = 0; i < 32; i++)
         {
+            if (null == astArray[i]) astArray[i] = TPool.Get<InterstitialConf>(InterstitialConf.CLASS_ID);
                        
             iRet = astArray[i].load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
