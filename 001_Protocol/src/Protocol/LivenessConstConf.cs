@@ -476,7 +476,7 @@ namespace Protocol
             // Only the first iBoxPerDay entries are printed, mirroring what pack sends.
             for (int i = 0; i < iBoxPerDay; i++)
             {
-                ret = destBuf.sprintf("{0:d}", PointsPerBox[i]);
+                ret = destBuf.sprintf(" {0:d}", PointsPerBox[i]);
                 if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 {
                     return ret;
