@@ -34,8 +34,12 @@ namespace Protocol
 			int i;
 			for(i = 0; i < 20; i++)
 			{
-				// This calls into every one of the 20 slots, so each slot must already hold an
-				// element.
+				// This calls into every one of the 20 slots, so empty slots are filled from the
+				// pool first.
+				if(null == this.astLockStepSnakeBaseInfoElem[i])
+				{
+					this.astLockStepSnakeBaseInfoElem[i] =  (LockStepSnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
+				}
 				ret = this.astLockStepSnakeBaseInfoElem[i].construct();
 				if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 				{
@@ -284,7 +288,7 @@ namespace Protocol
 				return ret;
 			}
 			// load reads raw data in a fixed layout: all 20 element slots are read whatever iCount
-			// says, so the array must hold at least 20 filled slots first.
+			// says, so the array must hold at least 20 slots, and empty ones are filled before reading.
 			if(this.astLockStepSnakeBaseInfoElem.Length < 20)
 			{
 				this.astLockStepSnakeBaseInfoElem = new LockStepSnakeBaseInfoElem[20];
@@ -302,6 +306,10 @@ namespace Protocol
 			// stores the full array.
 			for(i = 0; i < 20; i++)
 			{
+				if(null == this.astLockStepSnakeBaseInfoElem[i])
+				{
+					this.astLockStepSnakeBaseInfoElem[i] =  (LockStepSnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
+				}
 				ret = this.astLockStepSnakeBaseInfoElem[i].load(ref srcBuf,cutVer);
 				if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 				{
