@@ -34,8 +34,12 @@ namespace Protocol
 			for (int i = 0; i < 6; i++)
 			{
 
-				// Calls each of the 6 slots without a null check, so every slot must already hold
-				// an item.
+				// An empty slot is first filled with a pooled item, then each of the 6 slots is
+				// constructed.
+				if (astItems[i] == null)
+				{
+					astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				}
 				if (TdrError.ErrorType.TDR_NO_ERROR != (iRet = astItems[i].construct()))
 				{
 					return iRet;
@@ -247,8 +251,8 @@ namespace Protocol
 
 
 			int astItems_count = 6;
-			// When the array already has 6 slots, no item is created, so any null slot must be
-			// filled beforehand.
+			// When the array already has 6 slots, it is kept, and any null slot is filled in the
+			// loop below.
 			if (astItems.Length < astItems_count)
 			{
 				astItems = new AttrItem[6];
@@ -263,6 +267,10 @@ namespace Protocol
 			for (int i = 0; i < astItems_count; i++)
 			{
 
+				if (astItems[i] == null)
+				{
+					astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				}
 				if (TdrError.ErrorType.TDR_NO_ERROR != (iRet = astItems[i].load(ref srcBuf, cutVer)))
 				{
 					return iRet;
