@@ -18,7 +18,7 @@ public class CSRecvMonthlyCardPayAwardRes : WTdrObject, IPackable, IUnpackable, 
 	}
 	
 	/// <summary>
-	/// Expects every slot to be filled already; the constructor only allocates the array.
+	/// The constructor only allocates the array; an empty slot is filled from the pool first.
 	/// </summary>
 	public TdrError.ErrorType construct() {
 		TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
@@ -26,6 +26,10 @@ public class CSRecvMonthlyCardPayAwardRes : WTdrObject, IPackable, IUnpackable, 
 		this.iAttachCount = 0;
 		for( int i=0; i<6; ++i ) 
 		{
+			if (this.astAttachments[i] == null)
+			{
+				this.astAttachments[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			}
 			ret = this.astAttachments[i].construct();
 			if( ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -255,6 +259,10 @@ public class CSRecvMonthlyCardPayAwardRes : WTdrObject, IPackable, IUnpackable, 
 		// load buffer cannot be read with unpack, nor the reverse.
 		for( int i=0; i<6; ++i ) 
 		{
+			if (this.astAttachments[i] == null)
+			{
+				this.astAttachments[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			}
 			ret = this.astAttachments[i].load(ref srcBuf, cutVer);
 			if ( ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -405,6 +413,10 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		this.iDailyAwardCount = 0;
 		for( int i=0; i<6; ++i ) 
 		{
+			if (this.astDailyAward[i] == null)
+			{
+				this.astDailyAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			}
 			ret = this.astDailyAward[i].construct();
 			if( ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -415,6 +427,10 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		this.iPayAwardCount = 0;
 		for( int i=0; i<6; ++i ) 
 		{
+			if (this.astPayAward[i] == null)
+			{
+				this.astPayAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			}
 			ret = this.astPayAward[i].construct();
 			if( ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -767,6 +783,10 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		// record.
 		for( int i=0; i<6; ++i ) 
 		{
+			if (this.astDailyAward[i] == null)
+			{
+				this.astDailyAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			}
 			ret = this.astDailyAward[i].load(ref srcBuf, cutVer);
 			if ( ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -798,6 +818,10 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		// fixed offset in load's layout.
 		for( int i=0; i<6; ++i ) 
 		{
+			if (this.astPayAward[i] == null)
+			{
+				this.astPayAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			}
 			ret = this.astPayAward[i].load(ref srcBuf, cutVer);
 			if ( ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
