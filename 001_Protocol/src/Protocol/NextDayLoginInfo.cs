@@ -43,6 +43,10 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		this.iAwardCount = 0;
 		for( int i=0; i<3; i++)
 		{
+			if (null == this.astAwards[i])
+			{
+				this.astAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			}
 			iRet = this.astAwards[i].construct();
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
 			{
@@ -53,6 +57,10 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		this.iLastAwardCount = 0;
 		for( int i=0; i<3; i++)
 		{
+			if (null == this.astLastAwards[i])
+			{
+				this.astLastAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			}
 			iRet = this.astLastAwards[i].construct();
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
 			{
