@@ -170,7 +170,7 @@ namespace Protocol {
             // Order matters: the prefix is checked against the bytes actually left before the 256
             // limit. A prefix that overruns the buffer is reported as a short buffer, not as an
             // oversize string.
-            if((int)iSizePrefix1 > srcBuf.getLeftSize()) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ; }
+            if((Int64)iSizePrefix1 > srcBuf.getLeftSize()) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ; }
             if((int)iSizePrefix1 > (Int32)(256)) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG; }
             // A prefix of 0 is rejected here. The terminator check below indexes Length - 1, which
             // would fail on an empty read.
@@ -194,7 +194,7 @@ namespace Protocol {
                 return  iRet;
             }
 
-            if((int)iSizePrefix2 > srcBuf.getLeftSize()) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ; }
+            if((Int64)iSizePrefix2 > srcBuf.getLeftSize()) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ; }
             if((int)iSizePrefix2 > (Int32)(64)) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG; }
             if(1 > iSizePrefix2) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL; }
             iRet = srcBuf.readCString( ref szOpenId, (Int32)(iSizePrefix2));
