@@ -26,6 +26,10 @@ namespace Protocol
 				// the loop, so later slots stay as they were.
 				for (i = 0;i < 4;i++)
 				{
+					if (this.astArray[i] == null)
+					{
+						this.astArray[i] = (Protocol.AttrItem)tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
+					}
 					ret = this.astArray[i].construct();
 					if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 					{
@@ -254,6 +258,10 @@ namespace Protocol
 				int i;
 				for (i = 0;i < 4;i++)
 				{
+					if (this.astArray[i] == null)
+					{
+						this.astArray[i] = (Protocol.AttrItem)tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
+					}
 					ret = this.astArray[i].load(ref srcBuf, cutVer);
 					if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 					{
