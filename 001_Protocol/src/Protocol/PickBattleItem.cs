@@ -246,9 +246,12 @@ public class PickBattleItem : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 					}
 				}
 			}
-			// Slots in an existing array of 8 or more are used as they are, so a null slot there
-			// would throw here.
+			// Null slots in an existing array of 8 or more are filled from the pool before loading.
 			for(int i=0; i<8; ++i){
+				if(null == astArray[i])
+				{
+					astArray[i] = TPool.Get<BattleItemState>(BattleItemState.CLASS_ID);
+				}
 				iRet = astArray[i].load(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				{
