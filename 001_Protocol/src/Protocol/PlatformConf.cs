@@ -98,7 +98,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
     /// <summary>
     /// Resets the numbers, the three reward records and the count to defaults, but leaves the
     /// strings as they are. All eight priority slots are constructed, not just the first
-    /// iPriorityCount, so every slot must already hold an instance. The first nested error is
+    /// iPriorityCount, and an empty slot gets a pooled instance first. The first nested error is
     /// returned and stops the rest.
     /// </summary>
     public tsf4g_tdr_csharp.TdrError.ErrorType construct()
@@ -124,6 +124,10 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         iPriorityCount = 0;
         for (int ai = 0; ai < 8; ai++)
         {
+            if (astPriorityDesc[ai] == null)
+            {
+                astPriorityDesc[ai] = (PriorityDesc)tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
+            }
             ai_ret = astPriorityDesc[ai].construct();
             if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
             {
@@ -1032,6 +1036,10 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         }
         for (int ai = 0; ai < 8; ai++)
         {
+            if (astPriorityDesc[ai] == null)
+            {
+                astPriorityDesc[ai] = (PriorityDesc)tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
+            }
             ai_ret = astPriorityDesc[ai].load(ref srcBuf,cutVer);
             if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
             {
@@ -1298,7 +1306,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
 
     /// <summary>
     /// When the object is taken from the pool again, only the three reward records are fetched.
-    /// Priority slots stay null until pack, unpack or load fills them.
+    /// Priority slots stay null until pack, unpack, load or construct fills them.
     /// </summary>
     protected override void onUse()
     {
