@@ -15,8 +15,8 @@ namespace Protocol {
 
     
             /// <summary>
-            /// Resets the count and constructs each of the ten entries; every slot must already
-            /// hold an object, since construct is called on each without a null check.
+            /// Resets the count and constructs each of the ten entries; an empty slot is first
+            /// filled from the pool.
             /// </summary>
             public TdrError.ErrorType construct()
             {
@@ -24,6 +24,8 @@ namespace Protocol {
                 iCount = 0;
                 for (int i=0; i<10; ++i)
                 {
+                    if (astRewardInfo[i] == null)
+                    astRewardInfo[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     ret = astRewardInfo[i].construct();
                     if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                     return ret;
@@ -236,6 +238,8 @@ namespace Protocol {
                 // use.
                 for (int i = 0; i < 10; ++i)
                 {
+                    if (astRewardInfo[i] == null)
+                    astRewardInfo[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     ret = (astRewardInfo[i]).load(ref srcBuf, cutVer);
                     if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                     {
