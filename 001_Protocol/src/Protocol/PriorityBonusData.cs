@@ -10,8 +10,8 @@ namespace Protocol
 	{
 		public PriorityBonusData()
 		{
-            // The slots start null; construct below calls into every slot, so it depends on all
-            // five having been filled first.
+            // The slots start null; construct below fills any empty slot from the pool before
+            // calling into it.
             astPriorityBonus = new PriorityBonus[5];
 		}
 		public static readonly int    CLASS_ID = 2;
@@ -25,6 +25,10 @@ namespace Protocol
 			// reports an error.
 			for (int i = 0; i < 5; ++i)
 			{
+				if (this.astPriorityBonus[i] == null)
+				{
+					this.astPriorityBonus[i] = (PriorityBonus)TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
+				}
 				ret = this.astPriorityBonus[i].construct();
 				if(ret!= TdrError.ErrorType.TDR_NO_ERROR)
 				{
