@@ -31,6 +31,9 @@ namespace Protocol {
 			iCount = 0;
 			for (int i=0; i<5; ++i)
 			{
+				if (astPlatformConf[i]==null) {
+					astPlatformConf[i] = (PlatformConf)tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
+				}
 				ret = astPlatformConf[i].construct();
 				if (ret!=tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
 					return ret;
@@ -191,8 +194,11 @@ namespace Protocol {
 					}
 				}
 			}
-			// Every slot is read whatever iCount says; an entry here is used without a null check.
+			// Every slot is read whatever iCount says; empty slots are filled from the pool first.
 			for (int i2=0; i2<5; ++i2) {
+				if (astPlatformConf[i2]==null) {
+					astPlatformConf[i2] = (PlatformConf)tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
+				}
 				ret = astPlatformConf[i2].load(ref srcBuf, cutVer);
 				if (ret!=tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
 					return ret;
