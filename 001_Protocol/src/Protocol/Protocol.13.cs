@@ -33,6 +33,10 @@ namespace Protocol
             // chLevelAwardsCnt unchanged in that case.
             for (int i = 0; i < 3; i++)
             {
+                if (this.astNextLevAwards[i] == null)
+                {
+                    this.astNextLevAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 tDR_NO_ERROR = this.astNextLevAwards[i].construct();
                 if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
                 {
@@ -137,6 +141,10 @@ namespace Protocol
             // written by pack.
             for (int j = 0; j < 3; j++)
             {
+                if (this.astNextLevAwards[j] == null)
+                {
+                    this.astNextLevAwards[j] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                }
                 tDR_NO_ERROR = this.astNextLevAwards[j].load(ref srcBuf, cutVer);
                 if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
                 {
