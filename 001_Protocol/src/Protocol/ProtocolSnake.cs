@@ -1104,9 +1104,9 @@ namespace Protocol {
             }
 
             for (int j1 = 0; j1 < 2; j1 ++  ) {
-                // The elements are printed with no separator between them, and one separator
-                // follows the whole array at the end.
-                iRet = destBuf.sprintf("{0:d}", MoveData[j1]);
+                // Each element is preceded by a space, and one separator follows the whole array
+                // at the end.
+                iRet = destBuf.sprintf(" {0:d}", MoveData[j1]);
                 if (ErrorType.TDR_NO_ERROR != iRet)
                 {
                     return iRet;
