@@ -226,8 +226,8 @@ public class RebornPayConfNtf: WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
 
         
    
-        // Slots are filled only when the array is rebuilt. A 64-long array whose slots were nulled
-        // by onRelease would make the loop below throw.
+        // Slots are filled here only when the array is rebuilt. Slots of a 64-long array that were
+        // nulled by onRelease are filled by the loop below.
         if (this.astArray.Length < 64) 
         { 
             this.astArray = new RebornPayConf[64];
@@ -241,6 +241,7 @@ public class RebornPayConfNtf: WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
         for (int i = 0; i < 64; i++)
         {
                        
+            if (null == astArray[i]) astArray[i] = TPool.Get<RebornPayConf>(RebornPayConf.CLASS_ID);
             iRet = astArray[i].load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
             {
