@@ -496,6 +496,11 @@ namespace Protocol
 			// after the whole fixed block.
 			for (int i = 0; i < 20; ++i)
 			{
+				if (null == this.astInfo[i])
+				{
+					this.astInfo[i] = (t_RewardModeInfo)TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
+				}
+				
 				iRet = this.astInfo[i].load(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				{
