@@ -330,9 +330,14 @@ namespace Protocol
         }
       }
       // Every slot is read even when iCount is smaller, so a loaded buffer is always sized for 500
-      // elements; a slot left null in an array of 500 or more fails here.
+      // elements; a slot left null is filled from the pool before it is read.
       for (int i = 0; i < 500; i++)
       {
+
+        if (null == astElement[i])
+        {
+          astElement[i] = (SSFollowEle)tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
+        }
 
         ret = astElement[i].load(ref srcBuf, cutVer);
         if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
