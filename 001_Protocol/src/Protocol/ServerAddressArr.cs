@@ -181,8 +181,8 @@ namespace Protocol
             {
                 return ret;
             }
-            // Guarantees 16 non-null entries before loading. An array that is already 16 long is
-            // assumed to have all its slots filled.
+            // Guarantees 16 non-null entries before loading. An array that is already 16 long has
+            // any null slot filled as it is loaded.
             if (astServerAddress.Length < 16)
             {
                 astServerAddress = new ServerAddress[16];
@@ -193,6 +193,7 @@ namespace Protocol
             }
             for (int i = 0; i < 16; i++)
             {
+                if (null == astServerAddress[i]) astServerAddress[i] = (ServerAddress)TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
                 ret = astServerAddress[i].load(ref srcBuf,cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                 {
