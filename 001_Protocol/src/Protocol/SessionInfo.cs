@@ -176,9 +176,9 @@ namespace Protocol
                             return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
                         }
 
-                        // The uint is cast to int before comparing, so a length above int.MaxValue
-                        // turns negative and gets past this check.
-                        if ((int)uLenWithOutSzSessionId > LENGTH_szSessionId)
+                        // The length is compared as a uint, so a value above int.MaxValue is
+                        // rejected by this check.
+                        if (uLenWithOutSzSessionId > LENGTH_szSessionId)
                         {
                             return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
                         }
@@ -214,7 +214,7 @@ namespace Protocol
                             return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
                         }
 
-                        if ((int)uLenWithOutSzSessionType > LENGTH_szSessionType)
+                        if (uLenWithOutSzSessionType > LENGTH_szSessionType)
                         {
                             return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
                         }
