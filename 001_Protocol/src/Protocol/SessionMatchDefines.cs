@@ -511,10 +511,13 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 			}
 		}
 
-		// Every slot is non-null here: the array was either just refilled from the pool or already
-		// had 32 entries, which must then all be non-null.
+		// A null slot is filled from the pool before its entry is loaded.
 		for (int i=0; i< 32;++i)
 		{
+			if (null ==	astArray[i] )
+			{
+				astArray[i] = (SessionMatchSortEntry)TPool.Get<SessionMatchSortEntry>((int)SessionMatchSortEntry.CLASS_ID);
+			}
 			iRet = astArray[i].load(ref srcBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
