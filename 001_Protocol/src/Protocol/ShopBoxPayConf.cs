@@ -6,8 +6,8 @@ namespace Protocol
 	{
 		public ShopBoxPayConf()
 		{
-			// The slots are left null here; pack and unpack fill them from the pool on demand, so
-			// construct and load reach a slot only after it has been filled.
+			// The slots are left null here; pack, unpack, construct and load fill them from the
+			// pool on demand.
 			astPayInfoArray = new ShopBoxPayInfo[2];
 			for( int i=0; i<2; ++i )
 			{
@@ -23,8 +23,9 @@ namespace Protocol
 			iPayInfoCount = 0;
 			for( int i=0; i<2; ++i )
 			{
-				// Calls construct on all two slots, not just the counted ones, so each must
-				// already hold an instance or this throws.
+				// Calls construct on all two slots, not just the counted ones, filling any empty
+				// slot from the pool first.
+				if(astPayInfoArray[i] == null) {astPayInfoArray[i] = TPool.Get<ShopBoxPayInfo>(ShopBoxPayInfo.CLASS_ID);}
 				iRet = astPayInfoArray[i].construct();
 				if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
 				{
@@ -206,6 +207,7 @@ namespace Protocol
 			}
 			for( int i=0; i<2; ++i )
 			{
+				if(astPayInfoArray[i] == null) {astPayInfoArray[i] = TPool.Get<ShopBoxPayInfo>(ShopBoxPayInfo.CLASS_ID);}
 				iRet = astPayInfoArray[i].load( ref srcBuf, cutVer );
 				if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
 				{
