@@ -43,6 +43,11 @@ namespace Protocol
 			this.iCount = 0;
 			for (int i = 0; i < 32; ++i)
 			{
+				if (this.astSnakeBaseInfoElem[i] == null)
+				{
+					this.astSnakeBaseInfoElem[i] = (SnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
+				}
+
 				_ret = this.astSnakeBaseInfoElem[i].construct();
 				if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
 				{
@@ -283,6 +288,11 @@ namespace Protocol
 
 			for (int i = 0 ; i < 32; ++i)
 			{
+				if (this.astSnakeBaseInfoElem[i] == null)
+				{
+					this.astSnakeBaseInfoElem[i] = (SnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
+				}
+
 				_ret = this.astSnakeBaseInfoElem[i].load(ref srcBuf, cutVer);
 				if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
 				{
