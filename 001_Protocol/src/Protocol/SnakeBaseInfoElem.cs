@@ -1214,8 +1214,7 @@ namespace Protocol
 	  	}
 
 		/// <summary>
-		/// CopyFrom copies every field except iDeadId and iBuffId, which keep this object's current
-		/// values. Strings are shared references, which is harmless because .NET strings are
+		/// CopyFrom copies every field. Strings are shared references, which is harmless because .NET strings are
 		/// immutable. A null other throws on the first read.
 		/// </summary>
 		public void CopyFrom(SnakeBaseInfoElem other)
@@ -1246,6 +1245,8 @@ namespace Protocol
 			fRotSpeedAddDelta = other.fRotSpeedAddDelta;
 			fAccRotSpeedAddRatio = other.fAccRotSpeedAddRatio;
 			fAccRotSpeedAddDelta = other.fAccRotSpeedAddDelta;
+			iDeadId = other.iDeadId;
+			iBuffId = other.iBuffId;
 		}
 		public override int getClassId()
 		{
