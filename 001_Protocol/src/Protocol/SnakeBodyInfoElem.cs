@@ -282,6 +282,11 @@ namespace Protocol
 
 			for (int i = 0 ; i < 256; ++i)
 			{
+				if (this.astSnakePointInfo[i] == null)
+				{
+					this.astSnakePointInfo[i] = (SnakePointInfo)tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
+				}
+
 				_ret = this.astSnakePointInfo[i].load(ref srcBuf, cutVer);
 				if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
 				{
