@@ -428,7 +428,7 @@ namespace Protocol
 				return errorType;
 			}
 			// The directory array is rebuilt from the pool only when it is shorter than 4;
-			// otherwise the loop below calls load on entries as they are.
+			// otherwise the loop below fills any null entry from the pool before calling load.
 			if (this.astDirs.Length < 4)
 			{
 				this.astDirs = new TCaplusDir[4];
@@ -442,6 +442,10 @@ namespace Protocol
 			}
 			for (int j = 0; j < 4; j++)
 			{
+				if (this.astDirs[j] == null)
+				{
+					this.astDirs[j] = (TCaplusDir)TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
+				}
 				errorType = this.astDirs[j].load(ref srcBuf, cutVer);
 				if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
 				{
@@ -466,6 +470,10 @@ namespace Protocol
 			}
 			for (int l = 0; l < 64; l++)
 			{
+				if (this.astTables[l] == null)
+				{
+					this.astTables[l] = (TCaplusTable)TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
+				}
 				errorType = this.astTables[l].load(ref srcBuf, cutVer);
 				if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
 				{
