@@ -245,10 +245,13 @@ namespace Protocol
                     }
                 }
             }
-            // Each slot must already hold an entry; a null slot left from construction or release
-            // would fail here.
+            // A null slot left from construction or release is filled with a pooled entry first.
             for (int j = 0; j < 8; j++)
             {
+                if (this.astTeamRankElem[j] == null)
+                {
+                    this.astTeamRankElem[j] = TPool.Get<TeamRankElem>(TeamRankElem.CLASS_ID);
+                }
                 tdr_NO_ERROR = this.astTeamRankElem[j].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != tdr_NO_ERROR)
                 {
