@@ -210,8 +210,8 @@ namespace Protocol {
             if ((ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {
                 return ret;
             }
-            // This ensures 16 non-null slots. An array that is already 16 long is assumed to have
-            // no null slots.
+            // This ensures 16 slots. Null slots in an array that is already 16 long are filled
+            // in the read loop below.
             if ((this.astInfos.Length < 16)) {
                 this.astInfos = new ActivityCanRewardInfo[16];
 				for (int i = 0; (i < 16); ++i) {
@@ -224,6 +224,9 @@ namespace Protocol {
             // A fixed block of 16 records of 260 bytes each follows the 4-byte count, which is
             // 4164 bytes in all.
             for (int i = 0; (i < 16); ++i) {
+                if ((this.astInfos[i] == null)) {
+                    this.astInfos[i] = ((ActivityCanRewardInfo)(tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID)));
+                }
                 ret = this.astInfos[i].load(ref srcBuf, cutVer);
                 if ((ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {
                     return ret;
