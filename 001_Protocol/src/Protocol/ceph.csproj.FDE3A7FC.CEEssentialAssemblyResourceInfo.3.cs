@@ -243,8 +243,8 @@ namespace Protocol {
             if ((ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {
                 return ret;
             }
-            // This guarantees 32 non-null slots. An existing 32-long array is assumed to be fully
-            // populated.
+            // This guarantees a 32-long array. Null slots in an existing array are filled from the
+            // pool as they are loaded.
             if ((this.astArray.Length < 32)) {
                 this.astArray = new GradeConfEntry[32];
 				for (int i = 0; (i < 32); ++i) {
@@ -256,6 +256,9 @@ namespace Protocol {
 			}
             // All 32 entries are loaded regardless of iCount, and bMore follows the last of them.
             for (int i = 0; (i < 32); ++i) {
+                if ((this.astArray[i] == null)) {
+                    this.astArray[i] = ((GradeConfEntry)(tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID)));
+                }
                 ret = this.astArray[i].load(ref srcBuf, cutVer);
                 if ((ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {
                     return ret;
