@@ -841,14 +841,13 @@ namespace Protocol
 			{
 				return error;
 			}
-			// The casts to int mean a prefix above int.MaxValue becomes negative, so that value
-			// passes the remaining-size and maximum checks and is caught only by the at-least-1
-			// check.
-			if ((int)strLen > srcBuf.getLeftSize())
+			// The prefix is compared as unsigned, so a value above int.MaxValue fails the
+			// remaining-size check instead of becoming negative.
+			if (strLen > (uint)srcBuf.getLeftSize())
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 			}
-			if ((int)strLen > LENGTH_szMsgId)
+			if (strLen > LENGTH_szMsgId)
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
 			}
@@ -887,11 +886,11 @@ namespace Protocol
 			{
 				return error;
 			}
-			if ((int)contentLen > srcBuf.getLeftSize())
+			if (contentLen > (uint)srcBuf.getLeftSize())
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 			}
-			if ((int)contentLen > LENGTH_szMsgContent)
+			if (contentLen > LENGTH_szMsgContent)
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
 			}
