@@ -51,6 +51,10 @@ using tsf4g_tdr_csharp;
 				
 				for (int i = 0; i < (int)3; ++i)
 				{
+				 	if (astLevAwardsArr[i] == null)
+				 	{
+				 		astLevAwardsArr[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				 	}
 				 	iRet = astLevAwardsArr[i].construct();
 				 	if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
 						return iRet;
@@ -322,6 +326,10 @@ using tsf4g_tdr_csharp;
 			// Always 3 records, so a loaded entry takes the same space whatever iAwardsCnt says.
 			for (int i = 0; i < 3; ++i)
 			{
+				if (astLevAwardsArr[i] == null)
+				{
+					astLevAwardsArr[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				}
 				iRet = astLevAwardsArr[i].load(ref srcBuf, cutVer);
 				if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
 					return iRet;
@@ -520,6 +528,10 @@ using tsf4g_tdr_csharp;
 				
 				for (int i = 0; i < (int)128; ++i)
 				{
+				 	if (astLevAwardsArr[i] == null)
+				 	{
+				 		astLevAwardsArr[i] = (LevelAwardsItem) TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
+				 	}
 				 	iRet = astLevAwardsArr[i].construct();
 				 	if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
 						return iRet;
@@ -745,6 +757,10 @@ using tsf4g_tdr_csharp;
 				
 			for (int i = 0; i < 128; ++i)
 			{
+				if (astLevAwardsArr[i] == null)
+				{
+					astLevAwardsArr[i] = (LevelAwardsItem) TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
+				}
 				iRet = astLevAwardsArr[i].load(ref srcBuf, cutVer);
 				if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
 					return iRet;
