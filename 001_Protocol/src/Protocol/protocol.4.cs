@@ -343,7 +343,7 @@ iCount = 0;
 
 
             // Guarantees 100 non-null slots when the array is too short. An array of 100 or more
-            // is used as-is, so the loop below relies on its first 100 slots being non-null.
+            // is used as-is, and the loop below fills any null slot among its first 100.
             if (astInfo.Length < (int)(100))  {
                 astInfo = new CSGachaConfInfo[((int)(100))];
                 for (int i = 0; i < (int)(100); i++)
@@ -356,6 +356,10 @@ iCount = 0;
             }
             for (int i_astInfo = 0; i_astInfo < (int)(100); i_astInfo++)
             {
+                if (this.astInfo[i_astInfo] == null)
+                {
+                    this.astInfo[i_astInfo] = (CSGachaConfInfo)TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
+                }
                 iRet = this.astInfo[i_astInfo].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
                 {
