@@ -502,6 +502,8 @@ namespace Protocol
 			this.wGetMailNum = 0;
 			for (int index_astMail = 0; index_astMail < 30; ++index_astMail)
 			{
+				if (this.astMail[index_astMail]==null)
+					continue;
 				ret = this.astMail[index_astMail].construct();
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 				{
