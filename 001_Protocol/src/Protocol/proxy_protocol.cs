@@ -42,7 +42,7 @@ public class ProxyHeadData: WTdrObject
             // so repeated selects reuse the same instance.
             if (stBroadcast == null || !type.IsInstanceOfType(stBroadcast))
             {
-                if (stBroadcast == null)
+                if (stBroadcast == null || !type.IsInstanceOfType(stBroadcast))
                 {
                     stBroadcast = (ProxyHeadBroadcast)TPool.Get<ProxyHeadBroadcast>(ProxyHeadBroadcast.CLASS_ID);
                 }				
@@ -55,7 +55,7 @@ public class ProxyHeadData: WTdrObject
             Type type = typeof(ProxyHeadSpecServer);
             if (stSpecServer == null || !type.IsInstanceOfType(stSpecServer))
             {
-                if (stSpecServer == null)
+                if (stSpecServer == null || !type.IsInstanceOfType(stSpecServer))
                 {
                     stSpecServer = (ProxyHeadSpecServer)TPool.Get<ProxyHeadSpecServer>(ProxyHeadSpecServer.CLASS_ID);
                 }				
@@ -68,7 +68,7 @@ public class ProxyHeadData: WTdrObject
             Type type = typeof(ProxyHeadConHash);
             if (stConHash == null || !type.IsInstanceOfType(stConHash))
             {
-                if (stConHash == null)
+                if (stConHash == null || !type.IsInstanceOfType(stConHash))
                 {
                     stConHash = (ProxyHeadConHash)TPool.Get<ProxyHeadConHash>(ProxyHeadConHash.CLASS_ID);
                 }				
@@ -81,7 +81,7 @@ public class ProxyHeadData: WTdrObject
             Type type = typeof(ProxyHeadAliveHash);
             if (stAliveHash == null || !type.IsInstanceOfType(stAliveHash))
             {
-                if (stAliveHash == null)
+                if (stAliveHash == null || !type.IsInstanceOfType(stAliveHash))
                 {
                     stAliveHash = (ProxyHeadAliveHash)TPool.Get<ProxyHeadAliveHash>(ProxyHeadAliveHash.CLASS_ID);
                 }				
@@ -94,7 +94,7 @@ public class ProxyHeadData: WTdrObject
             Type type = typeof(ProxyHeadUIDTrans);
             if (stUIDTrans == null || !type.IsInstanceOfType(stUIDTrans))
             {
-                if (stUIDTrans == null)
+                if (stUIDTrans == null || !type.IsInstanceOfType(stUIDTrans))
                 {
                     stUIDTrans = (ProxyHeadUIDTrans)TPool.Get<ProxyHeadUIDTrans>(ProxyHeadUIDTrans.CLASS_ID);
                 }				
@@ -278,7 +278,7 @@ public class ProxyHeadData: WTdrObject
 		if (selector == 1)
         {
             
-            if (stBroadcast == null)
+            if (stBroadcast == null || !typeof(ProxyHeadBroadcast).IsInstanceOfType(stBroadcast))
             {
                 stBroadcast = (ProxyHeadBroadcast)TPool.Get<ProxyHeadBroadcast>(ProxyHeadBroadcast.CLASS_ID);
             }
@@ -292,7 +292,7 @@ public class ProxyHeadData: WTdrObject
         else if (selector == 2)
         {
             
-            if (stSpecServer == null)
+            if (stSpecServer == null || !typeof(ProxyHeadSpecServer).IsInstanceOfType(stSpecServer))
             {
                 stSpecServer = (ProxyHeadSpecServer)TPool.Get<ProxyHeadSpecServer>(ProxyHeadSpecServer.CLASS_ID);
             }
@@ -306,7 +306,7 @@ public class ProxyHeadData: WTdrObject
         else if (selector == 3)
         {
             
-            if (stConHash == null)
+            if (stConHash == null || !typeof(ProxyHeadConHash).IsInstanceOfType(stConHash))
             {
                 stConHash = (ProxyHeadConHash)TPool.Get<ProxyHeadConHash>(ProxyHeadConHash.CLASS_ID);
             }
@@ -320,7 +320,7 @@ public class ProxyHeadData: WTdrObject
         else if (selector == 5)
         {
             
-            if (stAliveHash == null)
+            if (stAliveHash == null || !typeof(ProxyHeadAliveHash).IsInstanceOfType(stAliveHash))
             {
                 stAliveHash = (ProxyHeadAliveHash)TPool.Get<ProxyHeadAliveHash>(ProxyHeadAliveHash.CLASS_ID);
             }
@@ -334,7 +334,7 @@ public class ProxyHeadData: WTdrObject
         else if (selector == 6)
         {
             
-            if (stUIDTrans == null)
+            if (stUIDTrans == null || !typeof(ProxyHeadUIDTrans).IsInstanceOfType(stUIDTrans))
             {
                 stUIDTrans = (ProxyHeadUIDTrans)TPool.Get<ProxyHeadUIDTrans>(ProxyHeadUIDTrans.CLASS_ID);
             }
