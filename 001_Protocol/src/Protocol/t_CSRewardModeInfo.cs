@@ -45,7 +45,7 @@ namespace Protocol
 		public static readonly uint CURRVERSION = 55u;
 
 		/// <summary>
-		/// Needs all 4 astRewardInfo slots to be non-null, since construct is called on each one.
+		/// Fills any null astRewardInfo slot from TPool, since construct is called on all 4.
 		/// </summary>
 		public tsf4g_tdr_csharp.TdrError.ErrorType construct()
 		{
@@ -57,6 +57,10 @@ namespace Protocol
 			this.iPlayerCount = 0;
 			for (int i = 0; i < 4; i++)
 			{
+				if (this.astRewardInfo[i] == null)
+				{
+					this.astRewardInfo[i] = (CS_RewardModeRewardInfo)tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
+				}
 				result = this.astRewardInfo[i].construct();
 				if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 				{
@@ -356,7 +360,7 @@ namespace Protocol
 				return result;
 			}
 			// A short array is replaced with 4 pooled records. A long enough array is reused, and
-			// its slots must be non-null for the load loop below.
+			// the load loop below fills its null slots from the pool.
 			if (this.astRewardInfo.Length < 4)
 			{
 				this.astRewardInfo = new CS_RewardModeRewardInfo[4];
@@ -370,6 +374,10 @@ namespace Protocol
 			}
 			for (int i = 0; i < 4; i++)
 			{
+				if (this.astRewardInfo[i] == null)
+				{
+					this.astRewardInfo[i] = (CS_RewardModeRewardInfo)tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
+				}
 				result = this.astRewardInfo[i].load(ref srcBuf, cutVer);
 				if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 				{
