@@ -217,6 +217,7 @@ namespace Protocol
       // and pooled entries are taken for every slot first.
       if (astChatContent.Length < 512) {//当前数组大小小于应该加载的最大元素个数，动态申请。
        astChatContent = new ChatMessage[512];
+      }
 
        for (int i = 0; i < 512; ++i)
        {
@@ -226,7 +227,6 @@ namespace Protocol
 
          }
        }
-      }
 
       /*<entry type="struct" name="astChatContent" type="ChatMessage" defaultValue="" desc="聊天消息" count="512" refer="iMsgCount" version="1"/>*/
         for( int i = 0; i < 512; ++i) {
@@ -396,6 +396,10 @@ namespace Protocol
       bMore = 0;
       iCount = 0;
       for( int i = 0; i < 16; ++i) {
+        if (null == astArray[i])
+        {
+          astArray[i] = (AttrSync)(TPool.Get<AttrSync>(AttrSync.CLASS_ID));
+        }
         ret = (astArray[i]).construct();
         if( TdrError.ErrorType.TDR_NO_ERROR != ret ) {
           return ret;
@@ -621,6 +625,7 @@ namespace Protocol
       // 16 first.
       if (astArray.Length < 16) {//当前数组大小小于应该加载的最大元素个数，动态申请。
        astArray = new AttrSync[16];
+      }
 
        for (int i = 0; i < 16; ++i)
        {
@@ -630,7 +635,6 @@ namespace Protocol
 
          }
        }
-      }
 
       /*<entry type="struct" name="astArray" type="AttrSync" defaultValue="0" desc="属性值" count="16" refer="iCount" version="1"/>*/
         for( int i = 0; i < 16; ++i) {
