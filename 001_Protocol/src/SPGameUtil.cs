@@ -62,9 +62,9 @@ public class SPGameUtil {
 
                 lineLen -= edgeL;
                 samplePoint += edgeL * eachDir;
-            } while(lineLen > edgeL);
+            } while(lineLen > 0);
 
-            return false;
+            return IsInBox(point, lineB, radius);
         }
 
         //point line segment distance
