@@ -276,6 +276,12 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         Assert.True(ai.Dead);
         Assert.False(main.Dead);
         Assert.True(game.FoodMgr.GetAferDeadFoods().Count > dropped);
+
+        // a snake spawned at the angle pi (as the tutorial's enemy is, turned to the player) heads left, its tail on
+        // its right
+        SPSnake spawned = game.SnakeMgr.SnakeSpawner.SpawnTeachAI(main.HeadPos + new Vector2(2000f, 0f), Mathf.PI, 100f);
+        Assert.True(spawned.MoveDir.x < -0.99f, "direction " + spawned.MoveDir);
+        Assert.True(spawned.TailPos.x > spawned.HeadPos.x, "head " + spawned.HeadPos + " tail " + spawned.TailPos);
     }
 
     [Fact]

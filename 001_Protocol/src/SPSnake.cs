@@ -76,14 +76,14 @@ public class SPSnake : ISPSnake {
 
         listener = new NullSpSnakeListener();
 
-        // The tail is placed length units behind the head along angleR; x = sqrt(L²/(1+tan²)) is
-        // L·|cos|, so for angles whose cosine is negative the tail lands on the opposite side.
-        float tan = Mathf.Tan(angleR);
-        float x = Mathf.Sqrt(length * length / (1 + tan * tan));
-        float y = x * tan;
+        // The tail is placed length units behind the head along angleR, using L·cos and L·sin so
+        // the sign of each component follows the angle.
+        float x = length * Mathf.Cos(angleR);
+        float y = length * Mathf.Sin(angleR);
         Vector2 tailPos = headPos - new Vector2(x, y);
 
         // The body starts as exactly two nodes, which HeadPos and TailPos rely on from here on.
+        allNodes.Clear();
         allNodes.AddLast(headPos);
         allNodes.AddLast(tailPos);
         InitView();
