@@ -277,6 +277,19 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         Assert.False(main.Dead);
         Assert.True(game.FoodMgr.GetAferDeadFoods().Count > dropped);
 
+        // two snakes dying in one frame, one of them the last of the list (the player ranked first), both leave the
+        // game on the next step
+        main.SetEnergy(game.SnakeMgr.AllSnakes.Max(s => s.Energy) + 100);
+        EngineLoop.Step();
+        List<SPSnake> all = game.SnakeMgr.AllSnakes;
+        SPSnake last = all[all.Count - 1];
+        SPSnake first = all.First(s => s != last && s != main && !s.Dead);
+        first.Die(first);
+        last.Die(last);
+        EngineLoop.Step();
+        Assert.DoesNotContain(first, game.SnakeMgr.AllSnakes);
+        Assert.DoesNotContain(last, game.SnakeMgr.AllSnakes);
+
         // a snake spawned at the angle pi (as the tutorial's enemy is, turned to the player) heads left, its tail on
         // its right
         SPSnake spawned = game.SnakeMgr.SnakeSpawner.SpawnTeachAI(main.HeadPos + new Vector2(2000f, 0f), Mathf.PI, 100f);

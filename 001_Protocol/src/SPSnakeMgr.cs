@@ -85,6 +85,7 @@ public class SPSnakeMgr
                 allSnakes[i] = allSnakes[count - 1];
                 allSnakes[count - 1] = snake;
                 --count;
+                --i;
             }
             else
             {
