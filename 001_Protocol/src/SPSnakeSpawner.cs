@@ -63,9 +63,11 @@ public class SPSnakeSpawner
         float initAngle = Random.Range(0f, 2 * Mathf.PI);
         Vector2 spawnPos = mainPlayerPos + new Vector2(3000f * Mathf.Sin(initAngle), 3000f * Mathf.Cos(initAngle));
         // If the point is outside the live range, try a quarter turn further; if no quarter-turn
-        // point fits, this loop never ends.
-        while ((spawnPos - SPGame.TheGame.World.WorldCenter).sqrMagnitude >= (aiConf.LiveRange * aiConf.LiveRange))
+        // point fits, the first point is kept.
+        int turns = 0;
+        while (turns < 4 && (spawnPos - SPGame.TheGame.World.WorldCenter).sqrMagnitude >= (aiConf.LiveRange * aiConf.LiveRange))
         {
+            turns++;
             initAngle += 0.5f * Mathf.PI;
             spawnPos = mainPlayerPos + new Vector2(3000f * Mathf.Sin(initAngle), 3000f * Mathf.Cos(initAngle));
         }
