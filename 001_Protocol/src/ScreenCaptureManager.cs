@@ -438,6 +438,12 @@ public class ScreenCaptureManager : Zalvolio.IManager {
         byte[] bytes = tx2d.EncodeToPNG();
         File.WriteAllBytes(fileName, bytes);
         Debug.Log("capture: saved to " + fileName);
+
+        cam.targetTexture = null;
+        rt.Release();
+        UnityEngine.Object.Destroy(rt);
+        UnityEngine.Object.Destroy(tx2d);
+        UnityEngine.Object.Destroy(go);
     }
 
     public void OnNormalModeSnakeDie(ZennemexUnit killer, ZennemexUnit dead)
