@@ -39,7 +39,10 @@ public class SerializableDictionary<TKey, TValue> : Dictionary<TKey, TValue>, IX
     public void ReadXml(XmlReader reader)
     {
         // Steps past the dictionary's own start element. The loop then stops at its end element.
+        bool wasEmpty = reader.IsEmptyElement;
         reader.Read();
+        if (wasEmpty)
+            return;
         XmlSerializer keySerializer = new XmlSerializer(typeof(TKey));
         XmlSerializer valueSerializer = new XmlSerializer(typeof(TValue));
 
