@@ -64,6 +64,10 @@ public class SnakeAnimation : MonoBehaviour
         }
 
         float tmpLen = Vector2.Distance(pos, zennemexNodes[1]);
+        if (tmpLen == 0f)
+        {
+            zennemexNodes.RemoveAt(1);
+        }
         curLen += tmpLen;
 
         // Extra length is cut from the tail end: whole links shorter than the excess are removed,
