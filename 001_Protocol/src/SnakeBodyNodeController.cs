@@ -271,12 +271,13 @@ public class SnakeBodyNodeController : SnakeBodyNodeControllerBase
         }
         if (isAcc)
         {
-            // The bonus term is added without the Deg2Rad conversion, unlike the base rate.
-            rotatespeed += (snake.baseInfo.fAccRotSpeedAddRatio - 1) * fastrate + snake.baseInfo.fAccRotSpeedAddDelta;
+            // The ratio part of the bonus is converted with Deg2Rad, like the base rate; the delta
+            // is added as it is.
+            rotatespeed += (snake.baseInfo.fAccRotSpeedAddRatio - 1) * fastrate * Mathf.Deg2Rad + snake.baseInfo.fAccRotSpeedAddDelta;
         }
         else
         {
-            rotatespeed += (snake.baseInfo.fRotSpeedAddRatio - 1) * slowrate + snake.baseInfo.fRotSpeedAddDelta;
+            rotatespeed += (snake.baseInfo.fRotSpeedAddRatio - 1) * slowrate * Mathf.Deg2Rad + snake.baseInfo.fRotSpeedAddDelta;
         }
         return rotatespeed;
     }
@@ -308,7 +309,7 @@ public class SnakeBodyNodeController : SnakeBodyNodeControllerBase
         }
 
         // Reached after GetCurentSpeed, which may already have shown the error box.
-        if (growUpInfo == null)
+        if (growUpInfo == null || professionInfo == null)
         {
             Util.BuglyReportException("SnakeInfoException", string.Format("Turn level = {0}, frame = {1}", level, frame), string.Empty);
             return;
