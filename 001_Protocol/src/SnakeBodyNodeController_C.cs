@@ -229,7 +229,7 @@ public class SnakeBodyNodeController_C : SnakeBodyNodeControllerBase {
                 // One node is placed per PITCH of length travelled, even when a single long
                 // segment spans several PITCH. The leftover deltaDist carries over, and the node
                 // sits that far back from nodes[i].
-                if (deltaDist >= PITCH) {
+                while (deltaDist >= PITCH) {
                     deltaDist -= PITCH;
                     Vector2 position = nodes[i] + (nodes[i - 1] - nodes[i]).normalized * deltaDist;
                     AddSnakeNode(position);
@@ -436,6 +436,9 @@ public class SnakeBodyNodeController_C : SnakeBodyNodeControllerBase {
     }
 
     float GetCurrentRotateSpeed() {
+        if (growUpInfo == null || professionInfo == null) {
+            return 1.0f;
+        }
         float ratio = 1f;
         int acc_angular_speed = Mathf.RoundToInt(growUpInfo.acc_angular_speed);
         int normal_angular_speed = Mathf.RoundToInt(growUpInfo.normal_angular_speed);
@@ -448,11 +451,11 @@ public class SnakeBodyNodeController_C : SnakeBodyNodeControllerBase {
         }
 
         if (isAcc) {
-            // The delta is added in rotation units directly, while the ratio part uses the
-            // degree-based base value without the Deg2Rad conversion.
-            rotSpeed += (snake.baseInfo.fAccRotSpeedAddRatio - 1) * acc_angular_speed + snake.baseInfo.fAccRotSpeedAddDelta;
+            // The delta is added in rotation units directly, while the ratio part converts the
+            // degree-based base value with Deg2Rad.
+            rotSpeed += (snake.baseInfo.fAccRotSpeedAddRatio - 1) * acc_angular_speed * Mathf.Deg2Rad + snake.baseInfo.fAccRotSpeedAddDelta;
         } else {
-            rotSpeed += (snake.baseInfo.fRotSpeedAddRatio - 1) * normal_angular_speed + snake.baseInfo.fRotSpeedAddDelta;
+            rotSpeed += (snake.baseInfo.fRotSpeedAddRatio - 1) * normal_angular_speed * Mathf.Deg2Rad + snake.baseInfo.fRotSpeedAddDelta;
         }
         return rotSpeed;
     }
@@ -514,6 +517,9 @@ public class SnakeBodyNodeController_C : SnakeBodyNodeControllerBase {
             if (Vector2.Dot(nodes[i] - pos, nodes[i + 1] - pos) < 0) {
                 return i;
             }
+        }
+        if (nodeCount <= 0) {
+            return -1;
         }
         if ((nodes[start] - pos).sqrMagnitude < (nodes[nodeCount - 1] - pos).sqrMagnitude) {
             return start;
