@@ -121,7 +121,7 @@ public class SnakeBodyNodeController_New : SnakeBodyNodeControllerBase
             var _direction = direction;
             var _curAngle = curAngle;
             UpdateDirection(deltaTime);
-            var _headPos = snakeNodes[0] + direction * deltaTime;
+            var _headPos = snakeNodes[0] + direction * moveSpeed * deltaTime;
             direction = _direction;
             curAngle = _curAngle;
             return _headPos;
@@ -228,7 +228,7 @@ public class SnakeBodyNodeController_New : SnakeBodyNodeControllerBase
                 var d = Vector2.Distance(nodes[i - 1], nodes[i]);
                 dis += d;
                 length += d;
-                if (dis >= PITCH)
+                while (dis >= PITCH)
                 {
                     dis -= PITCH;
                     var v = nodes[i] + (nodes[i - 1] - nodes[i]).normalized * dis;
@@ -477,6 +477,10 @@ public class SnakeBodyNodeController_New : SnakeBodyNodeControllerBase
     float GetCurrentRotateSpeed()
     {
         float speed = 1;
+        if (growUpInfo == null || professionInfo == null)
+        {
+            return 1;
+        }
         var acceleratedSpeed = Mathf.RoundToInt(growUpInfo.acc_angular_speed);
         var normalSpeed = Mathf.RoundToInt(growUpInfo.normal_angular_speed);
         var ret = 0f;
@@ -495,11 +499,11 @@ public class SnakeBodyNodeController_New : SnakeBodyNodeControllerBase
         // Add Speed
         if (isAcc)
         {
-            ret += (snake.baseInfo.fAccRotSpeedAddRatio - 1) * acceleratedSpeed + snake.baseInfo.fAccRotSpeedAddDelta;
+            ret += (snake.baseInfo.fAccRotSpeedAddRatio - 1) * acceleratedSpeed * 0.017453292F + snake.baseInfo.fAccRotSpeedAddDelta;
         }
         else
         {
-            ret += (snake.baseInfo.fRotSpeedAddRatio - 1) * normalSpeed + snake.baseInfo.fRotSpeedAddDelta;
+            ret += (snake.baseInfo.fRotSpeedAddRatio - 1) * normalSpeed * 0.017453292F + snake.baseInfo.fRotSpeedAddDelta;
         }
 
         return ret;
