@@ -260,15 +260,15 @@ public class SnakeBodyNodeController_Test : SnakeBodyNodeControllerBase
             retRotSpeed = rtSpeed * rotSpeed * normal_speed * Mathf.Deg2Rad;
         }
 
-        // The ratio term is scaled by the table speed in degrees while the base is in radians, so
-        // both units end up in one sum.
+        // The ratio term is scaled by the table speed in degrees and converted to radians to match
+        // the base.
         if (isAcc)
         {
-            retRotSpeed += ((snake.baseInfo.fAccRotSpeedAddRatio - 1f) * acc_speed)+snake.baseInfo.fAccRotSpeedAddDelta;
+            retRotSpeed += ((snake.baseInfo.fAccRotSpeedAddRatio - 1f) * acc_speed * Mathf.Deg2Rad)+snake.baseInfo.fAccRotSpeedAddDelta;
         }
         else
         {
-            retRotSpeed += ((snake.baseInfo.fRotSpeedAddRatio - 1f) * normal_speed) + snake.baseInfo.fRotSpeedAddDelta;
+            retRotSpeed += ((snake.baseInfo.fRotSpeedAddRatio - 1f) * normal_speed * Mathf.Deg2Rad) + snake.baseInfo.fRotSpeedAddDelta;
         }
 
         return retRotSpeed;
@@ -299,6 +299,8 @@ public class SnakeBodyNodeController_Test : SnakeBodyNodeControllerBase
         this.isInvisible = isInvisible;
 
         float speed = GetCurentSpeed(frame, level);
+        if (growUpInfo == null || professionInfo == null)
+            return;
 
         headMotionStateReal.width = Mathf.RoundToInt(growUpInfo.width);
         headMotionStateReal.length = Mathf.RoundToInt(growUpInfo.length);
