@@ -126,8 +126,8 @@ public static class SnakeExtension
     }
     public static void SetTextById(this Text text, string id, params object[] args)
     {
-        // The args are accepted but never passed on; only the id reaches the localizer.
+        // The args go on to the localizer, which fills the placeholders of the shown text.
         UILocalize localize = text.AddMissingComponent<UILocalize>();
-        localize.SetTextById(id);
+        localize.SetTextById(id, args);
     }
 }
