@@ -41,7 +41,7 @@ public class SnakeSkinConfig
 
     void InitDecoHook()
     {
-        if (this.DecoHooks != null)
+        if (this.DecoHooks != null && this.DecoHooks.Length > 0)
             return;
 
         // One hook per DecorationHookType value, indexed by the enum's integer value.
