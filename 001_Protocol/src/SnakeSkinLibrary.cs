@@ -104,8 +104,8 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
         if (cfg == null)
         {
             TextAsset cfgAsset = LoadDecorationConfig(decorationName);
-            // A missing decoration config returns null uncached. PreLoadRes reads Halo from this
-            // result without a null check.
+            // A missing decoration config returns null uncached. PreLoadRes checks this result for
+            // null before reading Halo.
             if (cfgAsset == null)
                 return null;
             cfg = JsonUtility.FromJson<SnakeDecorationConfig>(cfgAsset.text);
@@ -450,9 +450,9 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
             if (loadRes)
             {
                 string accFxName = PartResName.DefaultMod;
-                // When no entry exists the default name is used. accFxCfg comes from
+                // When no entry exists or param3 is empty the default name is used. accFxCfg comes from
                 // GetAccFxConfig and is never null here because a missing file gives the default.
-                if (resCfg != null)
+                if (resCfg != null && !string.IsNullOrEmpty(resCfg.param3))
                     accFxName = resCfg.param3;
 
                 SnakeAccFxConfig accFxCfg = GetAccFxConfig(accFxName);
@@ -580,8 +580,8 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
                     SnakeDecorationConfig decoCfg = GetDecorationConfig(decoName);
 
                     // 光晕素材配置
-                    HaloData haloData = decoCfg.Halo;
-                    if (haloData.AlphaTex != null && haloData.AlphaTex != string.Empty)
+                    HaloData haloData = decoCfg != null ? decoCfg.Halo : default(HaloData);
+                    if (decoCfg != null && haloData.AlphaTex != null && haloData.AlphaTex != string.Empty)
                     {
                         string alphaPath = SnakePartResPath.GetFullResPath(SnakePartType.Halo, decoCfg.Name, "AlphaTex", 0, haloData.AlphaTex);
                         Sprite alphaSprite = GetSprite(alphaPath);
@@ -612,8 +612,11 @@ public class SnakeSkinLibrary : ISnakeSkinResProvider
                     GameObject trailAsset = GetPrefab(trailPath);
                     // Matches GetTrailFx by adding the component and pool to the prefab asset, but
                     // this path comes from GetFullResPath, not TrailConfig.PrefabPath.
-                    SnakeTrailFx assetTrail = trailAsset.AddMissingComponent<SnakeTrailFx>();
-                    assetTrail.CreatePool();
+                    if (trailAsset != null)
+                    {
+                        SnakeTrailFx assetTrail = trailAsset.AddMissingComponent<SnakeTrailFx>();
+                        assetTrail.CreatePool();
+                    }
                 }
 
                 bool loadTrailCfg = !SnakePartResPath.SlowLoading;
