@@ -201,6 +201,11 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
         List<SPSnake> ais = game.SnakeMgr.AllSnakes.Where(s => s.isAI).ToList();
         Assert.NotEmpty(ais);
         Dictionary<SPSnake, Vector2> heads = ais.ToDictionary(s => s, s => s.HeadPos);
+        // the food near the head is looked up in the 3 by 3 food blocks about it (18 blocks over the food area's 9500,
+        // each 528 wide), none from across the map
+        List<ISpFood> around = new List<ISpFood>();
+        game.FoodMgr.GetNearbyFoods(main.HeadPos, ref around);
+        Assert.All(around, f => Assert.True((f.Position - main.HeadPos).magnitude < 1500f, "food at " + f.Position));
 
         // steer at the nearest food until eaten
         float energy = main.Energy;

@@ -74,9 +74,9 @@ public class SpFoodStorage
     public SpFoodBlockCell GetBlockCell(Vector2 pos)
     {
         // Shifts the position so the grid's lower left corner is the origin. It is then divided by
-        // the row count, not the block size.
+        // the block size.
         Vector2 ltp = pos - world.WorldCenter + Vector2.one * spawnRadius;
-        ltp /= (float)rowCount;
+        ltp /= blockSize;
         // Positions outside the grid fall into the nearest edge cell.
         int xIdx = Mathf.Clamp((int)ltp.x,0,rowCount-1);
         int yIdx = Mathf.Clamp((int)ltp.y,0,rowCount-1);
@@ -168,7 +168,7 @@ public class SpFoodStorage
     {
 
         Vector2 ltp = pos - world.WorldCenter + Vector2.one * spawnRadius;
-        ltp /= rowCount;
+        ltp /= blockSize;
         int xIdx = Mathf.Clamp((int)ltp.x, 0, rowCount - 1);
         int yIdx = Mathf.Clamp((int)ltp.y, 0, rowCount - 1);
 
