@@ -303,6 +303,7 @@ public class TNetwork
                 // drains the remaining received data so replies already buffered still reach their
                 // handlers.
                 ConnectStatus = ConnStatus.NotConnect;
+                mLoginStatus = LoginState.NotLogin;
                 DoCallbackAll(ResponseResult.Closed);
                 if (DisconnectEvent != null)
                 {
@@ -423,6 +424,7 @@ public class TNetwork
         mPendingPkgs.Clear();
         mWaitRspPkgs.Clear();
         mConnectStatus = ConnStatus.NotConnect;
+        mLoginStatus = LoginState.NotLogin;
         AutoConnect = false;
         if (mConnector != null)
         {
