@@ -129,9 +129,9 @@ public class TPacketProcessProtobuf : TPacketProcess
         PbProtocol.CSPkg responsePKG;
         using (MemoryStream memoryStream = new MemoryStream())
         {
-            // The whole array is read and length is ignored, so packet must contain exactly one
+            // Only the first length bytes of packet are read, so they must contain exactly one
             // message.
-            memoryStream.Write(packet, 0, packet.Length);
+            memoryStream.Write(packet, 0, length);
             memoryStream.Position = 0;
             try
             {
@@ -163,7 +163,7 @@ public class TPacketProcessProtobuf : TPacketProcess
         PbProtocol.CSPkg responsePKG = null;
         using (MemoryStream memoryStream = new MemoryStream())
         {
-            memoryStream.Write(packet, 0, packet.Length);
+            memoryStream.Write(packet, 0, length);
             memoryStream.Position = 0;
             try
             {
