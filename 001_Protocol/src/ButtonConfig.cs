@@ -23,10 +23,10 @@ public class ButtonConfig : MonoBehaviour
  
 		button = gameObject.GetComponent<Button>();
  
-		// Replaces any serialized sprite configs with new empty ones.
-		disabledSprite = new SpriteConfig();
-		highlightedSprite = new SpriteConfig();
-		pressedSprite = new SpriteConfig();
+		// Only missing configs are created, so serialized ones are kept.
+		if (disabledSprite == null) disabledSprite = new SpriteConfig();
+		if (highlightedSprite == null) highlightedSprite = new SpriteConfig();
+		if (pressedSprite == null) pressedSprite = new SpriteConfig();
 
 
  

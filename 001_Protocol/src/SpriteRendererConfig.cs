@@ -8,9 +8,9 @@ public class SpriteRendererConfig: MonoBehaviour
 
     public void Awake()
     {
-        // Replaces any serialized config with a new one each time the component wakes.
+        // Creates a config only when none was serialized.
         spriteRenderer = gameObject.GetComponent<SpriteRenderer>();
-        spriteConfig = new SpriteConfig();
+        if (spriteConfig == null) spriteConfig = new SpriteConfig();
     }
 
     private void Reset()

@@ -21,10 +21,10 @@ public class ToggleConfig: MonoBehaviour
     public void Awake()
     {
         toggle = gameObject.GetComponent<Toggle>();
-        // All three are replaced with new configs on Awake, whatever was serialized.
-        disabledSprite = new SpriteConfig();
-        highlightedSprite = new SpriteConfig();
-        pressedSprite = new SpriteConfig();
+        // Only missing configs are created on Awake, so serialized ones are kept.
+        if (disabledSprite == null) disabledSprite = new SpriteConfig();
+        if (highlightedSprite == null) highlightedSprite = new SpriteConfig();
+        if (pressedSprite == null) pressedSprite = new SpriteConfig();
     }
 
     public void Reset()
