@@ -63,7 +63,9 @@ namespace UnityEngine.UI
                             s_mats.Add(material.name, material);
                         }
                     }
-                    this.material = s_mats[atlasName];
+                    Material cachedMat;
+                    if (s_mats.TryGetValue(atlasName, out cachedMat))
+                        this.material = cachedMat;
                 }
             }
             else
