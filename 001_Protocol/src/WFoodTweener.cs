@@ -104,10 +104,10 @@ public class WFoodTweener
             return;
         }
 
-        if(TargetTransform == null || snake == null)
+        if(snake != null && (TargetTransform == null || snake.nodeController == null))
         {
-            // Without a live target the point target is pinned to the current position, so the
-            // food stops moving and only shrinks.
+            // A snake tween whose target is gone pins the point target to the current position, so
+            // the food stops moving and only shrinks.
             TargetPosition = Position;
         }
 
@@ -188,6 +188,7 @@ public class WFoodTweener
     /// </summary>
     private void OnFinish()
     {
+        if (TargetTransform != null) { TargetPosition = TargetTransform.position; }
         Position = TargetPosition;
         Scale = TargetScale;
 
