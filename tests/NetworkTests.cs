@@ -116,6 +116,21 @@ public class NetworkTests : IDisposable
         Assert.Equal(player.SessionId, Data.sessionId);
     }
 
+    // A request written after the server closed the line, a notice it sent still unread, is failed, not dropped.
+    [Fact]
+    public void ARequestWhoseWriteFailsOnAClosedLineIsFailedNotDropped()
+    {
+        Assert.True(StartupLogin());
+        Player player = server.Game.Find(SystemInfo.deviceUniqueIdentifier);
+        player.Conn.Notify((int)MsgIdDef.SS_Ntf_ChatChannelMsg, b => { });
+        player.Conn.Close();
+        Thread.Sleep(300);
+        ResponseResult? result = null;
+        Game.SendRequest(Pkg(MsgIdDef.CS_Req_GetRankReq, b => b.GSGetRankReq = new GSGetRankReq()), (r, m, d) => result = r);
+        Until(() => result != null);
+        Assert.Equal(ResponseResult.NetworkError, result);
+    }
+
     [Fact]
     public void LoginErrorCodesMinus63AndMinus10AreLeftAloneOthersFailAndDisconnect()
     {

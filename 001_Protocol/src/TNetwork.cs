@@ -606,9 +606,8 @@ public class TNetwork
             if (result != Apollo.ApolloResult.apr_succeed)
             {
                 ERROR_FORMAT("Send Pkg Failed! {0} MsgId = {1} Size = {2} Status = {3}", result, uplink.pkg.CSHead.MsgId, totalPacketSize, ConnectStatus);
-                // On a failed write the request is not added to the waiting list, so its callback
-                // is never invoked.
-                return;
+                // A failed write still waits for its reply, so the timeout or the disconnect fails
+                // its callback.
             }
 
             int msgId = uplink.pkg.CSHead.MsgId;
@@ -629,7 +628,6 @@ public class TNetwork
             {
                 PbProtocol.CSPkg o = mPacketParser.ParsePbPkgFrom(uplink.data, uplink.data.Length);
                 ERROR_FORMAT("Send Data Failed! {0} MsgId = {1} Size = {2} Status = {3}", result, o.CSHead.MsgId, uplink.data.Length, ConnectStatus);
-                return;
             }
         }
         // Call request

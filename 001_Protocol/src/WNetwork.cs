@@ -80,7 +80,8 @@ public class WNetwork
     public int MaxRecvPerFrame = 45;
     /// <summary>
     /// Static, so every WNetwork instance shares this one buffer for both encoding and reading; a
-    /// parsed DownLinkPkg keeps a reference to it, not a copy.
+    /// parsed DownLinkPkg keeps its own copy of the bytes that were read when a DataRecvEvent
+    /// handler is set.
     /// </summary>
     private static byte[] mPacketBuffer = new byte[40960];
     private int mRecvPkgCntOfCurrFrame;
@@ -512,8 +513,16 @@ public class WNetwork
                     if (writeResult != ApolloResult.AR_SUCCESS)
                     {
                         Debug.LogErrorFormat("Send Pkg Failed! {0}", writeResult);
-                        // A failed write drops the packet, and its callback is never called, not
-                        // even with an error.
+                        // A failed write still waits for its reply, so the timeout or the
+                        // disconnect fails its callback later, never inside the send.
+                        if (up.callback != null)
+                        {
+                            mWaitRspPkgs.Add(up);
+                        }
+                        if (mPacketParser.GetMode() == WPacketParser.Mode.TDR)
+                        {
+                            ((Protocol.CSPkg)up.pkg).release();
+                        }
                         continue;
                     }
 
@@ -621,6 +630,14 @@ public class WNetwork
 
     private void OnRecvData(byte[] data, int length)
     {
+        // Parsing reads the shared buffer at once; only a DataRecvEvent handler, called at dispatch
+        // after later reads, needs its own copy of the bytes.
+        if (mDataRecvHandler != null)
+        {
+            byte[] copy = new byte[length];
+            Buffer.BlockCopy(data, 0, copy, 0, length);
+            data = copy;
+        }
         if (mPacketParser.GetMode() == WPacketParser.Mode.Pb)
         {
             PbProtocol.CSPkg down = mPacketParser.ParsePbPkgFrom(data, length);
@@ -671,7 +688,7 @@ public class WNetwork
     {
         if (mDataRecvHandler != null)
         {
-            // The handler gets the length of the whole shared buffer, not the length that was
+            // The handler gets a copy of the read bytes, so its length is the length that was
             // read.
             mDataRecvHandler(pkg, data, data.Length);
         }
