@@ -23,6 +23,7 @@ public class WrappedTextCenterer : BaseMeshEffect
         vh.FillMesh(mesh);
         float meshWidth = (mesh.bounds.max - mesh.bounds.min).x;
         mesh.Clear();
+        DestroyImmediate(mesh);
 
         // Example: a rect 300 wide with text 200 wide gives +50, or -50 for right-aligned text.
         // sizeDelta equals the width only when the anchors are not stretched.
