@@ -245,6 +245,8 @@ namespace Zalvolio
 
                     Debug.LogError(request.error);
                     request.Dispose();
+                    if (finish != null)
+                        finish();
                     yield break;
                 }
                 request.Dispose();
