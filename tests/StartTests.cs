@@ -167,6 +167,31 @@ public class StartTests
         }
     }
 
+    static int s_StaticHeard;
+    static void OnStaticHeard(Zalvolio.Event e) { s_StaticHeard++; }
+
+    [Fact]
+    public void ListenerRemovingItselfAndStaticListenerLeaveTheOthersHeard()
+    {
+        EventManager events = new EventManager();
+        events.Init();
+        List<string> heard = new List<string>();
+        EventDelegate once = null;
+        once = e => { heard.Add("once"); events.RemoveListen(1, once); };
+        events.AddListen(1, once, this);
+        events.AddListen(1, e => heard.Add("next"), this);
+        events.AddListen(1, OnStaticHeard);
+        events.AddListen(1, OnStaticHeard);
+        s_StaticHeard = 0;
+        events.Dispatch(1);
+        events.Dispatch(1);
+        Assert.Equal(new[] { "once", "next", "next" }, heard);
+        Assert.Equal(2, s_StaticHeard);
+        events.RemoveListen(1, OnStaticHeard);
+        events.Dispatch(1);
+        Assert.Equal(2, s_StaticHeard);
+    }
+
     private static GameSettings LoadSettings()
     {
         GameSettings settings = new GameSettings();

@@ -34,7 +34,7 @@ namespace Zalvolio
 			for (var node = _dic[evtName].First; node != null; node = node.Next)
 			{
 				EventItem item = node.Value;
-				if (item.refTgt.IsAlive && item.refTgt.Target == cb.Target &&
+				if ((item.method.IsStatic || item.refTgt.IsAlive) && item.refTgt.Target == cb.Target &&
 						item.method == cb.Method)
 				{
 					if (refObj == null && item.refObj == null)
@@ -89,7 +89,7 @@ namespace Zalvolio
 			for (var node = _dic[evtName].First; node != null; node = node.Next)
 			{
 				var item = node.Value;
-				if (item.refTgt.IsAlive && item.refTgt.Target == cb.Target &&
+				if ((item.method.IsStatic || item.refTgt.IsAlive) && item.refTgt.Target == cb.Target &&
 						item.method == cb.Method)
 				{
 					_dic[evtName].Remove(node);
@@ -121,8 +121,8 @@ namespace Zalvolio
 
 				// A destroyed UnityEngine.Object reports Equals(null) as true, so destroyed
 				// targets and owners are pruned too.
-				if (!item.refTgt.IsAlive ||
-					item.refTgt.Target.Equals(null) ||
+				if ((!item.method.IsStatic && (!item.refTgt.IsAlive ||
+					item.refTgt.Target.Equals(null))) ||
 					(item.refObj != null &&
 					 (!item.refObj.IsAlive || item.refObj.Target.Equals(null))))
 				{
@@ -134,6 +134,7 @@ namespace Zalvolio
 				else
 				{
 					_invokArg[0] = evt;
+					var next = node.Next;
 
                     try
                     {
@@ -143,7 +144,7 @@ namespace Zalvolio
                     {
                         Util.BuglyReportException(string.Format("EasyEvtHandler: {0}", evt.evtName), ex.Message, string.Empty);
                     }
-                    node = node.Next;
+                    node = node.List != null ? node.Next : next;
 				}
 			}
 		}
