@@ -57,7 +57,11 @@ namespace Zalvolio
 				// Count is re-read each pass, so a callback that adds a listener for the same
 				// event gets called in this same dispatch.
 				for (int i=0; i<_dic[evt.evtName].Count; ++i) {
-					_dic [evt.evtName] [i] (evt);
+					EventDelegate cb = _dic [evt.evtName] [i];
+					cb (evt);
+					if (i >= _dic[evt.evtName].Count || _dic [evt.evtName] [i] != cb) {
+						--i;
+					}
 				}
 			}
         }
