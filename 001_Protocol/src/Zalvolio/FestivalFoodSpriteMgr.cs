@@ -61,7 +61,7 @@ namespace Zalvolio
                 {
                     if (string.IsNullOrEmpty(www.error))
                     {
-                        if (ProcessTexture(www.texture))
+                        if (ProcessTexture(DecodeTexture(www.bytes)))
                         {
                             // The cache file name is the URL's hash, so a new URL never reuses an
                             // older file.
