@@ -79,11 +79,19 @@ namespace Zalvolio
         //以下方法用于在运行中获取正在使用WIFI网络的手机IP
         static void GetIP()
         {
-            string name = Dns.GetHostName();
-            IPHostEntry ipadrlist = Dns.GetHostEntry(name);
-            IPAddress[] ipadr = ipadrlist.AddressList;
-            // Takes the last address in the host entry's list.
-            Manager.Get<Data>().dnsIP = ipadr[ipadr.Length - 1].ToString();
+            try
+            {
+                string name = Dns.GetHostName();
+                IPHostEntry ipadrlist = Dns.GetHostEntry(name);
+                IPAddress[] ipadr = ipadrlist.AddressList;
+                // Takes the last address in the host entry's list.
+                if (ipadr != null && ipadr.Length > 0)
+                    Manager.Get<Data>().dnsIP = ipadr[ipadr.Length - 1].ToString();
+            }
+            catch (System.Net.Sockets.SocketException e)
+            {
+                Debug.LogWarningFormat("Get device ip failed: {0}", e.Message);
+            }
         }
 
         protected void OnConnected(TNetwork net, ApolloResult result, ApolloLoginInfo loginInfo)
