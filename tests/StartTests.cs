@@ -167,6 +167,27 @@ public class StartTests
         }
     }
 
+    [Fact]
+    public void SettingReadAsNumberAndSaveWithAClearedString()
+    {
+        TestGame.FreshPersistentFolder("start");
+        GameSettings settings = new GameSettings();
+        settings.Set("testVolume", "0.5"); // as an init file line gives it
+        settings.SetString("testName", null);
+        try
+        {
+            Assert.Equal(0.5, settings.GetNumber("testVolume"));
+            Assert.Null(settings.GetString("testName"));
+            settings.Save();
+            Assert.Equal("0.5", PlayerPrefs.GetString("testVolume"));
+        }
+        finally
+        {
+            PlayerPrefs.DeleteKey("testVolume");
+            PlayerPrefs.DeleteKey("testName");
+        }
+    }
+
     static int s_StaticHeard;
     static void OnStaticHeard(Zalvolio.Event e) { s_StaticHeard++; }
 

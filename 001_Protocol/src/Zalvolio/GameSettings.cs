@@ -35,7 +35,7 @@ namespace Zalvolio
 
 		public T Get<T>(string key)
 		{
-			if (_settings.ContainsKey(key))
+			if (_settings.ContainsKey(key) && _settings[key] != null)
 			{
 				// A stored double read as int is converted by System.Convert, which rounds, so 2.5
 				// gives 2 and 3.5 gives 4.
@@ -50,8 +50,7 @@ namespace Zalvolio
         }
 
         /// <summary>
-        /// Returns a double as stored, but Convert has no double branch, so a value stored as
-        /// another type logs a warning and then fails to unbox.
+        /// Returns a double as stored; a value stored as another type is converted by Convert.
         /// </summary>
         public double GetNumber(string key)
         {
@@ -98,7 +97,7 @@ namespace Zalvolio
         }
 
         /// <summary>
-        /// Conversion only handles bool, int, float and string targets. A matching type is returned
+        /// Conversion only handles bool, int, float, double and string targets. A matching type is returned
         /// as is. Other targets return null, which turns into default(T) for reference types only.
         /// </summary>
         private object Convert(System.Type desType, object val)
@@ -122,6 +121,10 @@ namespace Zalvolio
 				{
 					return System.Convert.ToString(val);
 				}
+				if (desType == typeof(double))
+				{
+					return System.Convert.ToDouble(val);
+				}
 				Debug.LogWarningFormat("Unsupported type convert {0} -> {1}", type.Name, desType.Name);
 				return null;
 			}
@@ -131,7 +134,8 @@ namespace Zalvolio
         public void Save() {
             var strValDict = new Dictionary<string, string>();
             foreach (var kvp in _settings) {
-                // A null value throws here, because ToString is called on every entry.
+                // Null values are not written, because ToString is called on every entry.
+                if (kvp.Value == null) continue;
                 strValDict.Add(kvp.Key, kvp.Value.ToString());
             }
             InitFileHandler.Save(strValDict);
