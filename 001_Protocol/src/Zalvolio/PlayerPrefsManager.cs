@@ -28,7 +28,7 @@ namespace Zalvolio
             {
                 // Each line reads "key:type". Lines that do not split into exactly two parts are
                 // skipped.
-                string[] lines = txt.text.Split(new string[] { System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries);
+                string[] lines = txt.text.Split(new string[] { "\r\n", "\n", "\r" }, System.StringSplitOptions.RemoveEmptyEntries);
                 foreach (var line in lines)
                 {
                     string[] items = line.Split(new char[] { ':' }, System.StringSplitOptions.RemoveEmptyEntries);
