@@ -315,10 +315,14 @@ namespace Zalvolio
                 }
                 anim.Rewind();
                 anim.Play();
-                // Plays a single frame so the animation is back at its start state, then it is
-                // stopped and the object is hidden.
+                // Plays a single frame so the animation is back at its start state, then, if it is
+                // still parked in a pool (not fetched again), it is stopped and the object is hidden.
                 yield return 1;
 
+                if (!_prefabs.ContainsValue(obj) && !_dontDestroyPrefabs.ContainsValue(obj))
+                {
+                    yield break;
+                }
                 anim.Stop();
             }
             if (obj.activeSelf)
