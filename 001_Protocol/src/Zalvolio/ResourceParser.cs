@@ -53,18 +53,18 @@ namespace Zalvolio
                 List<FileItem> items;
                 if (assetDict.TryGetValue((int)id, out items))
                 {
-                    // Several files share this id and no type was given to choose between them, so
-                    // nothing is returned.
-                    if (type == null && items.Count > 1)
+                    // Several files share this id and no type that GetExt maps was given to choose
+                    // between them, so nothing is returned.
+                    if ((type == null || GetExt(type) == null) && items.Count > 1)
                     {
                         Debug.LogErrorFormat("Don't know which file to load of {0}", path);
                         return null;
                     }
 
-                    if (type != null)
+                    if (type != null && GetExt(type) != null)
                     {
-                        // GetExt throws for any type except Material and Sprite, but only once the
-                        // list has an item to test. If no item matches, Find returns null.
+                        // Only Material and Sprite reach here; other types use the single item
+                        // below. If no item matches, Find returns null.
                         var item = items.Find(f =>
                         {
                             string ext = GetExt(type);
