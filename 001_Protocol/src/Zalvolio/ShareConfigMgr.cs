@@ -16,7 +16,7 @@ namespace Zalvolio
         private Action resErrCallback = null;
         /// <summary>
         /// Starts true, so a coroutine that runs before any query is sent keeps waiting until a
-        /// successful reply clears it.
+        /// reply clears it.
         /// </summary>
         private bool waittingSvrRes = true;
 
@@ -40,9 +40,9 @@ namespace Zalvolio
             return config;
         }
         /// <summary>
-        /// Waits one frame at a time until a successful reply arrives. The failure path never
-        /// clears waittingSvrRes, so the error callback runs but this loop keeps going. The same
-        /// happens when no game network handler exists.
+        /// Waits one frame at a time until a reply arrives. The failure path also clears
+        /// waittingSvrRes, so the error callback runs and this loop ends. When no game network
+        /// handler exists the loop ends at once.
         /// </summary>
         public IEnumerator GetConfigFromServer(Action<ShareConfig> QueryCB, Action QueryErrCB, Protocol.ShareCase entry, SharePlatform platform, bool activity = false)
         {
@@ -70,6 +70,10 @@ namespace Zalvolio
                 gameNetWork.RequestShareConfQuery((int)mode, GetSvrPlatformByLocalPlatform(platform));
 
                 this.waittingSvrRes = true;
+            }
+            else
+            {
+                this.waittingSvrRes = false;
             }
         }
 
@@ -117,6 +121,7 @@ namespace Zalvolio
         }
         private void OnGetConfigFailed()
         {
+            this.waittingSvrRes = false;
             if (resErrCallback != null)
             {
                 resErrCallback();
