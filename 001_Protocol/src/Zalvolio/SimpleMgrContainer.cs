@@ -332,11 +332,11 @@ namespace Zalvolio {
 		}
 
 		/// <summary>
-		/// Returns true when tar occurs in src and the parts after the last '.' are equal, e.g.
+		/// Returns true when either name occurs in the other and the parts after the last '.' are equal, e.g.
 		/// "UIManager" and "Zalvolio.UIManager".
 		/// </summary>
 		private bool IsClassEqual(string src, string tar) {
-			if (src.Contains(tar)) {
+			if (src.Contains(tar) || tar.Contains(src)) {
 				string[] split_src = src.Split('.');
 				string[] split_tar = tar.Split('.');
 				if (split_src[split_src.Length - 1].Equals(split_tar[split_tar.Length - 1])) {
