@@ -110,6 +110,10 @@ namespace Zalvolio
 				{
 					// Pinned so the collector cannot move the bytes the engine is given by
 					// address.
+					if (ms_pinnedArray.IsAllocated)
+					{
+						ms_pinnedArray.Free();
+					}
 					ms_pinnedArray = GCHandle.Alloc(data, GCHandleType.Pinned);
 					ms_pInMemoryBankPtr = ms_pinnedArray.AddrOfPinnedObject();
 					loadedBankSize = (uint)data.Length;
@@ -178,6 +182,11 @@ namespace Zalvolio
 				IncRef();
 				return;
 			}
+			if (RefCount > 0)
+			{
+				IncRef();
+				return;
+			}
 			// E.g. bank "Music.bnk" on platform "Android" gives "platform/android/audio/Music".
 			string load_path = string.Format("platform/{0}/audio/{1}", AkBasePathGetter.GetPlatformName().ToLower(), Path.GetFileNameWithoutExtension(bankName));
 			LoadBankResourceAsync(load_path, ParseBankResource, callback);
@@ -188,6 +197,12 @@ namespace Zalvolio
 			if (RefCount == 0 && SoundBankManager.BanksToUnload.Contains(bankName))
 			{
 				SoundBankManager.BanksToUnload.Remove(bankName);
+				IncRef();
+				return;
+			}
+
+			if (RefCount > 0)
+			{
 				IncRef();
 				return;
 			}
@@ -207,6 +222,10 @@ namespace Zalvolio
 				uint loadedBankSize = 0;
 				try
 				{
+					if (ms_pinnedArray.IsAllocated)
+					{
+						ms_pinnedArray.Free();
+					}
 					ms_pinnedArray = GCHandle.Alloc(data, GCHandleType.Pinned);
 					ms_pInMemoryBankPtr = ms_pinnedArray.AddrOfPinnedObject();
 					loadedBankSize = (uint)data.Length;
