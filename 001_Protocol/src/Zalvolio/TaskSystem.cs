@@ -10,6 +10,7 @@ namespace Zalvolio {
 	/// </summary>
 	public class TaskSystem {
 		private bool _running = false;
+		private bool _busy = false;
 		private MonoBehaviour _runner;
 		private Queue<ITask> _tasks = new Queue<ITask>();
 
@@ -45,7 +46,7 @@ namespace Zalvolio {
 
 		public void Run() {
 			_running = true;
-			AutoRun();
+			if (!_busy) AutoRun();
 		}	
 
 		public void Stop() {
@@ -61,8 +62,10 @@ namespace Zalvolio {
 		}
 		
 		private void AutoRun() {
+			_busy = false;
 			if (!_running) return;
 			if (_tasks.Count > 0) {
+				_busy = true;
 				_tasks.Dequeue().Run();
 			}
 		}
