@@ -111,6 +111,32 @@ public class StartTests
         Assert.False(view != null && view.activeInHierarchy);
     }
 
+    // Three HideOther windows stacked: the lowest, hidden by both above it, stays hidden once the middle one is
+    // hidden by the top, and again once the top closes and the middle one comes back.
+    [Fact]
+    public void HideOtherWindowUnderTwoOthersStaysHidden()
+    {
+        TestGame.FreshPersistentFolder("start");
+        StartGame();
+        UIManager ui = Manager.Get<UIManager>();
+        foreach (string name in new[] { "Low", "Mid", "Top" })
+        {
+            ui.GetWndProfs()[name] = new UIManager.WndProf { name = name, type = "Zalvolio.Window", prefab = "ColliderWindow", wndType = WindowType.Hint, showMode = WindowShowMode.HideOther };
+        }
+        Window low = ui.CreateWindow("Low");
+        Window mid = ui.CreateWindow("Mid");
+        EngineLoop.Run(5);
+        Window top = ui.CreateWindow("Top");
+        EngineLoop.Run(5);
+        Assert.False(low.gameObject.activeSelf);
+        Assert.False(mid.gameObject.activeSelf);
+
+        top.Hide();
+        EngineLoop.Run(5);
+        Assert.True(mid.gameObject.activeSelf);
+        Assert.False(low.gameObject.activeSelf);
+    }
+
     [Fact]
     public void LocalizedTextFollowsTheLanguageSwitch()
     {

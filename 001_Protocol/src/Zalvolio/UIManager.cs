@@ -610,10 +610,13 @@ namespace Zalvolio
                 UIManager.WndContainer.WndItem wndItem = this._list.Find((Predicate<UIManager.WndContainer.WndItem>)(w => (object)w.wnd == (object)wnd));
                 if (wndItem == null)
                     return;
-                // With need_show, only windows hidden once or twice are reopened. Without it, an
+                // With need_show, only windows hidden once are reopened; a deeper one only loses
+                // one level. Without it, an
                 // Async window skips the depth update and never hides the windows below it.
-                if (need_show && (wndItem.hide_depth == 1 || wndItem.hide_depth == 2))
+                if (need_show && wndItem.hide_depth == 1)
                     wndItem.wnd.Show();
+                else if (need_show && wndItem.hide_depth > 1)
+                    --wndItem.hide_depth;
                 else if (!prof.Async)
                     this.HideOtherWindowByWindowName(wndItem.wnd.name);
             }
@@ -659,7 +662,7 @@ namespace Zalvolio
                     ++item.hide_depth;
                     // When a HideOther window goes from visible (0) to hidden (1), the windows
                     // below it are shown again. ShowWindow with need_show reopens only items whose
-                    // depth is 1 or 2.
+                    // depth is 1.
                     if (item.prof.showMode != WindowShowMode.HideOther || item.hide_depth != 1)
                         return;
                     for (int index = 0; index < this._list.Count; ++index)
