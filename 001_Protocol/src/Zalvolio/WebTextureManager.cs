@@ -81,6 +81,7 @@ namespace Zalvolio
             // missing or older than a week is downloaded again.
             if (IsExist(url) && IsValid(url))
             {
+                RemoveWhenUrlChanged(image);
                 LoadFromCache(url,ref image);
             }
             else
@@ -95,6 +96,7 @@ namespace Zalvolio
             {
                 return;
             }
+            RemoveWhenUrlChanged(image);
             if (!File.Exists(filePath))
             {
                 Debug.logger.LogError("WebTexture", "File is not exist in " + filePath);
@@ -240,9 +242,8 @@ namespace Zalvolio
 
             yield return www;
 
-            // The result is used only while the image that started the download is still
-            // registered for this URL.
-            if (!_requests.ContainsKey(url)||!_requests[url].Contains(image))
+            // The result is used only while some image is still registered for this URL.
+            if (!_requests.ContainsKey(url))
             {
                 if (www != null)
                 {
@@ -255,7 +256,7 @@ namespace Zalvolio
             {
                 TextureItem item = new TextureItem();
                 item.url = url;
-                item.texture = www.texture;
+                item.texture = DecodeTexture(www.bytes);
                 _caches.Add(item);
                 CheckRemoveCache();
                 for (int i = 0; i < _requests[url].Count; i++)
