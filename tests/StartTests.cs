@@ -137,6 +137,26 @@ public class StartTests
         Assert.False(low.gameObject.activeSelf);
     }
 
+    // An async window hidden before its OnPrepare ends is not shown, and shows on the next Show.
+    [Fact]
+    public void AsyncWindowHiddenWhilePreparingStaysHidden()
+    {
+        TestGame.FreshPersistentFolder("start");
+        StartGame();
+        UIManager ui = Manager.Get<UIManager>();
+        ui.GetWndProfs()["Slow"] = new UIManager.WndProf { name = "Slow", type = "Zalvolio.Window", prefab = "ColliderWindow", wndType = WindowType.Hint, Async = true };
+        Window wnd = ui.CreateWindow("Slow");
+        wnd.Hide();
+        EngineLoop.Run(5);
+        Assert.False(wnd.IsShowed());
+        Assert.False(wnd.gameObject.activeSelf);
+
+        wnd.Show();
+        EngineLoop.Run(5);
+        Assert.True(wnd.IsShowed());
+        Assert.True(wnd.gameObject.activeSelf);
+    }
+
     [Fact]
     public void LocalizedTextFollowsTheLanguageSwitch()
     {

@@ -147,10 +147,10 @@ namespace Zalvolio
                     if (async)
                     {
                         // OnPrepare runs first. The view appears only if _gameObject is still set
-                        // when it completes.
+                        // and the window is still logically shown when it completes.
                         Manager.Get<CoroutineManager>().StartCoroutine(OnPrepare(), () =>
                         {
-                            if (_gameObject != null)
+                            if (_gameObject != null && _IsLogicShow)
                             {
                                 UIManager manager = Manager.Get<UIManager>();
                                 UIManager.WndProf wndProf = manager.GetWindowProfile(name);
@@ -173,6 +173,11 @@ namespace Zalvolio
                                 _showed = true;
                                 Manager.Get<CoroutineManager>().StartCoroutine(OnShowAnimation());
                                 Dispatch((int)EventType.WND_OPEN);
+                            }
+                            else if (_gameObject != null)
+                            {
+                                // Hidden while preparing: the view made for this show goes away too.
+                                _gameObject.SetActive(false);
                             }
                         });
                     }
