@@ -50,6 +50,14 @@ public class LuaTests
     }
 
     [Fact]
+    public void ScriptDispatchesAnEventId()
+    {
+        LuaManager lua = NewLua();
+        object[] r = lua.DoString("local d = Zalvolio.EventDispatcher.New() return pcall(d.Dispatch, d, 5)");
+        Assert.Equal(true, r[0]);
+    }
+
+    [Fact]
     public void SwitchToStageEntersTheLuaStage()
     {
         EngineLoop.Reset();

@@ -82,8 +82,8 @@ public class Zalvolio_EventDispatcherWrap
 	{
 		int count = LuaDLL.lua_gettop(L);
 
-		// Exactly two stack values selects the overload that takes a prebuilt Event object.
-		if (count == 2)
+		// Two stack values with an Event in slot 2 select the overload that takes a prebuilt Event object.
+		if (count == 2 && LuaScriptMgr.CheckTypes(L, 1, typeof(global::Zalvolio.EventDispatcher), typeof(global::Zalvolio.Event)))
 		{
 			global::Zalvolio.EventDispatcher obj = (global::Zalvolio.EventDispatcher)LuaScriptMgr.GetNetObjectSelf(L, 1, "Zalvolio.EventDispatcher");
 			global::Zalvolio.Event arg0 = (global::Zalvolio.Event)LuaScriptMgr.GetNetObject(L, 2, typeof(global::Zalvolio.Event));
