@@ -337,6 +337,9 @@ public class ZennemexUnit
 
         mPlayerSelfUID = 0;
 
+        cmdQueue.Clear();
+        cmdList.Clear();
+
         View = null;
     }
 
