@@ -57,6 +57,15 @@ public class RestTests
         Assert.False(File.Exists(Path.Combine(dir, "out", "a.txt")));
     }
 
+    [Fact]
+    public void ZipCoroutineFinishesOnAnArchiveWithoutEntries()
+    {
+        string dir = Directory.CreateTempSubdirectory().FullName;
+        var job = new ZipCoroutine();
+        Assert.False(Run(job, MakeZip(dir), Path.Combine(dir, "out")));
+        Assert.True(job.IsDone);
+    }
+
     // GameData in a team battle (GameMode 1): the rank notice's members fill their teams sorted by energy (the
     // first is the team lead), the team scores come from the team rank and the leading team is the 1-based
     // position of the highest score.

@@ -47,9 +47,9 @@ public class ZipCoroutine
 
     private void Extract()
     {
-        using (ZipFile zip = ZipFile.Read(zipFile))
+        try
         {
-            try
+            using (ZipFile zip = ZipFile.Read(zipFile))
             {
                 zip.ExtractProgress += ExtractProgressSingle;
 
@@ -66,14 +66,18 @@ public class ZipCoroutine
                     entry.Extract(outDir, ExtractExistingFileAction.OverwriteSilently);
                 }
             }
-            catch (Exception)
+        }
+        catch (Exception)
+        {
+            // Runs on the worker thread, not Unity's main thread.
+            if (ExceptionHandler != null)
             {
-                // Runs on the worker thread, not Unity's main thread.
-                if (ExceptionHandler != null)
-                {
-                    ExceptionHandler();
-                }
+                ExceptionHandler();
             }
+        }
+        finally
+        {
+            isDone = true;
         }
     }
 
