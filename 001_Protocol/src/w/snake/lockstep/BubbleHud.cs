@@ -46,6 +46,10 @@ namespace w.snake.lockstep
             base.OnUpdate(dt);
 
             mPassed += dt;
+            if (mPassed >= mDuration)
+            {
+                HideBubble();
+            }
         }
 
         public void ShowBubble(string tip)
