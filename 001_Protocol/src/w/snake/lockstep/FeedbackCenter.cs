@@ -36,7 +36,7 @@ namespace w.snake.lockstep
         BattleInfo info = new BattleInfo();
         
         float freshInterval = 0.3f;
-        bool firstBlood = true;
+        bool firstBlood = false;
         bool start;
         EventManager evtMgr;
         float showNextTimer;
@@ -216,10 +216,10 @@ namespace w.snake.lockstep
             } 
             else if ( (GameData.Instance.GameMode == (int)(eMODE_SPEC.WUXIAN_TUANDUI)))
             {
-                // Assumes the victim is still registered in World. RankIndex below 3 means a
-                // top-three snake.
+                // A victim no longer registered in World gets no SHUT_DOWN. RankIndex below 3
+                // means a top-three snake.
                 Snake targSnake = World.inst.GetSnake(targUid);
-                if (targSnake.RankIndex < 3 )
+                if (targSnake != null && targSnake.RankIndex < 3 )
                 {
                     evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.SHUT_DOWN, fromUid, targUid);
                 }               
