@@ -282,7 +282,7 @@ namespace w.snake.lockstep
         {
             string name = cfg[(int)Profile.FeedbackType.SHUT_DOWN].Content;
             string content = localizationMgr.Get(name);
-            txtContent.text = string.Format(content, KillName(), TeamName(dead.TeamId), DeadName());
+            txtContent.text = string.Format(content, KillName(), TeamName(dead != null ? dead.TeamId : 0), DeadName());
             SetSprite(imgTxt, Profile.FeedbackType.SHUT_DOWN);
         }
 
