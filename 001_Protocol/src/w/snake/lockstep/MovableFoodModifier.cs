@@ -75,7 +75,7 @@ namespace w.snake.lockstep
         private void AssignColor(ulong foodUid)
         {
             var color = ProfileMgr.Inst.FoodColors.GetColorByFoodUid(foodUid);
-            color.a = mLayer_0Alpha;
+            color.a = frontSprite.color.a;
             frontSprite.color = color;
 
             color.a = mLayer_0Alpha;
