@@ -322,10 +322,9 @@ namespace w.snake.lockstep
                     var currFrameId = Mathf.FloorToInt(accFrameId);
 
                     // The shadow gets the op ahead of the network round trip so the local snake
-                    // reacts at once; the target frame is the next render frame plus localOpDelay,
-                    // which is added here as a frame count while line 305 treats the same value as
-                    // milliseconds.
-                    NativeSnake.Snake_Shadow_PushLocalOp(World.inst.mySnake.ptr, Time.frameCount+1 + (int)RunParams.localOpDelay, mClientOp.angle, mClientOp.accing);
+                    // reacts at once; the target frame is the lockstep frame reached once
+                    // localOpDelay milliseconds have passed.
+                    NativeSnake.Snake_Shadow_PushLocalOp(World.inst.mySnake.ptr, currFrameId, mClientOp.angle, mClientOp.accing);
                 }
             }
             else
