@@ -42,12 +42,11 @@ namespace w.snake.lockstep
             // Any skill-use event starts the cooldown on the first button only, since that is the
             // only button that holds a skill.
             Manager.Get<EventManager>().AddListen(ZalvolioEventDef.BATTLE_SKILL_USE, OnSkillFired, this);
-            Manager.Get<EventManager>().AddListen(ZalvolioEventDef.GAME_SETTING_CHAHGE, OnSettingChanged, null);
+            Manager.Get<EventManager>().AddListen(ZalvolioEventDef.GAME_SETTING_CHAHGE, OnSettingChanged, this);
 
             ResetPosition();
 
-            // Unsubscribed in OnRelease; the settings listener above is registered with no owner,
-            // so it is not tied to this hud.
+            // Unsubscribed in OnRelease, as are the listeners above.
             World.inst.View.SnakeDiedEvent += OnSnakeDied;
         }
 
@@ -122,6 +121,8 @@ namespace w.snake.lockstep
         protected override void OnRelease()
         {
             World.inst.View.SnakeDiedEvent -= OnSnakeDied;
+            Manager.Get<EventManager>().RemoveListen(ZalvolioEventDef.BATTLE_SKILL_USE, OnSkillFired);
+            Manager.Get<EventManager>().RemoveListen(ZalvolioEventDef.GAME_SETTING_CHAHGE, OnSettingChanged);
         }
 
         /// <summary>
