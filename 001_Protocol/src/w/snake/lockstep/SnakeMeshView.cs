@@ -330,7 +330,7 @@ namespace w.snake.lockstep
                     {
                         Utils.SnakeSetActive(objFlags[1], true);
                     }
-                    if (string.Compare(arg0[1], compare_string[1]) == 0)
+                    else if (string.Compare(arg0[1], compare_string[1]) == 0)
                     {
                         Utils.SnakeSetActive(objFlags[2], true);
                     }
