@@ -72,7 +72,7 @@ namespace w.snake.lockstep
             if (mDestroyed == DestroyStatus.Destroying && mDestroyTimer > 0)
             {
                 mDestroyTimer -= dt;
-                if (mDestroyTimer < 0)
+                if (mDestroyTimer <= 0)
                 {
                     Destroy();
                 }
