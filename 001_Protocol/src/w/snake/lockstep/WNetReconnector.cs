@@ -51,7 +51,7 @@ namespace w.snake.lockstep
         public void RunConnectTasks()
         {
             // Guards against stacking a second chain while one is running. The flag is cleared
-            // only in UpdateConnecting once the chain finishes.
+            // in UpdateConnecting once the chain finishes, or when the chain is terminated.
             if (mAutoConnecting) return;
             mAutoConnecting = true;
 
@@ -91,6 +91,7 @@ namespace w.snake.lockstep
                 mConnTask.Interrupt();
                 mConnTask = null;
             }
+            mAutoConnecting = false;
             Manager.Get<UIManager>().DestroyWindow("NetTipsWindow", true);
         }
 
