@@ -611,8 +611,8 @@ namespace Zalvolio
                 if (wndItem == null)
                     return;
                 // With need_show, only windows hidden once are reopened; a deeper one only loses
-                // one level. Without it, an
-                // Async window skips the depth update and never hides the windows below it.
+                // one level. Without it, an Async window skips the depth update and never hides
+                // the windows below it.
                 if (need_show && wndItem.hide_depth == 1)
                     wndItem.wnd.Show();
                 else if (need_show && wndItem.hide_depth > 1)
