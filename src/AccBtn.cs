@@ -61,12 +61,12 @@ public class AccBtn : MonoBehaviour
         eventMgr = Manager.Get<EventManager>();
         // Listeners are added in Awake but the setting listener in Start; OnDestroy does not
         // remove the SETTING_CHANGED one.
-        eventMgr.AddListen((int)EventNameDefine.ENTER_WATCH_GAME, OnEnterWatchGameMode, this);                                              //进入观战游戏模式
-        eventMgr.AddListen((int)EventNameDefine.ENTER_NORMAL_GAME, OnEnterNormalGameMode, this);                                            //进入游戏模式(非观战)
-        eventMgr.AddListen((int)EventNameDefine.START_PAUSE, OnStartPause, this);                                           //游戏暂停
-        eventMgr.AddListen((int)EventNameDefine.END_PAUSE, OnEndPause, this);                                              //游戏恢复
+        eventMgr.AddListen(EventNameDefine.ENTER_WATCH_GAME, OnEnterWatchGameMode, this);                                              //进入观战游戏模式
+        eventMgr.AddListen(EventNameDefine.ENTER_NORMAL_GAME, OnEnterNormalGameMode, this);                                            //进入游戏模式(非观战)
+        eventMgr.AddListen(EventNameDefine.START_PAUSE, OnStartPause, this);                                           //游戏暂停
+        eventMgr.AddListen(EventNameDefine.END_PAUSE, OnEndPause, this);                                              //游戏恢复
 
-        eventMgr.AddListen((int)EventNameDefine.OPEN_IN_GAME_SETTING_WND, OnInGameSettingWndOpen, this);
+        eventMgr.AddListen(EventNameDefine.OPEN_IN_GAME_SETTING_WND, OnInGameSettingWndOpen, this);
     }
 
     void Start()
@@ -93,7 +93,7 @@ public class AccBtn : MonoBehaviour
         // positions.
         InitPosition();
 
-        Manager.Get<EventManager>().AddListen((int)EventNameDefine.SETTING_CHANGED, OnSettingChanged, this);
+        Manager.Get<EventManager>().AddListen(EventNameDefine.SETTING_CHANGED, OnSettingChanged, this);
 
         ResetPosition();
 
@@ -105,11 +105,11 @@ public class AccBtn : MonoBehaviour
         if (Manager.Contains<EventManager>())
         {
             var eventMgr = Manager.Get<EventManager>();
-            eventMgr.RemoveListen((int)EventNameDefine.ENTER_WATCH_GAME, OnEnterWatchGameMode);
-            eventMgr.RemoveListen((int)EventNameDefine.ENTER_NORMAL_GAME, OnEnterNormalGameMode);
-            eventMgr.RemoveListen((int)EventNameDefine.START_PAUSE, OnStartPause);
-            eventMgr.RemoveListen((int)EventNameDefine.END_PAUSE, OnEndPause);
-            eventMgr.RemoveListen((int)EventNameDefine.OPEN_IN_GAME_SETTING_WND, OnInGameSettingWndOpen);
+            eventMgr.RemoveListen(EventNameDefine.ENTER_WATCH_GAME, OnEnterWatchGameMode);
+            eventMgr.RemoveListen(EventNameDefine.ENTER_NORMAL_GAME, OnEnterNormalGameMode);
+            eventMgr.RemoveListen(EventNameDefine.START_PAUSE, OnStartPause);
+            eventMgr.RemoveListen(EventNameDefine.END_PAUSE, OnEndPause);
+            eventMgr.RemoveListen(EventNameDefine.OPEN_IN_GAME_SETTING_WND, OnInGameSettingWndOpen);
         }
       
         rectTransform = null;
@@ -249,9 +249,9 @@ public class AccBtn : MonoBehaviour
         // Local flag set right away, before any server answer.
         main_snake.isLocalAcc = true;
 
-        if (GameData.Instance.GameMode == (int)GameMode.SINGLE)
+        if (GameData.Instance.GameMode == GameMode.SINGLE)
         {
-            eventMgr.Dispatch((int)EventNameDefine.REQ_SINGLE_ACC_START);
+            eventMgr.Dispatch(EventNameDefine.REQ_SINGLE_ACC_START);
         }
         else
         {
@@ -262,7 +262,7 @@ public class AccBtn : MonoBehaviour
 
         audioMgr.PlaySound("Play_SpeedUp_start",null);
 
-        eventMgr.Dispatch((int)EventNameDefine.START_ACC);
+        eventMgr.Dispatch(EventNameDefine.START_ACC);
     }
 
     public void OnPointerUp(PointerEventData eventData)
@@ -282,9 +282,9 @@ public class AccBtn : MonoBehaviour
 
         // Offline end is sent only when a boost was active; the online end below is sent on every
         // release while alive.
-        if (is_acc && GameData.Instance.GameMode == (int)GameMode.SINGLE)
+        if (is_acc && GameData.Instance.GameMode == GameMode.SINGLE)
         {
-            eventMgr.Dispatch((int)EventNameDefine.REQ_SINGLE_ACC_END);
+            eventMgr.Dispatch(EventNameDefine.REQ_SINGLE_ACC_END);
         }
 
         is_acc = false;
@@ -389,7 +389,7 @@ public class AccBtn : MonoBehaviour
     protected void RefreshView()
     {
         //单机模式跑相关代码, 加速
-        if(SPGame.TheGame != null && SPGame.TheGame.SnakeMgr != null && SPGame.TheGame.SnakeMgr.MainSnake != null && GameData.Instance.GameMode == (int)GameMode.SINGLE)
+        if(SPGame.TheGame != null && SPGame.TheGame.SnakeMgr != null && SPGame.TheGame.SnakeMgr.MainSnake != null && GameData.Instance.GameMode == GameMode.SINGLE)
         {
           SPGame.TheGame.SnakeMgr.MainSnake.SetRush(is_acc);
         }
@@ -404,7 +404,7 @@ public class AccBtn : MonoBehaviour
     /// </summary>
     protected void RequestAccStart()
     {
-        if (GameData.Instance.GameMode == (int)GameMode.SINGLE)
+        if (GameData.Instance.GameMode == GameMode.SINGLE)
         {
             return;
         }
@@ -428,7 +428,7 @@ public class AccBtn : MonoBehaviour
     /// </summary>
     protected void RequestAccEnd()
     {
-        if (GameData.Instance.GameMode == (int)GameMode.SINGLE)
+        if (GameData.Instance.GameMode == GameMode.SINGLE)
         {
             return;
         }
@@ -540,7 +540,7 @@ public class AccBtn : MonoBehaviour
     /// </summary>
     private void RefreshSingleMode()
     {
-        if (GameData.Instance.GameMode != (int)GameMode.SINGLE)
+        if (GameData.Instance.GameMode != GameMode.SINGLE)
         {
             return;
         }

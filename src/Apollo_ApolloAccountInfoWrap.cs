@@ -102,7 +102,7 @@ public class Apollo_ApolloAccountInfoWrap
 		
 		// The cast picks the Enum overload of Push, so Lua receives the enum value rather than an
 		// untyped object.
-		LuaScriptMgr.Push(L, (Enum)obj.Platform);
+		LuaScriptMgr.Push(L, obj.Platform);
 		return 1;
 	}
 	

@@ -78,7 +78,7 @@ public class AsynPVPStatisticWrap {
         }
         // The cast chooses the UnityEngine.Object push overload, so Lua receives the engine object
         // wrapper.
-        LuaScriptMgr.Push(L, (UnityEngine.Object)statistic.hudComponent);
+        LuaScriptMgr.Push(L, statistic.hudComponent);
         return 1;
     }
     [uLuaInterface.MonoPInvokeCallback(typeof(uLuaInterface.LuaCSFunction))]

@@ -10,7 +10,7 @@ public class AvatarAnim : MonoBehaviour {
 
     void Start()
     {
-        Manager.Get<EventManager>().AddListen((int)EventNameDefine.UI_DIGIT_CLICK, OnClickAvatar, this);
+        Manager.Get<EventManager>().AddListen(EventNameDefine.UI_DIGIT_CLICK, OnClickAvatar, this);
         anim = GetComponent<Animator>();
     }
 
@@ -19,7 +19,7 @@ public class AvatarAnim : MonoBehaviour {
         if (Manager.Contains<EventManager>())
         {
             var eventMgr = Manager.Get<EventManager>();
-            eventMgr.RemoveListen((int)EventNameDefine.UI_DIGIT_CLICK, OnClickAvatar);
+            eventMgr.RemoveListen(EventNameDefine.UI_DIGIT_CLICK, OnClickAvatar);
         }
     }
 

@@ -77,8 +77,8 @@ public class BTAvatar : Agent, IEventSystemHandler, IPointerDownHandler, IPointe
         }
         
         EventManager eventMgr = Manager.Get<EventManager>();
-        eventMgr.AddListen((int)EventId.RecvBoundTipSuc, OnRecvTipSuc, this);
-        eventMgr.AddListen((int)EventId.RecvBoundTipFail, OnRecvTipFail, this);
+        eventMgr.AddListen(EventId.RecvBoundTipSuc, OnRecvTipSuc, this);
+        eventMgr.AddListen(EventId.RecvBoundTipFail, OnRecvTipFail, this);
         
         // These child paths must exist under this object, or Start throws and the tip UI stays
         // unset.
@@ -103,8 +103,8 @@ public class BTAvatar : Agent, IEventSystemHandler, IPointerDownHandler, IPointe
         var eventMgr = Manager.Get<EventManager>();
         if (eventMgr != null)
         {
-            eventMgr.RemoveListen((int)EventId.RecvBoundTipSuc, OnRecvTipSuc);
-            eventMgr.RemoveListen((int)EventId.RecvBoundTipFail, OnRecvTipFail);
+            eventMgr.RemoveListen(EventId.RecvBoundTipSuc, OnRecvTipSuc);
+            eventMgr.RemoveListen(EventId.RecvBoundTipFail, OnRecvTipFail);
         }
         EndCheckFocus();
     }
@@ -252,7 +252,7 @@ public class BTAvatar : Agent, IEventSystemHandler, IPointerDownHandler, IPointe
         {
             
             clickDetected = true;
-            Manager.Get<EventManager>().Dispatch((int)EventId.ClickStartGame);
+            Manager.Get<EventManager>().Dispatch(EventId.ClickStartGame);
         }
     }
 

@@ -17,7 +17,7 @@ public class BTTeachSkillSnake : BTTeachSnake
         moveDistance.snake = snake;
 
         // Nothing here removes this listener when the snake is destroyed.
-        Manager.Get<EventManager>().AddListen((int)EventId.MainSnake_UseSkill, OnMainSnakeUseSkill, this);
+        Manager.Get<EventManager>().AddListen(EventId.MainSnake_UseSkill, OnMainSnakeUseSkill, this);
     }
 
     protected override void RunAI()

@@ -208,7 +208,7 @@ public class BaseNetHandlerWrap {
 			arg1 = (ResponseResult param0, System.Object param1, System.Byte[] param2) =>
 			{
 				int top = func.BeginPCall();
-				LuaScriptMgr.Push(L, (System.Enum)param0);
+				LuaScriptMgr.Push(L, param0);
 				LuaScriptMgr.PushVarObject(L, param1);
 				LuaScriptMgr.PushArray(L, param2);
 				func.PCall(top, 3);

@@ -35,7 +35,7 @@ public class Battle : MonoBehaviour
             gameObject.AddComponent<GameWatcher>();
         }
 
-        GameObject bubbleObj = GameObject.Instantiate(Manager.Get<AssetsManager>().Load("Snake/Prefab/PreBattle/PreBattleBubble") as GameObject) as GameObject;
+        GameObject bubbleObj = GameObject.Instantiate(Manager.Get<AssetsManager>().Load("Snake/Prefab/PreBattle/PreBattleBubble") as GameObject);
         if (bubbleObj)
         {
             bubbleMgr = bubbleObj.GetComponent<CommonBubbleManager>();
@@ -244,7 +244,7 @@ public class Battle : MonoBehaviour
         string numberChar = "0123456789.";
         // Fonts scale with screen height against a 750 px reference. On a 1080 px screen SCALE is
         // 1.44, so name glyphs are cached at 18 and 25 and score digits at 50 and 72.
-        float SCALE = (float)Screen.height / 750f;
+        float SCALE = Screen.height / 750f;
         int basicOnlinePlayerFontSize = (int)(SCALE * 18);
 
         foreach (Font font in preCacheFonts)

@@ -73,7 +73,7 @@ public class BkgBorder : MonoBehaviour
     private Mesh CreateMesh(float radius, float out_radius, int point_num)
     {
         //三角面
-        float step = 360.0f / (float)((float)(point_num) * 0.5f);
+        float step = 360.0f / (float)(point_num * 0.5f);
         List<Vector3> points = new List<Vector3>(); //mesh 顶点list
         List<int> triangles = new List<int>(); //mesh 面的顶点读取顺序
         Quaternion rot = Quaternion.Euler(0, 0, step); //旋转

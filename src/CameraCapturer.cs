@@ -130,7 +130,7 @@ public class CameraCapturer : MonoBehaviour
 		if (this.scaleTo_width == 0)
 		{
 			this.scaleTo_width = ScreenCaptureManager.widthLimit;
-			this.scaleTo_height = (int)((float)texToScale.height / (float)texToScale.width * (float)ScreenCaptureManager.widthLimit);
+			this.scaleTo_height = (int)((float)texToScale.height / texToScale.width * ScreenCaptureManager.widthLimit);
 		}
 		this.texToScale_width = texToScale.width;
 		this.texToScale_height = texToScale.height;
@@ -138,8 +138,8 @@ public class CameraCapturer : MonoBehaviour
 		this.texToScale_colors = texToScale.GetPixels32();
 		// Ratios span width-1 so the sample at index+1 stays in range. Scaling 1000 px down to 500
 		// gives 1.998, and column 499 reads source columns 997 and 998.
-		this.scale_ratioX = 1f / ((float)this.scaleTo_width / (float)(this.texToScale_width - 1));
-		this.scale_ratioY = 1f / ((float)this.scaleTo_height / (float)(this.texToScale_height - 1));
+		this.scale_ratioX = 1f / ((float)this.scaleTo_width / (this.texToScale_width - 1));
+		this.scale_ratioY = 1f / ((float)this.scaleTo_height / (this.texToScale_height - 1));
 		ThreadStart start = new ThreadStart(this.filterColors);
 		this.scaleThread = new Thread(start);
 		this.scaleThread.Start();
@@ -158,15 +158,15 @@ public class CameraCapturer : MonoBehaviour
 		this.scaleTo_colors = new Color32[this.scaleTo_width * this.scaleTo_height];
 		for (int i = 0; i < this.scaleTo_height; i++)
 		{
-			int num = (int)Mathf.Floor((float)i * this.scale_ratioY);
+			int num = (int)Mathf.Floor(i * this.scale_ratioY);
 			int num2 = num * this.texToScale_width;
 			int num3 = (num + 1) * this.texToScale_width;
 			int num4 = i * this.scaleTo_width;
 			for (int j = 0; j < this.scaleTo_width; j++)
 			{
-				int num5 = (int)Mathf.Floor((float)j * this.scale_ratioX);
-				float value = (float)j * this.scale_ratioX - (float)num5;
-				this.scaleTo_colors[num4 + j] = CameraCapturer.ColorLerpUnclamped(CameraCapturer.ColorLerpUnclamped(this.texToScale_colors[num2 + num5], this.texToScale_colors[num2 + num5 + 1], value), CameraCapturer.ColorLerpUnclamped(this.texToScale_colors[num3 + num5], this.texToScale_colors[num3 + num5 + 1], value), (float)i * this.scale_ratioY - (float)num);
+				int num5 = (int)Mathf.Floor(j * this.scale_ratioX);
+				float value = (float)j * this.scale_ratioX - num5;
+				this.scaleTo_colors[num4 + j] = CameraCapturer.ColorLerpUnclamped(CameraCapturer.ColorLerpUnclamped(this.texToScale_colors[num2 + num5], this.texToScale_colors[num2 + num5 + 1], value), CameraCapturer.ColorLerpUnclamped(this.texToScale_colors[num3 + num5], this.texToScale_colors[num3 + num5 + 1], value), (float)i * this.scale_ratioY - num);
 			}
 		}
 		this.mutex.WaitOne();
@@ -186,7 +186,7 @@ public class CameraCapturer : MonoBehaviour
 		if (limitWidth > 0 && num > limitWidth)
 		{
 			num = limitWidth;
-			num2 = (int)((float)num2 / (float)rt.width * (float)limitWidth);
+			num2 = (int)((float)num2 / rt.width * limitWidth);
 		}
 		RenderTexture renderTexture = new RenderTexture(num, num2, 0, rt.format);
 		renderTexture.Create();
@@ -200,7 +200,7 @@ public class CameraCapturer : MonoBehaviour
 		// drops alpha.
 		RenderTexture.active = rt;
 		Texture2D texture2D = new Texture2D(rt.width, rt.height, TextureFormat.RGB24, false);
-		texture2D.ReadPixels(new Rect(0f, 0f, (float)rt.width, (float)rt.height), 0, 0);
+		texture2D.ReadPixels(new Rect(0f, 0f, rt.width, rt.height), 0, 0);
 		texture2D.Apply();
 		RenderTexture.active = active;
 		return texture2D;

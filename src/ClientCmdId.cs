@@ -3,5 +3,5 @@
 /// </summary>
 public enum ClientCmdId
 {
-    CLIENT_CMD_REPORT_PLAYER_LEAVE_PVE = (int)PbProtocol.MsgIdDef.CS_Req_Leave_Pve,
+    CLIENT_CMD_REPORT_PLAYER_LEAVE_PVE = PbProtocol.MsgIdDef.CS_Req_Leave_Pve,
 }

@@ -37,7 +37,7 @@ public class CoupleRankItem : MonoBehaviour
         mCrown.gameObject.SetActive(data.m_Rank == 0 ? true : false);  
         // Progress is length over the target score, so 300 of 1000 fills 0.3. A target of zero
         // gives infinity or NaN.
-        mProgressBar.value = (float)data.m_Length / (float)m_TargetNum;  
+        mProgressBar.value = (float)data.m_Length / m_TargetNum;  
     }  
   
     private void OnDestroy()  

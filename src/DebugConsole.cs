@@ -367,7 +367,7 @@ public class DebugConsole : MonoBehaviour
                 string fieldValueStr = (fieldValue != null) ? fieldValue.ToString() : "null";
 
                 UIManager _UIManager = Manager.Get<UIManager>();
-                _UIManager.CreateWindow("MessageBox", true, fieldValueStr, key, MessageBox.BoxType.Ok, "Copy", (System.Action)(()=>{
+                _UIManager.CreateWindow("MessageBox", true, fieldValueStr, key, MessageBox.BoxType.Ok, "Copy", (()=>{
                     Util.CopyToClipboard(fieldValueStr);                    
                 }));
             }

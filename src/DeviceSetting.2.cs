@@ -102,7 +102,7 @@ public class DeviceSetting {
         if(screenScale < 1) {
 
 			// Memory is logged in GB, e.g. 2048 MB shows as 2.
-			DevLog.LogFormat ("quality={0} memo={1} screen={2}", _level, ((double)(memousage))/1024.0, new Vector2(Screen.width*screenScale, Screen.height*screenScale));
+			DevLog.LogFormat ("quality={0} memo={1} screen={2}", _level, memousage/1024.0, new Vector2(Screen.width*screenScale, Screen.height*screenScale));
         }
 
 

@@ -51,7 +51,7 @@ public class ElmeMex_CompanyInfo_CompanyInfoManagerWrap
 	{
 		// The cast picks the Unity-object Push overload, so a destroyed or absent instance reaches
 		// scripts as nil.
-		LuaScriptMgr.Push(L, (UnityEngine.Object)ElmeMex.CompanyInfo.CompanyInfoManager.Instance);
+		LuaScriptMgr.Push(L, ElmeMex.CompanyInfo.CompanyInfoManager.Instance);
 		return 1;
 	}
 

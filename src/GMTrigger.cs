@@ -20,8 +20,8 @@ public class GMTrigger : MonoBehaviour
         EventManager em = Manager.Get<EventManager>();
         if (em != null)
         {
-            em.AddListen((int)GameEvents.GM_OpenEvent, OnGMOpenEvent, this);
-            em.AddListen((int)GameEvents.GM_Invincible, OnGMInvincible, this);
+            em.AddListen(GameEvents.GM_OpenEvent, OnGMOpenEvent, this);
+            em.AddListen(GameEvents.GM_Invincible, OnGMInvincible, this);
         }
     }
 

@@ -8,6 +8,6 @@ public static class GameConst
         /// <summary>
         /// The offline modes (tutorial, single player, async PVP): the protocol's PVE mode.
         /// </summary>
-        TutorialMode = (int)Protocol.BattleMode.BM_PVE,
+        TutorialMode = Protocol.BattleMode.BM_PVE,
     }
 }

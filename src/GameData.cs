@@ -845,7 +845,7 @@ public class GameData
         }
 
         // 更新剩余时间
-        mServerLeftTime = (float)(battleRankNtf.ullBattleEndTime - battleRankNtf.ullServerTime);
+        mServerLeftTime = (battleRankNtf.ullBattleEndTime - battleRankNtf.ullServerTime);
         if (mGameHud)
         {
             mGameHud.UpdateServerLeftTime(mServerLeftTime);
@@ -855,7 +855,7 @@ public class GameData
     private void UpdateZombieMode(Protocol.SnakeBattleRankInfoNtf battleRankNtf)
     {
         // 更新剩余时间
-        mServerLeftTime = (float)(battleRankNtf.ullBattleEndTime - battleRankNtf.ullServerTime);
+        mServerLeftTime = (battleRankNtf.ullBattleEndTime - battleRankNtf.ullServerTime);
         if (mGameHud)
         {
             mGameHud.UpdateServerLeftTime(mServerLeftTime);
@@ -1038,7 +1038,7 @@ public class GameData
                 LastBattleFrameCount = BattleFrameCount / timeAll;
                 BattleFrameCount = 0;
 
-                LastFps = ((float)mFrameCount) / timeAll;
+                LastFps = mFrameCount / timeAll;
                 mFrameCount = 0;
             }
 

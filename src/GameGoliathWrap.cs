@@ -60,7 +60,7 @@ public class GameGoliathWrap
 	private static int get_Instance(IntPtr L)
 	{
 		// The cast to UnityEngine.Object picks the Push overload for Unity objects.
-		LuaScriptMgr.Push(L, (UnityEngine.Object)GameGoliath.Instance);
+		LuaScriptMgr.Push(L, GameGoliath.Instance);
 		return 1;
 	}
 

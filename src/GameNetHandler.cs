@@ -349,7 +349,7 @@ public class GameNetHandler : BaseNetHandler
                 // through to the error handling below.
                 if (pkg.CSHead.Result == 0 || pkg.CSHead.Result == -11) //--登录成功
                 {
-                    data.Uid = (ulong)pkg.CSHead.Uin;
+                    data.Uid = pkg.CSHead.Uin;
                     data.GetSingleModeTopScore();
                     data.WorldId = pkg.ProtocolBody.GSRspLogin.WorldId.ToString();
                     data.sessionId = pkg.ProtocolBody.GSRspLogin.SessionId;
@@ -549,7 +549,7 @@ public class GameNetHandler : BaseNetHandler
 
             string forceGuide = pkg.ProtocolBody.GSNotifyAccountInfo.AccountInfo.ForceGuide;
 
-            Manager.Get<EventManager>().Dispatch((int)GlobalEvent.NTF_GS_CLIENT_FORCE_GUIDE_INFO, new object[] { forceGuide });
+            Manager.Get<EventManager>().Dispatch(GlobalEvent.NTF_GS_CLIENT_FORCE_GUIDE_INFO, new object[] { forceGuide });
 
             data.SetSingleModeTopScore(pkg.ProtocolBody.GSNotifyAccountInfo.AccountInfo.PveHiScore);
 
@@ -652,7 +652,7 @@ public class GameNetHandler : BaseNetHandler
                 // through GS_CLIENT_UPDATE_SERVER_TIME.
                 Manager.Get<Data>().ServerTime = (long)pkg.ProtocolBody.CSHeartBeatRes.ServerTimestamp;
 
-                Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_UPDATE_SERVER_TIME);
+                Manager.Get<EventManager>().Dispatch(GlobalEvent.GS_CLIENT_UPDATE_SERVER_TIME);
             }
         }
     }
@@ -810,7 +810,7 @@ public class GameNetHandler : BaseNetHandler
         Manager.Get<GradeManager>().EndGradeInfo = pkg.ProtocolBody.BattleEndNtf.GradeChange;
 
         // The C# managers are filled before this event, so listeners see the battle-end data.
-        Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_DATA_FROM_BATTLE_END_NTF);
+        Manager.Get<EventManager>().Dispatch(GlobalEvent.GS_CLIENT_DATA_FROM_BATTLE_END_NTF);
     }
 
     public void RequestReturnLobby()
@@ -868,7 +868,7 @@ public class GameNetHandler : BaseNetHandler
                         }
                     }
                 }
-                Manager.Get<EventManager>().Dispatch((int)GlobalEvent.FOLLOW_NUM_CHANGED_EVENT, rsp.Uin, rsp.Watch);
+                Manager.Get<EventManager>().Dispatch(GlobalEvent.FOLLOW_NUM_CHANGED_EVENT, rsp.Uin, rsp.Watch);
             }
         }
     }
@@ -899,7 +899,7 @@ public class GameNetHandler : BaseNetHandler
                 {
                     Manager.Get<RelationManager>().AddOnlineInfo(rsp.WatchElement[i]);
                 }
-                Manager.Get<EventManager>().Dispatch((int)GlobalEvent.FOLLOW_FLUSH_EVENT);
+                Manager.Get<EventManager>().Dispatch(GlobalEvent.FOLLOW_FLUSH_EVENT);
             }
         }
     }
@@ -915,7 +915,7 @@ public class GameNetHandler : BaseNetHandler
             PlayerPrefs.SetInt("VoiceCount", mico.LeftTimes);
 
             // The int flags from the notify are turned into bools: any non-zero value is true.
-            Manager.Get<EventManager>().Dispatch((int)GlobalEvent.ON_MICRO_INFO, true, Convert.ToBoolean(mico.MicroStatus), Convert.ToBoolean(mico.GetMicrophoneFlag), mico.Uid, mico.Nickname, mico.LeftTimes, Convert.ToBoolean(mico.IsFollowed), Convert.ToBoolean(mico.PayFlag), mico.PayInfo.Array);
+            Manager.Get<EventManager>().Dispatch(GlobalEvent.ON_MICRO_INFO, true, Convert.ToBoolean(mico.MicroStatus), Convert.ToBoolean(mico.GetMicrophoneFlag), mico.Uid, mico.Nickname, mico.LeftTimes, Convert.ToBoolean(mico.IsFollowed), Convert.ToBoolean(mico.PayFlag), mico.PayInfo.Array);
         }
     }
     #endregion
@@ -972,11 +972,11 @@ public class GameNetHandler : BaseNetHandler
                 // forms.
                 if (string.IsNullOrEmpty(tips))
                 {
-                    Manager.Get<EventManager>().Dispatch((int)GlobalEvent.ON_OBSERVE_QUERY, (Protocol.GameErrorCode)pkg.CSHead.Result, pkg.ProtocolBody.CSObserveQueryRsp);
+                    Manager.Get<EventManager>().Dispatch(GlobalEvent.ON_OBSERVE_QUERY, (Protocol.GameErrorCode)pkg.CSHead.Result, pkg.ProtocolBody.CSObserveQueryRsp);
                 }
                 else
                 {
-                    Manager.Get<EventManager>().Dispatch((int)GlobalEvent.ON_OBSERVE_QUERY, (Protocol.GameErrorCode)pkg.CSHead.Result, pkg.ProtocolBody.CSObserveQueryRsp, tips);
+                    Manager.Get<EventManager>().Dispatch(GlobalEvent.ON_OBSERVE_QUERY, (Protocol.GameErrorCode)pkg.CSHead.Result, pkg.ProtocolBody.CSObserveQueryRsp, tips);
                 }
             }
             else
@@ -989,7 +989,7 @@ public class GameNetHandler : BaseNetHandler
         {
             // A transport failure is reported as GEC_InternalError and re-enables joining a
             // watched game.
-            Manager.Get<EventManager>().Dispatch((int)GlobalEvent.ON_OBSERVE_QUERY, Protocol.GameErrorCode.GEC_InternalError);
+            Manager.Get<EventManager>().Dispatch(GlobalEvent.ON_OBSERVE_QUERY, Protocol.GameErrorCode.GEC_InternalError);
             GameData.Instance.WatchGameInfo.CanJoinWatchGame = true;
         }
     }
@@ -1042,7 +1042,7 @@ public class GameNetHandler : BaseNetHandler
             GameData.Instance.WatchGameInfo.AddFollowData(uid, (int)follow);
         }
 
-        Manager.Get<EventManager>().Dispatch((int)Zalvolio.GlobalEvent.ON_OBSERVER_FLOW,uid,follow);
+        Manager.Get<EventManager>().Dispatch(Zalvolio.GlobalEvent.ON_OBSERVER_FLOW,uid,follow);
     }
     #region ShareConfiguration
     /// <summary>
@@ -1073,7 +1073,7 @@ public class GameNetHandler : BaseNetHandler
             if (pkg != null)
             {
                 if (pkg.ProtocolBody != null)
-                    Manager.Get<EventManager>().Dispatch((int)GlobalEvent.SHARE_CONFIG_QUERY_NTF, true, pkg.ProtocolBody.GSGetShareConfRes);
+                    Manager.Get<EventManager>().Dispatch(GlobalEvent.SHARE_CONFIG_QUERY_NTF, true, pkg.ProtocolBody.GSGetShareConfRes);
                 else
                     UnityEngine.Debug.LogError("GSGetShareConfRes: pkg.ProtocolBody is null!!");
             }
@@ -1085,7 +1085,7 @@ public class GameNetHandler : BaseNetHandler
         else
         {
             //失败暂时统一返回错误码
-            Manager.Get<EventManager>().Dispatch((int)GlobalEvent.SHARE_CONFIG_QUERY_NTF, false, result);
+            Manager.Get<EventManager>().Dispatch(GlobalEvent.SHARE_CONFIG_QUERY_NTF, false, result);
         }
     }
     #endregion
@@ -1267,7 +1267,7 @@ public class GameNetHandler : BaseNetHandler
 
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId, switchVal);
+                        em.Dispatch(GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId, switchVal);
                     }
                 }
                 continue;
@@ -1342,7 +1342,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.FESTIVAL_EXPIRE_TIME_CHANGED, int.Parse(switchParams[0]));
+                        em.Dispatch(GlobalEvent.FESTIVAL_EXPIRE_TIME_CHANGED, int.Parse(switchParams[0]));
                     }
                 }
             }
@@ -1353,7 +1353,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.OPERATION_EXPIRE_TIME_CHANGED, int.Parse(switchParams[0]));
+                        em.Dispatch(GlobalEvent.OPERATION_EXPIRE_TIME_CHANGED, int.Parse(switchParams[0]));
                     }
                 }
             }
@@ -1418,7 +1418,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.LIVE_PAGE_UPDATE);
+                        em.Dispatch(GlobalEvent.LIVE_PAGE_UPDATE);
                     }
                 }
             }
@@ -1445,7 +1445,7 @@ public class GameNetHandler : BaseNetHandler
                         EventManager em = Manager.Get<EventManager>();
                         if (em != null)
                         {
-                            em.Dispatch((int)GlobalEvent.COUPLE_TEAM_UPDATE);
+                            em.Dispatch(GlobalEvent.COUPLE_TEAM_UPDATE);
                         }
                     }
                 }
@@ -1484,7 +1484,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
+                        em.Dispatch(GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
                     }
                 }
             }
@@ -1496,7 +1496,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
+                        em.Dispatch(GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
                     }
                 }
             }
@@ -1508,7 +1508,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
+                        em.Dispatch(GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
                     }
                 }
             }
@@ -1520,7 +1520,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
+                        em.Dispatch(GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
                     }
                 }
             }
@@ -1532,7 +1532,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
+                        em.Dispatch(GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
                     }
                 }
             }
@@ -1544,7 +1544,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
+                        em.Dispatch(GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
                     }
                 }
             }
@@ -1556,7 +1556,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
+                        em.Dispatch(GlobalEvent.ACT_CONFIG_UPDATE_EVENT_NTF, switchId);
                     }
                 }
             }
@@ -1651,7 +1651,7 @@ public class GameNetHandler : BaseNetHandler
             temp[i] = temp[i].Replace(")", string.Empty);
             string[] conffields = temp[i].Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
             EventManager em = Manager.Get<EventManager>();
-            em.Dispatch((int)Zalvolio.GlobalEvent.KEY_AND_TOUCHAREA_SIWTCH_UPDATE_EVENT_NTF, conffields);
+            em.Dispatch(Zalvolio.GlobalEvent.KEY_AND_TOUCHAREA_SIWTCH_UPDATE_EVENT_NTF, conffields);
         }
     }
 
@@ -1884,7 +1884,7 @@ public class GameNetHandler : BaseNetHandler
         {
             PbProtocol.AcitveSkinNtf notify = pkg.ProtocolBody.AcitveSkinNtf;
             Manager.Get<ActivityManager>().UpdateActSkinData(notify);
-            Manager.Get<EventManager>().Dispatch((int)GlobalEvent.NTF_GS_CLIENT_ACTIVITY_SKIN_NTF);
+            Manager.Get<EventManager>().Dispatch(GlobalEvent.NTF_GS_CLIENT_ACTIVITY_SKIN_NTF);
         }
     }
 
@@ -1908,11 +1908,11 @@ public class GameNetHandler : BaseNetHandler
                 // The request's skin id is echoed back. -1 means the activity skin was taken off.
                 if (activeEquip.ActiveSkinEquipReq.SkinId == -1)
                 {
-                    Manager.Get<EventManager>().Dispatch((int)GlobalEvent.REQ_OFF_ACTIVITY_SKIN);
+                    Manager.Get<EventManager>().Dispatch(GlobalEvent.REQ_OFF_ACTIVITY_SKIN);
                 }
                 else
                 {
-                    Manager.Get<EventManager>().Dispatch((int)GlobalEvent.REQ_EQUIP_ACTIVITY_SKIN);
+                    Manager.Get<EventManager>().Dispatch(GlobalEvent.REQ_EQUIP_ACTIVITY_SKIN);
                 }
             }
         }
@@ -1938,7 +1938,7 @@ public class GameNetHandler : BaseNetHandler
             if (notifyData.More == 0)
             {
                 //--所有属性都了，再发菜单刷新通知
-                Manager.Get<EventManager>().Dispatch((int)GlobalEvent.NTF_SC_RESPONSE_ALL_ATTR_RECIVED);
+                Manager.Get<EventManager>().Dispatch(GlobalEvent.NTF_SC_RESPONSE_ALL_ATTR_RECIVED);
             }
             LuaManager luaMgr = Manager.Get<LuaManager>();
             if (luaMgr)
@@ -2037,7 +2037,7 @@ public class GameNetHandler : BaseNetHandler
                 EventManager em = Manager.Get<EventManager>();
                 if (em != null)
                 {
-                    em.Dispatch((int)GlobalEvent.SINGLEMODE_UPDATE_SHOWMSG_EVENT_NTF);
+                    em.Dispatch(GlobalEvent.SINGLEMODE_UPDATE_SHOWMSG_EVENT_NTF);
                 }
             }
         }
@@ -2070,7 +2070,7 @@ public class GameNetHandler : BaseNetHandler
                     EventManager em = Manager.Get<EventManager>();
                     if (em != null)
                     {
-                        em.Dispatch((int)GlobalEvent.OPEN_WINDOW_BY_TYPE, new object[]{ "CheckinWindow"});
+                        em.Dispatch(GlobalEvent.OPEN_WINDOW_BY_TYPE, new object[]{ "CheckinWindow"});
                         CheckinData.Instance.AutoOpen = false;
                     }
                 }
@@ -2096,7 +2096,7 @@ public class GameNetHandler : BaseNetHandler
                 EventManager em = Manager.Get<EventManager>();
                 if (em != null)
                 {
-                    em.Dispatch((int)GlobalEvent.CHEST_MAIL_COUNT_NTF, notify);
+                    em.Dispatch(GlobalEvent.CHEST_MAIL_COUNT_NTF, notify);
                 }
             }
         }
@@ -2200,7 +2200,7 @@ public class GameNetHandler : BaseNetHandler
             {
                 PbProtocol.GSAddupSignAwardRes rsp = pkg.ProtocolBody.GSAddupSignAwardRes;
                 Manager.Get<UIManager>().CreateWindow("AwardWindow", auto_open: true, args: new object[] { rsp.Awards });
-                Manager.Get<EventManager>().Dispatch((int)GlobalEvent.UPDATE_CHECKIN_DATA_EVENT);
+                Manager.Get<EventManager>().Dispatch(GlobalEvent.UPDATE_CHECKIN_DATA_EVENT);
                 // A successful claim clears the new-data hint.
                 if (CheckinData.Instance.NewDataHint)
                 {
@@ -2231,7 +2231,7 @@ public class GameNetHandler : BaseNetHandler
 
         if (!findError)
         {
-            Manager.Get<EventManager>().Dispatch((int)GlobalEvent.REFRESH_CHECKIN_BUTTON);
+            Manager.Get<EventManager>().Dispatch(GlobalEvent.REFRESH_CHECKIN_BUTTON);
         }
     }
 
@@ -2331,12 +2331,12 @@ public class GameNetHandler : BaseNetHandler
                 // when it stays false.
                 findError = true;
                 PbProtocol.GSRspBoundTips datas = pkg.ProtocolBody.GSRspBoundTips;
-                Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_BOUND_TIPS_NTF, datas.Tips);
+                Manager.Get<EventManager>().Dispatch(GlobalEvent.GS_CLIENT_BOUND_TIPS_NTF, datas.Tips);
             }
         }
         if (!findError)
         {
-            Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_BOUND_ERROR_NTF);
+            Manager.Get<EventManager>().Dispatch(GlobalEvent.GS_CLIENT_BOUND_ERROR_NTF);
         }
     }
     #endregion
@@ -2435,7 +2435,7 @@ public class GameNetHandler : BaseNetHandler
         if(!findError)
         {
             //-- Err
-            Manager.Get<EventManager>().Dispatch((int)GlobalEvent.RESPONSE_CLEAR_SHOP_INFO_FAIL);
+            Manager.Get<EventManager>().Dispatch(GlobalEvent.RESPONSE_CLEAR_SHOP_INFO_FAIL);
         }
     }
     private void NotifyShopInfo(PbProtocol.CSPkg pkg, byte[] buffer)
@@ -2487,7 +2487,7 @@ public class GameNetHandler : BaseNetHandler
         {
             sm.UpdateShopItemList();
             sm.UpdateWardrobeItemList();
-            Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_ON_SHOP_INFO_UPDATE);
+            Manager.Get<EventManager>().Dispatch(GlobalEvent.GS_CLIENT_ON_SHOP_INFO_UPDATE);
         }
     }
 
@@ -2499,7 +2499,7 @@ public class GameNetHandler : BaseNetHandler
         }
         var notify = pkg.ProtocolBody.CSSecretShopItemsNtf;
         Manager.Get<StoreManager>().SecretShopNtf = notify;
-        Manager.Get<EventManager>().Dispatch((int)GlobalEvent.NTF_EVEN_SECRET_SHOPINFO_UPDATE);
+        Manager.Get<EventManager>().Dispatch(GlobalEvent.NTF_EVEN_SECRET_SHOPINFO_UPDATE);
     }
 
     private void NotifyShopAdInfo(PbProtocol.CSPkg pkg, byte[] buffer)
@@ -2510,7 +2510,7 @@ public class GameNetHandler : BaseNetHandler
         }
         var notify = pkg.ProtocolBody.GSShopAdNtf;
         Manager.Get<StoreManager>().AdInfos = notify;
-        Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_ON_SHOP_AD_INFO_UPDATE);
+        Manager.Get<EventManager>().Dispatch(GlobalEvent.GS_CLIENT_ON_SHOP_AD_INFO_UPDATE);
     }
     #endregion
 
@@ -2533,7 +2533,7 @@ public class GameNetHandler : BaseNetHandler
             }
             if (confNtf.EndFlag == 1)
             {
-                Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_ON_SHOP_INFO_UPDATE);
+                Manager.Get<EventManager>().Dispatch(GlobalEvent.GS_CLIENT_ON_SHOP_INFO_UPDATE);
             }
         }
     }
@@ -2555,7 +2555,7 @@ public class GameNetHandler : BaseNetHandler
             }
             if(confNtf.More == 0)
             {
-                Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_ON_SHOP_INFO_UPDATE);
+                Manager.Get<EventManager>().Dispatch(GlobalEvent.GS_CLIENT_ON_SHOP_INFO_UPDATE);
             }
         }
     }
@@ -2574,7 +2574,7 @@ public class GameNetHandler : BaseNetHandler
             }
             if (confNtf.EndFlag == 1)
             {
-                Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_ON_SHOP_INFO_UPDATE);
+                Manager.Get<EventManager>().Dispatch(GlobalEvent.GS_CLIENT_ON_SHOP_INFO_UPDATE);
             }
         }
     }
@@ -2595,7 +2595,7 @@ public class GameNetHandler : BaseNetHandler
             }
             if (confNtf.More == 0)
             {
-                Manager.Get<EventManager>().Dispatch((int)GlobalEvent.GS_CLIENT_ON_SHOP_INFO_UPDATE);
+                Manager.Get<EventManager>().Dispatch(GlobalEvent.GS_CLIENT_ON_SHOP_INFO_UPDATE);
             }
         }
     }
@@ -2661,11 +2661,11 @@ public class GameNetHandler : BaseNetHandler
                 // it.
                 if (rsp.Type == 0)
                 {
-                    Manager.Get<EventManager>().Dispatch((int)GlobalEvent.REQ_OFF_ACTIVITY_SKIN);
+                    Manager.Get<EventManager>().Dispatch(GlobalEvent.REQ_OFF_ACTIVITY_SKIN);
                 }
                 else
                 {
-                    Manager.Get<EventManager>().Dispatch((int)GlobalEvent.REQ_EQUIP_ACTIVITY_SKIN);
+                    Manager.Get<EventManager>().Dispatch(GlobalEvent.REQ_EQUIP_ACTIVITY_SKIN);
                 }
             }
         }
@@ -2690,11 +2690,11 @@ public class GameNetHandler : BaseNetHandler
                 // A returned id of 0 means the skin was taken off.
                 if (rsp.Id == 0)
                 {
-                    Manager.Get<EventManager>().Dispatch((int)GlobalEvent.REQ_OFF_ACTIVITY_SKIN);
+                    Manager.Get<EventManager>().Dispatch(GlobalEvent.REQ_OFF_ACTIVITY_SKIN);
                 }
                 else
                 {
-                    Manager.Get<EventManager>().Dispatch((int)GlobalEvent.REQ_EQUIP_ACTIVITY_SKIN);
+                    Manager.Get<EventManager>().Dispatch(GlobalEvent.REQ_EQUIP_ACTIVITY_SKIN);
                 }
             }
         }

@@ -115,7 +115,7 @@ public class GameNetHandlerWrap
         }
         // The delegate is pushed as it is. If no callback has been assigned, the value pushed is
         // null.
-        LuaScriptMgr.Push(L, (Delegate)gameNetHandler.ActionLoginSucc);
+        LuaScriptMgr.Push(L, gameNetHandler.ActionLoginSucc);
         return 1;
     }
 
@@ -136,7 +136,7 @@ public class GameNetHandlerWrap
                 LuaDLL.luaL_error(L, "attempt to index ActionLoginFail on a nil value");
             }
         }
-        LuaScriptMgr.Push(L, (Delegate)gameNetHandler.ActionLoginFail);
+        LuaScriptMgr.Push(L, gameNetHandler.ActionLoginFail);
         return 1;
     }
 
@@ -215,7 +215,7 @@ public class GameNetHandlerWrap
                 // The ResponseResult is pushed as an Enum so that Lua receives an enum value
                 // rather than a generic userdata. The count of 3 passed to PCall matches the three
                 // pushes.
-                LuaScriptMgr.Push(L, (Enum)param0);
+                LuaScriptMgr.Push(L, param0);
                 LuaScriptMgr.Push(L, param1);
                 LuaScriptMgr.Push(L, param2);
                 func.PCall(num, 3);
@@ -315,7 +315,7 @@ public class GameNetHandlerWrap
                 // The failure callback receives the result enum, an int and a string, in that
                 // order, which is why PCall gets a count of 3.
                 int num = luaFunction2.BeginPCall();
-                LuaScriptMgr.Push(L, (Enum)param0);
+                LuaScriptMgr.Push(L, param0);
                 LuaScriptMgr.Push(L, param1);
                 LuaScriptMgr.Push(L, param2);
                 luaFunction2.PCall(num, 3);
@@ -383,7 +383,7 @@ public class GameNetHandlerWrap
             callback = delegate(ResponseResult param0, object param1, byte[] param2)
             {
                 int num = func.BeginPCall();
-                LuaScriptMgr.Push(L, (Enum)param0);
+                LuaScriptMgr.Push(L, param0);
                 // PushVarObject chooses the Lua representation from the runtime type of the
                 // object. The byte array is pushed through PushArray.
                 LuaScriptMgr.PushVarObject(L, param1);

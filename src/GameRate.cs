@@ -32,10 +32,10 @@ public class GameRate : RateManager
 		RateSettings settings = new RateSettings();
 		settings.WillUseNativePopup = rateConf.WillUseNativePopup;
 		settings.Texts = new RateTexts(rateConf.Title, rateConf.Content, rateBtnLater, rateBtnOk);
-		settings.MinimumActiveTimePerSession = (float)rateConf.MinimumActiveTimePerSession;
+		settings.MinimumActiveTimePerSession = rateConf.MinimumActiveTimePerSession;
 		settings.QuestionLimitPerVersion = rateConf.QuestionLimitPerVersion;
 		settings.MinimumSessionStarts = rateConf.MinimumSessionStarts;
-		settings.MinimumDaysInterval = (float)rateConf.MinimumDaysInterval;
+		settings.MinimumDaysInterval = rateConf.MinimumDaysInterval;
 		settings.MinimumPositiveExperiences = rateConf.MinimumPositiveExperiences;
         settings.ShouldUseIOSNativePopup = rateConf.ShouldUseIOSNativePopup;
 		return settings;

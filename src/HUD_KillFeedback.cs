@@ -75,8 +75,8 @@ public class HUD_KillFeedback : MonoBehaviour
 
         assetsMgr = Manager.Get<AssetsManager>();
 
-        Manager.Get<EventManager>().AddListen((int)EventID.EVT_RecieveBattleProcessNtf, OnRecieveTeamProcessMsg,this);
-		Manager.Get<EventManager>().AddListen((int)EventID.EVT_NewPlayerJoinTipsNtf, OnRecieveTeammateMsg, this);
+        Manager.Get<EventManager>().AddListen(EventID.EVT_RecieveBattleProcessNtf, OnRecieveTeamProcessMsg,this);
+		Manager.Get<EventManager>().AddListen(EventID.EVT_NewPlayerJoinTipsNtf, OnRecieveTeammateMsg, this);
 
         ResetShowWinningState();
     }
@@ -101,7 +101,7 @@ public class HUD_KillFeedback : MonoBehaviour
             msgWidgets[i].mFeedbackWnd = this;
         }
 
-        Manager.Get<EventManager>().AddListen((int)EventID.EVT_RecieveKillReflectionArray, OnRecieveMsg, this);
+        Manager.Get<EventManager>().AddListen(EventID.EVT_RecieveKillReflectionArray, OnRecieveMsg, this);
         
     }
 
@@ -193,7 +193,7 @@ public class HUD_KillFeedback : MonoBehaviour
 	bool CheckShowWinningSoon()
 	{
 		bool isshow = false;
-		if ((GameData.Instance.GameMode == (int)GameMode.GM_Free) || (GameData.Instance.GameMode == (int)GameMode.GM_MARVEL))
+		if ((GameData.Instance.GameMode == GameMode.GM_Free) || (GameData.Instance.GameMode == GameMode.GM_MARVEL))
 		{
 			if (GameData.Instance.HighScoreTeamId != 0)
 			{

@@ -18,7 +18,7 @@ public class HUD_ObserverNumber : MonoBehaviour , Zalvolio.RecycleInterface
 		EventManager eventManager = Zalvolio.Manager.Get<EventManager>();
 		if ( eventManager != null )
 		{
-			eventManager.AddListen((int)GameStateEvent.GSTATE_GAME_OBSERVER_NUMBER, this.OnNumberInfo, this);
+			eventManager.AddListen(GameStateEvent.GSTATE_GAME_OBSERVER_NUMBER, this.OnNumberInfo, this);
 		}
 	}
 

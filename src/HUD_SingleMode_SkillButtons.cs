@@ -69,8 +69,8 @@ public class HUD_SingleMode_SkillButtons : MonoBehaviour, Zalvolio.RecycleInterf
 
 		SetPosition();
 
-		Zalvolio.Manager.Get<EventManager>().AddListen((int)GameStateEvent.GSTATE_MY_SNAKE_DIE	, OnMySnakeDie		, this);
-		Zalvolio.Manager.Get<EventManager>().AddListen((int)EventId.GameSetttingChanged		, OnSettingChanged	, this);
+		Zalvolio.Manager.Get<EventManager>().AddListen(GameStateEvent.GSTATE_MY_SNAKE_DIE	, OnMySnakeDie		, this);
+		Zalvolio.Manager.Get<EventManager>().AddListen(EventId.GameSetttingChanged		, OnSettingChanged	, this);
 	}
 	#region RecycleInterface
 	public void OnUse()

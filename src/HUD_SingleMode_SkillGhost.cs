@@ -12,7 +12,7 @@ public class HUD_SingleMode_SkillGhost : HUD_SingleMode_SkillBase {
 	{
 		base.Init();
 
-		Manager.Get<EventManager>().AddListen((int)GameStateEvent.GSTATE_MY_PREBATTLE_SKILLTIPS, this.OnPreBattleSkillTips, this);
+		Manager.Get<EventManager>().AddListen(GameStateEvent.GSTATE_MY_PREBATTLE_SKILLTIPS, this.OnPreBattleSkillTips, this);
 	}
 
 	protected override void OnPress(GameObject go)
@@ -65,7 +65,7 @@ public class HUD_SingleMode_SkillGhost : HUD_SingleMode_SkillBase {
 			{
 				// Tells the pre-battle tutorial the skill was used.
 				if (Manager.Get<StageManager>().GetCurrentStage().stageName == "PreBattleStage")
-					Manager.Get<EventManager>().Dispatch((int)GameStateEvent.GSTATE_MY_PREBATTLE_USE_SKILL);
+					Manager.Get<EventManager>().Dispatch(GameStateEvent.GSTATE_MY_PREBATTLE_USE_SKILL);
 
 				skillGhost = SPGame.TheGame.SkillMgr.UseGhostSkill(mySnake) as SpSkillGhost;
 				StartCoroutine("DurationCoroutine");

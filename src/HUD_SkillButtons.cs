@@ -118,13 +118,13 @@ public class HUD_SkillButtons : MonoBehaviour {
 
 		// Removing first keeps handlers from being registered twice if this runs again.
 		RemoveListener ();
-        Manager.Get<EventManager>().AddListen((int)EventID.START_SKILL, OnStartSkill, this);
-        Manager.Get<EventManager>().AddListen((int)EventID.STOP_SKILL, OnStopSkill, this);
-        Manager.Get<EventManager>().AddListen((int)EventID.START_SKILL_FAILED, OnStartSkillFailed, this);
-        Manager.Get<EventManager>().AddListen((int)EventID.SKILL_TURNOFF, OnSkillTurnOff, this);
-        Manager.Get<EventManager>().AddListen((int)EventID.ENTER_BATTLE, OnEnterBattle, this);
-        Manager.Get<EventManager>().AddListen((int)EventID.SETTING_CHANGE, OnSettingChanged, this);
-        Manager.Get<EventManager>().AddListen((int)EventID.SKILL_SET, OnSkillSet, this);
+        Manager.Get<EventManager>().AddListen(EventID.START_SKILL, OnStartSkill, this);
+        Manager.Get<EventManager>().AddListen(EventID.STOP_SKILL, OnStopSkill, this);
+        Manager.Get<EventManager>().AddListen(EventID.START_SKILL_FAILED, OnStartSkillFailed, this);
+        Manager.Get<EventManager>().AddListen(EventID.SKILL_TURNOFF, OnSkillTurnOff, this);
+        Manager.Get<EventManager>().AddListen(EventID.ENTER_BATTLE, OnEnterBattle, this);
+        Manager.Get<EventManager>().AddListen(EventID.SETTING_CHANGE, OnSettingChanged, this);
+        Manager.Get<EventManager>().AddListen(EventID.SKILL_SET, OnSkillSet, this);
         PresetBtnRes();
 		btnPanel.SetActive (false);
 	}
@@ -133,13 +133,13 @@ public class HUD_SkillButtons : MonoBehaviour {
 	{
 		if (Manager.Contains<EventManager> ()) {
 			EventManager em = Manager.Get<EventManager>();
-			em.RemoveListen((int)EventID.START_SKILL, OnStartSkill);
-			em.RemoveListen((int)EventID.STOP_SKILL, OnStopSkill);
-			em.RemoveListen((int)EventID.START_SKILL_FAILED, OnStartSkillFailed);
-			em.RemoveListen((int)EventID.SKILL_TURNOFF, OnSkillTurnOff);
-			em.RemoveListen((int)EventID.ENTER_BATTLE, OnEnterBattle);
-            em.RemoveListen((int)EventID.SETTING_CHANGE, OnSettingChanged);
-            em.RemoveListen((int)EventID.SKILL_SET, OnSkillSet);
+			em.RemoveListen(EventID.START_SKILL, OnStartSkill);
+			em.RemoveListen(EventID.STOP_SKILL, OnStopSkill);
+			em.RemoveListen(EventID.START_SKILL_FAILED, OnStartSkillFailed);
+			em.RemoveListen(EventID.SKILL_TURNOFF, OnSkillTurnOff);
+			em.RemoveListen(EventID.ENTER_BATTLE, OnEnterBattle);
+            em.RemoveListen(EventID.SETTING_CHANGE, OnSettingChanged);
+            em.RemoveListen(EventID.SKILL_SET, OnSkillSet);
 		}
 	}
 	void OnDestroy()
@@ -180,10 +180,10 @@ public class HUD_SkillButtons : MonoBehaviour {
 				if(btnInfo.skillingTime <= 0)
 				{
 					ShowBtnSkilling(btnInfo.btnObj, false);
-                    Manager.Get<EventManager>().Dispatch((int)EventID.SKILL_ENDED, btnkeyvalue.Key);
+                    Manager.Get<EventManager>().Dispatch(EventID.SKILL_ENDED, btnkeyvalue.Key);
                     if (btnkeyvalue.Key == (int)skill_type.ACC)
                     {
-                        Manager.Get<EventManager>().Dispatch((int)EventID.STOP_ACC);
+                        Manager.Get<EventManager>().Dispatch(EventID.STOP_ACC);
                     }
                     // Cooldown and active time count down together. The cooldown mask is shown
                     // only once the active fill ends, and only if cooldown is still left.
@@ -515,7 +515,7 @@ public class HUD_SkillButtons : MonoBehaviour {
                     ShowBtnCdMask(mSkillBtnDict[rsp.iSkillType].btnObj, true);
 
                 //加速技能特殊处理（播放加速光效）
-                Manager.Get<EventManager>().Dispatch((int)EventID.START_ACC, rsp.iSkillType);
+                Manager.Get<EventManager>().Dispatch(EventID.START_ACC, rsp.iSkillType);
             }
         }
     }
@@ -545,7 +545,7 @@ public class HUD_SkillButtons : MonoBehaviour {
                         }
                     }
                 }
-                Manager.Get<EventManager>().Dispatch((int)EventID.STOP_ACC);
+                Manager.Get<EventManager>().Dispatch(EventID.STOP_ACC);
             }
         }
     }

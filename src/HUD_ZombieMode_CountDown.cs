@@ -69,9 +69,9 @@ public class HUD_ZombieMode_CountDown : MonoBehaviour
         var eventManager = Zalvolio.Manager.Get<EventManager>();
         if (eventManager != null)
         {
-            eventManager.AddListen((int)GimmickEvent.EVENTID_COUNTDOWNINFO, OnCountDownInfo, this);
-            eventManager.AddListen((int)GimmickEvent.EVENTID_ZOMBIEBATTLEENDTIME, OnZombieBattleEndTime, this);
-            eventManager.AddListen((int)GimmickEvent.EVENTID_ZOMBIE_CANDIDATEOPEN, OnZombieCandidateOpen, this);
+            eventManager.AddListen(GimmickEvent.EVENTID_COUNTDOWNINFO, OnCountDownInfo, this);
+            eventManager.AddListen(GimmickEvent.EVENTID_ZOMBIEBATTLEENDTIME, OnZombieBattleEndTime, this);
+            eventManager.AddListen(GimmickEvent.EVENTID_ZOMBIE_CANDIDATEOPEN, OnZombieCandidateOpen, this);
         }
         // The timer stays hidden until a countdown event arrives.
         tranRoot.gameObject.SetActive(false);
@@ -200,7 +200,7 @@ public class HUD_ZombieMode_CountDown : MonoBehaviour
     {
         while (Time.realtimeSinceStartup - beginTime < CountDown)
         {
-            FreshText((float)CountDown - (Time.realtimeSinceStartup - beginTime));
+            FreshText(CountDown - (Time.realtimeSinceStartup - beginTime));
             yield return null;
         }
         // The wait lasts the length of the out clip before the clip plays, so the finish action

@@ -20,7 +20,7 @@ public class HUD_ZombieMode_Length : MonoBehaviour
 		var eventManager = Zalvolio.Manager.Get<EventManager>();
         if (eventManager != null)
         {
-			eventManager.AddListen((int)GimmickEvent.EVENTID_ZOMBIE_SCORECHANEGD, OnScoreChanged, this);
+			eventManager.AddListen(GimmickEvent.EVENTID_ZOMBIE_SCORECHANEGD, OnScoreChanged, this);
 		}
 		zennemexMgr = Zalvolio.Manager.Get<ZennemexMgr> ();
     }

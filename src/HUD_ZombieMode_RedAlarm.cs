@@ -15,7 +15,7 @@ public class HUD_ZombieMode_RedAlarm : MonoBehaviour
         var eventManager = Zalvolio.Manager.Get<EventManager>();
         if (eventManager != null)
         {
-            eventManager.AddListen((int)GimmickEvent.EVENTID_ZOMBIE_CHANGE, OnChangeZombie, this);
+            eventManager.AddListen(GimmickEvent.EVENTID_ZOMBIE_CHANGE, OnChangeZombie, this);
         }
     }
 

@@ -39,7 +39,7 @@ public class PosImgPool {
         for (int i = 0; i < objNum; i++)
         {
             PosImg obj = new PosImg();
-            obj.ImgObj = GameObject.Instantiate(mPreloadObj) as GameObject;
+            obj.ImgObj = GameObject.Instantiate(mPreloadObj);
             obj.ImgObj.transform.SetParent(mPoolContainer.transform);
             // Parked far off screen so a marker activated before it is positioned is not seen.
             obj.ImgObj.transform.position = new Vector3(-100000, -100000);
@@ -71,7 +71,7 @@ public class PosImgPool {
             // Unlike Init, a grown object is not parked off screen, so it appears wherever
             // instantiation placed it until the caller moves it.
             PosImg newIdleObj = new PosImg();
-            newIdleObj.ImgObj = GameObject.Instantiate(mPreloadObj) as GameObject;
+            newIdleObj.ImgObj = GameObject.Instantiate(mPreloadObj);
             newIdleObj.ImgObj.transform.SetParent(mPoolContainer.transform);
             newIdleObj.ImgObj.GetComponent<RectTransform>().localScale = new Vector3(1, 1, 1);
             newIdleObj.mImage = newIdleObj.ImgObj.GetComponent<Image>();

@@ -194,7 +194,7 @@ public class IMSDKManager : IManager
     {
         IMSDKApi.Notice.LoadNoticeData(version, language, 1, 1, false, (IMNoticeType)type, extra, result =>
         {
-            IMLoadNoticeResult notice = result as IMLoadNoticeResult;
+            IMLoadNoticeResult notice = result;
             if (notice != null && callback != null)
                 callback(notice);
         });

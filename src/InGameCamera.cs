@@ -82,7 +82,7 @@ public class InGameCamera : MonoBehaviour
                 if (!isTransformFound && trans != null)
                 {
                     isTransformFound = true;
-                    Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch((int) EventId.MainPlayerEnterCamera, Name);
+                    Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch( EventId.MainPlayerEnterCamera, Name);
 
                     if (Instance.IsFollowImmediately)
                         Instance.ResetScale();
@@ -239,12 +239,12 @@ public class InGameCamera : MonoBehaviour
         InitCameraScaleArg();
         lastframePos = transform.position;
         MainCamera.farClipPlane = GameData.Instance.CameraFarClipPlane;
-        screenRatio = (float)(Screen.width) / (float)(Screen.height);
+        screenRatio = (float)Screen.width / Screen.height;
     }
 
     void Start()
     {
-        Zalvolio.Manager.Get<Zalvolio.EventManager>().AddListen((int) EventId.OnMainSnakeCreated, OnMainSnakeCreated, this);
+        Zalvolio.Manager.Get<Zalvolio.EventManager>().AddListen( EventId.OnMainSnakeCreated, OnMainSnakeCreated, this);
         Zalvolio.Manager.Get<ScreenCaptureManager>().BeginCapture(MainCamera);
     }
 

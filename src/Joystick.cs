@@ -80,9 +80,9 @@ public class Joystick : MonoBehaviour
         centerRT = transform as RectTransform;
 
         eventMgr = Zalvolio.Manager.Get<Zalvolio.EventManager>();
-        eventMgr.AddListen((int)EventId.EnterWatchGameMode, OnEnterWatchGameMode, this);
-        eventMgr.AddListen((int)EventId.EnterNormalGameMode, OnEnterNormalGameMode, this);
-        eventMgr.AddListen((int)EventId.EnterIslandMode, OnEnterNormalGameMode, this);
+        eventMgr.AddListen(EventId.EnterWatchGameMode, OnEnterWatchGameMode, this);
+        eventMgr.AddListen(EventId.EnterNormalGameMode, OnEnterNormalGameMode, this);
+        eventMgr.AddListen(EventId.EnterIslandMode, OnEnterNormalGameMode, this);
 
         horizontalValidTouchPercent = Mathf.Clamp01(horizontalValidTouchPercent);
 
@@ -105,8 +105,8 @@ public class Joystick : MonoBehaviour
         //adjust rate
         move_range *= canvas.scaleFactor;
 
-        eventMgr.AddListen((int)EventId.JoystickModeSettingChanged, OnSettingChanged, this);
-        eventMgr.AddListen((int)EventId.LeftRightSwitchSettingChanged, OnSettingChanged, this);
+        eventMgr.AddListen(EventId.JoystickModeSettingChanged, OnSettingChanged, this);
+        eventMgr.AddListen(EventId.LeftRightSwitchSettingChanged, OnSettingChanged, this);
 
         Reset();
 
@@ -118,8 +118,8 @@ public class Joystick : MonoBehaviour
 
     void OnDestroy()
     {
-        eventMgr.RemoveListen((int)EventId.JoystickModeSettingChanged, OnSettingChanged);
-        eventMgr.RemoveListen((int)EventId.LeftRightSwitchSettingChanged, OnSettingChanged);
+        eventMgr.RemoveListen(EventId.JoystickModeSettingChanged, OnSettingChanged);
+        eventMgr.RemoveListen(EventId.LeftRightSwitchSettingChanged, OnSettingChanged);
         joyStick = null;
         bkg = null;
         up = null;
@@ -306,7 +306,7 @@ public class Joystick : MonoBehaviour
                 if (SPGame.TheGame.SnakeMgr.MainSnake != null)
                 {
                     SPGame.TheGame.SnakeMgr.MainSnake.SetTargetDir(p.normalized);
-                    eventMgr.Dispatch((int)EventId.MoveTargetDie);
+                    eventMgr.Dispatch(EventId.MoveTargetDie);
                 }
             }
         }

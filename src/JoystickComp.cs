@@ -44,8 +44,8 @@ public class JoystickComp : MonoBehaviour
     void Awake()
     {
         eventMgr = Manager.Get<EventManager>();
-        eventMgr.AddListen((int)CLIENT_EVENT.EnterWatchMode, OnEnterWatchGameMode, this);
-        eventMgr.AddListen((int)CLIENT_EVENT.EnterNormalMode, OnEnterNormalGameMode, this);
+        eventMgr.AddListen(CLIENT_EVENT.EnterWatchMode, OnEnterWatchGameMode, this);
+        eventMgr.AddListen(CLIENT_EVENT.EnterNormalMode, OnEnterNormalGameMode, this);
         zennemexMgr = Manager.Get<ZennemexMgr>();
         data = Manager.Get<Data>();
     }
@@ -57,8 +57,8 @@ public class JoystickComp : MonoBehaviour
         originX = origin_pos.x;
         canvas = GetComponentInParent<Canvas>();
         net = Manager.Get<WBattleNetHandler>();
-        eventMgr.AddListen((int)CLIENT_EVENT.SettingsChange, OnSettingChanged, this);
-        eventMgr.AddListen((int)CLIENT_EVENT.SettingsReset, OnSettingChanged, this);
+        eventMgr.AddListen(CLIENT_EVENT.SettingsChange, OnSettingChanged, this);
+        eventMgr.AddListen(CLIENT_EVENT.SettingsReset, OnSettingChanged, this);
         Reset();
     }
 
@@ -225,11 +225,11 @@ public class JoystickComp : MonoBehaviour
         }
 
         // In the main menu the knob also steers the menu snake directly.
-        if (GameData.Instance.GameMode == (int)GameMode.MainMenu &&
+        if (GameData.Instance.GameMode == GameMode.MainMenu &&
             SPGame.TheGame != null && SPGame.TheGame.SnakeMgr != null && SPGame.TheGame.SnakeMgr.MainSnake != null)
         {
             SPGame.TheGame.SnakeMgr.MainSnake.SetTargetDir(diff.normalized);
-            eventMgr.Dispatch((int)CLIENT_EVENT.ChangeDir);
+            eventMgr.Dispatch(CLIENT_EVENT.ChangeDir);
         }
 
         if (zennemexMgr != null)

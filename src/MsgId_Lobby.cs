@@ -5,6 +5,6 @@ using MsgIdDef = PbProtocol.MsgIdDef;
 /// </summary>
 public enum MsgId_Lobby
 {
-    LOBBY_MSG_ID_HEARTBEAT_REQ = (int)MsgIdDef.CS_Req_HeartBeat,
-    LOBBY_MSG_ID_RECONN_NTF = (int)MsgIdDef.CS_Ntf_ReconnChatChannel,
+    LOBBY_MSG_ID_HEARTBEAT_REQ = MsgIdDef.CS_Req_HeartBeat,
+    LOBBY_MSG_ID_RECONN_NTF = MsgIdDef.CS_Ntf_ReconnChatChannel,
 }

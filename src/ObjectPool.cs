@@ -48,7 +48,7 @@ public sealed class ObjectPool : MonoBehaviour
             // and num 2 makes none.
             for (int i = prefabItem.mDeactiveObjects.Count; i < num; ++i)
             {
-                T clone = (T)UnityEngine.Object.Instantiate(prefab);
+                T clone = UnityEngine.Object.Instantiate(prefab);
 
                 if (clone != null)
                 {
@@ -144,7 +144,7 @@ public sealed class ObjectPool : MonoBehaviour
             }
             else
             {
-                ret = (T)UnityEngine.Object.Instantiate(prefab, localPos, localRot);
+                ret = UnityEngine.Object.Instantiate(prefab, localPos, localRot);
                 mLookUpPool.Add(ret, prefab);
             }
 
@@ -157,7 +157,7 @@ public sealed class ObjectPool : MonoBehaviour
         else
         {
             // Untracked, so Recycle destroys this instance instead of pooling it.
-            ret = (T)UnityEngine.Object.Instantiate(prefab, localPos, localRot);
+            ret = UnityEngine.Object.Instantiate(prefab, localPos, localRot);
         }
 
         if (sendSpawnEvet && ret != null && ret is IRecylable)

@@ -174,7 +174,7 @@ public class OblaRex_SubActiveItemWrap
     {
         SubActiveItem obj = GetSelf(L, "m_CurState");
         // Boxing as Enum sends the state through the enum form of Push rather than a numeric one.
-        LuaScriptMgr.Push(L, (Enum)obj.m_CurState);
+        LuaScriptMgr.Push(L, obj.m_CurState);
         return 1;
     }
 

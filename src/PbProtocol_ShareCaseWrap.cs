@@ -67,259 +67,259 @@ public class PbProtocol_ShareCaseWrap
     {
         // The cast to Enum selects the Push overload for enum values rather than one for plain
         // integers.
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_AllCase);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_AllCase);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Lobby(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Lobby);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Lobby);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Gameend(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Gameend);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Gameend);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_PVEGameend(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_PVEGameend);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_PVEGameend);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_NormalGameend(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_NormalGameend);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_NormalGameend);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_TeamRank(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_TeamRank);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_TeamRank);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_ShareActivity(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_ShareActivity);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_ShareActivity);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_TeamWin(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_TeamWin);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_TeamWin);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_GradeUp(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_GradeUp);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_GradeUp);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_TeamMVP(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_TeamMVP);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_TeamMVP);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_ZombieHumanElite(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_ZombieHumanElite);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_ZombieHumanElite);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Zombie(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Zombie);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Zombie);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_ZombieHuman(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_ZombieHuman);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_ZombieHuman);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Shop(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Shop);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Shop);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Welfare(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Welfare);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Welfare);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Patface(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Patface);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Patface);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Tutorial(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Tutorial);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Tutorial);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_NormalMVP(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_NormalMVP);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_NormalMVP);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_PandoraRedPacket(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_PandoraRedPacket);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_PandoraRedPacket);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Team2PRank(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Team2PRank);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Team2PRank);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Team2PWin(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Team2PWin);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Team2PWin);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Team2PMVP(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Team2PMVP);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Team2PMVP);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_Team2PInvite(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_Team2PInvite);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_Team2PInvite);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_TeamInvite(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_TeamInvite);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_TeamInvite);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_GuildMemberInvite(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_GuildMemberInvite);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_GuildMemberInvite);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_FriendHelp(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_FriendHelp);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_FriendHelp);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_AsyncPVP(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_AsyncPVP);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_AsyncPVP);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_LSkin(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_LSkin);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_LSkin);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_LAcc(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_LAcc);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_LAcc);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_CSkin(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_CSkin);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_CSkin);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_CAcc(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_CAcc);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_CAcc);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_BSkin(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_BSkin);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_BSkin);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_BAcc(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_BAcc);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_BAcc);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_USkin(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_USkin);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_USkin);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_USkinT(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_USkinT);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_USkinT);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_NiceMoment(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_NiceMoment);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_NiceMoment);
         return 1;
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static int GetSC_All(IntPtr L)
     {
-        LuaScriptMgr.Push(L, (Enum)PbProtocol.ShareCase.SC_All);
+        LuaScriptMgr.Push(L, PbProtocol.ShareCase.SC_All);
         return 1;
     }
 
@@ -334,7 +334,7 @@ public class PbProtocol_ShareCaseWrap
         PbProtocol.ShareCase shareCase = (PbProtocol.ShareCase)value;
         // Pushed through the same Enum overload as the named getters, so scripts get the same kind
         // of value either way.
-        LuaScriptMgr.Push(L, (Enum)shareCase);
+        LuaScriptMgr.Push(L, shareCase);
         return 1;
     }
 }

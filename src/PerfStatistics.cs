@@ -198,13 +198,13 @@ public class PerfStatistics : MonoBehaviour
 
             if (delay > MaxDelay)
             {
-                MaxDelay = (int)delay;
+                MaxDelay = delay;
             }
             if (delay < MinDelay)
             {
-                MinDelay = (int)delay;
+                MinDelay = delay;
             }
-            TotalDelay += (int)delay;
+            TotalDelay += delay;
             // Sum of squared delays, held in a ulong so large values don't overflow int.
             totalSqrtDelay += (ulong)delay * (ulong)delay;
 
@@ -716,9 +716,9 @@ public class PerfStatistics : MonoBehaviour
         body.NetFlowHigh = mNetFlow.maxVal;
         body.NetFlowAvg = (int)mNetFlow.avgVal;
 
-        body.MinFrameDelay = (int)mFrameDelay.MinDelay;
-        body.MaxFrameDelay = (int)mFrameDelay.MaxDelay;
-        body.TotalFrameDelay = (int)mFrameDelay.TotalDelay;
+        body.MinFrameDelay = mFrameDelay.MinDelay;
+        body.MaxFrameDelay = mFrameDelay.MaxDelay;
+        body.TotalFrameDelay = mFrameDelay.TotalDelay;
         body.StatFrameCount = mFrameDelay.FrameCount;
         body.FrameDelayVariance = mFrameDelay.GetVariance();
         body.FrameDelayScore = mFrameDelay.DelayScore;

@@ -80,7 +80,7 @@ public class PreGame : SPGame
         TeachFinished = true;
         (SnakeMgr as PreSnakeMgr).TeachFinish();
         (FoodMgr as PreFoodManager).TeachFinish();
-        Manager.Get<EventManager>().Dispatch((int)EventID.UIEvent_InFightNormalEnd, seconds);
+        Manager.Get<EventManager>().Dispatch(EventID.UIEvent_InFightNormalEnd, seconds);
         // Statistics start here, so kills and size tips before the lesson ends are not counted.
         Staticstic.Init();
         KillFeedbackMgr.Init();

@@ -20,7 +20,7 @@ public class PreSnakeMgr : SPSnakeMgr
 	override public void Init()
 	{
 		evtMgr = Manager.Get<EventManager>();
-		evtMgr.AddListen((int)EventID.SpEvent_SnakeDie, OnSnakeDie, this);
+		evtMgr.AddListen(EventID.SpEvent_SnakeDie, OnSnakeDie, this);
 
 		Data = SPGame.TheGame.Data;
 

@@ -21,7 +21,7 @@ public class PreStaticstic : SpStaticstic
 	{
         zennemexMgr = SPGame.TheGame.SnakeMgr;
 		evtMgr = Manager.Get<EventManager>();
-		evtMgr.AddListen((int)EventID.SpEvent_SnakeDie, OnSnakeDie, this);
+		evtMgr.AddListen(EventID.SpEvent_SnakeDie, OnSnakeDie, this);
 	}
 
 	public override void Reset()

@@ -520,7 +520,7 @@ public class Protocol_AccountInfoWrap
         AccountInfo obj = (AccountInfo)LuaScriptMgr.GetNetObjectSelf(L, 1, "Protocol.AccountInfo");
         TdrError.ErrorType result = obj.construct();
         // The result is boxed as Enum so the Enum overload of Push is chosen.
-        LuaScriptMgr.Push(L, (Enum)result);
+        LuaScriptMgr.Push(L, result);
         return 1;
     }
 
@@ -537,7 +537,7 @@ public class Protocol_AccountInfoWrap
             TdrWriteBuf destBuf = (TdrWriteBuf)LuaScriptMgr.GetNetObject(L, 2, typeof(TdrWriteBuf));
             uint cutVer = (uint)LuaScriptMgr.GetNumber(L, 3);
             TdrError.ErrorType result = obj.pack(ref destBuf, cutVer);
-            LuaScriptMgr.Push(L, (Enum)result);
+            LuaScriptMgr.Push(L, result);
             LuaScriptMgr.PushObject(L, destBuf);
             return 2;
         }
@@ -550,7 +550,7 @@ public class Protocol_AccountInfoWrap
             int usedSize = (int)LuaScriptMgr.GetNetObject(L, 4, typeof(int));
             uint cutVer = (uint)LuaScriptMgr.GetNumber(L, 5);
             TdrError.ErrorType result = obj.pack(ref buffer, size, ref usedSize, cutVer);
-            LuaScriptMgr.Push(L, (Enum)result);
+            LuaScriptMgr.Push(L, result);
             LuaScriptMgr.PushArray(L, buffer);
             LuaScriptMgr.Push(L, usedSize);
             return 3;
@@ -573,7 +573,7 @@ public class Protocol_AccountInfoWrap
             TdrReadBuf srcBuf = (TdrReadBuf)LuaScriptMgr.GetNetObject(L, 2, typeof(TdrReadBuf));
             uint cutVer = (uint)LuaScriptMgr.GetNumber(L, 3);
             TdrError.ErrorType result = obj.unpack(ref srcBuf, cutVer);
-            LuaScriptMgr.Push(L, (Enum)result);
+            LuaScriptMgr.Push(L, result);
             LuaScriptMgr.PushObject(L, srcBuf);
             return 2;
         }
@@ -585,7 +585,7 @@ public class Protocol_AccountInfoWrap
             int usedSize = (int)LuaScriptMgr.GetNetObject(L, 4, typeof(int));
             uint cutVer = (uint)LuaScriptMgr.GetNumber(L, 5);
             TdrError.ErrorType result = obj.unpack(ref buffer, size, ref usedSize, cutVer);
-            LuaScriptMgr.Push(L, (Enum)result);
+            LuaScriptMgr.Push(L, result);
             LuaScriptMgr.PushArray(L, buffer);
             LuaScriptMgr.Push(L, usedSize);
             return 3;
@@ -607,7 +607,7 @@ public class Protocol_AccountInfoWrap
             TdrReadBuf srcBuf = (TdrReadBuf)LuaScriptMgr.GetNetObject(L, 2, typeof(TdrReadBuf));
             uint cutVer = (uint)LuaScriptMgr.GetNumber(L, 3);
             TdrError.ErrorType result = obj.load(ref srcBuf, cutVer);
-            LuaScriptMgr.Push(L, (Enum)result);
+            LuaScriptMgr.Push(L, result);
             LuaScriptMgr.PushObject(L, srcBuf);
             return 2;
         }
@@ -619,7 +619,7 @@ public class Protocol_AccountInfoWrap
             int usedSize = (int)LuaScriptMgr.GetNetObject(L, 4, typeof(int));
             uint cutVer = (uint)LuaScriptMgr.GetNumber(L, 5);
             TdrError.ErrorType result = obj.load(ref buffer, size, ref usedSize, cutVer);
-            LuaScriptMgr.Push(L, (Enum)result);
+            LuaScriptMgr.Push(L, result);
             LuaScriptMgr.PushArray(L, buffer);
             LuaScriptMgr.Push(L, usedSize);
             return 3;
@@ -646,7 +646,7 @@ public class Protocol_AccountInfoWrap
             // a tab.
             char separator = (char)(ushort)LuaDLL.lua_tonumber(L, 4);
             TdrError.ErrorType result = obj.visualize(ref destBuf, indent, separator);
-            LuaScriptMgr.Push(L, (Enum)result);
+            LuaScriptMgr.Push(L, result);
             LuaScriptMgr.PushObject(L, destBuf);
             return 2;
         }
@@ -657,7 +657,7 @@ public class Protocol_AccountInfoWrap
             int indent = (int)LuaDLL.lua_tonumber(L, 3);
             char separator = (char)(ushort)LuaDLL.lua_tonumber(L, 4);
             TdrError.ErrorType result = obj.visualize(ref text, indent, separator);
-            LuaScriptMgr.Push(L, (Enum)result);
+            LuaScriptMgr.Push(L, result);
             // The string is passed by ref, so the text after the call is pushed as the second
             // result.
             LuaScriptMgr.Push(L, text);
@@ -681,7 +681,7 @@ public class Protocol_AccountInfoWrap
             TdrReadBuf srcBuf = (TdrReadBuf)LuaScriptMgr.GetNetObject(L, 2, typeof(TdrReadBuf));
             uint size = (uint)LuaScriptMgr.GetNetObject(L, 3, typeof(uint));
             TdrError.ErrorType result = obj.getSizeInfo(srcBuf, ref size);
-            LuaScriptMgr.Push(L, (Enum)result);
+            LuaScriptMgr.Push(L, result);
             LuaScriptMgr.Push(L, size);
             return 2;
         }
@@ -696,7 +696,7 @@ public class Protocol_AccountInfoWrap
             // because Lua cannot see ref parameters.
             uint size = (uint)LuaScriptMgr.GetNetObject(L, 4, typeof(uint));
             TdrError.ErrorType result = obj.getSizeInfo(buffer, length, ref size);
-            LuaScriptMgr.Push(L, (Enum)result);
+            LuaScriptMgr.Push(L, result);
             LuaScriptMgr.Push(L, size);
             return 2;
         }

@@ -456,7 +456,7 @@ public class Protocol_TeamRankElemWrap {
 			Protocol.TeamRankElem obj = (Protocol.TeamRankElem)LuaScriptMgr.GetNetObjectSelf(L, 1, "Protocol.TeamRankElem");
 			// Unlike pack, unpack and load, this form reads the bytes with GetArrayNumber rather
 			// than as a byte[] object.
-			byte[] arg0 = (byte[])LuaScriptMgr.GetArrayNumber<System.Byte>(L, 2);
+			byte[] arg0 = LuaScriptMgr.GetArrayNumber<System.Byte>(L, 2);
 			int arg1 = (int)LuaScriptMgr.GetNumber(L, 3);
 			uint arg2 = (uint)LuaScriptMgr.GetNetObject(L, 4, typeof(uint));
 			tsf4g_tdr_csharp.TdrError.ErrorType o = obj.getSizeInfo(arg0,arg1,ref arg2);

@@ -18,9 +18,9 @@ public class RequestNameTask : ILoginTask
         // Listeners are added after the open event is dispatched, so a done or cancel raised
         // during that dispatch would be missed.
         EventManager eventManager = Manager.Get<EventManager>();
-        eventManager.Dispatch((int)GameEvent.UI_REQUEST_NAME_OPEN);
-        eventManager.AddListen((int)GameEvent.EVT_REQUEST_NAME_DONE, OnRequestNameDone, this);
-        eventManager.AddListen((int)GameEvent.EVT_REQUEST_NAME_CANCEL, OnRequestNameCancel, this);
+        eventManager.Dispatch(GameEvent.UI_REQUEST_NAME_OPEN);
+        eventManager.AddListen(GameEvent.EVT_REQUEST_NAME_DONE, OnRequestNameDone, this);
+        eventManager.AddListen(GameEvent.EVT_REQUEST_NAME_CANCEL, OnRequestNameCancel, this);
     }
 
     public void Process()
@@ -32,8 +32,8 @@ public class RequestNameTask : ILoginTask
         EventManager eventManager = Manager.Get<EventManager>();
         // Both listeners must be removed here, or a later name prompt would still update this
         // finished task.
-        eventManager.RemoveListen((int)GameEvent.EVT_REQUEST_NAME_DONE);
-        eventManager.RemoveListen((int)GameEvent.EVT_REQUEST_NAME_CANCEL);
+        eventManager.RemoveListen(GameEvent.EVT_REQUEST_NAME_DONE);
+        eventManager.RemoveListen(GameEvent.EVT_REQUEST_NAME_CANCEL);
     }
 
     private void OnRequestNameDone(Zalvolio.Event evt)

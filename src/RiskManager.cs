@@ -71,7 +71,7 @@ public class RiskManager : MonoBehaviour, IManager
 		// Copies anti_data_len bytes out of native memory so the package holds its own managed
 		// buffer.
 		byte[] Data = new byte[info.anti_data_len];
-		Marshal.Copy(info.anti_data, Data, 0, (int)info.anti_data_len);
+		Marshal.Copy(info.anti_data, Data, 0, info.anti_data_len);
 		pkg.ProtocolBody.GSTssReq.TSSInfo.Data = Data;
 		pkg.ProtocolBody.GSTssReq.TSSInfo.Count = Data.Length;
 		// The 8118 handler is registered only here, on the first send, so server pushes reach the

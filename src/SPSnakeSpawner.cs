@@ -84,7 +84,7 @@ public class SPSnakeSpawner
     public void Init(SpawnDelegate spawnListener)
 	{
         svrCfgMgr = Manager.Get<ServerConfigManager>();
-		Manager.Get<EventManager>().AddListen((int)EventID.SpEvent_SnakeDie, OnSnakeDie, this);
+		Manager.Get<EventManager>().AddListen(EventID.SpEvent_SnakeDie, OnSnakeDie, this);
         aiConf = Manager.Get<SpConfig>().AIConf;
         snakeConf = Manager.Get<SpConfig>().SnakeConf;
 	    // A protect radius at or beyond LiveRange would leave no valid spawn ring, so it drops to
@@ -321,7 +321,7 @@ public class SPSnakeSpawner
 	    float ratio = SPGame.Mode == SPGame.SpMode.PVP ? SpGameData.SingleAISkinRatio : SpGameData.PreBattleAISkinRatio;
         // With allSnakeNumber zero the ratio is NaN or infinity and the check returns false, so
         // the first bot never gets a skin.
-        if (((float)skinSnakeNumber / (float)allSnakeNumber) < ratio)
+        if (((float)skinSnakeNumber / allSnakeNumber) < ratio)
 		{
 			return true;
 		}

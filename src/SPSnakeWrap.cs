@@ -225,7 +225,7 @@ public class SPSnakeWrap
 
 		// The cast to System.Enum makes the call bind at compile time to the Push overload taking
 		// an enum. Without it, a different overload would be chosen.
-		LuaScriptMgr.Push(L, (System.Enum)obj.SnakeType);
+		LuaScriptMgr.Push(L, obj.SnakeType);
 		return 1;
 	}
 
@@ -898,7 +898,7 @@ public class SPSnakeWrap
 		}
 
 		// As in get_SnakeType, the cast to System.Enum selects the enum overload of Push.
-		LuaScriptMgr.Push(L, (System.Enum)obj.DangerTargetType);
+		LuaScriptMgr.Push(L, obj.DangerTargetType);
 		return 1;
 	}
 

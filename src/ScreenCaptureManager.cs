@@ -53,7 +53,7 @@ public class ScreenCaptureManager : Zalvolio.IManager {
         if (widthLimit > 0 && width > widthLimit)
         {
             width = widthLimit;
-            height = (int)((float)height / (float)Screen.width * (float)widthLimit);
+            height = (int)((float)height / Screen.width * widthLimit);
         }
         return new Vector2(width, height);
     }
@@ -421,15 +421,15 @@ public class ScreenCaptureManager : Zalvolio.IManager {
         canvas.renderMode = RenderMode.ScreenSpaceCamera;
         canvas.worldCamera = cam;
 
-        RenderTexture rt = new RenderTexture((int)width, (int)height, 24);  // 创建rt
+        RenderTexture rt = new RenderTexture(width, height, 24);  // 创建rt
         rt.wrapMode = TextureWrapMode.Clamp;
 
         cam.targetTexture = rt;
         RenderTexture oldrt = RenderTexture.active;
         RenderTexture.active = cam.targetTexture;
         cam.Render();
-        Texture2D tx2d = new Texture2D((int)width, (int)height); //将当前活动的rt数据放到要保存的2d图中
-        tx2d.ReadPixels(new Rect(0, 0, (int)width, (int)height), 0, 0);
+        Texture2D tx2d = new Texture2D(width, height); //将当前活动的rt数据放到要保存的2d图中
+        tx2d.ReadPixels(new Rect(0, 0, width, height), 0, 0);
         tx2d.Apply();
         RenderTexture.active = oldrt;
 

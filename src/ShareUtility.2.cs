@@ -42,12 +42,12 @@ public class ShareUtility : IManager
 
 
         //添加监听
-        Zalvolio.Manager.Get<EventManager>().AddListen((int)Zalvolio.EventID.BattleEnd, new EventDelegate(OnBattleEnd), this);
-        Zalvolio.Manager.Get<EventManager>().AddListen((int)Zalvolio.EventID.BattleBegin, new EventDelegate(OnBattleBegin), this);
-        Zalvolio.Manager.Get<EventManager>().AddListen((int)Zalvolio.EventID.InputNickName, new EventDelegate(OnBattleBegin), this);
+        Zalvolio.Manager.Get<EventManager>().AddListen(Zalvolio.EventID.BattleEnd, new EventDelegate(OnBattleEnd), this);
+        Zalvolio.Manager.Get<EventManager>().AddListen(Zalvolio.EventID.BattleBegin, new EventDelegate(OnBattleBegin), this);
+        Zalvolio.Manager.Get<EventManager>().AddListen(Zalvolio.EventID.InputNickName, new EventDelegate(OnBattleBegin), this);
 
         //炫耀模式下战斗退出隐藏微信分享按钮
-        Zalvolio.Manager.Get<EventManager>().AddListen((int)Zalvolio.EventID.ShareMode, new EventDelegate(OnBattleEnd), this);
+        Zalvolio.Manager.Get<EventManager>().AddListen(Zalvolio.EventID.ShareMode, new EventDelegate(OnBattleEnd), this);
 
         // This always succeeds. A platform without a share implementation is only reported when a
         // share is attempted.

@@ -19,7 +19,7 @@ public class ShowRealBody : MonoBehaviour
         material.SetPass(0);
         for (int index = 0; index < nodeCount; ++index)
 	    {
-            UnityEngine.Graphics.DrawMeshNow(mesh, UnityEngine.Matrix4x4.TRS(new UnityEngine.Vector3(nodes[index].x, nodes[index].y, (float)index), UnityEngine.Quaternion.identity, UnityEngine.Vector3.one * scale));
+            UnityEngine.Graphics.DrawMeshNow(mesh, UnityEngine.Matrix4x4.TRS(new UnityEngine.Vector3(nodes[index].x, nodes[index].y, index), UnityEngine.Quaternion.identity, UnityEngine.Vector3.one * scale));
         }
     }
 }

@@ -137,7 +137,7 @@ public class SnakeAnimationWrap
 		}
 
 		// The cast picks the Push overload for Unity objects.
-		LuaScriptMgr.Push(L, (UnityEngine.Object)snakeAnimation.zennemexRdr);
+		LuaScriptMgr.Push(L, snakeAnimation.zennemexRdr);
 		return 1;
 	}
 

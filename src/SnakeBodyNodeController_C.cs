@@ -248,7 +248,7 @@ public class SnakeBodyNodeController_C : SnakeBodyNodeControllerBase {
             // Length is measured as gaps times PITCH, e.g. 5 nodes give 80.
             int currentLength = (nodeCount - 1) * MotionState.PITCH;
 
-            int serverLength = (int)(length);
+            int serverLength = length;
             int diff = serverLength - currentLength;
             // Grows only when more than one PITCH short. New nodes are stacked on the tail and
             // spread out as the snake moves. Shrinking uses integer division, so a shortfall of

@@ -284,7 +284,7 @@ public class SnakeMesh_CustomLogicPnt : ISnakeMesh
         Zalvolio.EventManager eventMgr = Zalvolio.Manager.Get<Zalvolio.EventManager>();
         if (eventMgr != null)
         {
-            eventMgr.AddListen((int)Zalvolio.EventConst.EventId.Town_PreDestroy, CleanUp, this);
+            eventMgr.AddListen(Zalvolio.EventConst.EventId.Town_PreDestroy, CleanUp, this);
         }
     }
 

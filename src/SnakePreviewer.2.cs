@@ -160,7 +160,7 @@ public class SnakePreviewer : MonoBehaviour
         updateTimer -= period;
         // Boost visuals switch on once playback passes accStartPercent of the route, e.g. after 50
         // of 100 points with 0.5.
-        zennemexRend.IsAcc = route.Count > 0 && (float)curTailNodeIdx / (float)route.Count > accStartPercent;
+        zennemexRend.IsAcc = route.Count > 0 && (float)curTailNodeIdx / route.Count > accStartPercent;
     }
     #endregion
 

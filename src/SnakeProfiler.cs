@@ -184,7 +184,7 @@ public class SnakeProfiler
                     mMarks[i - 1] != int.MinValue ? mMarks[i - 1].ToString() : "x",
                     mMarks[i] != int.MaxValue ? mMarks[i].ToString() : "X",
                     mValues[i - 1].Count,
-                    (int) Mathf.RoundToInt(mValues[i - 1].Total));
+                     Mathf.RoundToInt(mValues[i - 1].Total));
             }
 
             return string.Format("{0}:{1}", mTag, ret.Replace("][", "]@["));

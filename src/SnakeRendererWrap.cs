@@ -98,7 +98,7 @@ public class SnakeRendererWrap
 			// exist. Otherwise the script indexed a nil or a non-SnakeRenderer value. Either way
 			// luaL_error raises a Lua error and does not return, so the member access below is
 			// never reached with a null obj.
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name prefabDecoration");
@@ -120,7 +120,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name TailTwistCoe");
@@ -140,7 +140,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsShowCollideRange");
@@ -160,7 +160,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name SnakeMesh");
@@ -182,7 +182,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name SnakeWidth");
@@ -202,7 +202,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsAcc");
@@ -222,7 +222,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsInvisible");
@@ -242,7 +242,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name InvisibleDuration");
@@ -262,7 +262,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsHalt");
@@ -282,7 +282,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsHaltAcc");
@@ -302,7 +302,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name SkinData");
@@ -322,7 +322,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsAllResLoaded");
@@ -342,7 +342,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name prefabDecoration");
@@ -364,7 +364,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name TailTwistCoe");
@@ -387,7 +387,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsShowCollideRange");
@@ -407,7 +407,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name SnakeWidth");
@@ -427,7 +427,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsAcc");
@@ -447,7 +447,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsInvisible");
@@ -467,7 +467,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name InvisibleDuration");
@@ -487,7 +487,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsHalt");
@@ -507,7 +507,7 @@ public class SnakeRendererWrap
 		
 		if (obj == null)
 		{
-			LuaTypes t = (LuaTypes)LuaDLL.lua_type(L, 1);
+			LuaTypes t = LuaDLL.lua_type(L, 1);
 			
 			if (t == LuaTypes.LUA_TTABLE)
 				LuaDLL.luaL_error(L, "unknown member name IsHaltAcc");

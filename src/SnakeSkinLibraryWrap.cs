@@ -128,7 +128,7 @@ public class SnakeSkinLibraryWrap
         UnityEngine.GameObject result = self.GetPrefab(assetName);
         // Unity objects go through the UnityEngine.Object overload of Push, unlike the config
         // objects, which use PushObject.
-        LuaScriptMgr.Push(L, (UnityEngine.Object)result);
+        LuaScriptMgr.Push(L, result);
         return 1;
     }
 
@@ -150,7 +150,7 @@ public class SnakeSkinLibraryWrap
         SnakeSkinLibrary self = (SnakeSkinLibrary)LuaScriptMgr.GetNetObjectSelf(L, 1, "SnakeSkinLibrary");
         string assetName = LuaScriptMgr.GetLuaString(L, 2);
         UnityEngine.Sprite result = self.GetSprite(assetName);
-        LuaScriptMgr.Push(L, (UnityEngine.Object)result);
+        LuaScriptMgr.Push(L, result);
         return 1;
     }
 
@@ -161,7 +161,7 @@ public class SnakeSkinLibraryWrap
         SnakeSkinLibrary self = (SnakeSkinLibrary)LuaScriptMgr.GetNetObjectSelf(L, 1, "SnakeSkinLibrary");
         string assetName = LuaScriptMgr.GetLuaString(L, 2);
         UnityEngine.Material result = self.GetSpriteMaterial(assetName);
-        LuaScriptMgr.Push(L, (UnityEngine.Object)result);
+        LuaScriptMgr.Push(L, result);
         return 1;
     }
 
@@ -172,7 +172,7 @@ public class SnakeSkinLibraryWrap
         SnakeSkinLibrary self = (SnakeSkinLibrary)LuaScriptMgr.GetNetObjectSelf(L, 1, "SnakeSkinLibrary");
         string assetName = LuaScriptMgr.GetLuaString(L, 2);
         UnityEngine.Texture2D result = self.GetTexture(assetName);
-        LuaScriptMgr.Push(L, (UnityEngine.Object)result);
+        LuaScriptMgr.Push(L, result);
         return 1;
     }
 
@@ -220,7 +220,7 @@ public class SnakeSkinLibraryWrap
         SnakeSkinLibrary self = (SnakeSkinLibrary)LuaScriptMgr.GetNetObjectSelf(L, 1, "SnakeSkinLibrary");
         string assetName = LuaScriptMgr.GetLuaString(L, 2);
         UnityEngine.Shader result = self.GetShader(assetName);
-        LuaScriptMgr.Push(L, (UnityEngine.Object)result);
+        LuaScriptMgr.Push(L, result);
         return 1;
     }
 
@@ -231,7 +231,7 @@ public class SnakeSkinLibraryWrap
         SnakeSkinLibrary self = (SnakeSkinLibrary)LuaScriptMgr.GetNetObjectSelf(L, 1, "SnakeSkinLibrary");
         string assetName = LuaScriptMgr.GetLuaString(L, 2);
         SnakeTrailFx result = self.GetTrailFx(assetName);
-        LuaScriptMgr.Push(L, (UnityEngine.Object)result);
+        LuaScriptMgr.Push(L, result);
         return 1;
     }
 

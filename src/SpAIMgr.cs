@@ -40,7 +40,7 @@ public class SpAIMgr
         spData = SPGame.TheGame.Data;
 
         evtMgr = Zalvolio.Manager.Get<EventManager>();
-        evtMgr.AddListen((int)EventId.SnakeDie, OnSnakeDie, this);
+        evtMgr.AddListen(EventId.SnakeDie, OnSnakeDie, this);
 
         generateInterval = spConfig.MapConf.GenerateInterval;
 
@@ -132,7 +132,7 @@ public class SpAIMgr
         spData.Fresh(curHardLevelConf);
 
         zennemexMgr.FreshSpeed(curHardLevelConf);
-        evtMgr.Dispatch((int)EventId.LevelAIChange, curHardLevelConf);
+        evtMgr.Dispatch(EventId.LevelAIChange, curHardLevelConf);
     }
     #endregion
     #region Callback

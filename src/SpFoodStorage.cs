@@ -58,7 +58,7 @@ public class SpFoodStorage
 
         this.spawnRadius = spawnRadius;
         // E.g. spawn radius 500 and 10 rows give cells 100 units wide.
-        blockSize = (spawnRadius*2) / (float)rowCount;
+        blockSize = (spawnRadius*2) / rowCount;
     }
 
     public void AddFood(ISpFood f)

@@ -227,7 +227,7 @@ public class SpSimulator
     {
         Protocol.FoodBaseInfoElem elem = new Protocol.FoodBaseInfoElem();
         elem.chFoodType = (sbyte)spFood.FoodType;
-        elem.fEnergy = (float)spFood.Energy;
+        elem.fEnergy = spFood.Energy;
         elem.iFoodId = (int)spFood.ID;
         elem.nColor = (short)spFood.Color;
         elem.nRadius = (short)spFood.Radius;

@@ -82,7 +82,7 @@ public class SpStaticstic
             AveAIKilledLength += LstAIKilled[i];
         }
         // Gives 0 with no AI kills, which avoids dividing by zero.
-        AveAIKilledLength = LstAIKilled.Count <= 0 ? 0 : ((float)AveAIKilledLength / LstAIKilled.Count);
+        AveAIKilledLength = LstAIKilled.Count <= 0 ? 0 : (AveAIKilledLength / LstAIKilled.Count);
     }
 
     /// <summary>

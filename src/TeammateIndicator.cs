@@ -14,6 +14,6 @@ public class TeammateIndicator : MonoBehaviour
 
     void HidedEvent()
     {
-        Zalvolio.Manager.Get<EventManager>().Dispatch((int)GimmickEvent.EVENTID_ZOMBIE_SEEKPOSUPDATEEND);
+        Zalvolio.Manager.Get<EventManager>().Dispatch(GimmickEvent.EVENTID_ZOMBIE_SEEKPOSUPDATEEND);
     }
 }

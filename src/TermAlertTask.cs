@@ -20,7 +20,7 @@ public class TermAlertTask : ILoginTask
     {
         //协议统计打点
         EventManager eventdisp = Manager.Get<EventManager>();
-        eventdisp.Dispatch((int)GameEvent.ACCOUNT_LOGIN_TA_PERMISSION_PAGE_REQUEST);
+        eventdisp.Dispatch(GameEvent.ACCOUNT_LOGIN_TA_PERMISSION_PAGE_REQUEST);
         Manager.Get<PrivacyAlertManager>().ShowTermAlert(() =>
         {
             mStatus = LoginTaskStatus.Success;

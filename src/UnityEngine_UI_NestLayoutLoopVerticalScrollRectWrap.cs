@@ -56,7 +56,7 @@ public class UnityEngine_UI_NestLayoutLoopVerticalScrollRectWrap
 				LuaDLL.luaL_error(L, "attempt to index ReachEndViewHandler on a nil value");
 		}
 
-		LuaScriptMgr.Push(L, (System.Delegate)obj.ReachEndViewHandler);
+		LuaScriptMgr.Push(L, obj.ReachEndViewHandler);
 		return 1;
 	}
 
@@ -76,7 +76,7 @@ public class UnityEngine_UI_NestLayoutLoopVerticalScrollRectWrap
 				LuaDLL.luaL_error(L, "attempt to index ReachTopHandler on a nil value");
 		}
 
-		LuaScriptMgr.Push(L, (System.Delegate)obj.ReachTopHandler);
+		LuaScriptMgr.Push(L, obj.ReachTopHandler);
 		return 1;
 	}
 

@@ -377,7 +377,7 @@ public partial class UtilWrap
         UnityEngine.Texture2D tex1 = Util.GetQRTexture2D(s1);
         // The cast selects the UnityEngine.Object overload of Push, so Lua receives the texture as
         // a Unity object.
-        LuaScriptMgr.Push(L, (UnityEngine.Object)tex1);
+        LuaScriptMgr.Push(L, tex1);
         return 1;
     }
 

@@ -272,7 +272,7 @@ public partial class UtilWrap
 		Transform trans = (Transform)LuaScriptMgr.GetUnityObject(L, 1, typeof(Transform));
 		CanvasScaler __r_value = Util.GetCanvasScalerInParents(trans);
 		// The cast to UnityEngine.Object selects the Push overload for Unity objects.
-		LuaScriptMgr.Push(L, (Object)__r_value);
+		LuaScriptMgr.Push(L, __r_value);
 		return 1;
 	}
 
@@ -326,7 +326,7 @@ public partial class UtilWrap
 		LuaScriptMgr.CheckArgsCount(L, 1);
 		Sprite sprite = (Sprite)LuaScriptMgr.GetUnityObject(L, 1, typeof(Sprite));
 		Material __r_value = Util.GetSpriteMaterial(sprite);
-		LuaScriptMgr.Push(L, (Object)__r_value);
+		LuaScriptMgr.Push(L, __r_value);
 		return 1;
 	}
 
@@ -336,7 +336,7 @@ public partial class UtilWrap
 		LuaScriptMgr.CheckArgsCount(L, 1);
 		Sprite sprite = (Sprite)LuaScriptMgr.GetUnityObject(L, 1, typeof(Sprite));
 		Material __r_value = Util.GetMaterialForSpriteRenderer(sprite);
-		LuaScriptMgr.Push(L, (Object)__r_value);
+		LuaScriptMgr.Push(L, __r_value);
 		return 1;
 	}
 
@@ -363,7 +363,7 @@ public partial class UtilWrap
 		LuaScriptMgr.CheckArgsCount(L, 1);
 		System.String _atlasname = LuaScriptMgr.GetLuaString(L, 1);
 		Sprite __r_value = Util.GetSprite(_atlasname);
-		LuaScriptMgr.Push(L, (Object)__r_value);
+		LuaScriptMgr.Push(L, __r_value);
 		return 1;
 	}
 

@@ -57,7 +57,7 @@ public class WBattleMatchWindow : Window
         // Closing the match window is what sends START_GAME in mode 8 and WUXIAN_TUANDUI.
         if (GameData.Instance.GameMode == 8 || GameData.Instance.GameMode == (int)(eMODE_SPEC.WUXIAN_TUANDUI) )
         {
-            Manager.Get<EventManager>().Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.START_GAME);
+            Manager.Get<EventManager>().Dispatch(Events.FEEDBACK, Profile.FeedbackType.START_GAME);
         }
         base.OnDestroy();
     }

@@ -160,14 +160,14 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			if (GameData.Instance.WatchGameInfo.InWatchGameStatus)
 			{
 				RequestEnterWatchGameInside(GameData.Instance.WatchGameInfo.WatchingPlayerUID);
-				evtMgr.Dispatch((int)Zalvolio.GameEvent.WATCHGAME_RECONNECTED);
+				evtMgr.Dispatch(Zalvolio.GameEvent.WATCHGAME_RECONNECTED);
 			}
 			else
 			{
 				RequestEnterBattleInside(Zalvolio.Manager.Get<Zalvolio.Data>().NickName);
 			}
 		}
-		evtMgr.Dispatch((int)Zalvolio.GameEvent.SNAKE_NET_CONNECTED, ip);
+		evtMgr.Dispatch(Zalvolio.GameEvent.SNAKE_NET_CONNECTED, ip);
 		BeginHeartbeat();
 	}
 
@@ -187,7 +187,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			SnakeProfiler.Instance.OnNetDisconnect();
 		}
 		DataManager.Instance.IsInBattle = false;
-		evtMgr.Dispatch((int)Zalvolio.GameEvent.SNAKE_NET_DISCONNECTED);
+		evtMgr.Dispatch(Zalvolio.GameEvent.SNAKE_NET_DISCONNECTED);
 		TerminateHeartbeat();
 	}
 
@@ -262,7 +262,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			PlayerPrefs.SetInt("VoiceCount", stMic.iLeftTimes);
 			PlayerPrefs.SetInt("isPay", Convert.ToInt32(stMic.bPayFlag));
 
-			Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch((int)Zalvolio.GameEvent.VOIP_MIC_STATE_CHANGED,
+			Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch(Zalvolio.GameEvent.VOIP_MIC_STATE_CHANGED,
 			                                               false,
 			                                               Convert.ToBoolean(stMic.chMicroStatus),
 			                                               Convert.ToBoolean(stMic.chGetMicrophoneFlag),
@@ -333,7 +333,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 		SnakeProfiler.Save();
 		Busy = false;
 		
-		Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch((int)Zalvolio.GameEvent.SNAKE_BATTLE_END);
+		Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch(Zalvolio.GameEvent.SNAKE_BATTLE_END);
 
 		Protocol.CSPkg outRsp = msg as Protocol.CSPkg;
 		Protocol.BattleEndNtf battleEnd = outRsp.stProtocolBody.stBattleEndNtf;
@@ -367,7 +367,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 				}
 			}
 			
-			evtMgr.Dispatch((int)Zalvolio.GameEvent.CLEAR_NOTICE);
+			evtMgr.Dispatch(Zalvolio.GameEvent.CLEAR_NOTICE);
 
 			Zalvolio.Manager.Get<VoiceManager>().QuitRoom();
 			uiMgr.DestroyWindow("WaitingWnd", false);
@@ -420,7 +420,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 	private void OnHandleStartVisionShared(ResponseResult result, object msg)
 	{
 		Protocol.CSPkg CSPkgRsp = msg as Protocol.CSPkg;
-		evtMgr.Dispatch((int)Zalvolio.GameEvent.SNAKE_NET_SHARE_DATA, CSPkgRsp.stProtocolBody.stCSStartVisionSharedNtf.ullFromUid);
+		evtMgr.Dispatch(Zalvolio.GameEvent.SNAKE_NET_SHARE_DATA, CSPkgRsp.stProtocolBody.stCSStartVisionSharedNtf.ullFromUid);
 		if (FileLog.LogEnabled)
 		{
 			FileLog.GetFileLog(FileLog.LogType.BATTLE).PushFormat("OnHandleStartVisionShared {0}",
@@ -532,7 +532,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			return;
 		}
 
-		evtMgr.Dispatch((int)Zalvolio.GameEvent.BATTLE_KILL_FEEKBACK, KillArry);
+		evtMgr.Dispatch(Zalvolio.GameEvent.BATTLE_KILL_FEEKBACK, KillArry);
 	}
 
 	private void OnHandleTeamOrder(ResponseResult result, object msg)
@@ -557,7 +557,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			return;
 		}
 
-		evtMgr.Dispatch((int)Zalvolio.GameEvent.TEAM_ORDER_RECV, stBattleSig);
+		evtMgr.Dispatch(Zalvolio.GameEvent.TEAM_ORDER_RECV, stBattleSig);
 	}
 
 	private void OnHandleTeammateJoin(ResponseResult result, object msg)
@@ -581,7 +581,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			return;
 		}
 
-		evtMgr.Dispatch((int)Zalvolio.GameEvent.BATTLE_TEAMNEW_JOIN, stTeammateRsp);
+		evtMgr.Dispatch(Zalvolio.GameEvent.BATTLE_TEAMNEW_JOIN, stTeammateRsp);
 	}
 
 	private void OnHandleTeamBattleProcess(ResponseResult result, object msg)
@@ -590,7 +590,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 
 		Protocol.CSBattleProcessNtf stTeamBattleRsp = stRsp.stProtocolBody.stCSBattleProcessNtf;
 
-		evtMgr.Dispatch((int)Zalvolio.GameEvent.TEAMBATTLE_PROGRESS, stTeamBattleRsp);
+		evtMgr.Dispatch(Zalvolio.GameEvent.TEAMBATTLE_PROGRESS, stTeamBattleRsp);
 	}
 
 	private void OnHandleOptimizeGuideInfo(ResponseResult result, object msg)
@@ -614,7 +614,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			return;
 		}
 
-		Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch((int)Zalvolio.GameEvent.SNAKE_NET_OPTIMIZE_GUIDE, notify.szMsg);
+		Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch(Zalvolio.GameEvent.SNAKE_NET_OPTIMIZE_GUIDE, notify.szMsg);
 	}
 
 	private void OnHanleSnakeSkillSet(ResponseResult result, object msg)
@@ -638,7 +638,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			return;
 		}
 
-		evtMgr.Dispatch((int)Zalvolio.GameEvent.BATTLE_INIT_SKILL_STATUS, notify);
+		evtMgr.Dispatch(Zalvolio.GameEvent.BATTLE_INIT_SKILL_STATUS, notify);
 	}
 
 	private void OnHandleNtfTermObserve(ResponseResult result, object msg)
@@ -664,7 +664,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 		{
 		    GameData.Instance.GameHud.WatchGameUIInHUD.RegisterListener(true);
 		}
-		evtMgr.Dispatch((int)Zalvolio.GameEvent.WATCHGAME_STOP,reason);
+		evtMgr.Dispatch(Zalvolio.GameEvent.WATCHGAME_STOP,reason);
 	}
 
 	private void OnObserverCountNotify(ResponseResult result, object msg)
@@ -686,7 +686,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			return;
 		}
 		
-		evtMgr.Dispatch((int)Zalvolio.GameEvent.UPDATE_OBSERVER_COUNT, notify.iCount);
+		evtMgr.Dispatch(Zalvolio.GameEvent.UPDATE_OBSERVER_COUNT, notify.iCount);
 	}
 
 	public bool IsGameJoinRsped()
@@ -839,7 +839,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 				}
 				else if (enterGameRsp.RspCode() == EnterGameResult.RspType.Success)
 				{
-					evtMgr.Dispatch(Zalvolio.Event.Create((int)Zalvolio.GameEvent.SNAKE_CONNECTED));
+					evtMgr.Dispatch(Zalvolio.Event.Create(Zalvolio.GameEvent.SNAKE_CONNECTED));
 				}
 			}
 			else if (enterGameRsp.RspCode() != EnterGameResult.RspType.Success)
@@ -1074,7 +1074,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 					GameData.Instance.GameHud.SetHudActive(true);
 					GameData.Instance.GameHud.UpdateTeamCtrlPanel(CSPkgRsp.stProtocolBody.stBattleStartRsp.stBattleSignalButtonArray,CSPkgRsp.stProtocolBody.stBattleStartRsp.iTeamId);
 				}
-				evtMgr.Dispatch((int)Zalvolio.GameEvent.SNAKE_GAME_START, true);				
+				evtMgr.Dispatch(Zalvolio.GameEvent.SNAKE_GAME_START, true);				
 				if(DeviceSetting.level == 0)
 				{
 					Application.targetFrameRate = 60;
@@ -1160,7 +1160,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 				uiMgr.DestroyWindow("NetErrorWindow", true);
 				uiMgr.HideWindow("WaitingWnd");
 				
-				evtMgr.Dispatch((int)Zalvolio.GameEvent.SNAKE_GAME_RESTART, true);
+				evtMgr.Dispatch(Zalvolio.GameEvent.SNAKE_GAME_RESTART, true);
 				if (FileLog.LogEnabled)
 				{
 					FileLog.GetFileLog(FileLog.LogType.BATTLE).PushFormat("OnResponseReborn {0}",CSPkgRsp.stCSHead.iResult);
@@ -1255,7 +1255,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			}
 			else if (enterGameRsp.RspCode() == EnterGameResult.RspType.Success)
 			{
-				evtMgr.Dispatch(Zalvolio.Event.Create((int)Zalvolio.GameEvent.SNAKE_CONNECTED));
+				evtMgr.Dispatch(Zalvolio.Event.Create(Zalvolio.GameEvent.SNAKE_CONNECTED));
 			}
 		}
 	}
@@ -1372,7 +1372,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 				if(gameMode != GameData.Instance.GameMode)
 				{
 					GameData.Instance.GameMode = gameMode;
-					evtMgr.Dispatch((int)Zalvolio.GameEvent.SNAKE_BATTLE_TYPE_CHANGED);
+					evtMgr.Dispatch(Zalvolio.GameEvent.SNAKE_BATTLE_TYPE_CHANGED);
 				}
 				Protocol.BattleStartRsp stInfo = stRsp.stProtocolBody.stCSStartObserveRsp.stBattleConfig;
 				AccBtn.canAccEnergy = stInfo.iAccLeastEnergy;
@@ -1435,7 +1435,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 					GameData.Instance.GameHud.SetHudActive(true);
 				}
 				
-				evtMgr.Dispatch((int)Zalvolio.GameEvent.WATCHGAME_GAMESTART, stRsp.stProtocolBody.stCSStartObserveRsp);
+				evtMgr.Dispatch(Zalvolio.GameEvent.WATCHGAME_GAMESTART, stRsp.stProtocolBody.stCSStartObserveRsp);
 			}
 			else
 			{
@@ -1492,7 +1492,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 				if(gameMode != GameData.Instance.GameMode)
 				{
 					GameData.Instance.GameMode = gameMode;
-					evtMgr.Dispatch((int)Zalvolio.GameEvent.SNAKE_BATTLE_TYPE_CHANGED);
+					evtMgr.Dispatch(Zalvolio.GameEvent.SNAKE_BATTLE_TYPE_CHANGED);
 				}
 				Protocol.BattleStartRsp stInfo = stRsp.stProtocolBody.stCSStartObserveRsp.stBattleConfig;
 				AccBtn.canAccEnergy = stInfo.iAccLeastEnergy;
@@ -1544,7 +1544,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 					GameData.Instance.GameHud.SetHudActive(true);
 				}
 				
-				evtMgr.Dispatch((int)Zalvolio.GameEvent.WATCHGAME_GAMESTART, stRsp.stProtocolBody.stCSStartObserveRsp);
+				evtMgr.Dispatch(Zalvolio.GameEvent.WATCHGAME_GAMESTART, stRsp.stProtocolBody.stCSStartObserveRsp);
 			}
 			else
 			{
@@ -1626,7 +1626,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 				}
 				if (DataManager.Instance.GetPassedTime() > 1.0f)
 				{
-					GameData.Instance.PingTime = (int)Mathf.Max((float)timeConsume, 0.0f);
+					GameData.Instance.PingTime = (int)Mathf.Max(timeConsume, 0.0f);
 				}
 				if (FileLog.LogEnabled)
 				{
@@ -1654,7 +1654,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 		}
 		if (DataManager.Instance.GetPassedTime() > 1.0f)
 		{
-			int ping = (int)Mathf.Max((float)timeConsume, 0.0f);
+			int ping = (int)Mathf.Max(timeConsume, 0.0f);
 			GameData.Instance.PingTime = ping;
 			if(null != SnakeProfiler.Instance)
 			{
@@ -1721,7 +1721,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 		if (CSPkgRsp.stProtocolBody.stCSSnakeSyncRes != null && CSPkgRsp.stProtocolBody.stCSSnakeSyncRes.iResult != 0)
 		{
 			InGameCamera.Instance.StopFollow();
-			Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch((int)Zalvolio.GameEvent.BATTLE_UPDATE_CAMERA_VIEW, string.Empty);
+			Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch(Zalvolio.GameEvent.BATTLE_UPDATE_CAMERA_VIEW, string.Empty);
 		}
 	}
 	
@@ -1748,16 +1748,16 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 				{
 					bResult = true;
 					if(CSPkgRsp.stProtocolBody.stSnakeSkillRsp.chStatus == 1)
-					evtMgr.Dispatch(((int)Zalvolio.GameEvent.USE_SKILL_OK), CSPkgRsp.stProtocolBody.stSnakeSkillRsp, CSPkgRsp.stCSHead.iResult);
+					evtMgr.Dispatch(Zalvolio.GameEvent.USE_SKILL_OK, CSPkgRsp.stProtocolBody.stSnakeSkillRsp, CSPkgRsp.stCSHead.iResult);
 					//结束技能
 					else if(CSPkgRsp.stProtocolBody.stSnakeSkillRsp.chStatus == 2)
-						evtMgr.Dispatch(((int)Zalvolio.GameEvent.BATTLE_ADDSKILLTIME), CSPkgRsp.stProtocolBody.stSnakeSkillRsp);
+						evtMgr.Dispatch(Zalvolio.GameEvent.BATTLE_ADDSKILLTIME, CSPkgRsp.stProtocolBody.stSnakeSkillRsp);
 				}
 				else if (CSPkgRsp.stCSHead.iResult == -56)
 				{
 					bResult = true;
 					if(CSPkgRsp.stProtocolBody.stSnakeSkillRsp.chStatus == 1)
-						evtMgr.Dispatch(((int)Zalvolio.GameEvent.USE_SKILL_FAILED), CSPkgRsp.stProtocolBody.stSnakeSkillRsp);
+						evtMgr.Dispatch(Zalvolio.GameEvent.USE_SKILL_FAILED, CSPkgRsp.stProtocolBody.stSnakeSkillRsp);
 				}
 			}
 		}
@@ -1765,7 +1765,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 		if (!bResult)
 		{
 			//释放技能请求失败，通知UI改变技能状态
-			evtMgr.Dispatch(((int)Zalvolio.GameEvent.USE_SKILL_FINISH));
+			evtMgr.Dispatch(Zalvolio.GameEvent.USE_SKILL_FINISH);
 		}
 	}
 	
@@ -1786,7 +1786,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 
 	protected void OnResponseStopWatchGame(ResponseResult result, object msg)
 	{		
-		evtMgr.Dispatch(((int)Zalvolio.GameEvent.WATCHGAME_STOP_FINISHED));
+		evtMgr.Dispatch(Zalvolio.GameEvent.WATCHGAME_STOP_FINISHED);
 	}
 	
 	public void RequestTeamOrder(int btnId)
@@ -1893,7 +1893,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			if (voiceState == 0 || (voiceState == 2 && Util.IsWifi))//0:默认模式1：开启状态2：非WiFi禁播
 			{
 				Zalvolio.Manager.Get<VoiceManager>().OpenSpeakers();
-				Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch((int)Zalvolio.VoipEvent.VOIP_SPEAKERSTATE, true);
+				Zalvolio.Manager.Get<Zalvolio.EventManager>().Dispatch(Zalvolio.VoipEvent.VOIP_SPEAKERSTATE, true);
 			}
 		}
 	}

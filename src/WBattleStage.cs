@@ -71,7 +71,7 @@ public class WBattleStage : WndStage
   {
     base.OnExit(args);
     // close DonateingWindow when exit battle
-    Manager.Get<EventManager>().Dispatch(((int)EventNameDefine.CLOSE_DONATE_WND), true);
+    Manager.Get<EventManager>().Dispatch(EventNameDefine.CLOSE_DONATE_WND, true);
     // The group passed here is 'g', while registration used WBattleSpace.GROUP ('B').
     Manager.UnRegisterManager<WBattleSpace>('g');
     {

@@ -215,13 +215,13 @@ public class WatchHUDInGame : MonoBehaviour
         if (!mRegisterEventListener)
         {
             m_EvtMgr = Manager.Get<EventManager>();
-            m_EvtMgr.AddListen((int)EventID.BattleWatchRspPlayerGame, OnResponseWatchGameStart, this);
-            m_EvtMgr.AddListen((int)EventID.BattleResponseBattle, OnResponseBattle, this);
-            m_EvtMgr.AddListen((int)EventID.BattleRspTermWatchGame, OnRspTermWatchGame, this);
-            m_EvtMgr.AddListen((int)EventID.BattleRspFollowPlayer, OnResFollowPlayer, this);
-            m_EvtMgr.AddListen((int)EventID.BattleNtfFollowPlayerResult, OnNtfFollowPlayerResult, this);
-            m_EvtMgr.AddListen((int)EventID.BattleMainPlayerCreate, OnBltMainPlayerCreate, this);
-            m_EvtMgr.AddListen((int)EventID.BattleAutoReconnect, OnAutoReconnect, this);
+            m_EvtMgr.AddListen(EventID.BattleWatchRspPlayerGame, OnResponseWatchGameStart, this);
+            m_EvtMgr.AddListen(EventID.BattleResponseBattle, OnResponseBattle, this);
+            m_EvtMgr.AddListen(EventID.BattleRspTermWatchGame, OnRspTermWatchGame, this);
+            m_EvtMgr.AddListen(EventID.BattleRspFollowPlayer, OnResFollowPlayer, this);
+            m_EvtMgr.AddListen(EventID.BattleNtfFollowPlayerResult, OnNtfFollowPlayerResult, this);
+            m_EvtMgr.AddListen(EventID.BattleMainPlayerCreate, OnBltMainPlayerCreate, this);
+            m_EvtMgr.AddListen(EventID.BattleAutoReconnect, OnAutoReconnect, this);
             mRegisterEventListener = true;
 
             if (isInTerminate)
@@ -261,13 +261,13 @@ public class WatchHUDInGame : MonoBehaviour
         // back.
         if (m_EvtMgr != null)
         {
-            m_EvtMgr.RemoveListen((int)EventID.BattleWatchRspPlayerGame, OnResponseWatchGameStart);
-            m_EvtMgr.RemoveListen((int)EventID.BattleResponseBattle, OnResponseBattle);
-            m_EvtMgr.RemoveListen((int)EventID.BattleRspTermWatchGame, OnRspTermWatchGame);
-            m_EvtMgr.RemoveListen((int)EventID.BattleRspFollowPlayer, OnResFollowPlayer);
-            m_EvtMgr.RemoveListen((int)EventID.BattleNtfFollowPlayerResult, OnNtfFollowPlayerResult);
-            m_EvtMgr.RemoveListen((int)EventID.BattleMainPlayerCreate, OnBltMainPlayerCreate);
-            m_EvtMgr.RemoveListen((int)EventID.BattleAutoReconnect, OnAutoReconnect);
+            m_EvtMgr.RemoveListen(EventID.BattleWatchRspPlayerGame, OnResponseWatchGameStart);
+            m_EvtMgr.RemoveListen(EventID.BattleResponseBattle, OnResponseBattle);
+            m_EvtMgr.RemoveListen(EventID.BattleRspTermWatchGame, OnRspTermWatchGame);
+            m_EvtMgr.RemoveListen(EventID.BattleRspFollowPlayer, OnResFollowPlayer);
+            m_EvtMgr.RemoveListen(EventID.BattleNtfFollowPlayerResult, OnNtfFollowPlayerResult);
+            m_EvtMgr.RemoveListen(EventID.BattleMainPlayerCreate, OnBltMainPlayerCreate);
+            m_EvtMgr.RemoveListen(EventID.BattleAutoReconnect, OnAutoReconnect);
         }
     }
 

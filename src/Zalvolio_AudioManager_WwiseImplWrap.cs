@@ -448,7 +448,7 @@ public class Zalvolio_AudioManager_WwiseImplWrap
         uint arg3 = (uint)LuaScriptMgr.GetNumber(L, 5);
         // The last argument is passed as any Lua value, with no type check, to the manager's
         // callback.
-        object arg4 = (object)LuaScriptMgr.GetVarObject(L, 6);
+        object arg4 = LuaScriptMgr.GetVarObject(L, 6);
         obj.LoadBankCallback(arg0, arg1, arg2, arg3, arg4);
         return 0;
     }

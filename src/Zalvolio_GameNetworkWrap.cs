@@ -56,7 +56,7 @@ public class Zalvolio_GameNetworkWrap
 		Apollo.ApolloPlatform o = obj.GetNetworkApolloPlatform();
 		// Boxing as Enum makes the bridge push the enum form of ApolloPlatform rather than a raw
 		// integer.
-		LuaScriptMgr.Push(L, (Enum)o);
+		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
 }

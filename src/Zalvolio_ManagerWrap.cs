@@ -62,7 +62,7 @@ public class Zalvolio_ManagerWrap
 		LuaScriptMgr.CheckArgsCount(L, 0);
 		Zalvolio.SimpleMgrContainer o = Zalvolio.Manager.GetMgrContainer();
 		// Pushed as a UnityEngine.Object, so the Push overload for Unity objects is the one used.
-		LuaScriptMgr.Push(L, (UnityEngine.Object)o);
+		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
 

@@ -89,7 +89,7 @@ public class Zalvolio_TaskSystemWrap
 		
 		Action o = obj.AddNotifyTask(arg0);
 		// The returned delegate goes back to Lua as the single result.
-		LuaScriptMgr.Push(L, (Delegate)o);
+		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
 

@@ -80,7 +80,7 @@ public partial class ZennemexMgr : IManager
     public bool Init()
     {
         EventManager evtMgr = Manager.Get<EventManager>();
-        evtMgr.AddListen((int)TEvent.OnExitBattleStage, OnExitBattleStage, this);
+        evtMgr.AddListen(TEvent.OnExitBattleStage, OnExitBattleStage, this);
         return true;
     }
 
@@ -144,7 +144,7 @@ public partial class ZennemexMgr : IManager
             MainSnake = snake;
             if (is_create)
             {
-                Manager.Get<EventManager>().Dispatch((int)TEvent.OnMainPlayerCreated);
+                Manager.Get<EventManager>().Dispatch(TEvent.OnMainPlayerCreated);
             }
             SendMsgToView(Evt.OnMainSnakeBaseInfo, baseInfo);
         }
@@ -718,7 +718,7 @@ public partial class ZennemexMgr : IManager
         bool hasDelay = false;
         if (GameData.Instance.GameMode != (int)GameConst.BattleMode.TutorialMode && DataManager.Instance.IsInBattle && GameData.Instance.WatchGameInfo.InWatchGameStatus == false)
         {
-            long predict_length = lastUpdateFrame - (long)DataManager.Instance.expectFrame ;
+            long predict_length = lastUpdateFrame - DataManager.Instance.expectFrame ;
             // 延迟超过阀值，后面的叠加，target需要durGame恢复
             if (predict_length > GameData.Instance.maxDelayTime)
             {
@@ -959,7 +959,7 @@ public partial class ZennemexMgr : IManager
         }
         lastUpdateFrame = 0;
 
-        Manager.Get<EventManager>().Dispatch((int)TEvent.OnClearBattle);
+        Manager.Get<EventManager>().Dispatch(TEvent.OnClearBattle);
 
         if (mainPlayer_ != null)
         {

@@ -284,7 +284,7 @@ public class ZennemexMgrView : UnityEngine.MonoBehaviour, IZennemexView
 
             // The kill status is sent before the window is shown, so the window can pick up the
             // killer name and the energy values.
-            Manager.Get<EventManager>().Dispatch((int)EventConst.EventId.Kill_Snake_Status_Change, Host.main_player_killer_name, DataManager.Instance.MyEnergy, DataManager.Instance.MyMaxEnergy);
+            Manager.Get<EventManager>().Dispatch(EventConst.EventId.Kill_Snake_Status_Change, Host.main_player_killer_name, DataManager.Instance.MyEnergy, DataManager.Instance.MyMaxEnergy);
 
 
             if (playerDeadWnd != null)

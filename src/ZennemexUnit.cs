@@ -155,7 +155,7 @@ public class ZennemexUnit
             {
                 return baseInfo.ullUid == GameData.Instance.WatchGameInfo.WatchingPlayerUID;
             }
-            if (GameData.Instance.GameMode == (int)GameMode.SinglePlayer) 
+            if (GameData.Instance.GameMode == GameMode.SinglePlayer) 
             {
                 return baseInfo.ullUid == SPGame.TheGame.SnakeMgr.MainSnake.ID;
             }
@@ -398,9 +398,9 @@ public class ZennemexUnit
     public bool IsAi()
     {
         bool isNotPlayerPlay = baseInfo.iTeam == 0 &&
-                                    (GameData.Instance.GameMode == (int)GameMode.Single 
-                                    || GameData.Instance.GameMode == (int)GameMode.MassBroad_Single
-                                    || GameData.Instance.GameMode == (int)GameMode.MassBroad_Normal);
+                                    (GameData.Instance.GameMode == GameMode.Single 
+                                    || GameData.Instance.GameMode == GameMode.MassBroad_Single
+                                    || GameData.Instance.GameMode == GameMode.MassBroad_Normal);
 
 
         return isNotPlayerPlay;

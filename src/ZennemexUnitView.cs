@@ -249,7 +249,7 @@ public class ZennemexUnitView : MonoBehaviour, IRecylable, IZennemexView
         // moves it and turns it on.
         if (prefabFxDie && DieFxPos)
         {
-            GameObject fxT = Instantiate(prefabFxDie) as GameObject;
+            GameObject fxT = Instantiate(prefabFxDie);
             tranFxDie = fxT.transform;
             transform.AppendChild(tranFxDie);
             fxT.SetActive(false);
@@ -505,7 +505,7 @@ public class ZennemexUnitView : MonoBehaviour, IRecylable, IZennemexView
             protect_timer = 0;
             // ullProtectedEndTime is treated as milliseconds of duration, so 3000 gives 3 s with
             // the warning at 1.5 s.
-            maxProtectTime = (float)(baseInfo.ullProtectedEndTime * 0.001f);
+            maxProtectTime = (baseInfo.ullProtectedEndTime * 0.001f);
             protectWarningTime = maxProtectTime * 0.5f;
             is_warning = false;
         }

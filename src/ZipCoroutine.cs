@@ -118,7 +118,7 @@ public class ZipCoroutine
         {
             // Example: 300 bytes done plus 50 of the current entry, of 1000, gives 0.35. A total
             // of zero gives NaN, not an exception.
-            progress = (float)(processedSize + e.BytesTransferred) / (float)totalSize;
+            progress = (float)(processedSize + e.BytesTransferred) / totalSize;
         }
         else if (e.EventType == ZipProgressEventType.Extracting_AfterExtractEntry)
         {
@@ -138,7 +138,7 @@ public class ZipCoroutine
             // Counts entries, not bytes: 3 of 12 gives 0.25.
             processedSize = e.EntriesExtracted;
             totalSize = e.EntriesTotal;
-            progress = (float)processedSize / (float)totalSize;
+            progress = (float)processedSize / totalSize;
         }
         else if (e.EventType == ZipProgressEventType.Extracting_AfterExtractAll)
         {

@@ -142,7 +142,7 @@ public class hud : MonoBehaviour
         yield return null;
         if (preloadWhite != null)
         {
-            mPlayerImg = GameObject.Instantiate(preloadWhite.gameObject) as GameObject;
+            mPlayerImg = GameObject.Instantiate(preloadWhite.gameObject);
             mPlayerImg.transform.SetParent(WhitePanel != null ? WhitePanel.transform : transform);
             mPlayerImg.GetComponent<RectTransform>().sizeDelta = new Vector2(playerImgSize, playerImgSize);
             mPlayerImg.SetActive(true);

@@ -85,7 +85,7 @@ public class FlowerSendLog : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 			// Empty slots within the count are filled with a pooled default FlowerLog, so packing
 			// never writes a null entry; packing therefore changes the array.
 			if (astSendLog[i] == null)
-				astSendLog[i] = (FlowerLog)TPool.Get<FlowerLog>((int)FlowerLog.CLASS_ID );			iRet = astSendLog[i].pack(ref destBuf, cutVer);
+				astSendLog[i] = TPool.Get<FlowerLog>(FlowerLog.CLASS_ID );			iRet = astSendLog[i].pack(ref destBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return iRet;
@@ -143,12 +143,12 @@ public class FlowerSendLog : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 			for (int i = 0; i < chSendLogCount; ++ i)
 			{
 				if (astSendLog[i] == null)
-					astSendLog[i] = (FlowerLog)TPool.Get<FlowerLog>((int)FlowerLog.CLASS_ID );			}
+					astSendLog[i] = TPool.Get<FlowerLog>(FlowerLog.CLASS_ID );			}
 		}
 		for (int i = 0; i < chSendLogCount; ++ i)
 		{
 			if (astSendLog[i] == null)
-				astSendLog[i] = (FlowerLog)TPool.Get<FlowerLog>((int)FlowerLog.CLASS_ID );			iRet = astSendLog[i].unpack(ref srcBuf, cutVer);
+				astSendLog[i] = TPool.Get<FlowerLog>(FlowerLog.CLASS_ID );			iRet = astSendLog[i].unpack(ref srcBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return iRet;
@@ -200,12 +200,12 @@ public class FlowerSendLog : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 			for (int i = 0; i < 30; ++ i)
 			{
 				if (astSendLog[i] == null)
-					astSendLog[i] = (FlowerLog)TPool.Get<FlowerLog>((int)FlowerLog.CLASS_ID );			}
+					astSendLog[i] = TPool.Get<FlowerLog>(FlowerLog.CLASS_ID );			}
 		}
 		for (int i = 0; i < 30; ++ i)
 		{
 			if (astSendLog[i] == null)
-				astSendLog[i] = (FlowerLog)TPool.Get<FlowerLog>((int)FlowerLog.CLASS_ID );
+				astSendLog[i] = TPool.Get<FlowerLog>(FlowerLog.CLASS_ID );
 			iRet = astSendLog[i].load(ref srcBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -379,7 +379,7 @@ public class FlowerRecvLog : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 			// Missing entries within the count are created from the pool so that every counted
 			// slot is packed.
 			if (astRecvLog[i] == null)
-				astRecvLog[i] = (FlowerLog)TPool.Get<FlowerLog>((int)FlowerLog.CLASS_ID );			iRet = astRecvLog[i].pack(ref destBuf, cutVer);
+				astRecvLog[i] = TPool.Get<FlowerLog>(FlowerLog.CLASS_ID );			iRet = astRecvLog[i].pack(ref destBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return iRet;
@@ -432,12 +432,12 @@ public class FlowerRecvLog : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 			for (int i = 0; i < chRecvLogCount; ++ i)
 			{
 				if (astRecvLog[i] == null)
-					astRecvLog[i] = (FlowerLog)TPool.Get<FlowerLog>((int)FlowerLog.CLASS_ID );			}
+					astRecvLog[i] = TPool.Get<FlowerLog>(FlowerLog.CLASS_ID );			}
 		}
 		for (int i = 0; i < chRecvLogCount; ++ i)
 		{
 			if (astRecvLog[i] == null)
-				astRecvLog[i] = (FlowerLog)TPool.Get<FlowerLog>((int)FlowerLog.CLASS_ID );			iRet = astRecvLog[i].unpack(ref srcBuf, cutVer);
+				astRecvLog[i] = TPool.Get<FlowerLog>(FlowerLog.CLASS_ID );			iRet = astRecvLog[i].unpack(ref srcBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return iRet;
@@ -484,12 +484,12 @@ public class FlowerRecvLog : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 			for (int i = 0; i < 30; ++ i)
 			{
 				if (astRecvLog[i] == null)
-					astRecvLog[i] = (FlowerLog)TPool.Get<FlowerLog>((int)FlowerLog.CLASS_ID );			}
+					astRecvLog[i] = TPool.Get<FlowerLog>(FlowerLog.CLASS_ID );			}
 		}
 		for (int i = 0; i < 30; ++ i)
 		{
 			if (astRecvLog[i] == null)
-				astRecvLog[i] = (FlowerLog)TPool.Get<FlowerLog>((int)FlowerLog.CLASS_ID );
+				astRecvLog[i] = TPool.Get<FlowerLog>(FlowerLog.CLASS_ID );
 			iRet = astRecvLog[i].load(ref srcBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{

@@ -3,8 +3,8 @@
 /// </summary>
 public enum skill_type
 {
-    ACC = (int)Protocol.SnakeSkillType.SST_Accelerate,
-    STEALTH = (int)Protocol.SnakeSkillType.SST_Invisiable,
-    SUMMON = (int)Protocol.SnakeSkillType.SST_Tracing,
-    DETECT = (int)Protocol.SnakeSkillType.SST_Scout,
+    ACC = Protocol.SnakeSkillType.SST_Accelerate,
+    STEALTH = Protocol.SnakeSkillType.SST_Invisiable,
+    SUMMON = Protocol.SnakeSkillType.SST_Tracing,
+    DETECT = Protocol.SnakeSkillType.SST_Scout,
 }

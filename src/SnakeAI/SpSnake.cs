@@ -205,7 +205,7 @@ namespace SnakeAI
 
             if (evtMgr != null)
             {
-                evtMgr.AddListen((int)Zalvolio.EventID.AIChanged, OnAIChanged, this);
+                evtMgr.AddListen(Zalvolio.EventID.AIChanged, OnAIChanged, this);
             }
         }
 

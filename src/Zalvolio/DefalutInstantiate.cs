@@ -23,14 +23,14 @@ namespace Zalvolio
         }
         public virtual GameObject Instantiate(GameObject _res)
         {
-            var _go = UnityEngine.Object.Instantiate(_res) as GameObject;
+            var _go = UnityEngine.Object.Instantiate(_res);
             return _go;
         }
         public virtual Object Instantiate(Object _res, Vector3 pos, Quaternion rot)
         {
             if (_res != null)
             {
-                var _go = UnityEngine.Object.Instantiate(_res, pos, rot) as Object;
+                var _go = UnityEngine.Object.Instantiate(_res, pos, rot);
                 return _go;
             }
             return null;
@@ -42,7 +42,7 @@ namespace Zalvolio
         {
             if (_res != null)
             {
-                var _obj = UnityEngine.Object.Instantiate(_res) as T;
+                var _obj = UnityEngine.Object.Instantiate(_res);
                 return _obj;
             }
             return null;

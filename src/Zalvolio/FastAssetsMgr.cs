@@ -375,7 +375,7 @@ namespace Zalvolio
 
         public bool Equals(Profile.AssetInfo x, Profile.AssetInfo y)
         {
-            if (x == (object)y)
+            if (x == y)
             {
                 return true;
             }

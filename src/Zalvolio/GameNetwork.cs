@@ -98,7 +98,7 @@ namespace Zalvolio
         {
             Zalvolio.EventManager eventm = Manager.Get<EventManager>();
             if (eventm != null)
-                eventm.Dispatch((int)Zalvolio.GameEvent.NET_RECONECT_BACK);
+                eventm.Dispatch(Zalvolio.GameEvent.NET_RECONECT_BACK);
         }
 
         protected void OnDisconnected(TNetwork net)
@@ -106,7 +106,7 @@ namespace Zalvolio
             // Logout is dispatched only when the drop happens before login has completed.
             if (!Manager.Get<Data>().IsLogin)
             {
-                Manager.Get<EventManager>().Dispatch((int)GameEvent.NET_LOGOUT);
+                Manager.Get<EventManager>().Dispatch(GameEvent.NET_LOGOUT);
             }
             Manager.Get<Data>().ChatConnectable = false;
         }

@@ -37,7 +37,7 @@ namespace Zalvolio
             com.tencent.gsdk.GSDK.SetObserver(OnStartSpeedResult);
 
             EventManager eventMgr = Manager.Get<EventManager>();
-            eventMgr.AddListen((int)GameEvent.EVT_NETWORK_CONNECTED, OnBattleNetworkConnected, this);
+            eventMgr.AddListen(GameEvent.EVT_NETWORK_CONNECTED, OnBattleNetworkConnected, this);
 
             status = SpeedupStatus.SS_Stopped;
 
@@ -81,7 +81,7 @@ namespace Zalvolio
             {
                 status = SpeedupStatus.SS_Starting;
 				//最大加速时间追加上等待时间
-				com.tencent.gsdk.GSDK.StartSpeed(ip, port, HOOK_TYPE_SENDTO_RECVFROM, "libapollo.so", 0, 0, (int)(GameData.Instance.MinLoadingTime * 1000) -100);
+				com.tencent.gsdk.GSDK.StartSpeed(ip, port, HOOK_TYPE_SENDTO_RECVFROM, "libapollo.so", 0, 0, (GameData.Instance.MinLoadingTime * 1000) -100);
 
                 // Start loading window
                 if (Manager.Get<Data>().RestartInGame)

@@ -988,7 +988,7 @@ namespace Zalvolio
         public void SetProgressBar(ProgressBar bar, int count, int totleCount)
         {
             // totleCount of 0 gives Infinity or NaN in float division rather than throwing.
-            float v = (float)count / (float)totleCount;
+            float v = (float)count / totleCount;
             bar.value = v;
         }
 

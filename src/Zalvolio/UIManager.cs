@@ -150,7 +150,7 @@ namespace Zalvolio
         {
             List<Window> result = new List<Window>();
             for (int index = 0; index < 6; ++index)
-                result.AddRange((IEnumerable<Window>)this.GetList((WindowType)index).GetWindows());
+                result.AddRange(this.GetList((WindowType)index).GetWindows());
             return result;
         }
 
@@ -158,8 +158,8 @@ namespace Zalvolio
         {
             // Values 6 and above are outside the containers, so null is returned instead of an
             // index error.
-            if ((long)wndType >= 6L)
-                return (Window)null;
+            if (wndType >= 6L)
+                return null;
             WndContainer list = this.GetList((WindowType)(int)wndType);
             Window topwindow = list.GetTopWindow();
             return topwindow;
@@ -168,20 +168,20 @@ namespace Zalvolio
         public Window GetWindow(string wndName)
         {
             if (!this._wndProfs.ContainsKey(wndName))
-                return (Window)null;
+                return null;
             return this.GetList(this._wndProfs[wndName].wndType).GetWindow(wndName);
         }
 
         public bool IsWindowType(string wndName, WindowType wndType)
         {
-            return this.GetList(wndType).GetWindow(wndName) != (Window)null;
+            return this.GetList(wndType).GetWindow(wndName) != null;
         }
 
         public Window CreateWindow(string wndName, bool auto_open = true, params object[] args)
         {
             Window window = this.OnCreateWindow(wndName, args);
             if (window == null)
-                UnityEngine.Debug.logger.LogError("UIManager", string.Format("Create Window {0} failed.", (object)wndName));
+                UnityEngine.Debug.logger.LogError("UIManager", string.Format("Create Window {0} failed.", wndName));
             if (window != null && auto_open)
                 window.Show();
             return window;
@@ -212,7 +212,7 @@ namespace Zalvolio
             doc.LoadXml(textAsset.text);
             // A missing name, type or prefab attribute throws. A duplicate name makes
             // Dictionary.Add throw, which stops the rest of the file from loading.
-            foreach (XmlNode selectNode in (doc as XmlNode).SelectNodes("data/Window"))
+            foreach (XmlNode selectNode in doc.SelectNodes("data/Window"))
             {
                 UIManager.WndProf wndProf = new UIManager.WndProf();
                 wndProf.name = selectNode.Attributes["name"].Value;
@@ -253,21 +253,21 @@ namespace Zalvolio
             UnityEngine.GameObject original = Manager.Get<AssetsManager>().Load(path) as UnityEngine.GameObject;
             // A missing asset returns null. OnShowWindow does not check it, so CreateCanvas would
             // then fail.
-            if (original == (UnityEngine.Object)null)
+            if (original == null)
             {
-                UnityEngine.Debug.logger.LogError("UIManager", string.Format("Can't create prefab from {0}", (object)path));
-                return (UnityEngine.GameObject)null;
+                UnityEngine.Debug.logger.LogError("UIManager", string.Format("Can't create prefab from {0}", path));
+                return null;
             }
             return Manager.Get<DefaultInstantiate>().Instantiate(original);
         }
 
         private Window OnCreateWindow(string wndName, params object[] args)
         {
-            Window window = (Window)null;
+            Window window = null;
             if (!this._wndProfs.ContainsKey(wndName))
             {
-                UnityEngine.Debug.logger.LogError("UIManager", string.Format("Failed to find window: {0}. Please check window name.", (object)wndName));
-                return (Window)null;
+                UnityEngine.Debug.logger.LogError("UIManager", string.Format("Failed to find window: {0}. Please check window name.", wndName));
+                return null;
             }
             UIManager.WndProf wndProf = this._wndProfs[wndName];
             // A solo window may exist only once. A second create returns null and logs the reason,
@@ -275,13 +275,13 @@ namespace Zalvolio
             if (wndProf.solo)
             {
                 window = this.GetWindow(wndName);
-                if (window != (Window)null)
+                if (window != null)
                 {
                     if (window.GetErrorMessage(args) != string.Empty)
-                        UnityEngine.Debug.logger.LogError("UIManager", string.Format("Window {0} already exist, args:exit:{1}, new:{2}", (object)wndName, (object)window.GetErrorMessage(), (object)window.GetErrorMessage(args)));
+                        UnityEngine.Debug.logger.LogError("UIManager", string.Format("Window {0} already exist, args:exit:{1}, new:{2}", wndName, window.GetErrorMessage(), window.GetErrorMessage(args)));
                     else
-                        UnityEngine.Debug.logger.LogWarning("UIManager", string.Format("Window {0} already exist.", (object)wndName));
-                    return (Window)null;
+                        UnityEngine.Debug.logger.LogWarning("UIManager", string.Format("Window {0} already exist.", wndName));
+                    return null;
                 }
             }
             // A combine window that already exists is reused and receives the new args, instead of
@@ -289,7 +289,7 @@ namespace Zalvolio
             if (wndProf.combine)
             {
                 window = this.GetWindow(wndName);
-                if (window != (Window)null)
+                if (window != null)
                 {
                     window.OnShowNewOne(args);
                     return window;
@@ -298,16 +298,16 @@ namespace Zalvolio
             // Type.GetType needs a name that resolves from this assembly or an assembly-qualified
             // name. Otherwise creation fails with null.
             System.Type type = System.Type.GetType(wndProf.type);
-            if (type == (System.Type)null)
+            if (type == null)
             {
                 Debug.LogError("OnCreateWindow type == null wndName: " + wndName);
-                return (Window)null;
+                return null;
             }
             window = System.Activator.CreateInstance(type) as Window;
             if (window == null)
             {
                 Debug.LogError("Activator.CreateInstance == null: " + wndName);
-                return (Window)null;
+                return null;
             }
             window.name = wndProf.name;
             window.hasAnimation = wndProf.hasAnim;
@@ -350,13 +350,13 @@ namespace Zalvolio
         {
             string name = wnd.GetName();
             if (!this._wndProfs.ContainsKey(name))
-                return (System.Action)null;
+                return null;
             UIManager.WndProf prof = this._wndProfs[name];
             // The stacking update runs before the view exists, so hiding other windows does not
             // wait on prefab loading.
             this.GetList(prof.wndType).ShowWindow(wnd, prof, false);
             UnityEngine.GameObject gameObject = wnd._gameObject;
-            if ((UnityEngine.Object)gameObject == (UnityEngine.Object)null)
+            if ((UnityEngine.Object)gameObject == null)
             {
                 // A profile whose preWarm is "DontDestroy" uses the cache create and remove pair.
                 // Every other value uses the plain pair. RemoveView must choose the same pair.
@@ -370,14 +370,14 @@ namespace Zalvolio
             // The sound is returned as an action rather than played here, which leaves the timing
             // to the Window caller. Nothing plays when popSound is null or there is no audio
             // manager.
-            return (System.Action)(() =>
+            return (() =>
             {
                 if (prof.popSound == null)
                     return;
                 AudioManager_WwiseImpl aMI = Manager.Get<AudioManager_WwiseImpl>();
                 if (!aMI)
                     return;
-                aMI.PlaySound(prof.popSound, (UnityEngine.GameObject)null);
+                aMI.PlaySound(prof.popSound, null);
             });
         }
 
@@ -401,7 +401,7 @@ namespace Zalvolio
                     if (UnityEngine.SortingLayer.IsValid(UnityEngine.SortingLayer.NameToID("UI")))
                         canvas.sortingLayerName = "UI";
                     CanvasScaler component = canvas.transform.GetComponent<CanvasScaler>();
-                    if ((UnityEngine.Object)component != (UnityEngine.Object)null)
+                    if ((UnityEngine.Object)component != null)
                     {
                         component.screenMatchMode = CanvasScaler.ScreenMatchMode.MatchWidthOrHeight;
                         component.referenceResolution = this._canvasScalorRes;
@@ -428,7 +428,7 @@ namespace Zalvolio
         {
             System.Type type = wnd.GetType();
             UnityEngine.GameObject gameObject = wnd._gameObject;
-            if (!((UnityEngine.Object)gameObject != (UnityEngine.Object)null))
+            if (!((UnityEngine.Object)gameObject != null))
                 return;
             if (hide)
             {
@@ -439,7 +439,7 @@ namespace Zalvolio
                 // OnCloseView runs while _gameObject is still set, before the reference is dropped
                 // and the object is released.
                 type.InvokeMember("OnCloseView", BindingFlags.InvokeMethod | BindingFlags.NonPublic | BindingFlags.Instance, null, wnd, null);
-                wnd._gameObject = (UnityEngine.GameObject)null;
+                wnd._gameObject = null;
                 UIManager.WndProf wndProf = this._wndProfs[wnd.GetName()];
                 if (wndProf.preWarm != "DontDestroy")
                     this.RemoveGameObjectFunc(wndProf.prefab, gameObject);
@@ -453,13 +453,13 @@ namespace Zalvolio
             Window window = this.GetWindow("ColliderWindow");
             if (islock)
             {
-                if (window == (Window)null)
+                if (window == null)
                     window = this.CreateWindow("ColliderWindow", true);
                 window.Show();
             }
             else
             {
-                if (!(window != (Window)null))
+                if (!(window != null))
                     return;
                 window.Hide(true);
             }
@@ -514,11 +514,11 @@ namespace Zalvolio
 
             public bool BringToTop(Window wnd)
             {
-                if (this._list.Find((Predicate<UIManager.WndContainer.WndItem>)(item => (object)item.wnd == (object)wnd)) == null)
+                if (this._list.Find(item => (object)item.wnd == wnd) == null)
                 {
                     UnityEngine.Debug.LogWarningFormat("{{UIManager: Can't find wnd {0} to bring to top. }}", new object[1]
                     {
-            (object) wnd.name
+             wnd.name
                     });
                     return false;
                 }
@@ -530,7 +530,7 @@ namespace Zalvolio
                 // Recompute the next free id from the newest remaining entry so the window is
                 // placed just above it, e.g. used ids [0,1,2] for window id 1 become [0,2], the
                 // next id is 3 and the layer becomes 30.
-                this._max_layer_id = this._usedID.Count <= 0 ? this._defaultLayer : (int)this._usedID[this._usedID.Count - 1] + 1;
+                this._max_layer_id = this._usedID.Count <= 0 ? this._defaultLayer : this._usedID[this._usedID.Count - 1] + 1;
                 int layerId = this._max_layer_id++;
                 this._usedID.Add(layerId);
                 wnd.layer = layerId * this._layer_offset;
@@ -552,13 +552,13 @@ namespace Zalvolio
             {
                 for (int index = 0; index < this._list.Count; ++index)
                 {
-                    if ((object)this._list[index].wnd == (object)wnd)
+                    if ((object)this._list[index].wnd == wnd)
                     {
                         // Free this window's layer id and pull the next id back down so closing
                         // the top window lets the next one reuse its layer.
                         this._usedID.Remove(this._list[index].wnd.layer / 10);
                         this._list.RemoveAt(index);
-                        this._max_layer_id = this._usedID.Count <= 0 ? this._defaultLayer : (int)this._usedID[this._usedID.Count - 1] + 1;
+                        this._max_layer_id = this._usedID.Count <= 0 ? this._defaultLayer : this._usedID[this._usedID.Count - 1] + 1;
                         break;
                     }
                 }
@@ -573,9 +573,9 @@ namespace Zalvolio
 
             public Window GetWindow(string name)
             {
-                UIManager.WndContainer.WndItem wndItem = this._list.Find((Predicate<UIManager.WndContainer.WndItem>)(w => w.wnd.GetName() == name));
+                UIManager.WndContainer.WndItem wndItem = this._list.Find(w => w.wnd.GetName() == name);
                 if (wndItem == null)
-                    return (Window)null;
+                    return null;
                 else
                     return wndItem.wnd;
             }
@@ -590,7 +590,7 @@ namespace Zalvolio
 
             public Window GetTopWindow()
             {
-                Window wnd = (Window)null;
+                Window wnd = null;
                 if (this._list.Count > 0)
                 {
                     // The top is the highest layer, not the newest in the list, since BringToTop
@@ -607,7 +607,7 @@ namespace Zalvolio
 
             public void ShowWindow(Window wnd, UIManager.WndProf prof, bool need_show)
             {
-                UIManager.WndContainer.WndItem wndItem = this._list.Find((Predicate<UIManager.WndContainer.WndItem>)(w => (object)w.wnd == (object)wnd));
+                UIManager.WndContainer.WndItem wndItem = this._list.Find(w => (object)w.wnd == wnd);
                 if (wndItem == null)
                     return;
                 // With need_show, only windows hidden once are reopened; a deeper one only loses
@@ -623,7 +623,7 @@ namespace Zalvolio
 
             public void HideOtherWindowByWindowName(string windowName)
             {
-                UIManager.WndContainer.WndItem wndItem = this._list.Find((Predicate<UIManager.WndContainer.WndItem>)(w => w.wnd.name == windowName));
+                UIManager.WndContainer.WndItem wndItem = this._list.Find(w => w.wnd.name == windowName);
                 if (wndItem == null)
                     return;
                 // hide_depth starts at 1 in WndItem, so the first show brings it to 0. Only that
@@ -643,7 +643,7 @@ namespace Zalvolio
 
             public void HideWindow(Window wnd, UIManager.WndProf prof, bool need_hide)
             {
-                UIManager.WndContainer.WndItem wndItem = this._list.Find((Predicate<UIManager.WndContainer.WndItem>)(w => (object)w.wnd == (object)wnd));
+                UIManager.WndContainer.WndItem wndItem = this._list.Find(w => (object)w.wnd == wnd);
                 if (wndItem == null)
                     return;
                 this.HideWindow(wndItem, need_hide);

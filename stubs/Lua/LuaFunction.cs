@@ -134,7 +134,7 @@ namespace uLuaInterface
             {
                 Lua lua = LuaScriptMgr.K(L);
                 Push(L);
-                int n = (int)lua.RawLen(-1);
+                int n = lua.RawLen(-1);
                 lua.Pop(1);
                 return n;
             }

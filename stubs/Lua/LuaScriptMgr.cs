@@ -1000,7 +1000,7 @@ H.traceback = debug.traceback
             ArgError(L, index, element.Name + "[]");
         }
         index = lua.AbsIndex(index);
-        int n = (int)lua.RawLen(index);
+        int n = lua.RawLen(index);
         Array array = Array.CreateInstance(element, n);
         for (int i = 0; i < n; i++)
         {

@@ -68,7 +68,7 @@ namespace MiniJSON
 
         private static object Plain(object v)
         {
-            if (v == null || v is string || v is bool || v is Enum) return v is Enum ? (object)Convert.ToInt64(v) : v;
+            if (v == null || v is string || v is bool || v is Enum) return v is Enum ? Convert.ToInt64(v) : v;
             if (v is IDictionary)
             {
                 Dictionary<string, object> d = new Dictionary<string, object>();

@@ -24,12 +24,12 @@ namespace UnityEngine.UI
             if (sprite == overrideSprite)
             {
                 if (sprite != null)
-                    SetMaterial(sprite.texture as Texture2D);
+                    SetMaterial(sprite.texture);
             }
             else
             {
                 if (overrideSprite != null)
-                    SetMaterial(overrideSprite.texture as Texture2D);
+                    SetMaterial(overrideSprite.texture);
             }
         }
 

@@ -78,8 +78,8 @@ namespace w.snake.lockstep
 
             // Both listeners must be removed in OnRelease with the same delegates, or the manager
             // keeps calling into a released HUD.
-            Manager.Get<EventManager>().AddListen((int)CoreEvents.KillFeedbackMsgReceived, OnKillFeedbackMsgReceived);
-            Manager.Get<EventManager>().AddListen((int)CoreEvents.SettingChanged, OnSettingChanged);
+            Manager.Get<EventManager>().AddListen(CoreEvents.KillFeedbackMsgReceived, OnKillFeedbackMsgReceived);
+            Manager.Get<EventManager>().AddListen(CoreEvents.SettingChanged, OnSettingChanged);
             // The position is fixed before the first frame, and the tip starts hidden at y -42
             // with no animation.
             ResetPosition();
@@ -201,8 +201,8 @@ namespace w.snake.lockstep
         protected override void OnRelease()
         {
 			base.OnRelease ();
-            Manager.Get<EventManager>().RemoveListen((int)CoreEvents.KillFeedbackMsgReceived, OnKillFeedbackMsgReceived);
-            Manager.Get<EventManager>().RemoveListen((int)CoreEvents.SettingChanged, OnSettingChanged);
+            Manager.Get<EventManager>().RemoveListen(CoreEvents.KillFeedbackMsgReceived, OnKillFeedbackMsgReceived);
+            Manager.Get<EventManager>().RemoveListen(CoreEvents.SettingChanged, OnSettingChanged);
         }
 
         private void ShowCaptureInfo()

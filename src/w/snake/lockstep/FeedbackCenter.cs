@@ -69,8 +69,8 @@ namespace w.snake.lockstep
             RegisteChecker(new ComingWinnerChecker());
             RegisteChecker(new FirstArriveChecker());
             RegisteChecker(new OwnageChecker());
-            evtMgr.AddListen((int)Events.FEEDBACK, OnFeedback, this);
-            evtMgr.AddListen((int)Events.VOICE_OPEN, OnVoiceOpen, this);
+            evtMgr.AddListen(Events.FEEDBACK, OnFeedback, this);
+            evtMgr.AddListen(Events.VOICE_OPEN, OnVoiceOpen, this);
         }
 
         /// <summary>
@@ -92,8 +92,8 @@ namespace w.snake.lockstep
             EventManager eM = Manager.Get<EventManager>();
             if (eM != null)
             {
-                eM.RemoveListen((int)Events.FEEDBACK, OnFeedback);
-                eM.RemoveListen((int)Events.VOICE_OPEN, OnVoiceOpen);
+                eM.RemoveListen(Events.FEEDBACK, OnFeedback);
+                eM.RemoveListen(Events.VOICE_OPEN, OnVoiceOpen);
             }
             checkers.Clear();
             evtMgr = null;
@@ -185,7 +185,7 @@ namespace w.snake.lockstep
             #region 第一滴血
             if (!firstBlood)
             {
-                evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.FIRST_BLOOD, fromUid, targUid);
+                evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.FIRST_BLOOD, fromUid, targUid);
                 firstBlood = true;
             }
             #endregion
@@ -196,7 +196,7 @@ namespace w.snake.lockstep
                 && World.inst.mySnake != null
                 && World.inst.mySnake.ptr == from)
             {
-                evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.REVENGE, fromUid, targUid);
+                evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.REVENGE, fromUid, targUid);
             }
             #endregion
 
@@ -211,7 +211,7 @@ namespace w.snake.lockstep
                 NativeSnake.Team_GetStat(NativeSnake.Snake_GetTeamId(targ), ref teamWin, ref remain, ref GodSnakeId, ref GodSnakeUid);
                 if (GodSnakeUid == targUid)
                 {
-                    evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.SHUT_DOWN, fromUid, targUid);
+                    evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.SHUT_DOWN, fromUid, targUid);
                 }
             } 
             else if ( (GameData.Instance.GameMode == (int)(eMODE_SPEC.WUXIAN_TUANDUI)))
@@ -221,7 +221,7 @@ namespace w.snake.lockstep
                 Snake targSnake = World.inst.GetSnake(targUid);
                 if (targSnake != null && targSnake.RankIndex < 3 )
                 {
-                    evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.SHUT_DOWN, fromUid, targUid);
+                    evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.SHUT_DOWN, fromUid, targUid);
                 }               
             }
 
@@ -233,7 +233,7 @@ namespace w.snake.lockstep
             // 500, a victim with 500 or more energy triggers FORBBIDEN_PLAY.
             if (snakeTarg != null && snakeTarg.Energy >= cfg[(int)Profile.FeedbackType.BIG_SNAKE_DEAD].Arg1)
             {
-                evtMgr.Dispatch((int)Events.FORBBIDEN_PLAY, targUid);
+                evtMgr.Dispatch(Events.FORBBIDEN_PLAY, targUid);
             }
             #endregion
 
@@ -243,36 +243,36 @@ namespace w.snake.lockstep
             switch (quickKillCnt)
             {
                 case 2:
-                    evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.MULTI_KILL, fromUid, targUid);
+                    evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.MULTI_KILL, fromUid, targUid);
                     break;
                 case 3:
                     //反馈三连
-                    evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.TRIBLE_KILL, fromUid, targUid);
+                    evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.TRIBLE_KILL, fromUid, targUid);
                     break;
                 case 4:
                     //反馈超连
-                    evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.ULTRA_KILL, fromUid, targUid);
+                    evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.ULTRA_KILL, fromUid, targUid);
                     break;
                 case 5:
                     //反馈全连
-                    evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.PANTA_KILL, fromUid, targUid);
+                    evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.PANTA_KILL, fromUid, targUid);
                     break;
                 default:
                     // GOD_LIKE is tested on its own, so it can be queued together with a
                     // CONTINOUS_ONE or CONTINOUS_KILL for the same kill.
                     if (continueKillCnt == cfg[(int)Profile.FeedbackType.GOD_LIKE].Arg1)
                     {
-                        evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.GOD_LIKE, fromUid, targUid);
+                        evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.GOD_LIKE, fromUid, targUid);
                     }
                     if (continueKillCnt == cfg[(int)Profile.FeedbackType.CONTINOUS_ONE].Arg1)
                     {
-                        evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.CONTINOUS_ONE, fromUid, targUid);
+                        evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.CONTINOUS_ONE, fromUid, targUid);
                     }
                     else if (continueKillCnt >= cfg[(int)Profile.FeedbackType.CONTINOUS_KILL].Arg1
                           && continueKillCnt <= cfg[(int)Profile.FeedbackType.CONTINOUS_KILL].Arg2)
                     {
                         //反馈超神
-                        evtMgr.Dispatch((int)Events.FEEDBACK, Profile.FeedbackType.CONTINOUS_KILL, fromUid, targUid, continueKillCnt);
+                        evtMgr.Dispatch(Events.FEEDBACK, Profile.FeedbackType.CONTINOUS_KILL, fromUid, targUid, continueKillCnt);
                     }
                     break;
             }
@@ -403,7 +403,7 @@ namespace w.snake.lockstep
         {
             int feedbackId = (int)evt.args[0];
             //全体显示
-            if ((int)cfg[feedbackId].ShowTarget == (int)Profile.FeedbackShowTarget.ALL)
+            if (cfg[feedbackId].ShowTarget == (int)Profile.FeedbackShowTarget.ALL)
             {
                 return true;
             }

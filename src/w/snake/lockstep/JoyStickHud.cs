@@ -81,7 +81,7 @@ namespace w.snake.lockstep
             mDownImg.enabled = false;
 
             // listen settings event
-            Manager.Get<EventManager>().AddListen((int)EC.JoystickLeftRight, OnSettingChanged);
+            Manager.Get<EventManager>().AddListen(EC.JoystickLeftRight, OnSettingChanged);
 
             ResetPosition();
         }
@@ -91,7 +91,7 @@ namespace w.snake.lockstep
             base.OnRelease();
 
             // stop listening settings event
-            Manager.Get<EventManager>().RemoveListen((int)EC.JoystickLeftRight, OnSettingChanged);
+            Manager.Get<EventManager>().RemoveListen(EC.JoystickLeftRight, OnSettingChanged);
         }
 
         /// <summary>

@@ -116,7 +116,7 @@ namespace w.snake.lockstep
                 try
                 {
                     byte[] nameBuffer = new byte[512];
-                    int ret = NativeSnake.Snake_GetName(ptr, nameBuffer, (uint)512);
+                    int ret = NativeSnake.Snake_GetName(ptr, nameBuffer, 512);
                     if (ret > 0)
                     {
                         // The buffer is a fixed 512 bytes, so the trailing zero padding is trimmed
@@ -129,7 +129,7 @@ namespace w.snake.lockstep
                 try
                 {
                     byte[] locationBuffer = new byte[512];
-                    int ret = NativeSnake.Snake_GetLocation(ptr, locationBuffer, (uint)512);
+                    int ret = NativeSnake.Snake_GetLocation(ptr, locationBuffer, 512);
                     if (ret > 0)
                     {
                         Location = Encoding.UTF8.GetString(locationBuffer).Trim('\0');

@@ -161,7 +161,7 @@ namespace w.snake.lockstep
                 {
                     //获取蛇的四个部分以及外壳
                     AttrSync myAttr = Manager.Get<AttributeManager>().GetAttr((int)enum_Game.eGAME_ATTR_Basic, (ulong)enum_Item.eITEM_BasicID_UseId);
-                    SkinCfgInfo cfgInfo = Manager.Get<ServerConfigManager>().GetSkinCfg((int)myAttr.Data.GachaInfo.Value);
+                    SkinCfgInfo cfgInfo = Manager.Get<ServerConfigManager>().GetSkinCfg(myAttr.Data.GachaInfo.Value);
                     // A missing skin config keeps the skin id and level from the player record.
                     if (cfgInfo != null)
                     {
@@ -171,22 +171,22 @@ namespace w.snake.lockstep
                     AttrSync acc = Manager.Get<AttributeManager>().GetAttr((int)enum_Game.eGAME_ATTR_Basic, (ulong)enum_Item.eITEM_BasicID_UseNewAccID);
                     if (acc != null)
                     {
-                        shellId = (int)(acc.Data.GachaInfo.Value);
+                        shellId = acc.Data.GachaInfo.Value;
                     }
                     AttrSync wing = Manager.Get<AttributeManager>().GetAttr((int)enum_Game.eGAME_ATTR_Basic, (ulong)enum_Item.eITEM_BasicID_UseWingID);
                     if (wing != null)
                     {
-                        swingId = (int)(wing.Data.GachaInfo.Value);
+                        swingId = wing.Data.GachaInfo.Value;
                     }
                     AttrSync neck = Manager.Get<AttributeManager>().GetAttr((int)enum_Game.eGAME_ATTR_Basic, (ulong)enum_Item.eITEM_BasicID_UseNeckID);
                     if (neck != null)
                     {
-                        neckId = (int)(neck.Data.GachaInfo.Value);
+                        neckId = neck.Data.GachaInfo.Value;
                     }
                     AttrSync tail = Manager.Get<AttributeManager>().GetAttr((int)enum_Game.eGAME_ATTR_Basic, (ulong)enum_Item.eITEM_BasicID_UseBackID);
                     if (tail != null)
                     {
-                        tailId = (int)(tail.Data.GachaInfo.Value);
+                        tailId = tail.Data.GachaInfo.Value;
                     }
                 }
                 // colorId is passed twice, and wing and neck ids go together as a two-item array.

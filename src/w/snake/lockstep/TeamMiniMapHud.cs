@@ -157,7 +157,7 @@ namespace w.snake.lockstep
             if (zennemex == null)
                 return;
 
-            mAsyncObj.Add((WUIAsyncObject)WSingleton<WObjectPool<BigSnakeDeadObject>>.Inst.Get(attach, zennemex.GetRealPos(), ratio, uid));
+            mAsyncObj.Add(WSingleton<WObjectPool<BigSnakeDeadObject>>.Inst.Get(attach, zennemex.GetRealPos(), ratio, uid));
         }
 
         void OnTeamSignal(Zalvolio.Event evt)
@@ -201,15 +201,15 @@ namespace w.snake.lockstep
             {
                 case SignalProtectLeader:
                 case SignalWeK:
-                    mAsyncObj.Add((WUIAsyncObject)WSingleton<WObjectPool<ProtectLeaderObject>>.Inst.Get(mSingleAttach, senderZennemex.GetRealPos(), ratio, senderZennemex.Uid));
+                    mAsyncObj.Add(WSingleton<WObjectPool<ProtectLeaderObject>>.Inst.Get(mSingleAttach, senderZennemex.GetRealPos(), ratio, senderZennemex.Uid));
                     break;
                 case SignalGive:
-                    mAsyncObj.Add((WUIAsyncObject)WSingleton<WObjectPool<GivePrizeObject>>.Inst.Get(mSingleAttach, senderZennemex.GetRealPos(), ratio, senderZennemex.Uid));
+                    mAsyncObj.Add(WSingleton<WObjectPool<GivePrizeObject>>.Inst.Get(mSingleAttach, senderZennemex.GetRealPos(), ratio, senderZennemex.Uid));
                     break;
                 case SignalRush:
                 case SignalBeyond:
                 case SignalCatch:
-                    mAsyncObj.Add((WUIAsyncObject)WSingleton<WObjectPool<CallForAttackObject>>.Inst.Get(mSingleAttach, senderZennemex.GetRealPos(), ratio, senderZennemex.Uid));
+                    mAsyncObj.Add(WSingleton<WObjectPool<CallForAttackObject>>.Inst.Get(mSingleAttach, senderZennemex.GetRealPos(), ratio, senderZennemex.Uid));
                     break;
             }
         }

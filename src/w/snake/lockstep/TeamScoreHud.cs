@@ -140,7 +140,7 @@ namespace w.snake.lockstep
                 }
                 // The width is the clamped share times the total. Example: scores 50/30/20 give
                 // 0.5*100 = 50 for the first bar.
-                float mPercent = Mathf.Clamp((float)mScores[i] / (float)sum, mMinPercent, mMaxPercent) * sum;
+                float mPercent = Mathf.Clamp((float)mScores[i] / sum, mMinPercent, mMaxPercent) * sum;
                 ts.bar_e.preferredWidth = mPercent;
                 ts.memberCntLbl.text = ShareStringBuilder.Format("x {0}", NativeSnake.Team_GetMemberCnt(i + 1));
 

@@ -100,7 +100,7 @@ public class WBattleSpace : IManager, ITickable {
     }
     else if(mode == 1) {
       // Replay mode is recorded in GameData before the runner is built.
-      GameData.Instance.GameMode = (int)GameMode.REPLAY;
+      GameData.Instance.GameMode = GameMode.REPLAY;
       mRunner = new WRecorderRunner();
       mRunner.Init();
     }

@@ -232,7 +232,7 @@ namespace w.snake.lockstep
         {
             // Packages come from the TDR pool and may hold fields from an earlier use. Head and
             // body are reconstructed for the given message id before filling.
-            var pkg = (CSPkg)tsf4g_tdr_csharp.TPool.Get<CSPkg>(CSPkg.CLASS_ID);
+            var pkg = tsf4g_tdr_csharp.TPool.Get<CSPkg>(CSPkg.CLASS_ID);
             pkg.stCSHead.construct();
             pkg.stProtocolBody.construct((int)msgId);
             pkg.stCSHead.iMsgId = (int)msgId;

@@ -392,14 +392,14 @@ namespace w.snake.lockstep
                     SkillDataValue v = skills.astSkillDataValue[j];
                     this.EffectAddition.Add(v.iSkillType);
                     this.EffectAddition.Add(v.iAddValueCount <= 0 ? 0 : v.AddValueNum[0]);
-                    this.EffectAddition.Add(v.iAddRateCount <= 0 ? 0 : (int)v.AddRateNum[0]);
+                    this.EffectAddition.Add(v.iAddRateCount <= 0 ? 0 : v.AddRateNum[0]);
                     if (v.iSkillType == 3)
                     {
                         if (v.iAddValueCount > 1 || v.iAddRateCount > 1)
                         {
                             this.EffectAddition.Add(14);
                             this.EffectAddition.Add(v.iAddValueCount <= 1 ? 0 : v.AddValueNum[1]);
-                            this.EffectAddition.Add(v.iAddRateCount <= 1 ? 0 : (int)v.AddRateNum[1]);
+                            this.EffectAddition.Add(v.iAddRateCount <= 1 ? 0 : v.AddRateNum[1]);
                         }
                     }
                 }

@@ -339,7 +339,7 @@ namespace w.snake.lockstep
 		private void AddSnake(ulong uid, IntPtr ptr)
 		{
 			Snake tmp = WSingleton<WObjectPool<Snake>>.Inst.Get();
-			tmp.Uid = (ulong)uid;
+			tmp.Uid = uid;
 			tmp.ptr = ptr;
 			
 			// 加入逻辑
@@ -445,7 +445,7 @@ namespace w.snake.lockstep
 		private void AddFood(ulong uid, IntPtr ptr)
 		{
 			Food tmp = WSingleton<WObjectPool<Food>>.Inst.Get();
-			tmp.Uid = (ulong)uid;
+			tmp.Uid = uid;
 			tmp.ptr = ptr;
 			tmp.SyncAll(); // 立即设置数值
 			mFoods.Add(tmp);

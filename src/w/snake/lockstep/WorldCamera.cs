@@ -22,7 +22,7 @@ namespace w.snake.lockstep
 		{
 			mWorld = world;
 			
-			mScreenRatio = (float)Screen.width / (float)Screen.height;
+			mScreenRatio = (float)Screen.width / Screen.height;
 			SyncBounds();
 			mWorld.SnakeDiedEvent += OnSnakeDied;
 			NextTarget = null;

@@ -14,7 +14,7 @@ namespace w.snake.lockstep
 			mWorld = world;
 			// 创建游戏的容器对象，通过prefab创建
 			GameObject prefab = AssetsManager.Inst.Load("Prefab/World") as GameObject;
-			gameObject = MonoBehaviour.Instantiate(prefab) as GameObject;
+			gameObject = MonoBehaviour.Instantiate(prefab);
 			
 			// 镜头的容器，相机在这个节点下
 			mCamera = new WorldCamera(gameObject.transform.Find("Camera").gameObject, this);
@@ -99,18 +99,18 @@ namespace w.snake.lockstep
             WSingleton<BattleHudMgr>.Inst.AddHud(new JoyStickHud(joystickGo), true);
 
 			GameObject hudArrowPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_arrow") as GameObject;
-			WSingleton<BattleHudMgr>.Inst.AddHud(new ArrowHud(GameObject.Instantiate(hudArrowPrefab) as GameObject));
+			WSingleton<BattleHudMgr>.Inst.AddHud(new ArrowHud(GameObject.Instantiate(hudArrowPrefab)));
 
 			GameObject hudAccPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_acc") as GameObject;
 			GameObject accGo = Manager.Get<DefaultInstantiate>().Instantiate(hudAccPrefab);
 			WSingleton<BattleHudMgr>.Inst.AddHud(new AccHud(accGo), true);
 			
 			GameObject hudBubblePrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_bubble") as GameObject;
-			GameObject bubbleGo = GameObject.Instantiate(hudBubblePrefab) as GameObject;
+			GameObject bubbleGo = GameObject.Instantiate(hudBubblePrefab);
 			WSingleton<BattleHudMgr>.Inst.AddHud(new BubbleHud(bubbleGo));
 			
 			GameObject hudVoicePrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_voice") as GameObject;
-			GameObject voiceGo = GameObject.Instantiate(hudVoicePrefab) as GameObject;
+			GameObject voiceGo = GameObject.Instantiate(hudVoicePrefab);
 			WSingleton<BattleHudMgr>.Inst.AddHud(new VoiceHud(voiceGo));
 
 			// Mode 8 gets the team overlay (team minimap, team scores, signals, own score); mode 9
@@ -119,16 +119,16 @@ namespace w.snake.lockstep
 			if (GameData.Instance.GameMode == 8) {
 				//小地图
 				GameObject hudMiniMapPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_minimap") as GameObject;
-				WSingleton<BattleHudMgr>.Inst.AddHud(new TeamMiniMapHud(GameObject.Instantiate(hudMiniMapPrefab) as GameObject));
+				WSingleton<BattleHudMgr>.Inst.AddHud(new TeamMiniMapHud(GameObject.Instantiate(hudMiniMapPrefab)));
 				//比分
 				GameObject hudTeamScoresPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_teamscores") as GameObject;
-				WSingleton<BattleHudMgr>.Inst.AddHud(new TeamScoreHud(GameObject.Instantiate(hudTeamScoresPrefab) as GameObject));
+				WSingleton<BattleHudMgr>.Inst.AddHud(new TeamScoreHud(GameObject.Instantiate(hudTeamScoresPrefab)));
 				//团队信令
 				GameObject hudTeamSignalPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_teamsignal") as GameObject;
-				WSingleton<BattleHudMgr>.Inst.AddHud(new TeamSignalHud(GameObject.Instantiate(hudTeamSignalPrefab) as GameObject));
+				WSingleton<BattleHudMgr>.Inst.AddHud(new TeamSignalHud(GameObject.Instantiate(hudTeamSignalPrefab)));
 				//自己数据
 				GameObject hudScorePrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_score") as GameObject;
-				WSingleton<BattleHudMgr>.Inst.AddHud(new ScoreHud(GameObject.Instantiate(hudScorePrefab) as GameObject));
+				WSingleton<BattleHudMgr>.Inst.AddHud(new ScoreHud(GameObject.Instantiate(hudScorePrefab)));
 			} else if (GameData.Instance.GameMode == 9){
 				// 技能UI
 				GameObject hudSkillPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_skill") as GameObject;
@@ -136,20 +136,20 @@ namespace w.snake.lockstep
 				WSingleton<BattleHudMgr>.Inst.AddHud(new SkillHud(skillGo), true);
 				// 小地图
 				GameObject hudMiniMapPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_minimap") as GameObject;
-				WSingleton<BattleHudMgr>.Inst.AddHud(new NormalMiniMapHud(GameObject.Instantiate(hudMiniMapPrefab) as GameObject));
+				WSingleton<BattleHudMgr>.Inst.AddHud(new NormalMiniMapHud(GameObject.Instantiate(hudMiniMapPrefab)));
 				// 排行
 				GameObject hudRankPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_rank") as GameObject;
-				WSingleton<BattleHudMgr>.Inst.AddHud(new RankHud(GameObject.Instantiate(hudRankPrefab) as GameObject));
+				WSingleton<BattleHudMgr>.Inst.AddHud(new RankHud(GameObject.Instantiate(hudRankPrefab)));
 				// 对战时间
 				GameObject hudtimePrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_normal_time") as GameObject;
-				WSingleton<BattleHudMgr>.Inst.AddHud(new NormalTimeHud(GameObject.Instantiate(hudtimePrefab) as GameObject));
+				WSingleton<BattleHudMgr>.Inst.AddHud(new NormalTimeHud(GameObject.Instantiate(hudtimePrefab)));
 			}
 			
 			// The capture-share HUD is added only once the forced tutorial is finished.
 			if (Util.IsForceTutorialFinished ()) {
 				//分享
 				GameObject hudcaptureSharePrefab = AssetsManager.Inst.Load<GameObject>("Snake/Prefab/Hud/HUD_CaptureShare");
-				WSingleton<BattleHudMgr>.Inst.AddHud (new CaptureHud (GameObject.Instantiate(hudcaptureSharePrefab) as GameObject), true);
+				WSingleton<BattleHudMgr>.Inst.AddHud (new CaptureHud (GameObject.Instantiate(hudcaptureSharePrefab)), true);
 			}
 
 			WSingleton<FeedbackCenter>.Inst.Init();
