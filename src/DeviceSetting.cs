@@ -1,150 +1,110 @@
-using System;
-using uLuaInterface;
+using UnityEngine;
+using OblaRex;
+using Zalvolio;
+using PbProtocol;
 
-public class DeviceSettingWrap
-{
-    public DeviceSettingWrap()
-    {
+/// <summary>
+/// 设备相关设置
+/// </summary>
+public class DeviceSetting {
+
+    public enum Quality {
+        Good = 0,
+        Medium,
+        Low,
+
     }
+    static DeviceGradeType _policy;//分级策略（指定某一机型分级）
+    static Quality _level;//等级
 
-    private static Type classType = typeof(DeviceSetting);
+    static DeviceSetting() {
 
+    }
     /// <summary>
-    /// Exposes DeviceSetting's static members as fields of the "DeviceSetting" table. Each callback
-    /// returns the number of values it pushed.
+    /// 分级策略（指定某一机型级别）
     /// </summary>
-    public static void Register(IntPtr L)
-    {
-        LuaMethod[] regs = new LuaMethod[]
-        {
-            new LuaMethod("Evaluate", new LuaCSFunction(Evaluate)),
-            new LuaMethod("New", new LuaCSFunction(_CreateDeviceSetting)),
-            new LuaMethod("GetClassType", new LuaCSFunction(GetClassType)),
-        };
-
-        LuaField[] fields = new LuaField[]
-        {
-            new LuaField("policy", new LuaCSFunction(get_policy), new LuaCSFunction(set_policy)),
-            new LuaField("level", new LuaCSFunction(get_level), null),
-        };
-
-        LuaScriptMgr.RegisterLib(L, "DeviceSetting", typeof(DeviceSetting), regs, fields, typeof(object));
+    public static DeviceGradeType policy {
+        get {
+            return _policy;
+        }
+        set {
+            // Setting the same value again does nothing, so the level is not re-evaluated.
+            if (_policy != value) {
+                _policy = value;
+                if (_policy == DeviceGradeType.DGT_High) {
+                    _level = Quality.Good;
+                } else if (_policy == DeviceGradeType.DGT_Medium) {
+                    _level = Quality.Medium;
+                } else if (_policy == DeviceGradeType.DGT_Low) {
+                    _level = Quality.Low;
+                } else {
+                    // Any other policy goes to Evaluate, which only changes the level for
+                    // DGT_Auto.
+                    Evaluate();
+                }
+            }
+        }
     }
-
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int _CreateDeviceSetting(IntPtr L)
-    {
-        int count = LuaDLL.lua_gettop(L);
-
-        // Only the no-argument form is accepted. Any argument raises a Lua error.
-        if (count == 0)
-        {
-            DeviceSetting obj = new DeviceSetting();
-            LuaScriptMgr.PushObject(L, obj);
-            return 1;
+    /// <summary>
+    /// 获取当前设备分级
+    /// </summary>
+    public static Quality level {
+        get {
+            return _level;
+        }
+    }
+    /// <summary>
+    /// 自动分级评估方法
+    /// </summary>
+    public static void Evaluate() {
+        if (policy != DeviceGradeType.DGT_Auto) {
+            return;
         }
 
-        LuaDLL.luaL_error(L, "invalid arguments to method: DeviceSetting.New");
-        return 0;
-    }
+        ProfileConstDatas constDatas = Manager.Get<ProfileMgr>().ConstDatas;   //表格数据
+        Profile.ConstData constData = null;
+        if (constDatas != null) {
+            constData = constDatas.GetConstData();
+        }
+        // Defaults to 3000 and 1500 MB when no profile data exists. A missing constant data
+        // entry uses the same defaults.
+        int memousageH = (constData == null) ? 3000 : constData.quality_high_memory;   //memory > memousageH = 高品质
+        int memousageL = (constData == null) ? 1500 : constData.quality_medium_memory; //memory > memousageL = 中品质
 
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int GetClassType(IntPtr L)
-    {
-        LuaScriptMgr.Push(L, classType);
-        return 1;
-    }
+        // systemMemorySize is reported in MB.
+        int memousage = SystemInfo.systemMemorySize;   //获取设备内存大小
+        if (memousage >= memousageH)
+        {
+            _level = Quality.Good;
+        }
+        else if (memousage >= memousageL && Mathf.Max(Screen.width, Screen.height) > 1000)
+        {
+            _level = Quality.Medium;
+        }
+        else
+        {
+            _level = Quality.Low;
+        }
+        float hscale = (float)((constData == null) ? 1.0f : constData.quality_medium_screen_scale);
+        float lscale = (float)((constData == null) ? 1.0f : constData.quality_low_screen_scale);
 
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int get_policy(IntPtr L)
-    {
-        LuaScriptMgr.Push(L, DeviceSetting.policy);
-        return 1;
-    }
+        float screenScale = 1;
+        // Good keeps a scale of 1.
+        switch(_level) {
+        case Quality.Medium:
+            screenScale = hscale;
+            break;
+        case Quality.Low:
+            screenScale = lscale;
+            break;
+        }
 
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int get_level(IntPtr L)
-    {
-        LuaScriptMgr.Push(L, DeviceSetting.level);
-        return 1;
-    }
+        if(screenScale < 1) {
 
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int set_policy(IntPtr L)
-    {
-        // Field setters receive (table, key, value), so the new policy is in the third stack slot.
-        DeviceSetting.policy = (PbProtocol.DeviceGradeType)LuaScriptMgr.GetNetObject(L, 3, typeof(PbProtocol.DeviceGradeType));
-        return 0;
-    }
+			// Memory is logged in GB, e.g. 2048 MB shows as 2.
+			DevLog.LogFormat ("quality={0} memo={1} screen={2}", _level, memousage/1024.0, new Vector2(Screen.width*screenScale, Screen.height*screenScale));
+        }
 
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int Evaluate(IntPtr L)
-    {
-        // Passing any argument raises a Lua error rather than being ignored.
-        LuaScriptMgr.CheckArgsCount(L, 0);
-        DeviceSetting.Evaluate();
-        return 0;
-    }
-}
 
-public class DeviceSetting_QualityWrap
-{
-    public DeviceSetting_QualityWrap()
-    {
-    }
-
-    private static LuaMethod[] enums = new LuaMethod[]
-    {
-        new LuaMethod("Good", new LuaCSFunction(GetGood)),
-        new LuaMethod("Medium", new LuaCSFunction(GetMedium)),
-        new LuaMethod("Low", new LuaCSFunction(GetLow)),
-        new LuaMethod("IntToEnum", new LuaCSFunction(IntToEnum)),
-    };
-
-    public static void Register(IntPtr L)
-    {
-        LuaScriptMgr.RegisterLib(L, "DeviceSetting.Quality", typeof(DeviceSetting.Quality), enums);
-    }
-
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int GetGood(IntPtr L)
-    {
-        LuaScriptMgr.Push(L, DeviceSetting.Quality.Good);
-        return 1;
-    }
-
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int GetMedium(IntPtr L)
-    {
-        LuaScriptMgr.Push(L, DeviceSetting.Quality.Medium);
-        return 1;
-    }
-
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int GetLow(IntPtr L)
-    {
-        LuaScriptMgr.Push(L, DeviceSetting.Quality.Low);
-        return 1;
-    }
-
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int IntToEnum(IntPtr L)
-    {
-        // Lua numbers are doubles, so 2.7 becomes 2. The cast does no range check, so 5 yields a
-        // Quality with no named member.
-        int arg0 = (int)LuaDLL.lua_tonumber(L, 1);
-        DeviceSetting.Quality o = (DeviceSetting.Quality)arg0;
-        LuaScriptMgr.Push(L, o);
-        return 1;
-    }
-
-    [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    private static int IntValue(IntPtr L)
-    {
-        object arg0 = LuaScriptMgr.GetLuaObject(L, 1);
-        DeviceSetting.Quality o = (DeviceSetting.Quality)arg0;
-        int ret = (int)o;
-        LuaScriptMgr.Push(L, ret);
-        return 1;
     }
 }
