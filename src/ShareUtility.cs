@@ -1,419 +1,449 @@
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using uLuaInterface;
 using UnityEngine;
-using UnityEngine.UI;
 using Zalvolio;
+using Apollo;
+using Tencent.iMSDK;
+using Protocol;
+using uLuaInterface;
 
-public class ShareImpl
+/// <summary>
+/// Routes share, invite and friend-help requests to the platform share implementation. One
+/// ShareData describes the request in progress, and server callbacks write into whichever ShareData
+/// is current when they arrive.
+/// </summary>
+public class ShareUtility : IManager
 {
-    private bool bWaittingForShareCB;
+    private ShareImpl mShareImpl;
+    /// <summary>
+    /// Most entry points replace this with a fresh ShareData so fields from an earlier share do not
+    /// carry over. Only Share(platform) reuses it.
+    /// </summary>
+    private ShareData mShareData = new ShareData(ShareCase.SC_Lobby);
+    private ShareConfigMgr mConfigMgr = new ShareConfigMgr();
 
-    public ShareImpl()
+    public ShareUtility()
     {
-
+        
     }
-
-    public bool IsWaitting()
+    #region FSM Funcitons
+    //1 state machine functions
+    public bool Init()
     {
-        return bWaittingForShareCB;
-    }
-
-    public virtual void EnableWXTButton(Protocol.ShareCase mode, bool enable)
-    {
-    }
-
-    public virtual void ClearWXTButton()
-    {
-    }
-
-    public virtual void HandleButtonState()
-    {
-    }
-
-    public virtual void Share(ShareData data)
-    {
-    }
-    public virtual void Invite(ShareData data, string extMessage)
-    {
-    }
-
-    public virtual void InviteToPlay()
-    {
-    }
-}
-public class ShareApolloImpl : ShareImpl
-{
-    public static string dlog = string.Empty;
-    protected ShareData mShareData;
-
-    public Dictionary<int, bool> wxtShareState = new Dictionary<int, bool>();
-
-    public override void Share(ShareData data)
-    {
-        Util.LogIfNotDist("ShareUtility.Share called");
-        mShareData = data;
-        if (mShareData.style == ShareStyle.Url)
+        //init the social type
+        if(Application.platform == RuntimePlatform.Android)
         {
-            ShareUrl(mShareData);
+            // Android and iPhone both use the Facebook implementation. On any other platform
+            // mShareImpl stays null, and SendWithSvrConfig shows a not-supported hint instead of
+            // sharing.
+            mShareImpl = new FacebookShareImpl();
+        }else if(Application.platform == RuntimePlatform.IPhonePlayer)
+        {
+            mShareImpl = new FacebookShareImpl();
         }
-        else
-        {
-            SharePicture(mShareData);
-        }
+
+
+        //添加监听
+        Zalvolio.Manager.Get<EventManager>().AddListen(Zalvolio.EventID.BattleEnd, new EventDelegate(OnBattleEnd), this);
+        Zalvolio.Manager.Get<EventManager>().AddListen(Zalvolio.EventID.BattleBegin, new EventDelegate(OnBattleBegin), this);
+        Zalvolio.Manager.Get<EventManager>().AddListen(Zalvolio.EventID.InputNickName, new EventDelegate(OnBattleBegin), this);
+
+        //炫耀模式下战斗退出隐藏微信分享按钮
+        Zalvolio.Manager.Get<EventManager>().AddListen(Zalvolio.EventID.ShareMode, new EventDelegate(OnBattleEnd), this);
+
+        // This always succeeds. A platform without a share implementation is only reported when a
+        // share is attempted.
+        return true;
     }
 
-    public virtual void ShareUrl(ShareData data)
+    //2 state machine functions
+    public void Shutdown()
     {
-        if (!CheckUrlParamsValidatable(data))
+        
+    }
+
+    //3 state machine functions
+    public void Reset()
+    {
+        
+    }
+
+    #endregion
+
+    /// <summary>
+    /// Reuses the entry, config and picture already in mShareData and only switches the platform.
+    /// This is how a previewed picture gets sent. With entry "Lobby" nothing is sent.
+    /// </summary>
+    public void Share(SharePlatform platform)
+    {
+        // Only one share may be pending. A request made while the implementation is waiting shows
+        // a tip and is dropped.
+        if(null != mShareImpl && mShareImpl.IsWaitting())
         {
-            string shareTip = string.Empty;
-            Manager.Get<UIManager>().CreateWindow("TipsWindow", true, Manager.Get<LocalizationManager>().Get("ShareResult_ShareError", "Snake") + shareTip, 2);
+            string tip = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("ShareResult_ShareWaitting", "Snake");
+            Zalvolio.Manager.Get<UIManager>().CreateWindow("TipsWindow", true, tip, 2);
             return;
         }
 
-        switch (data.curPlatformType)
-        {
-            case SharePlatform.QQ:
-            SendToQQUrl();
-            break;
+        mShareData.curPlatformType = platform;
+        mShareData.shareTip = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("ShareTip", "Snake");
 
-            case SharePlatform.QZone:
-            SendToQZoneUrl();
-            break;
-
-            case SharePlatform.Wechat:
-            SendToWechatUrl();
-            break;
-
-            case SharePlatform.Wechatmonent:
-            SendToWechatMomentUrl();
-            break;
-
-            case SharePlatform.Facebook:
-            SendToFacebookUrl();
-            break;
-        }
-
+        //炫耀模式
+        if(mShareData.curEntry != "Lobby")
+            SendWithSvrConfig();
+        
     }
-    public virtual void SharePicture(ShareData data)
+
+    /// <summary>
+    /// Shares an already rendered picture without fetching server config. The title and description
+    /// are the localized app name and description.
+    /// </summary>
+    public void ShareWithTexture2D(SharePlatform platform, Texture2D texture2D, string extMessage)
     {
-        if (!CheckPictureParamsValidatable(data))
+        mShareData = new ShareData(ShareCase.SC_AllCase);
+        mShareData.imgTex = texture2D;
+        // The JPEG bytes are encoded once here at ShareResourceUtility.texQuality, so texture2D
+        // must not be null.
+        mShareData.imgData = texture2D.EncodeToJPG(ShareResourceUtility.texQuality);
+        mShareData.curEntry = "PreviewImage";
+        mShareData.curMode = ShareCase.SC_AllCase;
+        mShareData.curPlatformType = platform;
+        mShareData.bActivity = false;
+        mShareData.shareTip = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("ShareTip", "Snake");
+
+        ShareConfig cfg = new ShareConfig();
+        string title = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("C_APP_NAME");
+        cfg.title = title;
+        title = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("C_APP_DESC");
+        cfg.desc = title;
+
+        mShareData.config = cfg;
+        mShareData.style = ShareStyle.Image;
+        mShareData.extMessage = extMessage;
+
+        Debug.LogFormat("DEL_THY extMessage {0}", extMessage);
+        SendWithSvrConfig();
+    }
+    /// <summary>
+    /// If present, args[0] becomes activityUrl through ToString. If present, args[1] becomes args;
+    /// it must be a LuaTable, otherwise args ends up null. Sharing continues asynchronously in
+    /// OnGetSvrShareConfig, or in NotifyError on failure.
+    /// </summary>
+    public void Share(SharePlatform platform, ShareCase mode, string entry, bool activity, params object[] args)
+    {
+        if(null != mShareImpl && mShareImpl.IsWaitting())
         {
-            string shareTip = string.Empty;
-            Manager.Get<UIManager>().CreateWindow("TipsWindow", true, Manager.Get<LocalizationManager>().Get("ShareResult_ShareError", "Snake") + shareTip, 2);
+            string tip = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("ShareResult_ShareWaitting", "Snake");
+            Zalvolio.Manager.Get<UIManager>().CreateWindow("TipsWindow", true, tip, 2);
             return;
         }
 
-        Util.LogIfNotDist("data.curPlatformType: " + data.curPlatformType);
-        // a Facebook account always shares to Facebook
-        if (Manager.Get<Data>().Platform == Apollo.ApolloPlatform.Facebook) {
-            data.curPlatformType = SharePlatform.Facebook;
-        }
-        Util.LogIfNotDist("data.curPlatformType (after fix): " + data.curPlatformType);
-        switch (data.curPlatformType)
+        mShareData = new ShareData(mode);
+
+        mShareData.curEntry = entry;
+        mShareData.curMode = mode;
+        mShareData.curPlatformType = platform;
+        mShareData.bActivity = activity;
+        mShareData.shareTip = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("ShareTip", "Snake");
+
+        if (args.Length > 0)
+            mShareData.activityUrl = args[0].ToString();
+
+        //args [0] is activityUrl
+        if (args.Length > 1)
+            mShareData.args = args[1] as LuaTable;
+
+        //got share config
+        Zalvolio.Manager.Get<CoroutineManager>().StartCoroutine(mConfigMgr.GetConfigFromServer(OnGetSvrShareConfig, NotifyError, mode, platform, activity));
+    }
+
+    /// <summary>
+    /// The platform comes from the login platform. Logins other than QQ, Wechat, QRWechat or
+    /// Facebook keep ShareData's default curPlatformType.
+    /// </summary>
+    public void Share(string title, string description, string targetUrl, string imageUrl)
+    {
+        mShareData = new ShareData(ShareCase.SC_Lobby);
+
+        mShareData.config.title = title;
+        mShareData.config.desc = description;
+        mShareData.config.imgUrl = imageUrl;
+        mShareData.config.url = targetUrl;
+
+        ApolloPlatform platType = Zalvolio.Manager.Get<ApolloManager>().Platform;
+        if (platType == ApolloPlatform.QQ)
         {
-            case SharePlatform.QQ:
-            SendToQQPicture();
-            break;
-
-            case SharePlatform.QZone:
-            SendToQZonePicture();
-            break;
-
-            case SharePlatform.Wechat:
-            SendToWechatPicture();
-            break;
-
-            case SharePlatform.Wechatmonent:
-            if (!IsWXTButtonEnabel(data.curMode))
-            {
-                Manager.Get<UIManager>().CreateWindow("TipsWindow", true, Manager.Get<LocalizationManager>().Get("ShareResult_AlreadySuccess", "Snake"), 2);
-            }
-            else
-            {
-                SendToWechatMomentPicture();
-            }
-            break;
-            case SharePlatform.Facebook:
-            SendToFacebookPicture();
-            break;
+            mShareData.curPlatformType = SharePlatform.QQ;
         }
-
-    }
-
-    public virtual void ShareInvite(ShareData data)
-    {
-
-
-    }
-
-    protected virtual void SendToQQUrl() { }
-    protected virtual void SendToQZoneUrl() { }
-    protected virtual void SendToWechatUrl() { }
-    protected virtual void SendToWechatMomentUrl() { }
-    protected virtual void SendToFacebookUrl() { }
-
-    protected virtual void SendToQQPicture() { }
-    protected virtual void SendToQZonePicture() { }
-    protected virtual void SendToWechatPicture() { }
-    protected virtual void SendToWechatMomentPicture()
-    {
-
-    }
-    protected virtual void SendToFacebookPicture() { }
-
-    protected IEnumerator SendWithTurmbImg(string imgUrl, Action<byte[]> nextAc)
-    {
-        ShareApolloImpl.dlog = string.Empty;
-        ShareApolloImpl.dlog += "［SendWithTurmbImg］imgUrl=" + imgUrl + "\n";
-        Util.Block(true);
-        Util.Waiting(true);
-        ShareApolloImpl.dlog += "［SendWithTurmbImg］1\n";
-        WWW www = new WWW(imgUrl);
-        yield return www;
-        if (!string.IsNullOrEmpty(www.error))
+        if (platType == ApolloPlatform.Wechat
+            || platType == ApolloPlatform.QRWechat)
         {
-            Manager.Get<UIManager>().CreateWindow("TipsWindow", true, "load icon(" + imgUrl +")error:" + www.error, 2);
+            mShareData.curPlatformType = SharePlatform.Wechat;
         }
-        else
+        if (platType == ApolloPlatform.Facebook)
         {
-
-            ShareApolloImpl.dlog += "［SendWithTurmbImg］3\n";
-            if (www.isDone && nextAc != null)
-            {
-                nextAc(www.bytes);
-            }
+            mShareData.curPlatformType = SharePlatform.Facebook;
         }
-        www.Dispose();
-        Util.Waiting(false);
-        Util.Block(false);
+        SendWithSvrConfig();
     }
 
-    protected bool CheckUrlParamsValidatable(ShareData shareData)
+    /// <summary>
+    /// args must hold at least four entries: title, description, image URL, target URL. Fewer
+    /// entries throw. Entries that are not strings become null.
+    /// </summary>
+    public void ShareWithFullData(SharePlatform platform, ShareCase mode, string entry, bool activity, params object[] args)
     {
-        bool res = false;
-        if (shareData.config.imgUrl == string.Empty || shareData.config.imgUrl == "nil")
+        mShareData = new ShareData(mode);
+        mShareData.curEntry = entry;
+        mShareData.curMode = mode;
+        mShareData.curPlatformType = platform;
+        mShareData.bActivity = activity;
+        mShareData.shareTip = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("ShareTip", "Snake");
+        mShareData.config.title = args[0] as string;
+        mShareData.config.desc = args[1] as string;
+        mShareData.config.imgUrl = args[2] as string;
+        mShareData.config.url = args[3] as string;
+        mShareData.style = ShareStyle.Url;
+		SendWithSvrConfig ();
+    }
+
+    protected void OnGetSvrShareConfig(ShareConfig config)
+    {
+        // Placeholders are filled from contentList before imgText is appended below. As a result,
+        // imgText cannot feed the title or description.
+        config.desc = ShareConfigMgr.ParseContent(config.desc, mShareData.contentList);
+        config.title = ShareConfigMgr.ParseContent(config.title, mShareData.contentList);
+        mShareData.config = config;
+        mShareData.contentList.Add(mShareData.config.imgText);
+
+        //対戦画像作成
+        if(mShareData.curEntry != "Lobby")
         {
-            string hintText = Manager.Get<LocalizationManager>().Get("C_SHARE_ERROR_IMAGE_URL_NOT_CONFIGED");
-            Manager.Get<UIManager>().CreateWindow("HintWindow", true, hintText, 2);
-            res = true;
-        }
-
-        return !res;
-    }
-    protected bool CheckPictureParamsValidatable(ShareData shareData)
-    {
-        bool res = false;
-        if (shareData.imgData == null || shareData.imgData.Length == 0)
-        {
-            string hintText = Manager.Get<LocalizationManager>().Get("C_SHARE_IMAGE_GEN_FAILED");
-            Manager.Get<UIManager>().CreateWindow("HintWindow", true, hintText, 2);
-            res = true;
-        }
-
-        return !res;
-    }
-
-    // Invitation
-    public override void InviteToPlay()
-    {
-        throw new Exception("InviteToPlay() not implemented on this platform");
-    }
-
-    public override void Invite(ShareData data, string extMessage)
-    {
-        Apollo.ApolloPlatform curPlatform = Manager.Get<ApolloManager>().Platform;
-        if (curPlatform == Apollo.ApolloPlatform.Facebook)
-        {
-            SendToFacebookInvite(extMessage);
-        }
-    }
-    public virtual void OnTeamInviteWeakUp(string exmessage)
-    {
-
-    }
-
-    protected virtual void SendToFacebookInvite(string extMessage) { }
-    protected virtual void SendToQQInvite(string extMessage) { }
-
-    protected virtual void SendToWechatInvite(string extMessage)
-    {
-        string imgUrl = mShareData.config.imgUrl;
-
-        string wechatInviteAction = Manager.Get<LocalizationManager>().Get("WXInviteAction", "Snake");
-
-        Manager.Get<CoroutineManager>().StartCoroutine(
-            SendWithTurmbImg(imgUrl,
-            (byte[] imgData) => {
-            }));
-    }
-
-    public override void HandleButtonState()
-    {
-        if (mShareData.curEntry != "Lobby" &&
-            mShareData.curPlatformType == SharePlatform.Wechatmonent &&
-            Manager.Get<StageManager>().GetCurrentStage().stageName == "BattleStage")
-        {
-            EnableWXTButton(mShareData.curMode, false);
-        }
-    }
-    public override void EnableWXTButton(Protocol.ShareCase mode, bool enable)
-    {
-        if (wxtShareState.ContainsKey((int)mode))
-        {
-            wxtShareState[(int)mode] = enable;
+            // Non-lobby entries only build a preview here and hand it to Lua. Sending happens
+            // later, through Share(platform), which reuses this mShareData.
+            mShareData.style = ShareStyle.Image;
+            CreatePicture();
         }
         else
         {
-            wxtShareState.Add((int)mode, enable);
+            // Lobby entries need no picture and are sent straight away as a URL share.
+            mShareData.style = ShareStyle.Url;
+            SendWithSvrConfig();
         }
     }
-    public override void ClearWXTButton()
+
+    protected void CreatePicture()
     {
-        wxtShareState.Clear();
+        ShareResourceUtility.CreateSharePicture(mShareData, (texData) =>
+            {
+                NotifyPreview(texData);
+            });
     }
-    public bool IsWXTButtonEnabel(Protocol.ShareCase mode)
+    protected void OnCreatePicture()
     {
-        bool res = true;
-        if (wxtShareState.TryGetValue((int)mode, out res))
+        NotifyPreview(null);
+    }
+    /// <summary>
+    /// Both Lua notifications are skipped when no LuaManager is available.
+    /// </summary>
+    protected void NotifyPreview(Texture2D imgTex)
+    {
+        LuaManager luaManager = Zalvolio.Manager.Get<LuaManager>();
+        if (luaManager)
         {
-            return res;
+            luaManager.CallLuaFunction("ShareProxy.OnCreatePreviewPictureOver");
+
+            luaManager.CallLuaFunction("Facade.SendNotification", "REFRESH_SHARE_CONFIG", imgTex);
+        }
+    }
+
+    protected void NotifyError()
+    {
+        LuaManager luaManager = Zalvolio.Manager.Get<LuaManager>();
+        if(luaManager)
+        {
+            // Sends false in place of a texture so the Lua side can tell a failed config fetch
+            // from a finished preview.
+            luaManager.CallLuaFunction("Facade.SendNotification", "REFRESH_SHARE_CONFIG", false);
+        }
+    }
+
+    protected void SendWithSvrConfig()
+    {
+        if(null != mShareImpl)
+        {
+            mShareImpl.Share(mShareData);
+        }else{
+            string tip = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("C_SHARE_NOT_SUPPORTED_CUR_PLAT");
+            Zalvolio.Manager.Get<UIManager>().CreateWindow("HintWindow", true, tip);
+        }
+    }
+
+    /// <summary>
+    /// QQ and Wechat logins need their own app installed. Facebook and Guest logins check for the
+    /// Facebook channel through iMSDK. Any other login may share.
+    /// </summary>
+    public bool CanShare()
+    {
+        ApolloPlatform pt = Zalvolio.Manager.Get<ApolloManager>().Platform;
+        switch(pt)
+        {
+            case ApolloPlatform.Wechat:
+            case ApolloPlatform.QRWechat:
+            case ApolloPlatform.QQ:
+                bool bInstalled = Zalvolio.Manager.Get<ApolloManager>().IsPlatformInstalled(pt);
+                Util.LogIfNotDist("IsPlatformInstalled: " + pt.ToString() +" "+ bInstalled.ToString());
+                return bInstalled;
+            case ApolloPlatform.Facebook:
+            case ApolloPlatform.Guest:
+                Util.LogIfNotDist("curPlatform:" + pt);
+                return IMSingleton<IMTool>.Instance.IsChannelInstalled("Facebook");
         }
         return true;
     }
 
-}
-public class IOSShareApolloImpl : ShareApolloImpl
-{
-    protected override void SendToQQUrl()
+    /// <summary>
+    /// Invites are only possible for QQ or Wechat logins with the app installed. Every other login
+    /// returns false.
+    /// </summary>
+    public bool CanInvite()
     {
-    }
-
-    protected override void SendToQZoneUrl()
-    {
-    }
-
-    protected override void SendToWechatUrl()
-    {
-        Manager.Get<CoroutineManager>().StartCoroutine(
-            SendWithTurmbImg(mShareData.config.imgUrl,
-            (byte[] imgData) => {
-            }));
-    }
-
-    protected override void SendToWechatMomentUrl()
-    {
-        Manager.Get<CoroutineManager>().StartCoroutine(
-            SendWithTurmbImg(mShareData.config.imgUrl,
-            (byte[] imgData) => {
-            }));
-    }
-
-    protected override void SendToQQPicture()
-    {
-    }
-
-    protected override void SendToQZonePicture()
-    {
-    }
-
-    protected override void SendToWechatPicture()
-    {
-        string wechatAction = Manager.Get<LocalizationManager>().Get("ShareMessageAction", "Snake");
-    }
-
-    protected override void SendToWechatMomentPicture()
-    {
-        string wechatAction = Manager.Get<LocalizationManager>().Get("ShareMessageAction", "Snake");
-    }
-
-    protected override void SendToQQInvite(string extMessage)
-    {
-        string urlFmt = "https://gamecenter.qq.com/gcjump?appid={0}&pf={1}&from={2}&plat=qq&originuin={3}&ADTAG=gameobj.msg_invite&gamedata={4}";
-        string appID = AppAccountCenter.QQAppID;
-        string pf = "invite";
-        string from = "iphoneqq";
-
-#if (UNITY_ANDROID)
-        from = "androidqq";
-#endif
-
-        string openID = Manager.Get<Data>().OpenId;
-        string payload = extMessage;
-    }
-}
-public class AndroidShareApolloImpl : ShareApolloImpl
-{
-    protected override void SendToQQUrl()
-    {
-    }
-
-    protected override void SendToQZoneUrl()
-    {
-    }
-
-    protected override void SendToWechatUrl()
-    {
-        Manager.Get<CoroutineManager>().StartCoroutine(
-            SendWithTurmbImg(mShareData.config.imgUrl,
-            (byte[] imgData) => {
-            
-            }));
-    }
-
-    protected override void SendToWechatMomentUrl()
-    {
-        Manager.Get<CoroutineManager>().StartCoroutine(
-            SendWithTurmbImg(mShareData.config.imgUrl,
-            (byte[] imgData) => {
-            
-            }));
-    }
-
-    protected override void SendToQQPicture()
-    {
-        ShareResourceUtility.SaveFile(Util.GetShareImageLocation(), mShareData.imgData, () =>
+        ApolloPlatform pt = Zalvolio.Manager.Get<ApolloManager>().Platform;
+        switch (pt)
         {
-        });
-    }
-
-    protected override void SendToQZonePicture()
-    {
-        ShareResourceUtility.SaveFile(Util.GetShareImageLocation(), mShareData.imgData, () =>
-        {
-        });
-    }
-
-    protected override void SendToWechatPicture()
-    {
-        if (!CheckPictureParamsValidatable(mShareData))
-        {
-            return;
+            case ApolloPlatform.Wechat:
+            case ApolloPlatform.QRWechat:
+            case ApolloPlatform.QQ:
+                return Zalvolio.Manager.Get<ApolloManager>().IsPlatformInstalled(pt);
+            case ApolloPlatform.Facebook:
+                return false;
+            case ApolloPlatform.Guest:
+                return false;
+                
         }
-        string wechatAction = Manager.Get<LocalizationManager>().Get("ShareMessageAction", "Snake");
+        return false;
     }
 
-    protected override void SendToWechatMomentPicture()
+    public void InviteToPlay()
     {
-        if (!CheckPictureParamsValidatable(mShareData))
+        ApolloPlatform platType = Zalvolio.Manager.Get<ApolloManager>().Platform;
+        if (null != mShareImpl)
         {
-            return;
+            mShareImpl.InviteToPlay();
         }
-        string wechatAction = Manager.Get<LocalizationManager>().Get("ShareMessageAction", "Snake");
     }
 
-
-
-    protected override void SendToQQInvite(string extMessage)
+    /// <summary>
+    /// battleMode must be a decimal integer string, or int.Parse throws. Modes 1, 3 and unmatched
+    /// values use SC_TeamInvite; mode 5 uses SC_Team2PInvite. Only Wechat and Facebook logins
+    /// change the platform, so QRWechat is sent as QQ.
+    /// </summary>
+    public void Invite(string battleMode,string extMessage = "")
     {
-        string urlFmt = "https://gamecenter.qq.com/gcjump?appid={0}&pf={1}&from={2}&plat=qq&originuin={3}&ADTAG=gameobj.msg_invite&gamedata={4}";
-        string appID = AppAccountCenter.QQAppID;
-        string pf = "invite";
-        string from = "androidqq";
+		Apollo.ApolloPlatform platType = Zalvolio.Manager.Get<ApolloManager>().Platform;
+		SharePlatform platformType = SharePlatform.QQ;
+		if (platType == ApolloPlatform.Wechat)
+		{
+			platformType = SharePlatform.Wechat;
+		}
+		else if (platType == ApolloPlatform.Facebook)
+		{
+			platformType = SharePlatform.Facebook;
+		}
+        ShareCase mode = ShareCase.SC_TeamInvite;
+        if ( int.Parse(battleMode) == 1 || int.Parse(battleMode) == 3 )
+        {
+            mode = ShareCase.SC_TeamInvite;
+        }else if ( int.Parse(battleMode) == 5 )
+        {
+            mode = ShareCase.SC_Team2PInvite;
+        }
 
-        string openID = Manager.Get<Data>().OpenId;
-        string payload = extMessage;
+        mShareData = new ShareData(mode);
+        mShareData.extMessage = extMessage;
+        mShareData.shareTip = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("InviteTip", "Snake");
+        Zalvolio.Manager.Get<CoroutineManager>().StartCoroutine(mConfigMgr.GetConfigFromServer(OnGetSvrInviteConfig, NotifyError, mode, platformType, true));
     }
+
+    /// <summary>
+    /// Shared by invites and friend-help requests. The extMessage stored on mShareData is
+    /// forwarded, and nothing is sent without a share implementation.
+    /// </summary>
+    protected void OnGetSvrInviteConfig(ShareConfig config)
+    {
+        mShareData.config = config;
+        
+        if(null != mShareImpl)
+        {
+            mShareImpl.Invite(mShareData,mShareData.extMessage);
+        }
+    }
+
+    /// <summary>
+    /// Only a Wechat login maps to Wechat. Every other login, including Facebook, requests config
+    /// for QQ.
+    /// </summary>
+    public void ReqFriendHelp(string extMessage)
+    {
+        Apollo.ApolloPlatform platType = Zalvolio.Manager.Get<ApolloManager>().Platform;
+        SharePlatform platformType = SharePlatform.QQ;
+        if (platType == ApolloPlatform.Wechat)
+            platformType = SharePlatform.Wechat;
+        ShareCase mode = ShareCase.SC_FriendHelp;
+        mShareData = new ShareData(mode);
+        mShareData.extMessage = extMessage;
+        mShareData.shareTip = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("ReqHelpTip", "Snake");
+        Zalvolio.Manager.Get<CoroutineManager>().StartCoroutine(mConfigMgr.GetConfigFromServer(OnGetSvrInviteConfig, NotifyError, mode, platformType, true));
+    }
+
+
+
+    #region private function
+    /// <summary>
+    /// Shows a not-installed tip naming QQ or the localized Wechat name. Other platforms get an
+    /// empty name in the message.
+    /// </summary>
+    private bool CheckInstall(SharePlatform platfrom)
+    {
+        ApolloPlatform apollotype = ShareConfigMgr.GetApolloPlatformByLocalPlatform(platfrom);
+        if (!Zalvolio.Manager.Get<ApolloManager>().IsPlatformInstalled(apollotype))
+        {
+                string strPlatName = string.Empty;
+                string wechatName = Zalvolio.Manager.Get<Zalvolio.LocalizationManager> ().Get ("C_APP_WECHAT");
+                switch(apollotype)
+                {
+                    case ApolloPlatform.QQ:
+                        strPlatName = "QQ";
+                        break;
+                    case ApolloPlatform.Wechat:
+                        strPlatName = wechatName;
+                        break;
+                }
+                string tip = Zalvolio.Manager.Get<Zalvolio.LocalizationManager>().Get("C_SHARE_CANT_X_NOT_INSTALL2");
+                Zalvolio.Manager.Get<UIManager>().CreateWindow("TipsWindow", true, string.Format(tip, strPlatName ), 2);
+                return false;
+        }
+        return true;
+    }
+
+    private void OnBattleBegin()
+    {
+        if(null != mShareImpl)
+        {
+            mShareImpl.ClearWXTButton();
+        }
+    }
+
+    private void OnBattleEnd(Zalvolio.Event evt)
+    {
+        if(null != mShareImpl)
+        {
+            mShareImpl.ClearWXTButton();
+        }
+    }
+
+    private void OnBattleBegin(Zalvolio.Event evt)
+    {
+        //在战斗开始前清除分享的图片
+        ShareResourceUtility.RemoveSharePictureForSomeError();
+    }
+    #endregion
 }
