@@ -244,7 +244,7 @@ public class BattleTests : IDisposable
         Assert.Equal(0, ZombieManager.Instance.HumanNumber);
         Assert.Equal(2, ZombieManager.Instance.ZombieNumber);
         other.Close();
-        GameData.Instance.GameMode = 0;
+        GameData.Instance.GameMode = (int)Protocol.BattleMode.BM_Normal;
     }
 
     /// <summary>Another client in the battle, the player to watch: its start request sent as the handler sends it.</summary>

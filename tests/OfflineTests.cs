@@ -40,7 +40,7 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
             TestGame.Until(() => Manager.Get<SpConfig>().IsDataReady, 900);
             // the player equips the skin it has (the stand-in server's skin 1)
             ((GameNetHandler)Manager.Get<TNetworkManager>().GetNetHandler(ServerType.GameNetwork)).RequestEquipSkin(1);
-            TestGame.Until(() => Manager.Get<AttributeManager>().GetAttr(4, 1)?.Data.GachaInfo.Value == 1, 900);
+            TestGame.Until(() => Manager.Get<AttributeManager>().GetAttr((int)AttrType.AT_GACHA_INFO, (ulong)GachaType.GACHA_CUR_SKIN)?.Data.GachaInfo.Value == 1, 900);
             Manager.Get<StageManager>().SwitchToStage(typeof(LuaStage).FullName, "PreBattleStage", false);
             TestGame.Until(() => SPGame.TheGame is PreGame, 300);
         }

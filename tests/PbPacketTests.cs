@@ -6,7 +6,7 @@ public class PbPacketTests
 {
     private static PbProtocol.CSPkg LoginRequest()
     {
-        PbProtocol.CSPkg pkg = PbProtocol.CSPkg.GetPkg(101);
+        PbProtocol.CSPkg pkg = PbProtocol.CSPkg.GetPkg((int)PbProtocol.MsgIdDef.CS_Req_Login);
         pkg.CSHead.Uin = 12345UL;
         PbProtocol.GSReqLogin signIn = new PbProtocol.GSReqLogin();
         signIn.ClientInfo = new PbProtocol.ClientInfo();
@@ -27,7 +27,7 @@ public class PbPacketTests
 
         PbProtocol.CSPkg back = parser.ParsePkgFrom(buffer, length) as PbProtocol.CSPkg;
 
-        Assert.Equal(101, back.CSHead.MsgId);
+        Assert.Equal((int)PbProtocol.MsgIdDef.CS_Req_Login, back.CSHead.MsgId);
         Assert.Equal(12345UL, back.CSHead.Uin);
         Assert.Equal(2, back.CSHead.Cbid);
         Assert.Equal(1, back.ProtocolBody.GSReqLogin.ClientInfo.PlatID);

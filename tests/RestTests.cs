@@ -86,14 +86,14 @@ public class RestTests
         ntf.stBattleTargetNotify.iTeamLength = 5000;
 
         GameData data = GameData.Instance;
-        data.GameMode = 1;
+        data.GameMode = (int)Protocol.BattleMode.BM_Team;
         try
         {
             data.UpdateBattleRankInfoNew(ntf);
         }
         finally
         {
-            data.GameMode = 0;
+            data.GameMode = (int)Protocol.BattleMode.BM_Normal;
         }
 
         Assert.Equal(new[] { 300, 900, 900 }, data.TeamScores);

@@ -125,7 +125,7 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
         Camera camera = new GameObject("CaptureCamera").AddComponent<Camera>();
         ScreenCaptureManager capture = Manager.Get<ScreenCaptureManager>();
         capture.SetCamera(camera);
-        GameData.Instance.GameMode = 0;
+        GameData.Instance.GameMode = (int)Protocol.BattleMode.BM_Normal;
         bool captured = false;
         try
         {

@@ -7,7 +7,7 @@ public class TdrTests
     private static CSPkg SignPkg(string title)
     {
         CSPkg pkg = new CSPkg();
-        pkg.stCSHead.iMsgId = 148;
+        pkg.stCSHead.iMsgId = (int)MsgIdDef.CS_Ntf_AddupSign;
         pkg.stCSHead.ullUin = 0x0102030405060708UL;
         pkg.stCSHead.szTips = "ok";
         GSAddupSignNtf ntf = new GSAddupSignNtf();

@@ -83,7 +83,7 @@ public class ViewTests
         GameObject root = new GameObject("InGameRoot");
         hud view = root.AddComponent<hud>();
         view.mLengthLabel = new GameObject("Length", typeof(RectTransform), typeof(Text)).GetComponent<Text>();
-        GameData.Instance.GameMode = 0;
+        GameData.Instance.GameMode = (int)Protocol.BattleMode.BM_Normal;
         try
         {
             GameData.Instance.UpdateBattleRankInfoNew(RankNotice(7, 123.6f));
