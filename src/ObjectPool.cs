@@ -255,12 +255,12 @@ public sealed class ObjectPool : MonoBehaviour
 
     public int Count<T>(T prefab) where T : Component
     {
-        int num = 0;
+        int pooledCount = 0;
         if (mCachePool.ContainsKey(prefab))
         {
-            num = mCachePool[prefab].mDeactiveObjects.Count;
+            pooledCount = mCachePool[prefab].mDeactiveObjects.Count;
         }
-        return num;
+        return pooledCount;
     }
 
     private static readonly string ObjectPoolName = "ObjectPool";

@@ -80,12 +80,12 @@ public class PrivacyAlertManager : IManager
             if ((DateTime.Now - birthDate).TotalDays >= 16 * 365)   {
                 BaseNetHandler nh = Manager.Get<TNetworkManager>().GetNetHandler(ServerType.GameNetwork);
 
-                PbProtocol.CSPkg pkg2 = PbProtocol.CSPkg.GetPkg(PbProtocol.OpCode.ecsReadParentNotifyReq);
-                pkg2.ProtocolBody.CSReadParentNotifyReq = new PbProtocol.CSReadParentNotifyReq();
-                pkg2.ProtocolBody.CSReadParentNotifyReq.Status = 1;
+                PbProtocol.CSPkg pkg = PbProtocol.CSPkg.GetPkg(PbProtocol.OpCode.ecsReadParentNotifyReq);
+                pkg.ProtocolBody.CSReadParentNotifyReq = new PbProtocol.CSReadParentNotifyReq();
+                pkg.ProtocolBody.CSReadParentNotifyReq.Status = 1;
 
                 // Sent without a response handler, so onOK does not wait for the server.
-                nh.Request(pkg2, null, false, false, false);
+                nh.Request(pkg, null, false, false, false);
 
                 onOK();
             }
@@ -93,11 +93,11 @@ public class PrivacyAlertManager : IManager
                 ShowParentConsentAlert(() =>  {
                     BaseNetHandler nh = Manager.Get<TNetworkManager>().GetNetHandler(ServerType.GameNetwork);
 
-                    PbProtocol.CSPkg pkg2 = PbProtocol.CSPkg.GetPkg(PbProtocol.OpCode.ecsReadParentNotifyReq);
-                    pkg2.ProtocolBody.CSReadParentNotifyReq = new PbProtocol.CSReadParentNotifyReq();
-                    pkg2.ProtocolBody.CSReadParentNotifyReq.Status = 2;
+                    PbProtocol.CSPkg pkg = PbProtocol.CSPkg.GetPkg(PbProtocol.OpCode.ecsReadParentNotifyReq);
+                    pkg.ProtocolBody.CSReadParentNotifyReq = new PbProtocol.CSReadParentNotifyReq();
+                    pkg.ProtocolBody.CSReadParentNotifyReq.Status = 2;
 
-                    nh.Request(pkg2, null, false, false, false);
+                    nh.Request(pkg, null, false, false, false);
 
                     onOK();
                 }, () => {

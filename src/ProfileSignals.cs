@@ -24,9 +24,9 @@ public class ProfileSignals
             mSignals[p.id] = p;
         }
 
-        TextAsset asset1 = Manager.Get<AssetsManager>().Load("Snake/Profile/TeamSignalConfs") as TextAsset;
-        Profile.TeamSignalConfs conf1 = OblaRex.ProfileMgr.Deserialize<Profile.TeamSignalConfs>(asset1.bytes);
-        foreach (var t in conf1.all_signals)
+        TextAsset teamAsset = Manager.Get<AssetsManager>().Load("Snake/Profile/TeamSignalConfs") as TextAsset;
+        Profile.TeamSignalConfs teamConf = OblaRex.ProfileMgr.Deserialize<Profile.TeamSignalConfs>(teamAsset.bytes);
+        foreach (var t in teamConf.all_signals)
         {
             mTeamSignals[t.teamId] = t;
         }

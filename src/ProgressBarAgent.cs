@@ -19,79 +19,79 @@ public class ProgressBarAgent : BaseMeshEffect
 		{
 			return;
 		}
-		List<UIVertex> list = new List<UIVertex>();
-		vh.GetUIVertexStream(list);
-		int count = list.Count;
+		List<UIVertex> vertices = new List<UIVertex>();
+		vh.GetUIVertexStream(vertices);
+		int count = vertices.Count;
 		if (count <= 0)
 		{
 			return;
 		}
 		// The cut sits at value along the mesh's x range, so x from 0 to 200 with value 0.25 cuts
 		// at 50.
-		float num = list[0].position.x;
-		float num2 = list[0].position.x;
+		float minX = vertices[0].position.x;
+		float maxX = vertices[0].position.x;
 		for (int i = 1; i < count; i++)
 		{
-			float x = list[i].position.x;
-			num = Mathf.Min(num, x);
-			num2 = Mathf.Max(num2, x);
+			float x = vertices[i].position.x;
+			minX = Mathf.Min(minX, x);
+			maxX = Mathf.Max(maxX, x);
 		}
 		this.value = Mathf.Clamp01(this.value);
-		float num3 = Mathf.Lerp(num, num2, this.value);
-		List<UIVertex> list2 = new List<UIVertex>();
+		float cutX = Mathf.Lerp(minX, maxX, this.value);
+		List<UIVertex> clipped = new List<UIVertex>();
 		// Reads vertices in threes as triangles. Triangles wholly right of the cut are dropped,
 		// and straddling ones have their right-hand vertices moved onto it.
 		for (int i = 0; i < count; i += 3)
 		{
-			num = list[i].position.x;
-			float num4 = list[i].uv0.x;
-			if (list[i + 1].position.x < num)
+			minX = vertices[i].position.x;
+			float leftU = vertices[i].uv0.x;
+			if (vertices[i + 1].position.x < minX)
 			{
-				num = list[i + 1].position.x;
-				num4 = list[i + 1].uv0.x;
+				minX = vertices[i + 1].position.x;
+				leftU = vertices[i + 1].uv0.x;
 			}
-			if (list[i + 2].position.x < num)
+			if (vertices[i + 2].position.x < minX)
 			{
-				num = list[i + 2].position.x;
-				num4 = list[i + 2].uv0.x;
+				minX = vertices[i + 2].position.x;
+				leftU = vertices[i + 2].uv0.x;
 			}
-			num2 = Mathf.Max(new float[]
+			maxX = Mathf.Max(new float[]
 			{
-				list[i].position.x,
-				list[i + 1].position.x,
-				list[i + 2].position.x
+				vertices[i].position.x,
+				vertices[i + 1].position.x,
+				vertices[i + 2].position.x
 			});
-			if (num < num3 && num2 > num3)
+			if (minX < cutX && maxX > cutX)
 			{
 				for (int j = i; j < i + 3; j++)
 				{
-					if (list[j].position.x > num3)
+					if (vertices[j].position.x > cutX)
 					{
-						UIVertex value = list[j];
+						UIVertex value = vertices[j];
 						// U is taken from the triangle's leftmost vertex, so the texture is
 						// cropped, not squeezed. With u 0 at x 0 and u 1 at x 100, a cut at 50
 						// gives 0.5.
-						float num5 = (num3 - num) / (list[j].position.x - num);
-						float num6 = Mathf.Lerp(num4, list[j].uv0.x, num5);
-						value.position.x = num3;
-						value.uv0.x = num6;
-						list[j] = value;
-						list2.Add(value);
+						float cutFraction = (cutX - minX) / (vertices[j].position.x - minX);
+						float cutU = Mathf.Lerp(leftU, vertices[j].uv0.x, cutFraction);
+						value.position.x = cutX;
+						value.uv0.x = cutU;
+						vertices[j] = value;
+						clipped.Add(value);
 					}
 					else
 					{
-						list2.Add(list[j]);
+						clipped.Add(vertices[j]);
 					}
 				}
 			}
-			else if (num < num3)
+			else if (minX < cutX)
 			{
-				list2.Add(list[i]);
-				list2.Add(list[i + 1]);
-				list2.Add(list[i + 2]);
+				clipped.Add(vertices[i]);
+				clipped.Add(vertices[i + 1]);
+				clipped.Add(vertices[i + 2]);
 			}
 		}
 		vh.Clear();
-		vh.AddUIVertexTriangleStream(list2);
+		vh.AddUIVertexTriangleStream(clipped);
 	}
 }

@@ -115,17 +115,17 @@ public class RiskManager : MonoBehaviour, IManager
 		}
 		if (TssSdk.Is64bit())
 		{
-			short num = Marshal.ReadInt16(dataPtr, 0);
-			long num2 = Marshal.ReadInt64(dataPtr, 2);
-			antiDataInfo.anti_data_len = (ushort)num;
-			antiDataInfo.anti_data = new IntPtr(num2);
+			short dataLen = Marshal.ReadInt16(dataPtr, 0);
+			long dataAddress = Marshal.ReadInt64(dataPtr, 2);
+			antiDataInfo.anti_data_len = (ushort)dataLen;
+			antiDataInfo.anti_data = new IntPtr(dataAddress);
 		}
 		else if (TssSdk.Is32bit())
 		{
-			short num3 = Marshal.ReadInt16(dataPtr, 0);
-			int num4 = Marshal.ReadInt32(dataPtr, 2);
-			antiDataInfo.anti_data_len = (ushort)num3;
-			antiDataInfo.anti_data = new IntPtr(num4);
+			short dataLen = Marshal.ReadInt16(dataPtr, 0);
+			int dataAddress = Marshal.ReadInt32(dataPtr, 2);
+			antiDataInfo.anti_data_len = (ushort)dataLen;
+			antiDataInfo.anti_data = new IntPtr(dataAddress);
 		}
 		return antiDataInfo;
 	}

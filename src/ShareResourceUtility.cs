@@ -178,7 +178,7 @@ public class ShareResourceUtility
     {
         // Saves the active render texture so that ReadPixels can read rt and the previous target
         // can be restored afterwards.
-        RenderTexture temp = RenderTexture.active;
+        RenderTexture previousActive = RenderTexture.active;
 
         RenderTexture rt = new RenderTexture(imgX, imgY, 24, RenderTextureFormat.Default);
         RenderTexture.active = rt;
@@ -190,7 +190,7 @@ public class ShareResourceUtility
         screenShot.ReadPixels(new Rect(0, 0, imgX, imgY), 0, 0);
         screenShot.Apply();
 
-        RenderTexture.active = temp;
+        RenderTexture.active = previousActive;
         camera.targetTexture = null;
 
         UnityEngine.Object.Destroy(rt);

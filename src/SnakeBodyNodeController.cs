@@ -423,9 +423,9 @@ public class SnakeBodyNodeController : SnakeBodyNodeControllerBase
     /// </summary>
     public static float DegreeDiff(Vector2 vector1, Vector2 vector2)
     {
-        float num = vector1.x * vector2.y - vector2.x * vector1.y;
-        float num2 = vector1.x * vector2.x + vector1.y * vector2.y;
-        return Mathf.Atan2(num, num2) * 57.29578f;
+        float cross = vector1.x * vector2.y - vector2.x * vector1.y;
+        float dot = vector1.x * vector2.x + vector1.y * vector2.y;
+        return Mathf.Atan2(cross, dot) * 57.29578f;
     }
 
     /// <summary>

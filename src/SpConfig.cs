@@ -31,9 +31,9 @@ public class SpConfigData
     /// </summary>
     public void ParseInfo()
     {
-        string str = this.SnakeConf.FoodHotZoneBuff;
-        string[] sds = str.Split(new char[]{','});
-        for (int i = 0; i < sds.Length; i++)
+        string buffText = this.SnakeConf.FoodHotZoneBuff;
+        string[] buffParts = buffText.Split(new char[]{','});
+        for (int i = 0; i < buffParts.Length; i++)
         {
             if (i >= this.addDistance.Length)
             {
@@ -41,18 +41,18 @@ public class SpConfigData
             }
             // For "1.5,2,x" the array becomes 1.5, 2, 0 and the remaining slots are left
             // unchanged.
-            float.TryParse(sds[i], out this.addDistance[i]);
+            float.TryParse(buffParts[i], out this.addDistance[i]);
         }
 
-        string str2 = this.SnakeConf.FoodHotZoneBuffWhenRevive;
-        string[] sds2 = str2.Split(new char[] { ',' });
-        for (int i = 0; i < sds2.Length; i++)
+        string reviveBuffText = this.SnakeConf.FoodHotZoneBuffWhenRevive;
+        string[] reviveBuffParts = reviveBuffText.Split(new char[] { ',' });
+        for (int i = 0; i < reviveBuffParts.Length; i++)
         {
             if (i >= this.reviveAddDistance.Length)
             {
                 break;
             }
-            float.TryParse(sds2[i], out this.reviveAddDistance[i]);
+            float.TryParse(reviveBuffParts[i], out this.reviveAddDistance[i]);
         }
     }
 

@@ -29,8 +29,8 @@ public class TeamRadarWidget : IRadarWidget {
 
     public void SetData(Dictionary<int, List<GameData.RankInfo>> dic) {
         _items.Clear();
-        foreach (var tmp in dic) {
-            List<GameData.RankInfo> members = tmp.Value;
+        foreach (var teamEntry in dic) {
+            List<GameData.RankInfo> members = teamEntry.Value;
 
             for (int i = 0; i < members.Count; i++) {
                 GameData.RankInfo member = members[i];

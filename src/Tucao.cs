@@ -80,13 +80,13 @@ public class Tucao
         {
             byte[] key = Encoding.UTF8.GetBytes(encryptKey);
             DESCryptoServiceProvider desProvider = new DESCryptoServiceProvider();
-            byte[] array = Encoding.UTF8.GetBytes(data);
+            byte[] plainBytes = Encoding.UTF8.GetBytes(data);
 
             using (MemoryStream stream = new MemoryStream())
             {
                 using (CryptoStream cryptoStream = new CryptoStream(stream,desProvider.CreateEncryptor(key, new byte[8]), CryptoStreamMode.Write))
                 {
-                    cryptoStream.Write(array, 0, array.Length);
+                    cryptoStream.Write(plainBytes, 0, plainBytes.Length);
                     try
                     {
                         cryptoStream.FlushFinalBlock();
@@ -171,8 +171,8 @@ public class Tucao
         ICryptoTransform ict = des.CreateEncryptor();
         byte[] inArray = Encoding.UTF8.GetBytes(clearText); //字符串和 byte数组的转换
         MemoryStream ms = new MemoryStream(inArray);
-        MemoryStream ms2 = new MemoryStream();
-        CryptoStream cs = new CryptoStream(ms2, ict, CryptoStreamMode.Write);
+        MemoryStream cipherStream = new MemoryStream();
+        CryptoStream cs = new CryptoStream(cipherStream, ict, CryptoStreamMode.Write);
 
         int size = 1024;
         int count = 0;
@@ -184,7 +184,7 @@ public class Tucao
             cs.Write(bytes, 0, count);
         } while (count > 0);
         cs.FlushFinalBlock();
-        bytes = ms2.ToArray();
+        bytes = cipherStream.ToArray();
         string result = ToHexString(bytes);
         return result;
     }

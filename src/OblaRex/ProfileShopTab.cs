@@ -35,23 +35,23 @@ namespace OblaRex
 				string[] ss = testStr.Split('|');
 				List<TypeMatchEntry> entries = new List<TypeMatchEntry>();
 				foreach (string s in ss) {
-					string s1 = s.Replace(" ", string.Empty);
+					string trimmed = s.Replace(" ", string.Empty);
 
 					TypeMatchEntry entry = null;
 					// An empty segment, as from an empty TypeMap or a trailing '|', gives type 0,
 					// which GetTabIds treats as the catch-all entry.
-					if (s1 == string.Empty) {
+					if (trimmed == string.Empty) {
 						entry = new TypeMatchEntry();
 					}
-					else if (s1.Contains(',')) {
-						string[] s2 = s1.Split(',');
+					else if (trimmed.Contains(',')) {
+						string[] typeParts = trimmed.Split(',');
 						entry = new TypeMatchEntry();
-						entry.type = int.Parse(s2[0]);
-						entry.subType = int.Parse(s2[1]);
+						entry.type = int.Parse(typeParts[0]);
+						entry.subType = int.Parse(typeParts[1]);
 					}
 					else {
 						entry = new TypeMatchEntry();
-						entry.type = int.Parse(s1);
+						entry.type = int.Parse(trimmed);
 					}
 					entries.Add(entry);
 				}

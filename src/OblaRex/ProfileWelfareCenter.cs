@@ -33,40 +33,40 @@ namespace OblaRex
 			Profile.SubActives subActives = ProfileMgr.Deserialize<Profile.SubActives>(textAsset.bytes);
 			// Sub-actives are loaded first because each main entry collects its group from
 			// AllSubActiveDict by id.
-			foreach (Profile.SubActive current in subActives.all_Infos)
+			foreach (Profile.SubActive subActive in subActives.all_Infos)
 			{
 				// A repeated id overwrites the earlier entry here, but both entries still go into
 				// the group list.
-				this.subActiveDict[current.id] = current;
-				if (!this.AllSubActiveDict.ContainsKey(current.mainId))
+				this.subActiveDict[subActive.id] = subActive;
+				if (!this.AllSubActiveDict.ContainsKey(subActive.mainId))
 				{
-					this.AllSubActiveDict[current.mainId] = new List<Profile.SubActive>();
+					this.AllSubActiveDict[subActive.mainId] = new List<Profile.SubActive>();
 				}
-				this.AllSubActiveDict[current.mainId].Add(current);
+				this.AllSubActiveDict[subActive.mainId].Add(subActive);
 			}
 			textAsset = (Manager.Get<AssetsManager>().Load("Snake/Profile/MainActives") as TextAsset);
 			Profile.MainActives mainActives = ProfileMgr.Deserialize<Profile.MainActives>(textAsset.bytes);
-			foreach (Profile.MainActive current2 in mainActives.all_Infos)
+			foreach (Profile.MainActive mainActive in mainActives.all_Infos)
 			{
-				this.mainActiveDict[current2.id] = current2;
+				this.mainActiveDict[mainActive.id] = mainActive;
 				OblaRex.ActiveItem activeItem = new OblaRex.ActiveItem();
-				activeItem.id = current2.id;
-				activeItem.activeType = current2.activeType;
-				activeItem.beginTime = current2.beginTime;
-				activeItem.endTime = current2.endTime;
-				activeItem.title = current2.title;
-				activeItem.desc = current2.desc;
-				activeItem.icon = current2.icon;
-				activeItem.cornericon = current2.cornericon;
-				activeItem.activePrefab = current2.activePrefab;
-				activeItem.picUrl = current2.picUrl;
-				activeItem.jumpType = current2.jumpType;
-				activeItem.jumpArg = current2.jumpArg;
+				activeItem.id = mainActive.id;
+				activeItem.activeType = mainActive.activeType;
+				activeItem.beginTime = mainActive.beginTime;
+				activeItem.endTime = mainActive.endTime;
+				activeItem.title = mainActive.title;
+				activeItem.desc = mainActive.desc;
+				activeItem.icon = mainActive.icon;
+				activeItem.cornericon = mainActive.cornericon;
+				activeItem.activePrefab = mainActive.activePrefab;
+				activeItem.picUrl = mainActive.picUrl;
+				activeItem.jumpType = mainActive.jumpType;
+				activeItem.jumpArg = mainActive.jumpArg;
 				// A main entry with no sub-actives keeps an empty list. Every sub-entry starts as
 				// NotFinished.
-				if (this.AllSubActiveDict.ContainsKey(current2.id))
+				if (this.AllSubActiveDict.ContainsKey(mainActive.id))
 				{
-					List<Profile.SubActive> list = this.AllSubActiveDict[current2.id];
+					List<Profile.SubActive> list = this.AllSubActiveDict[mainActive.id];
 					for (int i = 0; i < list.Count; i++)
 					{
 						Profile.SubActive subActive = list[i];
