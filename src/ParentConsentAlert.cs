@@ -95,7 +95,6 @@ public class ParentConsentAlert : Window
 
 	public override string GetErrorMessage(params object[] args)
 	{
-		string message = args[0] as string;
-		return message;
+		return args[0] as string;
 	}
 }

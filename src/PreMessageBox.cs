@@ -99,7 +99,6 @@ public class PreMessageBox : Window
     /// </summary>
     public override string GetErrorMessage(params object[] args)
     {
-        string message = args[0] as string;
-        return message;
+        return args[0] as string;
     }
 };

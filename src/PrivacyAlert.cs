@@ -120,7 +120,6 @@ public class PrivacyAlert : Window
 
 	public override string GetErrorMessage(params object[] args)
 	{
-		string message = args[0] as string;
-		return message;
+		return args[0] as string;
 	}
 }

@@ -140,7 +140,6 @@ public class PrivacyTermAlert : Window
 
 	public override string GetErrorMessage(params object[] args)
 	{
-		string message = args[0] as string;
-		return message;
+		return args[0] as string;
 	}
 }

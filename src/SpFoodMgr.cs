@@ -650,8 +650,7 @@ public class SpFoodMgr
     private float FoodEatenDistance(ISpFood food, SPSnake snake)
     {
         float extraDra = spConf.GetFoodExtraDistance(food.FoodType, snake);
-        float result = extraDra + snake.EatFoodDistance;
-        return result;
+        return extraDra + snake.EatFoodDistance;
     }
 
     public void OnDrawGizmos()

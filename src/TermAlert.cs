@@ -121,7 +121,6 @@ public class TermAlert : Window
 
 	public override string GetErrorMessage(params object[] args)
 	{
-		string message = args[0] as string;
-		return message;
+		return args[0] as string;
 	}
 }

@@ -185,8 +185,7 @@ public class Tucao
         } while (count > 0);
         cs.FlushFinalBlock();
         bytes = cipherStream.ToArray();
-        string result = ToHexString(bytes);
-        return result;
+        return ToHexString(bytes);
     }
 
     #endregion
