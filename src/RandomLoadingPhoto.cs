@@ -28,8 +28,8 @@ public class RandomLoadingPhoto : MonoBehaviour {
       int photoIdx = willForceRandom ? Random.Range(1, PhotoCount+1) : lastPhotoIdx;
 
       string path = string.Format("Textures/LoadingPhotos/{0:D3}", photoIdx);
-      // Game mode 4 always uses the single zombie photo, whatever index was picked.
-      if (GameData.Instance.GameMode == 4) {
+      // The zombie mode always uses the single zombie photo, whatever index was picked.
+      if (GameData.Instance.GameMode == Protocol.GameMode.GM_ZOMBIE) {
          path = ZombieModePhotoPath;
       }
 

@@ -332,8 +332,8 @@ public class ShareUtility : IManager
     }
 
     /// <summary>
-    /// battleMode must be a decimal integer string, or int.Parse throws. Modes 1, 3 and unmatched
-    /// values use SC_TeamInvite; mode 5 uses SC_Team2PInvite. Only Wechat and Facebook logins
+    /// battleMode must be a decimal integer string, or int.Parse throws. Modes 1 (BM_Team), 3 (BM_Room555)
+    /// and unmatched values use SC_TeamInvite; mode 5 (BM_Team2P) uses SC_Team2PInvite. Only Wechat and Facebook logins
     /// change the platform, so QRWechat is sent as QQ.
     /// </summary>
     public void Invite(string battleMode,string extMessage = "")
@@ -349,10 +349,10 @@ public class ShareUtility : IManager
 			platformType = SharePlatform.Facebook;
 		}
         ShareCase mode = ShareCase.SC_TeamInvite;
-        if ( int.Parse(battleMode) == 1 || int.Parse(battleMode) == 3 )
+        if ( int.Parse(battleMode) == (int)BattleMode.BM_Team || int.Parse(battleMode) == (int)BattleMode.BM_Room555 )
         {
             mode = ShareCase.SC_TeamInvite;
-        }else if ( int.Parse(battleMode) == 5 )
+        }else if ( int.Parse(battleMode) == (int)BattleMode.BM_Team2P )
         {
             mode = ShareCase.SC_Team2PInvite;
         }

@@ -54,8 +54,8 @@ public class WBattleMatchWindow : Window
 
     protected override void OnDestroy()
     {
-        // Closing the match window is what sends START_GAME in mode 8 and WUXIAN_TUANDUI.
-        if (GameData.Instance.GameMode == 8 || GameData.Instance.GameMode == (int)(eMODE_SPEC.WUXIAN_TUANDUI) )
+        // Closing the match window is what sends START_GAME in BM_LockStepTeam and WUXIAN_TUANDUI.
+        if (GameData.Instance.GameMode == (int)Protocol.BattleMode.BM_LockStepTeam || GameData.Instance.GameMode == (int)(eMODE_SPEC.WUXIAN_TUANDUI) )
         {
             Manager.Get<EventManager>().Dispatch(Events.FEEDBACK, Profile.FeedbackType.START_GAME);
         }

@@ -385,18 +385,18 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 			}
 			
 			//load end panel
-			if (GameData.Instance.GameMode == 4)
+			if (GameData.Instance.GameMode == (int)Protocol.BattleMode.BM_Zombie)
 			{
 				uiMgr.CreateWindow("GameOverZmodeVictoryWindow", true, new object[] { battleEnd.stSnakePosNtf.stSnakeSimpleBase.astSnakeSimpleBaseInfo, 
 					battleEnd.stSnakePosNtf.stSnakeSimpleBase.iCount, mySimpleInfo, myRank, battleEnd.stBoxNotify,battleEnd.stSnakePosNtf.stBattleTargetNotify });
 				
 			}
-			else if (GameData.Instance.GameMode == 1 || GameData.Instance.GameMode == 3)
+			else if (GameData.Instance.GameMode == (int)Protocol.BattleMode.BM_Team || GameData.Instance.GameMode == (int)Protocol.BattleMode.BM_Room555)
 			{
 				uiMgr.CreateWindow("GameOverTeamWindow", true, new object[] { battleEnd.stSnakePosNtf.stSnakeSimpleBase.astSnakeSimpleBaseInfo, 
 					battleEnd.stSnakePosNtf.stSnakeSimpleBase.iCount, mySimpleInfo, myRank ,battleEnd.stSnakePosNtf.stBattleTargetNotify,battleEnd.stBoxNotify});
 			}
-			else if (GameData.Instance.GameMode == 5)
+			else if (GameData.Instance.GameMode == (int)Protocol.BattleMode.BM_Team2P)
 			{
 				uiMgr.CreateWindow("GameOverTeamTwoWindow", true, new object[] { battleEnd.stSnakePosNtf.stSnakeSimpleBase.astSnakeSimpleBaseInfo, 
 					battleEnd.stSnakePosNtf.stSnakeSimpleBase.iCount, mySimpleInfo, myRank ,battleEnd.stSnakePosNtf.stBattleTargetNotify,battleEnd.stBoxNotify});
@@ -1744,7 +1744,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 
 			if (null != CSPkgRsp)
 			{
-				if (CSPkgRsp.stCSHead.iResult == 0 || CSPkgRsp.stCSHead.iResult == -54)
+				if (CSPkgRsp.stCSHead.iResult == 0 || CSPkgRsp.stCSHead.iResult == (int)Protocol.GameErrorCode.GEC_SkillCD)
 				{
 					bResult = true;
 					if(CSPkgRsp.stProtocolBody.stSnakeSkillRsp.chStatus == 1)
@@ -1753,7 +1753,7 @@ public class WBattleNetHandler : WSnakeBattleNetHandler
 					else if(CSPkgRsp.stProtocolBody.stSnakeSkillRsp.chStatus == 2)
 						evtMgr.Dispatch(Zalvolio.GameEvent.BATTLE_ADDSKILLTIME, CSPkgRsp.stProtocolBody.stSnakeSkillRsp);
 				}
-				else if (CSPkgRsp.stCSHead.iResult == -56)
+				else if (CSPkgRsp.stCSHead.iResult == (int)Protocol.GameErrorCode.GET_SkillTurnOff)
 				{
 					bResult = true;
 					if(CSPkgRsp.stProtocolBody.stSnakeSkillRsp.chStatus == 1)
