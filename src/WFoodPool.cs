@@ -138,9 +138,9 @@ public class WFoodPool
         queue.Enqueue(food);
     }
 
-    private void Cache(int type, Transform parent, int num)
+    private void Cache(int type, Transform parent, int count)
     {
-        if (num <= 0)
+        if (count <= 0)
         {
             return;
         }
@@ -152,9 +152,9 @@ public class WFoodPool
             pool.Add(type, queue);
         }
 
-        // Starts from the current count, so calling Cache again only tops the queue up to num
-        // instead of adding num more.
-        for (int i = queue.Count; i < num; i++)
+        // Starts from the queue's current size, so calling Cache again only tops the queue up to count
+        // instead of adding count more.
+        for (int i = queue.Count; i < count; i++)
         {
             WFood food = WFoodFactory.CreateFoodRaw(type, parent);
             // A failed creation is skipped, leaving the queue short rather than aborting the whole

@@ -485,19 +485,19 @@ public partial class ZennemexMgr : IManager
         int i = 0;
         while (i < ntf.stFrameData.wCount)
         {
-            ushort[] array = new ushort[GameData.Instance.iEverySnakeLength];
+            ushort[] moveRecord = new ushort[GameData.Instance.iEverySnakeLength];
             for (int j = 0; j < GameData.Instance.iEverySnakeLength; ++j)
             { 
-                array[j] = ntf.stFrameData.MoveData[i + j];
+                moveRecord[j] = ntf.stFrameData.MoveData[i + j];
             }
 
-            int index = Util.GetIntFromBits(MoveDataType.MDT_SnakeIndex, array);
-            bool accelerate = (Util.GetIntFromBits(MoveDataType.MDT_Accelerate, array) == 1);
-            int angle = Util.GetIntFromBits(MoveDataType.MDT_MoveAngle, array);
-            bool invisible = (Util.GetIntFromBits(MoveDataType.MDT_Invisible, array) == 1);
-            bool is_pause = (Util.GetIntFromBits(MoveDataType.MDT_Pause, array) == 1);
-            bool is_pause_acc = (Util.GetIntFromBits(MoveDataType.MDT_PauseAcc, array) == 1);
-            int snakeLevel = Util.GetIntFromBits(MoveDataType.MDT_SnakeLevel, array);
+            int index = Util.GetIntFromBits(MoveDataType.MDT_SnakeIndex, moveRecord);
+            bool accelerate = (Util.GetIntFromBits(MoveDataType.MDT_Accelerate, moveRecord) == 1);
+            int angle = Util.GetIntFromBits(MoveDataType.MDT_MoveAngle, moveRecord);
+            bool invisible = (Util.GetIntFromBits(MoveDataType.MDT_Invisible, moveRecord) == 1);
+            bool is_pause = (Util.GetIntFromBits(MoveDataType.MDT_Pause, moveRecord) == 1);
+            bool is_pause_acc = (Util.GetIntFromBits(MoveDataType.MDT_PauseAcc, moveRecord) == 1);
+            int snakeLevel = Util.GetIntFromBits(MoveDataType.MDT_SnakeLevel, moveRecord);
 
             ZennemexUnit.MoveFlag target_mf = mf;
 

@@ -256,11 +256,11 @@ public class ZennemexMgrView : UnityEngine.MonoBehaviour, IZennemexView
         SetMapBorderVisual(true);
     }
 
-    public void SetMapBorderVisual(bool flag)
+    public void SetMapBorderVisual(bool visible)
     {
         if (MapBorder != null)
         {
-            MapBorder.gameObject.SetActive(flag);
+            MapBorder.gameObject.SetActive(visible);
         }
     }
 

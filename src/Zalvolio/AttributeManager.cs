@@ -355,12 +355,12 @@ namespace Zalvolio
   
         public int GetAttributeTypeCount(int attrType)  
         {  
-            int num = 0;  
+            int count = 0;  
             if (mDicAttr.ContainsKey(attrType))  
             {  
-                num = mDicAttr[attrType].Count;  
+                count = mDicAttr[attrType].Count;  
             }  
-            return num;  
+            return count;  
         }  
   
         /// <summary>

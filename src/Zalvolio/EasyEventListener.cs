@@ -127,9 +127,9 @@ namespace Zalvolio
 					 (!item.refObj.IsAlive || item.refObj.Target.Equals(null))))
 				{
 					// Advance before removing so the walk continues past the removed node.
-					var tmp = node;
+					var staleNode = node;
 					node = node.Next;
-					_dic[evt.evtName].Remove(tmp);
+					_dic[evt.evtName].Remove(staleNode);
 				}
 				else
 				{

@@ -54,9 +54,9 @@ namespace Zalvolio
                 if (node.Value.IsAlive == false)
                 {
                     // Advance before removing so the walk continues.
-                    var tmp = node;
+                    var staleNode = node;
                     node = node.Next;
-                    _listeners.Remove(tmp);
+                    _listeners.Remove(staleNode);
                 }
                 else
                 {

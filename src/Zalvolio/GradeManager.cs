@@ -100,23 +100,23 @@ namespace Zalvolio
         /// </summary>
         public bool IsMaxGrade(int grade, int level)
         {
-            int num = 0;
-            int num2 = 0;
+            int maxGrade = 0;
+            int maxLevel = 0;
             for (int i = 0; i < this.mListGradeConfig.Count; i++)
             {
-                if (this.mListGradeConfig[i].Grade > num)
+                if (this.mListGradeConfig[i].Grade > maxGrade)
                 {
-                    num = this.mListGradeConfig[i].Grade;
+                    maxGrade = this.mListGradeConfig[i].Grade;
                     // A new top grade restarts the level search from this row's level.
-                    num2 = this.mListGradeConfig[i].Level;
+                    maxLevel = this.mListGradeConfig[i].Level;
                     continue;
                 }
-                if (this.mListGradeConfig[i].Grade == num)
+                if (this.mListGradeConfig[i].Grade == maxGrade)
                 {
-                    num2 = Mathf.Max(this.mListGradeConfig[i].Level, num2);
+                    maxLevel = Mathf.Max(this.mListGradeConfig[i].Level, maxLevel);
                 }
             }
-            return ((grade == num) && (level == num2));
+            return ((grade == maxGrade) && (level == maxLevel));
         }
 
         /// <summary>
@@ -124,15 +124,15 @@ namespace Zalvolio
         /// </summary>
         public int GetGradeLevelCount(int grade)
         {
-            int num = 0;
+            int count = 0;
             for (int i = 0; i < this.mListGradeConfig.Count; i++)
             {
                 if (this.mListGradeConfig[i].Grade == grade)
                 {
-                    num++;
+                    count++;
                 }
             }
-            return num;
+            return count;
         }
 
         /// <summary>
@@ -185,15 +185,15 @@ namespace Zalvolio
         /// </summary>
         public int GetMaxLevel(int grade)
         {
-            int num = 0;
+            int maxLevel = 0;
             for (int i = 0; i < this.mListGradeConfig.Count; i++)
             {
                 if (grade == this.mListGradeConfig[i].Grade)
                 {
-                    num = (this.mListGradeConfig[i].Level <= num) ? num : this.mListGradeConfig[i].Level;
+                    maxLevel = (this.mListGradeConfig[i].Level <= maxLevel) ? maxLevel : this.mListGradeConfig[i].Level;
                 }
             }
-            return num;
+            return maxLevel;
         }
 
         public void ClearBattleEndGradeInfo()

@@ -78,14 +78,14 @@ namespace Zalvolio {
 				if (args[idx] == null)
 					return match.Groups[0].Value;
 				string num_str = args[idx].ToString();
-				int num = 0;
-				bool suc = int.TryParse(num_str, out num);
+				int count = 0;
+				bool suc = int.TryParse(num_str, out count);
 				if (!suc)
 					return match.Groups[0].Value;
 					
 				string s_str = match.Groups[2].Value;
 				string p_str = match.Groups[3].Value;
-				if (num == 1) {
+				if (count == 1) {
 					return s_str;
 				} else {
 					return p_str;

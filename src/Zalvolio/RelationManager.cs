@@ -773,12 +773,12 @@ namespace Zalvolio
         /// </summary>
         public int GetMaxPageCount(int totalCount, int itemCount)
         {
-            int num = totalCount / itemCount;
+            int pageCount = totalCount / itemCount;
             if ((totalCount % itemCount) > 0)
             {
-                num++;
+                pageCount++;
             }
-            return num;
+            return pageCount;
         }
 
         public bool IsFollow(ulong uid)
@@ -800,59 +800,59 @@ namespace Zalvolio
                     break;
                 }
             }
-            for (int j = 0; j < this.mListFollowEachByTime.Count; j++)
+            for (int i = 0; i < this.mListFollowEachByTime.Count; i++)
             {
-                if (this.mListFollowEachByTime[j].Uid == uid)
+                if (this.mListFollowEachByTime[i].Uid == uid)
                 {
-                    this.mListFollowEachByTime[j].Online = state;
+                    this.mListFollowEachByTime[i].Online = state;
                     break;
                 }
             }
-            for (int k = 0; k < this.mListFollowByOnline.Count; k++)
+            for (int i = 0; i < this.mListFollowByOnline.Count; i++)
             {
-                if (this.mListFollowByOnline[k].Uid == uid)
+                if (this.mListFollowByOnline[i].Uid == uid)
                 {
-                    this.mListFollowByOnline[k].Online = state;
+                    this.mListFollowByOnline[i].Online = state;
                     break;
                 }
             }
-            for (int m = 0; m < this.mListFollowEachByOnline.Count; m++)
+            for (int i = 0; i < this.mListFollowEachByOnline.Count; i++)
             {
-                if (this.mListFollowEachByOnline[m].Uid == uid)
+                if (this.mListFollowEachByOnline[i].Uid == uid)
                 {
-                    this.mListFollowEachByOnline[m].Online = state;
+                    this.mListFollowEachByOnline[i].Online = state;
                     break;
                 }
             }
-            for (int n = 0; n < this.mListFansByTime.Count; n++)
+            for (int i = 0; i < this.mListFansByTime.Count; i++)
             {
-                if (this.mListFansByTime[n].Uid == uid)
+                if (this.mListFansByTime[i].Uid == uid)
                 {
-                    this.mListFansByTime[n].Online = state;
+                    this.mListFansByTime[i].Online = state;
                     break;
                 }
             }
-            for (int num6 = 0; num6 < this.mListFansByCount.Count; num6++)
+            for (int i = 0; i < this.mListFansByCount.Count; i++)
             {
-                if (this.mListFansByCount[num6].Uid == uid)
+                if (this.mListFansByCount[i].Uid == uid)
                 {
-                    this.mListFansByCount[num6].Online = state;
+                    this.mListFansByCount[i].Online = state;
                     break;
                 }
             }
-            for (int num7 = 0; num7 < this.mListEnemyByTime.Count; num7++)
+            for (int i = 0; i < this.mListEnemyByTime.Count; i++)
             {
-                if (this.mListEnemyByTime[num7].Uid == uid)
+                if (this.mListEnemyByTime[i].Uid == uid)
                 {
-                    this.mListEnemyByTime[num7].Online = state;
+                    this.mListEnemyByTime[i].Online = state;
                     break;
                 }
             }
-            for (int num8 = 0; num8 < this.mListEnemyByKill.Count; num8++)
+            for (int i = 0; i < this.mListEnemyByKill.Count; i++)
             {
-                if (this.mListEnemyByKill[num8].Uid == uid)
+                if (this.mListEnemyByKill[i].Uid == uid)
                 {
-                    this.mListEnemyByKill[num8].Online = state;
+                    this.mListEnemyByKill[i].Online = state;
                     break;
                 }
             }

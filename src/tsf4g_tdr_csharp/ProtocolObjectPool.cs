@@ -23,7 +23,7 @@ namespace tsf4g_tdr_csharp {
         /// A new object skips OnUse, which runs only on objects taken from the pool.
         /// </summary>
         public static ProtocolObject Get<T> (int classId) where T : ProtocolObject, new () {
-            ProtocolObject tmp = null;
+            ProtocolObject pooled = null;
             Queue<ProtocolObject> objPool = mObjectPoolArr[classId];
             if (null == objPool) {
                 objPool = new Queue<ProtocolObject> (50);
@@ -36,10 +36,10 @@ namespace tsf4g_tdr_csharp {
                 totalNewObjNum += 1;
                 return obj;
             } else {
-                tmp = objPool.Dequeue ();
-                tmp.OnUse ();
+                pooled = objPool.Dequeue ();
+                pooled.OnUse ();
                 totalPoolObjNum -= 1;
-                return tmp;
+                return pooled;
             }
         }
 

@@ -270,11 +270,11 @@ namespace w.snake.lockstep
             SetBgState(cfg[(int)type].Icon);
         }
 
-        void ContinousKill(int num)
+        void ContinousKill(int killCount)
         {
             string name = cfg[(int)Profile.FeedbackType.CONTINOUS_KILL].Content;
             string content = localizationMgr.Get(name);
-            txtContent.text = string.Format(content, KillName(),num.ToString());
+            txtContent.text = string.Format(content, KillName(),killCount.ToString());
             SetSprite(imgTxt, Profile.FeedbackType.CONTINOUS_KILL);
         }
 

@@ -338,17 +338,17 @@ namespace w.snake.lockstep
 		// 创建一条蛇对象
 		private void AddSnake(ulong uid, IntPtr ptr)
 		{
-			Snake tmp = WSingleton<WObjectPool<Snake>>.Inst.Get();
-			tmp.Uid = uid;
-			tmp.ptr = ptr;
+			Snake snake = WSingleton<WObjectPool<Snake>>.Inst.Get();
+			snake.Uid = uid;
+			snake.ptr = ptr;
 			
 			// 加入逻辑
-			mSnakes.Add(tmp);
+			mSnakes.Add(snake);
 			// 这里时序很特殊，MySnake在逻辑里面访问了底层的Sync
-			tmp.Sync();
+			snake.Sync();
 			
 			if(uid == WTerminal.inst.MySnakeId) {
-				mySnake = tmp;
+				mySnake = snake;
 				if (FileLog.LogEnabled) {
 					FileLog.GetFileLog (FileLog.LogType.LOCKSTEP).PushFormat ("My Snake Created Uid = {0}", uid);
 				}
@@ -444,11 +444,11 @@ namespace w.snake.lockstep
 		// 创建一个食物对象
 		private void AddFood(ulong uid, IntPtr ptr)
 		{
-			Food tmp = WSingleton<WObjectPool<Food>>.Inst.Get();
-			tmp.Uid = uid;
-			tmp.ptr = ptr;
-			tmp.SyncAll(); // 立即设置数值
-			mFoods.Add(tmp);
+			Food food = WSingleton<WObjectPool<Food>>.Inst.Get();
+			food.Uid = uid;
+			food.ptr = ptr;
+			food.SyncAll(); // 立即设置数值
+			mFoods.Add(food);
 		}
 		
 		// 移除一个食物对象
@@ -456,18 +456,18 @@ namespace w.snake.lockstep
 		{
 			for(int i=mFoods.Count-1; i >= 0; --i) {
 				if(mFoods[i].Uid == uid) {
-					Food tmp = mFoods.Remove(i); // 从链表删除
+					Food food = mFoods.Remove(i); // 从链表删除
 					// A food with a view is not pooled here; its view flies off first, and the
 					// dead flag tells later code that the data is gone.
-					tmp.Dead = true; // 食物被删除以后要设置为死亡
+					food.Dead = true; // 食物被删除以后要设置为死亡
 					
-					if(tmp.view != null) {
+					if(food.view != null) {
 						// 判断食物是否可移动
-						tmp.view.FlyToEnemy();
+						food.view.FlyToEnemy();
 					}
 					else {
 						// 放入水池
-						WSingleton<WObjectPool<Food>>.Inst.Put(tmp);
+						WSingleton<WObjectPool<Food>>.Inst.Put(food);
 					}
 					// 删除食物的时候需要
 					// 1) 从链表中删除
