@@ -575,8 +575,7 @@ public class ZennemexUnitView : MonoBehaviour, IRecylable, IZennemexView
 
     public bool IsAi()
     {
-        bool ret = zennemexUnit.IsAi();
-        return ret;
+        return zennemexUnit.IsAi();
     }
 
     private void SetGender(int gender)

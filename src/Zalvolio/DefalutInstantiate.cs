@@ -23,15 +23,13 @@ namespace Zalvolio
         }
         public virtual GameObject Instantiate(GameObject _res)
         {
-            var _go = UnityEngine.Object.Instantiate(_res);
-            return _go;
+            return UnityEngine.Object.Instantiate(_res);
         }
         public virtual Object Instantiate(Object _res, Vector3 pos, Quaternion rot)
         {
             if (_res != null)
             {
-                var _go = UnityEngine.Object.Instantiate(_res, pos, rot);
-                return _go;
+                return UnityEngine.Object.Instantiate(_res, pos, rot);
             }
             return null;
         }
@@ -42,8 +40,7 @@ namespace Zalvolio
         {
             if (_res != null)
             {
-                var _obj = UnityEngine.Object.Instantiate(_res);
-                return _obj;
+                return UnityEngine.Object.Instantiate(_res);
             }
             return null;
         }

@@ -79,8 +79,7 @@ namespace Zalvolio {
 					return match.Groups[0].Value;
 				string num_str = args[idx].ToString();
 				int count = 0;
-				bool suc = int.TryParse(num_str, out count);
-				if (!suc)
+				if (!int.TryParse(num_str, out count))
 					return match.Groups[0].Value;
 					
 				string s_str = match.Groups[2].Value;

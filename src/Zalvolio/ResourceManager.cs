@@ -221,8 +221,7 @@ namespace Zalvolio
             {
                 resType = typeof(UnityEngine.Object);
             }
-            UnityEngine.Object res = Resources.Load(path, resType);
-            return res;
+            return Resources.Load(path, resType);
         }
 
         public ResourceRequest LoadAsync(string path, Type resType = null)

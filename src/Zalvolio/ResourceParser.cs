@@ -222,8 +222,7 @@ namespace Zalvolio
             yield return resAsync;
             if (cb != null)
             {
-                var obj = resAsync.asset;
-                cb(obj);
+                cb(resAsync.asset);
             }
         }
     }

@@ -160,9 +160,7 @@ namespace Zalvolio
             // index error.
             if (wndType >= 6L)
                 return null;
-            WndContainer list = this.GetList((WindowType)(int)wndType);
-            Window topwindow = list.GetTopWindow();
-            return topwindow;
+            return this.GetList((WindowType)(int)wndType).GetTopWindow();
         }
 
         public Window GetWindow(string wndName)

@@ -62,9 +62,8 @@ namespace w.snake.lockstep
                     Zalvolio.AudioManager.Inst.PlaySound("Play_camera_shoot");//声音类型:镜头,音效类型:截屏音效
                     int nums = captureManager.GetCapturedDatas(ScreenCaptureManager.ECapturedTextureType.User).Count;
                     string captureTip = Manager.Get<LocalizationManager>().Get("C_CAPTURE_CAPTURED");
-                    string tip =captureTip;
 
-                    ShowTip(tip);
+                    ShowTip(captureTip);
 
                     return;
                 });

@@ -197,8 +197,7 @@ namespace w.snake.lockstep
             }
             else
             {
-                Vector3 v = mJsOriginPos;
-                mJsTrans.position = v;
+                mJsTrans.position = mJsOriginPos;
                 // The left-side rectangle starts 0.7 stick sizes from the bottom-left corner. It
                 // covers up to half the screen in each direction.
                 mFreeRT.Set(width * 0.7f, height * 0.7f, Screen.width * 0.5f, Screen.height * 0.5f);

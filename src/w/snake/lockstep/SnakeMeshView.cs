@@ -396,8 +396,7 @@ namespace w.snake.lockstep
             if (snake != null)
             {
                 ulong enemyId = 0;
-                var result = NativeSnake.Unit_GetEnemyUid(snake.ptr, ref enemyId);
-                if (result)
+                if (NativeSnake.Unit_GetEnemyUid(snake.ptr, ref enemyId))
                 {
                     isRevengeTarget = mSnake.Uid == enemyId;
                 }

@@ -82,8 +82,7 @@ namespace w.snake.lockstep
             if (loc != null)
             {
                 string strFormat = Manager.Get<LocalizationManager>().Get("C_TEAM_MODE_TARGET_F");
-                string str = string.Format(strFormat, World.inst.Data.WinTeamLength.ToString());
-                mTargetScoreLbl.text = str;
+                mTargetScoreLbl.text = string.Format(strFormat, World.inst.Data.WinTeamLength.ToString());
             }
         }
 
