@@ -531,7 +531,7 @@ public class WNetwork
                         Protocol.CSPkg pkg = (Protocol.CSPkg)up.pkg;
                         // Message 8006 carries stSnakeMoveReq and is reported to the profilers
                         // after a successful write.
-                        if (pkg.stCSHead.iMsgId == 8006)
+                        if (pkg.stCSHead.iMsgId == Protocol.MACROS_PROTOCOL.CS_Req_BtlSnakeMove)
                         {
                             if (PerfStatistics.Instance != null)
                             {

@@ -196,7 +196,7 @@ public class WPacketParser
         tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
         // Message 8006 goes out as a BS frame: magic, version, message id, then only the
         // snake-move body. Everything else is sent as a full CS package.
-        if(pkg.stCSHead.iMsgId == 8006)
+        if(pkg.stCSHead.iMsgId == Protocol.MACROS_PROTOCOL.CS_Req_BtlSnakeMove)
         {
             ds.writeUInt16(MAGIC_TDR_BSPKG);
             ds.writeUInt16((ushort)Protocol.MetaLib.getVersion());

@@ -360,7 +360,7 @@ public class ZennemexUnitView : MonoBehaviour, IRecylable, IZennemexView
                     {
                         FileLog.GetFileLog(FileLog.LogType.BATTLE).PushFormat("BattleEvents.PreCameraTrackTarget: {0} die, main player id={1}", id, mPlayerSelfUID);
                     }
-                    Manager.Get<EventManager>().Dispatch(1);
+                    Manager.Get<EventManager>().Dispatch(BattleEvents.PreCameraTrackTarget);
                 }
             }
         }

@@ -147,7 +147,7 @@ public class hud : MonoBehaviour
             mPlayerImg.GetComponent<RectTransform>().sizeDelta = new Vector2(playerImgSize, playerImgSize);
             mPlayerImg.SetActive(true);
         }
-        Manager.Get<EventManager>().AddListen(8, OnBattleMapSizeChange);
+        Manager.Get<EventManager>().AddListen(BattleEvents.BattleMapSizeChange, OnBattleMapSizeChange);
     }
 
     private void AddPool(string name, Image preload, GameObject panel)

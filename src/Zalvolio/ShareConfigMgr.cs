@@ -64,9 +64,9 @@ namespace Zalvolio
             GameNetHandler gameNetWork = Manager.Get<TNetworkManager>().GetNetHandler(ServerType.GameNetwork) as GameNetHandler;
             if (gameNetWork != null)
             {
-                // Listens for event 10020 before sending the request, so a reply that arrives
-                // quickly is not lost.
-                Manager.Get<EventManager>().AddListen(10020, new EventDelegate(OnShareConfRes), this);
+                // Listens for the share-config event before sending the request, so a reply that
+                // arrives quickly is not lost.
+                Manager.Get<EventManager>().AddListen(GlobalEvent.SHARE_CONFIG_QUERY_NTF, new EventDelegate(OnShareConfRes), this);
                 gameNetWork.RequestShareConfQuery((int)mode, GetSvrPlatformByLocalPlatform(platform));
 
                 this.waittingSvrRes = true;
@@ -79,9 +79,9 @@ namespace Zalvolio
 
         private void OnShareConfRes(Event evt)
         {
-            // Removes itself at once, so each request is answered once. A later 10020 event
+            // Removes itself at once, so each request is answered once. A later share-config event
             // reaches no listener until the next query.
-            Manager.Get<EventManager>().RemoveListen(10020, new EventDelegate(OnShareConfRes));
+            Manager.Get<EventManager>().RemoveListen(GlobalEvent.SHARE_CONFIG_QUERY_NTF, new EventDelegate(OnShareConfRes));
 
             // args[0] is the success flag. args[1] holds a GSGetShareConfRes only when the flag is
             // true.

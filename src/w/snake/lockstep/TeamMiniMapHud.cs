@@ -17,11 +17,11 @@ namespace w.snake.lockstep
         const int BigSnakeAnimeFeedback = 3;
         const int TeamWinngIsComingFeedback = 12;
 
-        const int EvtBigSnakeDead = 80;
-        const int EvtBattleSignal = 10;
-        const int EvtLocalBattleSignal = 81;
+        const int EvtBigSnakeDead = BattleEvents.LockStepTeam_BigSnakeDead;
+        const int EvtBattleSignal = BattleEvents.TeamBattleSignal;
+        const int EvtLocalBattleSignal = BattleEvents.LockStepTeam_LocalSingle;
 
-        const int TeamGameMode = 8;
+        const int TeamGameMode = GameMode.COLORTEAM_WARRIORS;
         const int TeamMin = 1;
 
         const int SpriteSelf = 0;
