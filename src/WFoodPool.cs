@@ -64,7 +64,7 @@ public class WFoodPool
         Cache(Protocol.MACROS_KEYWORDS.FT_Basic, parent, 70);
         yield return null;
 
-        Cache(3, parent, 40);
+        Cache(Protocol.MACROS_KEYWORDS.FT_AfterAcc, parent, 40);
         yield return null;
 
         Cache(Protocol.MACROS_KEYWORDS.FT_Movable, parent, 5);

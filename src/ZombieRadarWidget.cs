@@ -139,7 +139,7 @@ public class ZombieRadarWidget : IRadarWidget
         Sprite sprite = GetSpriteByName(IRadarWidget.WhiteStr);
         // Role 4 marks an elite zombie and overrides the team sprite. Teams other than 1 and 2
         // keep the white sprite.
-        if (roleType == 4)
+        if (roleType == Protocol.MACROS_KEYWORDS.ZMR_ZombieElite)
         {
             sprite = GetSpriteByName(IRadarWidget.ZombieEliteStr);
         }
@@ -162,7 +162,7 @@ public class ZombieRadarWidget : IRadarWidget
         Vector2 size = new Vector2(8f, 8f);
         // Elite zombies get a 36x36 dot and all others 8x8; unlike team mode, radarSpriteSizeScale
         // is not applied.
-        if (roleId == 4)
+        if (roleId == Protocol.MACROS_KEYWORDS.ZMR_ZombieElite)
         {
             size = new Vector2(36f, 36f);
         }

@@ -201,7 +201,7 @@ namespace w.snake.lockstep
             #endregion
 
             #region 大佬已死
-            if ((GameData.Instance.GameMode == 8))
+            if ((GameData.Instance.GameMode == GameMode.COLORTEAM_WARRIORS))
             {
                 int teamWin = 0, remain = 0, GodSnakeId = 0;
                 ulong GodSnakeUid = 0;

@@ -57,7 +57,7 @@ namespace w.snake.lockstep
         public void SyncView(ulong frameId, float delta)
         {
             // Only type 2 food gets a predicted position. Other types keep their current pos.
-            if (type != 2)
+            if (type != Protocol.MACROS_KEYWORDS.FT_Movable)
             {
                 return;
             }

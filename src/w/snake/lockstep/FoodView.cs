@@ -124,12 +124,12 @@ namespace w.snake.lockstep
 
             if (enemy == World.inst.mySnake)
             {
-                if (mFood.type == 4)
+                if (mFood.type == Protocol.MACROS_KEYWORDS.FT_AfterDead)
                 {
                     World.inst.View.OnMySnakeEatDeadFood();
                 }
                 // Eat Sound
-                else if (mFood.type == 2)
+                else if (mFood.type == Protocol.MACROS_KEYWORDS.FT_Movable)
                 {
                     Zalvolio.AudioManager.Inst.PlaySound("Play_Eat_Moving", gameObject);
                 }
@@ -144,7 +144,7 @@ namespace w.snake.lockstep
 
             // Type 2 food eases 30% toward its simulated position each frame, so smoothing depends
             // on frame rate.
-            if (mFood.type == 2)
+            if (mFood.type == Protocol.MACROS_KEYWORDS.FT_Movable)
             {
                 this.gameObject.transform.position = Vector3.Lerp(this.gameObject.transform.position, mFood.pos, 0.3f);
             }

@@ -638,11 +638,11 @@ namespace w.snake.lockstep
             // the values on World.
             switch (GameData.Instance.GameMode)
             {
-                case 8: //车队
+                case GameMode.COLORTEAM_WARRIORS: //车队
                     NativeSnake.Team_SetSuccessLength(info.iWinTeamLength);
                     NativeSnake.Team_SetTimeLimit(info.iBattleTime);
                     break;
-                case 9://小地图
+                case Protocol.MACROS_KEYWORDS.BM_LockStepNormal://小地图
                     NativeSnake.Normal_SetTimeLimit(info.iBattleTime);
                     WTerminal.inst.GamePlaySeconds = info.iBattleTime;
                     break;
@@ -767,7 +767,7 @@ namespace w.snake.lockstep
                 Manager.Get<UIManager>().DestroyWindow("WaitingWnd");
                 Manager.Get<UIManager>().DestroyWindow("NetErrorWindow");
                 /// game over window
-                if (GameData.Instance.GameMode == 8)
+                if (GameData.Instance.GameMode == GameMode.COLORTEAM_WARRIORS)
                 {
                     // An existing team result window is reused and refreshed rather than created
                     // twice.
@@ -783,7 +783,7 @@ namespace w.snake.lockstep
                             reqNtf.stSnakePosNtf.stBattleTargetNotify, reqNtf.stBoxNotify});
                     }
                 }
-                else if (GameData.Instance.GameMode == 9)
+                else if (GameData.Instance.GameMode == Protocol.MACROS_KEYWORDS.BM_LockStepNormal)
                 {
                     Manager.Get<UIManager>().CreateWindow("GameOverWindow", true, new object[] 
                     { 

@@ -176,7 +176,7 @@ namespace w.snake.lockstep
 			inst = this;
 			mView = new WorldView(this);
 			mView.Init();
-			if (GameData.Instance.GameMode == 8) {
+			if (GameData.Instance.GameMode == GameMode.COLORTEAM_WARRIORS) {
 				NativeSnake.CreateWorld(1, evtHandler);
 			} else {
 				NativeSnake.CreateWorld(0, evtHandler);

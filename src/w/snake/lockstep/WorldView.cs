@@ -116,7 +116,7 @@ namespace w.snake.lockstep
 			// Mode 8 gets the team overlay (team minimap, team scores, signals, own score); mode 9
 			// gets skills, the normal minimap, rank and timer; other modes get only the shared
 			// HUDs above.
-			if (GameData.Instance.GameMode == 8) {
+			if (GameData.Instance.GameMode == GameMode.COLORTEAM_WARRIORS) {
 				//小地图
 				GameObject hudMiniMapPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_minimap") as GameObject;
 				WSingleton<BattleHudMgr>.Inst.AddHud(new TeamMiniMapHud(GameObject.Instantiate(hudMiniMapPrefab)));
@@ -129,7 +129,7 @@ namespace w.snake.lockstep
 				//自己数据
 				GameObject hudScorePrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_score") as GameObject;
 				WSingleton<BattleHudMgr>.Inst.AddHud(new ScoreHud(GameObject.Instantiate(hudScorePrefab)));
-			} else if (GameData.Instance.GameMode == 9){
+			} else if (GameData.Instance.GameMode == Protocol.MACROS_KEYWORDS.BM_LockStepNormal){
 				// 技能UI
 				GameObject hudSkillPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_skill") as GameObject;
 				GameObject skillGo =  Manager.Get<DefaultInstantiate>().Instantiate(hudSkillPrefab);
@@ -189,13 +189,13 @@ namespace w.snake.lockstep
 			// Type 4 uses the dead-food prefab and type 2 the movable one; type 3 and any other
 			// type fall back to the base prefab.
 			switch (fd.type) {
-			case 4:
+			case Protocol.MACROS_KEYWORDS.FT_AfterDead:
 				prefab = FoodView.DEAD_FOOD_PREFAB;
 				break;
-			case 2:
+			case Protocol.MACROS_KEYWORDS.FT_Movable:
 				prefab = FoodView.MOVABLE_FOOD_PREFAB;
 				break;
-			case 3:
+			case Protocol.MACROS_KEYWORDS.FT_AfterAcc:
 				prefab = FoodView.BASE_FOOD_PREFAB;
 				break;
 			}
