@@ -418,27 +418,27 @@ namespace Zalvolio
                     break;
                 }
             }
-            for (int j = 0; j < this.mListFollowEachByTime.Count; j++)
+            for (int i = 0; i < this.mListFollowEachByTime.Count; i++)
             {
-                if (this.mListFollowEachByTime[j].Uid == uid)
+                if (this.mListFollowEachByTime[i].Uid == uid)
                 {
-                    this.mListFollowEachByTime.RemoveAt(j);
+                    this.mListFollowEachByTime.RemoveAt(i);
                     break;
                 }
             }
-            for (int k = 0; k < this.mListFollowByOnline.Count; k++)
+            for (int i = 0; i < this.mListFollowByOnline.Count; i++)
             {
-                if (this.mListFollowByOnline[k].Uid == uid)
+                if (this.mListFollowByOnline[i].Uid == uid)
                 {
-                    this.mListFollowByOnline.RemoveAt(k);
+                    this.mListFollowByOnline.RemoveAt(i);
                     break;
                 }
             }
-            for (int m = 0; m < this.mListFollowEachByOnline.Count; m++)
+            for (int i = 0; i < this.mListFollowEachByOnline.Count; i++)
             {
-                if (this.mListFollowEachByOnline[m].Uid == uid)
+                if (this.mListFollowEachByOnline[i].Uid == uid)
                 {
-                    this.mListFollowEachByOnline.RemoveAt(m);
+                    this.mListFollowEachByOnline.RemoveAt(i);
                     break;
                 }
             }

@@ -381,12 +381,12 @@ namespace Zalvolio
 
         private void CreateCanvas(UnityEngine.GameObject obj, int layer)
         {
-            UnityEngine.Canvas[] componentsInChildren = obj.GetComponentsInChildren<UnityEngine.Canvas>(true);
-            if (componentsInChildren == null)
+            UnityEngine.Canvas[] canvases = obj.GetComponentsInChildren<UnityEngine.Canvas>(true);
+            if (canvases == null)
                 return;
-            for (int index = 0; index < componentsInChildren.Length; ++index)
+            for (int index = 0; index < canvases.Length; ++index)
             {
-                UnityEngine.Canvas canvas = componentsInChildren[index];
+                UnityEngine.Canvas canvas = canvases[index];
                 canvas.overrideSorting = true;
                 // Each nested canvas gets its own order above the window's base layer, e.g. a
                 // layer of 30 with three canvases gives 30, 31 and 32. A window with ten or more
@@ -398,11 +398,11 @@ namespace Zalvolio
                     canvas.worldCamera = UIManager.UICamera;
                     if (UnityEngine.SortingLayer.IsValid(UnityEngine.SortingLayer.NameToID("UI")))
                         canvas.sortingLayerName = "UI";
-                    CanvasScaler component = canvas.transform.GetComponent<CanvasScaler>();
-                    if ((UnityEngine.Object)component != null)
+                    CanvasScaler scaler = canvas.transform.GetComponent<CanvasScaler>();
+                    if ((UnityEngine.Object)scaler != null)
                     {
-                        component.screenMatchMode = CanvasScaler.ScreenMatchMode.MatchWidthOrHeight;
-                        component.referenceResolution = this._canvasScalorRes;
+                        scaler.screenMatchMode = CanvasScaler.ScreenMatchMode.MatchWidthOrHeight;
+                        scaler.referenceResolution = this._canvasScalorRes;
                     }
                 }
             }
