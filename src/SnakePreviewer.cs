@@ -1,132 +1,178 @@
 using UnityEngine;
 using System.Collections.Generic;
+using Zalvolio;
 
 /// <summary>
-/// 蛇的预览器
+/// Runs in edit mode as well, so artists can watch the recorded route in the scene without entering
+/// play mode.
 /// </summary>
-public class SnakePreviewer : MonoBehaviour {
-    /// <summary>
-    /// 是否显示网格
-    /// </summary>
+[ExecuteInEditMode]
+public class SnakePreviewer : MonoBehaviour
+{
     public bool IsDisplayGizmos = true;
+    public bool IsOffsetMode;
+    public bool IsSnakeHeadFixed = true;
+    public bool IsLoop = true;
+    public float SnakeWidth = 30f;
+    public float SnakeLength = 126f;
+    public float SnakeSpeed = 234f;
+    public float TargetFPS = 30f;
+    [SerializeField]
+    private float accStartPercent = 0.5f;
+    public float tension = 0.3f;
 
-    /// <summary>
-    /// 是否保持蛇头固定
-    /// </summary>
-    public bool IsSnakeHeadFixed = false;
-    /// <summary>
-    /// 是否设置偏移
-    /// </summary>
-    public bool IsOffsetMode = false;
-    /// <summary>
-    /// 是否循坏动画
-    /// </summary>
-    public bool IsLoop = false;
-    /// <summary>
-    /// 蛇的宽
-    /// </summary>
-    public float SnakeWidth = 16;
-    /// <summary>
-    /// 蛇的长度
-    /// </summary>
-    public float SnakeLength = 300;
-    /// <summary>
-    /// 蛇的速度
-    /// </summary>
-    public float SnakeSpeed = 400;
-    /// <summary>
-    /// 目标FPS
-    /// </summary>
-    public float TargetFPS = 60;
-    /// <summary>
-    /// 穿人的点
-    /// </summary>
-    public List<Vector2> route;
-    /// <summary>
-    /// 系统的张力
-    /// </summary>
-    public float tension = 0.5f;
-    /// <summary>
-    /// 背景网格的尺寸
-    /// </summary>
-    public Vector2 BgGridSize = new Vector2(128, 128);
-    /// <summary>
-    /// 背景网格
-    /// </summary>
+    public Vector2 BgGridSize;
     public Transform BgTrans;
-    /// <summary>
-    /// 蛇的渲染器
-    /// </summary>
     public SnakeRenderer zennemexRend;
-    /// <summary>
-    /// 固定偏移数据
-    /// </summary>
+    
     public Vector2 FixedHeadOffset;
-    void Start() {
-    }
-    /// <summary>
-    /// 重置动画
-    /// </summary>
-    public void ResetAnim() {
-        // Copies every previewer setting to the renderer. Speed, length, width, route and offset
-        // mode reach the snake only through this method, so call it again after changing any of
-        // them.
-        zennemexRend.ResetSnake();
-        // Integer Random.Range excludes its maximum, so the factor is -1, 0 or 1. The offset is
-        // therefore (0,-0.1), (0,0) or (0,0.1).
-        zennemexRend.Snake.fixedHeadSpeedOffset = new Vector2(0, 0.1f) * Random.Range(-1, 2);
-        zennemexRend.Snake.Speed = SnakeSpeed;
-        zennemexRend.Snake.snakeLength = SnakeLength;
-        zennemexRend.Snake.snakeWidth = SnakeWidth;
-        zennemexRend.TAALogic = TimeAlignedAnimation.Loop;
-        if (IsOffsetMode) {
-            // route must be non-null here. ToArray gives the renderer a separate array, so later
-            // edits to the list show only after the next ResetAnim.
-            zennemexRend.SetPoints(route.ToArray());
-        } else {
-            zennemexRend.ResetPoints(route.ToArray());
-        }
-        zennemexRend.Snake.IsFixHead = IsSnakeHeadFixed;
-        if (IsSnakeHeadFixed) {
-            zennemexRend.Snake.FixedHeadOffset = FixedHeadOffset;
-        }
-    }
-    /// <summary>
-    /// 每帧更新
-    /// </summary>
-    public void OnUpdate() {
-        if (IsSnakeHeadFixed) {
-            zennemexRend.Snake.FixedHeadOffset = FixedHeadOffset;
-        } else {
-            var cPos = BgTrans.transform.position;
-            // C# float % keeps the sign of the dividend: with a size of 128, x = 300 gives 44 and
-            // x = -300 gives -44. A zero grid size gives NaN.
-            cPos.x %= BgGridSize.x;
-            cPos.y %= BgGridSize.y;
-            zennemexRend.Snake.basePosition = cPos;
-        }
-    }
-    void OnDrawGizmos() {
-        if (!IsDisplayGizmos) return;
 
-        // The green grid spans BgGridSize around the world origin in fixed 16-unit steps. A size
-        // of 128 draws lines at -64, -48 ... 64.
-        Gizmos.color = new Color(0, 1, 0, 0.5f);
-        var dv = BgGridSize / 2;
-        for (Vector2 p = new Vector2(-dv.x, -dv.y); p.y <= dv.y; p.y += 16) {
-            Gizmos.DrawLine(new Vector3(-dv.x, p.y), new Vector3(dv.x, p.y));
+    public List<Vector2> route;
+
+    private int nodeCount = -1;
+    private Vector2[] zennemexNodes;
+    private int curTailNodeIdx = -1;
+
+    void Awake()
+    {
+        if (zennemexRend)
+            zennemexRend.Init();
+    }
+
+    void Start()
+    {
+        if (zennemexRend != null)
+        {
+            zennemexRend.prefabDecoration.CreatePool(-1f, 0);
         }
-        for (Vector2 p = new Vector2(-dv.x, -dv.y); p.x <= dv.x; p.x += 16) {
-            Gizmos.DrawLine(new Vector3(p.x, -dv.y), new Vector3(p.x, dv.y));
+    }
+
+    void CalNodeCount()
+    {
+        // One node is sampled per fixed frame, so the node count is length over distance per
+        // frame: 126 / (234 / 30) = 126 / 7.8 ≈ 16 nodes.
+        this.nodeCount = Mathf.RoundToInt(this.SnakeLength / (this.SnakeSpeed / this.TargetFPS));
+        this.zennemexNodes = new Vector2[this.nodeCount];
+    }
+
+    #region function
+    bool isZennemexNodesInited;
+
+    public void ResetAnim()
+    {
+        curTailNodeIdx = -1;
+        isZennemexNodesInited = false;
+        if (BgTrans)
+            BgTrans.localPosition = Vector3.zero;
+    }
+
+    void RefreshSnake()
+    {
+        // Needs at least one more route point than nodes; in non-offset mode the window
+        // curTailNodeIdx..curTailNodeIdx+nodeCount-1 must fit inside the route.
+        if (zennemexRend == null || curTailNodeIdx < 0 || nodeCount < 0 || nodeCount >= route.Count || route.Count <= 0)
+            return;
+        zennemexRend.SnakeWidth = SnakeWidth;
+        if (IsOffsetMode)
+        {
+            if (!isZennemexNodesInited)
+            {
+                // First frame seeds the body from the start of the route, head at index 0,
+                // reversed so the oldest point is the tail.
+                for (int i = 0; i < nodeCount; i++)
+                    zennemexNodes[i] = route[nodeCount - i - 1];
+                isZennemexNodesInited = true;
+            }
+            // Index 0 has no previous point to diff against, so it is skipped after wrapping.
+            if (curTailNodeIdx == 0)
+                ++curTailNodeIdx;
+            //update
+            for (int i = nodeCount - 1; i > 0; --i)
+                zennemexNodes[i] = zennemexNodes[i - 1];
+            // Offset mode replays only the step between consecutive route points, so the snake
+            // keeps moving past the route end when the index wraps.
+            Vector2 v2 = route[curTailNodeIdx] - route[curTailNodeIdx - 1];
+            zennemexNodes[0] += v2;
+            if (BgTrans)
+            {
+                // The background moves opposite to the head and wraps within one grid cell, so a
+                // tiling background looks endless.
+                float localPosX = ModFloat(BgTrans.localPosition.x - v2.x, BgGridSize.x);
+                float localPosY = ModFloat(BgTrans.localPosition.y - v2.y, BgGridSize.y);
+                BgTrans.localPosition = new Vector3(localPosX, localPosY, 0f);
+            }
         }
-        // The red grid covers the central half, so a size of 128 draws lines from -32 to 32.
-        dv /= 2;
-        Gizmos.color = new Color(1, 0, 0, 0.5f);
-        for (Vector2 p = new Vector2(-dv.x, -dv.y); p.y <= dv.y; p.y += 16) {
-            Gizmos.DrawLine(new Vector3(-dv.x, p.y), new Vector3(dv.x, p.y));
+        else
+        {
+            for (int i = 0; i < nodeCount; i++)
+            {
+                // Head is the newest route point in the window, tail the oldest.
+                int iNodes = curTailNodeIdx + nodeCount - i - 1;
+                zennemexNodes[i] = route[iNodes];
+            }
         }
-        for (Vector2 p = new Vector2(-dv.x, -dv.y); p.x <= dv.x; p.x += 16) {
-            Gizmos.DrawLine(new Vector3(p.x, -dv.y), new Vector3(p.x, dv.y));
+
+        if (IsSnakeHeadFixed)
+        {
+            // Runs from the tail down to index 0 so that zennemexNodes[0] is subtracted from the others
+            // before it becomes zero itself.
+            for (int i = nodeCount - 1; i >= 0; i--)
+            {
+                zennemexNodes[i] -= zennemexNodes[0];
+                zennemexNodes[i] += FixedHeadOffset;
+            }
         }
+
+        zennemexRend.SetLogicPoints(zennemexNodes, nodeCount);
+        zennemexRend.transform.localPosition = zennemexNodes[0];
+        zennemexRend.Refresh();
+    }
+    #endregion
+
+    #region Construct
+    float updateTimer;
+
+    public void OnUpdate()
+    {
+        if (nodeCount < 0)
+        {
+            CalNodeCount();
+        }
+        curTailNodeIdx++;
+        if (IsOffsetMode)
+        {
+            curTailNodeIdx = curTailNodeIdx % route.Count;
+        }
+        else
+        {
+            // Keeps the sliding window inside the route; the route must be longer than nodeCount
+            // or this divides by zero or goes negative.
+            curTailNodeIdx = curTailNodeIdx % (route.Count - nodeCount);
+        }
+        RefreshSnake();
+    }
+
+    void FixedUpdate()
+    {
+        float period = 1f / TargetFPS;
+        updateTimer += Time.deltaTime;
+        OnUpdate();
+        updateTimer -= period;
+        // Boost visuals switch on once playback passes accStartPercent of the route, e.g. after 50
+        // of 100 points with 0.5.
+        zennemexRend.IsAcc = route.Count > 0 && (float)curTailNodeIdx / route.Count > accStartPercent;
+    }
+    #endregion
+
+    /// <summary>
+    /// Wraps f into [0, m]; m must be positive or the loops never end.
+    /// </summary>
+    float ModFloat(float f, float m)
+    {
+        while (f < 0)
+            f += m;
+        while (f > m)
+            f -= m;
+        return f;
     }
 }
