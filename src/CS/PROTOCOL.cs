@@ -1,7 +1,7 @@
 namespace CS
 {
     /// <summary>
-    /// Message numbers of the TDR protocol under the names ProtocolBody.Union.cs looks them up by; each value is the
+    /// Message numbers of the TDR protocol under the names ProtocolBody.AddVisualizeDict.cs looks them up by; each value is the
     /// selector the other ProtocolBody tables key the same body with.
     /// </summary>
     public enum PROTOCOL
