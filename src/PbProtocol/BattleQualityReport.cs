@@ -613,7 +613,7 @@ namespace PbProtocol
     /// IosReviewStatus is a reference type here, and the null default means an absent status
     /// decodes as null. Callers must check for null before reading its members.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="status", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue((string)null)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="status", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue(null)]
     public IosReviewStatus status
     {
       get { return _status; }
@@ -669,7 +669,7 @@ namespace PbProtocol
     /// This has the same shape as the status in GSGetIosReviewRes: a nested message that is null
     /// when the reply omits it.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="status", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue((string)null)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="status", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue(null)]
     public IosReviewStatus status
     {
       get { return _status; }

@@ -13,7 +13,7 @@ namespace PbProtocol
     public BattleTgwReport() { }
 
     private ServerAddress _ServerAddress = null;
-    [ProtoMember(1, IsRequired = false, Name = @"ServerAddress", DataFormat = DataFormat.Default), DefaultValue((string)null)]
+    [ProtoMember(1, IsRequired = false, Name = @"ServerAddress", DataFormat = DataFormat.Default), DefaultValue(null)]
     public ServerAddress ServerAddress
     {
       get { return _ServerAddress; }

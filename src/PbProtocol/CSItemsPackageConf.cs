@@ -15,7 +15,7 @@ namespace PbProtocol
 
 
     private AttrItem _Item = null;
-    [ProtoMember(1, IsRequired = false, Name = @"Item", DataFormat = DataFormat.Default), DefaultValue((string)null)]
+    [ProtoMember(1, IsRequired = false, Name = @"Item", DataFormat = DataFormat.Default), DefaultValue(null)]
     public AttrItem Item
     {
       get { return _Item; }
@@ -47,7 +47,7 @@ namespace PbProtocol
     /// arrays. Check for null before reading either one.
     /// </summary>
     private AttrItemArray _FixedItems = null;
-    [ProtoMember(2, IsRequired = false, Name = @"FixedItems", DataFormat = DataFormat.Default), DefaultValue((string)null)]
+    [ProtoMember(2, IsRequired = false, Name = @"FixedItems", DataFormat = DataFormat.Default), DefaultValue(null)]
     public AttrItemArray FixedItems
     {
       get { return _FixedItems; }
@@ -55,7 +55,7 @@ namespace PbProtocol
     }
 
     private AttrItemArray _RandItems = null;
-    [ProtoMember(3, IsRequired = false, Name = @"RandItems", DataFormat = DataFormat.Default), DefaultValue((string)null)]
+    [ProtoMember(3, IsRequired = false, Name = @"RandItems", DataFormat = DataFormat.Default), DefaultValue(null)]
     public AttrItemArray RandItems
     {
       get { return _RandItems; }

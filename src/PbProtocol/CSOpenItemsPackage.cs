@@ -60,7 +60,7 @@ namespace PbProtocol
     /// Items is null when the reply carries none, not an empty array.
     /// </summary>
     private AttrItemArray _Items = null;
-    [ProtoMember(3, IsRequired = false, Name = @"Items", DataFormat = DataFormat.Default), DefaultValue((string)null)]
+    [ProtoMember(3, IsRequired = false, Name = @"Items", DataFormat = DataFormat.Default), DefaultValue(null)]
     public AttrItemArray Items
     {
       get { return _Items; }

@@ -338,7 +338,7 @@ namespace PbProtocol
 		/// DefaultValue((string)null) here only means there is no default, so a null reference is
 		/// never written.
 		/// </summary>
-		[ProtoMember(2, IsRequired=false, Name="ChannelState", DataFormat=DataFormat.Default), DefaultValue((string)null)]
+		[ProtoMember(2, IsRequired=false, Name="ChannelState", DataFormat=DataFormat.Default), DefaultValue(null)]
 		public ChatChannelState ChannelState
 		{
 			get
@@ -449,7 +449,7 @@ namespace PbProtocol
 		
 		private IExtension extensionObject;
 		
-		[ProtoMember(1, IsRequired=false, Name="ChatChannelMsg", DataFormat=DataFormat.Default), DefaultValue((string)null)]
+		[ProtoMember(1, IsRequired=false, Name="ChatChannelMsg", DataFormat=DataFormat.Default), DefaultValue(null)]
 		public ChatChannelMsg ChatChannelMsg
 		{
 			get

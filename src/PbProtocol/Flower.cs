@@ -340,7 +340,7 @@ namespace PbProtocol
 			}
 		}
 		
-		[ProtoMember(6, IsRequired=false, Name="FlowerFree", DataFormat=DataFormat.Default), DefaultValue((string)null)]
+		[ProtoMember(6, IsRequired=false, Name="FlowerFree", DataFormat=DataFormat.Default), DefaultValue(null)]
 		public FlowerFree FlowerFree
 		{
 			get

@@ -80,7 +80,7 @@ namespace PbProtocol
         /// Properties are declared out of tag order. Serialization follows the tag numbers, so
         /// reordering members here is harmless, but renumbering a tag is not.
         /// </summary>
-        [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.Default, Name="DonateItem"), DefaultValue((string) null)]
+        [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.Default, Name="DonateItem"), DefaultValue( null)]
         public AttrItem DonateItem
         {
             get
@@ -208,7 +208,7 @@ namespace PbProtocol
         /// <summary>
         /// This stays null when the sender omits it, so readers must check it before using it.
         /// </summary>
-        [ProtoMember(3, IsRequired=false, Name="Req", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, Name="Req", DataFormat=DataFormat.Default), DefaultValue( null)]
         public CSDonateGuildWishReq Req
         {
             get

@@ -24,7 +24,7 @@ namespace PbProtocol
         /// message without field 1 leaves this property null after reading, so callers must check
         /// for null before using it.
         /// </summary>
-        [ProtoMember(1, IsRequired=false, Name="Accesstoken", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(1, IsRequired=false, Name="Accesstoken", DataFormat=DataFormat.Default), DefaultValue( null)]
         public PbProtocol.OpenToken Accesstoken
         {
             get
@@ -86,7 +86,7 @@ namespace PbProtocol
         /// Tags 1 to 3 hold the three tokens in the order access, refresh, pay, even though the
         /// attributes appear here out of order.
         /// </summary>
-        [DefaultValue((string) null), ProtoMember(3, IsRequired=false, Name="PayToken", DataFormat=DataFormat.Default)]
+        [DefaultValue( null), ProtoMember(3, IsRequired=false, Name="PayToken", DataFormat=DataFormat.Default)]
         public PbProtocol.OpenToken PayToken
         {
             get
@@ -99,7 +99,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(2, IsRequired=false, Name="RefreshToken", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(2, IsRequired=false, Name="RefreshToken", DataFormat=DataFormat.Default), DefaultValue( null)]
         public PbProtocol.OpenToken RefreshToken
         {
             get
@@ -382,7 +382,7 @@ namespace PbProtocol
         /// Tag 10 is a nested message. If the field is absent, this property stays null after
         /// reading.
         /// </summary>
-        [ProtoMember(10, IsRequired=false, Name="ServerAddress", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(10, IsRequired=false, Name="ServerAddress", DataFormat=DataFormat.Default), DefaultValue( null)]
         public PbProtocol.ServerAddress ServerAddress
         {
             get
@@ -457,7 +457,7 @@ namespace PbProtocol
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
-        [DefaultValue((string) null), ProtoMember(1, IsRequired=false, Name="GradeInfo", DataFormat=DataFormat.Default)]
+        [DefaultValue( null), ProtoMember(1, IsRequired=false, Name="GradeInfo", DataFormat=DataFormat.Default)]
         public GradeInfo GradeInfo
         {
             get
@@ -518,7 +518,7 @@ namespace PbProtocol
         private int _CurExp;
         private int _TotExp;
 
-        [ProtoMember(1, IsRequired=false, Name="LevelInfo", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(1, IsRequired=false, Name="LevelInfo", DataFormat=DataFormat.Default), DefaultValue( null)]
         public LevelInfo LevelInfo
         {
             get
@@ -574,7 +574,7 @@ namespace PbProtocol
         private PlayerGradeInfo _PlayerGradeInfo;
         private PlayerLevelInfo _PlayerLevelInfo;
 
-        [DefaultValue((string) null), ProtoMember(6, IsRequired=false, Name="PlayerGradeInfo", DataFormat=DataFormat.Default)]
+        [DefaultValue( null), ProtoMember(6, IsRequired=false, Name="PlayerGradeInfo", DataFormat=DataFormat.Default)]
         public PlayerGradeInfo PlayerGradeInfo
         {
             get
@@ -592,7 +592,7 @@ namespace PbProtocol
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
-        [ProtoMember(11, IsRequired=false, Name="PlayerLevelInfo", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(11, IsRequired=false, Name="PlayerLevelInfo", DataFormat=DataFormat.Default), DefaultValue( null)]
         public PlayerLevelInfo PlayerLevelInfo
         {
             get
@@ -679,7 +679,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(1, IsRequired=false, Name="CurrentGrade", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(1, IsRequired=false, Name="CurrentGrade", DataFormat=DataFormat.Default), DefaultValue( null)]
         public PlayerGradeInfo CurrentGrade
         {
             get
@@ -692,7 +692,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(2, IsRequired=false, Name="HistoryGrade", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(2, IsRequired=false, Name="HistoryGrade", DataFormat=DataFormat.Default), DefaultValue( null)]
         public PlayerGradeInfo HistoryGrade
         {
             get

@@ -581,7 +581,7 @@ namespace PbProtocol
         /// A nested message that is null when absent. Callers must null-check it before touching
         /// its lists, unlike the list fields, which are never null.
         /// </summary>
-        [ProtoMember(0x25, IsRequired=false, Name="SkillInfo", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(0x25, IsRequired=false, Name="SkillInfo", DataFormat=DataFormat.Default), DefaultValue( null)]
         public SkillInfo SkillInfo
         {
             get
@@ -833,7 +833,7 @@ namespace PbProtocol
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
-        [ProtoMember(1, IsRequired=false, Name="SkinBasicInfo", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(1, IsRequired=false, Name="SkinBasicInfo", DataFormat=DataFormat.Default), DefaultValue( null)]
         public t_SkinBasicInfo SkinBasicInfo
         {
             get
@@ -846,7 +846,7 @@ namespace PbProtocol
             }
         }
 
-        [DefaultValue((string) null), ProtoMember(2, IsRequired=false, Name="StarUpInfo", DataFormat=DataFormat.Default)]
+        [DefaultValue( null), ProtoMember(2, IsRequired=false, Name="StarUpInfo", DataFormat=DataFormat.Default)]
         public t_SkinStarUpInfo StarUpInfo
         {
             get

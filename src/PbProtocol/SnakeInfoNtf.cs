@@ -156,7 +156,7 @@ namespace PbProtocol
         /// The nested message is written only when non-null. Absent on the wire means the property
         /// stays null.
         /// </summary>
-        [ProtoMember(2, IsRequired=false, Name="SnakeBaseInfo", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(2, IsRequired=false, Name="SnakeBaseInfo", DataFormat=DataFormat.Default), DefaultValue( null)]
         public SnakeBaseInfo SnakeBaseInfo
         {
             get
@@ -169,7 +169,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(3, IsRequired=false, Name="SnakeBodyInfo", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, Name="SnakeBodyInfo", DataFormat=DataFormat.Default), DefaultValue( null)]
         public SnakeBodyInfoNew SnakeBodyInfo
         {
             get
@@ -182,7 +182,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(4, IsRequired=false, Name="SnakeMoveStatusInfoElemNtf", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(4, IsRequired=false, Name="SnakeMoveStatusInfoElemNtf", DataFormat=DataFormat.Default), DefaultValue( null)]
         public SnakeMoveStatusInfoElemNtf SnakeMoveStatusInfoElemNtf
         {
             get
@@ -195,7 +195,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(5, IsRequired=false, Name="SnakeHeadPosElemNtf", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(5, IsRequired=false, Name="SnakeHeadPosElemNtf", DataFormat=DataFormat.Default), DefaultValue( null)]
         public SnakeHeadPosElemNtf SnakeHeadPosElemNtf
         {
             get
@@ -211,7 +211,7 @@ namespace PbProtocol
         /// <summary>
         /// Like the other sub-messages, this is null unless the server included it in this frame.
         /// </summary>
-        [DefaultValue((string) null), ProtoMember(6, IsRequired=false, Name="SnakeDel", DataFormat=DataFormat.Default)]
+        [DefaultValue( null), ProtoMember(6, IsRequired=false, Name="SnakeDel", DataFormat=DataFormat.Default)]
         public SnakeDel SnakeDel
         {
             get
@@ -241,7 +241,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(8, IsRequired=false, Name="FoodBaseInfoNew", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(8, IsRequired=false, Name="FoodBaseInfoNew", DataFormat=DataFormat.Default), DefaultValue( null)]
         public FoodBaseInfoNew FoodBaseInfoNew
         {
             get
@@ -254,7 +254,7 @@ namespace PbProtocol
             }
         }
 
-        [DefaultValue((string) null), ProtoMember(9, IsRequired=false, Name="FoodPositionInfoNew", DataFormat=DataFormat.Default)]
+        [DefaultValue( null), ProtoMember(9, IsRequired=false, Name="FoodPositionInfoNew", DataFormat=DataFormat.Default)]
         public FoodPositionInfoNew FoodPositionInfoNew
         {
             get
@@ -267,7 +267,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(10, IsRequired=false, Name="NormalFoodPositionInfoNew", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(10, IsRequired=false, Name="NormalFoodPositionInfoNew", DataFormat=DataFormat.Default), DefaultValue( null)]
         public NormalFoodPositionInfoNew NormalFoodPositionInfoNew
         {
             get
@@ -280,7 +280,7 @@ namespace PbProtocol
             }
         }
 
-        [DefaultValue((string) null), ProtoMember(11, IsRequired=false, Name="FoodDelNew", DataFormat=DataFormat.Default)]
+        [DefaultValue( null), ProtoMember(11, IsRequired=false, Name="FoodDelNew", DataFormat=DataFormat.Default)]
         public FoodDelNew FoodDelNew
         {
             get
@@ -390,7 +390,7 @@ namespace PbProtocol
         /// <summary>
         /// A sub-message reference. It is null when the server leaves it out.
         /// </summary>
-        [DefaultValue((string) null), ProtoMember(5, IsRequired=false, Name="Position", DataFormat=DataFormat.Default)]
+        [DefaultValue( null), ProtoMember(5, IsRequired=false, Name="Position", DataFormat=DataFormat.Default)]
         public FloatPoint Position
         {
             get
@@ -642,7 +642,7 @@ namespace PbProtocol
         /// <summary>
         /// Null when no team ranking was sent.
         /// </summary>
-        [ProtoMember(3, IsRequired=false, Name="TeamRank", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, Name="TeamRank", DataFormat=DataFormat.Default), DefaultValue( null)]
         public TeamRank TeamRank
         {
             get
@@ -716,7 +716,7 @@ namespace PbProtocol
             }
         }
 
-        [DefaultValue((string) null), ProtoMember(3, IsRequired=false, Name="SelfInfo", DataFormat=DataFormat.Default)]
+        [DefaultValue( null), ProtoMember(3, IsRequired=false, Name="SelfInfo", DataFormat=DataFormat.Default)]
         public SnakeBattleRankInfo SelfInfo
         {
             get
@@ -729,7 +729,7 @@ namespace PbProtocol
             }
         }
 
-        [DefaultValue((string) null), ProtoMember(4, IsRequired=false, Name="EnemyInfo", DataFormat=DataFormat.Default)]
+        [DefaultValue( null), ProtoMember(4, IsRequired=false, Name="EnemyInfo", DataFormat=DataFormat.Default)]
         public SnakeBattleRankInfo EnemyInfo
         {
             get
@@ -772,7 +772,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(7, IsRequired=false, Name="BattleTargetNotify", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(7, IsRequired=false, Name="BattleTargetNotify", DataFormat=DataFormat.Default), DefaultValue( null)]
         public BattleTargetNotify BattleTargetNotify
         {
             get
@@ -1076,7 +1076,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(8, IsRequired=false, Name="AccountInfo", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(8, IsRequired=false, Name="AccountInfo", DataFormat=DataFormat.Default), DefaultValue( null)]
         public AccountInfo AccountInfo
         {
             get
@@ -1141,7 +1141,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(13, IsRequired=false, Name="Achivement", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(13, IsRequired=false, Name="Achivement", DataFormat=DataFormat.Default), DefaultValue( null)]
         public SnakeAchivementInfoItem Achivement
         {
             get
@@ -1167,7 +1167,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(15, IsRequired=false, Name="PlayerGradeInfo", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(15, IsRequired=false, Name="PlayerGradeInfo", DataFormat=DataFormat.Default), DefaultValue( null)]
         public PlayerGradeInfo PlayerGradeInfo
         {
             get
@@ -1183,7 +1183,7 @@ namespace PbProtocol
         /// <summary>
         /// Null unless the server includes the zombie-mode tally for this player.
         /// </summary>
-        [ProtoMember(16, IsRequired=false, Name="ZombieModeCalcuInfo", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(16, IsRequired=false, Name="ZombieModeCalcuInfo", DataFormat=DataFormat.Default), DefaultValue( null)]
         public ZombieModeCalcuInfo ZombieModeCalcuInfo
         {
             get
@@ -1196,7 +1196,7 @@ namespace PbProtocol
             }
         }
 
-        [ProtoMember(17, IsRequired=false, Name="FaceFrame", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(17, IsRequired=false, Name="FaceFrame", DataFormat=DataFormat.Default), DefaultValue( null)]
         public AvatarFrameData FaceFrame
         {
             get

@@ -168,7 +168,7 @@ public class AIConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
         }
         // An explicit NUL follows the text. unpack requires the last byte counted by the prefix to
         // be zero and strips it. For "abc" the prefix would be 3 + 1 = 4.
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if(TdrError.ErrorType.TDR_NO_ERROR != ret)
         {
             return ret;
@@ -176,7 +176,7 @@ public class AIConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
 
         // The length covers the string bytes plus the NUL, measured from just after the reserved
         // slot.
-        int lenuse = (int)(destBuf.getUsedSize() - lenbegin);
+        int lenuse = (destBuf.getUsedSize() - lenbegin);
         // Back-patches the reserved 4 bytes at offset lentag without moving the write position.
         ret = destBuf.writeUInt32((uint)lenuse, lentag);
         if(TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -378,7 +378,7 @@ public class AIConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
             // is then written. pack therefore changes this object.
             if (astAISuits[i] == null)
             {
-                astAISuits[i] = (AISuit)TPool.Get<AISuit>(AISuit.CLASS_ID);
+                astAISuits[i] = TPool.Get<AISuit>(AISuit.CLASS_ID);
             }
             ret = astAISuits[i].pack(ref destBuf, cutVer);
             if(TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -721,7 +721,7 @@ public class AIConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
             {
                 if (astAISuits[i] == null)
                 {
-                    astAISuits[i] = (AISuit)TPool.Get<AISuit>(AISuit.CLASS_ID);
+                    astAISuits[i] = TPool.Get<AISuit>(AISuit.CLASS_ID);
                 }
             }
         }
@@ -730,7 +730,7 @@ public class AIConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
         {
             if (astAISuits[i] == null)
             {
-                astAISuits[i] = (AISuit)TPool.Get<AISuit>(AISuit.CLASS_ID);
+                astAISuits[i] = TPool.Get<AISuit>(AISuit.CLASS_ID);
             }
             ret = astAISuits[i].unpack(ref srcBuf, cutVer);
             if(TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -1004,7 +1004,7 @@ public class AIConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
             {
                 if (astAISuits[i] == null)
                 {
-                    astAISuits[i] = (AISuit)TPool.Get<AISuit>(AISuit.CLASS_ID);
+                    astAISuits[i] = TPool.Get<AISuit>(AISuit.CLASS_ID);
                 }
             }
         }
@@ -1014,7 +1014,7 @@ public class AIConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
         {
             if (astAISuits[i] == null)
             {
-                astAISuits[i] = (AISuit)TPool.Get<AISuit>(AISuit.CLASS_ID);
+                astAISuits[i] = TPool.Get<AISuit>(AISuit.CLASS_ID);
             }
             ret = astAISuits[i].load(ref srcBuf, cutVer);
             if(TdrError.ErrorType.TDR_NO_ERROR != ret)

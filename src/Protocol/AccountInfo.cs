@@ -18,7 +18,7 @@ public class AccountInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
         szForceGuide = string.Empty;
         if (stPriorityDBData == null)
         {
-            stPriorityDBData = (PriorityDBData)TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
+            stPriorityDBData = TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
         }
     }
     public static readonly int CLASS_ID = 28;
@@ -941,23 +941,23 @@ public class AccountInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
         szPicURL = string.Empty;
         szOpenId = string.Empty;
         szInBattleName = string.Empty;
-        chGender = (sbyte)0;
+        chGender = 0;
         iZoneType = 0;
         iChangeNameTimes = 0;
         szLocation = string.Empty;
-        chReseverd = (sbyte)0;
+        chReseverd = 0;
         szForceGuide = string.Empty;
         iPveHiScore = 0;
         ullGameCenterLoginTime = 0;
         iQQMember = 0;
-        chRegisterFlag = (sbyte)0;
-        chNotShowInPicWall = (sbyte)0;
+        chRegisterFlag = 0;
+        chNotShowInPicWall = 0;
         if (stPriorityDBData != null)
         {
             stPriorityDBData.release();
             stPriorityDBData = null;
         }
-        chLocationEdited = (sbyte)0;
+        chLocationEdited = 0;
     }
 
     /// <summary>
@@ -967,7 +967,7 @@ public class AccountInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
     protected override void onUse()
     {        if (stPriorityDBData == null)
         {
-            stPriorityDBData = (PriorityDBData)TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
+            stPriorityDBData = TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
         }
     }
     public String szNickName;

@@ -169,7 +169,7 @@ namespace Protocol
         public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
         {
             TdrError.ErrorType tDR_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
-            tDR_NO_ERROR = (TdrError.ErrorType) TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iLevel]", "{0:d}", new object[] { this.iLevel }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+            tDR_NO_ERROR = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iLevel]", "{0:d}", new object[] { this.iLevel }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
             return tDR_NO_ERROR;
         }
     }

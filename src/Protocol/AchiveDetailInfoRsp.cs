@@ -157,7 +157,7 @@ namespace Protocol
 				{
 					// A null slot within the count is filled with a pooled item, so pack can
 					// change the array it reads from.
-					astStarAchiveArr[i] = (NewAchiveDetailItem)TPool.Get<NewAchiveDetailItem>( NewAchiveDetailItem.CLASS_ID );
+					astStarAchiveArr[i] = TPool.Get<NewAchiveDetailItem>( NewAchiveDetailItem.CLASS_ID );
 				}
 				iRet = astStarAchiveArr[i].pack(ref destBuf,cutVer);
 				if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -312,7 +312,7 @@ namespace Protocol
 				
 					if( null == astStarAchiveArr[k] )
 					{
-						astStarAchiveArr[k] = (NewAchiveDetailItem)TPool.Get<NewAchiveDetailItem>( NewAchiveDetailItem.CLASS_ID );
+						astStarAchiveArr[k] = TPool.Get<NewAchiveDetailItem>( NewAchiveDetailItem.CLASS_ID );
 					}
 				}
 			}
@@ -321,7 +321,7 @@ namespace Protocol
 			{
 				if( null == astStarAchiveArr[j] )
 				{
-					astStarAchiveArr[j] = (NewAchiveDetailItem)TPool.Get<NewAchiveDetailItem>( NewAchiveDetailItem.CLASS_ID );
+					astStarAchiveArr[j] = TPool.Get<NewAchiveDetailItem>( NewAchiveDetailItem.CLASS_ID );
 				}
 				iRet = astStarAchiveArr[j].unpack(ref srcBuf,cutVer);
 				if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -419,9 +419,9 @@ namespace Protocol
 			{
 				return iRet;
 			}
-			int iSzName = (int)32;
+			int iSzName = 32;
 
-			iRet = srcBuf.readCString(ref szName, (int)iSzName);
+			iRet = srcBuf.readCString(ref szName, iSzName);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -450,7 +450,7 @@ namespace Protocol
 				
 					if( null == astStarAchiveArr[k] )
 					{
-						astStarAchiveArr[k] = (NewAchiveDetailItem)TPool.Get<NewAchiveDetailItem>( NewAchiveDetailItem.CLASS_ID );
+						astStarAchiveArr[k] = TPool.Get<NewAchiveDetailItem>( NewAchiveDetailItem.CLASS_ID );
 					}
 				}
 			}
@@ -459,7 +459,7 @@ namespace Protocol
 			{
 				if( null == astStarAchiveArr[j] )
 				{
-					astStarAchiveArr[j] = (NewAchiveDetailItem)TPool.Get<NewAchiveDetailItem>( NewAchiveDetailItem.CLASS_ID );
+					astStarAchiveArr[j] = TPool.Get<NewAchiveDetailItem>( NewAchiveDetailItem.CLASS_ID );
 				}
 				iRet = astStarAchiveArr[j].load(ref srcBuf,cutVer);
 				if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -474,9 +474,9 @@ namespace Protocol
 				return iRet;
 			}
 
-			int iSzDesc = (int)256;
+			int iSzDesc = 256;
 
-			iRet = srcBuf.readCString(ref szDesc, (int)iSzDesc);
+			iRet = srcBuf.readCString(ref szDesc, iSzDesc);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;

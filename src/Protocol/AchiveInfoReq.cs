@@ -62,7 +62,7 @@ namespace Protocol
 				return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
 			}
 
-			ret = destBuf.writeInt32((int)iAchiveID);
+			ret = destBuf.writeInt32(iAchiveID);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
@@ -207,7 +207,7 @@ namespace Protocol
 		/// </summary>
 		protected override void onRelease()
 		{
-			iAchiveID = (int)(0);
+			iAchiveID = 0;
 		}
 
 		protected override void onUse()

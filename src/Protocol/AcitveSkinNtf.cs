@@ -28,17 +28,17 @@ public class AcitveSkinNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
     /// the id of any other message.
     /// </summary>
     public static readonly int CLASS_ID = 441;
-    public static readonly uint BASEVERSION = (uint)1;
-    public static readonly uint CURRVERSION = (uint)1;
+    public static readonly uint BASEVERSION = 1;
+    public static readonly uint CURRVERSION = 1;
     public static int usereflection = 0;
 
     /// <summary>
     /// Each limit counts the terminating zero byte, so at most 511 characters of text fit on the
     /// wire.
     /// </summary>
-    public static readonly uint LENGTH_szOpenDesc = (uint)(512);
-    public static readonly uint LENGTH_szCloseDesc = (uint)(512);
-    public static readonly uint LENGTH_szTips = (uint)(512);
+    public static readonly uint LENGTH_szOpenDesc = 512;
+    public static readonly uint LENGTH_szCloseDesc = 512;
+    public static readonly uint LENGTH_szTips = 512;
 
     public int iCount;
     public CSActiveSkin[] astCSActiveSkin;
@@ -103,7 +103,7 @@ public class AcitveSkinNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
             // A null slot inside the count is filled from the pool so that it packs as a default
             // entry and does not throw.
             if (this.astCSActiveSkin[i] == null) {
-                this.astCSActiveSkin[i] = (CSActiveSkin)(TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID));
+                this.astCSActiveSkin[i] = TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID);
             }
             error = this.astCSActiveSkin[i].pack(ref destBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -235,13 +235,13 @@ public class AcitveSkinNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
             this.astCSActiveSkin = new CSActiveSkin[this.iCount];
             for (i = 0; i< this.iCount; i++) {
                 if (this.astCSActiveSkin[i] == null) {
-                    this.astCSActiveSkin[i] = (CSActiveSkin)(TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID));
+                    this.astCSActiveSkin[i] = TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID);
                 }
             }
         }
         for (i=0; i < this.iCount; i++) {
             if (this.astCSActiveSkin[i] == null) {
-                this.astCSActiveSkin[i] = (CSActiveSkin)(TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID));
+                this.astCSActiveSkin[i] = TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID);
             }
             error = this.astCSActiveSkin[i].unpack(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -367,13 +367,13 @@ public class AcitveSkinNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
             this.astCSActiveSkin = new CSActiveSkin[8];
             for (i = 0; i< 8; i++) {
                 if (this.astCSActiveSkin[i] == null) {
-                    this.astCSActiveSkin[i] = (CSActiveSkin)(TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID));
+                    this.astCSActiveSkin[i] = TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID);
                 }
             }
         }
         for (i=0; i < 8; i++) {
             if (this.astCSActiveSkin[i] == null) {
-                this.astCSActiveSkin[i] = (CSActiveSkin)(TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID));
+                this.astCSActiveSkin[i] = TPool.Get<CSActiveSkin>(CSActiveSkin.CLASS_ID);
             }
             error = this.astCSActiveSkin[i].load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -523,7 +523,7 @@ public class AcitveSkinNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
     /// </summary>
     override protected void onRelease()
     {
-        this.iCount = (int)(0);
+        this.iCount = 0;
         if (this.astCSActiveSkin != null) {
             for (int i = 0; i < this.astCSActiveSkin.Length;i++) {
                 if (this.astCSActiveSkin[i] != null) {
@@ -532,15 +532,15 @@ public class AcitveSkinNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
                 }
             }
         }
-        this.ullStartTime = (UInt64)(0);
-        this.ullEndTime = (UInt64)(0);
-        this.ullCurrentSrvTime = (UInt64)(0);
-        this.iIsOpen = (int)(0);
+        this.ullStartTime = 0;
+        this.ullEndTime = 0;
+        this.ullCurrentSrvTime = 0;
+        this.iIsOpen = 0;
         this.szOpenDesc = System.String.Empty;
         this.szCloseDesc = System.String.Empty;
-        this.iLoginDays = (int)(0);
+        this.iLoginDays = 0;
         this.szTips = System.String.Empty;
-        this.iIsNewDay = (int)(0);
+        this.iIsNewDay = 0;
     }
 
     override protected void onUse()

@@ -300,12 +300,12 @@ namespace Protocol
         public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
         {
             TdrError.ErrorType tDR_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
-            tDR_NO_ERROR = (TdrError.ErrorType) TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iId]", "{0:d}", new object[] { this.iId }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
-            tDR_NO_ERROR = (TdrError.ErrorType) TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iCount]", "{0:d}", new object[] { this.iCount }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
-            tDR_NO_ERROR = (TdrError.ErrorType) TdrBufUtil.printVariable(ref destBuf, indent, separator, "[llLastGotTime]", "{0:d}", new object[] { this.llLastGotTime }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+            tDR_NO_ERROR = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iId]", "{0:d}", new object[] { this.iId }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+            tDR_NO_ERROR = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iCount]", "{0:d}", new object[] { this.iCount }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+            tDR_NO_ERROR = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[llLastGotTime]", "{0:d}", new object[] { this.llLastGotTime }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
             // The sbyte count is printed as two hex digits. The bounds checks come after it, so an
             // out-of-range count is printed before the error is returned.
-            tDR_NO_ERROR = (TdrError.ErrorType) TdrBufUtil.printVariable(ref destBuf, indent, separator, "[chDayCount]", "0x{0:x2}", new object[] { this.chDayCount }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+            tDR_NO_ERROR = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[chDayCount]", "0x{0:x2}", new object[] { this.chDayCount }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
 			if (0 > this.chDayCount)
 			{
 				return TdrError.ErrorType.TDR_ERR_MINUS_REFER_VALUE;
@@ -314,12 +314,12 @@ namespace Protocol
 			{
 				return TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
 			}
-            tDR_NO_ERROR = (TdrError.ErrorType) TdrBufUtil.printArray(ref destBuf, indent, separator, "[GotInDay]", (byte)(this.chDayCount)); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+            tDR_NO_ERROR = TdrBufUtil.printArray(ref destBuf, indent, separator, "[GotInDay]", (byte)(this.chDayCount)); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
             for(int i = 0; i < (byte)(this.chDayCount); i ++) {
-                tDR_NO_ERROR = (TdrError.ErrorType) destBuf.sprintf("{0:d}", new object[] { this.GotInDay[i] }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+                tDR_NO_ERROR = destBuf.sprintf("{0:d}", new object[] { this.GotInDay[i] }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
             }
             // A trailing separator ends the array line.
-            tDR_NO_ERROR = (TdrError.ErrorType) destBuf.sprintf("{0}", new object[] { separator }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+            tDR_NO_ERROR = destBuf.sprintf("{0}", new object[] { separator }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
             return tDR_NO_ERROR;
         }
     }

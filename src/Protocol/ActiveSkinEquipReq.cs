@@ -16,8 +16,8 @@ public class ActiveSkinEquipReq : WTdrObject, IPackable, IUnpackable, tsf4g_csha
     /// types.
     /// </summary>
     public static readonly int CLASS_ID = 442;
-    public static readonly uint BASEVERSION = (uint)1;
-    public static readonly uint CURRVERSION = (uint)1;
+    public static readonly uint BASEVERSION = 1;
+    public static readonly uint CURRVERSION = 1;
     public static int usereflection = 0;
 
     public int iSkinId;
@@ -154,7 +154,7 @@ public class ActiveSkinEquipReq : WTdrObject, IPackable, IUnpackable, tsf4g_csha
     /// </summary>
     override protected void onRelease()
     {
-        this.iSkinId = (int)(0);
+        this.iSkinId = 0;
     }
 
     override protected void onUse()

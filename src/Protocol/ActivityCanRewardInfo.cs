@@ -34,7 +34,7 @@ namespace Protocol {
         /// Limit for szTip in bytes, including the terminating zero byte. unpack rejects a length
         /// prefix above 256, so the text itself is at most 255 bytes.
         /// </summary>
-        public static readonly uint LENGTH_szTip = ((uint)(256));
+        public static readonly uint LENGTH_szTip = 256;
         
         public ActivityCanRewardInfo() {
             // Starts as an empty string rather than null, so pack and printString have a value to

@@ -92,7 +92,7 @@ public class ActivityData : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
       if (null == this.astSubActivityData[i]) {
         // A null slot inside the count is packed as a fresh pooled record with default values
         // rather than failing.
-        this.astSubActivityData[i] = (SubActivityData)TPool.Get<SubActivityData>(SubActivityData.CLASS_ID);
+        this.astSubActivityData[i] = TPool.Get<SubActivityData>(SubActivityData.CLASS_ID);
       }
       iRet = this.astSubActivityData[i].pack(ref destBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -175,14 +175,14 @@ public class ActivityData : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
       SubActivityData[] tmpArray = new SubActivityData[this.iCount];
       for (int i = 0; i < this.iCount; i++) {
         if (null == tmpArray[i]) {
-          tmpArray[i] = (SubActivityData)TPool.Get<SubActivityData>(SubActivityData.CLASS_ID);
+          tmpArray[i] = TPool.Get<SubActivityData>(SubActivityData.CLASS_ID);
         }
       }
       this.astSubActivityData = tmpArray;
     }
     for (int i = 0; i < this.iCount; i++) {
       if (null == this.astSubActivityData[i]) {
-        this.astSubActivityData[i] = (SubActivityData)TPool.Get<SubActivityData>(SubActivityData.CLASS_ID);
+        this.astSubActivityData[i] = TPool.Get<SubActivityData>(SubActivityData.CLASS_ID);
       }
       iRet = this.astSubActivityData[i].unpack(ref srcBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -257,14 +257,14 @@ public class ActivityData : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
       SubActivityData[] tmpArray = new SubActivityData[16];
       for (int i = 0; i < 16; i++) {
         if (null == tmpArray[i]) {
-          tmpArray[i] = (SubActivityData)TPool.Get<SubActivityData>(SubActivityData.CLASS_ID);
+          tmpArray[i] = TPool.Get<SubActivityData>(SubActivityData.CLASS_ID);
         }
       }
       this.astSubActivityData = tmpArray;
     }
     for (int i = 0; i < 16; i++) {
       if (null == this.astSubActivityData[i]) {
-        this.astSubActivityData[i] = (SubActivityData)TPool.Get<SubActivityData>(SubActivityData.CLASS_ID);
+        this.astSubActivityData[i] = TPool.Get<SubActivityData>(SubActivityData.CLASS_ID);
       }
       iRet = this.astSubActivityData[i].load(ref srcBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR) {

@@ -181,7 +181,7 @@ public class ActivityStatisticsConf : WTdrObject, IPackable, IUnpackable, tsf4g_
         {
             return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((uint)unCStrLen > LENGTH_szName)
+        if (unCStrLen > LENGTH_szName)
         {
             return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }

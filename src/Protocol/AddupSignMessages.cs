@@ -594,7 +594,7 @@ namespace Protocol
         public GSAddupSignAwardRes()
         {
             if (null == stAwards)
-                stAwards = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                stAwards = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
         }
         public static readonly int CLASS_ID = 603;
         public static readonly uint BASEVERSION = 1;
@@ -828,7 +828,7 @@ namespace Protocol
         protected override void onUse()
         {
             if (null == stAwards)
-                stAwards = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                stAwards = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
         }
         #endregion
 

@@ -35,34 +35,34 @@ namespace Protocol
 		public TdrError.ErrorType construct()
 		{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
-			iLevel = (int)(0);
-			iScore = (int)(0);
-			iNextLevScore = (int)(0);
-			iAwardsCnt = (int)(0);
+			iLevel = 0;
+			iScore = 0;
+			iNextLevScore = 0;
+			iAwardsCnt = 0;
 			for (int i = 0; i < 3; ++i)
 			{
 				if (null == astNextLevAwards[i]) 
 				{
-					astNextLevAwards[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astNextLevAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				ret = astNextLevAwards[i].construct();
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			}
-			iAchiveCnt = (int)(0);
+			iAchiveCnt = 0;
 			for (int i = 0; i < 64; ++i)
 			{
 				if (null == astAchiveArr[i]) 
 				{
-					astAchiveArr[i] = (NewAchiveSimpleItem)TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
+					astAchiveArr[i] = TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
 				}
 				ret = astAchiveArr[i].construct();
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			}
-			chAchiveNeedRead = (sbyte)(0);
-			chLevelAwardsCnt = (sbyte)(0);
-			chCanGotAwardsLevel = (sbyte)(0);
+			chAchiveNeedRead = 0;
+			chLevelAwardsCnt = 0;
+			chCanGotAwardsLevel = 0;
 			return ret;
 		}
 
@@ -107,25 +107,25 @@ namespace Protocol
 			// Wire order is iLevel, iScore, iNextLevScore, iAwardsCnt, the awards, iAchiveCnt, the
 			// entries, then the three sbytes. unpack and load read in this same order, so any
 			// reordering must be made in all three.
-			ret = destBuf.writeInt32((int)iLevel);
+			ret = destBuf.writeInt32(iLevel);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
-			ret = destBuf.writeInt32((int)iScore);
+			ret = destBuf.writeInt32(iScore);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
-			ret = destBuf.writeInt32((int)iNextLevScore);
+			ret = destBuf.writeInt32(iNextLevScore);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
-			ret = destBuf.writeInt32((int)iAwardsCnt);
+			ret = destBuf.writeInt32(iAwardsCnt);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
@@ -152,14 +152,14 @@ namespace Protocol
 			{
 				if (null == astNextLevAwards[i]) 
 				{
-					astNextLevAwards[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astNextLevAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				ret = astNextLevAwards[i].pack(ref destBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;	
 			}		
 
-			ret = destBuf.writeInt32((int)iAchiveCnt);
+			ret = destBuf.writeInt32(iAchiveCnt);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
@@ -184,26 +184,26 @@ namespace Protocol
 			{
 				if (null == astAchiveArr[i]) 
 				{
-					astAchiveArr[i] = (NewAchiveSimpleItem)TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
+					astAchiveArr[i] = TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
 				}
 				ret = astAchiveArr[i].pack(ref destBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;	
 			}		
 
-			ret = destBuf.writeInt8((sbyte)chAchiveNeedRead);
+			ret = destBuf.writeInt8(chAchiveNeedRead);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
-			ret = destBuf.writeInt8((sbyte)chLevelAwardsCnt);
+			ret = destBuf.writeInt8(chLevelAwardsCnt);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
-			ret = destBuf.writeInt8((sbyte)chCanGotAwardsLevel);
+			ret = destBuf.writeInt8(chCanGotAwardsLevel);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
@@ -284,7 +284,7 @@ namespace Protocol
 				{
 					if (null == astNextLevAwards[i]) 
 					{
-						astNextLevAwards[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+						astNextLevAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 					}
 				}
 			}
@@ -293,7 +293,7 @@ namespace Protocol
 			{
 				if (null == astNextLevAwards[i]) 
 				{
-					astNextLevAwards[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astNextLevAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				ret = astNextLevAwards[i].unpack(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -322,7 +322,7 @@ namespace Protocol
 				{
 					if (null == astAchiveArr[i]) 
 					{
-						astAchiveArr[i] = (NewAchiveSimpleItem)TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
+						astAchiveArr[i] = TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
 					}
 				}
 			}
@@ -331,7 +331,7 @@ namespace Protocol
 			{
 				if (null == astAchiveArr[i]) 
 				{
-					astAchiveArr[i] = (NewAchiveSimpleItem)TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
+					astAchiveArr[i] = TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
 				}
 				ret = astAchiveArr[i].unpack(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -423,7 +423,7 @@ namespace Protocol
 				{
 					if (null == astNextLevAwards[i]) 
 					{
-						astNextLevAwards[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+						astNextLevAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 					}
 				}
 			}
@@ -433,7 +433,7 @@ namespace Protocol
 			{
 				if (null == astNextLevAwards[i]) 
 				{
-					astNextLevAwards[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astNextLevAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				ret = astNextLevAwards[i].load(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -452,7 +452,7 @@ namespace Protocol
 				{
 					if (null == astAchiveArr[i]) 
 					{
-						astAchiveArr[i] = (NewAchiveSimpleItem)TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
+						astAchiveArr[i] = TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
 					}
 				}
 			}
@@ -462,7 +462,7 @@ namespace Protocol
 			{
 				if (null == astAchiveArr[i]) 
 				{
-					astAchiveArr[i] = (NewAchiveSimpleItem)TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
+					astAchiveArr[i] = TPool.Get<NewAchiveSimpleItem>(NewAchiveSimpleItem.CLASS_ID);
 				}
 				ret = astAchiveArr[i].load(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -647,10 +647,10 @@ namespace Protocol
 		/// </summary>
 		protected override void onRelease()
 		{
-			iLevel = (int)(0);
-			iScore = (int)(0);
-			iNextLevScore = (int)(0);
-			iAwardsCnt = (int)(0);
+			iLevel = 0;
+			iScore = 0;
+			iNextLevScore = 0;
+			iAwardsCnt = 0;
 			if (null != astNextLevAwards)
 			{
 				for (int i = 0; i < astNextLevAwards.Length; ++i)
@@ -662,7 +662,7 @@ namespace Protocol
 					astNextLevAwards[i] = null;
 				}
 			}
-			iAchiveCnt = (int)(0);
+			iAchiveCnt = 0;
 			if (null != astAchiveArr)
 			{
 				for (int i = 0; i < astAchiveArr.Length; ++i)
@@ -674,9 +674,9 @@ namespace Protocol
 					astAchiveArr[i] = null;
 				}
 			}
-			chAchiveNeedRead = (sbyte)(0);
-			chLevelAwardsCnt = (sbyte)(0);
-			chCanGotAwardsLevel = (sbyte)(0);
+			chAchiveNeedRead = 0;
+			chLevelAwardsCnt = 0;
+			chCanGotAwardsLevel = 0;
 		}
 
 		protected override void onUse()

@@ -378,7 +378,7 @@ namespace Protocol
         {
           if (null == astSessionInfo[i])
           {
-            astSessionInfo[i] = (SessionInfo)(TPool.Get<SessionInfo>(SessionInfo.CLASS_ID));
+            astSessionInfo[i] = TPool.Get<SessionInfo>(SessionInfo.CLASS_ID);
           }
           iRet = astSessionInfo[i].pack(ref destBuf, cutVer);
           if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -561,13 +561,13 @@ namespace Protocol
 
       // The prefix must not claim more bytes than are left, so a shortened buffer is rejected
       // before the string read.
-      if ((UInt32)iBussIDKeyDestUsedSize > srcBuf.getLeftSize())
+      if (iBussIDKeyDestUsedSize > srcBuf.getLeftSize())
       {
         return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
       }
 
       // Same limit pack used. A prefix of 65 is rejected even if enough bytes follow.
-      if ((UInt32)iBussIDKeyDestUsedSize > LENGTH_szBusinessKey)
+      if (iBussIDKeyDestUsedSize > LENGTH_szBusinessKey)
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
       }
@@ -634,13 +634,13 @@ namespace Protocol
             return iRet;
           }
 
-          if ((UInt32)iStrMAXLenDestUsedSize > srcBuf.getLeftSize())
+          if (iStrMAXLenDestUsedSize > srcBuf.getLeftSize())
           {
             return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
           }
 
           // URL entries use LENGTH_aszDirUrls, which is 128, as their limit.
-          if ((UInt32)iStrMAXLenDestUsedSize > LENGTH_aszDirUrls)
+          if (iStrMAXLenDestUsedSize > LENGTH_aszDirUrls)
           {
             return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
           }
@@ -669,12 +669,12 @@ namespace Protocol
         return iRet;
       }
 
-      if ((UInt32)iDestUsedSize > srcBuf.getLeftSize())
+      if (iDestUsedSize > srcBuf.getLeftSize())
       {
         return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
       }
 
-      if ((UInt32)iDestUsedSize > LENGTH_szPayZoneID)
+      if (iDestUsedSize > LENGTH_szPayZoneID)
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
       }
@@ -701,12 +701,12 @@ namespace Protocol
         return iRet;
       }
 
-      if ((UInt32)iPFKeyDestUsedSize > srcBuf.getLeftSize())
+      if (iPFKeyDestUsedSize > srcBuf.getLeftSize())
       {
         return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
       }
 
-      if ((UInt32)iPFKeyDestUsedSize > LENGTH_szPFKey)
+      if (iPFKeyDestUsedSize > LENGTH_szPFKey)
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
       }
@@ -733,12 +733,12 @@ namespace Protocol
         return iRet;
       }
 
-      if ((UInt32)iMidasIIosDestUsedSize > srcBuf.getLeftSize())
+      if (iMidasIIosDestUsedSize > srcBuf.getLeftSize())
       {
         return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
       }
 
-      if ((UInt32)iMidasIIosDestUsedSize > LENGTH_szMidasIdIos)
+      if (iMidasIIosDestUsedSize > LENGTH_szMidasIdIos)
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
       }
@@ -765,12 +765,12 @@ namespace Protocol
         return iRet;
       }
 
-      if ((UInt32)iMidasIdAndroidDestUsedSize > srcBuf.getLeftSize())
+      if (iMidasIdAndroidDestUsedSize > srcBuf.getLeftSize())
       {
         return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
       }
 
-      if ((UInt32)iMidasIdAndroidDestUsedSize > LENGTH_szMidasIdAndroid)
+      if (iMidasIdAndroidDestUsedSize > LENGTH_szMidasIdAndroid)
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
       }
@@ -798,7 +798,7 @@ namespace Protocol
         {
           if (null == astSessionInfo[i])
           {
-            astSessionInfo[i] = (SessionInfo)(TPool.Get<SessionInfo>(SessionInfo.CLASS_ID));
+            astSessionInfo[i] = TPool.Get<SessionInfo>(SessionInfo.CLASS_ID);
           }
           iRet = astSessionInfo[i].unpack(ref srcBuf, cutVer);
           if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -814,12 +814,12 @@ namespace Protocol
         return iRet;
       }
 
-      if ((UInt32)iszPresentActivityIDIosDestUsedSize > srcBuf.getLeftSize())
+      if (iszPresentActivityIDIosDestUsedSize > srcBuf.getLeftSize())
       {
         return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
       }
 
-      if ((UInt32)iszPresentActivityIDIosDestUsedSize > LENGTH_szPresentActivityIDIos)
+      if (iszPresentActivityIDIosDestUsedSize > LENGTH_szPresentActivityIDIos)
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
       }
@@ -846,12 +846,12 @@ namespace Protocol
         return iRet;
       }
 
-      if ((UInt32)iszPresentGiftIDIosDestUsedSize > srcBuf.getLeftSize())
+      if (iszPresentGiftIDIosDestUsedSize > srcBuf.getLeftSize())
       {
         return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
       }
 
-      if ((UInt32)iszPresentGiftIDIosDestUsedSize > LENGTH_szPresentGiftIDIos)
+      if (iszPresentGiftIDIosDestUsedSize > LENGTH_szPresentGiftIDIos)
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
       }
@@ -878,12 +878,12 @@ namespace Protocol
         return iRet;
       }
 
-      if ((UInt32)iszPresentActivityIDAndroidDestUsedSize > srcBuf.getLeftSize())
+      if (iszPresentActivityIDAndroidDestUsedSize > srcBuf.getLeftSize())
       {
         return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
       }
 
-      if ((UInt32)iszPresentActivityIDAndroidDestUsedSize > LENGTH_szPresentActivityIDAndroid)
+      if (iszPresentActivityIDAndroidDestUsedSize > LENGTH_szPresentActivityIDAndroid)
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
       }
@@ -910,12 +910,12 @@ namespace Protocol
         return iRet;
       }
 
-      if ((UInt32)iszPresentGiftIDAndroidDestUsedSize > srcBuf.getLeftSize())
+      if (iszPresentGiftIDAndroidDestUsedSize > srcBuf.getLeftSize())
       {
         return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
       }
 
-      if ((UInt32)iszPresentGiftIDAndroidDestUsedSize > LENGTH_szPresentGiftIDAndroid)
+      if (iszPresentGiftIDAndroidDestUsedSize > LENGTH_szPresentGiftIDAndroid)
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
       }
@@ -1073,7 +1073,7 @@ namespace Protocol
         {
           if (null == astSessionInfo[i])
           {
-            astSessionInfo[i] = (SessionInfo)(TPool.Get<SessionInfo>(SessionInfo.CLASS_ID));
+            astSessionInfo[i] = TPool.Get<SessionInfo>(SessionInfo.CLASS_ID);
           }
           iRet = astSessionInfo[i].load(ref srcBuf, cutVer);
           if (TdrError.ErrorType.TDR_NO_ERROR != iRet)

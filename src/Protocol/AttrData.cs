@@ -49,7 +49,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(GameMoney);
 		if(null == this.stGameMoney || !type.IsInstanceOfType(this.stGameMoney)) {
 			if(null == this.stGameMoney || !type.IsInstanceOfType(this.stGameMoney)) {
-				this.stGameMoney = (GameMoney) TPool.Get<GameMoney>(GameMoney.CLASS_ID);
+				this.stGameMoney = TPool.Get<GameMoney>(GameMoney.CLASS_ID);
 			}
 		}
 		return this.stGameMoney;
@@ -58,7 +58,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(SkinData);
 		if(null == this.stSkinInfo || !type.IsInstanceOfType(this.stSkinInfo)) {
 			if(null == this.stSkinInfo || !type.IsInstanceOfType(this.stSkinInfo)) {
-				this.stSkinInfo = (SkinData) TPool.Get<SkinData>(SkinData.CLASS_ID);
+				this.stSkinInfo = TPool.Get<SkinData>(SkinData.CLASS_ID);
 			}
 		}
 		return this.stSkinInfo;
@@ -67,7 +67,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(SkinSliceData);
 		if(null == this.stSkinSliceInfo || !type.IsInstanceOfType(this.stSkinSliceInfo)) {
 			if(null == this.stSkinSliceInfo || !type.IsInstanceOfType(this.stSkinSliceInfo)) {
-				this.stSkinSliceInfo = (SkinSliceData) TPool.Get<SkinSliceData>(SkinSliceData.CLASS_ID);
+				this.stSkinSliceInfo = TPool.Get<SkinSliceData>(SkinSliceData.CLASS_ID);
 			}
 		}
 		return this.stSkinSliceInfo;
@@ -76,7 +76,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(GachaInfo);
 		if(null == this.stGachaInfo || !type.IsInstanceOfType(this.stGachaInfo)) {
 			if(null == this.stGachaInfo || !type.IsInstanceOfType(this.stGachaInfo)) {
-				this.stGachaInfo = (GachaInfo) TPool.Get<GachaInfo>(GachaInfo.CLASS_ID);
+				this.stGachaInfo = TPool.Get<GachaInfo>(GachaInfo.CLASS_ID);
 			}
 		}
 		return this.stGachaInfo;
@@ -85,7 +85,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(ShopGoods);
 		if(null == this.stShopGoods || !type.IsInstanceOfType(this.stShopGoods)) {
 			if(null == this.stShopGoods || !type.IsInstanceOfType(this.stShopGoods)) {
-				this.stShopGoods = (ShopGoods) TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
+				this.stShopGoods = TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
 			}
 		}
 		return this.stShopGoods;
@@ -94,7 +94,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(GradeInfo);
 		if(null == this.stGradeInfo || !type.IsInstanceOfType(this.stGradeInfo)) {
 			if(null == this.stGradeInfo || !type.IsInstanceOfType(this.stGradeInfo)) {
-				this.stGradeInfo = (GradeInfo) TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+				this.stGradeInfo = TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
 			}
 		}
 		return this.stGradeInfo;
@@ -103,7 +103,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(GiftData);
 		if(null == this.stGiftInfo || !type.IsInstanceOfType(this.stGiftInfo)) {
 			if(null == this.stGiftInfo || !type.IsInstanceOfType(this.stGiftInfo)) {
-				this.stGiftInfo = (GiftData) TPool.Get<GiftData>(GiftData.CLASS_ID);
+				this.stGiftInfo = TPool.Get<GiftData>(GiftData.CLASS_ID);
 			}
 		}
 		return this.stGiftInfo;
@@ -112,7 +112,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(ActItemData);
 		if(null == this.stActItemInfo || !type.IsInstanceOfType(this.stActItemInfo)) {
 			if(null == this.stActItemInfo || !type.IsInstanceOfType(this.stActItemInfo)) {
-				this.stActItemInfo = (ActItemData) TPool.Get<ActItemData>(ActItemData.CLASS_ID);
+				this.stActItemInfo = TPool.Get<ActItemData>(ActItemData.CLASS_ID);
 			}
 		}
 		return this.stActItemInfo;
@@ -121,7 +121,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(AdornData);
 		if(null == this.stAdornInfo || !type.IsInstanceOfType(this.stAdornInfo)) {
 			if(null == this.stAdornInfo || !type.IsInstanceOfType(this.stAdornInfo)) {
-				this.stAdornInfo = (AdornData) TPool.Get<AdornData>(AdornData.CLASS_ID);
+				this.stAdornInfo = TPool.Get<AdornData>(AdornData.CLASS_ID);
 			}
 		}
 		return this.stAdornInfo;
@@ -130,7 +130,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(SliceData);
 		if(null == this.stSliceInfo || !type.IsInstanceOfType(this.stSliceInfo)) {
 			if(null == this.stSliceInfo || !type.IsInstanceOfType(this.stSliceInfo)) {
-				this.stSliceInfo = (SliceData) TPool.Get<SliceData>(SliceData.CLASS_ID);
+				this.stSliceInfo = TPool.Get<SliceData>(SliceData.CLASS_ID);
 			}
 		}
 		return this.stSliceInfo;
@@ -139,7 +139,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(LevelInfo);
 		if(null == this.stLevelInfo || !type.IsInstanceOfType(this.stLevelInfo)) {
 			if(null == this.stLevelInfo || !type.IsInstanceOfType(this.stLevelInfo)) {
-				this.stLevelInfo = (LevelInfo) TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
+				this.stLevelInfo = TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
 			}
 		}
 		return this.stLevelInfo;
@@ -148,7 +148,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(ShopRedPointInfo);
 		if(null == this.stShopRedPointInfo || !type.IsInstanceOfType(this.stShopRedPointInfo)) {
 			if(null == this.stShopRedPointInfo || !type.IsInstanceOfType(this.stShopRedPointInfo)) {
-				this.stShopRedPointInfo = (ShopRedPointInfo) TPool.Get<ShopRedPointInfo>(ShopRedPointInfo.CLASS_ID);
+				this.stShopRedPointInfo = TPool.Get<ShopRedPointInfo>(ShopRedPointInfo.CLASS_ID);
 			}
 		}
 		return this.stShopRedPointInfo;
@@ -157,7 +157,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(AchievementLevel);
 		if(null == this.stAchievementLevel || !type.IsInstanceOfType(this.stAchievementLevel)) {
 			if(null == this.stAchievementLevel || !type.IsInstanceOfType(this.stAchievementLevel)) {
-				this.stAchievementLevel = (AchievementLevel) TPool.Get<AchievementLevel>(AchievementLevel.CLASS_ID);
+				this.stAchievementLevel = TPool.Get<AchievementLevel>(AchievementLevel.CLASS_ID);
 			}
 		}
 		return this.stAchievementLevel;
@@ -166,7 +166,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(AvatarFrameData);
 		if(null == this.stAvatarFrameInfo || !type.IsInstanceOfType(this.stAvatarFrameInfo)) {
 			if(null == this.stAvatarFrameInfo || !type.IsInstanceOfType(this.stAvatarFrameInfo)) {
-				this.stAvatarFrameInfo = (AvatarFrameData) TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+				this.stAvatarFrameInfo = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
 			}
 		}
 		return this.stAvatarFrameInfo;
@@ -175,7 +175,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(ItemsPackage);
 		if(null == this.stItemsPackage || !type.IsInstanceOfType(this.stItemsPackage)) {
 			if(null == this.stItemsPackage || !type.IsInstanceOfType(this.stItemsPackage)) {
-				this.stItemsPackage = (ItemsPackage) TPool.Get<ItemsPackage>(ItemsPackage.CLASS_ID);
+				this.stItemsPackage = TPool.Get<ItemsPackage>(ItemsPackage.CLASS_ID);
 			}
 		}
 		return this.stItemsPackage;
@@ -184,7 +184,7 @@ public tsf4g_csharp_interface select(long selector) {
 		Type type = typeof(BattleItem);
 		if(null == this.stBattleItem || !type.IsInstanceOfType(this.stBattleItem)) {
 			if(null == this.stBattleItem || !type.IsInstanceOfType(this.stBattleItem)) {
-				this.stBattleItem = (BattleItem) TPool.Get<BattleItem>(BattleItem.CLASS_ID);
+				this.stBattleItem = TPool.Get<BattleItem>(BattleItem.CLASS_ID);
 			}
 		}
 		return this.stBattleItem;
@@ -439,7 +439,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 		// A null member, or one of another kind in the shared slot, is filled from TPool before
 		// reading, so unpack never returns the null-field error that pack does.
 		if (null == this.stGameMoney || !typeof(GameMoney).IsInstanceOfType(this.stGameMoney)) {
-			this.stGameMoney = (GameMoney) TPool.Get<GameMoney>(GameMoney.CLASS_ID);
+			this.stGameMoney = TPool.Get<GameMoney>(GameMoney.CLASS_ID);
 			
 		}
 
@@ -450,7 +450,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (2 == selector) {
 		if (null == this.stSkinInfo || !typeof(SkinData).IsInstanceOfType(this.stSkinInfo)) {
-			this.stSkinInfo = (SkinData) TPool.Get<SkinData>(SkinData.CLASS_ID);
+			this.stSkinInfo = TPool.Get<SkinData>(SkinData.CLASS_ID);
 			
 		}
 
@@ -461,7 +461,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (3 == selector) {
 		if (null == this.stSkinSliceInfo || !typeof(SkinSliceData).IsInstanceOfType(this.stSkinSliceInfo)) {
-			this.stSkinSliceInfo = (SkinSliceData) TPool.Get<SkinSliceData>(SkinSliceData.CLASS_ID);
+			this.stSkinSliceInfo = TPool.Get<SkinSliceData>(SkinSliceData.CLASS_ID);
 			
 		}
 
@@ -472,7 +472,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (4 == selector) {
 		if (null == this.stGachaInfo || !typeof(GachaInfo).IsInstanceOfType(this.stGachaInfo)) {
-			this.stGachaInfo = (GachaInfo) TPool.Get<GachaInfo>(GachaInfo.CLASS_ID);
+			this.stGachaInfo = TPool.Get<GachaInfo>(GachaInfo.CLASS_ID);
 			
 		}
 
@@ -483,7 +483,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (5 == selector) {
 		if (null == this.stShopGoods || !typeof(ShopGoods).IsInstanceOfType(this.stShopGoods)) {
-			this.stShopGoods = (ShopGoods) TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
+			this.stShopGoods = TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
 			
 		}
 
@@ -494,7 +494,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (6 == selector) {
 		if (null == this.stGradeInfo || !typeof(GradeInfo).IsInstanceOfType(this.stGradeInfo)) {
-			this.stGradeInfo = (GradeInfo) TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+			this.stGradeInfo = TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
 			
 		}
 
@@ -505,7 +505,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (7 == selector) {
 		if (null == this.stGiftInfo || !typeof(GiftData).IsInstanceOfType(this.stGiftInfo)) {
-			this.stGiftInfo = (GiftData) TPool.Get<GiftData>(GiftData.CLASS_ID);
+			this.stGiftInfo = TPool.Get<GiftData>(GiftData.CLASS_ID);
 			
 		}
 
@@ -516,7 +516,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (8 == selector) {
 		if (null == this.stActItemInfo || !typeof(ActItemData).IsInstanceOfType(this.stActItemInfo)) {
-			this.stActItemInfo = (ActItemData) TPool.Get<ActItemData>(ActItemData.CLASS_ID);
+			this.stActItemInfo = TPool.Get<ActItemData>(ActItemData.CLASS_ID);
 			
 		}
 
@@ -527,7 +527,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (9 == selector) {
 		if (null == this.stAdornInfo || !typeof(AdornData).IsInstanceOfType(this.stAdornInfo)) {
-			this.stAdornInfo = (AdornData) TPool.Get<AdornData>(AdornData.CLASS_ID);
+			this.stAdornInfo = TPool.Get<AdornData>(AdornData.CLASS_ID);
 			
 		}
 
@@ -538,7 +538,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (10 == selector) {
 		if (null == this.stSliceInfo || !typeof(SliceData).IsInstanceOfType(this.stSliceInfo)) {
-			this.stSliceInfo = (SliceData) TPool.Get<SliceData>(SliceData.CLASS_ID);
+			this.stSliceInfo = TPool.Get<SliceData>(SliceData.CLASS_ID);
 			
 		}
 
@@ -549,7 +549,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (11 == selector) {
 		if (null == this.stLevelInfo || !typeof(LevelInfo).IsInstanceOfType(this.stLevelInfo)) {
-			this.stLevelInfo = (LevelInfo) TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
+			this.stLevelInfo = TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
 			
 		}
 
@@ -560,7 +560,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (12 == selector) {
 		if (null == this.stShopRedPointInfo || !typeof(ShopRedPointInfo).IsInstanceOfType(this.stShopRedPointInfo)) {
-			this.stShopRedPointInfo = (ShopRedPointInfo) TPool.Get<ShopRedPointInfo>(ShopRedPointInfo.CLASS_ID);
+			this.stShopRedPointInfo = TPool.Get<ShopRedPointInfo>(ShopRedPointInfo.CLASS_ID);
 			
 		}
 
@@ -571,7 +571,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (13 == selector) {
 		if (null == this.stAchievementLevel || !typeof(AchievementLevel).IsInstanceOfType(this.stAchievementLevel)) {
-			this.stAchievementLevel = (AchievementLevel) TPool.Get<AchievementLevel>(AchievementLevel.CLASS_ID);
+			this.stAchievementLevel = TPool.Get<AchievementLevel>(AchievementLevel.CLASS_ID);
 			
 		}
 
@@ -582,7 +582,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (14 == selector) {
 		if (null == this.stAvatarFrameInfo || !typeof(AvatarFrameData).IsInstanceOfType(this.stAvatarFrameInfo)) {
-			this.stAvatarFrameInfo = (AvatarFrameData) TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+			this.stAvatarFrameInfo = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
 			
 		}
 
@@ -593,7 +593,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (15 == selector) {
 		if (null == this.stItemsPackage || !typeof(ItemsPackage).IsInstanceOfType(this.stItemsPackage)) {
-			this.stItemsPackage = (ItemsPackage) TPool.Get<ItemsPackage>(ItemsPackage.CLASS_ID);
+			this.stItemsPackage = TPool.Get<ItemsPackage>(ItemsPackage.CLASS_ID);
 			
 		}
 
@@ -604,7 +604,7 @@ public TdrError.ErrorType unpack(Int64 selector, ref TdrReadBuf srcBuf, UInt32 c
 	}
 	else if (16 == selector) {
 		if (null == this.stBattleItem || !typeof(BattleItem).IsInstanceOfType(this.stBattleItem)) {
-			this.stBattleItem = (BattleItem) TPool.Get<BattleItem>(BattleItem.CLASS_ID);
+			this.stBattleItem = TPool.Get<BattleItem>(BattleItem.CLASS_ID);
 			
 		}
 
@@ -762,52 +762,52 @@ protected override void onUse() {
     // Only null members are fetched. A member that is already set keeps its current object and
     // contents.
     if (null == this.stGameMoney) {
-	    this.stGameMoney = (GameMoney) TPool.Get<GameMoney>(GameMoney.CLASS_ID);
+	    this.stGameMoney = TPool.Get<GameMoney>(GameMoney.CLASS_ID);
     }
     if (null == this.stSkinInfo) {
-	    this.stSkinInfo = (SkinData) TPool.Get<SkinData>(SkinData.CLASS_ID);
+	    this.stSkinInfo = TPool.Get<SkinData>(SkinData.CLASS_ID);
     }
     if (null == this.stSkinSliceInfo) {
-	    this.stSkinSliceInfo = (SkinSliceData) TPool.Get<SkinSliceData>(SkinSliceData.CLASS_ID);
+	    this.stSkinSliceInfo = TPool.Get<SkinSliceData>(SkinSliceData.CLASS_ID);
     }
     if (null == this.stGachaInfo) {
-	    this.stGachaInfo = (GachaInfo) TPool.Get<GachaInfo>(GachaInfo.CLASS_ID);
+	    this.stGachaInfo = TPool.Get<GachaInfo>(GachaInfo.CLASS_ID);
     }
     if (null == this.stShopGoods) {
-	    this.stShopGoods = (ShopGoods) TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
+	    this.stShopGoods = TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
     }
     if (null == this.stGradeInfo) {
-	    this.stGradeInfo = (GradeInfo) TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+	    this.stGradeInfo = TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
     }
     if (null == this.stGiftInfo) {
-	    this.stGiftInfo = (GiftData) TPool.Get<GiftData>(GiftData.CLASS_ID);
+	    this.stGiftInfo = TPool.Get<GiftData>(GiftData.CLASS_ID);
     }
     if (null == this.stActItemInfo) {
-	    this.stActItemInfo = (ActItemData) TPool.Get<ActItemData>(ActItemData.CLASS_ID);
+	    this.stActItemInfo = TPool.Get<ActItemData>(ActItemData.CLASS_ID);
     }
     if (null == this.stAdornInfo) {
-	    this.stAdornInfo = (AdornData) TPool.Get<AdornData>(AdornData.CLASS_ID);
+	    this.stAdornInfo = TPool.Get<AdornData>(AdornData.CLASS_ID);
     }
     if (null == this.stSliceInfo) {
-	    this.stSliceInfo = (SliceData) TPool.Get<SliceData>(SliceData.CLASS_ID);
+	    this.stSliceInfo = TPool.Get<SliceData>(SliceData.CLASS_ID);
     }
     if (null == this.stLevelInfo) {
-	    this.stLevelInfo = (LevelInfo) TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
+	    this.stLevelInfo = TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
     }
     if (null == this.stShopRedPointInfo) {
-	    this.stShopRedPointInfo = (ShopRedPointInfo) TPool.Get<ShopRedPointInfo>(ShopRedPointInfo.CLASS_ID);
+	    this.stShopRedPointInfo = TPool.Get<ShopRedPointInfo>(ShopRedPointInfo.CLASS_ID);
     }
     if (null == this.stAchievementLevel) {
-	    this.stAchievementLevel = (AchievementLevel) TPool.Get<AchievementLevel>(AchievementLevel.CLASS_ID);
+	    this.stAchievementLevel = TPool.Get<AchievementLevel>(AchievementLevel.CLASS_ID);
     }
     if (null == this.stAvatarFrameInfo) {
-	    this.stAvatarFrameInfo = (AvatarFrameData) TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+	    this.stAvatarFrameInfo = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
     }
     if (null == this.stItemsPackage) {
-	    this.stItemsPackage = (ItemsPackage) TPool.Get<ItemsPackage>(ItemsPackage.CLASS_ID);
+	    this.stItemsPackage = TPool.Get<ItemsPackage>(ItemsPackage.CLASS_ID);
     }
     if (null == this.stBattleItem) {
-	    this.stBattleItem = (BattleItem) TPool.Get<BattleItem>(BattleItem.CLASS_ID);
+	    this.stBattleItem = TPool.Get<BattleItem>(BattleItem.CLASS_ID);
     }
 }
 

@@ -38,7 +38,7 @@ public class AttrInfo : WTdrObject
 			{
 				if(this.stPlayerGradeInfo == null || !(t.IsInstanceOfType(this.stPlayerGradeInfo)))
 				{
-					this.stPlayerGradeInfo = (PlayerGradeInfo) TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+					this.stPlayerGradeInfo = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 				}
 				
 			}
@@ -53,7 +53,7 @@ public class AttrInfo : WTdrObject
 			{
 				if(this.stPlayerLevelInfo == null || !(t.IsInstanceOfType(this.stPlayerLevelInfo)))
 				{
-					this.stPlayerLevelInfo = (PlayerLevelInfo) TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
+					this.stPlayerLevelInfo = TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
 				}
 				
 			}
@@ -192,7 +192,7 @@ public class AttrInfo : WTdrObject
 			// kind in the shared slot, so reading into a fresh instance works.
 			if(this.stPlayerGradeInfo == null || !(typeof(PlayerGradeInfo).IsInstanceOfType(this.stPlayerGradeInfo)))
 			{
-				this.stPlayerGradeInfo = (PlayerGradeInfo) TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+				this.stPlayerGradeInfo = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 			}
 			
 			iRet = this.stPlayerGradeInfo.unpack(ref srcBuf, cutVer);
@@ -207,7 +207,7 @@ public class AttrInfo : WTdrObject
 		{
 			if(this.stPlayerLevelInfo == null || !(typeof(PlayerLevelInfo).IsInstanceOfType(this.stPlayerLevelInfo)))
 			{
-				this.stPlayerLevelInfo = (PlayerLevelInfo) TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
+				this.stPlayerLevelInfo = TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
 			}
 			
 			iRet = this.stPlayerLevelInfo.unpack(ref srcBuf, cutVer);
@@ -318,12 +318,12 @@ public class AttrInfo : WTdrObject
 	{
 		if(stPlayerGradeInfo == null)
 		{
-			stPlayerGradeInfo = (PlayerGradeInfo) TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+			stPlayerGradeInfo = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 		}
 		
 		if(stPlayerLevelInfo == null)
 		{
-			stPlayerLevelInfo = (PlayerLevelInfo) TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
+			stPlayerLevelInfo = TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
 		}
 		
 	}

@@ -21,11 +21,11 @@ public class AttrSync: tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPackable, 
 {
 if(stData == null)
 {
-stData = (AttrData)tsf4g_tdr_csharp.TPool.Get<AttrData>(AttrData.CLASS_ID);
+stData = tsf4g_tdr_csharp.TPool.Get<AttrData>(AttrData.CLASS_ID);
 }
 if(stInfo == null)
 {
-stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
+stInfo = tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
 }
 }
     public static readonly int CLASS_ID = 40;
@@ -40,16 +40,16 @@ stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
     construct()
     {
         tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        bFlag = (System.Byte)0;
-        iType = (System.Int32)0;
-        ullKey = (System.UInt64)0;
+        bFlag = 0;
+        iType = 0;
+        ullKey = 0;
         // iType doubles as the selector count passed to stData and stInfo; construct zeroes it
         // first, so both children are built with selector 0, not with any value set earlier.
-        long iMaxCount_stData = (long)iType;
+        long iMaxCount_stData = iType;
         ret = stData.construct(iMaxCount_stData);
         if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
             return ret;
-        long iMaxCount_stInfo = (long)iType;
+        long iMaxCount_stInfo = iType;
         ret = stInfo.construct(iMaxCount_stInfo);
         if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
             return ret;
@@ -131,10 +131,10 @@ stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
         // The selector is iType as already written above, so iType must be packed before stData
         // and stInfo; reordering the writes would break unpack, which reads iType first to choose
         // how the children decode.
-        long iMaxCount_stData = (long)iType;
+        long iMaxCount_stData = iType;
         ret = stData.pack(iMaxCount_stData, ref destBuf, cutVer);
         if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) return ret;
-        long iMaxCount_stInfo = (long)iType;
+        long iMaxCount_stInfo = iType;
         ret = stInfo.pack(iMaxCount_stInfo, ref destBuf, cutVer);
         if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) return ret;
 
@@ -207,10 +207,10 @@ stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
         }
         // iType has just been read from the buffer, so the children decode using the incoming
         // selector, not the value held before this call.
-        long iMaxCount_stData = (long)iType;
+        long iMaxCount_stData = iType;
         ret = stData.unpack(iMaxCount_stData, ref srcBuf, cutVer);
         if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) return ret;
-        long iMaxCount_stInfo = (long)iType;
+        long iMaxCount_stInfo = iType;
         ret = stInfo.unpack(iMaxCount_stInfo, ref srcBuf, cutVer);
         if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) return ret;
 
@@ -279,10 +279,10 @@ stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
         }
         // Same rule as unpack: iType is read from the stream first and then steers how stData and
         // stInfo load.
-        long iMaxCount_stData = (long)iType;
+        long iMaxCount_stData = iType;
         ret = stData.load(iMaxCount_stData, ref srcBuf, cutVer);
         if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) return ret;
-        long iMaxCount_stInfo = (long)iType;
+        long iMaxCount_stInfo = iType;
         ret = stInfo.load(iMaxCount_stInfo, ref srcBuf, cutVer);
         if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) return ret;
 
@@ -360,7 +360,7 @@ stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
             return ret;
         }
 
-        long iMaxCount_stData = (long)iType; 
+        long iMaxCount_stData = iType; 
         // A negative indent is passed down unchanged, while a non-negative one is nested one level
         // deeper for the child.
         if (0 > indent)
@@ -383,7 +383,7 @@ stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
             return ret;
         }
 
-        long iMaxCount_stInfo = (long)iType; 
+        long iMaxCount_stInfo = iType; 
         if (0 > indent)
         {
             ret = stInfo.visualize(iMaxCount_stInfo, ref destBuf, indent, separator);
@@ -439,7 +439,7 @@ stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
     override
     int getClassId()
     {
-        return (int)CLASS_ID;
+        return CLASS_ID;
     }
 
     /// <summary>
@@ -450,9 +450,9 @@ stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
     override
     void onRelease()
     {
-        bFlag = (System.Byte)0;
-        iType = (System.Int32)0;
-        ullKey = (System.UInt64)0;
+        bFlag = 0;
+        iType = 0;
+        ullKey = 0;
         if(stData != null)
         {
           stData.release();
@@ -475,11 +475,11 @@ stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
     {
         if(stData == null)
         {
-            stData = (AttrData)tsf4g_tdr_csharp.TPool.Get<AttrData>(AttrData.CLASS_ID);
+            stData = tsf4g_tdr_csharp.TPool.Get<AttrData>(AttrData.CLASS_ID);
         }
         if(stInfo == null)
         {
-            stInfo = (AttrInfo)tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
+            stInfo = tsf4g_tdr_csharp.TPool.Get<AttrInfo>(AttrInfo.CLASS_ID);
         }
     }
 
@@ -806,7 +806,7 @@ public class TimeBox: tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPackable, t
     override
     int getClassId()
     {
-        return (int)CLASS_ID;
+        return CLASS_ID;
     }
 
     /// <summary>
@@ -817,9 +817,9 @@ public class TimeBox: tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPackable, t
     override
     void onRelease()
     {
-        iType = (System.Int32)0;
-        ullGetTime = (System.UInt64)0;
-        ullEndTime = (System.UInt64)0;
+        iType = 0;
+        ullGetTime = 0;
+        ullEndTime = 0;
     }
 
     protected
@@ -1118,15 +1118,15 @@ public class BoxFlag: tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPackable, t
     override
     int getClassId()
     {
-        return (int)CLASS_ID;
+        return CLASS_ID;
     }
 
     protected 
     override
     void onRelease()
     {
-        iPoolQuality = (System.Int32)0;
-        iSliceId = (System.Int32)0;
+        iPoolQuality = 0;
+        iSliceId = 0;
     }
 
     protected

@@ -313,11 +313,11 @@ namespace Protocol
          
             if (null == stBSHead)
             {
-                stBSHead = TPool.Get<BSHead>(BSHead.CLASS_ID) as BSHead;
+                stBSHead = TPool.Get<BSHead>(BSHead.CLASS_ID);
             }
             if (null == stProtocolBody)
             {
-                stProtocolBody = TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID) as ProtocolBody;
+                stProtocolBody = TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID);
             }
         }
 
@@ -329,11 +329,11 @@ namespace Protocol
         {
             if (null == stBSHead)
                 {
-                    stBSHead = TPool.Get<BSHead>(BSHead.CLASS_ID) as BSHead;
+                    stBSHead = TPool.Get<BSHead>(BSHead.CLASS_ID);
                 }
             if (null == stProtocolBody)
                 {
-                    stProtocolBody = TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID) as ProtocolBody;
+                    stProtocolBody = TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID);
                 }
         }
         public static int usereflection ;

@@ -69,7 +69,7 @@ namespace Protocol
             {
                 return TdrError.ErrorType.TDR_ERR_VAR_ARRAY_CONFLICT;
             }
-            ret = destBuf.writeBytes(ref MoveData, (int)wCount);
+            ret = destBuf.writeBytes(ref MoveData, wCount);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
                 return ret;
@@ -114,7 +114,7 @@ namespace Protocol
             {
                 return TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
             }
-            ret = srcBuf.readBytes(ref MoveData, (int)wCount);
+            ret = srcBuf.readBytes(ref MoveData, wCount);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
                 return ret;
@@ -144,7 +144,7 @@ namespace Protocol
             {
                 return ret;
             }
-            ret = TdrBufUtil.printArray(ref destBuf, indent, separator, "[MoveData]", (long)wCount);
+            ret = TdrBufUtil.printArray(ref destBuf, indent, separator, "[MoveData]", wCount);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
                 return ret;

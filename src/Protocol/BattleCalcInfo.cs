@@ -39,7 +39,7 @@ namespace Protocol
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
-			tsf4g_tdr_csharp.TdrWriteBuf destBuf = tsf4g_tdr_csharp.TPool.TdrWriteBufGet(ref buffer, (int)size);
+			tsf4g_tdr_csharp.TdrWriteBuf destBuf = tsf4g_tdr_csharp.TPool.TdrWriteBufGet(ref buffer, size);
 			tsf4g_tdr_csharp.TdrError.ErrorType iRet = this.pack(ref destBuf, cutVer);
 			if (iRet == tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -93,7 +93,7 @@ namespace Protocol
 				{
 					if (this.astCalcInfo[i] == null )
 					{
-						this.astCalcInfo[i] = (t_BattleCalcInfo)tsf4g_tdr_csharp.TPool.Get<t_BattleCalcInfo>(t_BattleCalcInfo.CLASS_ID);
+						this.astCalcInfo[i] = tsf4g_tdr_csharp.TPool.Get<t_BattleCalcInfo>(t_BattleCalcInfo.CLASS_ID);
 					}
 					iRet = this.astCalcInfo[i].pack(ref destBuf, cutVer);
 					if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -112,11 +112,11 @@ namespace Protocol
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
-			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, (int)size);
+			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
 			
 			tsf4g_tdr_csharp.TdrError.ErrorType iRet = this.unpack(ref srcBuf, cutVer);
 			// usedSize is set even when unpacking fails, so it reports how far the reader got.
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
 			return iRet;
 		}
 		public tsf4g_tdr_csharp.TdrError.ErrorType unpack(ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer)
@@ -160,7 +160,7 @@ namespace Protocol
 					{
 						if (this.astCalcInfo[i] == null)
 						{
-							this.astCalcInfo[i] = (t_BattleCalcInfo)tsf4g_tdr_csharp.TPool.Get<t_BattleCalcInfo>(t_BattleCalcInfo.CLASS_ID);
+							this.astCalcInfo[i] = tsf4g_tdr_csharp.TPool.Get<t_BattleCalcInfo>(t_BattleCalcInfo.CLASS_ID);
 						}
 					}
 				}
@@ -168,7 +168,7 @@ namespace Protocol
 				{
 					if ( this.astCalcInfo[i] == null )
 					{
-						this.astCalcInfo[i] = (t_BattleCalcInfo)tsf4g_tdr_csharp.TPool.Get<t_BattleCalcInfo>(t_BattleCalcInfo.CLASS_ID);
+						this.astCalcInfo[i] = tsf4g_tdr_csharp.TPool.Get<t_BattleCalcInfo>(t_BattleCalcInfo.CLASS_ID);
 					}
 					iRet = this.astCalcInfo[i].unpack(ref srcBuf, cutVer);
 					if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -185,10 +185,10 @@ namespace Protocol
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
-			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, (int)size);
+			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
 			
 			tsf4g_tdr_csharp.TdrError.ErrorType iRet = this.load(ref srcBuf, cutVer);
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
 			return iRet;
 		}
 		/// <summary>
@@ -225,7 +225,7 @@ namespace Protocol
 					{
 						if ( this.astCalcInfo[i] == null )
 						{
-							this.astCalcInfo[i] = (t_BattleCalcInfo)tsf4g_tdr_csharp.TPool.Get<t_BattleCalcInfo>(t_BattleCalcInfo.CLASS_ID);
+							this.astCalcInfo[i] = tsf4g_tdr_csharp.TPool.Get<t_BattleCalcInfo>(t_BattleCalcInfo.CLASS_ID);
 						}
 					}
 				}
@@ -233,7 +233,7 @@ namespace Protocol
 				{
 					if ( this.astCalcInfo[i] == null )
 					{
-						this.astCalcInfo[i] = (t_BattleCalcInfo)tsf4g_tdr_csharp.TPool.Get<t_BattleCalcInfo>(t_BattleCalcInfo.CLASS_ID);
+						this.astCalcInfo[i] = tsf4g_tdr_csharp.TPool.Get<t_BattleCalcInfo>(t_BattleCalcInfo.CLASS_ID);
 					}
 					iRet = this.astCalcInfo[i].load(ref srcBuf, cutVer);
 					if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -306,7 +306,7 @@ namespace Protocol
 			{
 				 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER; 
 			}
-			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, (int)size);
+			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
 			
 			tsf4g_tdr_csharp.TdrError.ErrorType iRet = this.getSizeInfo(srcBuf, ref sizeInfo);
 			return iRet;

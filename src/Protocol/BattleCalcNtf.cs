@@ -34,7 +34,7 @@ namespace Protocol
 		public BattleCalcNtf() {
 			 if (stTRoundInfo == null)
 			 {
-			 	stTRoundInfo = (stRoundInfo)tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+			 	stTRoundInfo = tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 			 }
 			// Both lists are capped at 8 entries by the count checks in pack, unpack and
 			// visualize.
@@ -755,7 +755,7 @@ namespace Protocol
 		{
 		 	if (stTRoundInfo == null)
 		 	{
-		 		stTRoundInfo = (stRoundInfo)tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+		 		stTRoundInfo = tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 		 	}
 		}
 	}

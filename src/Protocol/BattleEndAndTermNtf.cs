@@ -29,13 +29,13 @@ public class BattleEndNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 	/// </summary>
 	public BattleEndNtf()
 	{
-		if (stSnakePosNtf == null) { stSnakePosNtf= (SnakePosNtf)TPool.Get<SnakePosNtf>( SnakePosNtf.CLASS_ID ); }
-		if (stBoxNotify == null) { stBoxNotify= (BoxNotify)TPool.Get<BoxNotify>( BoxNotify.CLASS_ID ); }
-		if (stIosReviewReport == null) { stIosReviewReport= (IosReviewReport)TPool.Get<IosReviewReport>( IosReviewReport.CLASS_ID ); }
-		if (stGradeChange == null) { stGradeChange= (GradeChange)TPool.Get<GradeChange>( GradeChange.CLASS_ID ); }
-		if (stAchivement == null) { stAchivement= (SnakeAchivementInfoItem)TPool.Get<SnakeAchivementInfoItem>( SnakeAchivementInfoItem.CLASS_ID ); }
-		if (stLevelChange == null) { stLevelChange= (LevelChange)TPool.Get<LevelChange>( LevelChange.CLASS_ID ); }
-		if (stGuildActPtTips == null) { stGuildActPtTips= (CalcuAwardTips)TPool.Get<CalcuAwardTips>( CalcuAwardTips.CLASS_ID ); }
+		if (stSnakePosNtf == null) { stSnakePosNtf= TPool.Get<SnakePosNtf>( SnakePosNtf.CLASS_ID ); }
+		if (stBoxNotify == null) { stBoxNotify= TPool.Get<BoxNotify>( BoxNotify.CLASS_ID ); }
+		if (stIosReviewReport == null) { stIosReviewReport= TPool.Get<IosReviewReport>( IosReviewReport.CLASS_ID ); }
+		if (stGradeChange == null) { stGradeChange= TPool.Get<GradeChange>( GradeChange.CLASS_ID ); }
+		if (stAchivement == null) { stAchivement= TPool.Get<SnakeAchivementInfoItem>( SnakeAchivementInfoItem.CLASS_ID ); }
+		if (stLevelChange == null) { stLevelChange= TPool.Get<LevelChange>( LevelChange.CLASS_ID ); }
+		if (stGuildActPtTips == null) { stGuildActPtTips= TPool.Get<CalcuAwardTips>( CalcuAwardTips.CLASS_ID ); }
 	}
 
 	/// <summary>
@@ -621,13 +621,13 @@ public class BattleEndNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 	/// </summary>
 	protected override void onUse()
 	{
-		if (stSnakePosNtf == null) { stSnakePosNtf= (SnakePosNtf)TPool.Get<SnakePosNtf>( SnakePosNtf.CLASS_ID ); }
-		if (stBoxNotify == null) { stBoxNotify= (BoxNotify)TPool.Get<BoxNotify>( BoxNotify.CLASS_ID ); }
-		if (stIosReviewReport == null) { stIosReviewReport= (IosReviewReport)TPool.Get<IosReviewReport>( IosReviewReport.CLASS_ID ); }
-		if (stGradeChange == null) { stGradeChange= (GradeChange)TPool.Get<GradeChange>( GradeChange.CLASS_ID ); }
-		if (stAchivement == null) { stAchivement= (SnakeAchivementInfoItem)TPool.Get<SnakeAchivementInfoItem>( SnakeAchivementInfoItem.CLASS_ID ); }
-		if (stLevelChange == null) { stLevelChange= (LevelChange)TPool.Get<LevelChange>( LevelChange.CLASS_ID ); }
-		if (stGuildActPtTips == null) { stGuildActPtTips= (CalcuAwardTips)TPool.Get<CalcuAwardTips>( CalcuAwardTips.CLASS_ID ); }
+		if (stSnakePosNtf == null) { stSnakePosNtf= TPool.Get<SnakePosNtf>( SnakePosNtf.CLASS_ID ); }
+		if (stBoxNotify == null) { stBoxNotify= TPool.Get<BoxNotify>( BoxNotify.CLASS_ID ); }
+		if (stIosReviewReport == null) { stIosReviewReport= TPool.Get<IosReviewReport>( IosReviewReport.CLASS_ID ); }
+		if (stGradeChange == null) { stGradeChange= TPool.Get<GradeChange>( GradeChange.CLASS_ID ); }
+		if (stAchivement == null) { stAchivement= TPool.Get<SnakeAchivementInfoItem>( SnakeAchivementInfoItem.CLASS_ID ); }
+		if (stLevelChange == null) { stLevelChange= TPool.Get<LevelChange>( LevelChange.CLASS_ID ); }
+		if (stGuildActPtTips == null) { stGuildActPtTips= TPool.Get<CalcuAwardTips>( CalcuAwardTips.CLASS_ID ); }
 	}
 }
 

@@ -80,7 +80,7 @@ namespace Protocol
 					// iArgCount arguments are emitted.
 					if (this.astCmdArg[i] == null)
 					{
-						this.astCmdArg[i] = (Protocol.CmdArg)tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
+						this.astCmdArg[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
 					}
 					ret = this.astCmdArg[i].pack(ref destBuf, cutVer);
 					if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -144,7 +144,7 @@ namespace Protocol
 					{
 						if (this.astCmdArg[i] == null)
 						{
-							this.astCmdArg[i] = (Protocol.CmdArg)tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
+							this.astCmdArg[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
 						}
 					}
 				}
@@ -156,7 +156,7 @@ namespace Protocol
 				{
 					if (this.astCmdArg[i] == null)
 					{
-						this.astCmdArg[i] = (Protocol.CmdArg)tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
+						this.astCmdArg[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
 					}
 					ret = this.astCmdArg[i].unpack(ref srcBuf, cutVer);
 					if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -212,7 +212,7 @@ namespace Protocol
 					{
 						if (this.astCmdArg[i] == null)
 						{
-							this.astCmdArg[i] = (Protocol.CmdArg)tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
+							this.astCmdArg[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
 						}
 					}
 				}
@@ -223,7 +223,7 @@ namespace Protocol
 				{
 					if (this.astCmdArg[i] == null)
 					{
-						this.astCmdArg[i] = (Protocol.CmdArg)tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
+						this.astCmdArg[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.CmdArg>(Protocol.CmdArg.CLASS_ID);
 					}
 					ret = this.astCmdArg[i].load(ref srcBuf, cutVer);
 					if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

@@ -513,7 +513,7 @@ namespace Protocol
 			// true here; the child is always fetched on construction.
 			if (stCSHeartBeatReq == null)
 			{
-				stCSHeartBeatReq = (CSHeartBeatReq)TPool.Get<CSHeartBeatReq>(CSHeartBeatReq.CLASS_ID);
+				stCSHeartBeatReq = TPool.Get<CSHeartBeatReq>(CSHeartBeatReq.CLASS_ID);
 			}
         }
         
@@ -763,7 +763,7 @@ namespace Protocol
 			// on pack, unpack, load or visualize.
 			if (stCSHeartBeatReq == null)
 			{
-				stCSHeartBeatReq = (CSHeartBeatReq)TPool.Get<CSHeartBeatReq>(CSHeartBeatReq.CLASS_ID);
+				stCSHeartBeatReq = TPool.Get<CSHeartBeatReq>(CSHeartBeatReq.CLASS_ID);
 			}
         }
 

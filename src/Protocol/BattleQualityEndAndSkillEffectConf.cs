@@ -55,7 +55,7 @@ public class BattleQualityEndReport : DR.WTdrObject , DR.IPackable, DR.IUnpackab
 			// Placeholder for the length prefix. Its value is only known after the string is
 			// written, so it is patched at beginPos below.
 			iRet = destBuf.reserve(4);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -63,13 +63,13 @@ public class BattleQualityEndReport : DR.WTdrObject , DR.IPackable, DR.IUnpackab
 			// The 4096 limit here matches LENGTH_szBattleDesc. The unpack side rejects any prefix
 			// above that value, so these two must change together.
 			iRet = destBuf.writeCString(ref this.szBattleDesc, 4096);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 			// Explicit terminator byte; unpack requires the last character read to be zero and
 			// strips it. Leaving this out makes every unpack fail with a length conflict.
-			iRet = destBuf.writeUInt8((byte)0);
-			if ((int)iRet!=0) {
+			iRet = destBuf.writeUInt8(0);
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -77,7 +77,7 @@ public class BattleQualityEndReport : DR.WTdrObject , DR.IPackable, DR.IUnpackab
 			/* 填充size_info */
 			uint packedLen = (uint)(destBuf.getUsedSize () - sizePos);
 			iRet = destBuf.writeUInt32 (packedLen, beginPos);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -104,7 +104,7 @@ public class BattleQualityEndReport : DR.WTdrObject , DR.IPackable, DR.IUnpackab
 
 			uint packedLen = 0;
 			iRet = srcBuf.readUInt32(ref packedLen);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 			// Rejects a prefix claiming more bytes than remain, before any string read.
@@ -127,7 +127,7 @@ public class BattleQualityEndReport : DR.WTdrObject , DR.IPackable, DR.IUnpackab
 				break;
 			}
 			iRet = srcBuf.readCString(ref this.szBattleDesc, (int)packedLen);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				break;
 			}
 
@@ -174,7 +174,7 @@ public class BattleQualityEndReport : DR.WTdrObject , DR.IPackable, DR.IUnpackab
 
 			int packedLen = 4096;
 			iRet = srcBuf.readCString(ref this.szBattleDesc, packedLen);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -190,7 +190,7 @@ public class BattleQualityEndReport : DR.WTdrObject , DR.IPackable, DR.IUnpackab
 		public DR.TdrError.ErrorType visualize(ref DR.TdrVisualBuf destBuf, int indent, char separator) {
 			DR.TdrError.ErrorType iRet = DR.TdrError.ErrorType.TDR_NO_ERROR;
 			iRet = DR.TdrBufUtil.printString(ref destBuf, indent, separator, "[szBattleDesc]", ref this.szBattleDesc);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -276,14 +276,14 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 			}
 
 			iRet = destBuf.writeUInt8(this.bResetFlag);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
 			// The count is written before it is validated. On a range error, the flag and count
 			// bytes are already in destBuf.
 			iRet = destBuf.writeInt32(this.iSkillCount);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -313,10 +313,10 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 				// never dereferences null.
 				if (astSkillArray[idxastSkillArray] == null)
 				{
-					astSkillArray[idxastSkillArray] = (SkillEffect)TPool.Get<SkillEffect>(SkillEffect.CLASS_ID);
+					astSkillArray[idxastSkillArray] = TPool.Get<SkillEffect>(SkillEffect.CLASS_ID);
 				}
 				iRet = this.astSkillArray[idxastSkillArray].pack(ref destBuf, cutVer);
-				if ((int)iRet!=0) {
+				if (iRet!=0) {
 					return iRet;
 				}
 			}
@@ -343,12 +343,12 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 			}
 
 			iRet = srcBuf.readUInt8(ref this.bResetFlag);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
 			iRet = srcBuf.readInt32(ref this.iSkillCount);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -375,7 +375,7 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 				{
 					if (this.astSkillArray[idxastSkillArray] == null)
 					{
-						this.astSkillArray[idxastSkillArray] = (SkillEffect)TPool.Get<SkillEffect>(SkillEffect.CLASS_ID);
+						this.astSkillArray[idxastSkillArray] = TPool.Get<SkillEffect>(SkillEffect.CLASS_ID);
 					}
 				}
 			}
@@ -385,10 +385,10 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 			{
 				if (this.astSkillArray[idxastSkillArray] == null)
 				{
-					this.astSkillArray[idxastSkillArray] = (SkillEffect)TPool.Get<SkillEffect>(SkillEffect.CLASS_ID);
+					this.astSkillArray[idxastSkillArray] = TPool.Get<SkillEffect>(SkillEffect.CLASS_ID);
 				}
 				iRet = this.astSkillArray[idxastSkillArray].unpack(ref srcBuf, cutVer);
-				if ((int)iRet!=0) {
+				if (iRet!=0) {
 					return iRet;
 				}
 			}
@@ -421,12 +421,12 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 			}
 
 			iRet = srcBuf.readUInt8(ref this.bResetFlag);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
 			iRet = srcBuf.readInt32(ref this.iSkillCount);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -439,7 +439,7 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 				{
 					if (this.astSkillArray[idxastSkillArray] == null)
 					{
-						this.astSkillArray[idxastSkillArray] = (SkillEffect)TPool.Get<SkillEffect>(SkillEffect.CLASS_ID);
+						this.astSkillArray[idxastSkillArray] = TPool.Get<SkillEffect>(SkillEffect.CLASS_ID);
 					}
 				}
 			}
@@ -447,10 +447,10 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 			{
 				if (this.astSkillArray[idxastSkillArray] == null)
 				{
-					this.astSkillArray[idxastSkillArray] = (SkillEffect)TPool.Get<SkillEffect>(SkillEffect.CLASS_ID);
+					this.astSkillArray[idxastSkillArray] = TPool.Get<SkillEffect>(SkillEffect.CLASS_ID);
 				}
 				iRet = this.astSkillArray[idxastSkillArray].load(ref srcBuf, cutVer);
-				if ((int)iRet!=0) {
+				if (iRet!=0) {
 					return iRet;
 				}
 			}
@@ -467,12 +467,12 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 		public DR.TdrError.ErrorType visualize(ref DR.TdrVisualBuf destBuf, int indent, char separator) {
 			DR.TdrError.ErrorType iRet = DR.TdrError.ErrorType.TDR_NO_ERROR;
 			iRet = DR.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[bResetFlag]", "0x{0:x2}", this.bResetFlag);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
 			iRet = DR.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iSkillCount]", "{0:d}", this.iSkillCount);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -497,7 +497,7 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 					continue;
 				}
 				iRet = DR.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[astSkillArray]", idxastSkillArray, true);
-				if ((int)iRet!=0) {
+				if (iRet!=0) {
 					return iRet;
 				}
 				// A negative indent is passed through unchanged. Otherwise each nesting level adds
@@ -510,7 +510,7 @@ public class SkillEffectConf : DR.WTdrObject , DR.IPackable, DR.IUnpackable, DR.
 				{
 					iRet = this.astSkillArray[idxastSkillArray].visualize(ref destBuf, indent + 1, separator);
 				}
-				if ((int)iRet!=0) {
+				if (iRet!=0) {
 					return iRet;
 				}
 			}
@@ -594,7 +594,7 @@ public class GSGetIosReviewReq : DR.WTdrObject , DR.IPackable, DR.IUnpackable, D
 			}
 
 			iRet = destBuf.writeInt32(this.iDummy);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -620,7 +620,7 @@ public class GSGetIosReviewReq : DR.WTdrObject , DR.IPackable, DR.IUnpackable, D
 			}
 
 			iRet = srcBuf.readInt32(ref this.iDummy);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -651,7 +651,7 @@ public class GSGetIosReviewReq : DR.WTdrObject , DR.IPackable, DR.IUnpackable, D
 			}
 
 			iRet = srcBuf.readInt32(ref this.iDummy);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 
@@ -667,7 +667,7 @@ public class GSGetIosReviewReq : DR.WTdrObject , DR.IPackable, DR.IUnpackable, D
 		public DR.TdrError.ErrorType visualize(ref DR.TdrVisualBuf destBuf, int indent, char separator) {
 			DR.TdrError.ErrorType iRet = DR.TdrError.ErrorType.TDR_NO_ERROR;
 			iRet = DR.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iDummy]", "{0:d}", this.iDummy);
-			if ((int)iRet!=0) {
+			if (iRet!=0) {
 				return iRet;
 			}
 

@@ -1079,7 +1079,7 @@ namespace Protocol
 			int len_szNetwork = 64;
 			// Unlike unpack, this path does no terminator check and no stripping. The stored
 			// string is whatever readCString returns for the 64-byte slot.
-			iRet = srcBuf.readCString(	ref szNetwork, (int)(len_szNetwork));
+			iRet = srcBuf.readCString(	ref szNetwork, len_szNetwork);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -1087,7 +1087,7 @@ namespace Protocol
 
 			// This is also a fixed 64-byte slot with no length prefix.
 			int len_szDevice = 64;
-			iRet = srcBuf.readCString(	ref szDevice, (int)(len_szDevice));
+			iRet = srcBuf.readCString(	ref szDevice, len_szDevice);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -1204,7 +1204,7 @@ namespace Protocol
 			// This is also a fixed 64-byte slot. It must stay between dwWaitFrameId and
 			// iMaxFrameDelay to match the layout.
 			int len_szClientVersion = 64;
-			iRet = srcBuf.readCString(	ref szClientVersion, (int)(len_szClientVersion));
+			iRet = srcBuf.readCString(	ref szClientVersion, len_szClientVersion);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;

@@ -13,48 +13,48 @@ public class BattleRoomReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 	{
 		if (stAccountInfo == null)
 		{
-			stAccountInfo = (AccountInfo)TPool.Get<AccountInfo>(AccountInfo.CLASS_ID);
+			stAccountInfo = TPool.Get<AccountInfo>(AccountInfo.CLASS_ID);
 		}
         
 		if (stBoxInfo == null)
 		{
-			stBoxInfo = (BoxInfo)TPool.Get<BoxInfo>(BoxInfo.CLASS_ID);
+			stBoxInfo = TPool.Get<BoxInfo>(BoxInfo.CLASS_ID);
 		}
         
 		if (stMoneyInfo == null)
 		{
-			stMoneyInfo = (MoneyInfo)TPool.Get<MoneyInfo>(MoneyInfo.CLASS_ID);
+			stMoneyInfo = TPool.Get<MoneyInfo>(MoneyInfo.CLASS_ID);
 		}
         
 		if (stMatchInfo == null)
 		{
-			stMatchInfo = (BattleRoomMatchInfo)TPool.Get<BattleRoomMatchInfo>(BattleRoomMatchInfo.CLASS_ID);
+			stMatchInfo = TPool.Get<BattleRoomMatchInfo>(BattleRoomMatchInfo.CLASS_ID);
 		}
         
 		if (stGradeInfo == null)
 		{
-			stGradeInfo = (GradeInfo)TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+			stGradeInfo = TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
 		}
         szNetTypeConf = string.Empty;
         
 		if (stLevelInfo == null)
 		{
-			stLevelInfo = (LevelInfo)TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
+			stLevelInfo = TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
 		}
         
 		if (stEquipAdornConfigId == null)
 		{
-			stEquipAdornConfigId = (EquipAdornConfigId)TPool.Get<EquipAdornConfigId>(EquipAdornConfigId.CLASS_ID);
+			stEquipAdornConfigId = TPool.Get<EquipAdornConfigId>(EquipAdornConfigId.CLASS_ID);
 		}
         
 		if (stFaceFrame == null)
 		{
-			stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+			stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
 		}
         
 		if (stPickBattleItem == null)
 		{
-			stPickBattleItem = (PickBattleItem)TPool.Get<PickBattleItem>(PickBattleItem.CLASS_ID);
+			stPickBattleItem = TPool.Get<PickBattleItem>(PickBattleItem.CLASS_ID);
 		}
          
 	}
@@ -341,7 +341,7 @@ public class BattleRoomReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 		}
 		
 		int tmpPackLength0_szNetTypeConf = destBuf.getUsedSize();
-		ret = destBuf.writeCString(ref szNetTypeConf, (int)(32));
+		ret = destBuf.writeCString(ref szNetTypeConf, 32);
 		if( TdrError.ErrorType.TDR_NO_ERROR != ret )
 		{
 			return ret;
@@ -349,7 +349,7 @@ public class BattleRoomReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 		
 		// unpack requires the last framed byte to be zero, so this terminator must stay even when
 		// the string is empty. An empty string is framed with length 1.
-		ret = destBuf.writeUInt8((byte)0);
+		ret = destBuf.writeUInt8(0);
 		if( TdrError.ErrorType.TDR_NO_ERROR != ret )
 		{
 			return ret;
@@ -359,7 +359,7 @@ public class BattleRoomReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 		int tmpPackLength1_szNetTypeConf = destBuf.getUsedSize() - tmpPackLength0_szNetTypeConf;
 		// This writes at the saved offset rather than appending, so the prefix lands in front of
 		// the string it measures.
-		ret = destBuf.writeUInt32((uint)tmpPackLength1_szNetTypeConf, (int)tmpPackLengthBegin_szNetTypeConf_0);
+		ret = destBuf.writeUInt32((uint)tmpPackLength1_szNetTypeConf, tmpPackLengthBegin_szNetTypeConf_0);
 		if( TdrError.ErrorType.TDR_NO_ERROR != ret )
 		{
 			return ret;
@@ -877,7 +877,7 @@ public class BattleRoomReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 		// load takes no length prefix from the buffer and reads the string with a fixed limit of
 		// 32. It therefore does not share a byte layout with unpack for this field.
 		int cstrLength_szNetTypeConf = 32;
-		ret = srcBuf.readCString(ref szNetTypeConf, (int)cstrLength_szNetTypeConf);
+		ret = srcBuf.readCString(ref szNetTypeConf, cstrLength_szNetTypeConf);
 		if( TdrError.ErrorType.TDR_NO_ERROR != ret )
 		{
 			return ret;
@@ -1419,47 +1419,47 @@ public class BattleRoomReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 	{
 		if (null == stAccountInfo)
 		{
-			stAccountInfo = (AccountInfo)TPool.Get<AccountInfo>(AccountInfo.CLASS_ID);
+			stAccountInfo = TPool.Get<AccountInfo>(AccountInfo.CLASS_ID);
 		}
         
 		if (null == stBoxInfo)
 		{
-			stBoxInfo = (BoxInfo)TPool.Get<BoxInfo>(BoxInfo.CLASS_ID);
+			stBoxInfo = TPool.Get<BoxInfo>(BoxInfo.CLASS_ID);
 		}
         
 		if (null == stMoneyInfo)
 		{
-			stMoneyInfo = (MoneyInfo)TPool.Get<MoneyInfo>(MoneyInfo.CLASS_ID);
+			stMoneyInfo = TPool.Get<MoneyInfo>(MoneyInfo.CLASS_ID);
 		}
         
 		if (null == stMatchInfo)
 		{
-			stMatchInfo = (BattleRoomMatchInfo)TPool.Get<BattleRoomMatchInfo>(BattleRoomMatchInfo.CLASS_ID);
+			stMatchInfo = TPool.Get<BattleRoomMatchInfo>(BattleRoomMatchInfo.CLASS_ID);
 		}
         
 		if (null == stGradeInfo)
 		{
-			stGradeInfo = (GradeInfo)TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+			stGradeInfo = TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
 		}
         
 		if (null == stLevelInfo)
 		{
-			stLevelInfo = (LevelInfo)TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
+			stLevelInfo = TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
 		}
         
 		if (null == stEquipAdornConfigId)
 		{
-			stEquipAdornConfigId = (EquipAdornConfigId)TPool.Get<EquipAdornConfigId>(EquipAdornConfigId.CLASS_ID);
+			stEquipAdornConfigId = TPool.Get<EquipAdornConfigId>(EquipAdornConfigId.CLASS_ID);
 		}
         
 		if (null == stFaceFrame)
 		{
-			stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+			stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
 		}
         
 		if (null == stPickBattleItem)
 		{
-			stPickBattleItem = (PickBattleItem)TPool.Get<PickBattleItem>(PickBattleItem.CLASS_ID);
+			stPickBattleItem = TPool.Get<PickBattleItem>(PickBattleItem.CLASS_ID);
 		}
          
 	}

@@ -101,7 +101,7 @@ namespace Protocol
                 // default-valued button rather than failing.
                 if (astCSBattleSignalButton[i] == null)
                 {
-                    astCSBattleSignalButton[i] = (CSBattleSignalButton)TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
+                    astCSBattleSignalButton[i] = TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
 
                 }
                 iRet = astCSBattleSignalButton[i].pack(ref destBuf, cutVer);
@@ -174,7 +174,7 @@ namespace Protocol
                 {
                     if (astCSBattleSignalButton[i] == null)
                     {
-                        astCSBattleSignalButton[i] = (CSBattleSignalButton)TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
+                        astCSBattleSignalButton[i] = TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
 
                     }
                 }
@@ -188,7 +188,7 @@ namespace Protocol
             {
                 if (astCSBattleSignalButton[i] == null)
                 {
-                    astCSBattleSignalButton[i] = (CSBattleSignalButton)TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
+                    astCSBattleSignalButton[i] = TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
 
                 }
                 iRet = astCSBattleSignalButton[i].unpack(ref srcBuf, cutVer);
@@ -254,7 +254,7 @@ namespace Protocol
                 {
                     if (astCSBattleSignalButton[i] == null)
                     {
-                        astCSBattleSignalButton[i] = (CSBattleSignalButton)TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
+                        astCSBattleSignalButton[i] = TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
 
                     }
                 }
@@ -268,7 +268,7 @@ namespace Protocol
             {
                 if (astCSBattleSignalButton[i] == null)
                 {
-                    astCSBattleSignalButton[i] = (CSBattleSignalButton)TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
+                    astCSBattleSignalButton[i] = TPool.Get<CSBattleSignalButton>(CSBattleSignalButton.CLASS_ID);
 
                 }
                 iRet = astCSBattleSignalButton[i].load(ref srcBuf, cutVer);

@@ -90,7 +90,7 @@ namespace Protocol
 
 			// Explicit terminator byte; unpack rejects a string whose last character is not zero,
 			// so dropping this write makes every packed title unreadable.
-			ret = destBuf.writeUInt8((byte)0);
+			ret = destBuf.writeUInt8(0);
 			if (ret != 0){
 				return ret;
 			}
@@ -117,7 +117,7 @@ namespace Protocol
 				return ret;
 			}
 
-			ret = destBuf.writeUInt8((byte)0);
+			ret = destBuf.writeUInt8(0);
 			if (ret != 0){
 				return ret;
 			}
@@ -182,7 +182,7 @@ namespace Protocol
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
 			}
-			if((uint)1 > cstrLen)
+			if(1 > cstrLen)
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
 			}
@@ -209,7 +209,7 @@ namespace Protocol
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
 			}
-			if((uint)1 > cstrLen1)
+			if(1 > cstrLen1)
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
 			}

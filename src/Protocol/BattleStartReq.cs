@@ -445,7 +445,7 @@ public class BattleStartReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
              return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
         
         int  save_count_2 = (int)LENGTH_szNickName;
-        ret = srcBuf.readCString(ref  this.szNickName,(int) save_count_2);
+        ret = srcBuf.readCString(ref  this.szNickName, save_count_2);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
          {
                return ret;
@@ -456,25 +456,25 @@ public class BattleStartReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
                return ret;
         }
         int  save_count_3 = (int)LENGTH_szClientIp;
-        ret = srcBuf.readCString(ref  this.szClientIp,(int) save_count_3);
+        ret = srcBuf.readCString(ref  this.szClientIp, save_count_3);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
          {
                return ret;
         }
         int  save_count_4 = (int)LENGTH_szNetTypeConf;
-        ret = srcBuf.readCString(ref  this.szNetTypeConf,(int) save_count_4);
+        ret = srcBuf.readCString(ref  this.szNetTypeConf, save_count_4);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
          {
                return ret;
         }
         int  save_count_5 = (int)LENGTH_szSystemHardware;
-        ret = srcBuf.readCString(ref  this.szSystemHardware,(int) save_count_5);
+        ret = srcBuf.readCString(ref  this.szSystemHardware, save_count_5);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
          {
                return ret;
         }
         int  save_count_6 = (int)LENGTH_szDeviceId;
-        ret = srcBuf.readCString(ref  this.szDeviceId,(int) save_count_6);
+        ret = srcBuf.readCString(ref  this.szDeviceId, save_count_6);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
          {
                return ret;

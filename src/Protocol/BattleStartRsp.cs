@@ -86,7 +86,7 @@ public class BattleStartRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 		this.iMapSize = 0;
 		if ( this.stBattleSignalButtonArray == null )
 		{
-			this.stBattleSignalButtonArray = (BattleSignalButtonArray)TPool.Get<BattleSignalButtonArray>(BattleSignalButtonArray.CLASS_ID);
+			this.stBattleSignalButtonArray = TPool.Get<BattleSignalButtonArray>(BattleSignalButtonArray.CLASS_ID);
 		}
 		this.iMaxMissMatch = 0;
 		this.iMaxNoPackageTime = 0;
@@ -112,7 +112,7 @@ public class BattleStartRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 		this.iRemainTimeInSeconds = 0;
 		if ( this.stBattleNetConfig == null )
 		{
-			this.stBattleNetConfig = (BattleNetConfig)TPool.Get<BattleNetConfig>(BattleNetConfig.CLASS_ID);
+			this.stBattleNetConfig = TPool.Get<BattleNetConfig>(BattleNetConfig.CLASS_ID);
 		}
 		this.ullBattleId = 0;
 		this.iInterPointDistance = 0;
@@ -403,7 +403,7 @@ public class BattleStartRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 			{
 				return ret;
 			}
-			ret = destBuf.writeUInt8((byte)0);
+			ret = destBuf.writeUInt8(0);
 			if ( TdrError.ErrorType.TDR_NO_ERROR != ret )
 			{
 				return ret;
@@ -1668,11 +1668,11 @@ public class BattleStartRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 	{
 		if ( this.stBattleSignalButtonArray == null )
 		{
-			this.stBattleSignalButtonArray = (BattleSignalButtonArray)TPool.Get<BattleSignalButtonArray>(BattleSignalButtonArray.CLASS_ID);
+			this.stBattleSignalButtonArray = TPool.Get<BattleSignalButtonArray>(BattleSignalButtonArray.CLASS_ID);
 		}
 		if ( this.stBattleNetConfig == null )
 		{
-			this.stBattleNetConfig = (BattleNetConfig)TPool.Get<BattleNetConfig>(BattleNetConfig.CLASS_ID);
+			this.stBattleNetConfig = TPool.Get<BattleNetConfig>(BattleNetConfig.CLASS_ID);
 		}
 	}
 };

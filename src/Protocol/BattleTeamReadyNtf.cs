@@ -29,7 +29,7 @@ namespace Protocol
 		public BattleTeamReadyNtf()
 		{
 			if(this.stMatchInfo == null) {
-				this.stMatchInfo = (BattleRoomMatchInfo)tsf4g_tdr_csharp.TPool.Get<BattleRoomMatchInfo>(BattleRoomMatchInfo.CLASS_ID);
+				this.stMatchInfo = tsf4g_tdr_csharp.TPool.Get<BattleRoomMatchInfo>(BattleRoomMatchInfo.CLASS_ID);
 			}
 		}
 
@@ -290,7 +290,7 @@ namespace Protocol
 		/// </summary>
 		protected override void onUse(){
 			if(this.stMatchInfo == null) {
-				this.stMatchInfo = (BattleRoomMatchInfo)tsf4g_tdr_csharp.TPool.Get<BattleRoomMatchInfo>(BattleRoomMatchInfo.CLASS_ID);
+				this.stMatchInfo = tsf4g_tdr_csharp.TPool.Get<BattleRoomMatchInfo>(BattleRoomMatchInfo.CLASS_ID);
 			}
 		}
 	}

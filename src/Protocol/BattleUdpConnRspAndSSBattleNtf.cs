@@ -13,7 +13,7 @@ public class BattleUdpConnRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 	{
 		if (stBattleUdpConnReq == null)
 		{
-			stBattleUdpConnReq = (Protocol.BattleUdpConnReq)TPool.Get<Protocol.BattleUdpConnReq>(Protocol.BattleUdpConnReq.CLASS_ID);
+			stBattleUdpConnReq = TPool.Get<Protocol.BattleUdpConnReq>(Protocol.BattleUdpConnReq.CLASS_ID);
 		}
 	}
 	public static readonly int CLASS_ID = 308;
@@ -268,7 +268,7 @@ public class BattleUdpConnRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 	{
 		if (stBattleUdpConnReq == null)
 		{
-			stBattleUdpConnReq = (Protocol.BattleUdpConnReq)TPool.Get<Protocol.BattleUdpConnReq>(Protocol.BattleUdpConnReq.CLASS_ID);
+			stBattleUdpConnReq = TPool.Get<Protocol.BattleUdpConnReq>(Protocol.BattleUdpConnReq.CLASS_ID);
 		}
 	}
 

@@ -36,7 +36,7 @@ namespace Protocol
 			{
                 if (null == astItems[i])
                 {
-                    astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 iRet = astItems[i].construct();
 				if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -112,7 +112,7 @@ namespace Protocol
             {
                 if (null == astItems[i])
 			    {
-                    astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
 
                 iRet = this.astItems[i].pack(ref destBuf,cutVer);
@@ -186,7 +186,7 @@ namespace Protocol
 			    {
 				    if (null == astItems[ii])
 				    {
-                        astItems[ii] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        astItems[ii] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
 				}
 			}				
@@ -197,7 +197,7 @@ namespace Protocol
 			{ 
 				if (null == astItems[i])
 				{
-					astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 iRet = this.astItems[i].unpack(ref srcBuf,cutVer);
                 if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -270,7 +270,7 @@ namespace Protocol
 				{
 					if (null == astItems[ii])
 					{
-						astItems[ii] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+						astItems[ii] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 					}
 				}
 			}
@@ -278,7 +278,7 @@ namespace Protocol
 			{ 
                 if (null == astItems[i])
                 {
-                    astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 iRet = this.astItems[i].load(ref srcBuf,cutVer);
                 if(iRet != TdrError.ErrorType.TDR_NO_ERROR)

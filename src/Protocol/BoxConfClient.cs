@@ -29,7 +29,7 @@ namespace Protocol
 			// when they need them.
 			if( stConstConf == null )
 			{
-				stConstConf = (LivenessConstConf)TPool.Get<LivenessConstConf>(LivenessConstConf.CLASS_ID);
+				stConstConf = TPool.Get<LivenessConstConf>(LivenessConstConf.CLASS_ID);
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace Protocol
 				// Empty slots are filled from the pool so that every counted slot packs a record.
 				if ( astSpeedUpConf[i1] == null )
 				{
-					astSpeedUpConf[i1] = (TimeBoxSpeedUpConf)TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
+					astSpeedUpConf[i1] = TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
 				}
 				error = astSpeedUpConf[i1].pack(ref destBuf,cutVer);
 				if( TdrError.ErrorType.TDR_NO_ERROR != error )
@@ -133,7 +133,7 @@ namespace Protocol
 			{
 				if ( astTypeConf[i2] == null )
 				{
-					astTypeConf[i2] = (TimeBoxTypeConf)TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
+					astTypeConf[i2] = TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
 				}
 				error = astTypeConf[i2].pack(ref destBuf,cutVer);
 				if( TdrError.ErrorType.TDR_NO_ERROR != error )
@@ -200,7 +200,7 @@ namespace Protocol
 				{
 					if ( astSpeedUpConf[i] == null )
 					{
-						astSpeedUpConf[i] = (TimeBoxSpeedUpConf)TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
+						astSpeedUpConf[i] = TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
 					}
 				}
 			}
@@ -208,7 +208,7 @@ namespace Protocol
 			{
 				if ( astSpeedUpConf[i3] == null )
 				{
-					astSpeedUpConf[i3] = (TimeBoxSpeedUpConf)TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
+					astSpeedUpConf[i3] = TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
 				}
 				error = astSpeedUpConf[i3].unpack(ref srcBuf,cutVer);
 				if( TdrError.ErrorType.TDR_NO_ERROR != error )
@@ -237,7 +237,7 @@ namespace Protocol
 				{
 					if ( astTypeConf[i] == null )
 					{
-						astTypeConf[i] = (TimeBoxTypeConf)TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
+						astTypeConf[i] = TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
 					}
 				}
 			}
@@ -245,7 +245,7 @@ namespace Protocol
 			{
 				if ( astTypeConf[i4] == null )
 				{
-					astTypeConf[i4] = (TimeBoxTypeConf)TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
+					astTypeConf[i4] = TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
 				}
 				error = astTypeConf[i4].unpack(ref srcBuf,cutVer);
 				if( TdrError.ErrorType.TDR_NO_ERROR != error )
@@ -308,7 +308,7 @@ namespace Protocol
 				{
 					if ( astSpeedUpConf[i] == null )
 					{
-						astSpeedUpConf[i] = (TimeBoxSpeedUpConf)TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
+						astSpeedUpConf[i] = TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
 					}
 				}
 			}
@@ -316,7 +316,7 @@ namespace Protocol
 			{
 				if ( astSpeedUpConf[i5] == null )
 				{
-					astSpeedUpConf[i5] = (TimeBoxSpeedUpConf)TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
+					astSpeedUpConf[i5] = TPool.Get<TimeBoxSpeedUpConf>(TimeBoxSpeedUpConf.CLASS_ID);
 				}
 				error = astSpeedUpConf[i5].load(ref srcBuf,cutVer);
 				if( TdrError.ErrorType.TDR_NO_ERROR != error )
@@ -338,7 +338,7 @@ namespace Protocol
 				{
 					if ( astTypeConf[i] == null )
 					{
-						astTypeConf[i] = (TimeBoxTypeConf)TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
+						astTypeConf[i] = TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
 					}
 				}
 			}
@@ -346,7 +346,7 @@ namespace Protocol
 			{
 				if ( astTypeConf[i6] == null )
 				{
-					astTypeConf[i6] = (TimeBoxTypeConf)TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
+					astTypeConf[i6] = TPool.Get<TimeBoxTypeConf>(TimeBoxTypeConf.CLASS_ID);
 				}
 				error = astTypeConf[i6].load(ref srcBuf,cutVer);
 				if( TdrError.ErrorType.TDR_NO_ERROR != error )
@@ -543,7 +543,7 @@ namespace Protocol
 		{
 			if( this.stConstConf == null )
 			{
-				this.stConstConf = (LivenessConstConf)TPool.Get<LivenessConstConf>(LivenessConstConf.CLASS_ID);
+				this.stConstConf = TPool.Get<LivenessConstConf>(LivenessConstConf.CLASS_ID);
 			}
 		}
 	}

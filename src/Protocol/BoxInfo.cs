@@ -61,7 +61,7 @@ namespace Protocol
         // The nested record comes from the pool so that onRelease can return it there later.
         if (stHotItemBoxInfo  == null)
         {
-           stHotItemBoxInfo = (HotItemBoxInfo)TPool.Get<HotItemBoxInfo>(HotItemBoxInfo.CLASS_ID);
+           stHotItemBoxInfo = TPool.Get<HotItemBoxInfo>(HotItemBoxInfo.CLASS_ID);
         } 
      }
 
@@ -113,7 +113,7 @@ namespace Protocol
             }
 
             // The write buffer wraps the caller's array, limited to size bytes.
-            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, (int)size);
+            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
             TdrError.ErrorType ret = pack(ref destBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR == ret)
             {
@@ -270,7 +270,7 @@ namespace Protocol
                 // 成员已经分配内存
                 if (null == astTimeBox[i])
                 {
-                    astTimeBox[i] = (TimeBox)TPool.Get<TimeBox>(TimeBox.CLASS_ID);
+                    astTimeBox[i] = TPool.Get<TimeBox>(TimeBox.CLASS_ID);
                 } 
                 ret = astTimeBox[i].pack(ref destBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -320,7 +320,7 @@ namespace Protocol
                 // 成员已经分配内存
                 if (null == astBoxFlag[i])
                 {
-                    astBoxFlag[i] = (BoxFlag)TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
+                    astBoxFlag[i] = TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
                 } 
                 ret = astBoxFlag[i].pack(ref destBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -441,7 +441,7 @@ namespace Protocol
             TdrError.ErrorType ret  = TdrError.ErrorType.TDR_NO_ERROR;
             // The read buffer is bounded by size, not by the array length, so a size of 0 reads
             // nothing.
-            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 
             ret = unpack(ref srcBuf, cutVer);
 
@@ -589,7 +589,7 @@ namespace Protocol
                 {
                     if (null == astTimeBox[i])
                     {
-                        astTimeBox[i] = (TimeBox)TPool.Get<TimeBox>(TimeBox.CLASS_ID);
+                        astTimeBox[i] = TPool.Get<TimeBox>(TimeBox.CLASS_ID);
                     } 
                 } 
             } 
@@ -601,7 +601,7 @@ namespace Protocol
                 // onRelease.
                 if (null == astTimeBox[i])
                 {
-                    astTimeBox[i] = (TimeBox)TPool.Get<TimeBox>(TimeBox.CLASS_ID);
+                    astTimeBox[i] = TPool.Get<TimeBox>(TimeBox.CLASS_ID);
                 } 
                 ret = astTimeBox[i].unpack(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -647,7 +647,7 @@ namespace Protocol
                 {
                     if (null == astBoxFlag[i])
                     {
-                        astBoxFlag[i] = (BoxFlag)TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
+                        astBoxFlag[i] = TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
                     } 
                 } 
             } 
@@ -659,7 +659,7 @@ namespace Protocol
                 // onRelease.
                 if (null == astBoxFlag[i])
                 {
-                    astBoxFlag[i] = (BoxFlag)TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
+                    astBoxFlag[i] = TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
                 } 
                 ret = astBoxFlag[i].unpack(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -778,7 +778,7 @@ namespace Protocol
             }
 
             TdrError.ErrorType ret  = TdrError.ErrorType.TDR_NO_ERROR;
-            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             ret = load(ref srcBuf, cutVer);
             // usedSize is set even on failure and shows how many bytes were consumed.
             usedSize = srcBuf.getUsedSize();
@@ -883,7 +883,7 @@ namespace Protocol
                     // the pool.
                     if (null == astTimeBox[i])
                     {
-                        astTimeBox[i] = (TimeBox)TPool.Get<TimeBox>(TimeBox.CLASS_ID);
+                        astTimeBox[i] = TPool.Get<TimeBox>(TimeBox.CLASS_ID);
                     } 
                 } 
             } 
@@ -894,7 +894,7 @@ namespace Protocol
 		        // A slot left null by the constructor or onRelease is filled from the pool here.
 		        if (null == astTimeBox[i])
 		        {
-		            astTimeBox[i] = (TimeBox)TPool.Get<TimeBox>(TimeBox.CLASS_ID);
+		            astTimeBox[i] = TPool.Get<TimeBox>(TimeBox.CLASS_ID);
 		        }
 		        ret = astTimeBox[i].load(ref srcBuf, cutVer);
 		        if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -921,7 +921,7 @@ namespace Protocol
                 {
                     if (null == astBoxFlag[i])
                     {
-                        astBoxFlag[i] = (BoxFlag)TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
+                        astBoxFlag[i] = TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
                     } 
                 } 
             } 
@@ -931,7 +931,7 @@ namespace Protocol
 		        // A slot left null by the constructor or onRelease is filled from the pool here.
 		        if (null == astBoxFlag[i])
 		        {
-		            astBoxFlag[i] = (BoxFlag)TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
+		            astBoxFlag[i] = TPool.Get<BoxFlag>(BoxFlag.CLASS_ID);
 		        }
 		        ret = astBoxFlag[i].load(ref srcBuf, cutVer);
 		        if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -1298,7 +1298,7 @@ namespace Protocol
             {
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             }
-            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType ret = getSizeInfo(srcBuf, ref sizeInfo);
             return ret;
         }
@@ -1390,7 +1390,7 @@ namespace Protocol
             // reused.
             if (stHotItemBoxInfo == null)
             {
-                stHotItemBoxInfo = (Protocol.HotItemBoxInfo)TPool.Get<HotItemBoxInfo>(HotItemBoxInfo.CLASS_ID);
+                stHotItemBoxInfo = TPool.Get<HotItemBoxInfo>(HotItemBoxInfo.CLASS_ID);
             }
         }
   }

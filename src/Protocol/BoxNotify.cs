@@ -62,10 +62,10 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 	/// </summary>
 	public BoxNotify () {
 		if (null == stCoinAwardTips) {
-			stCoinAwardTips = (CalcuAwardTips)TPool.Get<CalcuAwardTips>(CalcuAwardTips.CLASS_ID);
+			stCoinAwardTips = TPool.Get<CalcuAwardTips>(CalcuAwardTips.CLASS_ID);
 		}
 		if (null == stPriorityBonus) {
-			stPriorityBonus = (PriorityBonusData)TPool.Get<PriorityBonusData>(PriorityBonusData.CLASS_ID);
+			stPriorityBonus = TPool.Get<PriorityBonusData>(PriorityBonusData.CLASS_ID);
 		}
 	}
 	
@@ -80,9 +80,9 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		iLivenessCount = 0;
 		for (int i = 0; i < 20; i++ ) {
 			if (astLivenessInfo[i] == null) {
-				astLivenessInfo[i] = (LivenessInfo)TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
+				astLivenessInfo[i] = TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
 			}
-			ret = (TdrError.ErrorType)astLivenessInfo[i].construct();
+			ret = astLivenessInfo[i].construct();
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -91,9 +91,9 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		iBoxCount = 0;
 		for (int i = 0; i < 100; i++ ) {
 			if (astBoxAwards[i] == null) {
-				astBoxAwards[i] = (BoxAwards)TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
+				astBoxAwards[i] = TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
 			}
-			ret = (TdrError.ErrorType)astBoxAwards[i].construct();
+			ret = astBoxAwards[i].construct();
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -104,14 +104,14 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		iTimeBox = 0;
 		iTimeBoxType = 0;
 		iCoinAward = 0;
-		ret = (TdrError.ErrorType)stCoinAwardTips.construct();
+		ret = stCoinAwardTips.construct();
 		if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 			return ret;
 		}
 		
 		bBoxCDTimeAcceFlag = 0;
 		iBoxAcceCDTime = 0;
-		ret = (TdrError.ErrorType)stPriorityBonus.construct();
+		ret = stPriorityBonus.construct();
 		if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 			return ret;
 		}
@@ -190,9 +190,9 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 			if (this.astLivenessInfo[i] == null) {
 				// A missing slot is packed as a fresh pooled object rather than failing, and it
 				// stays in the array afterwards.
-				this.astLivenessInfo[i] = (LivenessInfo)TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
+				this.astLivenessInfo[i] = TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
 			}
-			ret = (TdrError.ErrorType)this.astLivenessInfo[i].pack(ref destBuf, cutVer);
+			ret = this.astLivenessInfo[i].pack(ref destBuf, cutVer);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -218,9 +218,9 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 
 		for (int i = 0; i < this.iBoxCount; i++) {
 			if (this.astBoxAwards[i] == null) {
-				this.astBoxAwards[i] = (BoxAwards)TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
+				this.astBoxAwards[i] = TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
 			}
-			ret = (TdrError.ErrorType)this.astBoxAwards[i].pack(ref destBuf, cutVer);
+			ret = this.astBoxAwards[i].pack(ref destBuf, cutVer);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -251,7 +251,7 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 			return ret;
 		}
 		
-		ret = (TdrError.ErrorType)this.stCoinAwardTips.pack(ref destBuf, cutVer);
+		ret = this.stCoinAwardTips.pack(ref destBuf, cutVer);
 		if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 			return ret;
 		}
@@ -269,7 +269,7 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		// Older peers do not expect this block. Writing it for a cut version below 57 would shift
 		// every later byte they read.
 		if (VERSION_stPriorityBonus <= cutVer) {
-			ret = (TdrError.ErrorType)this.stPriorityBonus.pack(ref destBuf, cutVer);
+			ret = this.stPriorityBonus.pack(ref destBuf, cutVer);
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -340,16 +340,16 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 			this.astLivenessInfo = new LivenessInfo[this.iLivenessCount];
 			for (int i = 0; i < this.iLivenessCount; i++) {
 				if (this.astLivenessInfo[i] == null) {
-					this.astLivenessInfo[i] = (LivenessInfo)TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
+					this.astLivenessInfo[i] = TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
 				}
 			}
 		}
 
 		for (int i = 0; i < this.iLivenessCount; i++) {
 			if (this.astLivenessInfo[i] == null) {
-				this.astLivenessInfo[i] = (LivenessInfo)TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
+				this.astLivenessInfo[i] = TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
 			}
-			ret = (TdrError.ErrorType)this.astLivenessInfo[i].unpack(ref srcBuf , cutVer );
+			ret = this.astLivenessInfo[i].unpack(ref srcBuf , cutVer );
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -373,16 +373,16 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 			this.astBoxAwards = new BoxAwards[this.iBoxCount];
 			for (int i = 0; i < this.iBoxCount; i++) {
 				if (this.astBoxAwards[i] == null) {
-					this.astBoxAwards[i] = (BoxAwards)TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
+					this.astBoxAwards[i] = TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
 				}
 			}
 		}
 
 		for (int i = 0; i < this.iBoxCount; i++) {
 			if (this.astBoxAwards[i] == null) {
-				this.astBoxAwards[i] = (BoxAwards)TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
+				this.astBoxAwards[i] = TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
 			}
-			ret = (TdrError.ErrorType)this.astBoxAwards[i].unpack(ref srcBuf , cutVer );
+			ret = this.astBoxAwards[i].unpack(ref srcBuf , cutVer );
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -413,7 +413,7 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 			return ret;
 		}
 		
-		ret = (TdrError.ErrorType)this.stCoinAwardTips.unpack(ref srcBuf , cutVer );
+		ret = this.stCoinAwardTips.unpack(ref srcBuf , cutVer );
 		if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 			return ret;
 		}
@@ -429,14 +429,14 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		}
 		
 		if (VERSION_stPriorityBonus <= cutVer) {
-			ret = (TdrError.ErrorType)this.stPriorityBonus.unpack(ref srcBuf , cutVer );
+			ret = this.stPriorityBonus.unpack(ref srcBuf , cutVer );
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
 		} else {
 			// When the sender's version predates the bonus block, it is reset to defaults.
 			// Otherwise values left from an earlier use of this pooled object would survive.
-			ret = (TdrError.ErrorType)this.stPriorityBonus.construct();
+			ret = this.stPriorityBonus.construct();
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -494,7 +494,7 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 			this.astLivenessInfo = new LivenessInfo[20];
 			for (int i = 0; i < 20; i++) {
 				if (this.astLivenessInfo[i] == null) {
-					this.astLivenessInfo[i] = (LivenessInfo)TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
+					this.astLivenessInfo[i] = TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
 				}
 			}
 		}
@@ -502,9 +502,9 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		// Reads 20 entries even when iLivenessCount is 0.
 		for (int i = 0; i < 20; i++) {
 			if (this.astLivenessInfo[i] == null) {
-				this.astLivenessInfo[i] = (LivenessInfo)TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
+				this.astLivenessInfo[i] = TPool.Get<LivenessInfo>(LivenessInfo.CLASS_ID);
 			}
-			ret = (TdrError.ErrorType)this.astLivenessInfo[i].load(ref srcBuf , cutVer );
+			ret = this.astLivenessInfo[i].load(ref srcBuf , cutVer );
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -519,16 +519,16 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 			this.astBoxAwards = new BoxAwards[100];
 			for (int i = 0; i < 100; i++) {
 				if (this.astBoxAwards[i] == null) {
-					this.astBoxAwards[i] = (BoxAwards)TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
+					this.astBoxAwards[i] = TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
 				}
 			}
 		}
 
 		for (int i = 0; i < 100; i++) {
 			if (this.astBoxAwards[i] == null) {
-				this.astBoxAwards[i] = (BoxAwards)TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
+				this.astBoxAwards[i] = TPool.Get<BoxAwards>(BoxAwards.CLASS_ID);
 			}
-			ret = (TdrError.ErrorType)this.astBoxAwards[i].load(ref srcBuf , cutVer );
+			ret = this.astBoxAwards[i].load(ref srcBuf , cutVer );
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -559,7 +559,7 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 			return ret;
 		}
 		
-		ret = (TdrError.ErrorType)this.stCoinAwardTips.load(ref srcBuf , cutVer );
+		ret = this.stCoinAwardTips.load(ref srcBuf , cutVer );
 		if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 			return ret;
 		}
@@ -576,12 +576,12 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		
 		// Same version gate as unpack, so a pre-57 image leaves the bonus block at its defaults.
 		if (VERSION_stPriorityBonus <= cutVer) {
-			ret = (TdrError.ErrorType)this.stPriorityBonus.load(ref srcBuf , cutVer );
+			ret = this.stPriorityBonus.load(ref srcBuf , cutVer );
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
 		} else {
-			ret = (TdrError.ErrorType)this.stPriorityBonus.construct();
+			ret = this.stPriorityBonus.construct();
 			if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
 				return ret;
 			}
@@ -828,10 +828,10 @@ public class BoxNotify : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 	/// </summary>
 	protected override void onUse() {
 		if (null == this.stCoinAwardTips) {
-			this.stCoinAwardTips = (CalcuAwardTips)TPool.Get<CalcuAwardTips>(CalcuAwardTips.CLASS_ID);
+			this.stCoinAwardTips = TPool.Get<CalcuAwardTips>(CalcuAwardTips.CLASS_ID);
 		}
 		if (null == this.stPriorityBonus) {
-			this.stPriorityBonus = (PriorityBonusData)TPool.Get<PriorityBonusData>(PriorityBonusData.CLASS_ID);
+			this.stPriorityBonus = TPool.Get<PriorityBonusData>(PriorityBonusData.CLASS_ID);
 		}
 	}
 

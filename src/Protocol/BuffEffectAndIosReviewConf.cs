@@ -10,8 +10,8 @@ namespace Protocol {
 		//BuffEffect
 		public static readonly int CLASS_ID = 127;
 
-	    public static readonly uint BASEVERSION = (uint)1;
-		public static readonly uint CURRVERSION = (uint)1;
+	    public static readonly uint BASEVERSION = 1;
+		public static readonly uint CURRVERSION = 1;
 
 		public int iId;   
 		public int iSkillCnt;
@@ -327,8 +327,8 @@ namespace Protocol {
 		//IosReviewConf
 		public static readonly int CLASS_ID = 128;
 
-	    public static readonly uint BASEVERSION = (uint)1;
-		public static readonly uint CURRVERSION = (uint)1;
+	    public static readonly uint BASEVERSION = 1;
+		public static readonly uint CURRVERSION = 1;
 
 		public int iID;   
 		public int iSwitchOn;   

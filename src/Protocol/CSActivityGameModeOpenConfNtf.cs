@@ -82,7 +82,7 @@ public class CSActivityGameModeOpenConfNtf : WTdrObject,IPackable, IUnpackable, 
 			{
 				// Any null slot below iCount is filled from the pool and packed with its default
 				// contents.
-				astOpenConf[i1] = (ActivityGameModeOpenConf) TPool.Get<ActivityGameModeOpenConf>(ActivityGameModeOpenConf.CLASS_ID);
+				astOpenConf[i1] = TPool.Get<ActivityGameModeOpenConf>(ActivityGameModeOpenConf.CLASS_ID);
 			}
 			iRet = astOpenConf[i1].pack(ref destBuf, cutVer);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -141,7 +141,7 @@ public class CSActivityGameModeOpenConfNtf : WTdrObject,IPackable, IUnpackable, 
 			{
 				if (null == astOpenConf[i1])
 				{
-					astOpenConf[i1] = (ActivityGameModeOpenConf) TPool.Get<ActivityGameModeOpenConf>(ActivityGameModeOpenConf.CLASS_ID);
+					astOpenConf[i1] = TPool.Get<ActivityGameModeOpenConf>(ActivityGameModeOpenConf.CLASS_ID);
 				}
 			}
 		}
@@ -149,7 +149,7 @@ public class CSActivityGameModeOpenConfNtf : WTdrObject,IPackable, IUnpackable, 
 		{
 			if (null == astOpenConf[i1])
 			{
-				astOpenConf[i1] = (ActivityGameModeOpenConf) TPool.Get<ActivityGameModeOpenConf>(ActivityGameModeOpenConf.CLASS_ID);
+				astOpenConf[i1] = TPool.Get<ActivityGameModeOpenConf>(ActivityGameModeOpenConf.CLASS_ID);
 			}
 			iRet = astOpenConf[i1].unpack(ref srcBuf, cutVer);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -205,7 +205,7 @@ public class CSActivityGameModeOpenConfNtf : WTdrObject,IPackable, IUnpackable, 
 		{
 			if (null == astOpenConf[i1])
 			{
-				astOpenConf[i1] = (ActivityGameModeOpenConf) TPool.Get<ActivityGameModeOpenConf>(ActivityGameModeOpenConf.CLASS_ID);
+				astOpenConf[i1] = TPool.Get<ActivityGameModeOpenConf>(ActivityGameModeOpenConf.CLASS_ID);
 			}
 		}
 		}
@@ -213,7 +213,7 @@ public class CSActivityGameModeOpenConfNtf : WTdrObject,IPackable, IUnpackable, 
 		{
 			if (null == astOpenConf[i1])
 			{
-				astOpenConf[i1] = (ActivityGameModeOpenConf) TPool.Get<ActivityGameModeOpenConf>(ActivityGameModeOpenConf.CLASS_ID);
+				astOpenConf[i1] = TPool.Get<ActivityGameModeOpenConf>(ActivityGameModeOpenConf.CLASS_ID);
 			}
 			iRet = astOpenConf[i1].load(ref srcBuf, cutVer);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)

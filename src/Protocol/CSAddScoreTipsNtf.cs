@@ -91,7 +91,7 @@ public class CSAddScoreTipsNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.I
 			// Empty slots are filled from the pool before packing, so a slot that was never set
 			// still packs as a pooled object.
 			if (this.astTips[i0] == null)
-				this.astTips[i0] = (AddScoreTips)tsf4g_tdr_csharp.TPool.Get<AddScoreTips>(AddScoreTips.CLASS_ID);
+				this.astTips[i0] = tsf4g_tdr_csharp.TPool.Get<AddScoreTips>(AddScoreTips.CLASS_ID);
 
 			ret = this.astTips[i0].pack(ref destBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -151,14 +151,14 @@ public class CSAddScoreTipsNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.I
 			for (int i1=0; i1 < this.iCount; ++i1)
 			{
 				if (this.astTips[i1] == null)
-					this.astTips[i1] = (AddScoreTips)tsf4g_tdr_csharp.TPool.Get<AddScoreTips>(AddScoreTips.CLASS_ID);
+					this.astTips[i1] = tsf4g_tdr_csharp.TPool.Get<AddScoreTips>(AddScoreTips.CLASS_ID);
 			}
 		}
 
 		for (int i0=0; i0 < this.iCount; ++i0)
 		{
 			if (this.astTips[i0] == null)
-				this.astTips[i0] = (AddScoreTips)tsf4g_tdr_csharp.TPool.Get<AddScoreTips>(AddScoreTips.CLASS_ID);
+				this.astTips[i0] = tsf4g_tdr_csharp.TPool.Get<AddScoreTips>(AddScoreTips.CLASS_ID);
 
 			ret = this.astTips[i0].unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -215,14 +215,14 @@ public class CSAddScoreTipsNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.I
 			for (int i1=0; i1 < 16; ++i1)
 			{
 				if (this.astTips[i1] == null)
-					this.astTips[i1] = (AddScoreTips)tsf4g_tdr_csharp.TPool.Get<AddScoreTips>(AddScoreTips.CLASS_ID);
+					this.astTips[i1] = tsf4g_tdr_csharp.TPool.Get<AddScoreTips>(AddScoreTips.CLASS_ID);
 			}
 		}
 
 		for (int i0=0; i0 < 16; ++i0)
 		{
 			if (this.astTips[i0] == null)
-				this.astTips[i0] = (AddScoreTips)tsf4g_tdr_csharp.TPool.Get<AddScoreTips>(AddScoreTips.CLASS_ID);
+				this.astTips[i0] = tsf4g_tdr_csharp.TPool.Get<AddScoreTips>(AddScoreTips.CLASS_ID);
 
 			ret = this.astTips[i0].load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)

@@ -43,7 +43,7 @@ public class CSAdornInfo:WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		this.SkillArray = new int[4];;
 		if (this.stSkillInfo == null)
 		{
-		this.stSkillInfo = (SkillInfo)TPool.Get<SkillInfo>(SkillInfo.CLASS_ID);}
+		this.stSkillInfo = TPool.Get<SkillInfo>(SkillInfo.CLASS_ID);}
 		this.szAttrNote = string.Empty;
 	}
 
@@ -634,7 +634,7 @@ public class CSAdornInfo:WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 		// A pooled instance has no skill info after onRelease, so a new one is taken here before
 		// the object is reused.
 		if (this.stSkillInfo == null) {
-		this.stSkillInfo = (SkillInfo)TPool.Get<SkillInfo>(SkillInfo.CLASS_ID);
+		this.stSkillInfo = TPool.Get<SkillInfo>(SkillInfo.CLASS_ID);
 }	}
     public static int usereflection = 0;
 }

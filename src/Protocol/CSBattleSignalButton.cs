@@ -111,7 +111,7 @@ namespace Protocol
             iCurUsedSizeBeforeWriteStr_szDesc = destBuf.getUsedSize();
 
             // 64 is the same limit as LENGTH_szDesc and must change together with it.
-            iRet = destBuf.writeCString(ref szDesc, (int)64);
+            iRet = destBuf.writeCString(ref szDesc, 64);
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
             {
                 return iRet;
@@ -155,7 +155,7 @@ namespace Protocol
             iCurUsedSizeBeforeWriteStr_szConf = destBuf.getUsedSize();
 
             // 128 matches LENGTH_szConf and must change together with it.
-            iRet = destBuf.writeCString(ref szConf, (int)128);
+            iRet = destBuf.writeCString(ref szConf, 128);
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
             {
                 return iRet;

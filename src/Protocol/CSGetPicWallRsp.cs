@@ -316,7 +316,7 @@ namespace Protocol
 				// values, 0 and 0, rather than failing.
 				if (this.astItems[i] == null)
 				{
-					this.astItems[i] = (PicWallRawItem)tsf4g_tdr_csharp.TPool.Get<PicWallRawItem>(PicWallRawItem.CLASS_ID);
+					this.astItems[i] = tsf4g_tdr_csharp.TPool.Get<PicWallRawItem>(PicWallRawItem.CLASS_ID);
 				}
 				errorType = this.astItems[i].pack(ref destBuf, cutVer);
 				if (errorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -379,7 +379,7 @@ namespace Protocol
 				{
 					if (this.astItems[i] == null)
 					{
-						this.astItems[i] = (PicWallRawItem)tsf4g_tdr_csharp.TPool.Get<PicWallRawItem>(PicWallRawItem.CLASS_ID);
+						this.astItems[i] = tsf4g_tdr_csharp.TPool.Get<PicWallRawItem>(PicWallRawItem.CLASS_ID);
 					}
 				}
 			}
@@ -387,7 +387,7 @@ namespace Protocol
 			{
 				if (this.astItems[i] == null)
 				{
-					this.astItems[i] = (PicWallRawItem)tsf4g_tdr_csharp.TPool.Get<PicWallRawItem>(PicWallRawItem.CLASS_ID);
+					this.astItems[i] = tsf4g_tdr_csharp.TPool.Get<PicWallRawItem>(PicWallRawItem.CLASS_ID);
 				}
 				errorType = this.astItems[i].unpack(ref srcBuf, cutVer);
 				if (errorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -446,7 +446,7 @@ namespace Protocol
 				{
 					if (this.astItems[i] == null)
 					{
-						this.astItems[i] = (PicWallRawItem)tsf4g_tdr_csharp.TPool.Get<PicWallRawItem>(PicWallRawItem.CLASS_ID);
+						this.astItems[i] = tsf4g_tdr_csharp.TPool.Get<PicWallRawItem>(PicWallRawItem.CLASS_ID);
 					}
 				}
 			}

@@ -106,7 +106,7 @@ namespace Protocol {
                 // A missing slot within the count is filled with a pooled default entry and packed
                 // as such.
                 if ((this.astArray[i] == null)) {
-                    this.astArray[i] = ((GradeConfEntry)(tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID)));
+                    this.astArray[i] = tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID);
                 }
                 ret = this.astArray[i].pack(ref destBuf, cutVer);
                 if ((ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {
@@ -179,13 +179,13 @@ namespace Protocol {
 				for (int j = 0; (j < this.iCount); ++j) {
 					if ((this.astArray[j] == null))
 					{
-						this.astArray[j] = ((GradeConfEntry)(tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID)));
+						this.astArray[j] = tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID);
 					}
 				}
 			}
             for (int i = 0; (i < this.iCount); ++i) {
                 if ((this.astArray[i] == null)) {
-                    this.astArray[i] = ((GradeConfEntry)(tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID)));
+                    this.astArray[i] = tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID);
                 }
                 ret = this.astArray[i].unpack(ref srcBuf, cutVer);
                 if ((ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {
@@ -250,14 +250,14 @@ namespace Protocol {
 				for (int i = 0; (i < 32); ++i) {
 					if ((this.astArray[i] == null))
 					{
-						this.astArray[i] = ((GradeConfEntry)(tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID)));
+						this.astArray[i] = tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID);
 					}
 				}
 			}
             // All 32 entries are loaded regardless of iCount, and bMore follows the last of them.
             for (int i = 0; (i < 32); ++i) {
                 if ((this.astArray[i] == null)) {
-                    this.astArray[i] = ((GradeConfEntry)(tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID)));
+                    this.astArray[i] = tsf4g_tdr_csharp.TPool.Get<GradeConfEntry>(GradeConfEntry.CLASS_ID);
                 }
                 ret = this.astArray[i].load(ref srcBuf, cutVer);
                 if ((ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {

@@ -38,7 +38,7 @@ public  class CSGuildActiveConfNtf : WTdrObject,IPackable, IUnpackable, tsf4g_cs
 		}
 		if (stGuildMiscConf == null)
 		{
-			stGuildMiscConf = (GuildMiscConf)TPool.Get<GuildMiscConf>(GuildMiscConf.CLASS_ID);
+			stGuildMiscConf = TPool.Get<GuildMiscConf>(GuildMiscConf.CLASS_ID);
 		}
 	}
 
@@ -55,7 +55,7 @@ public  class CSGuildActiveConfNtf : WTdrObject,IPackable, IUnpackable, tsf4g_cs
 		{
 			if (astGuildActiveConf[i] == null)
 			{
-				astGuildActiveConf[i] = (GuildActiveConf)TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
+				astGuildActiveConf[i] = TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
 			}
 			iRet = astGuildActiveConf[i].construct();
 			if( iRet != TdrError.ErrorType.TDR_NO_ERROR )
@@ -134,7 +134,7 @@ public  class CSGuildActiveConfNtf : WTdrObject,IPackable, IUnpackable, tsf4g_cs
 		{
 			if (astGuildActiveConf[i] == null)
 			{
-				astGuildActiveConf[i] = (GuildActiveConf)TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
+				astGuildActiveConf[i] = TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
 			}
 			iRet = astGuildActiveConf[i].pack(ref destBuf,cutVer);
 			if( iRet != TdrError.ErrorType.TDR_NO_ERROR )
@@ -202,7 +202,7 @@ public  class CSGuildActiveConfNtf : WTdrObject,IPackable, IUnpackable, tsf4g_cs
 			{
 				if (astGuildActiveConf[i] == null)
 				{
-					astGuildActiveConf[i] = (GuildActiveConf)TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
+					astGuildActiveConf[i] = TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
 				}
 			}
 		}
@@ -210,7 +210,7 @@ public  class CSGuildActiveConfNtf : WTdrObject,IPackable, IUnpackable, tsf4g_cs
 		{
 			if (astGuildActiveConf[i] == null)
 			{
-				astGuildActiveConf[i] = (GuildActiveConf)TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
+				astGuildActiveConf[i] = TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
 			}
 			iRet = astGuildActiveConf[i].unpack(ref srcBuf,cutVer);
 			if( iRet != TdrError.ErrorType.TDR_NO_ERROR )
@@ -271,7 +271,7 @@ public  class CSGuildActiveConfNtf : WTdrObject,IPackable, IUnpackable, tsf4g_cs
 			{
 				if (astGuildActiveConf[i] == null)
 				{
-					astGuildActiveConf[i] = (GuildActiveConf)TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
+					astGuildActiveConf[i] = TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
 				}
 			}
 		}
@@ -279,7 +279,7 @@ public  class CSGuildActiveConfNtf : WTdrObject,IPackable, IUnpackable, tsf4g_cs
 		{
 			if (astGuildActiveConf[i] == null)
 			{
-				astGuildActiveConf[i] = (GuildActiveConf)TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
+				astGuildActiveConf[i] = TPool.Get<GuildActiveConf>(GuildActiveConf.CLASS_ID);
 			}
 			iRet = astGuildActiveConf[i].load(ref srcBuf,cutVer);
 			if( iRet != TdrError.ErrorType.TDR_NO_ERROR )
@@ -427,7 +427,7 @@ public  class CSGuildActiveConfNtf : WTdrObject,IPackable, IUnpackable, tsf4g_cs
 	{
 		if (stGuildMiscConf == null)
 		{
-			stGuildMiscConf = (GuildMiscConf)TPool.Get<GuildMiscConf>(GuildMiscConf.CLASS_ID);
+			stGuildMiscConf = TPool.Get<GuildMiscConf>(GuildMiscConf.CLASS_ID);
 		}
 	}
 	

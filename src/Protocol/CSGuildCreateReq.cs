@@ -79,7 +79,7 @@ public class CSGuildCreateReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
     if (iRet != TdrError.ErrorType.TDR_NO_ERROR){
       return iRet;
     }
-    iRet = destBuf.writeUInt8((byte)(0));
+    iRet = destBuf.writeUInt8(0);
     if (iRet != TdrError.ErrorType.TDR_NO_ERROR){
       return iRet;
     }
@@ -105,7 +105,7 @@ public class CSGuildCreateReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
     if (iRet != TdrError.ErrorType.TDR_NO_ERROR){
       return iRet;
     }
-    iRet = destBuf.writeUInt8((byte)(0));
+    iRet = destBuf.writeUInt8(0);
     if (iRet != TdrError.ErrorType.TDR_NO_ERROR){
       return iRet;
     }
@@ -128,7 +128,7 @@ public class CSGuildCreateReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
     if (iRet != TdrError.ErrorType.TDR_NO_ERROR){
       return iRet;
     }
-    iRet = destBuf.writeUInt8((byte)(0));
+    iRet = destBuf.writeUInt8(0);
     if (iRet != TdrError.ErrorType.TDR_NO_ERROR){
       return iRet;
     }
@@ -312,19 +312,19 @@ public class CSGuildCreateReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
     }
 
     int iCount = 64;
-    iRet = srcBuf.readCString(ref this.szName, (int)(iCount));
+    iRet = srcBuf.readCString(ref this.szName, (iCount));
     if (iRet != TdrError.ErrorType.TDR_NO_ERROR){
       return iRet;
     }
 
     iCount = 256;
-    iRet = srcBuf.readCString(ref this.szSlogan, (int)(iCount));
+    iRet = srcBuf.readCString(ref this.szSlogan, (iCount));
     if (iRet != TdrError.ErrorType.TDR_NO_ERROR){
       return iRet;
     }
 
     iCount = 256;
-    iRet = srcBuf.readCString(ref this.szIcon, (int)(iCount));
+    iRet = srcBuf.readCString(ref this.szIcon, (iCount));
     if (iRet != TdrError.ErrorType.TDR_NO_ERROR){
       return iRet;
     }

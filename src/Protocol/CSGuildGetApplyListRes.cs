@@ -16,7 +16,7 @@ namespace Protocol
         {
             if (stGuildApply == null)
             {
-                stGuildApply = (GuildApply) TPool.Get<GuildApply>(GuildApply.CLASS_ID);
+                stGuildApply = TPool.Get<GuildApply>(GuildApply.CLASS_ID);
             }
         }
         
@@ -238,7 +238,7 @@ namespace Protocol
         {
             if (stGuildApply == null)
             {
-                stGuildApply = (GuildApply) TPool.Get<GuildApply>(GuildApply.CLASS_ID);
+                stGuildApply = TPool.Get<GuildApply>(GuildApply.CLASS_ID);
             }
         }
     }

@@ -28,9 +28,9 @@ public class CSGuildIconModifyRes : WTdrObject, IPackable, IUnpackable, tsf4g_cs
                 // The nested ModData objects come from TPool and go back to it in onRelease, so
                 // this object owns them while in use.
                 if (null == stNewData)
-                    stNewData = (ModData)TPool.Get<ModData>(ModData.CLASS_ID);
+                    stNewData = TPool.Get<ModData>(ModData.CLASS_ID);
                 if (null == stOldData)
-                    stOldData = (ModData)TPool.Get<ModData>(ModData.CLASS_ID);
+                    stOldData = TPool.Get<ModData>(ModData.CLASS_ID);
         }
 
 
@@ -423,9 +423,9 @@ public class CSGuildIconModifyRes : WTdrObject, IPackable, IUnpackable, tsf4g_cs
         protected override void onUse()
         {
                 if (null == stNewData)
-                        stNewData = (ModData)TPool.Get<ModData>(ModData.CLASS_ID);
+                        stNewData = TPool.Get<ModData>(ModData.CLASS_ID);
                 if (null == stOldData)
-                        stOldData = (ModData)TPool.Get<ModData>(ModData.CLASS_ID);
+                        stOldData = TPool.Get<ModData>(ModData.CLASS_ID);
         }
 }
 }

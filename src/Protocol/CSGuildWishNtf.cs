@@ -40,7 +40,7 @@ namespace Protocol
             for (int i = 0; i < 128; ++i)
             {
                 if (null == astWish[i])
-                    astWish[i] = (GuildWishInfo)TPool.Get<GuildWishInfo>((int)GuildWishInfo.CLASS_ID);
+                    astWish[i] = TPool.Get<GuildWishInfo>(GuildWishInfo.CLASS_ID);
                 terr = astWish[i].construct();
                 if (terr != TdrError.ErrorType.TDR_NO_ERROR)
                     return terr;
@@ -53,7 +53,7 @@ namespace Protocol
             for (int i = 0; i < 8; ++i)
             {
                 if (null == astDonateReward[i])
-                    astDonateReward[i] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                    astDonateReward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 terr = astDonateReward[i].construct();
                 if (terr != TdrError.ErrorType.TDR_NO_ERROR)
                     return terr;
@@ -118,7 +118,7 @@ namespace Protocol
                 // A null slot within the count is filled from the pool rather than rejected, so
                 // packing can add new entries to astWish as a side effect.
                 if (null == astWish[i])
-                    astWish[i] = (GuildWishInfo)TPool.Get<GuildWishInfo>((int)GuildWishInfo.CLASS_ID);
+                    astWish[i] = TPool.Get<GuildWishInfo>(GuildWishInfo.CLASS_ID);
                 terr = astWish[i].pack(ref destBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != terr)
                     return terr;
@@ -156,7 +156,7 @@ namespace Protocol
             for (int i = 0; i < iDonateRewardCnt; ++i)
             {
                 if (null == astDonateReward[i])
-                    astDonateReward[i] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                    astDonateReward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 terr = astDonateReward[i].pack(ref destBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != terr)
                     return terr;
@@ -217,14 +217,14 @@ namespace Protocol
                 for (int i = 0; i < iCnt; ++i)
                 {
                     if (null == astWish[i])
-                        astWish[i] = (GuildWishInfo)TPool.Get<GuildWishInfo>((int)GuildWishInfo.CLASS_ID);
+                        astWish[i] = TPool.Get<GuildWishInfo>(GuildWishInfo.CLASS_ID);
                 }
             }
 
             for (int i = 0; i < iCnt; ++i)
             {
                 if (null == astWish[i])
-                    astWish[i] = (GuildWishInfo)TPool.Get<GuildWishInfo>((int)GuildWishInfo.CLASS_ID);
+                    astWish[i] = TPool.Get<GuildWishInfo>(GuildWishInfo.CLASS_ID);
                 terr = astWish[i].unpack(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != terr)
                     return terr;
@@ -259,14 +259,14 @@ namespace Protocol
                 for (int i = 0; i < iDonateRewardCnt; ++i)
                 {
                     if (null == astDonateReward[i])
-                        astDonateReward[i] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                        astDonateReward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
             }
 
             for (int i = 0; i < iDonateRewardCnt; ++i)
             {
                 if (null == astDonateReward[i])
-                    astDonateReward[i] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                    astDonateReward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 terr = astDonateReward[i].unpack(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != terr)
                     return terr;
@@ -319,7 +319,7 @@ namespace Protocol
                 for (int i = 0; i < 128; ++i)
                 {
                     if (null == astWish[i])
-                        astWish[i] = (GuildWishInfo)TPool.Get<GuildWishInfo>((int)GuildWishInfo.CLASS_ID);
+                        astWish[i] = TPool.Get<GuildWishInfo>(GuildWishInfo.CLASS_ID);
                 }
             }
 
@@ -327,7 +327,7 @@ namespace Protocol
             for (int i = 0; i < 128; ++i)
             {
                 if (null == astWish[i])
-                    astWish[i] = (GuildWishInfo)TPool.Get<GuildWishInfo>((int)GuildWishInfo.CLASS_ID);
+                    astWish[i] = TPool.Get<GuildWishInfo>(GuildWishInfo.CLASS_ID);
                 terr = astWish[i].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != terr)
                     return terr;
@@ -355,7 +355,7 @@ namespace Protocol
                 for (int i = 0; i < 8; ++i)
                 {
                     if (null == astDonateReward[i])
-                        astDonateReward[i] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                        astDonateReward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
             }
 
@@ -364,7 +364,7 @@ namespace Protocol
             for (int i = 0; i < 8; ++i)
             {
                 if (null == astDonateReward[i])
-                    astDonateReward[i] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                    astDonateReward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 terr = astDonateReward[i].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != terr)
                     return terr;

@@ -93,10 +93,10 @@ namespace Protocol
 
 			if (this.iFlagCount > 0) 
 			{ 
-				int iRealCount = (int)this.iFlagCount; 
+				int iRealCount = this.iFlagCount; 
 				// Each entry takes 4 bytes, so a count of 3 gives 12 bytes copied and byte-swapped
 				// per 4-byte word.
-				int iFlagArrayBytes = (int)iRealCount*4; 
+				int iFlagArrayBytes = iRealCount*4; 
 				byte[] tempBuff = new byte[iFlagArrayBytes]; 
 				Buffer.BlockCopy(this.FlagArray,0,tempBuff, 0, iFlagArrayBytes); 
 				TdrBufUtil.covertBytesOrder(tempBuff, 4); 
@@ -167,8 +167,8 @@ namespace Protocol
  
 			if (this.iFlagCount > 0) 
 			{ 
-				int iRealCount = (int)this.iFlagCount; 
-				int iFlagArrayBytes = (int)iRealCount*4; 
+				int iRealCount = this.iFlagCount; 
+				int iFlagArrayBytes = iRealCount*4; 
 				byte[] tempBuff = new byte[iFlagArrayBytes]; 
 				iRet = srcBuf.readBytes(ref tempBuff, iFlagArrayBytes); 
 				if (ErrorType.TDR_NO_ERROR != iRet) 

@@ -17,7 +17,7 @@ namespace Protocol
 			{
 				// The nested image info comes from the pool, so it must go back through release
 				// rather than simply being dropped.
-				this.stImageInfo = (CSImageInfo)TPool.Get<CSImageInfo>(CSImageInfo.CLASS_ID);
+				this.stImageInfo = TPool.Get<CSImageInfo>(CSImageInfo.CLASS_ID);
 			};
 		}
 
@@ -276,7 +276,7 @@ namespace Protocol
 			{
 				// Fetches the nested object again after a release set it to null, so it is there
 				// before the next pack or unpack.
-				this.stImageInfo = (CSImageInfo)TPool.Get<CSImageInfo>(CSImageInfo.CLASS_ID);
+				this.stImageInfo = TPool.Get<CSImageInfo>(CSImageInfo.CLASS_ID);
 			};
 		}
 	}

@@ -131,7 +131,7 @@ public class CSLevelConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 			{
 				// An empty slot is filled with a pooled record holding zeroed fields and packed as
 				// such rather than skipped.
-				astData[i1] = (LevelClientConf)TPool.Get<LevelClientConf>(LevelClientConf.CLASS_ID);
+				astData[i1] = TPool.Get<LevelClientConf>(LevelClientConf.CLASS_ID);
 			}
 			ret = astData[i1].pack(ref destBuf, cutVer);
 			if ( ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -209,7 +209,7 @@ public class CSLevelConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 			{
 				if (null == astData[i1])
 				{
-					astData[i1] = (LevelClientConf)TPool.Get<LevelClientConf>(LevelClientConf.CLASS_ID);
+					astData[i1] = TPool.Get<LevelClientConf>(LevelClientConf.CLASS_ID);
 				}
 			}
 		}
@@ -219,7 +219,7 @@ public class CSLevelConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 		{
 			if (null == astData[i1])
 			{
-				astData[i1] = (LevelClientConf)TPool.Get<LevelClientConf>(LevelClientConf.CLASS_ID);
+				astData[i1] = TPool.Get<LevelClientConf>(LevelClientConf.CLASS_ID);
 			}
 			ret = astData[i1].unpack(ref srcBuf, cutVer);
 			if ( ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -293,7 +293,7 @@ public class CSLevelConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 			{
 				if (null == astData[i1])
 				{
-					astData[i1] = (LevelClientConf)TPool.Get<LevelClientConf>(LevelClientConf.CLASS_ID);
+					astData[i1] = TPool.Get<LevelClientConf>(LevelClientConf.CLASS_ID);
 				}
 			}
 		}
@@ -301,7 +301,7 @@ public class CSLevelConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 		{
 			if (null == astData[i1])
 			{
-				astData[i1] = (LevelClientConf)TPool.Get<LevelClientConf>(LevelClientConf.CLASS_ID);
+				astData[i1] = TPool.Get<LevelClientConf>(LevelClientConf.CLASS_ID);
 			}
 			ret = astData[i1].load(ref srcBuf, cutVer);
 			if ( ret != TdrError.ErrorType.TDR_NO_ERROR)

@@ -47,7 +47,7 @@ namespace Protocol
             for (int i = 0; i < 6; ++i)
             {
                 if (astAttachments[i] == null)
-                    astAttachments[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astAttachments[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 ret = astAttachments[i].construct();
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
                     return ret;
@@ -118,7 +118,7 @@ namespace Protocol
 			}
 			// The terminator is written explicitly because unpack requires the last received
 			// character to be NUL and strips it.
-			ret = destBuf.writeUInt8((byte)0);
+			ret = destBuf.writeUInt8(0);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -161,7 +161,7 @@ namespace Protocol
 			{
 				return ret;
 			}
-			ret = destBuf.writeUInt8((byte)0);
+			ret = destBuf.writeUInt8(0);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -184,7 +184,7 @@ namespace Protocol
 			{
 				return ret;
 			}
-			ret = destBuf.writeUInt8((byte)0);
+			ret = destBuf.writeUInt8(0);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -207,7 +207,7 @@ namespace Protocol
 			{
 				return ret;
 			}
-			ret = destBuf.writeUInt8((byte)0);
+			ret = destBuf.writeUInt8(0);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -230,7 +230,7 @@ namespace Protocol
 			{
 				return ret;
 			}
-			ret = destBuf.writeUInt8((byte)0);
+			ret = destBuf.writeUInt8(0);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -264,7 +264,7 @@ namespace Protocol
 			{
 				if (astAttachments[i0] == null)
 				{
-					astAttachments[i0] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astAttachments[i0] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				ret = astAttachments[i0].pack(ref destBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -480,7 +480,7 @@ namespace Protocol
                 {
                     if (astAttachments[i0_] == null)
                     {
-                        astAttachments[i0_] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        astAttachments[i0_] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                 }
 			}
@@ -491,7 +491,7 @@ namespace Protocol
 			{
 				if (astAttachments[i0] == null)
 				{
-					astAttachments[i0] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astAttachments[i0] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				ret = astAttachments[i0].unpack(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -585,7 +585,7 @@ namespace Protocol
                 {
                     if (astAttachments[i0_] == null)
                     {
-                        astAttachments[i0_] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        astAttachments[i0_] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                 }
 			}
@@ -596,7 +596,7 @@ namespace Protocol
 			{
 				if (astAttachments[i0] == null)
 				{
-					astAttachments[i0] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astAttachments[i0] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				ret = astAttachments[i0].load(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)

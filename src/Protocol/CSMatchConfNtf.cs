@@ -85,7 +85,7 @@ public class CSMatchConfNtf: tsf4g_tdr_csharp.WTdrObject, IPackable, IUnpackable
       if(astArray[_i0]==null){
         // Empty slots are filled with a default pooled entry, so a null slot is sent as id 0 and
         // three empty strings.
-        astArray[_i0] = (MatchConfEntry)TPool.Get<MatchConfEntry>(MatchConfEntry.CLASS_ID);
+        astArray[_i0] = TPool.Get<MatchConfEntry>(MatchConfEntry.CLASS_ID);
       }
       ret = astArray[_i0].pack(ref destBuf, cutVer);
       if(ret != TdrError.ErrorType.TDR_NO_ERROR){
@@ -147,14 +147,14 @@ public class CSMatchConfNtf: tsf4g_tdr_csharp.WTdrObject, IPackable, IUnpackable
       astArray = new MatchConfEntry[iCount];
       for (int i=0; i<iCount; ++i) {
         if(astArray[i]==null){
-          astArray[i] = (MatchConfEntry)TPool.Get<MatchConfEntry>(MatchConfEntry.CLASS_ID);
+          astArray[i] = TPool.Get<MatchConfEntry>(MatchConfEntry.CLASS_ID);
         }
       }
     }
 
     for (int _i0=0; _i0<iCount; ++_i0) {
       if(astArray[_i0]==null){
-        astArray[_i0] = (MatchConfEntry)TPool.Get<MatchConfEntry>(MatchConfEntry.CLASS_ID);
+        astArray[_i0] = TPool.Get<MatchConfEntry>(MatchConfEntry.CLASS_ID);
       }
       ret = astArray[_i0].unpack(ref srcBuf, cutVer);
       if(ret != TdrError.ErrorType.TDR_NO_ERROR){
@@ -212,13 +212,13 @@ public class CSMatchConfNtf: tsf4g_tdr_csharp.WTdrObject, IPackable, IUnpackable
       astArray = new MatchConfEntry[32];
       for (int i=0; i<32; ++i) {
         if(astArray[i]==null){
-          astArray[i] = (MatchConfEntry)TPool.Get<MatchConfEntry>(MatchConfEntry.CLASS_ID);
+          astArray[i] = TPool.Get<MatchConfEntry>(MatchConfEntry.CLASS_ID);
         }
       }
     }
     for (int _i0=0; _i0<32; ++_i0) {
       if(astArray[_i0]==null){
-        astArray[_i0] = (MatchConfEntry)TPool.Get<MatchConfEntry>(MatchConfEntry.CLASS_ID);
+        astArray[_i0] = TPool.Get<MatchConfEntry>(MatchConfEntry.CLASS_ID);
       }
       ret = astArray[_i0].load(ref srcBuf, cutVer);
       if(ret != TdrError.ErrorType.TDR_NO_ERROR){

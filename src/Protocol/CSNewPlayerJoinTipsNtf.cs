@@ -76,7 +76,7 @@ public class CSNewPlayerJoinTipsNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csh
 		for (int i0=0; i0 < this.iCount; ++i0)
 		{
 			if (this.astTips[i0] == null)
-				this.astTips[i0] = (NewPlayerJoinTips)tsf4g_tdr_csharp.TPool.Get<NewPlayerJoinTips>(NewPlayerJoinTips.CLASS_ID);
+				this.astTips[i0] = tsf4g_tdr_csharp.TPool.Get<NewPlayerJoinTips>(NewPlayerJoinTips.CLASS_ID);
 
 			ret = this.astTips[i0].pack(ref destBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -127,14 +127,14 @@ public class CSNewPlayerJoinTipsNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csh
 			for (int i1=0; i1 < this.iCount; ++i1)
 			{
 				if (this.astTips[i1] == null)
-					this.astTips[i1] = (NewPlayerJoinTips)tsf4g_tdr_csharp.TPool.Get<NewPlayerJoinTips>(NewPlayerJoinTips.CLASS_ID);
+					this.astTips[i1] = tsf4g_tdr_csharp.TPool.Get<NewPlayerJoinTips>(NewPlayerJoinTips.CLASS_ID);
 			}
 		}
 
 		for (int i0=0; i0 < this.iCount; ++i0)
 		{
 			if (this.astTips[i0] == null)
-				this.astTips[i0] = (NewPlayerJoinTips)tsf4g_tdr_csharp.TPool.Get<NewPlayerJoinTips>(NewPlayerJoinTips.CLASS_ID);
+				this.astTips[i0] = tsf4g_tdr_csharp.TPool.Get<NewPlayerJoinTips>(NewPlayerJoinTips.CLASS_ID);
 
 			ret = this.astTips[i0].unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -186,14 +186,14 @@ public class CSNewPlayerJoinTipsNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csh
 			for (int i1=0; i1 < 8; ++i1)
 			{
 				if (this.astTips[i1] == null)
-					this.astTips[i1] = (NewPlayerJoinTips)tsf4g_tdr_csharp.TPool.Get<NewPlayerJoinTips>(NewPlayerJoinTips.CLASS_ID);
+					this.astTips[i1] = tsf4g_tdr_csharp.TPool.Get<NewPlayerJoinTips>(NewPlayerJoinTips.CLASS_ID);
 			}
 		}
 
 		for (int i0=0; i0 < 8; ++i0)
 		{
 			if (this.astTips[i0] == null)
-				this.astTips[i0] = (NewPlayerJoinTips)tsf4g_tdr_csharp.TPool.Get<NewPlayerJoinTips>(NewPlayerJoinTips.CLASS_ID);
+				this.astTips[i0] = tsf4g_tdr_csharp.TPool.Get<NewPlayerJoinTips>(NewPlayerJoinTips.CLASS_ID);
 
 			ret = this.astTips[i0].load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)

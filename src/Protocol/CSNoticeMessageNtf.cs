@@ -102,7 +102,7 @@ public class CSNoticeMessageNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csha
 				// packing always writes iMsgCount records.
 				if (null == astMsgArray[i0])
 				{
-					astMsgArray[i0] =  (NoticeMsg)TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
+					astMsgArray[i0] =  TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
 				}
 				iRet = astMsgArray[i0].pack(ref destBuf, cutVer);
 				if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -180,7 +180,7 @@ public class CSNoticeMessageNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csha
 				{
 					if (null == astMsgArray[ioffari])
 					{
-						astMsgArray[ioffari] = (NoticeMsg)TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
+						astMsgArray[ioffari] = TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
 					}
 				}
 			}
@@ -189,7 +189,7 @@ public class CSNoticeMessageNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csha
 			{
 				if (null == astMsgArray[i1])
 				{
-					astMsgArray[i1] = (NoticeMsg)TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
+					astMsgArray[i1] = TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
 				}
 				iRet = astMsgArray[i1].unpack(ref srcBuf, cutVer);
 				if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -262,7 +262,7 @@ public class CSNoticeMessageNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csha
 				{
 					if (null == astMsgArray[iheomgr])
 					{
-						astMsgArray[iheomgr] = (NoticeMsg)TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
+						astMsgArray[iheomgr] = TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
 					}
 				}
 			}
@@ -270,7 +270,7 @@ public class CSNoticeMessageNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csha
 			{
 				if (null == astMsgArray[i2])
 				{
-					astMsgArray[i2] = (NoticeMsg)TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
+					astMsgArray[i2] = TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
 				}
 				iRet = astMsgArray[i2].load(ref srcBuf, cutVer);
 				if (iRet != TdrError.ErrorType.TDR_NO_ERROR)

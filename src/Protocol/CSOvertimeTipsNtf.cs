@@ -85,7 +85,7 @@ namespace Protocol
 			}
 
 			// produce the terminator character'\0' of string
-			ret = destBuf.writeUInt8( (byte)0);
+			ret = destBuf.writeUInt8( 0);
 			if( ret != TdrError.ErrorType.TDR_NO_ERROR )
 			{
 				return ret;

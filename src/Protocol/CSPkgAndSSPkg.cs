@@ -22,12 +22,12 @@ namespace Protocol
 		{
 			if (this.stSSHead == null)
 			{
-				this.stSSHead = (SSHead)TPool.Get<SSHead>(SSHead.CLASS_ID);
+				this.stSSHead = TPool.Get<SSHead>(SSHead.CLASS_ID);
 			}
 
 			if (this.stProtocolBody == null)
 			{
-				this.stProtocolBody = (ProtocolBody)TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID);
+				this.stProtocolBody = TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID);
 			}
 
 		}
@@ -48,7 +48,7 @@ namespace Protocol
 				return iRet;
 			}
 
-			Int64 iMsgId_1 = (Int64)stSSHead.iMsgId;
+			Int64 iMsgId_1 = stSSHead.iMsgId;
 			iRet = stProtocolBody.construct(iMsgId_1);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -114,7 +114,7 @@ namespace Protocol
 
 			// The body is a union keyed by the header's message id, so the head must be packed
 			// first and its iMsgId picks which body member is written.
-			Int64 iMsgId_1 = (Int64)stSSHead.iMsgId;
+			Int64 iMsgId_1 = stSSHead.iMsgId;
 			iRet = stProtocolBody.pack(iMsgId_1, ref destBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -167,7 +167,7 @@ namespace Protocol
 
 			// The id is read from the header just unpacked from this buffer, so a head that
 			// unpacks wrongly makes the body be read as the wrong member.
-			Int64 iMsgId_1 = (Int64)stSSHead.iMsgId;
+			Int64 iMsgId_1 = stSSHead.iMsgId;
 			iRet = stProtocolBody.unpack(iMsgId_1, ref srcBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -221,7 +221,7 @@ namespace Protocol
 				return iRet;
 			}
 
-			Int64 iMsgId_1 = (Int64)stSSHead.iMsgId;
+			Int64 iMsgId_1 = stSSHead.iMsgId;
 			iRet = stProtocolBody.load(iMsgId_1, ref srcBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -277,7 +277,7 @@ namespace Protocol
 			}
 			// The body is printed as the member chosen by the current header id, so the head must
 			// be filled in before printing.
-			Int64 iMsgId_1 = (Int64)stSSHead.iMsgId;
+			Int64 iMsgId_1 = stSSHead.iMsgId;
 			if (0 > indent)
 			{
 				iRet = stProtocolBody.visualize( iMsgId_1, ref destBuf, indent, separator);
@@ -358,12 +358,12 @@ namespace Protocol
 		{
 			if (stSSHead == null)
 			{
-				stSSHead = (SSHead)TPool.Get<SSHead>(SSHead.CLASS_ID);
+				stSSHead = TPool.Get<SSHead>(SSHead.CLASS_ID);
 			}
 
 			if (stProtocolBody == null)
 			{
-				stProtocolBody = (ProtocolBody)TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID);
+				stProtocolBody = TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID);
 			}
 
 		}
@@ -388,7 +388,7 @@ namespace Protocol
 		{
 			if (this.stSSHead == null)
 			{
-				this.stSSHead = (SSHead)TPool.Get<SSHead>(SSHead.CLASS_ID);
+				this.stSSHead = TPool.Get<SSHead>(SSHead.CLASS_ID);
 			}
 
 		}
@@ -654,7 +654,7 @@ namespace Protocol
 		{
 			if (stSSHead == null)
 			{
-				stSSHead = (SSHead)TPool.Get<SSHead>(SSHead.CLASS_ID);
+				stSSHead = TPool.Get<SSHead>(SSHead.CLASS_ID);
 			}
 
 		}
@@ -678,12 +678,12 @@ namespace Protocol
 		{
 			if (this.stCSHead == null)
 			{
-				this.stCSHead = (CSHead)TPool.Get<CSHead>(CSHead.CLASS_ID);
+				this.stCSHead = TPool.Get<CSHead>(CSHead.CLASS_ID);
 			}
 
 			if (this.stProtocolBody == null)
 			{
-				this.stProtocolBody = (ProtocolBody)TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID);
+				this.stProtocolBody = TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID);
 			}
 
 		}
@@ -701,7 +701,7 @@ namespace Protocol
 				return iRet;
 			}
 
-			Int64 iMsgId_1 = (Int64)stCSHead.iMsgId;
+			Int64 iMsgId_1 = stCSHead.iMsgId;
 			iRet = stProtocolBody.construct(iMsgId_1);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -757,7 +757,7 @@ namespace Protocol
 
 			// As in SSPkg, the head must be written first because its iMsgId picks the body
 			// member.
-			Int64 iMsgId_1 = (Int64)stCSHead.iMsgId;
+			Int64 iMsgId_1 = stCSHead.iMsgId;
 			iRet = stProtocolBody.pack(iMsgId_1, ref destBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -806,7 +806,7 @@ namespace Protocol
 				return iRet;
 			}
 
-			Int64 iMsgId_1 = (Int64)stCSHead.iMsgId;
+			Int64 iMsgId_1 = stCSHead.iMsgId;
 			iRet = stProtocolBody.unpack(iMsgId_1, ref srcBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -859,7 +859,7 @@ namespace Protocol
 				return iRet;
 			}
 
-			Int64 iMsgId_1 = (Int64)stCSHead.iMsgId;
+			Int64 iMsgId_1 = stCSHead.iMsgId;
 			iRet = stProtocolBody.load(iMsgId_1, ref srcBuf, cutVer);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -911,7 +911,7 @@ namespace Protocol
 			{
 				return iRet;
 			}
-			Int64 iMsgId_1 = (Int64)stCSHead.iMsgId;
+			Int64 iMsgId_1 = stCSHead.iMsgId;
 			if (0 > indent)
 			{
 				iRet = stProtocolBody.visualize( iMsgId_1, ref destBuf, indent, separator);
@@ -980,12 +980,12 @@ namespace Protocol
 		{
 			if (stCSHead == null)
 			{
-				stCSHead = (CSHead)TPool.Get<CSHead>(CSHead.CLASS_ID);
+				stCSHead = TPool.Get<CSHead>(CSHead.CLASS_ID);
 			}
 
 			if (stProtocolBody == null)
 			{
-				stProtocolBody = (ProtocolBody)TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID);
+				stProtocolBody = TPool.Get<ProtocolBody>(ProtocolBody.CLASS_ID);
 			}
 
 		}

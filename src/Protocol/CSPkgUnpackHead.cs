@@ -229,7 +229,7 @@ namespace Protocol
          
             if (null == stBSHead)
             {
-                stBSHead = TPool.Get<BSHead>(BSHead.CLASS_ID) as BSHead;
+                stBSHead = TPool.Get<BSHead>(BSHead.CLASS_ID);
             }
         }
 
@@ -241,7 +241,7 @@ namespace Protocol
         {
             if (null == stBSHead)
                 {
-                    stBSHead = TPool.Get<BSHead>(BSHead.CLASS_ID) as BSHead;
+                    stBSHead = TPool.Get<BSHead>(BSHead.CLASS_ID);
                 }
         }
         public static int usereflection ;

@@ -107,7 +107,7 @@ namespace Protocol
 			
 			// Writes the terminating zero explicitly. The stored length counts it, so "abc" is
 			// written as 4 then "abc\0".
-			iRet = destBuf.writeUInt8((byte)(0)); 
+			iRet = destBuf.writeUInt8(0); 
 			if (ErrorType.TDR_NO_ERROR != iRet) 
 			{   
 				return iRet;   
@@ -135,7 +135,7 @@ namespace Protocol
 				return iRet;   
 			}
 			
-			iRet = destBuf.writeUInt8((byte)(0)); 
+			iRet = destBuf.writeUInt8(0); 
 			if (ErrorType.TDR_NO_ERROR != iRet) 
 			{   
 				return iRet;   

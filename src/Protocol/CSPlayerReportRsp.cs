@@ -63,7 +63,7 @@ namespace Protocol
 			}
 
 			/* pack bDummy*/   
-			iRet = destBuf.writeUInt8((byte)this.bDummy);   
+			iRet = destBuf.writeUInt8(this.bDummy);   
 			if (ErrorType.TDR_NO_ERROR != iRet) 
 			{   
 				return iRet;   

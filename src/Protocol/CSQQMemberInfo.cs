@@ -20,19 +20,19 @@ namespace Protocol
             // returns them and nulls the fields.
             if(this.stFreshBirdReward == null)
             {
-                this.stFreshBirdReward = (CS_PlatformRewardInfo)TPool.Get<CS_PlatformRewardInfo>((int)CS_PlatformRewardInfo.CLASS_ID);
+                this.stFreshBirdReward = TPool.Get<CS_PlatformRewardInfo>(CS_PlatformRewardInfo.CLASS_ID);
 
             }
 
             if(this.stRenewalReward == null)
             {
-                this.stRenewalReward = (CS_PlatformRewardInfo)TPool.Get<CS_PlatformRewardInfo>((int)CS_PlatformRewardInfo.CLASS_ID);
+                this.stRenewalReward = TPool.Get<CS_PlatformRewardInfo>(CS_PlatformRewardInfo.CLASS_ID);
 
             }
 
             if(this.stRegisterReward == null)
             {
-                this.stRegisterReward = (CS_PlatformRewardInfo)TPool.Get<CS_PlatformRewardInfo>((int)CS_PlatformRewardInfo.CLASS_ID);
+                this.stRegisterReward = TPool.Get<CS_PlatformRewardInfo>(CS_PlatformRewardInfo.CLASS_ID);
 
             }
 
@@ -581,15 +581,15 @@ namespace Protocol
         {
             if( this.stFreshBirdReward == null )
             {
-              this.stFreshBirdReward = (CS_PlatformRewardInfo)TPool.Get<CS_PlatformRewardInfo>((int)CS_PlatformRewardInfo.CLASS_ID);
+              this.stFreshBirdReward = TPool.Get<CS_PlatformRewardInfo>(CS_PlatformRewardInfo.CLASS_ID);
             }
             if( this.stRenewalReward == null )
             {
-              this.stRenewalReward = (CS_PlatformRewardInfo)TPool.Get<CS_PlatformRewardInfo>((int)CS_PlatformRewardInfo.CLASS_ID);
+              this.stRenewalReward = TPool.Get<CS_PlatformRewardInfo>(CS_PlatformRewardInfo.CLASS_ID);
             }
             if( this.stRegisterReward == null )
             {
-              this.stRegisterReward = (CS_PlatformRewardInfo)TPool.Get<CS_PlatformRewardInfo>((int)CS_PlatformRewardInfo.CLASS_ID);
+              this.stRegisterReward = TPool.Get<CS_PlatformRewardInfo>(CS_PlatformRewardInfo.CLASS_ID);
             }
         }
     }

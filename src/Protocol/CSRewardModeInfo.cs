@@ -268,12 +268,12 @@ public class CSRewardModeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		// to the pool through release.
 		if (stCoinRewardModeInfo == null)
 		{
-			stCoinRewardModeInfo =  (t_CSRewardModeInfo)TPool.Get<t_CSRewardModeInfo>(t_CSRewardModeInfo.CLASS_ID);
+			stCoinRewardModeInfo =  TPool.Get<t_CSRewardModeInfo>(t_CSRewardModeInfo.CLASS_ID);
 		}
 
 		if (stDiamondRewardModeInfo == null)
 		{
-			stDiamondRewardModeInfo =  (t_CSRewardModeInfo)TPool.Get<t_CSRewardModeInfo>(t_CSRewardModeInfo.CLASS_ID);
+			stDiamondRewardModeInfo =  TPool.Get<t_CSRewardModeInfo>(t_CSRewardModeInfo.CLASS_ID);
 		}
 
 	}
@@ -308,12 +308,12 @@ public class CSRewardModeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 	{
 		if (stCoinRewardModeInfo == null)
 		{
-			stCoinRewardModeInfo =  (t_CSRewardModeInfo)TPool.Get<t_CSRewardModeInfo>(t_CSRewardModeInfo.CLASS_ID);
+			stCoinRewardModeInfo =  TPool.Get<t_CSRewardModeInfo>(t_CSRewardModeInfo.CLASS_ID);
 		}
 
 		if (stDiamondRewardModeInfo == null)
 		{
-			stDiamondRewardModeInfo =  (t_CSRewardModeInfo)TPool.Get<t_CSRewardModeInfo>(t_CSRewardModeInfo.CLASS_ID);
+			stDiamondRewardModeInfo =  TPool.Get<t_CSRewardModeInfo>(t_CSRewardModeInfo.CLASS_ID);
 		}
 
 	}

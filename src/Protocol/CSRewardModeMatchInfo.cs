@@ -90,7 +90,7 @@ public class CSRewardModeMatchInfo : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
             // Empty slots are filled with pooled records so a count larger than the filled slots
             // still packs default records.
             if (astMatchInfo[i]== null){
-                astMatchInfo[i] = (t_CSRewardModeMatchInfo)tsf4g_tdr_csharp.TPool.Get<t_CSRewardModeMatchInfo>(t_CSRewardModeMatchInfo.CLASS_ID);
+                astMatchInfo[i] = tsf4g_tdr_csharp.TPool.Get<t_CSRewardModeMatchInfo>(t_CSRewardModeMatchInfo.CLASS_ID);
             }
             iRet = astMatchInfo[i].pack(ref destBuf, cutVer);
             if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
@@ -144,7 +144,7 @@ public class CSRewardModeMatchInfo : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
             astMatchInfo = new t_CSRewardModeMatchInfo[iCount];
             for (int i=0; i<iCount; ++i) {
                 if (astMatchInfo[i]== null){
-                    astMatchInfo[i] = (t_CSRewardModeMatchInfo)tsf4g_tdr_csharp.TPool.Get<t_CSRewardModeMatchInfo>(t_CSRewardModeMatchInfo.CLASS_ID);
+                    astMatchInfo[i] = tsf4g_tdr_csharp.TPool.Get<t_CSRewardModeMatchInfo>(t_CSRewardModeMatchInfo.CLASS_ID);
                 }
             }
         }
@@ -152,7 +152,7 @@ public class CSRewardModeMatchInfo : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
         // Only the first iCount records are read; slots past that keep whatever they held before.
         for (int i=0; i<iCount; ++i) {
             if (astMatchInfo[i]== null){
-                astMatchInfo[i] = (t_CSRewardModeMatchInfo)tsf4g_tdr_csharp.TPool.Get<t_CSRewardModeMatchInfo>(t_CSRewardModeMatchInfo.CLASS_ID);
+                astMatchInfo[i] = tsf4g_tdr_csharp.TPool.Get<t_CSRewardModeMatchInfo>(t_CSRewardModeMatchInfo.CLASS_ID);
             }
             iRet = astMatchInfo[i].unpack(ref srcBuf, cutVer);
             if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
@@ -202,14 +202,14 @@ public class CSRewardModeMatchInfo : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
             astMatchInfo = new t_CSRewardModeMatchInfo[4];
             for (int i=0; i<4; ++i) {
                 if (astMatchInfo[i]== null){
-                    astMatchInfo[i] = (t_CSRewardModeMatchInfo)tsf4g_tdr_csharp.TPool.Get<t_CSRewardModeMatchInfo>(t_CSRewardModeMatchInfo.CLASS_ID);
+                    astMatchInfo[i] = tsf4g_tdr_csharp.TPool.Get<t_CSRewardModeMatchInfo>(t_CSRewardModeMatchInfo.CLASS_ID);
                 }
             }
         }
 
         for (int i=0; i<4; ++i) {
             if (astMatchInfo[i]== null){
-                astMatchInfo[i] = (t_CSRewardModeMatchInfo)tsf4g_tdr_csharp.TPool.Get<t_CSRewardModeMatchInfo>(t_CSRewardModeMatchInfo.CLASS_ID);
+                astMatchInfo[i] = tsf4g_tdr_csharp.TPool.Get<t_CSRewardModeMatchInfo>(t_CSRewardModeMatchInfo.CLASS_ID);
             }
             iRet = astMatchInfo[i].load(ref srcBuf, cutVer);
             if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {

@@ -50,31 +50,31 @@ public class CSRoundBaseInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
         szFace = (string.Empty);
         if (stBattleCalcInfo == null)
         {
-            stBattleCalcInfo = (CSBattleCalcInfo)TPool.Get<CSBattleCalcInfo>((int)CSBattleCalcInfo.CLASS_ID);
+            stBattleCalcInfo = TPool.Get<CSBattleCalcInfo>(CSBattleCalcInfo.CLASS_ID);
         }
         szLocation = (string.Empty);
         if (stSnakeAchivementInfo == null)
         {
-            stSnakeAchivementInfo = (SnakeAchivementInfo)TPool.Get<SnakeAchivementInfo>((int)SnakeAchivementInfo.CLASS_ID);
+            stSnakeAchivementInfo = TPool.Get<SnakeAchivementInfo>(SnakeAchivementInfo.CLASS_ID);
         }
         if (stPlayerGradeInfo == null)
         {
-            stPlayerGradeInfo = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>((int)PlayerGradeInfo.CLASS_ID);
+            stPlayerGradeInfo = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
         }
         szGuildName = (string.Empty);
         if (stCSAllAchiveSimpleInfo == null)
         {
-            stCSAllAchiveSimpleInfo = (CSAllAchiveSimpleInfo)TPool.Get<CSAllAchiveSimpleInfo>((int)CSAllAchiveSimpleInfo.CLASS_ID);
+            stCSAllAchiveSimpleInfo = TPool.Get<CSAllAchiveSimpleInfo>(CSAllAchiveSimpleInfo.CLASS_ID);
         }
         szVoipOfflineId = (string.Empty);
         szSignature = (string.Empty);
         if (stFaceFrame == null)
         {
-            stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>((int)AvatarFrameData.CLASS_ID);
+            stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
         }
         if (stPriorityDBData == null)
         {
-            stPriorityDBData = (PriorityDBData)TPool.Get<PriorityDBData>((int)PriorityDBData.CLASS_ID);
+            stPriorityDBData = TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
         }
     }
 
@@ -172,7 +172,7 @@ public class CSRoundBaseInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
 
         // The explicit zero byte is what unpack checks for and strips. Without it, unpack rejects
         // the string with TDR_ERR_STR_LEN_CONFLICT.
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -205,7 +205,7 @@ public class CSRoundBaseInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
             return ret;
         }
 
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -257,7 +257,7 @@ public class CSRoundBaseInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
             return ret;
         }
 
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -313,7 +313,7 @@ public class CSRoundBaseInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
             return ret;
         }
 
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -363,7 +363,7 @@ public class CSRoundBaseInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
             return ret;
         }
 
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -401,7 +401,7 @@ public class CSRoundBaseInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
             return ret;
         }
 
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -1393,27 +1393,27 @@ public class CSRoundBaseInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
     {
         if (stBattleCalcInfo == null)
         {
-            stBattleCalcInfo = (CSBattleCalcInfo)TPool.Get<CSBattleCalcInfo>((int)CSBattleCalcInfo.CLASS_ID);
+            stBattleCalcInfo = TPool.Get<CSBattleCalcInfo>(CSBattleCalcInfo.CLASS_ID);
         }
         if (stSnakeAchivementInfo == null)
         {
-            stSnakeAchivementInfo = (SnakeAchivementInfo)TPool.Get<SnakeAchivementInfo>((int)SnakeAchivementInfo.CLASS_ID);
+            stSnakeAchivementInfo = TPool.Get<SnakeAchivementInfo>(SnakeAchivementInfo.CLASS_ID);
         }
         if (stPlayerGradeInfo == null)
         {
-            stPlayerGradeInfo = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>((int)PlayerGradeInfo.CLASS_ID);
+            stPlayerGradeInfo = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
         }
         if (stCSAllAchiveSimpleInfo == null)
         {
-            stCSAllAchiveSimpleInfo = (CSAllAchiveSimpleInfo)TPool.Get<CSAllAchiveSimpleInfo>((int)CSAllAchiveSimpleInfo.CLASS_ID);
+            stCSAllAchiveSimpleInfo = TPool.Get<CSAllAchiveSimpleInfo>(CSAllAchiveSimpleInfo.CLASS_ID);
         }
         if (stFaceFrame == null)
         {
-            stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>((int)AvatarFrameData.CLASS_ID);
+            stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
         }
         if (stPriorityDBData == null)
         {
-            stPriorityDBData = (PriorityDBData)TPool.Get<PriorityDBData>((int)PriorityDBData.CLASS_ID);
+            stPriorityDBData = TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
         }
     }
 }

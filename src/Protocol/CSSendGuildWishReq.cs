@@ -23,7 +23,7 @@ namespace Protocol
             // The wish item is taken from the pool at creation, so a fresh instance can pack
             // without a separate setup call.
             if (null == stWishItem)
-                stWishItem = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                stWishItem = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
             szOpenId = String.Empty;
         }
@@ -96,7 +96,7 @@ namespace Protocol
             if (TdrError.ErrorType.TDR_NO_ERROR != terr)
                 return terr;
 
-            terr = destBuf.writeUInt8((Byte)0);
+            terr = destBuf.writeUInt8(0);
             if (TdrError.ErrorType.TDR_NO_ERROR != terr)
                 return terr;
 
@@ -296,7 +296,7 @@ namespace Protocol
             // This re-acquires the wish item dropped by onRelease so a pooled instance is usable
             // again.
             if (null == stWishItem)
-                stWishItem = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                stWishItem = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
         }
     }
 

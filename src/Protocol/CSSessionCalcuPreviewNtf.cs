@@ -45,7 +45,7 @@ namespace Protocol
 			{
 				if (astEntry[i] == null)
 				{
-					astEntry[i] = (SessionCalcuPreview)TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
+					astEntry[i] = TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
 				}
 				ret = astEntry[i].construct();
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -131,7 +131,7 @@ namespace Protocol
 			{
 				if (astEntry[i] == null)
 				{
-					astEntry[i] = (SessionCalcuPreview)TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
+					astEntry[i] = TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
 				}
 				ret = astEntry[i].pack(ref destBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -206,7 +206,7 @@ namespace Protocol
 					{
 						if (astEntry[i] == null)
 						{
-							astEntry[i] = (SessionCalcuPreview)TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
+							astEntry[i] = TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
 						}
 					}
 				}
@@ -215,7 +215,7 @@ namespace Protocol
 			{
 				if (astEntry[i] == null)
 				{
-					astEntry[i] = (SessionCalcuPreview)TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
+					astEntry[i] = TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
 				}
 				ret = astEntry[i].unpack(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -283,7 +283,7 @@ namespace Protocol
 				{
 					if (astEntry[i] == null)
 					{
-						astEntry[i] = (SessionCalcuPreview)TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
+						astEntry[i] = TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
 					}
 				}
 			}
@@ -292,7 +292,7 @@ namespace Protocol
 			{
 				if (astEntry[i] == null)
 				{
-					astEntry[i] = (SessionCalcuPreview)TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
+					astEntry[i] = TPool.Get<SessionCalcuPreview>(SessionCalcuPreview.CLASS_ID);
 				}
 				ret = astEntry[i].load(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)

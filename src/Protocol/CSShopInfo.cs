@@ -116,7 +116,7 @@ namespace Protocol
             {
                 if (this.astPayInfo[index] == null)
                 {
-                    this.astPayInfo[index] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astPayInfo[index] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 error = this.astPayInfo[index].construct();
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -137,7 +137,7 @@ namespace Protocol
             {
                 if (this.astOriginalPayInfo[index] == null)
                 {
-                    this.astOriginalPayInfo[index] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astOriginalPayInfo[index] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 error = this.astOriginalPayInfo[index].construct();
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -157,7 +157,7 @@ namespace Protocol
             {
                 if (this.astItemInfo[index] == null)
                 {
-                    this.astItemInfo[index] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astItemInfo[index] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 error = this.astItemInfo[index].construct();
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -241,7 +241,7 @@ namespace Protocol
                 {
                     if (this.astPayInfo[num] == null)
                     {
-                        this.astPayInfo[num] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        this.astPayInfo[num] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                     num++;
                 }
@@ -251,7 +251,7 @@ namespace Protocol
             {
                 if (this.astPayInfo[i] == null)
                 {
-                    this.astPayInfo[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astPayInfo[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 type = this.astPayInfo[i].load(ref srcBuf, cutVer);
                 if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -322,7 +322,7 @@ namespace Protocol
                 {
                     if (this.astOriginalPayInfo[num2] == null)
                     {
-                        this.astOriginalPayInfo[num2] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        this.astOriginalPayInfo[num2] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                     num2++;
                 }
@@ -331,7 +331,7 @@ namespace Protocol
             {
                 if (this.astOriginalPayInfo[j] == null)
                 {
-                    this.astOriginalPayInfo[j] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astOriginalPayInfo[j] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 type = this.astOriginalPayInfo[j].load(ref srcBuf, cutVer);
                 if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -387,7 +387,7 @@ namespace Protocol
                 {
                     if (this.astItemInfo[num3] == null)
                     {
-                        this.astItemInfo[num3] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        this.astItemInfo[num3] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                     num3++;
                 }
@@ -397,7 +397,7 @@ namespace Protocol
             {
                 if (this.astItemInfo[k] == null)
                 {
-                    this.astItemInfo[k] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astItemInfo[k] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 type = this.astItemInfo[k].load(ref srcBuf, cutVer);
                 if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -641,7 +641,7 @@ namespace Protocol
                 // wire.
                 if (this.astPayInfo[index] == null)
                 {
-                    this.astPayInfo[index] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astPayInfo[index] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 error = this.astPayInfo[index].pack(ref destBuf, cutVer);
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -761,7 +761,7 @@ namespace Protocol
             {
                 if (this.astOriginalPayInfo[index] == null)
                 {
-                    this.astOriginalPayInfo[index] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astOriginalPayInfo[index] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 error = this.astOriginalPayInfo[index].pack(ref destBuf, cutVer);
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -827,7 +827,7 @@ namespace Protocol
             {
                 if (this.astItemInfo[index] == null)
                 {
-                    this.astItemInfo[index] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astItemInfo[index] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 error = this.astItemInfo[index].pack(ref destBuf, cutVer);
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -1020,7 +1020,7 @@ namespace Protocol
                 {
                     if (this.astPayInfo[i] == null)
                     {
-                        this.astPayInfo[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        this.astPayInfo[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                 }
             }
@@ -1030,7 +1030,7 @@ namespace Protocol
                 // after onRelease cleared them.
                 if (this.astPayInfo[j] == null)
                 {
-                    this.astPayInfo[j] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astPayInfo[j] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 error = this.astPayInfo[j].unpack(ref srcBuf, cutVer);
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -1155,7 +1155,7 @@ namespace Protocol
                 {
                     if (this.astOriginalPayInfo[i] == null)
                     {
-                        this.astOriginalPayInfo[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        this.astOriginalPayInfo[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                 }
             }
@@ -1163,7 +1163,7 @@ namespace Protocol
             {
                 if (this.astOriginalPayInfo[k] == null)
                 {
-                    this.astOriginalPayInfo[k] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astOriginalPayInfo[k] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 error = this.astOriginalPayInfo[k].unpack(ref srcBuf, cutVer);
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -1227,7 +1227,7 @@ namespace Protocol
                 {
                     if (this.astItemInfo[i] == null)
                     {
-                        this.astItemInfo[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        this.astItemInfo[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                 }
             }
@@ -1235,7 +1235,7 @@ namespace Protocol
             {
                 if (this.astItemInfo[k] == null)
                 {
-                    this.astItemInfo[k] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astItemInfo[k] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 error = this.astItemInfo[k].unpack(ref srcBuf, cutVer);
                 if (error != TdrError.ErrorType.TDR_NO_ERROR)

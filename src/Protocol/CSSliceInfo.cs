@@ -90,7 +90,7 @@ namespace Protocol {
 
 			// The terminator is written separately and counted in the stored length; for the name
 			// "ab" that is 2 text bytes plus 1, so 3 is stored.
-			terr = destBuf.writeUInt8((byte)(0));
+			terr = destBuf.writeUInt8(0);
 			if (TdrError.ErrorType.TDR_NO_ERROR != terr)
 			{
 				return terr;
@@ -120,7 +120,7 @@ namespace Protocol {
 				return terr;
 			}
 
-			terr = destBuf.writeUInt8((byte)(0));
+			terr = destBuf.writeUInt8(0);
 			if (TdrError.ErrorType.TDR_NO_ERROR != terr)
 			{
 				return terr;
@@ -313,7 +313,7 @@ namespace Protocol {
 
 			// load reads the name as a fixed 128-byte block with no length prefix, so this layout
 			// differs from the one pack writes.
-			int szName_actualSize = (int)(128);
+			int szName_actualSize = 128;
 			terr = srcBuf.readCString(ref this.szName, szName_actualSize);
 			if (TdrError.ErrorType.TDR_NO_ERROR != terr)
 			{
@@ -322,7 +322,7 @@ namespace Protocol {
 
 
 			// Content is likewise a fixed 256-byte block in load.
-			int szContent_actualSize = (int)(256);
+			int szContent_actualSize = 256;
 			terr = srcBuf.readCString(ref this.szContent, szContent_actualSize);
 			if (TdrError.ErrorType.TDR_NO_ERROR != terr)
 			{
@@ -410,11 +410,11 @@ namespace Protocol {
 		/// away.
 		/// </summary>
 		protected override void onRelease() {
-			this.iId = (int)(0);
-			this.iType = (int)(0);
+			this.iId = 0;
+			this.iType = 0;
 			this.szName = string.Empty;
 			this.szContent = string.Empty;
-			this.iComposedId = (int)(0);
+			this.iComposedId = 0;
 		}
 		
 		protected override void onUse() {

@@ -31,7 +31,7 @@ using tsf4g_tdr_csharp;
 		            szName = System.String.Empty;
 		            if (this.stPosition==null)
 		            {
-		                this.stPosition = (FloatPoint) TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+		                this.stPosition = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
 		            }
 				}
 		
@@ -514,7 +514,7 @@ using tsf4g_tdr_csharp;
 					// again.
 					if (this.stPosition == null)
 			        {
-			            this.stPosition = (FloatPoint) TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+			            this.stPosition = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
 			        }
 				}
 		}

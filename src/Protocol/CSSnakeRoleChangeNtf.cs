@@ -42,7 +42,7 @@ namespace Protocol
             // dereference it without a check.
             if (this.stPosition == null)
             {
-                this.stPosition = (FloatPoint) tsf4g_tdr_csharp.TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+                this.stPosition = tsf4g_tdr_csharp.TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
             }
         }
 
@@ -193,7 +193,7 @@ namespace Protocol
         {
             if (this.stPosition == null)
             {
-                this.stPosition = (FloatPoint) tsf4g_tdr_csharp.TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+                this.stPosition = tsf4g_tdr_csharp.TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
             }
         }
 

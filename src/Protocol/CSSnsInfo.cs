@@ -15,7 +15,7 @@ namespace Protocol
 			if (stPlayerGradeInfo == null) {
 				// The nested grade record is taken from the pool at construction so pack, unpack
 				// and load can call it without a null check.
-				stPlayerGradeInfo = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+				stPlayerGradeInfo = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 			}
 			
 		}
@@ -424,7 +424,7 @@ namespace Protocol
 	
 	protected override void onUse() {
 		if (stPlayerGradeInfo == null) {
-			stPlayerGradeInfo = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+			stPlayerGradeInfo = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 		}
 		
 	}

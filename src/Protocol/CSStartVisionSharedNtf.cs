@@ -61,7 +61,7 @@ namespace Protocol
 			}
 			
 			// Fixed 8-byte field; any reader must take exactly 8 bytes here.
-			ret = destBuf.writeUInt64((System.UInt64)ullFromUid);
+			ret = destBuf.writeUInt64(ullFromUid);
 			if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;

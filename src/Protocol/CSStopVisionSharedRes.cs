@@ -67,7 +67,7 @@ namespace Protocol
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
 			}
 			
-			ret = destBuf.writeInt32((System.Int32)iUseless);
+			ret = destBuf.writeInt32(iUseless);
 			if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;

@@ -47,7 +47,7 @@ namespace Protocol
             {
                 if( astRewardInfo[astRewardInfoIdx] == null )
                 {
-                  astRewardInfo[astRewardInfoIdx] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                  astRewardInfo[astRewardInfoIdx] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 ret = astRewardInfo[astRewardInfoIdx].construct();
                 if(ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -129,7 +129,7 @@ namespace Protocol
                 // written. This keeps the record count on the wire equal to nCount.
                 if( astRewardInfo[astRewardInfoIdx] == null )
                 {
-                  astRewardInfo[astRewardInfoIdx] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                  astRewardInfo[astRewardInfoIdx] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 ret = astRewardInfo[astRewardInfoIdx].pack(ref destBuf, cutVer);
                 if( ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -197,7 +197,7 @@ namespace Protocol
                 {
                     if(astRewardInfo[astRewardInfoIdx] == null)
                     {
-                        astRewardInfo[astRewardInfoIdx] =  (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                        astRewardInfo[astRewardInfoIdx] =  TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                 }
             }
@@ -208,7 +208,7 @@ namespace Protocol
                 // reading into them.
                 if( astRewardInfo[astRewardInfoIdx__idx] == null )
                 {
-                  astRewardInfo[astRewardInfoIdx__idx] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                  astRewardInfo[astRewardInfoIdx__idx] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 ret = astRewardInfo[astRewardInfoIdx__idx].unpack(ref srcBuf, cutVer);
                 if( ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -274,7 +274,7 @@ namespace Protocol
                 {
                     if(astRewardInfo[astRewardInfoIdx] == null)
                     {
-                        astRewardInfo[astRewardInfoIdx] =  (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                        astRewardInfo[astRewardInfoIdx] =  TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                 }
             }
@@ -283,7 +283,7 @@ namespace Protocol
             {
                 if( astRewardInfo[astRewardInfoIdx__idx] == null )
                 {
-                  astRewardInfo[astRewardInfoIdx__idx] = (AttrItem)TPool.Get<AttrItem>((int)AttrItem.CLASS_ID);
+                  astRewardInfo[astRewardInfoIdx__idx] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 ret = astRewardInfo[astRewardInfoIdx__idx].load(ref srcBuf, cutVer);
                 if( ret != TdrError.ErrorType.TDR_NO_ERROR)

@@ -42,7 +42,7 @@ namespace Protocol
 			{
 				if (this.astInfo[i] == null)
 				{
-					this.astInfo[i] = (AttrItem)tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astInfo[i] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				result = this.astInfo[i].construct();
 				if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -106,18 +106,18 @@ namespace Protocol
 			}
 			// Packing never grows the array; a count larger than the current array length is an
 			// error, not a resize.
-			if (this.astInfo.Length < (int)this.nCount)
+			if (this.astInfo.Length < this.nCount)
 			{
 				result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_VAR_ARRAY_CONFLICT;
 				return result;
 			}
-			for (int i = 0; i < (int)this.nCount; i++)
+			for (int i = 0; i < this.nCount; i++)
 			{
 				// Null slots inside the count are filled from the pool, so they pack as pooled
 				// items instead of throwing.
 				if (this.astInfo[i] == null)
 				{
-					this.astInfo[i] = (AttrItem)tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astInfo[i] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				result = this.astInfo[i].pack(ref destBuf, cutVer);
 				if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -172,22 +172,22 @@ namespace Protocol
 			}
 			// The array is only grown, to exactly nCount. A longer array is reused as is, and its
 			// slots beyond nCount keep whatever they held.
-			if (this.astInfo.Length < (int)this.nCount)
+			if (this.astInfo.Length < this.nCount)
 			{
-				this.astInfo = new AttrItem[(int)this.nCount];
-				for (int i = 0; i < (int)this.nCount; i++)
+				this.astInfo = new AttrItem[this.nCount];
+				for (int i = 0; i < this.nCount; i++)
 				{
 					if (this.astInfo[i] == null)
 					{
-						this.astInfo[i] = (AttrItem)tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+						this.astInfo[i] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 					}
 				}
 			}
-			for (int i = 0; i < (int)this.nCount; i++)
+			for (int i = 0; i < this.nCount; i++)
 			{
 				if (this.astInfo[i] == null)
 				{
-					this.astInfo[i] = (AttrItem)tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astInfo[i] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				// Entries are read straight after the count; only nCount of them are present in
 				// this format.
@@ -241,7 +241,7 @@ namespace Protocol
 				{
 					if (this.astInfo[i] == null)
 					{
-						this.astInfo[i] = (AttrItem)tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+						this.astInfo[i] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 					}
 				}
 			}
@@ -249,7 +249,7 @@ namespace Protocol
 			{
 				if (this.astInfo[i] == null)
 				{
-					this.astInfo[i] = (AttrItem)tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astInfo[i] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				result = this.astInfo[i].load(ref srcBuf, cutVer);
 				if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -293,7 +293,7 @@ namespace Protocol
 				result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
 				return result;
 			}
-			for (int i = 0; i < (int)this.nCount; i++)
+			for (int i = 0; i < this.nCount; i++)
 			{
 				// Null slots are skipped silently, so the dump can show fewer entries than nCount.
 				if (this.astInfo[i] != null)

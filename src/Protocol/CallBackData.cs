@@ -22,7 +22,7 @@ namespace Protocol
 		{
 			if (null == stCallBackBuffer)
 			{
-				stCallBackBuffer = (CallBackBuffer)tsf4g_tdr_csharp.TPool.Get<CallBackBuffer>(CallBackBuffer.CLASS_ID);
+				stCallBackBuffer = tsf4g_tdr_csharp.TPool.Get<CallBackBuffer>(CallBackBuffer.CLASS_ID);
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace Protocol
 		{
 			if (null == stCallBackBuffer)
 			{
-				stCallBackBuffer = (CallBackBuffer)tsf4g_tdr_csharp.TPool.Get<CallBackBuffer>(CallBackBuffer.CLASS_ID);
+				stCallBackBuffer = tsf4g_tdr_csharp.TPool.Get<CallBackBuffer>(CallBackBuffer.CLASS_ID);
 			}
 		}
 	}

@@ -101,7 +101,7 @@ namespace Protocol
           // entry is whatever state the pooled object holds.
           if (null == astChatContent[i])
           {
-            astChatContent[i] = (ChatMessage)(TPool.Get<ChatMessage>(ChatMessage.CLASS_ID));
+            astChatContent[i] = TPool.Get<ChatMessage>(ChatMessage.CLASS_ID);
 
           }
           ret = (astChatContent[i]).pack(ref destBuf, cutVer);
@@ -157,7 +157,7 @@ namespace Protocol
        {
          if (null == astChatContent[i])
          {
-           astChatContent[i] = (ChatMessage)(TPool.Get<ChatMessage>(ChatMessage.CLASS_ID));
+           astChatContent[i] = TPool.Get<ChatMessage>(ChatMessage.CLASS_ID);
 
          }
 
@@ -170,7 +170,7 @@ namespace Protocol
           // fetched for each one before it is read into.
           if (null == astChatContent[i])
           {
-            astChatContent[i] = (ChatMessage)(TPool.Get<ChatMessage>(ChatMessage.CLASS_ID));
+            astChatContent[i] = TPool.Get<ChatMessage>(ChatMessage.CLASS_ID);
 
           }
           ret = (astChatContent[i]).unpack(ref srcBuf, cutVer);
@@ -223,7 +223,7 @@ namespace Protocol
        {
          if (null == astChatContent[i])
          {
-           astChatContent[i] = (ChatMessage)(TPool.Get<ChatMessage>(ChatMessage.CLASS_ID));
+           astChatContent[i] = TPool.Get<ChatMessage>(ChatMessage.CLASS_ID);
 
          }
        }
@@ -398,7 +398,7 @@ namespace Protocol
       for( int i = 0; i < 16; ++i) {
         if (null == astArray[i])
         {
-          astArray[i] = (AttrSync)(TPool.Get<AttrSync>(AttrSync.CLASS_ID));
+          astArray[i] = TPool.Get<AttrSync>(AttrSync.CLASS_ID);
         }
         ret = (astArray[i]).construct();
         if( TdrError.ErrorType.TDR_NO_ERROR != ret ) {
@@ -479,7 +479,7 @@ namespace Protocol
         for( int i = 0; i < iCount; ++i) {
           if (null == astArray[i])
           {
-            astArray[i] = (AttrSync)(TPool.Get<AttrSync>(AttrSync.CLASS_ID));
+            astArray[i] = TPool.Get<AttrSync>(AttrSync.CLASS_ID);
 
           }
           ret = (astArray[i]).pack(ref destBuf, cutVer);
@@ -551,7 +551,7 @@ namespace Protocol
        {
          if (null == astArray[i])
          {
-           astArray[i] = (AttrSync)(TPool.Get<AttrSync>(AttrSync.CLASS_ID));
+           astArray[i] = TPool.Get<AttrSync>(AttrSync.CLASS_ID);
 
          }
 
@@ -562,7 +562,7 @@ namespace Protocol
         for( int i = 0; i < iCount; ++i) {
           if (null == astArray[i])
           {
-            astArray[i] = (AttrSync)(TPool.Get<AttrSync>(AttrSync.CLASS_ID));
+            astArray[i] = TPool.Get<AttrSync>(AttrSync.CLASS_ID);
 
           }
           ret = (astArray[i]).unpack(ref srcBuf, cutVer);
@@ -631,7 +631,7 @@ namespace Protocol
        {
          if (null == astArray[i])
          {
-           astArray[i] = (AttrSync)(TPool.Get<AttrSync>(AttrSync.CLASS_ID));
+           astArray[i] = TPool.Get<AttrSync>(AttrSync.CLASS_ID);
 
          }
        }

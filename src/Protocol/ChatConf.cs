@@ -47,9 +47,9 @@ public class ChatConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
     /// </summary>
     protected override void onRelease()
     {
-        iID = (int)0;
-        iMaxPlayer = (int)0;
-        iMaxMsg = (int)0;
+        iID = 0;
+        iMaxPlayer = 0;
+        iMaxMsg = 0;
     }
 
     protected override void onUse()
@@ -314,9 +314,9 @@ public class ChatConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
     /// These hide the base class's version constants. The version checks in this class use these
     /// values, which are both 1.
     /// </summary>
-    public new static readonly uint BASEVERSION = (uint)1;
+    public new static readonly uint BASEVERSION = 1;
 
-    public new static readonly uint CURRVERSION = (uint)1;
+    public new static readonly uint CURRVERSION = 1;
 };
 
 }

@@ -61,7 +61,7 @@ namespace Protocol
 				// The buffer is taken back from the write buffer rather than kept as passed in, so
 				// the caller ends up holding whatever array the pooled writer finished with.
 				buffer = destBuf.getBeginPtr();
-				usedSize = (int)destBuf.getUsedSize();
+				usedSize = destBuf.getUsedSize();
 			}
     
 			return iRet;
@@ -111,7 +111,7 @@ namespace Protocol
 			iRet = unpack( ref  srcBuf, cutVer);
 			// usedSize is set even when unpack fails. It then reports how far the reader got
 			// before the error, not the size of a whole message.
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
     
 			return iRet;
 		}
@@ -154,7 +154,7 @@ namespace Protocol
 			TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 			
 			iRet = load(ref srcBuf, cutVer);
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
     
 			return iRet;
 		}
@@ -315,7 +315,7 @@ namespace Protocol
 			if (TdrError.ErrorType.TDR_NO_ERROR == iRet)
 			{
 				buffer = destBuf.getBeginPtr();
-				usedSize = (int)destBuf.getUsedSize();
+				usedSize = destBuf.getUsedSize();
 			}
     
 			return iRet;
@@ -413,7 +413,7 @@ namespace Protocol
 			// When a read fails partway through, the fields before the failing one hold the new
 			// values and the rest keep their old values. usedSize counts only the bytes actually
 			// consumed.
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
     
 			return iRet;
 		}
@@ -506,7 +506,7 @@ namespace Protocol
 			TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 			
 			iRet = load(ref srcBuf, cutVer);
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
     
 			return iRet;
 		}
@@ -751,7 +751,7 @@ namespace Protocol
 			if (TdrError.ErrorType.TDR_NO_ERROR == iRet)
 			{
 				buffer = destBuf.getBeginPtr();
-				usedSize = (int)destBuf.getUsedSize();
+				usedSize = destBuf.getUsedSize();
 			}
     
 			return iRet;
@@ -797,7 +797,7 @@ namespace Protocol
 			TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 			
 			iRet = unpack( ref  srcBuf, cutVer);
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
     
 			return iRet;
 		}
@@ -842,7 +842,7 @@ namespace Protocol
 			TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 			
 			iRet = load(ref srcBuf, cutVer);
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
     
 			return iRet;
 		}

@@ -31,7 +31,7 @@ public class GSChatOnlineReq : WTdrObject , IPackable , IUnpackable , tsf4g_csha
 	{
 		// Rejects a null or empty buffer, and a size larger than the array, before the pooled
 		// buffer is taken.
-		if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrWriteBuf hostBuf = TPool.TdrWriteBufGet (ref buffer, size);
@@ -76,7 +76,7 @@ public class GSChatOnlineReq : WTdrObject , IPackable , IUnpackable , tsf4g_csha
 	
 	public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 	{
-		if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrReadBuf srcBuf = TPool.TdrReadBufGet (ref buffer, size);
@@ -113,7 +113,7 @@ public class GSChatOnlineReq : WTdrObject , IPackable , IUnpackable , tsf4g_csha
 	
 	public TdrError.ErrorType load(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 	{
-		if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrReadBuf srcBuf = TPool.TdrReadBufGet (ref buffer, size);
@@ -177,7 +177,7 @@ public class GSChatOnlineReq : WTdrObject , IPackable , IUnpackable , tsf4g_csha
 	
 	public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
 	{
-		if (buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrReadBuf srcBuf = TPool.TdrReadBufGet (ref buffer, size);
@@ -236,7 +236,7 @@ public class GSChatOnlineRes : WTdrObject , IPackable , IUnpackable , tsf4g_csha
 	
 	public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 	{
-		if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrWriteBuf hostBuf = TPool.TdrWriteBufGet (ref buffer, size);
@@ -276,7 +276,7 @@ public class GSChatOnlineRes : WTdrObject , IPackable , IUnpackable , tsf4g_csha
 	
 	public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 	{
-		if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrReadBuf srcBuf = TPool.TdrReadBufGet (ref buffer, size);
@@ -312,7 +312,7 @@ public class GSChatOnlineRes : WTdrObject , IPackable , IUnpackable , tsf4g_csha
 	
 	public TdrError.ErrorType load(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 	{
-		if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrReadBuf srcBuf = TPool.TdrReadBufGet (ref buffer, size);
@@ -373,7 +373,7 @@ public class GSChatOnlineRes : WTdrObject , IPackable , IUnpackable , tsf4g_csha
 	
 	public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
 	{
-		if (buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrReadBuf srcBuf = TPool.TdrReadBufGet (ref buffer, size);
@@ -432,7 +432,7 @@ public class GSGetChatInfoReq : WTdrObject , IPackable , IUnpackable , tsf4g_csh
 	
 	public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 	{
-		if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrWriteBuf hostBuf = TPool.TdrWriteBufGet (ref buffer, size);
@@ -472,7 +472,7 @@ public class GSGetChatInfoReq : WTdrObject , IPackable , IUnpackable , tsf4g_csh
 	
 	public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 	{
-		if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrReadBuf srcBuf = TPool.TdrReadBufGet (ref buffer, size);
@@ -508,7 +508,7 @@ public class GSGetChatInfoReq : WTdrObject , IPackable , IUnpackable , tsf4g_csh
 	
 	public TdrError.ErrorType load(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 	{
-		if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrReadBuf srcBuf = TPool.TdrReadBufGet (ref buffer, size);
@@ -570,7 +570,7 @@ public class GSGetChatInfoReq : WTdrObject , IPackable , IUnpackable , tsf4g_csh
 	
 	public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
 	{
-		if (buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+		if (buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 		
 		TdrReadBuf srcBuf = TPool.TdrReadBufGet (ref buffer, size);

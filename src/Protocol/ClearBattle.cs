@@ -62,7 +62,7 @@ namespace Protocol
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
 			}
 			
-			ret = destBuf.writeInt32((System.Int32)iNumb);
+			ret = destBuf.writeInt32(iNumb);
 			if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;

@@ -96,12 +96,12 @@ if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 	}
 	// Writes an explicit zero byte after the text, so the stored length counts the terminator:
 	// "abc" is stored as length 4, then a,b,c,0.
-	iRet = destBuf.writeUInt8( (Byte)0);
+	iRet = destBuf.writeUInt8( 0);
 	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 	{
 	    return iRet;
 	}
-	tempListSizeOf4szConfCUT = (int)destBuf.getUsedSize() - tempOffsetOfszConfCUR;
+	tempListSizeOf4szConfCUT = destBuf.getUsedSize() - tempOffsetOfszConfCUR;
 	
 	/* write real listsize information to buffer by TdrVariableInfo */
 	iRet = destBuf.writeUInt32( (UInt32)tempListSizeOf4szConfCUT, tempSizeInfoOffsetOf4szConf );

@@ -94,7 +94,7 @@ if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			// A null slot is packed as a fresh pooled element, so empty entries go out as id 0
 			// with an empty configuration.
-			astClientSwitchElem[i1] = (ClientSwitchElem)TPool.Get<ClientSwitchElem>(ClientSwitchElem.CLASS_ID);
+			astClientSwitchElem[i1] = TPool.Get<ClientSwitchElem>(ClientSwitchElem.CLASS_ID);
 		}
 		iRet = astClientSwitchElem[i1].pack(ref destBuf, cutVer);
 		if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -164,7 +164,7 @@ if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			if (null == astClientSwitchElem[i])
 			{
-				astClientSwitchElem[i] = (ClientSwitchElem)TPool.Get<ClientSwitchElem>(ClientSwitchElem.CLASS_ID);
+				astClientSwitchElem[i] = TPool.Get<ClientSwitchElem>(ClientSwitchElem.CLASS_ID);
 			}
 		}
 	}
@@ -172,7 +172,7 @@ if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 	{
 		if (null == astClientSwitchElem[i1])
 		{
-			astClientSwitchElem[i1] = (ClientSwitchElem)TPool.Get<ClientSwitchElem>(ClientSwitchElem.CLASS_ID);
+			astClientSwitchElem[i1] = TPool.Get<ClientSwitchElem>(ClientSwitchElem.CLASS_ID);
 		}
 		iRet = astClientSwitchElem[i1].unpack(ref srcBuf, cutVer );
 		if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -226,7 +226,7 @@ if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 }
 {
 	UInt32 tempCountOf4astClientSwitchElem = 0;
-	tempCountOf4astClientSwitchElem = (UInt32)(16);
+	tempCountOf4astClientSwitchElem = 16;
 	
 	if ( astClientSwitchElem.Length < tempCountOf4astClientSwitchElem )
 	{
@@ -236,7 +236,7 @@ if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			if (null == astClientSwitchElem[i])
 			{
-				astClientSwitchElem[i] = (ClientSwitchElem)TPool.Get<ClientSwitchElem>(ClientSwitchElem.CLASS_ID);
+				astClientSwitchElem[i] = TPool.Get<ClientSwitchElem>(ClientSwitchElem.CLASS_ID);
 			}
 		}
 	}
@@ -244,7 +244,7 @@ if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 	{
 		if (null == astClientSwitchElem[i1])
 		{
-			astClientSwitchElem[i1] = (ClientSwitchElem)TPool.Get<ClientSwitchElem>(ClientSwitchElem.CLASS_ID);
+			astClientSwitchElem[i1] = TPool.Get<ClientSwitchElem>(ClientSwitchElem.CLASS_ID);
 		}
 		iRet = astClientSwitchElem[i1].load(ref srcBuf, cutVer );
 		if (TdrError.ErrorType.TDR_NO_ERROR != iRet)

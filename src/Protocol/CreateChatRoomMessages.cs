@@ -299,7 +299,7 @@ public class GSCreateChatRoomReq : WTdrObject, IPackable, IUnpackable, tsf4g_csh
 		{
 			// Only the first iPlayer_cnt ids are sent. For example, 3 players give 3 * 8 = 24
 			// bytes.
-			int iPackNetLen = this.iPlayer_cnt * (int)sizeof(ulong);
+			int iPackNetLen = this.iPlayer_cnt * sizeof(ulong);
 			byte[] valueArray = new byte[iPackNetLen];
 			Buffer.BlockCopy(this.players, 0, valueArray, 0, iPackNetLen);
 			// Each 8-byte id is reordered on its own, so ids go out in wire byte order rather than
@@ -381,7 +381,7 @@ public class GSCreateChatRoomReq : WTdrObject, IPackable, IUnpackable, tsf4g_csh
 		{
 			// The user data is sent as exactly iUser_data_len bytes. Bytes in the array beyond
 			// that are ignored.
-			int iPackNetLen = this.iUser_data_len * (int)sizeof(sbyte);
+			int iPackNetLen = this.iUser_data_len * sizeof(sbyte);
 			byte[] valueArray = new byte[iPackNetLen];
 			Buffer.BlockCopy(this.szUser_data, 0, valueArray, 0, iPackNetLen);
 			TdrBufUtil.covertBytesOrder(valueArray, sizeof(sbyte));
@@ -448,7 +448,7 @@ public class GSCreateChatRoomReq : WTdrObject, IPackable, IUnpackable, tsf4g_csh
 		
 		if (this.iPlayer_cnt > 0)
 		{
-			int iPackNetLen = this.iPlayer_cnt * (int)sizeof(ulong);
+			int iPackNetLen = this.iPlayer_cnt * sizeof(ulong);
 			byte[] valueArray = new byte[iPackNetLen];
 			iRet = srcBuf.readBytes(ref valueArray, iPackNetLen);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -539,7 +539,7 @@ public class GSCreateChatRoomReq : WTdrObject, IPackable, IUnpackable, tsf4g_csh
 		
 		if (this.iUser_data_len > 0)
 		{
-			int iPackNetLen = this.iUser_data_len * (int)sizeof(sbyte);
+			int iPackNetLen = this.iUser_data_len * sizeof(sbyte);
 			byte[] valueArray = new byte[iPackNetLen];
 			iRet = srcBuf.readBytes(ref valueArray, iPackNetLen);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)

@@ -15,12 +15,12 @@ public class CurrentGradeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 	/// </summary>
 	public CurrentGradeInfo()//set default value and construct array num
 	{
-    astGradeInfo= new GradeInfo[(int)2];
+    astGradeInfo= new GradeInfo[2];
 	}
 
   public new static  readonly int CLASS_ID = 18;
-  public static readonly uint BASEVERSION = (uint)(1);
-  public static readonly uint CURRVERSION = (uint)(51);
+  public static readonly uint BASEVERSION = 1;
+  public static readonly uint CURRVERSION = 51;
   // 对象初始化
   public TdrError.ErrorType construct()
   {
@@ -94,7 +94,7 @@ public class CurrentGradeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
     {
       // A null slot inside the counted range is filled with a pooled default object, so packing
       // writes a default record instead of failing; the slot stays filled afterwards.
-      if (astGradeInfo[i1]==null)astGradeInfo[i1] =(GradeInfo)TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+      if (astGradeInfo[i1]==null)astGradeInfo[i1] =TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
       iRet = astGradeInfo[i1].pack(ref destBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
       {
@@ -178,14 +178,14 @@ public class CurrentGradeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
       {
         if(astGradeInfo[i] == null)
         {
-          astGradeInfo[i] = (GradeInfo)TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+          astGradeInfo[i] = TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
         }
       }
     }
     // astGradeInfo
     for (int j1 = 0; j1 < iCount; ++j1)
     {
-      if (astGradeInfo[j1]==null)astGradeInfo[j1] =(GradeInfo)TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+      if (astGradeInfo[j1]==null)astGradeInfo[j1] =TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
       iRet = astGradeInfo[j1].unpack(ref srcBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
       {
@@ -254,21 +254,21 @@ public class CurrentGradeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
     // load ignores iCount and always reads both fixed slots, so the byte layout is fixed-size,
     // unlike unpack whose length depends on iCount. Changing either loop changes which bytes later
     // fields are read from.
-    if (astGradeInfo.Length < (int)2)
+    if (astGradeInfo.Length < 2)
     {
-      astGradeInfo =  new GradeInfo[(int)2];
-      for(int i = 0; i < (int)2; ++ i)
+      astGradeInfo =  new GradeInfo[2];
+      for(int i = 0; i < 2; ++ i)
       {
         if(astGradeInfo[i] == null)
         {
-          astGradeInfo[i] = (GradeInfo)TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+          astGradeInfo[i] = TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
         }
       }
     }
     // astGradeInfo
-    for (int i1 = 0; i1 < (int)2; ++i1)
+    for (int i1 = 0; i1 < 2; ++i1)
     {
-      if (astGradeInfo[i1]==null)astGradeInfo[i1] =(GradeInfo)TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+      if (astGradeInfo[i1]==null)astGradeInfo[i1] =TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
       iRet = astGradeInfo[i1].load(ref srcBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
       {
@@ -400,10 +400,10 @@ public class CurrentGradeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
   /// </summary>
   protected override void onRelease()
   {
-    iCount = (int)(0);
+    iCount = 0;
     if(astGradeInfo != null)
     {
-      for(var i = 0 ; i < (int)astGradeInfo.Length ; i ++)
+      for(var i = 0 ; i < astGradeInfo.Length ; i ++)
       {
         if(astGradeInfo[i] != null)
         {
@@ -412,8 +412,8 @@ public class CurrentGradeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
         }
       }
     }
-    ullLastTermBattlePeriodTime = (ulong)(0);
-    iLastTermBattlePeriodCount = (int)(0);
+    ullLastTermBattlePeriodTime = 0;
+    iLastTermBattlePeriodCount = 0;
   }
   protected override void onUse()
   {
@@ -433,12 +433,12 @@ public class HistoryMatchRecordInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
 	public HistoryMatchRecordInfo()//set default value and construct array num
 	{
     // 128 slots are allocated up front but left null until used.
-    astMatchRecordInfo= new MatchRecordInfo[(int)128];
+    astMatchRecordInfo= new MatchRecordInfo[128];
 	}
 
   public new static  readonly int CLASS_ID = 19;
-  public static readonly uint BASEVERSION = (uint)(1);
-  public static readonly uint CURRVERSION = (uint)(1);
+  public static readonly uint BASEVERSION = 1;
+  public static readonly uint CURRVERSION = 1;
   // 对象初始化
   public TdrError.ErrorType construct()
   {
@@ -506,7 +506,7 @@ public class HistoryMatchRecordInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
     // astMatchRecordInfo
     for (int i1 = 0; i1 < iCount; ++i1)
     {
-      if (astMatchRecordInfo[i1]==null)astMatchRecordInfo[i1] =(MatchRecordInfo)TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
+      if (astMatchRecordInfo[i1]==null)astMatchRecordInfo[i1] =TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
       iRet = astMatchRecordInfo[i1].pack(ref destBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
       {
@@ -573,7 +573,7 @@ public class HistoryMatchRecordInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
       {
         if(astMatchRecordInfo[i] == null)
         {
-          astMatchRecordInfo[i] = (MatchRecordInfo)TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
+          astMatchRecordInfo[i] = TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
         }
       }
     }
@@ -582,7 +582,7 @@ public class HistoryMatchRecordInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
     {
       // Slots inside the counted range that were released earlier are refilled from the pool
       // before reading into them.
-      if (astMatchRecordInfo[j1]==null)astMatchRecordInfo[j1] =(MatchRecordInfo)TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
+      if (astMatchRecordInfo[j1]==null)astMatchRecordInfo[j1] =TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
       iRet = astMatchRecordInfo[j1].unpack(ref srcBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
       {
@@ -632,21 +632,21 @@ public class HistoryMatchRecordInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
 
     // As in CurrentGradeInfo.load, all 128 slots are read regardless of iCount, so the stream must
     // always hold 128 full records followed by nothing else this method consumes.
-    if (astMatchRecordInfo.Length < (int)128)
+    if (astMatchRecordInfo.Length < 128)
     {
-      astMatchRecordInfo =  new MatchRecordInfo[(int)128];
-      for(int i = 0; i < (int)128; ++ i)
+      astMatchRecordInfo =  new MatchRecordInfo[128];
+      for(int i = 0; i < 128; ++ i)
       {
         if(astMatchRecordInfo[i] == null)
         {
-          astMatchRecordInfo[i] = (MatchRecordInfo)TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
+          astMatchRecordInfo[i] = TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
         }
       }
     }
     // astMatchRecordInfo
-    for (int i1 = 0; i1 < (int)128; ++i1)
+    for (int i1 = 0; i1 < 128; ++i1)
     {
-      if (astMatchRecordInfo[i1]==null)astMatchRecordInfo[i1] =(MatchRecordInfo)TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
+      if (astMatchRecordInfo[i1]==null)astMatchRecordInfo[i1] =TPool.Get<MatchRecordInfo>(MatchRecordInfo.CLASS_ID);
       iRet = astMatchRecordInfo[i1].load(ref srcBuf, cutVer);
       if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
       {
@@ -738,10 +738,10 @@ public class HistoryMatchRecordInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
   /// </summary>
   protected override void onRelease()
   {
-    iCount = (int)(0);
+    iCount = 0;
     if(astMatchRecordInfo != null)
     {
-      for(var i = 0 ; i < (int)astMatchRecordInfo.Length ; i ++)
+      for(var i = 0 ; i < astMatchRecordInfo.Length ; i ++)
       {
         if(astMatchRecordInfo[i] != null)
         {

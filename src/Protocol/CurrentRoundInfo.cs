@@ -26,7 +26,7 @@ public class CurrentRoundInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		// check.
 		if (this.stServerAddress == null)
 		{
-			this.stServerAddress = (ServerAddress)TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);	
+			this.stServerAddress = TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);	
 		}
 	}
 	
@@ -461,7 +461,7 @@ public class CurrentRoundInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
     	
 		if (this.stServerAddress == null)
 		{
-			this.stServerAddress = (ServerAddress)TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);	
+			this.stServerAddress = TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);	
 		}
 
     }

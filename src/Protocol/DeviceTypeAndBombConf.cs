@@ -13,8 +13,8 @@ public class DeviceTypeConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
     public static readonly int CLASS_ID = 175;
     public static readonly uint BASEVERSION = 1U;
     public static readonly uint CURRVERSION = 1U;
-    public static readonly uint LENGTH_szSystemHardware = ((uint)(64U));
-    public static readonly uint LENGTH_szPara = ((uint)(1024U));
+    public static readonly uint LENGTH_szSystemHardware = 64U;
+    public static readonly uint LENGTH_szPara = 1024U;
     public string szSystemHardware;
     public string szPara;
     public int iGrade;
@@ -88,7 +88,7 @@ public class DeviceTypeConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             return iRet;
         }
-        iRet = destBuf.writeUInt8((byte)0); //strlen + '\0'
+        iRet = destBuf.writeUInt8(0); //strlen + '\0'
         if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
         {
             return iRet;
@@ -120,7 +120,7 @@ public class DeviceTypeConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             return iRet;
         }
-        iRet = destBuf.writeUInt8((byte)0); //strlen + '\0'
+        iRet = destBuf.writeUInt8(0); //strlen + '\0'
         if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
         {
             return iRet;
@@ -172,7 +172,7 @@ public class DeviceTypeConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
         }
-        uint lenValue_szSystemHardware = (uint)0;
+        uint lenValue_szSystemHardware = 0;
         iRet = srcBuf.readUInt32(ref lenValue_szSystemHardware);
         if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
         {
@@ -211,7 +211,7 @@ public class DeviceTypeConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         // The zero byte is removed so that the field holds only the text. For example, a length of
         // 4 read as "abc\0" leaves "abc".
         this.szSystemHardware = this.szSystemHardware.Remove(this.szSystemHardware.Length - 1, 1);
-        uint lenValue_szPara = (uint)0;
+        uint lenValue_szPara = 0;
         iRet = srcBuf.readUInt32(ref lenValue_szPara);
         if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
         {

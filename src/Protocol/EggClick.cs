@@ -36,18 +36,18 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
     }
 	public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, UInt32 cutVer)
     {
-        if (null == buffer || 0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, (int)size);
+        TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
         TdrError.ErrorType iRet = pack(ref destBuf ,cutVer);
         if (TdrError.ErrorType.TDR_NO_ERROR == iRet)
         {
             // The caller's buffer and usedSize are updated only on success. On failure both keep
             // their old values.
             buffer = destBuf.getBeginPtr();
-            usedSize = (int)destBuf.getUsedSize();
+            usedSize = destBuf.getUsedSize();
         }
         return iRet;
     }
@@ -91,7 +91,7 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
         {
             if (null == astItems[i])
             {
-                astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
             }
             iRet = astItems[i].pack(ref destBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -103,15 +103,15 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
     }
 	public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, UInt32 cutVer)
     {
-        if (null == buffer || 0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
         TdrError.ErrorType iRet = unpack(ref srcBuf ,cutVer);
         // usedSize is set even when unpack fails, so it tells how far reading got before the
         // error.
-        usedSize = (int)srcBuf.getUsedSize();
+        usedSize = srcBuf.getUsedSize();
         return iRet;
     }
 	public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, UInt32 cutVer)
@@ -148,7 +148,7 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
             {
                 if (null == astItems[i])
                 {
-                    astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
             }
         }
@@ -158,7 +158,7 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
         {
             if (null == astItems[i])
             {
-                astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
             }
             iRet = astItems[i].unpack(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -170,13 +170,13 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
     }
 	public TdrError.ErrorType load(ref byte[] buffer, int size, ref int usedSize, UInt32 cutVer)
     {
-        if (null == buffer || 0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
         TdrError.ErrorType iRet = load(ref srcBuf, cutVer);
-        usedSize = (int)srcBuf.getUsedSize();
+        usedSize = srcBuf.getUsedSize();
         return iRet;
     }
 	public TdrError.ErrorType load(ref TdrReadBuf srcBuf, UInt32 cutVer)
@@ -209,7 +209,7 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
             {
                 if (null == astItems[i])
                 {
-                    astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
             }
 		}
@@ -217,7 +217,7 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
         {
             if (null == astItems[i])
             {
-                astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
             }
             iRet = astItems[i].load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -283,11 +283,11 @@ public class EggClickRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
     }
     public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref UInt32 sizeInfo)
     {
-        if (0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
         TdrError.ErrorType iRet = getSizeInfo(srcBuf, ref sizeInfo);
         return iRet;
     }
@@ -349,16 +349,16 @@ public class EggCheck : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
     }
 	public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, UInt32 cutVer)
     {
-        if (null == buffer || 0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, (int)size);
+        TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
         TdrError.ErrorType iRet = pack(ref destBuf ,cutVer);
         if (TdrError.ErrorType.TDR_NO_ERROR == iRet)
         {
             buffer = destBuf.getBeginPtr();
-            usedSize = (int)destBuf.getUsedSize();
+            usedSize = destBuf.getUsedSize();
         }
         return iRet;
     }
@@ -387,13 +387,13 @@ public class EggCheck : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
     }
 	public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, UInt32 cutVer)
     {
-        if (null == buffer || 0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
         TdrError.ErrorType iRet = unpack(ref srcBuf ,cutVer);
-        usedSize = (int)srcBuf.getUsedSize();
+        usedSize = srcBuf.getUsedSize();
         return iRet;
     }
 	public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, UInt32 cutVer)
@@ -421,13 +421,13 @@ public class EggCheck : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
     }
 	public TdrError.ErrorType load(ref byte[] buffer, int size, ref int usedSize, UInt32 cutVer)
     {
-        if (null == buffer || 0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
         TdrError.ErrorType iRet = load(ref srcBuf, cutVer);
-        usedSize = (int)srcBuf.getUsedSize();
+        usedSize = srcBuf.getUsedSize();
         return iRet;
     }
 	public TdrError.ErrorType load(ref TdrReadBuf srcBuf, UInt32 cutVer)
@@ -478,11 +478,11 @@ public class EggCheck : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
     }
     public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref UInt32 sizeInfo)
     {
-        if (0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
         TdrError.ErrorType iRet = getSizeInfo(srcBuf, ref sizeInfo);
         return iRet;
     }
@@ -531,7 +531,7 @@ public class EggHelperInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
         szFace = string.Empty;
         if (null == stFaceFrame)
         {
-           stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+           stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
         }
     }
     public TdrError.ErrorType construct()
@@ -541,16 +541,16 @@ public class EggHelperInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
     }
 	public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, UInt32 cutVer)
     {
-        if (null == buffer || 0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, (int)size);
+        TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
         TdrError.ErrorType iRet = pack(ref destBuf ,cutVer);
         if (TdrError.ErrorType.TDR_NO_ERROR == iRet)
         {
             buffer = destBuf.getBeginPtr();
-            usedSize = (int)destBuf.getUsedSize();
+            usedSize = destBuf.getUsedSize();
         }
         return iRet;
     }
@@ -572,13 +572,13 @@ public class EggHelperInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
         }
         // The length slot is reserved first and its position remembered. The real length is only
         // known after the string is written, and it is filled in further down.
-        int szNickMarkUsedSize = (int) destBuf.getUsedSize();
+        int szNickMarkUsedSize = destBuf.getUsedSize();
         iRet = destBuf.reserve(sizeof(UInt32)); // szNick字段(64)长度.
         if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
         {
             return iRet;
         }
-        int szNickUsedSize = (int) destBuf.getUsedSize();
+        int szNickUsedSize = destBuf.getUsedSize();
         iRet = destBuf.writeCString(ref szNick, (int)LENGTH_szNick);
         if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
         {
@@ -602,13 +602,13 @@ public class EggHelperInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
         }
         // Same reserve-then-backfill scheme as the nickname, for the avatar address of up to 256
         // bytes.
-        int szFaceUrlMarkUsedSize = (int) destBuf.getUsedSize();
+        int szFaceUrlMarkUsedSize = destBuf.getUsedSize();
         iRet = destBuf.reserve(sizeof(UInt32)); // szFace字段(256)长度.
         if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
         {
             return iRet;
         }
-        int szFaceUrlUsedSize = (int) destBuf.getUsedSize();
+        int szFaceUrlUsedSize = destBuf.getUsedSize();
         iRet = destBuf.writeCString(ref szFace, (int)LENGTH_szFace);
         if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
         {
@@ -640,13 +640,13 @@ public class EggHelperInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
     }
 	public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, UInt32 cutVer)
     {
-        if (null == buffer || 0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
         TdrError.ErrorType iRet = unpack(ref srcBuf ,cutVer);
-        usedSize = (int)srcBuf.getUsedSize();
+        usedSize = srcBuf.getUsedSize();
         return iRet;
     }
 	public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, UInt32 cutVer)
@@ -743,13 +743,13 @@ public class EggHelperInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
     }
 	public TdrError.ErrorType load(ref byte[] buffer, int size, ref int usedSize, UInt32 cutVer)
     {
-        if (null == buffer || 0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
         TdrError.ErrorType iRet = load(ref srcBuf, cutVer);
-        usedSize = (int)srcBuf.getUsedSize();
+        usedSize = srcBuf.getUsedSize();
         return iRet;
     }
 	public TdrError.ErrorType load(ref TdrReadBuf srcBuf, UInt32 cutVer)
@@ -849,11 +849,11 @@ public class EggHelperInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
     }
     public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref UInt32 sizeInfo)
     {
-        if (0 == buffer.GetLength(0) || (int)size > buffer.GetLength(0))
+        if (0 == buffer.GetLength(0) || size > buffer.GetLength(0))
         {
             return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
         }
-        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+        TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
         TdrError.ErrorType iRet = getSizeInfo(srcBuf, ref sizeInfo);
         return iRet;
     }
@@ -885,7 +885,7 @@ public class EggHelperInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
     {
         if (null == stFaceFrame)
         {
-           stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+           stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
         }
     }
 }

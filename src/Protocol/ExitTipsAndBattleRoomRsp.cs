@@ -100,7 +100,7 @@ public static int usereflection = 0;
         
         // Reserves space for the length before it is known. The space is filled in once the string
         // has been written.
-        iRet = (ErrorType)destBuf.reserve(sizeof(uint));
+        iRet = destBuf.reserve(sizeof(uint));
         if (iRet != ErrorType.TDR_NO_ERROR)
         {
             return iRet;
@@ -116,7 +116,7 @@ public static int usereflection = 0;
         
         // Writes an explicit zero after the string. unpack checks that the last character is zero
         // and removes it.
-        iRet = destBuf.writeUInt8((byte)(0));
+        iRet = destBuf.writeUInt8(0);
         if (iRet != ErrorType.TDR_NO_ERROR)
         {
             return iRet;
@@ -124,7 +124,7 @@ public static int usereflection = 0;
         
         // The counted length is every byte after the reserved prefix. For example, if writeCString
         // emits 5 bytes, the prefix becomes 6 with the zero included.
-        int iDataSize = (int)destBuf.getUsedSize() - iBeginPosUnion;
+        int iDataSize = destBuf.getUsedSize() - iBeginPosUnion;
         // Writes back at iBeginPos, the reserved slot, rather than at the current end.
         iRet = destBuf.writeUInt32((uint)iDataSize, iBeginPos);
 
@@ -135,7 +135,7 @@ public static int usereflection = 0;
         
         iBeginPos = destBuf.getUsedSize();
         
-        iRet = (ErrorType)destBuf.reserve(sizeof(uint));
+        iRet = destBuf.reserve(sizeof(uint));
         if (iRet != ErrorType.TDR_NO_ERROR)
         {
             return iRet;
@@ -149,13 +149,13 @@ public static int usereflection = 0;
             return iRet;
         }
         
-        iRet = destBuf.writeUInt8((byte)(0));
+        iRet = destBuf.writeUInt8(0);
         if (iRet != ErrorType.TDR_NO_ERROR)
         {
             return iRet;
         }
         
-        int iDataSize1 = (int)destBuf.getUsedSize() - iBeginPosUnion1;
+        int iDataSize1 = destBuf.getUsedSize() - iBeginPosUnion1;
         iRet = destBuf.writeUInt32((uint)iDataSize1, iBeginPos);
 
         if (iRet != ErrorType.TDR_NO_ERROR)
@@ -449,22 +449,22 @@ public static int usereflection = 0;
 						
 				if(stBattleRoomReq == null)
 				{
-					stBattleRoomReq = (BattleRoomReq) TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
+					stBattleRoomReq = TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
 				}
 				
 				if(stExitTips == null)
 				{
-					stExitTips = (ExitTips) TPool.Get<ExitTips>(ExitTips.CLASS_ID);
+					stExitTips = TPool.Get<ExitTips>(ExitTips.CLASS_ID);
 				}
 				
 				if(stBattleNetConfig == null)
 				{
-					stBattleNetConfig = (BattleNetConfig) TPool.Get<BattleNetConfig>(BattleNetConfig.CLASS_ID);
+					stBattleNetConfig = TPool.Get<BattleNetConfig>(BattleNetConfig.CLASS_ID);
 				}
 				
 				if(stServerAddress == null)
 				{
-					stServerAddress = (ServerAddress) TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
+					stServerAddress = TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
 				}
 			
 		
@@ -987,22 +987,22 @@ public static int usereflection = 0;
     {
         		if(stBattleRoomReq == null)
 				{
-					stBattleRoomReq = (BattleRoomReq) TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
+					stBattleRoomReq = TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
 				}
 
         		if(stExitTips == null)
 				{
-					stExitTips = (ExitTips) TPool.Get<ExitTips>(ExitTips.CLASS_ID);
+					stExitTips = TPool.Get<ExitTips>(ExitTips.CLASS_ID);
 				}
 
         		if(stBattleNetConfig == null)
 				{
-					stBattleNetConfig = (BattleNetConfig) TPool.Get<BattleNetConfig>(BattleNetConfig.CLASS_ID);
+					stBattleNetConfig = TPool.Get<BattleNetConfig>(BattleNetConfig.CLASS_ID);
 				}
 
         		if(stServerAddress == null)
 				{
-					stServerAddress = (ServerAddress) TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
+					stServerAddress = TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
 				}
     }
 }

@@ -95,7 +95,7 @@ namespace Protocol {
             }
             // Writes the terminator explicitly. The length computed below counts it, so "abc"
             // gives a prefix of 4, which unpack relies on.
-            iRet = destBuf.writeUInt8(((byte)(0)));
+            iRet = destBuf.writeUInt8(0);
             if ((iRet != TdrError.ErrorType.TDR_NO_ERROR)) {
                 return iRet;
             }
@@ -116,7 +116,7 @@ namespace Protocol {
             if ((iRet != TdrError.ErrorType.TDR_NO_ERROR)) {
                 return iRet;
             }
-            iRet = destBuf.writeUInt8(((byte)(0)));
+            iRet = destBuf.writeUInt8(0);
             if ((iRet != TdrError.ErrorType.TDR_NO_ERROR)) {
                 return iRet;
             }
@@ -135,7 +135,7 @@ namespace Protocol {
             if ((iRet != TdrError.ErrorType.TDR_NO_ERROR)) {
                 return iRet;
             }
-            iRet = destBuf.writeUInt8(((byte)(0)));
+            iRet = destBuf.writeUInt8(0);
             if ((iRet != TdrError.ErrorType.TDR_NO_ERROR)) {
                 return iRet;
             }
@@ -193,7 +193,7 @@ namespace Protocol {
             }
             // A zero length is refused because every packed string carries at least its
             // terminator. An empty string packs as length 1.
-            if ((((uint)(1)) > _iPackLen)) {
+            if ((1 > _iPackLen)) {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
             }
             iRet = srcBuf.readCString(ref this.szAwardItem, ((int)(_iPackLen)));
@@ -219,7 +219,7 @@ namespace Protocol {
             if ((_iPackLen > LENGTH_szMailTitle)) {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
             }
-            if ((((uint)(1)) > _iPackLen)) {
+            if ((1 > _iPackLen)) {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
             }
             iRet = srcBuf.readCString(ref this.szMailTitle, ((int)(_iPackLen)));
@@ -241,7 +241,7 @@ namespace Protocol {
             if ((_iPackLen > LENGTH_szMailContent)) {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
             }
-            if ((((uint)(1)) > _iPackLen)) {
+            if ((1 > _iPackLen)) {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
             }
             iRet = srcBuf.readCString(ref this.szMailContent, ((int)(_iPackLen)));

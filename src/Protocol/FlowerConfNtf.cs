@@ -76,7 +76,7 @@ public class FlowerConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 		for(int i=0;i < chFlowerConfCount;i++)
 		{
 			if(astFlowerConf[i] == null)
-				astFlowerConf[i]=(FlowerConf)TPool.Get<FlowerConf>((int)FlowerConf.CLASS_ID);
+				astFlowerConf[i]=TPool.Get<FlowerConf>(FlowerConf.CLASS_ID);
 		      	iRet = astFlowerConf[i].pack(ref destBuf, cutVer);
 		     	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				return iRet;
@@ -120,18 +120,18 @@ public class FlowerConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 		// released.
 		if (astFlowerConf.Length < chFlowerConfCount)
 		{
-			astFlowerConf = new FlowerConf[(int)chFlowerConfCount];
+			astFlowerConf = new FlowerConf[chFlowerConfCount];
 			for(int i=0;i<chFlowerConfCount;i++)
 			{
 				if(astFlowerConf[i] == null)
-					astFlowerConf[i]=(FlowerConf)TPool.Get<FlowerConf>((int)FlowerConf.CLASS_ID);
+					astFlowerConf[i]=TPool.Get<FlowerConf>(FlowerConf.CLASS_ID);
 			}
 		}
 		// Only the first count entries are read; later slots keep stale data from earlier use.
 		for(int i=0;i < chFlowerConfCount;i++)
 		{
 			if(astFlowerConf[i] == null)
-				astFlowerConf[i]=(FlowerConf)TPool.Get<FlowerConf>((int)FlowerConf.CLASS_ID);
+				astFlowerConf[i]=TPool.Get<FlowerConf>(FlowerConf.CLASS_ID);
 		      	iRet = astFlowerConf[i].unpack(ref srcBuf, cutVer);
 		     	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				return iRet;
@@ -177,13 +177,13 @@ public class FlowerConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 			for(int i=0;i<30;i++)
 			{
 				if(astFlowerConf[i] == null)
-					astFlowerConf[i]=(FlowerConf)TPool.Get<FlowerConf>((int)FlowerConf.CLASS_ID);
+					astFlowerConf[i]=TPool.Get<FlowerConf>(FlowerConf.CLASS_ID);
 			}
 		}
 		for(int i=0;i < 30;i++)
 		{
 			if(astFlowerConf[i] == null)
-				astFlowerConf[i]=(FlowerConf)TPool.Get<FlowerConf>((int)FlowerConf.CLASS_ID);
+				astFlowerConf[i]=TPool.Get<FlowerConf>(FlowerConf.CLASS_ID);
 		      	iRet = astFlowerConf[i].load(ref srcBuf, cutVer);
 		     	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				return iRet;
@@ -270,7 +270,7 @@ public class FlowerConfNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 	/// </summary>
 	protected override void onRelease()
 	{
-		chFlowerConfCount = (sbyte)0;
+		chFlowerConfCount = 0;
 		if(astFlowerConf != null) {
 			for(int i=0;i<astFlowerConf.Length;i++)
 			{

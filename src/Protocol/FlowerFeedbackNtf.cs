@@ -49,7 +49,7 @@ public class FlowerFeedbackNtf: tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IP
 
         // Fixed four-byte field; a buffer with fewer than four bytes free makes the write fail
         // with its error code.
-        iRet = destBuf.writeInt32((Int32)iRecv);
+        iRet = destBuf.writeInt32(iRecv);
         if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != iRet) {
             return iRet;
         }

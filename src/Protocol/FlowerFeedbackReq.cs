@@ -48,7 +48,7 @@ public class FlowerFeedbackReq: tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IP
         }
 
 
-        iRet = destBuf.writeUInt8((byte)bReserve);
+        iRet = destBuf.writeUInt8(bReserve);
         if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != iRet) {
             return iRet;
         }
@@ -151,7 +151,7 @@ public class FlowerFeedbackReq: tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IP
     protected override void onRelease() {
         // Zeroed on release so an object reused from the pool does not carry the last reserved
         // byte into the next message.
-        bReserve = (byte)0;
+        bReserve = 0;
     }
 
     protected override void onUse() {

@@ -98,7 +98,7 @@ namespace Protocol
                // zeros rather than failing.
                if (null == astFlowerFreeInfo[i])
                {
-                  astFlowerFreeInfo[i] = (FlowerFreeInfo)TPool.Get<FlowerFreeInfo>(FlowerFreeInfo.CLASS_ID);
+                  astFlowerFreeInfo[i] = TPool.Get<FlowerFreeInfo>(FlowerFreeInfo.CLASS_ID);
                }
                iRet = astFlowerFreeInfo[i].pack(ref destBuf, cutVer);
                if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -169,7 +169,7 @@ namespace Protocol
                 {
                     if (null == astFlowerFreeInfo[i])
                     {
-                        astFlowerFreeInfo[i] = (FlowerFreeInfo)TPool.Get<FlowerFreeInfo>(FlowerFreeInfo.CLASS_ID);
+                        astFlowerFreeInfo[i] = TPool.Get<FlowerFreeInfo>(FlowerFreeInfo.CLASS_ID);
                     }
                 }
             }
@@ -181,7 +181,7 @@ namespace Protocol
             {
                if (null == astFlowerFreeInfo[i])
                {
-                  astFlowerFreeInfo[i] = (FlowerFreeInfo)TPool.Get<FlowerFreeInfo>(FlowerFreeInfo.CLASS_ID);
+                  astFlowerFreeInfo[i] = TPool.Get<FlowerFreeInfo>(FlowerFreeInfo.CLASS_ID);
                }
                iRet = astFlowerFreeInfo[i].unpack(ref srcBuf, cutVer);
                if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -243,7 +243,7 @@ namespace Protocol
                 {
                     if (astFlowerFreeInfo[i] == null)
                     {
-                        astFlowerFreeInfo[i] = (FlowerFreeInfo)TPool.Get<FlowerFreeInfo>(FlowerFreeInfo.CLASS_ID);
+                        astFlowerFreeInfo[i] = TPool.Get<FlowerFreeInfo>(FlowerFreeInfo.CLASS_ID);
                     }
                 }
             }
@@ -253,7 +253,7 @@ namespace Protocol
             {
                if (null == astFlowerFreeInfo[i])
                {
-                  astFlowerFreeInfo[i] = (FlowerFreeInfo)TPool.Get<FlowerFreeInfo>(FlowerFreeInfo.CLASS_ID);
+                  astFlowerFreeInfo[i] = TPool.Get<FlowerFreeInfo>(FlowerFreeInfo.CLASS_ID);
                }
                iRet = astFlowerFreeInfo[i].load(ref srcBuf, cutVer);
                if (TdrError.ErrorType.TDR_NO_ERROR != iRet)

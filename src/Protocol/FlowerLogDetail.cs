@@ -44,7 +44,7 @@ namespace Protocol
 
     	// The nested frame is taken from the pool here and again in onUse, because onRelease sets
     	// it to null.
-    	if (null == stFaceFrame) stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+    	if (null == stFaceFrame) stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
     	
     	  }
     	 
@@ -106,43 +106,43 @@ namespace Protocol
         }
         
 
-      	iRet = destBuf.writeUInt64((UInt64)(ullUin));
+      	iRet = destBuf.writeUInt64(ullUin);
       	
       	if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
       		return iRet;
       	}
-      	iRet = destBuf.writeInt32((int)(iFlowerCount));
+      	iRet = destBuf.writeInt32((iFlowerCount));
       	
       	if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
       		return iRet;
       	}
-      	iRet = destBuf.writeInt32((int)(iCharm));
+      	iRet = destBuf.writeInt32((iCharm));
       	
       	if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
       		return iRet;
       	}
-      	iRet = destBuf.writeUInt64((UInt64)(ullTime));
+      	iRet = destBuf.writeUInt64(ullTime);
       	
       	if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
       		return iRet;
       	}
-      	iRet = destBuf.writeInt8((sbyte)(chRelation));
+      	iRet = destBuf.writeInt8(chRelation);
       	
       	if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
       		return iRet;
       	}
-      	iRet = destBuf.writeInt8((sbyte)(chFromPlatform));
+      	iRet = destBuf.writeInt8(chFromPlatform);
       	
       	if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
       		return iRet;
       	}
-      	iRet = destBuf.writeInt8((sbyte)(chGender));
+      	iRet = destBuf.writeInt8(chGender);
       	
       	if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
@@ -166,7 +166,7 @@ namespace Protocol
       	}
       	// An explicit terminating zero is written after the string, and the prefix counts it. An
       	// empty nickname, for example, gives a prefix of 1.
-      	iRet = destBuf.writeUInt8((byte)0);
+      	iRet = destBuf.writeUInt8(0);
       	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
       		return iRet;
@@ -194,7 +194,7 @@ namespace Protocol
       	{
       		return iRet;
       	}
-      	iRet = destBuf.writeUInt8((byte)0);
+      	iRet = destBuf.writeUInt8(0);
       	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
       		return iRet;
@@ -330,7 +330,7 @@ namespace Protocol
       	}
       	// The last character read must be the terminator the packer added; it is removed so the
       	// field holds only the text.
-      	if ((int)0 != szNickname[szNickname.Length-1])
+      	if (0 != szNickname[szNickname.Length-1])
       	{
       		return TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
       	}
@@ -362,7 +362,7 @@ namespace Protocol
       	{
       		return iRet;
       	}
-      	if ((int)0 != szFace[szFace.Length-1])
+      	if (0 != szFace[szFace.Length-1])
       	{
       		return TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
       	}
@@ -460,14 +460,14 @@ namespace Protocol
       	// Load reads fixed-width string fields of the full declared length with no length prefix,
       	// so its layout differs from the unpacked wire form.
       	int lenSzNickname = (int)(LENGTH_szNickname);
-      	iRet = srcBuf.readCString(ref szNickname,(int)(lenSzNickname));
+      	iRet = srcBuf.readCString(ref szNickname,lenSzNickname);
       	
       	if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
       		return iRet;
       	}
       	int lenSzFace = (int)(LENGTH_szFace);
-      	iRet = srcBuf.readCString(ref szFace,(int)(lenSzFace));
+      	iRet = srcBuf.readCString(ref szFace,lenSzFace);
       	
       	if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{
@@ -634,7 +634,7 @@ namespace Protocol
       protected override void onUse()
       {
       
-        if (null == stFaceFrame) stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+        if (null == stFaceFrame) stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
 
       }
     }

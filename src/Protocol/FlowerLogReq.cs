@@ -74,7 +74,7 @@ namespace Protocol
         }
         
 
-      	iRet = destBuf.writeUInt8((byte)(bReserve));
+      	iRet = destBuf.writeUInt8((bReserve));
       	
       	if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
       	{

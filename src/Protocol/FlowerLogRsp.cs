@@ -94,7 +94,7 @@ public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 			// Empty slots are filled from the pool and packed with that object's contents, so the
 			// count and the number of packed entries always agree.
 			if(astSendLog[i] == null)
-				astSendLog[i]=(FlowerLogDetail)TPool.Get<FlowerLogDetail>((int)FlowerLogDetail.CLASS_ID);
+				astSendLog[i]=TPool.Get<FlowerLogDetail>(FlowerLogDetail.CLASS_ID);
 		      	iRet = astSendLog[i].pack(ref destBuf, cutVer);
 		     	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				return iRet;
@@ -119,7 +119,7 @@ public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 		for(int i=0;i < chRecvLogCount;i++)
 		{
 			if(astRecvLog[i] == null)
-				astRecvLog[i]=(FlowerLogDetail)TPool.Get<FlowerLogDetail>((int)FlowerLogDetail.CLASS_ID);
+				astRecvLog[i]=TPool.Get<FlowerLogDetail>(FlowerLogDetail.CLASS_ID);
 		      	iRet = astRecvLog[i].pack(ref destBuf, cutVer);
 		     	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				return iRet;
@@ -172,11 +172,11 @@ public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 		// dropped without its pooled entries being released.
 		if (astSendLog.Length < chSendLogCount)
 		{
-			astSendLog = new FlowerLogDetail[(int)chSendLogCount];
+			astSendLog = new FlowerLogDetail[chSendLogCount];
 			for(int i=0;i<chSendLogCount;i++)
 			{
 				if(astSendLog[i] == null)
-					astSendLog[i]=(FlowerLogDetail)TPool.Get<FlowerLogDetail>((int)FlowerLogDetail.CLASS_ID);
+					astSendLog[i]=TPool.Get<FlowerLogDetail>(FlowerLogDetail.CLASS_ID);
 			}
 		}
 		// Slots beyond the count keep whatever they held before; only the first count entries are
@@ -184,7 +184,7 @@ public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 		for(int i=0;i < chSendLogCount;i++)
 		{
 			if(astSendLog[i] == null)
-				astSendLog[i]=(FlowerLogDetail)TPool.Get<FlowerLogDetail>((int)FlowerLogDetail.CLASS_ID);
+				astSendLog[i]=TPool.Get<FlowerLogDetail>(FlowerLogDetail.CLASS_ID);
 		      	iRet = astSendLog[i].unpack(ref srcBuf, cutVer);
 		     	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				return iRet;
@@ -202,17 +202,17 @@ public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 
 		if (astRecvLog.Length < chRecvLogCount)
 		{
-			astRecvLog = new FlowerLogDetail[(int)chRecvLogCount];
+			astRecvLog = new FlowerLogDetail[chRecvLogCount];
 			for(int i=0;i<chRecvLogCount;i++)
 			{
 				if(astRecvLog[i] == null)
-					astRecvLog[i]=(FlowerLogDetail)TPool.Get<FlowerLogDetail>((int)FlowerLogDetail.CLASS_ID);
+					astRecvLog[i]=TPool.Get<FlowerLogDetail>(FlowerLogDetail.CLASS_ID);
 			}
 		}
 		for(int i=0;i < chRecvLogCount;i++)
 		{
 			if(astRecvLog[i] == null)
-				astRecvLog[i]=(FlowerLogDetail)TPool.Get<FlowerLogDetail>((int)FlowerLogDetail.CLASS_ID);
+				astRecvLog[i]=TPool.Get<FlowerLogDetail>(FlowerLogDetail.CLASS_ID);
 		      	iRet = astRecvLog[i].unpack(ref srcBuf, cutVer);
 		     	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				return iRet;
@@ -269,7 +269,7 @@ public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 			for(int i=0;i<30;i++)
 			{
 				if(astSendLog[i] == null)
-					astSendLog[i]=(FlowerLogDetail)TPool.Get<FlowerLogDetail>((int)FlowerLogDetail.CLASS_ID);
+					astSendLog[i]=TPool.Get<FlowerLogDetail>(FlowerLogDetail.CLASS_ID);
 			}
 		}
 		// The count byte is not range-checked here, so a stored count outside 0 to 30 is kept as
@@ -277,7 +277,7 @@ public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 		for(int i=0;i < 30;i++)
 		{
 			if(astSendLog[i] == null)
-				astSendLog[i]=(FlowerLogDetail)TPool.Get<FlowerLogDetail>((int)FlowerLogDetail.CLASS_ID);
+				astSendLog[i]=TPool.Get<FlowerLogDetail>(FlowerLogDetail.CLASS_ID);
 		      	iRet = astSendLog[i].load(ref srcBuf, cutVer);
 		     	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				return iRet;
@@ -293,13 +293,13 @@ public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 			for(int i=0;i<30;i++)
 			{
 				if(astRecvLog[i] == null)
-					astRecvLog[i]=(FlowerLogDetail)TPool.Get<FlowerLogDetail>((int)FlowerLogDetail.CLASS_ID);
+					astRecvLog[i]=TPool.Get<FlowerLogDetail>(FlowerLogDetail.CLASS_ID);
 			}
 		}
 		for(int i=0;i < 30;i++)
 		{
 			if(astRecvLog[i] == null)
-				astRecvLog[i]=(FlowerLogDetail)TPool.Get<FlowerLogDetail>((int)FlowerLogDetail.CLASS_ID);
+				astRecvLog[i]=TPool.Get<FlowerLogDetail>(FlowerLogDetail.CLASS_ID);
 		      	iRet = astRecvLog[i].load(ref srcBuf, cutVer);
 		     	if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				return iRet;
@@ -430,9 +430,9 @@ public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 	/// </summary>
 	protected override void onRelease()
 	{
-		iSend = (int)0;
-		iRecv = (int)0;
-		chSendLogCount = (sbyte)0;
+		iSend = 0;
+		iRecv = 0;
+		chSendLogCount = 0;
 		if(astSendLog != null) {
 			for(int i=0;i<astSendLog.Length;i++)
 			{
@@ -442,7 +442,7 @@ public class FlowerLogRsp : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 				}
 			}
 		}
-		chRecvLogCount = (sbyte)0;
+		chRecvLogCount = 0;
 		if(astRecvLog != null) {
 			for(int i=0;i<astRecvLog.Length;i++)
 			{

@@ -17,7 +17,7 @@ public class FlowerRankInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 		// repeats this after a release has cleared it.
 		if (null == stFaceFrame)
 		{
-			stFaceFrame = (AvatarFrameData) TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+			stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
 		}
 	}
 	/*com msg id*/
@@ -491,7 +491,7 @@ public class FlowerRankInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 		// Takes a fresh frame from the pool when the row is reused after release.
 		if (null == stFaceFrame)
 		{
-			stFaceFrame = (AvatarFrameData) TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+			stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
 		}
 	}
 

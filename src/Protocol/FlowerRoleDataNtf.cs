@@ -32,7 +32,7 @@ namespace Protocol
       {
          if (null == stFlowerFree)
          {
-            stFlowerFree = (FlowerFree)TPool.Get<FlowerFree>(FlowerFree.CLASS_ID);
+            stFlowerFree = TPool.Get<FlowerFree>(FlowerFree.CLASS_ID);
          }
 
       }
@@ -394,7 +394,7 @@ namespace Protocol
       {
          if (null == stFlowerFree)
          {
-            stFlowerFree = (FlowerFree)TPool.Get<FlowerFree>(FlowerFree.CLASS_ID);
+            stFlowerFree = TPool.Get<FlowerFree>(FlowerFree.CLASS_ID);
          }
       }
 

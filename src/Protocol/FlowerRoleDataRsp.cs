@@ -8,8 +8,8 @@ public class FlowerRoleDataRsp: tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IP
 {
 
 	public static new readonly int CLASS_ID = 805;
-	public static readonly uint BASEVERSION = (uint)1;
-	public static readonly uint CURRVERSION = (uint)1;
+	public static readonly uint BASEVERSION = 1;
+	public static readonly uint CURRVERSION = 1;
 	public tsf4g_tdr_csharp.TdrError.ErrorType construct()
 	{
 		return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;

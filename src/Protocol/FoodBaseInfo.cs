@@ -72,7 +72,7 @@ public class FoodBaseInfo : tsf4g_tdr_csharp.WTdrObject,tsf4g_tdr_csharp.IPackab
 		// goes out as a zeroed record.
 		if(astFoodBaseInfoElem[i]==null)
 		{
-			astFoodBaseInfoElem[i]=(FoodBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
+			astFoodBaseInfoElem[i]=tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
 		}
 		ret = astFoodBaseInfoElem[i].pack( ref destBuf,cutVer);
 		if( ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR ) {
@@ -123,7 +123,7 @@ public class FoodBaseInfo : tsf4g_tdr_csharp.WTdrObject,tsf4g_tdr_csharp.IPackab
 			{
 				if( astFoodBaseInfoElem[i] == null )
 				{
-					astFoodBaseInfoElem[i]=(FoodBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
+					astFoodBaseInfoElem[i]=tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
 				}
 			}
 
@@ -135,7 +135,7 @@ public class FoodBaseInfo : tsf4g_tdr_csharp.WTdrObject,tsf4g_tdr_csharp.IPackab
 		{
 		if(astFoodBaseInfoElem[i]==null)
 		{
-			astFoodBaseInfoElem[i]=(FoodBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
+			astFoodBaseInfoElem[i]=tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
 		}
 		ret = astFoodBaseInfoElem[i].unpack( ref srcBuf,cutVer);
 		if( ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR ) {
@@ -183,7 +183,7 @@ public class FoodBaseInfo : tsf4g_tdr_csharp.WTdrObject,tsf4g_tdr_csharp.IPackab
 			{
 				if( astFoodBaseInfoElem[i] == null )
 				{
-					astFoodBaseInfoElem[i]=(FoodBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
+					astFoodBaseInfoElem[i]=tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
 				}
 			}
 
@@ -193,7 +193,7 @@ public class FoodBaseInfo : tsf4g_tdr_csharp.WTdrObject,tsf4g_tdr_csharp.IPackab
 			{
 				if( astFoodBaseInfoElem[i] == null )
 				{
-					astFoodBaseInfoElem[i]=(FoodBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
+					astFoodBaseInfoElem[i]=tsf4g_tdr_csharp.TPool.Get<FoodBaseInfoElem>(FoodBaseInfoElem.CLASS_ID);
 				}
 				ret = astFoodBaseInfoElem[i].load(ref srcBuf, cutVer );
 				if( ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR ) {

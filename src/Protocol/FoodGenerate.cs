@@ -10,8 +10,8 @@ namespace Protocol
     public class FoodGenerate : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
     {
         public static readonly int CLASS_ID = 117;
-        public static readonly UInt32 BASEVERSION = (UInt32)1;
-        public static readonly UInt32 CURRVERSION = (UInt32)1;
+        public static readonly UInt32 BASEVERSION = 1;
+        public static readonly UInt32 CURRVERSION = 1;
         public float fEnergy;
         public Int32 iRadius;
         public Int32 iRatio;

@@ -10,8 +10,8 @@ namespace Protocol
     public class FoodGenerateConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
     {
         public static readonly int CLASS_ID = 118;
-        public static readonly UInt32 BASEVERSION = (UInt32)1;
-        public static readonly UInt32 CURRVERSION = (UInt32)1;
+        public static readonly UInt32 BASEVERSION = 1;
+        public static readonly UInt32 CURRVERSION = 1;
         public Int32 iBattleMode;
         public Int32 iCount;
         public FoodGenerate[] astFoodGenerate;
@@ -93,7 +93,7 @@ namespace Protocol
                 // iCount entries, e.g. iCount 3 writes 8 + 3 × 12 = 44 bytes.
                 if (this.astFoodGenerate[i] == null)
                 {
-                    this.astFoodGenerate[i] = (FoodGenerate)TPool.Get<FoodGenerate>(FoodGenerate.CLASS_ID);
+                    this.astFoodGenerate[i] = TPool.Get<FoodGenerate>(FoodGenerate.CLASS_ID);
                 }
                 _ret = this.astFoodGenerate[i].pack(ref destBuf, cutVer);
                 if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -154,7 +154,7 @@ namespace Protocol
                 {
                     if (this.astFoodGenerate[i] == null)
                     {
-                        this.astFoodGenerate[i] = (FoodGenerate)TPool.Get<FoodGenerate>(FoodGenerate.CLASS_ID);
+                        this.astFoodGenerate[i] = TPool.Get<FoodGenerate>(FoodGenerate.CLASS_ID);
                     }
                 }
             }
@@ -164,7 +164,7 @@ namespace Protocol
             {
                 if (this.astFoodGenerate[i] == null)
                 {
-                    this.astFoodGenerate[i] = (FoodGenerate)TPool.Get<FoodGenerate>(FoodGenerate.CLASS_ID);
+                    this.astFoodGenerate[i] = TPool.Get<FoodGenerate>(FoodGenerate.CLASS_ID);
                 }
                 _ret = this.astFoodGenerate[i].unpack(ref srcBuf, cutVer);
                 if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -221,7 +221,7 @@ namespace Protocol
                 {
                     if (this.astFoodGenerate[i] == null)
                     {
-                        this.astFoodGenerate[i] = (FoodGenerate)TPool.Get<FoodGenerate>(FoodGenerate.CLASS_ID);
+                        this.astFoodGenerate[i] = TPool.Get<FoodGenerate>(FoodGenerate.CLASS_ID);
                     }
                 }
             }
@@ -229,7 +229,7 @@ namespace Protocol
             {
                 if (this.astFoodGenerate[i] == null)
                 {
-                    this.astFoodGenerate[i] = (FoodGenerate)TPool.Get<FoodGenerate>(FoodGenerate.CLASS_ID);
+                    this.astFoodGenerate[i] = TPool.Get<FoodGenerate>(FoodGenerate.CLASS_ID);
                 }
                 _ret = this.astFoodGenerate[i].load(ref srcBuf, cutVer);
                 if (_ret != TdrError.ErrorType.TDR_NO_ERROR)

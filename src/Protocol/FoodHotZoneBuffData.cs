@@ -75,7 +75,7 @@ public class FoodHotZoneBuffData : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp
                 // Filling an empty slot from the pool means packing always succeeds for slots up
                 // to iCount, writing a default element instead of failing on null.
                 if ((this.astFoodHotZoneElem[i] == null)) {
-                    this.astFoodHotZoneElem[i] = ((FoodHotZoneElem)(tsf4g_tdr_csharp.TPool.Get<FoodHotZoneElem>(FoodHotZoneElem.CLASS_ID)));
+                    this.astFoodHotZoneElem[i] = tsf4g_tdr_csharp.TPool.Get<FoodHotZoneElem>(FoodHotZoneElem.CLASS_ID);
                 }
                 iter = this.astFoodHotZoneElem[i].pack(ref destBuf, cutVer);
                 if ((iter != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {
@@ -130,7 +130,7 @@ public class FoodHotZoneBuffData : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp
                 for (i = 0; ((i) 
                             < (this.iCount)); i = (i + 1)) {
                     if ((this.astFoodHotZoneElem[i] == null)) {
-                        this.astFoodHotZoneElem[i] = ((FoodHotZoneElem)(tsf4g_tdr_csharp.TPool.Get<FoodHotZoneElem>(FoodHotZoneElem.CLASS_ID)));
+                        this.astFoodHotZoneElem[i] = tsf4g_tdr_csharp.TPool.Get<FoodHotZoneElem>(FoodHotZoneElem.CLASS_ID);
                     }
                 }
             }
@@ -140,7 +140,7 @@ public class FoodHotZoneBuffData : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp
             for (i = 0; ((i) 
                         < (this.iCount)); i = (i + 1)) {
                 if ((this.astFoodHotZoneElem[i] == null)) {
-                    this.astFoodHotZoneElem[i] = ((FoodHotZoneElem)(tsf4g_tdr_csharp.TPool.Get<FoodHotZoneElem>(FoodHotZoneElem.CLASS_ID)));
+                    this.astFoodHotZoneElem[i] = tsf4g_tdr_csharp.TPool.Get<FoodHotZoneElem>(FoodHotZoneElem.CLASS_ID);
                 }
                 iter = this.astFoodHotZoneElem[i].unpack(ref srcBuf, cutVer);
                 if ((iter != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {
@@ -190,7 +190,7 @@ public class FoodHotZoneBuffData : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp
                 for (i = 0; ((i) 
                             < (12)); i = (i + 1)) {
                     if ((this.astFoodHotZoneElem[i] == null)) {
-                        this.astFoodHotZoneElem[i] = ((FoodHotZoneElem)(tsf4g_tdr_csharp.TPool.Get<FoodHotZoneElem>(FoodHotZoneElem.CLASS_ID)));
+                        this.astFoodHotZoneElem[i] = tsf4g_tdr_csharp.TPool.Get<FoodHotZoneElem>(FoodHotZoneElem.CLASS_ID);
                     }
                 }
             }
@@ -200,7 +200,7 @@ public class FoodHotZoneBuffData : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp
             for (i = 0; ((i) 
                         < (12)); i = (i + 1)) {
                 if ((this.astFoodHotZoneElem[i] == null)) {
-                    this.astFoodHotZoneElem[i] = ((FoodHotZoneElem)(tsf4g_tdr_csharp.TPool.Get<FoodHotZoneElem>(FoodHotZoneElem.CLASS_ID)));
+                    this.astFoodHotZoneElem[i] = tsf4g_tdr_csharp.TPool.Get<FoodHotZoneElem>(FoodHotZoneElem.CLASS_ID);
                 }
                 iter = this.astFoodHotZoneElem[i].load(ref srcBuf, cutVer);
                 if ((iter != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {

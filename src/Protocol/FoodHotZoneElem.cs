@@ -10,8 +10,8 @@ namespace Protocol
     public class FoodHotZoneElem : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interface
     {
         public static readonly int CLASS_ID = 119;
-        public static readonly UInt32 BASEVERSION = (UInt32)1;
-        public static readonly UInt32 CURRVERSION = (UInt32)1;
+        public static readonly UInt32 BASEVERSION = 1;
+        public static readonly UInt32 CURRVERSION = 1;
         public Int32 iHotZoneBuff;
         public Int32 iReviveHotZoneBuff;
         public static int usereflection = 0;

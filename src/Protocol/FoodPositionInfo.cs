@@ -106,7 +106,7 @@ namespace Protocol {
 		        {
                     // Null slots inside the live range are filled from the pool so a sparse array
                     // still packs iCount elements.
-                    this.astFoodPositionInfoElem[i]=(FoodPositionInfoElem)TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
+                    this.astFoodPositionInfoElem[i]=TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
 		        }
 
                 iRet = this.astFoodPositionInfoElem[i].pack(ref destBuf,cutVer);
@@ -178,7 +178,7 @@ namespace Protocol {
 				{
 					if( null == this.astFoodPositionInfoElem[i])
 					{
-						this.astFoodPositionInfoElem[i]= (FoodPositionInfoElem)TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
+						this.astFoodPositionInfoElem[i]= TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
 					}
 				}
 			}
@@ -188,7 +188,7 @@ namespace Protocol {
             {
 		        if (null == this.astFoodPositionInfoElem[i])
 		        {
-                    this.astFoodPositionInfoElem[i]=(FoodPositionInfoElem)TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
+                    this.astFoodPositionInfoElem[i]=TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
 		        }
 
                 iRet = this.astFoodPositionInfoElem[i].unpack(ref srcBuf,cutVer);
@@ -250,7 +250,7 @@ namespace Protocol {
 				{
 					if( null == this.astFoodPositionInfoElem[i])
 					{
-						this.astFoodPositionInfoElem[i]= (FoodPositionInfoElem)TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
+						this.astFoodPositionInfoElem[i]= TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
 					}
 				}
 			}
@@ -259,7 +259,7 @@ namespace Protocol {
             {
 		        if (null == this.astFoodPositionInfoElem[i])
 		        {
-                    this.astFoodPositionInfoElem[i]=(FoodPositionInfoElem)TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
+                    this.astFoodPositionInfoElem[i]=TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
 		        }
 
                 iRet = this.astFoodPositionInfoElem[i].load(ref srcBuf,cutVer);

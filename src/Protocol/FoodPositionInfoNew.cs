@@ -106,7 +106,7 @@ namespace Protocol {
 		        {
                     // Null slots inside the live range are filled from the pool so a sparse array
                     // still packs iCount elements.
-                    this.astFoodPositionInfoElem[i]=(FoodPositionInfoElem)TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
+                    this.astFoodPositionInfoElem[i]=TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
 		        }
 
                 iRet = this.astFoodPositionInfoElem[i].pack(ref destBuf,cutVer);
@@ -177,7 +177,7 @@ namespace Protocol {
 				{
 					if( null == this.astFoodPositionInfoElem[i])
 					{
-						this.astFoodPositionInfoElem[i]= (FoodPositionInfoElem)TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
+						this.astFoodPositionInfoElem[i]= TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
 					}
 				}
 			}
@@ -187,7 +187,7 @@ namespace Protocol {
             {
 		        if (null == this.astFoodPositionInfoElem[i])
 		        {
-                    this.astFoodPositionInfoElem[i]=(FoodPositionInfoElem)TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
+                    this.astFoodPositionInfoElem[i]=TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
 		        }
 
                 iRet = this.astFoodPositionInfoElem[i].unpack(ref srcBuf,cutVer);
@@ -249,7 +249,7 @@ namespace Protocol {
 				{
 					if( null == this.astFoodPositionInfoElem[i])
 					{
-						this.astFoodPositionInfoElem[i]= (FoodPositionInfoElem)TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
+						this.astFoodPositionInfoElem[i]= TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
 					}
 				}
 			}
@@ -258,7 +258,7 @@ namespace Protocol {
             {
 		        if (null == this.astFoodPositionInfoElem[i])
 		        {
-                    this.astFoodPositionInfoElem[i]=(FoodPositionInfoElem)TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
+                    this.astFoodPositionInfoElem[i]=TPool.Get<FoodPositionInfoElem>(FoodPositionInfoElem.CLASS_ID);
 		        }
 
                 iRet = this.astFoodPositionInfoElem[i].load(ref srcBuf,cutVer);

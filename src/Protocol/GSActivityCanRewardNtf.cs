@@ -91,7 +91,7 @@ namespace Protocol {
                 // Null slots inside the count are filled with pooled default objects, so they go
                 // out as default records rather than failing.
                 if ((this.astInfos[i] == null)) {
-                    this.astInfos[i] = ((ActivityCanRewardInfo)(tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID)));
+                    this.astInfos[i] = tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID);
                 }
                 ret = this.astInfos[i].pack(ref destBuf, cutVer);
                 if ((ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {
@@ -154,7 +154,7 @@ namespace Protocol {
 				for (int j = 0; (j < this.iCount); ++j) {
 					if ((this.astInfos[j] == null))
 					{
-						this.astInfos[j] = ((ActivityCanRewardInfo)(tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID)));
+						this.astInfos[j] = tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID);
 					}
 				}
 			}
@@ -162,7 +162,7 @@ namespace Protocol {
             // overwritten and the rest are left as they were.
             for (int i = 0; (i < this.iCount); ++i) {
                 if ((this.astInfos[i] == null)) {
-                    this.astInfos[i] = ((ActivityCanRewardInfo)(tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID)));
+                    this.astInfos[i] = tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID);
                 }
                 ret = this.astInfos[i].unpack(ref srcBuf, cutVer);
                 if ((ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {
@@ -217,7 +217,7 @@ namespace Protocol {
 				for (int i = 0; (i < 16); ++i) {
 					if ((this.astInfos[i] == null))
 					{
-						this.astInfos[i] = ((ActivityCanRewardInfo)(tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID)));
+						this.astInfos[i] = tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID);
 					}
 				}
 			}
@@ -225,7 +225,7 @@ namespace Protocol {
             // 4164 bytes in all.
             for (int i = 0; (i < 16); ++i) {
                 if ((this.astInfos[i] == null)) {
-                    this.astInfos[i] = ((ActivityCanRewardInfo)(tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID)));
+                    this.astInfos[i] = tsf4g_tdr_csharp.TPool.Get<ActivityCanRewardInfo>(ActivityCanRewardInfo.CLASS_ID);
                 }
                 ret = this.astInfos[i].load(ref srcBuf, cutVer);
                 if ((ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)) {

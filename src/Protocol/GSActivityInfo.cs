@@ -91,7 +91,7 @@ namespace Protocol
             for (int i = 0; i < 16; i++)
             {
                 if (astSubInfos[i] == null)
-                    astSubInfos[i] = (Protocol.GSSubActivityInfo)TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
+                    astSubInfos[i] = TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
                 _error = astSubInfos[i].construct();
                 if (_error != TdrError.ErrorType.TDR_NO_ERROR) return _error;
             }
@@ -167,7 +167,7 @@ namespace Protocol
                 return _error;
             // This zero byte is the terminator that unpack requires as the last counted byte and
             // then strips. Without it, unpack fails with TDR_ERR_STR_LEN_CONFLICT.
-            _error = destBuf.writeUInt8((byte)0);
+            _error = destBuf.writeUInt8(0);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
             int iTempLen0 = destBuf.getUsedSize()-iBegin0;
@@ -186,7 +186,7 @@ namespace Protocol
             _error = destBuf.writeCString(ref szDesc, 1024);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
-            _error = destBuf.writeUInt8((byte)0);
+            _error = destBuf.writeUInt8(0);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
             int iTempLen1 = destBuf.getUsedSize()-iBegin1;
@@ -203,7 +203,7 @@ namespace Protocol
             _error = destBuf.writeCString(ref szTagIcon, 32);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
-            _error = destBuf.writeUInt8((byte)0);
+            _error = destBuf.writeUInt8(0);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
             int iTempLen2 = destBuf.getUsedSize()-iBegin2;
@@ -233,7 +233,7 @@ namespace Protocol
                 // state may be whatever the pooled object holds, not necessarily a constructed
                 // one.
                 if (astSubInfos[i] == null)
-                    astSubInfos[i] = (Protocol.GSSubActivityInfo)TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
+                    astSubInfos[i] = TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
                 _error = astSubInfos[i].pack(ref destBuf, cutVer);
                 if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                     return _error;
@@ -256,7 +256,7 @@ namespace Protocol
             _error = destBuf.writeCString(ref szIcon, 32);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
-            _error = destBuf.writeUInt8((byte)0);
+            _error = destBuf.writeUInt8(0);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
             int iTempLen3 = destBuf.getUsedSize()-iBegin3;
@@ -273,7 +273,7 @@ namespace Protocol
             _error = destBuf.writeCString(ref szActivePrefab, 32);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
-            _error = destBuf.writeUInt8((byte)0);
+            _error = destBuf.writeUInt8(0);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
             int iTempLen4 = destBuf.getUsedSize()-iBegin4;
@@ -290,7 +290,7 @@ namespace Protocol
             _error = destBuf.writeCString(ref szPicUrl, 256);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
-            _error = destBuf.writeUInt8((byte)0);
+            _error = destBuf.writeUInt8(0);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
             int iTempLen5 = destBuf.getUsedSize()-iBegin5;
@@ -307,7 +307,7 @@ namespace Protocol
             _error = destBuf.writeCString(ref szJumpType, 32);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
-            _error = destBuf.writeUInt8((byte)0);
+            _error = destBuf.writeUInt8(0);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
             int iTempLen6 = destBuf.getUsedSize()-iBegin6;
@@ -324,7 +324,7 @@ namespace Protocol
             _error = destBuf.writeCString(ref szJumpArg, 256);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
-            _error = destBuf.writeUInt8((byte)0);
+            _error = destBuf.writeUInt8(0);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
             int iTempLen7 = destBuf.getUsedSize()-iBegin7;
@@ -469,7 +469,7 @@ namespace Protocol
                 for (i = 0; i < iSubCount; i++)
                 {
                     if (astSubInfos[i] == null)
-                        astSubInfos[i] = (Protocol.GSSubActivityInfo)TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
+                        astSubInfos[i] = TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
                 }
             }
             // Sub-entries are read back to back using each one's own layout, so a sub-entry that
@@ -477,7 +477,7 @@ namespace Protocol
             for (i = 0; i < iSubCount; ++i)
             {
                 if (astSubInfos[i] == null)
-                    astSubInfos[i] = (Protocol.GSSubActivityInfo)TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
+                    astSubInfos[i] = TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
                 _error = astSubInfos[i].unpack(ref srcBuf, cutVer);
                 if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                     return _error;
@@ -646,18 +646,18 @@ namespace Protocol
 
             // The width must equal the one the producer of the fixed layout used. A mismatch
             // shifts every field after this one.
-            int nTemp_15 = (int)(128);
-            _error = srcBuf.readCString(ref szTitle, (int)nTemp_15);
+            int nTemp_15 = 128;
+            _error = srcBuf.readCString(ref szTitle, nTemp_15);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
 
-            int nTemp_16 = (int)(1024);
-            _error = srcBuf.readCString(ref szDesc, (int)nTemp_16);
+            int nTemp_16 = 1024;
+            _error = srcBuf.readCString(ref szDesc, nTemp_16);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
 
-            int nTemp_17 = (int)(32);
-            _error = srcBuf.readCString(ref szTagIcon, (int)nTemp_17);
+            int nTemp_17 = 32;
+            _error = srcBuf.readCString(ref szTagIcon, nTemp_17);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
 
@@ -674,13 +674,13 @@ namespace Protocol
                 for (i = 0; i < 16; i++)
                 {
                     if (astSubInfos[i] == null)
-                        astSubInfos[i] = (Protocol.GSSubActivityInfo)TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
+                        astSubInfos[i] = TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
                 }
             }
             for (i = 0; i < 16; i++)
             {
                 if (astSubInfos[i] == null)
-                    astSubInfos[i] = (Protocol.GSSubActivityInfo)TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
+                    astSubInfos[i] = TPool.Get<Protocol.GSSubActivityInfo>(Protocol.GSSubActivityInfo.CLASS_ID);
                 _error = astSubInfos[i].load(ref srcBuf, cutVer);
                 if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                     return _error;
@@ -694,28 +694,28 @@ namespace Protocol
             if( _error != TdrError.ErrorType.TDR_NO_ERROR )
                 return _error;
 
-            int nTemp_18 = (int)(32);
-            _error = srcBuf.readCString(ref szIcon, (int)nTemp_18);
+            int nTemp_18 = 32;
+            _error = srcBuf.readCString(ref szIcon, nTemp_18);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
 
-            int nTemp_19 = (int)(32);
-            _error = srcBuf.readCString(ref szActivePrefab, (int)nTemp_19);
+            int nTemp_19 = 32;
+            _error = srcBuf.readCString(ref szActivePrefab, nTemp_19);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
 
-            int nTemp_20 = (int)(256);
-            _error = srcBuf.readCString(ref szPicUrl, (int)nTemp_20);
+            int nTemp_20 = 256;
+            _error = srcBuf.readCString(ref szPicUrl, nTemp_20);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
 
-            int nTemp_21 = (int)(32);
-            _error = srcBuf.readCString(ref szJumpType, (int)nTemp_21);
+            int nTemp_21 = 32;
+            _error = srcBuf.readCString(ref szJumpType, nTemp_21);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
 
-            int nTemp_22 = (int)(256);
-            _error = srcBuf.readCString(ref szJumpArg, (int)nTemp_22);
+            int nTemp_22 = 256;
+            _error = srcBuf.readCString(ref szJumpArg, nTemp_22);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
                 return _error;
 

@@ -22,7 +22,7 @@ namespace Protocol {
 			iCount = 0;
 			for (int i0 = 0; i0 < 32; ++ i0) {
 				// Walks all 32 slots rather than iCount, filling any empty slot from the pool first.
-				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+				if (null == astInfos[i0]) astInfos[i0] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].construct();
 				if (errCode!= TdrError.ErrorType.TDR_NO_ERROR) return errCode;
 			}
@@ -66,7 +66,7 @@ namespace Protocol {
 			for ( int i0 = 0; (i0 < iCount); ++ i0 ) {
 				// A null slot below iCount is filled from the pool and packed as a fresh entry
 				// instead of failing.
-				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+				if (null == astInfos[i0]) astInfos[i0] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].pack(ref destBuf, cutVer);
 				if (errCode != TdrError.ErrorType.TDR_NO_ERROR)
 					return errCode;
@@ -119,11 +119,11 @@ namespace Protocol {
 			if (astInfos.Length < iCount) { 
 				astInfos = new GSActivityInfo[iCount];
 				for (int i=0; i<iCount; ++i) {
-					if (null == astInfos[i]) astInfos[i] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+					if (null == astInfos[i]) astInfos[i] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				} 
 			}
 			for ( int i0 = 0; (i0 < iCount); ++ i0 ) {
-				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+				if (null == astInfos[i0]) astInfos[i0] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].unpack(ref srcBuf, cutVer);
 				if (errCode != TdrError.ErrorType.TDR_NO_ERROR)
 					return errCode;
@@ -173,12 +173,12 @@ namespace Protocol {
 			if (astInfos.Length < 32) { 
 				astInfos = new GSActivityInfo[32];
 				for (int i=0; i<32; ++i) {
-					if (null == astInfos[i]) astInfos[i] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+					if (null == astInfos[i]) astInfos[i] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				} 
 			}
 			for ( int i0 = 0; (i0 < 32); ++ i0 ) {
 				// Reads all 32 entries regardless of iCount, so the stored layout is fixed-size.
-				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+				if (null == astInfos[i0]) astInfos[i0] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].load(ref srcBuf, cutVer);
 				if (errCode != TdrError.ErrorType.TDR_NO_ERROR)
 					return errCode;

@@ -77,7 +77,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
             // object.
             if ( this.astAwards[i] == null ) 
             {
-                this.astAwards[i] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                this.astAwards[i] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
             }
             ret = astAwards[i].construct();
             if( ret != TdrError.ErrorType.TDR_NO_ERROR ) return ret;
@@ -89,7 +89,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             if ( this.astNextAwards[i] == null ) 
             {
-                this.astNextAwards[i] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                this.astNextAwards[i] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
             }
             ret = astNextAwards[i].construct();
             if( ret != TdrError.ErrorType.TDR_NO_ERROR ) return ret;
@@ -211,7 +211,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
             // constructed values, rather than failing.
             if ( this.astAwards[i0] == null ) 
             {
-                this.astAwards[i0] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                this.astAwards[i0] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
             }
             ret = this.astAwards[i0].pack(ref destBuf , cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -242,7 +242,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             if ( this.astNextAwards[i0] == null ) 
             {
-                this.astNextAwards[i0] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                this.astNextAwards[i0] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
             }
             ret = this.astNextAwards[i0].pack(ref destBuf , cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -397,7 +397,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
             {
                 if ( this.astAwards[i] == null ) 
                 {
-                    this.astAwards[i] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                    this.astAwards[i] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
                 }
             }
         }
@@ -406,7 +406,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             if ( this.astAwards[i0] == null ) 
             {
-                this.astAwards[i0] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                this.astAwards[i0] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
             }
             ret = this.astAwards[i0].unpack(ref srcBuf , cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -434,7 +434,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
             {
                 if ( this.astNextAwards[i] == null ) 
                 {
-                    this.astNextAwards[i] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                    this.astNextAwards[i] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
                 }
             }
         }
@@ -442,7 +442,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             if ( this.astNextAwards[i0] == null ) 
             {
-                this.astNextAwards[i0] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                this.astNextAwards[i0] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
             }
             ret = this.astNextAwards[i0].unpack(ref srcBuf , cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -488,17 +488,17 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
             // Each string takes its full declared width (128, 512 or 256), whatever its actual
             // length.
             int uiStrLen = 128;
-            ret = srcBuf.readCString(ref szTitle , (int)uiStrLen);
+            ret = srcBuf.readCString(ref szTitle , uiStrLen);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
         }
         {
             int uiStrLen = 512;
-            ret = srcBuf.readCString(ref szDesc , (int)uiStrLen);
+            ret = srcBuf.readCString(ref szDesc , uiStrLen);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
         }
         {
             int uiStrLen = 256;
-            ret = srcBuf.readCString(ref szPicUrl , (int)uiStrLen);
+            ret = srcBuf.readCString(ref szPicUrl , uiStrLen);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
         }
         ret = srcBuf.readInt32(ref iSignedDays);
@@ -519,7 +519,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
             {
                 if ( this.astAwards[i] == null ) 
                 {
-                    this.astAwards[i] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                    this.astAwards[i] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
                 }
             }
         }
@@ -527,7 +527,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             if ( this.astAwards[i0] == null ) 
             {
-                this.astAwards[i0] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                this.astAwards[i0] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
             }
             ret = this.astAwards[i0].load(ref srcBuf , cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -545,7 +545,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
             {
                 if ( this.astNextAwards[i] == null ) 
                 {
-                    this.astNextAwards[i] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                    this.astNextAwards[i] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
                 }
             }
         }
@@ -553,7 +553,7 @@ public class GSAddupSignNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             if ( this.astNextAwards[i0] == null ) 
             {
-                this.astNextAwards[i0] = (AddupSignAwards)TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
+                this.astNextAwards[i0] = TPool.Get<AddupSignAwards>(AddupSignAwards.CLASS_ID);
             }
             ret = this.astNextAwards[i0].load(ref srcBuf , cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;

@@ -87,7 +87,7 @@ namespace Protocol {
 				// Empty slots below iCount are filled from the pool so a zero-valued entry is
 				// packed instead of a null being dereferenced.
 				if (null == astInfo[i0]) {
-					astInfo[i0] = (CSAdornInfo)TPool.Get<CSAdornInfo>(CSAdornInfo.CLASS_ID);
+					astInfo[i0] = TPool.Get<CSAdornInfo>(CSAdornInfo.CLASS_ID);
 				}
 				terr = astInfo[i0].pack(ref destBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != terr) {
@@ -152,14 +152,14 @@ namespace Protocol {
 				astInfo = new CSAdornInfo[iCount];
 				for (int i0=0; i0< iCount; ++i0) {
 					if (null == astInfo[i0]) {
-						astInfo[i0] = (CSAdornInfo)TPool.Get<CSAdornInfo>(CSAdornInfo.CLASS_ID);
+						astInfo[i0] = TPool.Get<CSAdornInfo>(CSAdornInfo.CLASS_ID);
 					}
 				}
 			}
 
 			for (int i0=0; i0< iCount; ++i0) {
 				if (null == astInfo[i0]) {
-					astInfo[i0] = (CSAdornInfo)TPool.Get<CSAdornInfo>(CSAdornInfo.CLASS_ID);
+					astInfo[i0] = TPool.Get<CSAdornInfo>(CSAdornInfo.CLASS_ID);
 				}
 				terr = astInfo[i0].unpack(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != terr) {
@@ -215,14 +215,14 @@ namespace Protocol {
 				astInfo = new CSAdornInfo[32];
 				for (int i0=0; i0< 32; ++i0) {
 					if (null == astInfo[i0]) {
-						astInfo[i0] = (CSAdornInfo)TPool.Get<CSAdornInfo>(CSAdornInfo.CLASS_ID);
+						astInfo[i0] = TPool.Get<CSAdornInfo>(CSAdornInfo.CLASS_ID);
 					}
 				}
 			}
 
 			for (int i0=0; i0< 32; ++i0) { 
 				if (null == astInfo[i0]) {
-					astInfo[i0] = (CSAdornInfo)TPool.Get<CSAdornInfo>(CSAdornInfo.CLASS_ID);
+					astInfo[i0] = TPool.Get<CSAdornInfo>(CSAdornInfo.CLASS_ID);
 				}
 				terr = astInfo[i0].load(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != terr) {
@@ -313,9 +313,9 @@ namespace Protocol {
 		}
 
 		protected override void onRelease() {
-			this.bBeginFlag = (byte)(0);
-			this.bEndFlag = (byte)(0);
-			this.iCount = (int)(0);
+			this.bBeginFlag = 0;
+			this.bEndFlag = 0;
+			this.iCount = 0;
 			// Each pooled entry is released and its slot cleared so a reused notification never
 			// shares entries with another owner.
 			if (null != this.astInfo) { 

@@ -106,7 +106,7 @@ namespace Protocol
             {
                 // A null slot below the count is filled from the pool and packed as an empty
                 // message, not skipped.
-                astMessages[i] =(ChatMsg) TPool.Get<ChatMsg>(ChatMsg.CLASS_ID);
+                astMessages[i] = TPool.Get<ChatMsg>(ChatMsg.CLASS_ID);
             }
                 iRet = astMessages[i].pack(ref destBuf,cutVer);
 				if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -181,7 +181,7 @@ namespace Protocol
 				{
 					if (astMessages[i] == null)
 					{
-						astMessages[i] =(ChatMsg) TPool.Get<ChatMsg>(ChatMsg.CLASS_ID);
+						astMessages[i] = TPool.Get<ChatMsg>(ChatMsg.CLASS_ID);
 					}
 				}
 			}
@@ -192,7 +192,7 @@ namespace Protocol
 			{
 				if (astMessages[i] == null)
 	            {
-	                astMessages[i] =(ChatMsg) TPool.Get<ChatMsg>(ChatMsg.CLASS_ID);
+	                astMessages[i] = TPool.Get<ChatMsg>(ChatMsg.CLASS_ID);
 	            }
                 // Each entry's own cutVer handling applies. A failure stops at that index, and
                 // earlier entries have already been overwritten.
@@ -251,7 +251,7 @@ namespace Protocol
 				{
 					if (astMessages[i] == null)
 					{
-						astMessages[i] =(ChatMsg) TPool.Get<ChatMsg>(ChatMsg.CLASS_ID);
+						astMessages[i] = TPool.Get<ChatMsg>(ChatMsg.CLASS_ID);
 					}
 				}
 			}
@@ -262,7 +262,7 @@ namespace Protocol
 			{
 				if (astMessages[i] == null)
 				{
-					astMessages[i] =(ChatMsg) TPool.Get<ChatMsg>(ChatMsg.CLASS_ID);
+					astMessages[i] = TPool.Get<ChatMsg>(ChatMsg.CLASS_ID);
 				}
 				// Each ChatMsg.load consumes its own encoded size. The input must hold all 512
 				// entries, or this returns the first read error.

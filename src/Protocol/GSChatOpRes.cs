@@ -60,7 +60,7 @@ namespace Protocol
             if (iRet == TdrError.ErrorType.TDR_NO_ERROR)
             {
                 buffer = destBuf.getBeginPtr();
-                usedSize = (int)destBuf.getUsedSize();
+                usedSize = destBuf.getUsedSize();
             }
 
             return iRet;
@@ -107,7 +107,7 @@ namespace Protocol
 
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType iRet = this.unpack(ref srcBuf, cutVer);
-            usedSize = (int)srcBuf.getUsedSize();
+            usedSize = srcBuf.getUsedSize();
 
             return iRet;
         }
@@ -145,7 +145,7 @@ namespace Protocol
 
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType iRet = this.load(ref srcBuf, cutVer);
-            usedSize = (int)srcBuf.getUsedSize();
+            usedSize = srcBuf.getUsedSize();
 
             return iRet ;
         }

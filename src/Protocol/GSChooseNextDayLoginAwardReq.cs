@@ -33,7 +33,7 @@ public class GSChooseNextDayLoginAwardReq : tsf4g_tdr_csharp.WTdrObject, tsf4g_t
         /// </summary>
         public tsf4g_tdr_csharp.TdrError.ErrorType pack(ref byte[] buffer, Int32 size, ref int usedSize, UInt32 cutVer)
         {
-            if (((null == buffer) || ((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((null == buffer) || (buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrWriteBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrWriteBufGet(ref buffer, size);
@@ -70,7 +70,7 @@ public class GSChooseNextDayLoginAwardReq : tsf4g_tdr_csharp.WTdrObject, tsf4g_t
 
         public tsf4g_tdr_csharp.TdrError.ErrorType unpack(ref byte[] buffer, Int32 size, ref int usedSize, UInt32 cutVer)
         {
-            if (((null == buffer) || ((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((null == buffer) || (buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
@@ -102,7 +102,7 @@ public class GSChooseNextDayLoginAwardReq : tsf4g_tdr_csharp.WTdrObject, tsf4g_t
 
         public tsf4g_tdr_csharp.TdrError.ErrorType load(ref byte[] buffer, Int32 size, ref int usedSize, UInt32 cutVer)
         {
-            if (((null == buffer) || ((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((null == buffer) || (buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
@@ -160,7 +160,7 @@ public class GSChooseNextDayLoginAwardReq : tsf4g_tdr_csharp.WTdrObject, tsf4g_t
         public tsf4g_tdr_csharp.TdrError.ErrorType getSizeInfo(byte[] buffer, Int32 size, ref UInt32 sizeInfo)
         {
             // There is no null check here, unlike the pack, unpack and load entry points.
-            if ((((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);

@@ -12,8 +12,8 @@ namespace Protocol
 /// Identifies this message type; getClassId returns it.
 /// </summary>
 public static readonly int CLASS_ID = 647;
-public static readonly uint BASEVERSION = (uint)1;
-public static readonly uint CURRVERSION = (uint)1;
+public static readonly uint BASEVERSION = 1;
+public static readonly uint CURRVERSION = 1;
 public  int		iIdx;
 public static int usereflection;
 public TdrError.ErrorType construct()

@@ -54,7 +54,7 @@ namespace Protocol
 				// The buffer reference is only replaced when packing succeeds; on failure, buffer
 				// and usedSize keep the caller's values.
 				buffer = destBuf.getBeginPtr();
-				usedSize = (int)destBuf.getUsedSize();
+				usedSize = destBuf.getUsedSize();
 			}
 			return iRet;
 		}
@@ -98,7 +98,7 @@ namespace Protocol
 			TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 			TdrError.ErrorType iRet = unpack(ref srcBuf, cutVer);
 			//计算已使用大小.
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
 			return iRet;
 		}
 
@@ -138,7 +138,7 @@ namespace Protocol
 			}
 			TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 			TdrError.ErrorType iRet = load(ref srcBuf, cutVer );
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
 			return iRet;
 		}
 

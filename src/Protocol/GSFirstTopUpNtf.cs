@@ -65,7 +65,7 @@ namespace Protocol
 			{
 				if (astInfos[i] == null)
 				{
-					astInfos[i] = (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+					astInfos[i] = TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				}
 				ret = astInfos[i].construct( );
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR) 
@@ -124,7 +124,7 @@ namespace Protocol
 			{
 				if (astInfos[i] == null)
 				{
-					astInfos[i] = (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+					astInfos[i] = TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				}
 				ret = astInfos[i].pack( ref destBuf, cutVer );
 				if ( TdrError.ErrorType.TDR_NO_ERROR != ret ) {
@@ -211,7 +211,7 @@ namespace Protocol
 				{
 					if (astInfos[i] == null)
 					{
-						astInfos[i] = (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+						astInfos[i] = TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 					}
 				}
 			}
@@ -219,7 +219,7 @@ namespace Protocol
 			{
 				if (astInfos[i] == null)
 				{
-					astInfos[i] = (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+					astInfos[i] = TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				}
 				ret = astInfos[i].unpack( ref srcBuf, cutVer );
 				if ( TdrError.ErrorType.TDR_NO_ERROR != ret ) {
@@ -303,7 +303,7 @@ namespace Protocol
 				{
 				if (astInfos[i] == null)
 				{
-					astInfos[i] = (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+					astInfos[i] = TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				}
 				}
 			}
@@ -311,7 +311,7 @@ namespace Protocol
 			{
 				if (astInfos[i] == null)
 				{
-					astInfos[i] = (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+					astInfos[i] = TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				}
 				ret = astInfos[i].load( ref srcBuf, cutVer );
 				if ( TdrError.ErrorType.TDR_NO_ERROR != ret ) 

@@ -90,7 +90,7 @@ namespace Protocol
                 // array.
                 if ((null == this.astWatchElement[i]))
                 {
-                    this.astWatchElement[i] = ((WatchElement)(tsf4g_tdr_csharp.TPool.Get<WatchElement>(WatchElement.CLASS_ID)));
+                    this.astWatchElement[i] = tsf4g_tdr_csharp.TPool.Get<WatchElement>(WatchElement.CLASS_ID);
                 }
 
                 // Elements are written in index order after the count, so the reader must consume
@@ -160,7 +160,7 @@ namespace Protocol
                 {
                     if ((null == this.astWatchElement[i]))
                     {
-                        this.astWatchElement[i] = ((WatchElement)(tsf4g_tdr_csharp.TPool.Get<WatchElement>(WatchElement.CLASS_ID)));
+                        this.astWatchElement[i] = tsf4g_tdr_csharp.TPool.Get<WatchElement>(WatchElement.CLASS_ID);
                     }
 
                 }
@@ -173,7 +173,7 @@ namespace Protocol
             {
                 if ((null == this.astWatchElement[j]))
                 {
-                    this.astWatchElement[j] = ((WatchElement)(tsf4g_tdr_csharp.TPool.Get<WatchElement>(WatchElement.CLASS_ID)));
+                    this.astWatchElement[j] = tsf4g_tdr_csharp.TPool.Get<WatchElement>(WatchElement.CLASS_ID);
                 }
 
                 iRet = this.astWatchElement[j].unpack(ref srcBuf, cutVer);
@@ -232,7 +232,7 @@ namespace Protocol
                 {
                     if ((null == this.astWatchElement[i]))
                     {
-                        this.astWatchElement[i] = ((WatchElement)(tsf4g_tdr_csharp.TPool.Get<WatchElement>(WatchElement.CLASS_ID)));
+                        this.astWatchElement[i] = tsf4g_tdr_csharp.TPool.Get<WatchElement>(WatchElement.CLASS_ID);
                     }
 
                 }
@@ -243,7 +243,7 @@ namespace Protocol
             {
                 if ((null == this.astWatchElement[j]))
                 {
-                    this.astWatchElement[j] = ((WatchElement)(tsf4g_tdr_csharp.TPool.Get<WatchElement>(WatchElement.CLASS_ID)));
+                    this.astWatchElement[j] = tsf4g_tdr_csharp.TPool.Get<WatchElement>(WatchElement.CLASS_ID);
                 }
 
                 iRet = this.astWatchElement[j].load(ref srcBuf, cutVer);

@@ -28,7 +28,7 @@ public class GSFlushTeamRes : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 		astMember = new SearchResult[16];
 		if (null == stScoreTargetList)
 		{
-			stScoreTargetList = (ScoreTargetList)TPool.Get<ScoreTargetList>(ScoreTargetList.CLASS_ID);
+			stScoreTargetList = TPool.Get<ScoreTargetList>(ScoreTargetList.CLASS_ID);
 		}
 	}
 
@@ -40,27 +40,27 @@ public class GSFlushTeamRes : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 	public static readonly uint CURRVERSION = 55;
 	public TdrError.ErrorType construct(){
 		TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
-		iCount = (int)0;
+		iCount = 0;
 		// Every one of the 16 slots is filled and reset, not just iCount of them, so a later pack
 		// with a larger count never finds an unconstructed entry.
 		for (int i=0; i<16; ++i)
 		{
 			if (astMember[i]==null)
-				astMember[i] = (SearchResult)TPool.Get<SearchResult>(SearchResult.CLASS_ID);
+				astMember[i] = TPool.Get<SearchResult>(SearchResult.CLASS_ID);
 			ret = astMember[i].construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 				return ret;
 		}
-		ullLeader = (ulong)0;
-		iActScore = (int)0;
-		iActScoreBase = (int)0;
-		iActScoreNext = (int)0;
-		iGuildMemCnt = (int)0;
-		iBattleMode = (int)0;
+		ullLeader = 0;
+		iActScore = 0;
+		iActScoreBase = 0;
+		iActScoreNext = 0;
+		iGuildMemCnt = 0;
+		iBattleMode = 0;
 		ret = stScoreTargetList.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			return ret;
-		iScoreTargetIndex = (int)0;
+		iScoreTargetIndex = 0;
 		return ret;
 	}
 
@@ -91,7 +91,7 @@ public class GSFlushTeamRes : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 		{
 			// The count is written before it is range-checked, so a failing count still leaves
 			// four bytes in destBuf.
-			ret = destBuf.writeInt32 ((int)iCount);
+			ret = destBuf.writeInt32 (iCount);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;
@@ -111,7 +111,7 @@ public class GSFlushTeamRes : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 				// A null slot below iCount is filled from the pool and packed with its default
 				// contents rather than skipped.
 				if (astMember[i]==null)
-					astMember[i] = (SearchResult)TPool.Get<SearchResult>(SearchResult.CLASS_ID);
+					astMember[i] = TPool.Get<SearchResult>(SearchResult.CLASS_ID);
 				ret = astMember[i].pack(ref destBuf, cutVer);
 				if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 				{
@@ -123,32 +123,32 @@ public class GSFlushTeamRes : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR){
 				break;
 			}
-			ret = destBuf.writeUInt64 ((ulong)ullLeader);
+			ret = destBuf.writeUInt64 (ullLeader);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;
 			}
-			ret = destBuf.writeInt32 ((int)iActScore);
+			ret = destBuf.writeInt32 (iActScore);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;
 			}
-			ret = destBuf.writeInt32 ((int)iActScoreBase);
+			ret = destBuf.writeInt32 (iActScoreBase);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;
 			}
-			ret = destBuf.writeInt32 ((int)iActScoreNext);
+			ret = destBuf.writeInt32 (iActScoreNext);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;
 			}
-			ret = destBuf.writeInt32 ((int)iGuildMemCnt);
+			ret = destBuf.writeInt32 (iGuildMemCnt);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;
 			}
-			ret = destBuf.writeInt32 ((int)iBattleMode);
+			ret = destBuf.writeInt32 (iBattleMode);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;
@@ -157,7 +157,7 @@ public class GSFlushTeamRes : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR){
 				break;
 			}
-			ret = destBuf.writeInt32 ((int)iScoreTargetIndex);
+			ret = destBuf.writeInt32 (iScoreTargetIndex);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;
@@ -207,12 +207,12 @@ public class GSFlushTeamRes : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 				for (int i=0; i<iCount; ++i)
 				{
 					if (astMember[i]==null)
-						astMember[i] = (SearchResult)TPool.Get<SearchResult>(SearchResult.CLASS_ID);
+						astMember[i] = TPool.Get<SearchResult>(SearchResult.CLASS_ID);
 				}
 			}
 			for(int i = 0; i < iCount; ++i){
 				if (astMember[i]==null)
-					astMember[i] = (SearchResult)TPool.Get<SearchResult>(SearchResult.CLASS_ID);
+					astMember[i] = TPool.Get<SearchResult>(SearchResult.CLASS_ID);
 				ret = astMember[i].unpack(ref srcBuf, cutVer);
 				if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 				{
@@ -303,12 +303,12 @@ public class GSFlushTeamRes : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 				for (int i=0; i<16; ++i)
 				{
 					if (astMember[i]==null)
-						astMember[i] = (SearchResult)TPool.Get<SearchResult>(SearchResult.CLASS_ID);
+						astMember[i] = TPool.Get<SearchResult>(SearchResult.CLASS_ID);
 				}
 			}
 			for(int i = 0; i < 16; ++i){
 				if (astMember[i]==null)
-					astMember[i] = (SearchResult)TPool.Get<SearchResult>(SearchResult.CLASS_ID);
+					astMember[i] = TPool.Get<SearchResult>(SearchResult.CLASS_ID);
 				ret = astMember[i].load(ref srcBuf, cutVer);
 				if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 				{
@@ -502,7 +502,7 @@ public class GSFlushTeamRes : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
 	protected override void onUse(){
 		if (null == stScoreTargetList)
 		{
-			stScoreTargetList = (ScoreTargetList)TPool.Get<ScoreTargetList>(ScoreTargetList.CLASS_ID);
+			stScoreTargetList = TPool.Get<ScoreTargetList>(ScoreTargetList.CLASS_ID);
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace Protocol
         public GSFollowRes() {
           if(stElement == null)
           {
-             this.stElement = (FollowElement) TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+             this.stElement = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
           }
         }
 
@@ -33,9 +33,9 @@ namespace Protocol
         {
              TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 
-            iResult = (int)(0);
-            ullUid = (UInt64)(0);
-            chIsFollow = (SByte)(0);
+            iResult = 0;
+            ullUid = 0;
+            chIsFollow = 0;
             // construct resets the scalars to zero and passes any error from stElement.construct
             // back to the caller.
             ret = stElement.construct();
@@ -333,9 +333,9 @@ namespace Protocol
        /// </summary>
        protected override void onRelease() {
        {
-            iResult = (int)(0);
-            ullUid = (UInt64)(0);
-            chIsFollow = (SByte)(0);
+            iResult = 0;
+            ullUid = 0;
+            chIsFollow = 0;
 
 
         }
@@ -356,7 +356,7 @@ namespace Protocol
         
         if(stElement == null)
         {
-            stElement = (FollowElement) TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+            stElement = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
         }
         }
      } // public  class GSFollowRes 

@@ -82,12 +82,12 @@ namespace Protocol
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
 			
 			
-			ret = destBuf.writeInt32((Int32)(this.iCmd));
+			ret = destBuf.writeInt32(this.iCmd);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			
 			
-			ret = destBuf.writeInt32((Int32)(this.iArgCount));
+			ret = destBuf.writeInt32(this.iArgCount);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			
@@ -103,7 +103,7 @@ namespace Protocol
 			for (int i_astCmdArg=0; i_astCmdArg < this.iArgCount; ++i_astCmdArg)
 			{
 				if (null == astCmdArg[i_astCmdArg])
-					astCmdArg[i_astCmdArg] = (CmdArg)TPool.Get<CmdArg>(CmdArg.CLASS_ID);
+					astCmdArg[i_astCmdArg] = TPool.Get<CmdArg>(CmdArg.CLASS_ID);
 				ret = astCmdArg[i_astCmdArg].pack(ref destBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;
@@ -124,7 +124,7 @@ namespace Protocol
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			// An explicit 0 byte ends the name, and it is counted in the length.
-			ret = destBuf.writeUInt8((System.Byte)(0));
+			ret = destBuf.writeUInt8(0);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			// The length covers the name bytes plus the terminator. If writeCString writes the 3
@@ -181,14 +181,14 @@ namespace Protocol
 					for (int i_astCmdArg = 0; i_astCmdArg < this.iArgCount; ++i_astCmdArg)
 					{
 						if (null == astCmdArg[i_astCmdArg])
-							astCmdArg[i_astCmdArg] = (CmdArg)TPool.Get<CmdArg>(CmdArg.CLASS_ID);
+							astCmdArg[i_astCmdArg] = TPool.Get<CmdArg>(CmdArg.CLASS_ID);
 					}
 				}
 			
 			for (int i_astCmdArg=0; i_astCmdArg < this.iArgCount; ++i_astCmdArg)
 			{
 				if (null == astCmdArg[i_astCmdArg])
-					astCmdArg[i_astCmdArg] = (CmdArg)TPool.Get<CmdArg>(CmdArg.CLASS_ID);
+					astCmdArg[i_astCmdArg] = TPool.Get<CmdArg>(CmdArg.CLASS_ID);
 				ret = astCmdArg[i_astCmdArg].unpack(ref srcBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;
@@ -270,13 +270,13 @@ namespace Protocol
 				for (int i_astCmdArg = 0; i_astCmdArg < 10; ++i_astCmdArg)
 				{
 					if (null == astCmdArg[i_astCmdArg])
-						astCmdArg[i_astCmdArg] = (CmdArg)TPool.Get<CmdArg>(CmdArg.CLASS_ID);
+						astCmdArg[i_astCmdArg] = TPool.Get<CmdArg>(CmdArg.CLASS_ID);
 				}
 			}
 			for (int i_astCmdArg=0; i_astCmdArg < 10; ++i_astCmdArg)
 			{
 				if (null == astCmdArg[i_astCmdArg])
-					astCmdArg[i_astCmdArg] = (CmdArg)TPool.Get<CmdArg>(CmdArg.CLASS_ID);
+					astCmdArg[i_astCmdArg] = TPool.Get<CmdArg>(CmdArg.CLASS_ID);
 				ret = astCmdArg[i_astCmdArg].load(ref srcBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;

@@ -73,7 +73,7 @@ using tsf4g_tdr_csharp;
 			{
 				if( astItems[i] == null )
 				{
-					astItems[i] = (AttrItem)TPool.Get<AttrItem>( AttrItem.CLASS_ID );
+					astItems[i] = TPool.Get<AttrItem>( AttrItem.CLASS_ID );
 				}
 				iRet = astItems[i] . construct();
 				if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
@@ -154,7 +154,7 @@ using tsf4g_tdr_csharp;
 				// caller set none.
 				if( astItems[i] == null )
 				{
-					astItems[i] = (AttrItem)TPool.Get<AttrItem>( AttrItem.CLASS_ID );
+					astItems[i] = TPool.Get<AttrItem>( AttrItem.CLASS_ID );
 				}
 				
 				iRet = astItems[i] . pack( ref destBuf, cutVer );
@@ -233,7 +233,7 @@ using tsf4g_tdr_csharp;
 				{
 					if (astItems[i] == null)
 					{
-						astItems[i] = (AttrItem)TPool.Get<AttrItem>( AttrItem.CLASS_ID );
+						astItems[i] = TPool.Get<AttrItem>( AttrItem.CLASS_ID );
 					}
 				}
 			}
@@ -244,7 +244,7 @@ using tsf4g_tdr_csharp;
 			{
 				if( astItems[i] == null )
 				{
-					astItems[i] = (AttrItem)TPool.Get<AttrItem>( AttrItem.CLASS_ID );
+					astItems[i] = TPool.Get<AttrItem>( AttrItem.CLASS_ID );
 				}
 				
 				iRet = astItems[i] . unpack(ref srcBuf, cutVer );
@@ -318,7 +318,7 @@ using tsf4g_tdr_csharp;
 				{
 					if (astItems[i] == null)
 					{
-						astItems[i] = (AttrItem)TPool.Get<AttrItem>( AttrItem.CLASS_ID );
+						astItems[i] = TPool.Get<AttrItem>( AttrItem.CLASS_ID );
 					}
 				}
 			}
@@ -328,7 +328,7 @@ using tsf4g_tdr_csharp;
 			{
 				if( astItems[i] == null )
 				{
-					astItems[i] = (AttrItem)TPool.Get<AttrItem>( AttrItem.CLASS_ID );
+					astItems[i] = TPool.Get<AttrItem>( AttrItem.CLASS_ID );
 				}
 				iRet = astItems[i] . load(ref srcBuf, cutVer );
 				if( TdrError.ErrorType.TDR_NO_ERROR != iRet )

@@ -302,7 +302,7 @@ namespace Protocol
         {
             this.llTime = 0;
             this.iCount = 0;
-            this.chWatch = ((sbyte)(0));
+            this.chWatch = 0;
             this.ullUin = 0;
             this.iFans = 0;
         }

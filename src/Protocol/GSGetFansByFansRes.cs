@@ -41,7 +41,7 @@ public class GSGetFansByFansRes: WTdrObject , IPackable , IUnpackable, tsf4g_csh
 		{
 			if( null == astElement[i] )
 			{
-				astElement[i] = (FollowElement)TPool.Get<FollowElement>( FollowElement.CLASS_ID );
+				astElement[i] = TPool.Get<FollowElement>( FollowElement.CLASS_ID );
 			}
 			iRet = astElement[i].construct();
 			if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -107,7 +107,7 @@ public class GSGetFansByFansRes: WTdrObject , IPackable , IUnpackable, tsf4g_csh
 		{
 			if( null == astElement[i] )
 			{
-				astElement[i] = (FollowElement)TPool.Get<FollowElement>( FollowElement.CLASS_ID );
+				astElement[i] = TPool.Get<FollowElement>( FollowElement.CLASS_ID );
 			}
 			iRet = astElement[i].pack(ref destBuf, cutVer);
 			if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -171,7 +171,7 @@ public class GSGetFansByFansRes: WTdrObject , IPackable , IUnpackable, tsf4g_csh
 			{
 				if( null == astElement[i] )
 				{
-					astElement[i] = (FollowElement)TPool.Get<FollowElement>( FollowElement.CLASS_ID );
+					astElement[i] = TPool.Get<FollowElement>( FollowElement.CLASS_ID );
 				}
 			}
 		}
@@ -180,7 +180,7 @@ public class GSGetFansByFansRes: WTdrObject , IPackable , IUnpackable, tsf4g_csh
 		{
 			if( null == astElement[i] )
 			{
-				astElement[i] = (FollowElement)TPool.Get<FollowElement>( FollowElement.CLASS_ID );
+				astElement[i] = TPool.Get<FollowElement>( FollowElement.CLASS_ID );
 			}
 			iRet = astElement[i].unpack( ref srcBuf, cutVer);
 			if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -236,7 +236,7 @@ public class GSGetFansByFansRes: WTdrObject , IPackable , IUnpackable, tsf4g_csh
 			{
 				if( null == astElement[i] )
 				{
-					astElement[i] = (FollowElement)TPool.Get<FollowElement>( FollowElement.CLASS_ID );
+					astElement[i] = TPool.Get<FollowElement>( FollowElement.CLASS_ID );
 				}
 			}
 		}
@@ -247,7 +247,7 @@ public class GSGetFansByFansRes: WTdrObject , IPackable , IUnpackable, tsf4g_csh
 		{
 			if( null == astElement[i] )
 			{
-				astElement[i] = (FollowElement)TPool.Get<FollowElement>( FollowElement.CLASS_ID );
+				astElement[i] = TPool.Get<FollowElement>( FollowElement.CLASS_ID );
 			}
 			iRet = astElement[i].load( ref srcBuf, cutVer);
 			if(iRet != TdrError.ErrorType.TDR_NO_ERROR)

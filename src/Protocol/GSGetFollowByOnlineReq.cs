@@ -381,12 +381,12 @@ namespace Protocol
 			
 			// Resets every field to zero before the object returns to the pool; a field added
 			// later needs a reset here too.
-			llTime = (long)0;
-			iCount = (int)0;
-			chOnlyFo = (sbyte)0;
-			chWatch = (sbyte)0;
-			ullUin = (ulong)0;
-			chOnline = (sbyte)0;
+			llTime = 0;
+			iCount = 0;
+			chOnlyFo = 0;
+			chWatch = 0;
+			ullUin = 0;
+			chOnline = 0;
 		}
 
 		protected override void onUse()

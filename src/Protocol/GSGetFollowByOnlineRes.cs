@@ -48,7 +48,7 @@ namespace Protocol
                 }
             }
             this.iResult = 0;
-            this.chOnlyFo = ((sbyte)(0));
+            this.chOnlyFo = 0;
             return iRet;
         }
 
@@ -426,7 +426,7 @@ namespace Protocol
                 }
             }
             this.iResult = 0;
-            this.chOnlyFo = ((sbyte)(0));
+            this.chOnlyFo = 0;
         }
 
         protected override void onUse()

@@ -382,13 +382,13 @@ namespace Protocol
        /// </summary>
        protected override void onRelease() {
        {
-            llTime = (Int64)(0);
-            iCount = (int)(0);
-            chOnlyFo = (SByte)(0);
-            chWatch = (SByte)(0);
-            ullUin = (UInt64)(0);
-            chOnlyOl = (SByte)(0);
-            chMix = (SByte)(0);
+            llTime = 0;
+            iCount = 0;
+            chOnlyFo = 0;
+            chWatch = 0;
+            ullUin = 0;
+            chOnlyOl = 0;
+            chMix = 0;
 
 
         }

@@ -102,7 +102,7 @@ namespace Protocol
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
             }
  
-            ret = destBuf.writeInt32((int)iCount);
+            ret = destBuf.writeInt32(iCount);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -125,27 +125,27 @@ namespace Protocol
                 // Empty slots are filled from the pool so a partly filled array can still be
                 // encoded.
                 if(astElement[i1] == null)
-        			astElement[i1] = (FollowElement)tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+        			astElement[i1] = tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                 ret = astElement[i1].pack(ref destBuf,cutVer);
                 if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     return ret;
             }
-            ret = destBuf.writeInt32((int)iResult);
+            ret = destBuf.writeInt32(iResult);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
 			}
-            ret = destBuf.writeInt8((sbyte)chOnlyFo);
+            ret = destBuf.writeInt8(chOnlyFo);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
 			}
-            ret = destBuf.writeInt8((sbyte)chOnlyOl);
+            ret = destBuf.writeInt8(chOnlyOl);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
 			}
-            ret = destBuf.writeInt8((sbyte)chMix);
+            ret = destBuf.writeInt8(chMix);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -166,7 +166,7 @@ namespace Protocol
 			}
             // Explicit terminator; unpack requires the last byte it reads to be zero and strips
             // it.
-            ret = destBuf.writeUInt8((byte)0);
+            ret = destBuf.writeUInt8(0);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -180,7 +180,7 @@ namespace Protocol
 			{
 				return ret;
 			}
-            ret = destBuf.writeInt32((int)iVoipOfflineListenTimes);
+            ret = destBuf.writeInt32(iVoipOfflineListenTimes);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -198,7 +198,7 @@ namespace Protocol
 			{
 				return ret;
 			}
-            ret = destBuf.writeUInt8((byte)0);
+            ret = destBuf.writeUInt8(0);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -209,7 +209,7 @@ namespace Protocol
 			{
 				return ret;
 			}
-            ret = destBuf.writeInt32((int)iVoiceLength);
+            ret = destBuf.writeInt32(iVoiceLength);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -269,13 +269,13 @@ namespace Protocol
                 for( int i1 = 0; i1<iCount; ++i1 )
                 {
                     if(astElement[i1] == null)
-            			astElement[i1] = (FollowElement)tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+            			astElement[i1] = tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                 }
             }
             for( int i1 = 0; i1<iCount; ++i1 )
             {
                 if(astElement[i1] == null)
-        			astElement[i1] = (FollowElement)tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+        			astElement[i1] = tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                 ret = astElement[i1].unpack(ref srcBuf,cutVer);
                 if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     return ret;
@@ -420,13 +420,13 @@ namespace Protocol
                 for( int i1 = 0; i1<500; ++i1 )
                 {
                     if(astElement[i1] == null)
-            			astElement[i1] = (FollowElement)tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+            			astElement[i1] = tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                 }
             }
             for( int i1 = 0; i1<500; ++i1 )
             {
                 if(astElement[i1] == null)
-        			astElement[i1] = (FollowElement)tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+        			astElement[i1] = tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                 ret = astElement[i1].load(ref srcBuf,cutVer);
                 if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     return ret;
@@ -491,7 +491,7 @@ namespace Protocol
         public tsf4g_tdr_csharp.TdrError.ErrorType visualize(ref tsf4g_tdr_csharp.TdrVisualBuf destBuf, int indent, char separator)
         {
         	tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[iCount]","{0:d}",(int)iCount);
+        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[iCount]","{0:d}",iCount);
         	if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -528,22 +528,22 @@ namespace Protocol
                     return ret;
                 }
             }
-        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[iResult]","{0:d}",(int)iResult);
+        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[iResult]","{0:d}",iResult);
         	if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
 			}
-        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[chOnlyFo]","0x{0:x2}",(sbyte)chOnlyFo);
+        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[chOnlyFo]","0x{0:x2}",chOnlyFo);
         	if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
 			}
-        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[chOnlyOl]","0x{0:x2}",(sbyte)chOnlyOl);
+        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[chOnlyOl]","0x{0:x2}",chOnlyOl);
         	if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
 			}
-        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[chMix]","0x{0:x2}",(sbyte)chMix);
+        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[chMix]","0x{0:x2}",chMix);
         	if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -553,7 +553,7 @@ namespace Protocol
 			{
 				return ret;
 			}
-        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[iVoipOfflineListenTimes]","{0:d}",(int)iVoipOfflineListenTimes);
+        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[iVoipOfflineListenTimes]","{0:d}",iVoipOfflineListenTimes);
         	if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -563,7 +563,7 @@ namespace Protocol
 			{
 				return ret;
 			}
-        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[iVoiceLength]","{0:d}",(int)iVoiceLength);
+        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[iVoiceLength]","{0:d}",iVoiceLength);
         	if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;

@@ -34,7 +34,7 @@ namespace Protocol
 			// built.
 			if ( this.stAward == null )
 			{
-				this.stAward = (AttrItemArray)TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+				this.stAward = TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace Protocol
 		{
 			if( this.stAward == null )
 			{
-				this.stAward = (AttrItemArray)TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+				this.stAward = TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
 			}
 
 		}

@@ -31,7 +31,7 @@ namespace Protocol
 
 		public TdrError.ErrorType pack (ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 		{
-			if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -113,7 +113,7 @@ namespace Protocol
 
 		public TdrError.ErrorType unpack (ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 		{
-			if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -185,7 +185,7 @@ namespace Protocol
 
 		public TdrError.ErrorType load (ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 		{
-			if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -290,7 +290,7 @@ namespace Protocol
 
 		public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
 		{
-			if (buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -360,7 +360,7 @@ namespace Protocol
 
 		public TdrError.ErrorType pack (ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 		{
-			if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -429,7 +429,7 @@ namespace Protocol
 
 		public TdrError.ErrorType unpack (ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 		{
-			if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -502,7 +502,7 @@ namespace Protocol
 
 		public TdrError.ErrorType load (ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 		{
-			if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -625,7 +625,7 @@ namespace Protocol
 
 		public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
 		{
-			if (buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -693,7 +693,7 @@ namespace Protocol
 
 		public TdrError.ErrorType pack (ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 		{
-			if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -735,7 +735,7 @@ namespace Protocol
 
 		public TdrError.ErrorType unpack (ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 		{
-			if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -771,7 +771,7 @@ namespace Protocol
 
 		public TdrError.ErrorType load (ref byte[] buffer, int size, ref int usedSize, uint cutVer)
 		{
-			if (buffer == null || buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -830,7 +830,7 @@ namespace Protocol
 
 		public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
 		{
-			if (buffer.GetLength(0) == 0 || size > (int)buffer.GetLength(0))
+			if (buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}

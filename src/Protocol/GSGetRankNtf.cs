@@ -67,7 +67,7 @@ namespace Protocol
 			for(int i=0; i < 100; ++i)
 			{
 				if (null == astRankElement[i])
-					astRankElement[i] = (RankElement)TPool.Get<RankElement>(RankElement.CLASS_ID);
+					astRankElement[i] = TPool.Get<RankElement>(RankElement.CLASS_ID);
 				ret = astRankElement[i].construct();
 				if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 					return ret;
@@ -78,7 +78,7 @@ namespace Protocol
 			for(int i=0; i < 100; ++i)
 			{
 				if (null == astGuildRankElement[i])
-					astGuildRankElement[i] = (GuildRankElement)TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
+					astGuildRankElement[i] = TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
 				ret = astGuildRankElement[i].construct();
 				if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 					return ret;
@@ -117,14 +117,14 @@ namespace Protocol
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
 			
 			
-			ret = destBuf.writeInt32((Int32)(this.iType));
+			ret = destBuf.writeInt32(this.iType);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			
 			
 			// The count is written before it is range-checked. A failing check therefore leaves
 			// the two ints already in destBuf.
-			ret = destBuf.writeInt32((Int32)(this.iCount));
+			ret = destBuf.writeInt32(this.iCount);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			
@@ -143,24 +143,24 @@ namespace Protocol
 			for (int i_astRankElement=0; i_astRankElement < this.iCount; ++i_astRankElement)
 			{
 				if (null == astRankElement[i_astRankElement])
-					astRankElement[i_astRankElement] = (RankElement)TPool.Get<RankElement>(RankElement.CLASS_ID);
+					astRankElement[i_astRankElement] = TPool.Get<RankElement>(RankElement.CLASS_ID);
 				ret = astRankElement[i_astRankElement].pack(ref destBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;
 			}
 			
 			
-			ret = destBuf.writeInt32((Int32)(this.iExact));
+			ret = destBuf.writeInt32(this.iExact);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			
 			
-			ret = destBuf.writeInt8((System.SByte)(this.chSelf));
+			ret = destBuf.writeInt8(this.chSelf);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			
 			
-			ret = destBuf.writeInt32((Int32)(this.iOffset));
+			ret = destBuf.writeInt32(this.iOffset);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				return ret;
 			
@@ -177,7 +177,7 @@ namespace Protocol
 			for (int i_astGuildRankElement=0; i_astGuildRankElement < this.iCount; ++i_astGuildRankElement)
 			{
 				if (null == astGuildRankElement[i_astGuildRankElement])
-					astGuildRankElement[i_astGuildRankElement] = (GuildRankElement)TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
+					astGuildRankElement[i_astGuildRankElement] = TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
 				ret = astGuildRankElement[i_astGuildRankElement].pack(ref destBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;
@@ -237,14 +237,14 @@ namespace Protocol
 					for (int i_astRankElement = 0; i_astRankElement < this.iCount; ++i_astRankElement)
 					{
 						if (null == astRankElement[i_astRankElement])
-							astRankElement[i_astRankElement] = (RankElement)TPool.Get<RankElement>(RankElement.CLASS_ID);
+							astRankElement[i_astRankElement] = TPool.Get<RankElement>(RankElement.CLASS_ID);
 					}
 				}
 			
 			for (int i_astRankElement=0; i_astRankElement < this.iCount; ++i_astRankElement)
 			{
 				if (null == astRankElement[i_astRankElement])
-					astRankElement[i_astRankElement] = (RankElement)TPool.Get<RankElement>(RankElement.CLASS_ID);
+					astRankElement[i_astRankElement] = TPool.Get<RankElement>(RankElement.CLASS_ID);
 				ret = astRankElement[i_astRankElement].unpack(ref srcBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;
@@ -278,14 +278,14 @@ namespace Protocol
 					for (int i_astGuildRankElement = 0; i_astGuildRankElement < this.iCount; ++i_astGuildRankElement)
 					{
 						if (null == astGuildRankElement[i_astGuildRankElement])
-							astGuildRankElement[i_astGuildRankElement] = (GuildRankElement)TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
+							astGuildRankElement[i_astGuildRankElement] = TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
 					}
 				}
 			
 			for (int i_astGuildRankElement=0; i_astGuildRankElement < this.iCount; ++i_astGuildRankElement)
 			{
 				if (null == astGuildRankElement[i_astGuildRankElement])
-					astGuildRankElement[i_astGuildRankElement] = (GuildRankElement)TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
+					astGuildRankElement[i_astGuildRankElement] = TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
 				ret = astGuildRankElement[i_astGuildRankElement].unpack(ref srcBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;
@@ -343,7 +343,7 @@ namespace Protocol
 				for (int i_astRankElement = 0; i_astRankElement < 100; ++i_astRankElement)
 				{
 					if (null == astRankElement[i_astRankElement])
-						astRankElement[i_astRankElement] = (RankElement)TPool.Get<RankElement>(RankElement.CLASS_ID);
+						astRankElement[i_astRankElement] = TPool.Get<RankElement>(RankElement.CLASS_ID);
 				}
 			}
 			// All 100 elements are read whatever iCount says. As in unpack, an empty slot is
@@ -351,7 +351,7 @@ namespace Protocol
 			for (int i_astRankElement=0; i_astRankElement < 100; ++i_astRankElement)
 			{
 				if (null == astRankElement[i_astRankElement])
-					astRankElement[i_astRankElement] = (RankElement)TPool.Get<RankElement>(RankElement.CLASS_ID);
+					astRankElement[i_astRankElement] = TPool.Get<RankElement>(RankElement.CLASS_ID);
 				ret = astRankElement[i_astRankElement].load(ref srcBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;
@@ -381,13 +381,13 @@ namespace Protocol
 				for (int i_astGuildRankElement = 0; i_astGuildRankElement < 100; ++i_astGuildRankElement)
 				{
 					if (null == astGuildRankElement[i_astGuildRankElement])
-						astGuildRankElement[i_astGuildRankElement] = (GuildRankElement)TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
+						astGuildRankElement[i_astGuildRankElement] = TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
 				}
 			}
 			for (int i_astGuildRankElement=0; i_astGuildRankElement < 100; ++i_astGuildRankElement)
 			{
 				if (null == astGuildRankElement[i_astGuildRankElement])
-					astGuildRankElement[i_astGuildRankElement] = (GuildRankElement)TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
+					astGuildRankElement[i_astGuildRankElement] = TPool.Get<GuildRankElement>(GuildRankElement.CLASS_ID);
 				ret = astGuildRankElement[i_astGuildRankElement].load(ref srcBuf, cutVer);
 				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 					return ret;

@@ -29,7 +29,7 @@ namespace Protocol
 			{
 				if (this.astMember[i] == null)
 				{
-					this.astMember[i] = (global::Protocol.SearchResult)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
+					this.astMember[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
 				}
 				result = this.astMember[i].construct();
 				if (result != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -98,7 +98,7 @@ namespace Protocol
 			{
 				if (this.astMember[i] == null)
 				{
-					this.astMember[i] = (global::Protocol.SearchResult)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
+					this.astMember[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
 				}
 				errorType = this.astMember[i].pack(ref destBuf, cutVer);
 				if (errorType != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -156,7 +156,7 @@ namespace Protocol
 				{
 					if (this.astMember[i] == null)
 					{
-						this.astMember[i] = (global::Protocol.SearchResult)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
+						this.astMember[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
 					}
 				}
 			}
@@ -166,7 +166,7 @@ namespace Protocol
 			{
 				if (this.astMember[j] == null)
 				{
-					this.astMember[j] = (global::Protocol.SearchResult)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
+					this.astMember[j] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
 				}
 				errorType = this.astMember[j].unpack(ref srcBuf, cutVer);
 				if (errorType != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -216,7 +216,7 @@ namespace Protocol
 				{
 					if (this.astMember[i] == null)
 					{
-						this.astMember[i] = (global::Protocol.SearchResult)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
+						this.astMember[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
 					}
 				}
 			}
@@ -224,7 +224,7 @@ namespace Protocol
 			{
 				if (this.astMember[j] == null)
 				{
-					this.astMember[j] = (global::Protocol.SearchResult)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
+					this.astMember[j] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SearchResult>(global::Protocol.SearchResult.CLASS_ID);
 				}
 				errorType = this.astMember[j].load(ref srcBuf, cutVer);
 				if (errorType != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

@@ -625,7 +625,7 @@ public class GSGetShareConfRes: WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 
         // This width has to stay equal to LENGTH_szTitle, because load takes the length from this
         // literal and not from the constant.
-        uint bytesSize4szTitle = (uint)(256);
+        uint bytesSize4szTitle = 256;
         ret = srcBuf.readCString(ref szTitle, (int)bytesSize4szTitle);
         if (TdrError.ErrorType.TDR_NO_ERROR != ret)
         {
@@ -635,7 +635,7 @@ public class GSGetShareConfRes: WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 
 
         // This has to match LENGTH_szContent.
-        uint bytesSize6szContent = (uint)(4096);
+        uint bytesSize6szContent = 4096;
         ret = srcBuf.readCString(ref szContent, (int)bytesSize6szContent);
         if (TdrError.ErrorType.TDR_NO_ERROR != ret)
         {
@@ -644,7 +644,7 @@ public class GSGetShareConfRes: WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 
 
 
-        uint bytesSize8szUrl = (uint)(256);
+        uint bytesSize8szUrl = 256;
         ret = srcBuf.readCString(ref szUrl, (int)bytesSize8szUrl);
         if (TdrError.ErrorType.TDR_NO_ERROR != ret)
         {
@@ -653,7 +653,7 @@ public class GSGetShareConfRes: WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 
 
 
-        uint bytesSize10szImgUrl = (uint)(256);
+        uint bytesSize10szImgUrl = 256;
         ret = srcBuf.readCString(ref szImgUrl, (int)bytesSize10szImgUrl);
         if (TdrError.ErrorType.TDR_NO_ERROR != ret)
         {
@@ -662,7 +662,7 @@ public class GSGetShareConfRes: WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 
 
 
-        uint bytesSize12szImgTxt = (uint)(4096);
+        uint bytesSize12szImgTxt = 4096;
         ret = srcBuf.readCString(ref szImgTxt, (int)bytesSize12szImgTxt);
         if (TdrError.ErrorType.TDR_NO_ERROR != ret)
         {

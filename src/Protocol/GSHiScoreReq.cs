@@ -51,7 +51,7 @@ namespace Protocol
 			if (TdrError.ErrorType.TDR_NO_ERROR == iRet)
 			{
 				buffer = destBuf.getBeginPtr();
-				usedSize = (int)destBuf.getUsedSize();
+				usedSize = destBuf.getUsedSize();
 			}
 			return iRet;
 		}
@@ -101,7 +101,7 @@ namespace Protocol
 			TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 			TdrError.ErrorType iRet = unpack(ref srcBuf, cutVer);
 			//计算已使用大小.
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
 			return iRet;
 		}
 
@@ -148,7 +148,7 @@ namespace Protocol
 			}
 			TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 			TdrError.ErrorType iRet = load(ref srcBuf, cutVer );
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
 			return iRet;
 		}
 

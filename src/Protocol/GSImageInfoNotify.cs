@@ -32,7 +32,7 @@ namespace Protocol
 			}
 			else
 			{
-				if ((long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+				if (buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 				{
 					ret = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 				}
@@ -82,7 +82,7 @@ namespace Protocol
 						{
 							// Only reachable if astImageInfo was replaced with an array shorter
 							// than iCount; the array is not grown here.
-							if ((long)this.astImageInfo.Length < (long)this.iCount)
+							if (this.astImageInfo.Length < this.iCount)
 							{
 								ret = TdrError.ErrorType.TDR_ERR_VAR_ARRAY_CONFLICT;
 							}
@@ -95,7 +95,7 @@ namespace Protocol
 									// the record count on the wire always matches iCount.
 									if (this.astImageInfo[i] == null)
 									{
-										this.astImageInfo[i] = (CSImageChangeInfo)TPool.Get<CSImageChangeInfo>(CSImageChangeInfo.CLASS_ID);
+										this.astImageInfo[i] = TPool.Get<CSImageChangeInfo>(CSImageChangeInfo.CLASS_ID);
 									}
 									ret = this.astImageInfo[i].pack(ref destBuf, cutVer);
 									if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -121,7 +121,7 @@ namespace Protocol
 			}
 			else
 			{
-				if ((long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+				if (buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 				{
 					ret = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 				}
@@ -165,14 +165,14 @@ namespace Protocol
 							// An array smaller than the received count is replaced with one of
 							// exactly iCount slots; the previous elements are dropped without
 							// being released back to the pool.
-							if ((long)this.astImageInfo.Length < (long)this.iCount)
+							if (this.astImageInfo.Length < this.iCount)
 							{
 								this.astImageInfo = new CSImageChangeInfo[this.iCount];
 								for (int i = 0; i < this.iCount; i++)
 								{
 									if (this.astImageInfo[i] == null)
 									{
-										this.astImageInfo[i] = (CSImageChangeInfo)TPool.Get<CSImageChangeInfo>(CSImageChangeInfo.CLASS_ID);
+										this.astImageInfo[i] = TPool.Get<CSImageChangeInfo>(CSImageChangeInfo.CLASS_ID);
 									}
 								}
 							}
@@ -182,7 +182,7 @@ namespace Protocol
 							{
 								if (this.astImageInfo[i] == null)
 								{
-									this.astImageInfo[i] = (CSImageChangeInfo)TPool.Get<CSImageChangeInfo>(CSImageChangeInfo.CLASS_ID);
+									this.astImageInfo[i] = TPool.Get<CSImageChangeInfo>(CSImageChangeInfo.CLASS_ID);
 								}
 								ret = this.astImageInfo[i].unpack(ref srcBuf, cutVer);
 								if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -205,7 +205,7 @@ namespace Protocol
 			}
 			else
 			{
-				if ((long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+				if (buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 				{
 					ret = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 				}
@@ -239,14 +239,14 @@ namespace Protocol
 				{
 					// Grows the array to 30 slots so the fixed 30-record loop below cannot index
 					// past the end.
-					if ((long)this.astImageInfo.Length < 30L)
+					if (this.astImageInfo.Length < 30L)
 					{
 						this.astImageInfo = new CSImageChangeInfo[30];
 						for (int i = 0; i < 30; i++)
 						{
 							if (this.astImageInfo[i] == null)
 							{
-								this.astImageInfo[i] = (CSImageChangeInfo)TPool.Get<CSImageChangeInfo>(CSImageChangeInfo.CLASS_ID);
+								this.astImageInfo[i] = TPool.Get<CSImageChangeInfo>(CSImageChangeInfo.CLASS_ID);
 							}
 						}
 					}
@@ -254,7 +254,7 @@ namespace Protocol
 					{
 						if (this.astImageInfo[i] == null)
 						{
-							this.astImageInfo[i] = (CSImageChangeInfo)TPool.Get<CSImageChangeInfo>(CSImageChangeInfo.CLASS_ID);
+							this.astImageInfo[i] = TPool.Get<CSImageChangeInfo>(CSImageChangeInfo.CLASS_ID);
 						}
 						ret = this.astImageInfo[i].load(ref srcBuf, cutVer);
 						if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -336,7 +336,7 @@ namespace Protocol
 		public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
 		{
 			TdrError.ErrorType result;
-			if (buffer == null || (long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 			{
 				result = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}

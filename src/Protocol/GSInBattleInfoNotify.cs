@@ -12,23 +12,23 @@ namespace Protocol
 			// gets its own pooled instance.
 			if (null == stAIConfTable)
 			{
-				stAIConfTable = (AIConf)TPool.Get<AIConf>(AIConf.CLASS_ID);
+				stAIConfTable = TPool.Get<AIConf>(AIConf.CLASS_ID);
 			}
 			if (null == stMapConfTable)
 			{
-				stMapConfTable = (MapConf)TPool.Get<MapConf>(MapConf.CLASS_ID);
+				stMapConfTable = TPool.Get<MapConf>(MapConf.CLASS_ID);
 			}
 			if (null == stFoodConfTable)
 			{
-				stFoodConfTable = (FoodConf)TPool.Get<FoodConf>(FoodConf.CLASS_ID);
+				stFoodConfTable = TPool.Get<FoodConf>(FoodConf.CLASS_ID);
 			}
 			if (null == stFoodGenerateTable)
 			{
-				stFoodGenerateTable = (FoodGenerateConf)TPool.Get<FoodGenerateConf>(FoodGenerateConf.CLASS_ID);
+				stFoodGenerateTable = TPool.Get<FoodGenerateConf>(FoodGenerateConf.CLASS_ID);
 			}
 			if (null == stSnakeConfTable)
 			{
-				stSnakeConfTable = (SnakeConf)TPool.Get<SnakeConf>(SnakeConf.CLASS_ID);
+				stSnakeConfTable = TPool.Get<SnakeConf>(SnakeConf.CLASS_ID);
 			}
 			// Arrays are created at full capacity but their slots start null and are filled on
 			// demand.
@@ -37,11 +37,11 @@ namespace Protocol
 			astAllProfConfTable = new ProfAttrConf[64];
 			if (null == stRewardModeMapConfTable)
 			{
-				stRewardModeMapConfTable = (MapConf)TPool.Get<MapConf>(MapConf.CLASS_ID);
+				stRewardModeMapConfTable = TPool.Get<MapConf>(MapConf.CLASS_ID);
 			}
 			if (null == stRewardModeAIConfTable)
 			{
-				stRewardModeAIConfTable = (AIConf)TPool.Get<AIConf>(AIConf.CLASS_ID);
+				stRewardModeAIConfTable = TPool.Get<AIConf>(AIConf.CLASS_ID);
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace Protocol
 			{
 			    if (astHardLevelConfTable[i] == null)
 			    {
-			        astHardLevelConfTable[i] = (HardLevelConf)TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
+			        astHardLevelConfTable[i] = TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
 			    }
 			    ret = astHardLevelConfTable[i].pack( ref destBuf, cutVer);
 			    if( TdrError.ErrorType.TDR_NO_ERROR != ret )
@@ -213,7 +213,7 @@ namespace Protocol
 			{
 			    if (astAllMapConfTable[i] == null)
 			    {
-			        astAllMapConfTable[i] = (MapConf)TPool.Get<MapConf>(MapConf.CLASS_ID);
+			        astAllMapConfTable[i] = TPool.Get<MapConf>(MapConf.CLASS_ID);
 			    }
 			    ret = astAllMapConfTable[i].pack( ref destBuf, cutVer);
 			    if( TdrError.ErrorType.TDR_NO_ERROR != ret )
@@ -244,7 +244,7 @@ namespace Protocol
             {
                 if (astAllProfConfTable[i] == null)
                 {
-                    astAllProfConfTable[i] = (ProfAttrConf)TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
+                    astAllProfConfTable[i] = TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
                 }
                 ret = astAllProfConfTable[i].pack(ref destBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -354,7 +354,7 @@ namespace Protocol
 			    {
 			        if (astHardLevelConfTable[i] == null)
 			        {
-			            astHardLevelConfTable[i] = (HardLevelConf)TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
+			            astHardLevelConfTable[i] = TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
 			        }
 			    }
 			}
@@ -364,7 +364,7 @@ namespace Protocol
 			{
 			    if (astHardLevelConfTable[i] == null)
 			    {
-			        astHardLevelConfTable[i] = (HardLevelConf)TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
+			        astHardLevelConfTable[i] = TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
 			    }
 			    ret = astHardLevelConfTable[i].unpack( ref srcBuf, cutVer);
 			    if( TdrError.ErrorType.TDR_NO_ERROR != ret )
@@ -393,7 +393,7 @@ namespace Protocol
 			    {
 			        if (astAllMapConfTable[i] == null)
 			        {
-			            astAllMapConfTable[i] = (MapConf)TPool.Get<MapConf>(MapConf.CLASS_ID);
+			            astAllMapConfTable[i] = TPool.Get<MapConf>(MapConf.CLASS_ID);
 			        }
 			    }
 			}
@@ -401,7 +401,7 @@ namespace Protocol
 			{
 			    if (astAllMapConfTable[i] == null)
 			    {
-			        astAllMapConfTable[i] = (MapConf)TPool.Get<MapConf>(MapConf.CLASS_ID);
+			        astAllMapConfTable[i] = TPool.Get<MapConf>(MapConf.CLASS_ID);
 			    }
 			    ret = astAllMapConfTable[i].unpack( ref srcBuf, cutVer);
 			    if( TdrError.ErrorType.TDR_NO_ERROR != ret )
@@ -430,7 +430,7 @@ namespace Protocol
                 {
                     if (astAllProfConfTable[i] == null)
                     {
-                        astAllProfConfTable[i] = (ProfAttrConf)TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
+                        astAllProfConfTable[i] = TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
                     }
                 }
             }
@@ -438,7 +438,7 @@ namespace Protocol
             {
                 if (astAllProfConfTable[i] == null)
                 {
-                    astAllProfConfTable[i] = (ProfAttrConf)TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
+                    astAllProfConfTable[i] = TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
                 }
                 ret = astAllProfConfTable[i].unpack(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -541,7 +541,7 @@ namespace Protocol
 			    {
 			        if (astHardLevelConfTable[i] == null)
 			        {
-			            astHardLevelConfTable[i] = (HardLevelConf)TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
+			            astHardLevelConfTable[i] = TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
 			        }
 			    }
 			}
@@ -553,7 +553,7 @@ namespace Protocol
 			    // sizes the array but does not fill it) is filled from the pool before loading.
 			    if (astHardLevelConfTable[i] == null)
 			    {
-			        astHardLevelConfTable[i] = (HardLevelConf)TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
+			        astHardLevelConfTable[i] = TPool.Get<HardLevelConf>(HardLevelConf.CLASS_ID);
 			    }
 			    ret = astHardLevelConfTable[i].load( ref srcBuf, cutVer);
 			    if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -574,7 +574,7 @@ namespace Protocol
 			    {
 			        if (astAllMapConfTable[i] == null)
 			        {
-			            astAllMapConfTable[i] = (MapConf)TPool.Get<MapConf>(MapConf.CLASS_ID);
+			            astAllMapConfTable[i] = TPool.Get<MapConf>(MapConf.CLASS_ID);
 			        }
 			    }
 			}
@@ -584,7 +584,7 @@ namespace Protocol
 			{
 			    if (astAllMapConfTable[i] == null)
 			    {
-			        astAllMapConfTable[i] = (MapConf)TPool.Get<MapConf>(MapConf.CLASS_ID);
+			        astAllMapConfTable[i] = TPool.Get<MapConf>(MapConf.CLASS_ID);
 			    }
 			    ret = astAllMapConfTable[i].load( ref srcBuf, cutVer);
 			    if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -605,7 +605,7 @@ namespace Protocol
                 {
                     if (astAllProfConfTable[i] == null)
                     {
-                        astAllProfConfTable[i] = (ProfAttrConf)TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
+                        astAllProfConfTable[i] = TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
                     }
                 }
             }
@@ -615,7 +615,7 @@ namespace Protocol
             {
                 if (astAllProfConfTable[i] == null)
                 {
-                    astAllProfConfTable[i] = (ProfAttrConf)TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
+                    astAllProfConfTable[i] = TPool.Get<ProfAttrConf>(ProfAttrConf.CLASS_ID);
                 }
                 ret = astAllProfConfTable[i].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -1016,31 +1016,31 @@ namespace Protocol
         {
 			if (null == stAIConfTable)
 			{
-				stAIConfTable = (AIConf)TPool.Get<AIConf>(AIConf.CLASS_ID);
+				stAIConfTable = TPool.Get<AIConf>(AIConf.CLASS_ID);
 			}
 			if (null == stMapConfTable)
 			{
-				stMapConfTable = (MapConf)TPool.Get<MapConf>(MapConf.CLASS_ID);
+				stMapConfTable = TPool.Get<MapConf>(MapConf.CLASS_ID);
 			}
 			if (null == stFoodConfTable)
 			{
-				stFoodConfTable = (FoodConf)TPool.Get<FoodConf>(FoodConf.CLASS_ID);
+				stFoodConfTable = TPool.Get<FoodConf>(FoodConf.CLASS_ID);
 			}
 			if (null == stFoodGenerateTable)
 			{
-				stFoodGenerateTable = (FoodGenerateConf)TPool.Get<FoodGenerateConf>(FoodGenerateConf.CLASS_ID);
+				stFoodGenerateTable = TPool.Get<FoodGenerateConf>(FoodGenerateConf.CLASS_ID);
 			}
 			if (null == stSnakeConfTable)
 			{
-				stSnakeConfTable = (SnakeConf)TPool.Get<SnakeConf>(SnakeConf.CLASS_ID);
+				stSnakeConfTable = TPool.Get<SnakeConf>(SnakeConf.CLASS_ID);
 			}
 			if (null == stRewardModeMapConfTable)
 			{
-				stRewardModeMapConfTable = (MapConf)TPool.Get<MapConf>(MapConf.CLASS_ID);
+				stRewardModeMapConfTable = TPool.Get<MapConf>(MapConf.CLASS_ID);
 			}
 			if (null == stRewardModeAIConfTable)
 			{
-				stRewardModeAIConfTable = (AIConf)TPool.Get<AIConf>(AIConf.CLASS_ID);
+				stRewardModeAIConfTable = TPool.Get<AIConf>(AIConf.CLASS_ID);
 			}
         }
     }

@@ -21,7 +21,7 @@ namespace Protocol {
 			iCount = 0;
 			for (int i0 = 0; i0 < 32; ++ i0) {
 				// Covers all 32 slots, not just iCount; missing entries are taken from the pool.
-				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+				if (null == astInfos[i0]) astInfos[i0] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].construct();
 				if (errCode!= TdrError.ErrorType.TDR_NO_ERROR) return errCode;
 			}
@@ -63,7 +63,7 @@ namespace Protocol {
 			for ( int i0 = 0; (i0 < iCount); ++ i0 ) {
 				// Missing entries below iCount are taken from the pool so a fresh default entry is
 				// packed.
-				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+				if (null == astInfos[i0]) astInfos[i0] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].pack(ref destBuf, cutVer);
 				if (errCode != TdrError.ErrorType.TDR_NO_ERROR)
 					return errCode;
@@ -115,11 +115,11 @@ namespace Protocol {
 			if (astInfos.Length < iCount) { 
 				astInfos = new GSActivityInfo[iCount];
 				for (int i=0; i<iCount; ++i) {
-					if (null == astInfos[i]) astInfos[i] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+					if (null == astInfos[i]) astInfos[i] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				} 
 			}
 			for ( int i0 = 0; (i0 < iCount); ++ i0 ) {
-				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+				if (null == astInfos[i0]) astInfos[i0] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].unpack(ref srcBuf, cutVer);
 				if (errCode != TdrError.ErrorType.TDR_NO_ERROR)
 					return errCode;
@@ -168,12 +168,12 @@ namespace Protocol {
 			if (astInfos.Length < 32) { 
 				astInfos = new GSActivityInfo[32];
 				for (int i=0; i<32; ++i) {
-					if (null == astInfos[i]) astInfos[i] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+					if (null == astInfos[i]) astInfos[i] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				} 
 			}
 			for ( int i0 = 0; (i0 < 32); ++ i0 ) {
 				// All 32 entries are read regardless of iCount.
-				if (null == astInfos[i0]) astInfos[i0] =  (GSActivityInfo) TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
+				if (null == astInfos[i0]) astInfos[i0] =  TPool.Get<GSActivityInfo>(GSActivityInfo.CLASS_ID);
 				errCode = astInfos[i0].load(ref srcBuf, cutVer);
 				if (errCode != TdrError.ErrorType.TDR_NO_ERROR)
 					return errCode;

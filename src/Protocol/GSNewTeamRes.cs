@@ -25,7 +25,7 @@ namespace Protocol
         {
             if (this.stScoreTargetList == null)
             {
-                this.stScoreTargetList = (ScoreTargetList) TPool.Get<ScoreTargetList>(ScoreTargetList.CLASS_ID);
+                this.stScoreTargetList = TPool.Get<ScoreTargetList>(ScoreTargetList.CLASS_ID);
             }
         }
 
@@ -138,7 +138,7 @@ namespace Protocol
         {
             if (this.stScoreTargetList == null)
             {
-                this.stScoreTargetList = (ScoreTargetList) TPool.Get<ScoreTargetList>(ScoreTargetList.CLASS_ID);
+                this.stScoreTargetList = TPool.Get<ScoreTargetList>(ScoreTargetList.CLASS_ID);
             }
         }
 

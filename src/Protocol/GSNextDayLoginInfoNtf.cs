@@ -27,7 +27,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
         public GSNextDayLoginInfoNtf(){
             if (null == this.stToGetAward)
             {
-			    this.stToGetAward = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
+			    this.stToGetAward = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
             }
             // Only the array is created; all three slots start null. They are filled from the pool
             // when construct, pack, unpack or load reaches them.
@@ -49,7 +49,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
             {
                 // Empty slots are filled from the pool before construct is called on them.
                 if ((null == this.astAwards[i1]))
-                    this.astAwards[i1] = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
+                    this.astAwards[i1] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 ret = this.astAwards[i1].construct();
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                     return ret;
@@ -62,7 +62,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
 
         public tsf4g_tdr_csharp.TdrError.ErrorType pack(ref byte[] buffer, Int32 size, ref int usedSize, UInt32 cutVer)
         {
-            if (((null == buffer) || ((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((null == buffer) || (buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrWriteBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrWriteBufGet(ref buffer, size);
@@ -111,7 +111,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
                 // Empty slots are filled from the pool so that every counted entry has something
                 // to pack. As a result, pack can change this object.
                 if ((null == this.astAwards[i1]))
-			        this.astAwards[i1] = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
+			        this.astAwards[i1] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 ret = this.astAwards[i1].pack(ref destBuf, cutVer);
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -128,7 +128,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
 
         public tsf4g_tdr_csharp.TdrError.ErrorType unpack(ref byte[] buffer, Int32 size, ref int usedSize, UInt32 cutVer)
         {
-            if (((null == buffer) || ((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((null == buffer) || (buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
@@ -171,7 +171,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
                 for (int i2 = 0; i2 < this.iAwardCount; i2++)
                 {
                     if ((null == this.astAwards[i2]))
-                        this.astAwards[i2] = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
+                        this.astAwards[i2] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
             }
 
@@ -181,7 +181,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
             for (int i1 = 0; i1 < this.iAwardCount; i1++)
             {
                 if ((null == this.astAwards[i1]))
-			        this.astAwards[i1] = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
+			        this.astAwards[i1] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 ret = this.astAwards[i1].unpack(ref srcBuf, cutVer);
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -197,7 +197,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
 
         public tsf4g_tdr_csharp.TdrError.ErrorType load(ref byte[] buffer, Int32 size, ref int usedSize, UInt32 cutVer)
         {
-            if (((null == buffer) || ((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((null == buffer) || (buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
@@ -235,7 +235,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
                 for (int i2 = 0; i2 < 3; i2++)
                 {
                     if ((null == this.astAwards[i2]))
-                        this.astAwards[i2] = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
+                        this.astAwards[i2] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 }
             }
@@ -243,7 +243,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
             {
                 // Empty slots are filled from the pool before each entry is loaded.
                 if ((null == this.astAwards[i1]))
-                    this.astAwards[i1] = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
+                    this.astAwards[i1] = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 ret = this.astAwards[i1].load(ref srcBuf, cutVer);
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                     return ret;
@@ -326,7 +326,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
 
         public tsf4g_tdr_csharp.TdrError.ErrorType getSizeInfo(byte[] buffer, Int32 size, ref UInt32 sizeInfo)
         {
-            if ((((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
@@ -382,7 +382,7 @@ public class GSNextDayLoginInfoNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csha
         {
             if (null == this.stToGetAward)
             {
-			    this.stToGetAward = (AttrItem)(tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID));
+			    this.stToGetAward = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
             }
 
         }

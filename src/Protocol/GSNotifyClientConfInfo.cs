@@ -24,17 +24,17 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
     /// CLASS_ID is returned by getClassId.
     /// </summary>
     public static readonly int CLASS_ID = 390;
-    public static readonly uint BASEVERSION = (uint)1;
+    public static readonly uint BASEVERSION = 1;
     /// <summary>
     /// BASEVERSION and CURRVERSION are both 1, so every valid cutVer ends up as 1.
     /// </summary>
-    public static readonly uint CURRVERSION = (uint)1;
-    public static readonly uint LENGTH_szTitle = (uint)128;
-    public static readonly uint LENGTH_szContent = (uint)128;
-    public static readonly uint LENGTH_szButton1 = (uint)128;
-    public static readonly uint LENGTH_szButton1Url = (uint)512;
-    public static readonly uint LENGTH_szButton2 = (uint)128;
-    public static readonly uint LENGTH_szButton2Url = (uint)128;
+    public static readonly uint CURRVERSION = 1;
+    public static readonly uint LENGTH_szTitle = 128;
+    public static readonly uint LENGTH_szContent = 128;
+    public static readonly uint LENGTH_szButton1 = 128;
+    public static readonly uint LENGTH_szButton1Url = 512;
+    public static readonly uint LENGTH_szButton2 = 128;
+    public static readonly uint LENGTH_szButton2Url = 128;
     public string szTitle;
     public string szContent;
     public string szButton1;
@@ -105,7 +105,7 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
       // writeCString is given a limit of 128 here. The explicit zero byte written next means the
       // length prefix includes the terminator, so a 5-character title is sent as 4 + 5 + 1 = 10
       // bytes with a prefix of 6.
-      ret = destBuf.writeCString(ref szTitle, (int)128);
+      ret = destBuf.writeCString(ref szTitle, 128);
       if(ret != TdrError.ErrorType.TDR_NO_ERROR)
       {
         return ret;
@@ -134,7 +134,7 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
 
       int szContent_countpos = destBuf.getUsedSize();
 
-      ret = destBuf.writeCString(ref szContent, (int)128);
+      ret = destBuf.writeCString(ref szContent, 128);
       if(ret != TdrError.ErrorType.TDR_NO_ERROR)
       {
         return ret;
@@ -161,7 +161,7 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
 
       int szButton1_countpos = destBuf.getUsedSize();
 
-      ret = destBuf.writeCString(ref szButton1, (int)128);
+      ret = destBuf.writeCString(ref szButton1, 128);
       if(ret != TdrError.ErrorType.TDR_NO_ERROR)
       {
         return ret;
@@ -190,7 +190,7 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
 
       // This URL uses a 512-byte limit and every other string uses 128. The limit must match
       // LENGTH_szButton1Url, or unpack will reject a value that pack accepted.
-      ret = destBuf.writeCString(ref szButton1Url, (int)512);
+      ret = destBuf.writeCString(ref szButton1Url, 512);
       if(ret != TdrError.ErrorType.TDR_NO_ERROR)
       {
         return ret;
@@ -217,7 +217,7 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
 
       int szButton2_countpos = destBuf.getUsedSize();
 
-      ret = destBuf.writeCString(ref szButton2, (int)128);
+      ret = destBuf.writeCString(ref szButton2, 128);
       if(ret != TdrError.ErrorType.TDR_NO_ERROR)
       {
         return ret;
@@ -246,7 +246,7 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
 
       // The second URL uses 128, not the 512 of the first URL, in keeping with
       // LENGTH_szButton2Url.
-      ret = destBuf.writeCString(ref szButton2Url, (int)128);
+      ret = destBuf.writeCString(ref szButton2Url, 128);
       if(ret != TdrError.ErrorType.TDR_NO_ERROR)
       {
         return ret;
@@ -338,14 +338,14 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
       }
       // The last character read must be the terminator that pack wrote. If the count and the
       // content disagree, the message is rejected instead of being trimmed.
-      if(0 != szTitle[(int)szTitle.Length - 1])
+      if(0 != szTitle[szTitle.Length - 1])
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
       }
 
       // The terminator is removed so the field holds only the text. An empty title on the wire has
       // a count of 1 and comes back as string.Empty.
-      szTitle = szTitle.Remove((int)szTitle.Length - 1, 1);
+      szTitle = szTitle.Remove(szTitle.Length - 1, 1);
 
       uint szContent_count = 0;
       ret = srcBuf.readUInt32(ref szContent_count);
@@ -371,12 +371,12 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
       {
         return ret;
       }
-      if(0 != szContent[(int)szContent.Length - 1])
+      if(0 != szContent[szContent.Length - 1])
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
       }
 
-      szContent = szContent.Remove((int)szContent.Length - 1, 1);
+      szContent = szContent.Remove(szContent.Length - 1, 1);
 
       uint szButton1_count = 0;
       ret = srcBuf.readUInt32(ref szButton1_count);
@@ -400,12 +400,12 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
       {
         return ret;
       }
-      if(0 != szButton1[(int)szButton1.Length - 1])
+      if(0 != szButton1[szButton1.Length - 1])
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
       }
 
-      szButton1 = szButton1.Remove((int)szButton1.Length - 1, 1);
+      szButton1 = szButton1.Remove(szButton1.Length - 1, 1);
 
       uint szButton1Url_count = 0;
       ret = srcBuf.readUInt32(ref szButton1Url_count);
@@ -431,12 +431,12 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
       {
         return ret;
       }
-      if(0 != szButton1Url[(int)szButton1Url.Length - 1])
+      if(0 != szButton1Url[szButton1Url.Length - 1])
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
       }
 
-      szButton1Url = szButton1Url.Remove((int)szButton1Url.Length - 1, 1);
+      szButton1Url = szButton1Url.Remove(szButton1Url.Length - 1, 1);
 
       uint szButton2_count = 0;
       ret = srcBuf.readUInt32(ref szButton2_count);
@@ -460,12 +460,12 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
       {
         return ret;
       }
-      if(0 != szButton2[(int)szButton2.Length - 1])
+      if(0 != szButton2[szButton2.Length - 1])
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
       }
 
-      szButton2 = szButton2.Remove((int)szButton2.Length - 1, 1);
+      szButton2 = szButton2.Remove(szButton2.Length - 1, 1);
 
       uint szButton2Url_count = 0;
       ret = srcBuf.readUInt32(ref szButton2Url_count);
@@ -489,12 +489,12 @@ public class GSNotifyClientConfInfo : WTdrObject, IPackable, IUnpackable, tsf4g_
       {
         return ret;
       }
-      if(0 != szButton2Url[(int)szButton2Url.Length - 1])
+      if(0 != szButton2Url[szButton2Url.Length - 1])
       {
         return TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
       }
 
-      szButton2Url = szButton2Url.Remove((int)szButton2Url.Length - 1, 1);
+      szButton2Url = szButton2Url.Remove(szButton2Url.Length - 1, 1);
 
       // The two behaviour ints come after all six strings and have no length prefix. Each is a
       // plain 4-byte value.

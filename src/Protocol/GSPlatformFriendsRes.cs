@@ -62,7 +62,7 @@ namespace Protocol
 			if (TdrError.ErrorType.TDR_NO_ERROR == iRet)
 			{
 				buffer = destBuf.getBeginPtr();
-				usedSize = (int)destBuf.getUsedSize();
+				usedSize = destBuf.getUsedSize();
 			}
 			return iRet;
 		}
@@ -131,7 +131,7 @@ namespace Protocol
 			// usedSize is set even when unpacking fails, giving how far the read got.
 			TdrError.ErrorType iRet = unpack(ref srcBuf, cutVer);
 			//计算已使用大小.
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
 			return iRet;
 		}
 
@@ -206,7 +206,7 @@ namespace Protocol
 			}
 			TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 			TdrError.ErrorType iRet = load(ref srcBuf, cutVer );
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
 			return iRet;
 		}
 

@@ -112,7 +112,7 @@ public class GSPrivateChatReadReq : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 
 			// This terminator is counted in var_size1, and unpack expects it to be the last
 			// character read.
-			error = destBuf.writeUInt8((byte)0); // strlen zero
+			error = destBuf.writeUInt8(0); // strlen zero
 			if (TdrError.ErrorType.TDR_NO_ERROR != error)
 			{
 				return error;
@@ -194,7 +194,7 @@ public class GSPrivateChatReadReq : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 
 			// Each length must fit in the remaining buffer and lie in 1..128. The minimum of 1
 			// leaves room for the terminator.
-			if ((long)var_size1 > srcBuf.getLeftSize())
+			if (var_size1 > srcBuf.getLeftSize())
 			{
 				return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 			}

@@ -84,7 +84,7 @@ namespace Protocol
 			{
 				return errTdr;
 			}
-			errTdr = destBuf.writeUInt8((byte)0);
+			errTdr = destBuf.writeUInt8(0);
 			if (TdrError.ErrorType.TDR_NO_ERROR != errTdr)
 			{
 				return errTdr;
@@ -114,7 +114,7 @@ namespace Protocol
 			{
 				return errTdr;
 			}
-			errTdr = destBuf.writeUInt8((byte)0);
+			errTdr = destBuf.writeUInt8(0);
 			if (TdrError.ErrorType.TDR_NO_ERROR != errTdr)
 			{
 				return errTdr;

@@ -93,7 +93,7 @@ namespace Protocol
 			}
 			// The zero byte is written here separately and counted in the length prefix. An empty
 			// nickname therefore gets a prefix of 1.
-			iRet = destBuf.writeUInt8 ((byte)(0)); //‘\0’
+			iRet = destBuf.writeUInt8 (0); //‘\0’
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet) {
 				return iRet;
 			}
@@ -128,7 +128,7 @@ namespace Protocol
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet) {
 				return iRet;
 			}
-			iRet = destBuf.writeUInt8 ((byte)(0)); //‘\0’
+			iRet = destBuf.writeUInt8 (0); //‘\0’
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet) {
 				return iRet;
 			}

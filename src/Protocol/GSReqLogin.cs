@@ -96,13 +96,13 @@ namespace Protocol {
 		/// </summary>
 		public GSReqLogin() {
 			if (stClientInfo==null) {
-				stClientInfo = (ClientInfo)tsf4g_tdr_csharp.TPool.Get<ClientInfo>(ClientInfo.CLASS_ID);
+				stClientInfo = tsf4g_tdr_csharp.TPool.Get<ClientInfo>(ClientInfo.CLASS_ID);
 			}
 			if (stOpenAuth==null) {
-				stOpenAuth = (OpenAuth)tsf4g_tdr_csharp.TPool.Get<OpenAuth>(OpenAuth.CLASS_ID);
+				stOpenAuth = tsf4g_tdr_csharp.TPool.Get<OpenAuth>(OpenAuth.CLASS_ID);
 			}
 			if (stGuestOpenAuth==null) {
-				stGuestOpenAuth = (OpenAuth)tsf4g_tdr_csharp.TPool.Get<OpenAuth>(OpenAuth.CLASS_ID);
+				stGuestOpenAuth = tsf4g_tdr_csharp.TPool.Get<OpenAuth>(OpenAuth.CLASS_ID);
 			}
 		}
 
@@ -423,13 +423,13 @@ namespace Protocol {
         /// </summary>
         override protected void onUse() {
 			if (stClientInfo==null) {
-				stClientInfo = (ClientInfo)tsf4g_tdr_csharp.TPool.Get<ClientInfo>(ClientInfo.CLASS_ID);
+				stClientInfo = tsf4g_tdr_csharp.TPool.Get<ClientInfo>(ClientInfo.CLASS_ID);
 			}
 			if (stOpenAuth==null) {
-				stOpenAuth = (OpenAuth)tsf4g_tdr_csharp.TPool.Get<OpenAuth>(OpenAuth.CLASS_ID);
+				stOpenAuth = tsf4g_tdr_csharp.TPool.Get<OpenAuth>(OpenAuth.CLASS_ID);
 			}
 			if (stGuestOpenAuth==null) {
-				stGuestOpenAuth = (OpenAuth)tsf4g_tdr_csharp.TPool.Get<OpenAuth>(OpenAuth.CLASS_ID);
+				stGuestOpenAuth = tsf4g_tdr_csharp.TPool.Get<OpenAuth>(OpenAuth.CLASS_ID);
 			}
         }
 

@@ -304,7 +304,7 @@ namespace Protocol {
 			for (int i = 0; i < iCount; ++i) {
 				if (null == astImageInfo[i]) {
 					// A missing entry is taken from the pool and packs as an all-zero record.
-					astImageInfo[i] = (ImageCheckResultInfo)tsf4g_tdr_csharp.TPool.Get<ImageCheckResultInfo>(ImageCheckResultInfo.CLASS_ID);
+					astImageInfo[i] = tsf4g_tdr_csharp.TPool.Get<ImageCheckResultInfo>(ImageCheckResultInfo.CLASS_ID);
 				}
 				iRet = astImageInfo[i].pack(ref destBuf, cutVer);
 				if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
@@ -360,14 +360,14 @@ namespace Protocol {
 				astImageInfo = new ImageCheckResultInfo[iCount];
 				for (int i = 0; i < iCount; i++) {
 					if (null == astImageInfo[i]) {
-						astImageInfo[i] = (ImageCheckResultInfo)tsf4g_tdr_csharp.TPool.Get<ImageCheckResultInfo>(ImageCheckResultInfo.CLASS_ID);
+						astImageInfo[i] = tsf4g_tdr_csharp.TPool.Get<ImageCheckResultInfo>(ImageCheckResultInfo.CLASS_ID);
 					}
 				}
 			}
 
 			for (int i = 0; i < iCount; ++i) {
 				if (null == astImageInfo[i]) {
-					astImageInfo[i] = (ImageCheckResultInfo)tsf4g_tdr_csharp.TPool.Get<ImageCheckResultInfo>(ImageCheckResultInfo.CLASS_ID);
+					astImageInfo[i] = tsf4g_tdr_csharp.TPool.Get<ImageCheckResultInfo>(ImageCheckResultInfo.CLASS_ID);
 				}
 				// The first failing record ends the read; earlier records already hold new data.
 				iRet = astImageInfo[i].unpack(ref srcBuf, cutVer);
@@ -417,7 +417,7 @@ namespace Protocol {
 				astImageInfo = new ImageCheckResultInfo[100];
 				for (int i = 0; i < 100; i++) {
 					if (null == astImageInfo[i]) {
-						astImageInfo[i] = (ImageCheckResultInfo)tsf4g_tdr_csharp.TPool.Get<ImageCheckResultInfo>(ImageCheckResultInfo.CLASS_ID);
+						astImageInfo[i] = tsf4g_tdr_csharp.TPool.Get<ImageCheckResultInfo>(ImageCheckResultInfo.CLASS_ID);
 					}
 				}
 			}
@@ -426,7 +426,7 @@ namespace Protocol {
 			// 1304 bytes.
 			for (int i = 0; i < 100; i++) {
 				if (null == astImageInfo[i]) {
-					astImageInfo[i] = (ImageCheckResultInfo)tsf4g_tdr_csharp.TPool.Get<ImageCheckResultInfo>(ImageCheckResultInfo.CLASS_ID);
+					astImageInfo[i] = tsf4g_tdr_csharp.TPool.Get<ImageCheckResultInfo>(ImageCheckResultInfo.CLASS_ID);
 				}
 				iRet = astImageInfo[i].load(ref srcBuf, cutVer);
 				if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {

@@ -26,7 +26,7 @@ namespace Protocol
 			}
 			else
 			{
-				if ((long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+				if (buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 				{
 					ret = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 				}
@@ -77,7 +77,7 @@ namespace Protocol
 			}
 			else
 			{
-				if ((long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+				if (buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 				{
 					ret = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 				}
@@ -120,7 +120,7 @@ namespace Protocol
 			}
 			else
 			{
-				if ((long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+				if (buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 				{
 					ret = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 				}
@@ -183,7 +183,7 @@ namespace Protocol
 		public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
 		{
 			TdrError.ErrorType result;
-			if (buffer == null || (long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 			{
 				result = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}

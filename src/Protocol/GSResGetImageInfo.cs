@@ -32,7 +32,7 @@ namespace Protocol
 				// A size larger than the array would let the writer run past its end, and an empty
 				// array has nothing to write into, so both are rejected before any pooled buffer
 				// is taken.
-				if ((long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+				if (buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 				{
 					ret = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 				}
@@ -78,7 +78,7 @@ namespace Protocol
 			}
 			else
 			{
-				if ((long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+				if (buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 				{
 					ret = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 				}
@@ -119,7 +119,7 @@ namespace Protocol
 			}
 			else
 			{
-				if ((long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+				if (buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 				{
 					ret = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 				}
@@ -171,7 +171,7 @@ namespace Protocol
 		public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
 		{
 			TdrError.ErrorType result;
-			if (buffer == null || (long)buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
+			if (buffer == null || buffer.GetLength(0) == 0L || size > buffer.GetLength(0))
 			{
 				result = TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}

@@ -13,7 +13,7 @@ namespace Protocol
 			// stMoney is taken from the pool at construction, because pack, unpack and visualize
 			// dereference it with no null check.
 			if (null == this.stMoney) {
-				this.stMoney = (GameMoney)TPool.Get<GameMoney> (GameMoney.CLASS_ID);
+				this.stMoney = TPool.Get<GameMoney> (GameMoney.CLASS_ID);
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace Protocol
 			// Takes a money object again when the instance is reused from the pool after a
 			// release.
 			if (null == this.stMoney) {
-				this.stMoney = (GameMoney)TPool.Get<GameMoney> (GameMoney.CLASS_ID);
+				this.stMoney = TPool.Get<GameMoney> (GameMoney.CLASS_ID);
 			}
 		}
 		

@@ -81,7 +81,7 @@ public class GSSearchPlayerReq: WTdrObject, IPackable, IUnpackable, tsf4g_csharp
         {
             int bytes0 = iCount * sizeof(UInt64);
             byte[] memValueArray0 = new byte[bytes0];
-            Buffer.BlockCopy(Uin, 0, memValueArray0, 0, (int)bytes0);
+            Buffer.BlockCopy(Uin, 0, memValueArray0, 0, bytes0);
             // The ids are copied out as raw memory and then byte-swapped in one pass, in 8-byte
             // steps, instead of being written one value at a time.
             TdrBufUtil.covertBytesOrder(memValueArray0, sizeof(UInt64));
@@ -151,7 +151,7 @@ public class GSSearchPlayerReq: WTdrObject, IPackable, IUnpackable, tsf4g_csharp
             // This undoes the swap done in pack before the bytes are copied back into the ulong
             // array.
             TdrBufUtil.covertBytesOrder(memValueArray0, sizeof(UInt64));
-            Buffer.BlockCopy(memValueArray0, 0, Uin, 0, (int)bytes0);
+            Buffer.BlockCopy(memValueArray0, 0, Uin, 0, bytes0);
         }
         return ret;
     }

@@ -13,7 +13,7 @@ public class GSSendFlowerMailNtf: tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.
     if (null == stFlowerLog) {
         // Filled at construction so pack, unpack and visualize can dereference stFlowerLog without
         // a null check on a fresh instance.
-        stFlowerLog = (FlowerLog)tsf4g_tdr_csharp.TPool.Get<FlowerLog>(FlowerLog.CLASS_ID);
+        stFlowerLog = tsf4g_tdr_csharp.TPool.Get<FlowerLog>(FlowerLog.CLASS_ID);
     }
     }
     public static readonly int CLASS_ID = 813;
@@ -182,7 +182,7 @@ public class GSSendFlowerMailNtf: tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.
     /// </summary>
     protected override void onUse() {
         if (null == stFlowerLog) {
-            stFlowerLog = (FlowerLog)tsf4g_tdr_csharp.TPool.Get<FlowerLog>(FlowerLog.CLASS_ID);
+            stFlowerLog = tsf4g_tdr_csharp.TPool.Get<FlowerLog>(FlowerLog.CLASS_ID);
         }
     }
 }

@@ -54,7 +54,7 @@ public class GSSetChatNameReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		}
 		do
 		{
-			ret = destBuf.writeUInt64 ((ulong)ullRoom_id);
+			ret = destBuf.writeUInt64 (ullRoom_id);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;
@@ -78,7 +78,7 @@ public class GSSetChatNameReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 			}
 			// An explicit terminator is written after the string, and it is counted in the stored
 			// length: for "ab" as 2 bytes, dataLen is 3.
-			ret = destBuf.writeUInt8((byte)0);
+			ret = destBuf.writeUInt8(0);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;
@@ -188,7 +188,7 @@ public class GSSetChatNameReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 				break;
 			}
 			int strLen = (int)LENGTH_szName;
-			ret = srcBuf.readCString (ref szName, (int)strLen);
+			ret = srcBuf.readCString (ref szName, strLen);
 			if(ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				break;

@@ -34,7 +34,7 @@ public class GSSetForceGuideInfoRes : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csh
         {
             // A null or empty array, or a size larger than the array, is rejected before any
             // pooled buffer is taken.
-            if (((null == buffer) || ((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((null == buffer) || (buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrWriteBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrWriteBufGet(ref buffer, size);
@@ -73,7 +73,7 @@ public class GSSetForceGuideInfoRes : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csh
 
         public tsf4g_tdr_csharp.TdrError.ErrorType unpack(ref byte[] buffer, Int32 size, ref int usedSize, UInt32 cutVer)
         {
-            if (((null == buffer) || ((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((null == buffer) || (buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
@@ -105,7 +105,7 @@ public class GSSetForceGuideInfoRes : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csh
 
         public tsf4g_tdr_csharp.TdrError.ErrorType load(ref byte[] buffer, Int32 size, ref int usedSize, UInt32 cutVer)
         {
-            if (((null == buffer) || ((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((null == buffer) || (buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
@@ -165,7 +165,7 @@ public class GSSetForceGuideInfoRes : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csh
         {
             // Unlike the other entry points, there is no null check here, so a null array fails on
             // GetLength instead of returning an error code.
-            if ((((Int32)buffer.GetLength(0) == 0) || ((Int32)size > (Int32)buffer.GetLength(0))))
+            if (((buffer.GetLength(0) == 0) || (size > buffer.GetLength(0))))
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
             tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);

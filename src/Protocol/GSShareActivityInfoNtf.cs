@@ -60,7 +60,7 @@ namespace Protocol
             {
                 if (this.astAwardRecord[i] == null)
                 {
-                    this.astAwardRecord[i] = (AwardRecord) TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
+                    this.astAwardRecord[i] = TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
                 }
                 tnormal = this.astAwardRecord[i].construct();
                 // Throughout this class, any result greater than TDR_NO_ERROR counts as a failure
@@ -76,7 +76,7 @@ namespace Protocol
             {
                 if (this.astAwardFirst[j] == null)
                 {
-                    this.astAwardFirst[j] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astAwardFirst[j] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 tnormal = this.astAwardFirst[j].construct();
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -89,7 +89,7 @@ namespace Protocol
             {
                 if (this.astShareLog[k] == null)
                 {
-                    this.astShareLog[k] = (ShareLog) TPool.Get<ShareLog>(ShareLog.CLASS_ID);
+                    this.astShareLog[k] = TPool.Get<ShareLog>(ShareLog.CLASS_ID);
                 }
                 tnormal = this.astShareLog[k].construct();
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -102,7 +102,7 @@ namespace Protocol
             {
                 if (this.astRegFriends[m] == null)
                 {
-                    this.astRegFriends[m] = (FollowElement) TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+                    this.astRegFriends[m] = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                 }
                 tnormal = this.astRegFriends[m].construct();
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -229,7 +229,7 @@ namespace Protocol
                 {
                     if (this.astAwardRecord[(int) loop] == null)
                     {
-                        this.astAwardRecord[(int) loop] = (AwardRecord) TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
+                        this.astAwardRecord[(int) loop] = TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
                     }
                 }
             }
@@ -237,7 +237,7 @@ namespace Protocol
             {
                 if (this.astAwardRecord[(int) loop] == null)
                 {
-                    this.astAwardRecord[(int) loop] = (AwardRecord) TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
+                    this.astAwardRecord[(int) loop] = TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
                 }
                 tnormal = this.astAwardRecord[(int) loop].load(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -261,7 +261,7 @@ namespace Protocol
             {
                 if (this.astAwardFirst[(int) loop] == null)
                 {
-                    this.astAwardFirst[(int) loop] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astAwardFirst[(int) loop] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 tnormal = this.astAwardFirst[(int) loop].load(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -281,7 +281,7 @@ namespace Protocol
                 {
                     if (this.astShareLog[(int) loop] == null)
                     {
-                        this.astShareLog[(int) loop] = (ShareLog) TPool.Get<ShareLog>(ShareLog.CLASS_ID);
+                        this.astShareLog[(int) loop] = TPool.Get<ShareLog>(ShareLog.CLASS_ID);
                     }
                 }
             }
@@ -289,7 +289,7 @@ namespace Protocol
             {
                 if (this.astShareLog[(int) loop] == null)
                 {
-                    this.astShareLog[(int) loop] = (ShareLog) TPool.Get<ShareLog>(ShareLog.CLASS_ID);
+                    this.astShareLog[(int) loop] = TPool.Get<ShareLog>(ShareLog.CLASS_ID);
                 }
                 tnormal = this.astShareLog[(int) loop].load(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -309,7 +309,7 @@ namespace Protocol
                 {
                     if (this.astRegFriends[(int) loop] == null)
                     {
-                        this.astRegFriends[(int) loop] = (FollowElement) TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+                        this.astRegFriends[(int) loop] = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                     }
                 }
             }
@@ -317,7 +317,7 @@ namespace Protocol
             {
                 if (this.astRegFriends[(int) loop] == null)
                 {
-                    this.astRegFriends[(int) loop] = (FollowElement) TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+                    this.astRegFriends[(int) loop] = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                 }
                 tnormal = this.astRegFriends[(int) loop].load(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -566,7 +566,7 @@ namespace Protocol
             {
                 if (this.astAwardRecord[(int) loop] == null)
                 {
-                    this.astAwardRecord[(int) loop] = (AwardRecord) TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
+                    this.astAwardRecord[(int) loop] = TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
                 }
                 tnormal = this.astAwardRecord[(int) loop].pack(ref destBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -590,7 +590,7 @@ namespace Protocol
             {
                 if (this.astAwardFirst[(int) loop] == null)
                 {
-                    this.astAwardFirst[(int) loop] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astAwardFirst[(int) loop] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 tnormal = this.astAwardFirst[(int) loop].pack(ref destBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -620,7 +620,7 @@ namespace Protocol
             {
                 if (this.astShareLog[(int) loop] == null)
                 {
-                    this.astShareLog[(int) loop] = (ShareLog) TPool.Get<ShareLog>(ShareLog.CLASS_ID);
+                    this.astShareLog[(int) loop] = TPool.Get<ShareLog>(ShareLog.CLASS_ID);
                 }
                 tnormal = this.astShareLog[(int) loop].pack(ref destBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -650,7 +650,7 @@ namespace Protocol
             {
                 if (this.astRegFriends[(int) loop] == null)
                 {
-                    this.astRegFriends[(int) loop] = (FollowElement) TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+                    this.astRegFriends[(int) loop] = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                 }
                 tnormal = this.astRegFriends[(int) loop].pack(ref destBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -835,7 +835,7 @@ namespace Protocol
                 {
                     if (this.astAwardRecord[(int) loop] == null)
                     {
-                        this.astAwardRecord[(int) loop] = (AwardRecord) TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
+                        this.astAwardRecord[(int) loop] = TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
                     }
                 }
             }
@@ -845,7 +845,7 @@ namespace Protocol
             {
                 if (this.astAwardRecord[(int) loop] == null)
                 {
-                    this.astAwardRecord[(int) loop] = (AwardRecord) TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
+                    this.astAwardRecord[(int) loop] = TPool.Get<AwardRecord>(AwardRecord.CLASS_ID);
                 }
                 tnormal = this.astAwardRecord[(int) loop].unpack(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -869,7 +869,7 @@ namespace Protocol
             {
                 if (this.astAwardFirst[(int) loop] == null)
                 {
-                    this.astAwardFirst[(int) loop] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    this.astAwardFirst[(int) loop] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                 }
                 tnormal = this.astAwardFirst[(int) loop].unpack(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -900,7 +900,7 @@ namespace Protocol
                 {
                     if (this.astShareLog[(int) loop] == null)
                     {
-                        this.astShareLog[(int) loop] = (ShareLog) TPool.Get<ShareLog>(ShareLog.CLASS_ID);
+                        this.astShareLog[(int) loop] = TPool.Get<ShareLog>(ShareLog.CLASS_ID);
                     }
                 }
             }
@@ -908,7 +908,7 @@ namespace Protocol
             {
                 if (this.astShareLog[(int) loop] == null)
                 {
-                    this.astShareLog[(int) loop] = (ShareLog) TPool.Get<ShareLog>(ShareLog.CLASS_ID);
+                    this.astShareLog[(int) loop] = TPool.Get<ShareLog>(ShareLog.CLASS_ID);
                 }
                 tnormal = this.astShareLog[(int) loop].unpack(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)
@@ -939,7 +939,7 @@ namespace Protocol
                 {
                     if (this.astRegFriends[(int) loop] == null)
                     {
-                        this.astRegFriends[(int) loop] = (FollowElement) TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+                        this.astRegFriends[(int) loop] = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                     }
                 }
             }
@@ -947,7 +947,7 @@ namespace Protocol
             {
                 if (this.astRegFriends[(int) loop] == null)
                 {
-                    this.astRegFriends[(int) loop] = (FollowElement) TPool.Get<FollowElement>(FollowElement.CLASS_ID);
+                    this.astRegFriends[(int) loop] = TPool.Get<FollowElement>(FollowElement.CLASS_ID);
                 }
                 tnormal = this.astRegFriends[(int) loop].unpack(ref srcBuf, cutVer);
                 if (tnormal > TdrError.ErrorType.TDR_NO_ERROR)

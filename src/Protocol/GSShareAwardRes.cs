@@ -32,7 +32,7 @@ namespace Protocol
                     // Calls construct on every slot; empty slots are first filled from the pool.
                     if (this.astItems[i] == null)
                     {
-                        this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                     iRet = this.astItems[i].construct();
                     if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -99,7 +99,7 @@ namespace Protocol
                 {
                     if (this.astItems[i] == null)
                     {
-                        this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                     iRet = this.astItems[i].pack(ref destBuf, cutVer);
                     if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -162,7 +162,7 @@ namespace Protocol
                     {
                         if (this.astItems[i] == null)
                         {
-                            this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                            this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                         }
                     }
                 }
@@ -172,7 +172,7 @@ namespace Protocol
                 {
                     if (this.astItems[i] == null)
                     {
-                        this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                     // Items are read in order straight after the count and before iHasMore; a
                     // failure part way leaves earlier items already overwritten.
@@ -231,7 +231,7 @@ namespace Protocol
                     {
                         if (this.astItems[i] == null)
                         {
-                            this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                            this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                         }
                     }
                 }
@@ -241,7 +241,7 @@ namespace Protocol
                 {
                     if (this.astItems[i] == null)
                     {
-                        this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                     iRet = this.astItems[i].load(ref srcBuf, cutVer);
                     if (iRet != TdrError.ErrorType.TDR_NO_ERROR)

@@ -86,7 +86,7 @@ namespace Protocol
                 {
                     // An empty slot is packed as a default pooled entry, so iCount entries are
                     // always written even when astConfig has gaps.
-                    this.astConfig[i] = (SkinCfgInfo)TPool.Get<SkinCfgInfo>(SkinCfgInfo.CLASS_ID);
+                    this.astConfig[i] = TPool.Get<SkinCfgInfo>(SkinCfgInfo.CLASS_ID);
                 }
                 rc = this.astConfig[i].pack(ref destBuf, cutVer);
                 if (rc != TdrError.ErrorType.TDR_NO_ERROR)
@@ -154,7 +154,7 @@ namespace Protocol
                 {
                     if (null == this.astConfig[i])
                     {
-                        this.astConfig[i] = (SkinCfgInfo)TPool.Get<SkinCfgInfo>(SkinCfgInfo.CLASS_ID);
+                        this.astConfig[i] = TPool.Get<SkinCfgInfo>(SkinCfgInfo.CLASS_ID);
                     }
                 }
             }
@@ -165,7 +165,7 @@ namespace Protocol
             {
                 if (null == this.astConfig[i])
                 {
-                    this.astConfig[i] = (SkinCfgInfo)TPool.Get<SkinCfgInfo>(SkinCfgInfo.CLASS_ID);
+                    this.astConfig[i] = TPool.Get<SkinCfgInfo>(SkinCfgInfo.CLASS_ID);
                 }
                 rc = this.astConfig[i].unpack(ref srcBuf, cutVer);
                 if (rc != TdrError.ErrorType.TDR_NO_ERROR)
@@ -222,7 +222,7 @@ namespace Protocol
                 {
                     if (null == this.astConfig[j])
                     {
-                        this.astConfig[j] = (SkinCfgInfo)TPool.Get<SkinCfgInfo>(SkinCfgInfo.CLASS_ID);
+                        this.astConfig[j] = TPool.Get<SkinCfgInfo>(SkinCfgInfo.CLASS_ID);
                     }
                 }
             }
@@ -233,7 +233,7 @@ namespace Protocol
             {
                 if (null == this.astConfig[i])
                 {
-                    this.astConfig[i] = (SkinCfgInfo)TPool.Get<SkinCfgInfo>(SkinCfgInfo.CLASS_ID);
+                    this.astConfig[i] = TPool.Get<SkinCfgInfo>(SkinCfgInfo.CLASS_ID);
                 }
                 rc = this.astConfig[i].load(ref srcBuf, cutVer);
                 if (rc != TdrError.ErrorType.TDR_NO_ERROR)

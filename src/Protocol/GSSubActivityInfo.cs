@@ -470,7 +470,7 @@ namespace Protocol
             }
             // This terminator is counted in szDesc_size below. unpack strips exactly one trailing
             // zero, so this byte must stay.
-            t_ErrorType = destBuf.writeUInt8(((byte)(0)));
+            t_ErrorType = destBuf.writeUInt8(0);
             if (t_ErrorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return t_ErrorType;
@@ -494,7 +494,7 @@ namespace Protocol
             {
                 return t_ErrorType;
             }
-            t_ErrorType = destBuf.writeUInt8(((byte)(0)));
+            t_ErrorType = destBuf.writeUInt8(0);
             if (t_ErrorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return t_ErrorType;
@@ -518,7 +518,7 @@ namespace Protocol
             {
                 return t_ErrorType;
             }
-            t_ErrorType = destBuf.writeUInt8(((byte)(0)));
+            t_ErrorType = destBuf.writeUInt8(0);
             if (t_ErrorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return t_ErrorType;
@@ -601,7 +601,7 @@ namespace Protocol
             {
                 return t_ErrorType;
             }
-            t_ErrorType = destBuf.writeUInt8(((byte)(0)));
+            t_ErrorType = destBuf.writeUInt8(0);
             if (t_ErrorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return t_ErrorType;
@@ -640,7 +640,7 @@ namespace Protocol
             {
                 return t_ErrorType;
             }
-            t_ErrorType = destBuf.writeUInt8(((byte)(0)));
+            t_ErrorType = destBuf.writeUInt8(0);
             if (t_ErrorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return t_ErrorType;
@@ -664,7 +664,7 @@ namespace Protocol
             {
                 return t_ErrorType;
             }
-            t_ErrorType = destBuf.writeUInt8(((byte)(0)));
+            t_ErrorType = destBuf.writeUInt8(0);
             if (t_ErrorType != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return t_ErrorType;

@@ -54,7 +54,7 @@ namespace Protocol
 			{
 				if (astSubInfos[i] == null)
 				{
-					astSubInfos[i] = (GSSubActivityInfo) TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
+					astSubInfos[i] = TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
 				}
 				ret = astSubInfos[i].construct( );
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR) 
@@ -112,7 +112,7 @@ namespace Protocol
 			{
 				if (astSubInfos[i] == null)
 				{
-					astSubInfos[i] = (GSSubActivityInfo) TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
+					astSubInfos[i] = TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
 				}
 				ret = astSubInfos[i].pack( ref destBuf, cutVer );
 				if ( TdrError.ErrorType.TDR_NO_ERROR != ret ) {
@@ -163,7 +163,7 @@ namespace Protocol
 				{
 					if (astSubInfos[i] == null)
 					{
-						astSubInfos[i] = (GSSubActivityInfo) TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
+						astSubInfos[i] = TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
 					}
 				}
 			}
@@ -171,7 +171,7 @@ namespace Protocol
 			{
 				if (astSubInfos[i] == null)
 				{
-					astSubInfos[i] = (GSSubActivityInfo) TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
+					astSubInfos[i] = TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
 				}
 				ret = astSubInfos[i].unpack( ref srcBuf, cutVer );
 				if ( TdrError.ErrorType.TDR_NO_ERROR != ret ) {
@@ -222,7 +222,7 @@ namespace Protocol
 				{
 				if (astSubInfos[i] == null)
 				{
-					astSubInfos[i] = (GSSubActivityInfo) TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
+					astSubInfos[i] = TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
 				}
 				}
 			}
@@ -230,7 +230,7 @@ namespace Protocol
 			{
 				if (astSubInfos[i] == null)
 				{
-					astSubInfos[i] = (GSSubActivityInfo) TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
+					astSubInfos[i] = TPool.Get<GSSubActivityInfo>(GSSubActivityInfo.CLASS_ID);
 				}
 				ret = astSubInfos[i].load( ref srcBuf, cutVer );
 				if ( TdrError.ErrorType.TDR_NO_ERROR != ret ) 

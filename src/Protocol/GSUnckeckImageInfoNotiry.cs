@@ -81,7 +81,7 @@ namespace Protocol {
 				if (null == astImageInfo[i]) {
 					// Null slots are filled from the pool so they pack as default records instead
 					// of throwing.
-					astImageInfo[i] = (CSUncheckImageInfo)tsf4g_tdr_csharp.TPool.Get<CSUncheckImageInfo>(CSUncheckImageInfo.CLASS_ID);
+					astImageInfo[i] = tsf4g_tdr_csharp.TPool.Get<CSUncheckImageInfo>(CSUncheckImageInfo.CLASS_ID);
 				}
 				iRet = astImageInfo[i].pack(ref destBuf, cutVer);
 				if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
@@ -137,14 +137,14 @@ namespace Protocol {
 				astImageInfo = new CSUncheckImageInfo[iCount];
 				for (int i = 0; i < iCount; i++) {
 					if (null == astImageInfo[i]) {
-						astImageInfo[i] = (CSUncheckImageInfo)tsf4g_tdr_csharp.TPool.Get<CSUncheckImageInfo>(CSUncheckImageInfo.CLASS_ID);
+						astImageInfo[i] = tsf4g_tdr_csharp.TPool.Get<CSUncheckImageInfo>(CSUncheckImageInfo.CLASS_ID);
 					}
 				}
 			}
 
 			for (int i = 0; i < iCount; ++i) {
 				if (null == astImageInfo[i]) {
-					astImageInfo[i] = (CSUncheckImageInfo)tsf4g_tdr_csharp.TPool.Get<CSUncheckImageInfo>(CSUncheckImageInfo.CLASS_ID);
+					astImageInfo[i] = tsf4g_tdr_csharp.TPool.Get<CSUncheckImageInfo>(CSUncheckImageInfo.CLASS_ID);
 				}
 				// Stops at the first failing element, so earlier entries are updated and later
 				// ones still hold prior data.
@@ -194,7 +194,7 @@ namespace Protocol {
 				astImageInfo = new CSUncheckImageInfo[30];
 				for (int i = 0; i < 30; i++) {
 					if (null == astImageInfo[i]) {
-						astImageInfo[i] = (CSUncheckImageInfo)tsf4g_tdr_csharp.TPool.Get<CSUncheckImageInfo>(CSUncheckImageInfo.CLASS_ID);
+						astImageInfo[i] = tsf4g_tdr_csharp.TPool.Get<CSUncheckImageInfo>(CSUncheckImageInfo.CLASS_ID);
 					}
 				}
 			}
@@ -203,7 +203,7 @@ namespace Protocol {
 			// fixed array. iCount is not range-checked here.
 			for (int i = 0; i < 30; i++) {
 				if (null == astImageInfo[i]) {
-					astImageInfo[i] = (CSUncheckImageInfo)tsf4g_tdr_csharp.TPool.Get<CSUncheckImageInfo>(CSUncheckImageInfo.CLASS_ID);
+					astImageInfo[i] = tsf4g_tdr_csharp.TPool.Get<CSUncheckImageInfo>(CSUncheckImageInfo.CLASS_ID);
 				}
 				iRet = astImageInfo[i].load(ref srcBuf, cutVer);
 				if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {

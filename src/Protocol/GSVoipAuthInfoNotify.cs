@@ -15,7 +15,7 @@ namespace Protocol
             // later be handed back through release.
             if((this.stVoipAuthInfo == null))
             {
-                this.stVoipAuthInfo = ((VoipAuthInfo)(tsf4g_tdr_csharp.TPool.Get<VoipAuthInfo>(VoipAuthInfo.CLASS_ID)));
+                this.stVoipAuthInfo = tsf4g_tdr_csharp.TPool.Get<VoipAuthInfo>(VoipAuthInfo.CLASS_ID);
             }
         }
         public static readonly int CLASS_ID = 541;
@@ -208,7 +208,7 @@ namespace Protocol
             // constructor set up after onRelease cleared it.
             if((this.stVoipAuthInfo == null))
             {
-                this.stVoipAuthInfo = ((VoipAuthInfo)(tsf4g_tdr_csharp.TPool.Get<VoipAuthInfo>(VoipAuthInfo.CLASS_ID)));
+                this.stVoipAuthInfo = tsf4g_tdr_csharp.TPool.Get<VoipAuthInfo>(VoipAuthInfo.CLASS_ID);
             }
         }
     }

@@ -15,8 +15,8 @@ public class GSGachaConfInfo:WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 	/// </summary>
 	public GSGachaConfInfo()
 	{
-		astInfo = new CSGachaConfInfo[((int)(100))];
-		for(int i = 0; i < (int)(100);i++)
+		astInfo = new CSGachaConfInfo[100];
+		for(int i = 0; i < 100;i++)
 		{
 		}
 	}
@@ -165,7 +165,7 @@ iCount = 0;
                 // entry rather than skipped.
                 if (this.astInfo[i_astInfo] == null)
                 {
-                    this.astInfo[i_astInfo] = (CSGachaConfInfo)TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
+                    this.astInfo[i_astInfo] = TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
                 }
                 iRet = this.astInfo[i_astInfo].pack(ref destBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -258,7 +258,7 @@ iCount = 0;
                 {
                     if (this.astInfo[i] == null)
                     {
-                        this.astInfo[i] = (CSGachaConfInfo)TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
+                        this.astInfo[i] = TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
                     }
                 }
             }
@@ -268,7 +268,7 @@ iCount = 0;
             {
                 if (this.astInfo[i_astInfo] == null)
                 {
-                    this.astInfo[i_astInfo] = (CSGachaConfInfo)TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
+                    this.astInfo[i_astInfo] = TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
                 }
                 iRet = this.astInfo[i_astInfo].unpack(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -344,21 +344,21 @@ iCount = 0;
 
             // Guarantees 100 non-null slots when the array is too short. An array of 100 or more
             // is used as-is, and the loop below fills any null slot among its first 100.
-            if (astInfo.Length < (int)(100))  {
-                astInfo = new CSGachaConfInfo[((int)(100))];
-                for (int i = 0; i < (int)(100); i++)
+            if (astInfo.Length < 100)  {
+                astInfo = new CSGachaConfInfo[100];
+                for (int i = 0; i < 100; i++)
                 {
                     if (this.astInfo[i] == null)
                     {
-                        this.astInfo[i] = (CSGachaConfInfo)TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
+                        this.astInfo[i] = TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
                     }
                 }
             }
-            for (int i_astInfo = 0; i_astInfo < (int)(100); i_astInfo++)
+            for (int i_astInfo = 0; i_astInfo < 100; i_astInfo++)
             {
                 if (this.astInfo[i_astInfo] == null)
                 {
-                    this.astInfo[i_astInfo] = (CSGachaConfInfo)TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
+                    this.astInfo[i_astInfo] = TPool.Get<CSGachaConfInfo>(CSGachaConfInfo.CLASS_ID);
                 }
                 iRet = this.astInfo[i_astInfo].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -587,7 +587,7 @@ szInBattleName = string.Empty;
             // This terminator is counted in the prefix. unpack requires it as the last character
             // and strips it, so dropping it would make every unpack fail with
             // TDR_ERR_STR_LEN_CONFLICT.
-            iRet = destBuf.writeUInt8((byte)(0));
+            iRet = destBuf.writeUInt8(0);
 
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
             {
@@ -628,7 +628,7 @@ szInBattleName = string.Empty;
                 return iRet;
             }
 
-            iRet = destBuf.writeUInt8((byte)(0));
+            iRet = destBuf.writeUInt8(0);
 
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
             {

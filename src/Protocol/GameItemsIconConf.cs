@@ -102,7 +102,7 @@ namespace Protocol
 			}
 
 			// produce the terminator character'\0' of string
-			ret = destBuf.writeUInt8( (byte)0);
+			ret = destBuf.writeUInt8( 0);
 			if( ret != TdrError.ErrorType.TDR_NO_ERROR )
 			{
 				return ret;
@@ -131,7 +131,7 @@ namespace Protocol
 			}
 
 			// produce the terminator character'\0' of string
-			ret = destBuf.writeUInt8( (byte)0);
+			ret = destBuf.writeUInt8( 0);
 			if( ret != TdrError.ErrorType.TDR_NO_ERROR )
 			{
 				return ret;

@@ -129,7 +129,7 @@ public class GameModePlayFlag : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		// bytes past bCount.
 		if (szFlags.Length < (bCount)) 
 		{
-			szFlags = new byte[(int)bCount];
+			szFlags = new byte[bCount];
 		}
 		if (bCount > 0)
 		{
@@ -223,7 +223,7 @@ public class GameModePlayFlag : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 			return TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
 		}
 		
-		ret = TdrBufUtil.printArray(ref destBuf, indent, separator, "[szFlags]", (int)(bCount));
+		ret = TdrBufUtil.printArray(ref destBuf, indent, separator, "[szFlags]", bCount);
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 		{
 			return ret;

@@ -96,7 +96,7 @@ public class GameMoneyExchangeConf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 	if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 		return ret;
 	// The terminator is counted in USEDLEN, and unpack requires it as the last character read.
-	ret = destBuf.writeUInt8((byte)0); // '\0'
+	ret = destBuf.writeUInt8(0); // '\0'
 	if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 		return ret;
 		int szSrcItem_USEDLEN = destBuf.getUsedSize() - szSrcItem_SKIPLEN;
@@ -114,7 +114,7 @@ public class GameMoneyExchangeConf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 	ret = destBuf.writeCString(ref szDstItem, (int)LENGTH_szDstItem); // normal sytle
 	if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 		return ret;
-	ret = destBuf.writeUInt8((byte)0); // '\0'
+	ret = destBuf.writeUInt8(0); // '\0'
 	if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 		return ret;
 		int szDstItem_USEDLEN = destBuf.getUsedSize() - szDstItem_SKIPLEN;
@@ -226,13 +226,13 @@ public class GameMoneyExchangeConf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 		int szSrcItem_VSIZE = 128;
 		// read string, srcBuf will consume " used size" = sizeof(char) * (tmp_len + 1)
 
-		ret = srcBuf.readCString(ref szSrcItem, (int)szSrcItem_VSIZE); // length include '\0'
+		ret = srcBuf.readCString(ref szSrcItem, szSrcItem_VSIZE); // length include '\0'
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			return ret;
 		int szDstItem_VSIZE = 128;
 		// read string, srcBuf will consume " used size" = sizeof(char) * (tmp_len + 1)
 
-		ret = srcBuf.readCString(ref szDstItem, (int)szDstItem_VSIZE); // length include '\0'
+		ret = srcBuf.readCString(ref szDstItem, szDstItem_VSIZE); // length include '\0'
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			return ret;
 	return ret;
@@ -241,7 +241,7 @@ public class GameMoneyExchangeConf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 	{
 		TdrVisualBuf destBuf = new TdrVisualBuf();
 		TdrError.ErrorType ret = visualize(ref destBuf, indent, separator);
-		buffer = (string)destBuf.getVisualBuf();
+		buffer = destBuf.getVisualBuf();
 		return  ret;
 	}
 	public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)

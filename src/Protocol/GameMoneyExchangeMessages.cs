@@ -73,56 +73,56 @@ namespace Protocol
 			}
 
 
-			ret = destBuf.writeInt32((int)this.iSrcType);
+			ret = destBuf.writeInt32(this.iSrcType);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeUInt64((ulong)this.ullSrcKey);
+			ret = destBuf.writeUInt64(this.ullSrcKey);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeInt32((int)this.iDstType);
+			ret = destBuf.writeInt32(this.iDstType);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeUInt64((ulong)this.ullDstKey);
+			ret = destBuf.writeUInt64(this.ullDstKey);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeInt32((int)this.iDstCount);
+			ret = destBuf.writeInt32(this.iDstCount);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeInt32((int)this.iReason);
+			ret = destBuf.writeInt32(this.iReason);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeInt32((int)this.iExchangeType);
+			ret = destBuf.writeInt32(this.iExchangeType);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeInt32((int)this.iItemId);
+			ret = destBuf.writeInt32(this.iItemId);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
@@ -500,42 +500,42 @@ namespace Protocol
 			}
 
 
-			ret = destBuf.writeInt32((int)this.iSrcType);
+			ret = destBuf.writeInt32(this.iSrcType);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeUInt64((ulong)this.ullSrcKey);
+			ret = destBuf.writeUInt64(this.ullSrcKey);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeInt32((int)this.iSrcCount);
+			ret = destBuf.writeInt32(this.iSrcCount);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeInt32((int)this.iDstType);
+			ret = destBuf.writeInt32(this.iDstType);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeUInt64((ulong)this.ullDstKey);
+			ret = destBuf.writeUInt64(this.ullDstKey);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;
 			}
 
 
-			ret = destBuf.writeInt32((int)this.iDstCount);
+			ret = destBuf.writeInt32(this.iDstCount);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{
 				return ret;

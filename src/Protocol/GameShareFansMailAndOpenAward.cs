@@ -83,7 +83,7 @@ namespace Protocol
             {
                 return ret;
             }
-            ret = destBuf.writeUInt8((byte)0);
+            ret = destBuf.writeUInt8(0);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
                 return ret;
@@ -112,7 +112,7 @@ namespace Protocol
             {
                 return ret;
             }
-            ret = destBuf.writeUInt8((byte)0);
+            ret = destBuf.writeUInt8(0);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
                 return ret;
@@ -156,7 +156,7 @@ namespace Protocol
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
             }
             
-            uint szOpenId_byte_size = (uint)0;
+            uint szOpenId_byte_size = 0;
             ret = srcBuf.readUInt32(ref szOpenId_byte_size);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
@@ -202,7 +202,7 @@ namespace Protocol
                 this.szOpenId = this.szOpenId.Remove(this.szOpenId.Length - 1, 1);
             }
             
-            uint szNickname_byte_size = (uint)0;
+            uint szNickname_byte_size = 0;
             ret = srcBuf.readUInt32(ref szNickname_byte_size);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
@@ -272,14 +272,14 @@ namespace Protocol
             // check, so its layout differs from unpack's. A buffer written by pack cannot be read
             // with load.
             int iBinSize_szOpenId = 64;
-            ret = srcBuf.readCString(ref this.szOpenId, (int)iBinSize_szOpenId);
+            ret = srcBuf.readCString(ref this.szOpenId, iBinSize_szOpenId);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
                 return ret;
             }
             
             int iBinSize_szNickname = 64;
-            ret = srcBuf.readCString(ref this.szNickname, (int)iBinSize_szNickname);
+            ret = srcBuf.readCString(ref this.szNickname, iBinSize_szNickname);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
                 return ret;
@@ -587,7 +587,7 @@ namespace Protocol
         public OpenAwardInfo(){
             if(this.stItems == null)
             {
-                this.stItems = (Protocol.AttrItemArray)tsf4g_tdr_csharp.TPool.Get<AttrItemArray>(Protocol.AttrItemArray.CLASS_ID);
+                this.stItems = tsf4g_tdr_csharp.TPool.Get<AttrItemArray>(Protocol.AttrItemArray.CLASS_ID);
             }
         }
         
@@ -826,7 +826,7 @@ namespace Protocol
         {
             if(this.stItems == null)
             {
-                this.stItems = (Protocol.AttrItemArray)tsf4g_tdr_csharp.TPool.Get<AttrItemArray>(Protocol.AttrItemArray.CLASS_ID);
+                this.stItems = tsf4g_tdr_csharp.TPool.Get<AttrItemArray>(Protocol.AttrItemArray.CLASS_ID);
             }
         }
     }

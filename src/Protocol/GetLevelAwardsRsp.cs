@@ -69,7 +69,7 @@ namespace Protocol
 
                 {
 
-                    astCurAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astCurAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 }
 
@@ -97,7 +97,7 @@ namespace Protocol
 
                 {
 
-                    astCanGotAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astCanGotAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 }
 
@@ -252,7 +252,7 @@ namespace Protocol
 
                 {
 
-                    astCurAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astCurAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 }
 
@@ -330,7 +330,7 @@ namespace Protocol
 
                 {
 
-                    astCanGotAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astCanGotAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 }
 
@@ -476,7 +476,7 @@ namespace Protocol
 
                     {
 
-                        astCurAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        astCurAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                     }
 
@@ -496,7 +496,7 @@ namespace Protocol
 
                 {
 
-                    astCurAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astCurAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 }
 
@@ -570,7 +570,7 @@ namespace Protocol
 
                     {
 
-                        astCanGotAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        astCanGotAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                     }
 
@@ -588,7 +588,7 @@ namespace Protocol
 
                 {
 
-                    astCanGotAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astCanGotAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 }
 
@@ -718,7 +718,7 @@ namespace Protocol
 
                     {
 
-                        astCurAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        astCurAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                     }
 
@@ -736,7 +736,7 @@ namespace Protocol
 
                 {
 
-                    astCurAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astCurAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 }
 
@@ -792,7 +792,7 @@ namespace Protocol
 
                     {
 
-                        astCanGotAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        astCanGotAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                     }
 
@@ -808,7 +808,7 @@ namespace Protocol
 
                 {
 
-                    astCanGotAwardsArr[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astCanGotAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 
                 }
 

@@ -306,9 +306,9 @@ namespace Protocol
 			{
 				return iRet;
 			}
-			int iSzName = (int)32;
+			int iSzName = 32;
 
-			iRet = srcBuf.readCString(ref szName, (int)iSzName);
+			iRet = srcBuf.readCString(ref szName, iSzName);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;

@@ -364,7 +364,7 @@ namespace Protocol
                 // rather than failing on null.
                 if (null == astItemLimits[i])
                 {
-                    astItemLimits[i] = (GiftItemLimit)TPool.Get< GiftItemLimit >(GiftItemLimit.CLASS_ID);
+                    astItemLimits[i] = TPool.Get< GiftItemLimit >(GiftItemLimit.CLASS_ID);
                 }
                 iRet = astItemLimits[i].pack(ref destBuf,cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -503,7 +503,7 @@ namespace Protocol
                 {
                     if (null == astItemLimits[i])
                     {                        
-                        astItemLimits[i] = (GiftItemLimit)TPool.Get< GiftItemLimit >(GiftItemLimit.CLASS_ID);
+                        astItemLimits[i] = TPool.Get< GiftItemLimit >(GiftItemLimit.CLASS_ID);
                     }
                 }
             }
@@ -513,7 +513,7 @@ namespace Protocol
             {
                 if (null == astItemLimits[i])
                 {
-                    astItemLimits[i] = (GiftItemLimit)TPool.Get< GiftItemLimit >(GiftItemLimit.CLASS_ID);
+                    astItemLimits[i] = TPool.Get< GiftItemLimit >(GiftItemLimit.CLASS_ID);
                 }
                 iRet = astItemLimits[i].unpack(ref srcBuf,cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -645,7 +645,7 @@ namespace Protocol
                 {
                     if (null == astItemLimits[i])
                     {                        
-                        astItemLimits[i] = (GiftItemLimit)TPool.Get< GiftItemLimit >(GiftItemLimit.CLASS_ID);
+                        astItemLimits[i] = TPool.Get< GiftItemLimit >(GiftItemLimit.CLASS_ID);
                     }
                 }
             }
@@ -655,7 +655,7 @@ namespace Protocol
             {
                 if (null == astItemLimits[i])
                 {
-                    astItemLimits[i] = (GiftItemLimit)TPool.Get< GiftItemLimit >(GiftItemLimit.CLASS_ID);
+                    astItemLimits[i] = TPool.Get< GiftItemLimit >(GiftItemLimit.CLASS_ID);
                 }
                 iRet = astItemLimits[i].load(ref srcBuf,cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet)

@@ -50,41 +50,41 @@ namespace Protocol
         public GlobalMgrConfig() {
             astGameAppInfo = new GameAppInfo[5];
             if (null == this.stTCaplusCfg) {
-                this.stTCaplusCfg = (TCaplusCfg)TPool.Get<TCaplusCfg>(TCaplusCfg.CLASS_ID);
+                this.stTCaplusCfg = TPool.Get<TCaplusCfg>(TCaplusCfg.CLASS_ID);
             }
             if (null == this.stHeartBeatConf) {
-                this.stHeartBeatConf = (HeartBeatConf)TPool.Get<HeartBeatConf>(HeartBeatConf.CLASS_ID);
+                this.stHeartBeatConf = TPool.Get<HeartBeatConf>(HeartBeatConf.CLASS_ID);
             }
             if (null == this.stMtoConfig) {
-                this.stMtoConfig = (MtoConfig)TPool.Get<MtoConfig>(MtoConfig.CLASS_ID);
+                this.stMtoConfig = TPool.Get<MtoConfig>(MtoConfig.CLASS_ID);
             }
             if (null == this.stCoroConfig) {
-                this.stCoroConfig = (CoroConfig)TPool.Get<CoroConfig>(CoroConfig.CLASS_ID);
+                this.stCoroConfig = TPool.Get<CoroConfig>(CoroConfig.CLASS_ID);
             }
             if (null == this.stApolloConf) {
-                this.stApolloConf = (ApolloConf)TPool.Get<ApolloConf>(ApolloConf.CLASS_ID);
+                this.stApolloConf = TPool.Get<ApolloConf>(ApolloConf.CLASS_ID);
             }
             if (null == this.stServerLoadConf) {
-                this.stServerLoadConf = (ServerLoadConf)TPool.Get<ServerLoadConf>(ServerLoadConf.CLASS_ID);
+                this.stServerLoadConf = TPool.Get<ServerLoadConf>(ServerLoadConf.CLASS_ID);
             }
             if (null == this.stRouteMgrCfg) {
-                this.stRouteMgrCfg = (RouteMgrCfg)TPool.Get<RouteMgrCfg>(RouteMgrCfg.CLASS_ID);
+                this.stRouteMgrCfg = TPool.Get<RouteMgrCfg>(RouteMgrCfg.CLASS_ID);
             }
             if (null == this.stFreqLimit) {
-                this.stFreqLimit = (FreqLimit)TPool.Get<FreqLimit>(FreqLimit.CLASS_ID);
+                this.stFreqLimit = TPool.Get<FreqLimit>(FreqLimit.CLASS_ID);
             }
             this.szMatchVerSeparate = System.String.Empty;
             // MtoSizeArray must stay exactly 64 ints, because pack and unpack copy a fixed 256
             // bytes into and out of it.
             this.MtoSizeArray = new int[64];
             if (null == this.stVoipConfig) {
-                this.stVoipConfig = (VoipConfig)TPool.Get<VoipConfig>(VoipConfig.CLASS_ID);
+                this.stVoipConfig = TPool.Get<VoipConfig>(VoipConfig.CLASS_ID);
             }
             if (null == this.stAppBusInfo) {
-                this.stAppBusInfo = (AppBusInfo)TPool.Get<AppBusInfo>(AppBusInfo.CLASS_ID);
+                this.stAppBusInfo = TPool.Get<AppBusInfo>(AppBusInfo.CLASS_ID);
             }
             if (null == this.stImsdkProxyConf) {
-                this.stImsdkProxyConf = (ImsdkProxyConf)TPool.Get<ImsdkProxyConf>(ImsdkProxyConf.CLASS_ID);
+                this.stImsdkProxyConf = TPool.Get<ImsdkProxyConf>(ImsdkProxyConf.CLASS_ID);
             }
             this.szIpLocationUrl = System.String.Empty;
             this.szGoliathUrl = System.String.Empty;
@@ -102,11 +102,11 @@ namespace Protocol
 	    /// String limits count the terminating zero byte, so each holds one character fewer than
 	    /// its limit.
 	    /// </summary>
-	    public static readonly uint LENGTH_szMatchVerSeparate = (uint)64;
-	    public static readonly uint LENGTH_szIpLocationUrl = (uint)128;
-	    public static readonly uint LENGTH_szGoliathUrl = (uint)128;
-	    public static readonly uint LENGTH_szGoliathAppKey = (uint)128;
-	    public static readonly uint LENGTH_szGoliathAppSecret = (uint)128;
+	    public static readonly uint LENGTH_szMatchVerSeparate = 64;
+	    public static readonly uint LENGTH_szIpLocationUrl = 128;
+	    public static readonly uint LENGTH_szGoliathUrl = 128;
+	    public static readonly uint LENGTH_szGoliathAppKey = 128;
+	    public static readonly uint LENGTH_szGoliathAppSecret = 128;
 
 	    
 
@@ -163,7 +163,7 @@ namespace Protocol
             // fetched from the pool just before use; five is the length set in the constructor.
             for (int i = 0; i < 5; i++) {
                 if (null == this.astGameAppInfo[i]) {
-                    this.astGameAppInfo[i] = (GameAppInfo)TPool.Get<GameAppInfo>(GameAppInfo.CLASS_ID);
+                    this.astGameAppInfo[i] = TPool.Get<GameAppInfo>(GameAppInfo.CLASS_ID);
                 }
                 // Any non-zero result stops packing at once, leaving a partly written buffer that
                 // the outer pack does not hand back.
@@ -244,7 +244,7 @@ namespace Protocol
 
 		    // The explicit zero byte is the terminator that unpack requires as the last character
 		    // and then strips.
-		    iRet = destBuf.writeUInt8((byte)0);
+		    iRet = destBuf.writeUInt8(0);
 		    if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			    return iRet;
 
@@ -335,7 +335,7 @@ namespace Protocol
 		    if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			    return iRet;
 
-		    iRet = destBuf.writeUInt8((byte)0);
+		    iRet = destBuf.writeUInt8(0);
 		    if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			    return iRet;
 
@@ -355,7 +355,7 @@ namespace Protocol
 		    if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			    return iRet;
 
-		    iRet = destBuf.writeUInt8((byte)0);
+		    iRet = destBuf.writeUInt8(0);
 		    if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			    return iRet;
 
@@ -375,7 +375,7 @@ namespace Protocol
 		    if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			    return iRet;
 
-		    iRet = destBuf.writeUInt8((byte)0);
+		    iRet = destBuf.writeUInt8(0);
 		    if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			    return iRet;
 
@@ -395,7 +395,7 @@ namespace Protocol
 		    if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			    return iRet;
 
-		    iRet = destBuf.writeUInt8((byte)0);
+		    iRet = destBuf.writeUInt8(0);
 		    if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			    return iRet;
 
@@ -445,7 +445,7 @@ namespace Protocol
             // null.
             for (int i = 0; i < 5; i++) {
                 if (null == this.astGameAppInfo[i]) {
-                    this.astGameAppInfo[i] = (GameAppInfo)TPool.Get<GameAppInfo>(GameAppInfo.CLASS_ID);
+                    this.astGameAppInfo[i] = TPool.Get<GameAppInfo>(GameAppInfo.CLASS_ID);
                 }
                 iRet = this.astGameAppInfo[i].unpack(ref srcBuf, cutVer);
                 if (0 != iRet) {
@@ -754,7 +754,7 @@ namespace Protocol
 
             for (int i = 0; i < 5; i++) {
                 if (null == this.astGameAppInfo[i]) {
-                    this.astGameAppInfo[i] = (GameAppInfo)TPool.Get<GameAppInfo>(GameAppInfo.CLASS_ID);
+                    this.astGameAppInfo[i] = TPool.Get<GameAppInfo>(GameAppInfo.CLASS_ID);
                 }
                 iRet = this.astGameAppInfo[i].load(ref srcBuf, cutVer);
                 if (0 != iRet) {
@@ -1375,37 +1375,37 @@ namespace Protocol
         protected override void onUse()
         {
             if (null == this.stTCaplusCfg) {
-                this.stTCaplusCfg = (TCaplusCfg)TPool.Get<TCaplusCfg>(TCaplusCfg.CLASS_ID);
+                this.stTCaplusCfg = TPool.Get<TCaplusCfg>(TCaplusCfg.CLASS_ID);
             }
             if (null == this.stHeartBeatConf) {
-                this.stHeartBeatConf = (HeartBeatConf)TPool.Get<HeartBeatConf>(HeartBeatConf.CLASS_ID);
+                this.stHeartBeatConf = TPool.Get<HeartBeatConf>(HeartBeatConf.CLASS_ID);
             }
             if (null == this.stMtoConfig) {
-                this.stMtoConfig = (MtoConfig)TPool.Get<MtoConfig>(MtoConfig.CLASS_ID);
+                this.stMtoConfig = TPool.Get<MtoConfig>(MtoConfig.CLASS_ID);
             }
             if (null == this.stCoroConfig) {
-                this.stCoroConfig = (CoroConfig)TPool.Get<CoroConfig>(CoroConfig.CLASS_ID);
+                this.stCoroConfig = TPool.Get<CoroConfig>(CoroConfig.CLASS_ID);
             }
             if (null == this.stApolloConf) {
-                this.stApolloConf = (ApolloConf)TPool.Get<ApolloConf>(ApolloConf.CLASS_ID);
+                this.stApolloConf = TPool.Get<ApolloConf>(ApolloConf.CLASS_ID);
             }
             if (null == this.stServerLoadConf) {
-                this.stServerLoadConf = (ServerLoadConf)TPool.Get<ServerLoadConf>(ServerLoadConf.CLASS_ID);
+                this.stServerLoadConf = TPool.Get<ServerLoadConf>(ServerLoadConf.CLASS_ID);
             }
             if (null == this.stRouteMgrCfg) {
-                this.stRouteMgrCfg = (RouteMgrCfg)TPool.Get<RouteMgrCfg>(RouteMgrCfg.CLASS_ID);
+                this.stRouteMgrCfg = TPool.Get<RouteMgrCfg>(RouteMgrCfg.CLASS_ID);
             }
             if (null == this.stFreqLimit) {
-                this.stFreqLimit = (FreqLimit)TPool.Get<FreqLimit>(FreqLimit.CLASS_ID);
+                this.stFreqLimit = TPool.Get<FreqLimit>(FreqLimit.CLASS_ID);
             }
             if (null == this.stVoipConfig) {
-                this.stVoipConfig = (VoipConfig)TPool.Get<VoipConfig>(VoipConfig.CLASS_ID);
+                this.stVoipConfig = TPool.Get<VoipConfig>(VoipConfig.CLASS_ID);
             }
             if (null == this.stAppBusInfo) {
-                this.stAppBusInfo = (AppBusInfo)TPool.Get<AppBusInfo>(AppBusInfo.CLASS_ID);
+                this.stAppBusInfo = TPool.Get<AppBusInfo>(AppBusInfo.CLASS_ID);
             }
             if (null == this.stImsdkProxyConf) {
-                this.stImsdkProxyConf = (ImsdkProxyConf)TPool.Get<ImsdkProxyConf>(ImsdkProxyConf.CLASS_ID);
+                this.stImsdkProxyConf = TPool.Get<ImsdkProxyConf>(ImsdkProxyConf.CLASS_ID);
             }
         }
 

@@ -31,7 +31,7 @@ namespace Protocol {
 	 	 	 if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
 	 	 	 	 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
-	 	 	 TdrWriteBuf destBuf = (TdrWriteBuf)TPool.TdrWriteBufGet(ref buffer, size);
+	 	 	 TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
 	 	 	 TdrError.ErrorType ret = this.pack(ref destBuf, cutVer);
 	 	 	 if (TdrError.ErrorType.TDR_NO_ERROR == ret) {
 	 	 	 	 buffer = destBuf.getBeginPtr();
@@ -75,7 +75,7 @@ namespace Protocol {
 
 	 	 	 // This writes the terminating zero by hand. The prefix counts it, so "abc" goes out
 	 	 	 // as length 4, followed by 'a','b','c',0.
-	 	 	 ret = destBuf.writeUInt8((byte)0);
+	 	 	 ret = destBuf.writeUInt8(0);
 	 	 	 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 	 	 	 	 return ret;
 
@@ -95,7 +95,7 @@ namespace Protocol {
 	 	 	 if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
 	 	 	 	 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
-	 	 	 TdrReadBuf srcBuf = (TdrReadBuf)TPool.TdrReadBufGet(ref buffer, size);
+	 	 	 TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 
 	 	 	 TdrError.ErrorType ret = this.unpack(ref srcBuf, cutVer);
 	 	 	 usedSize = srcBuf.getUsedSize();
@@ -156,7 +156,7 @@ namespace Protocol {
 	 	 	 if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
 	 	 	 	 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
-	 	 	 TdrReadBuf srcBuf = (TdrReadBuf)TPool.TdrReadBufGet(ref buffer, size);
+	 	 	 TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 
 	 	 	 TdrError.ErrorType ret = this.load(ref srcBuf, cutVer);
 	 	 	 usedSize = srcBuf.getUsedSize();
@@ -226,7 +226,7 @@ namespace Protocol {
 	 	 	 if (0 == buffer.GetLength(0) || size > buffer.GetLength(0))
 	 	 	 	 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
-	 	 	 TdrReadBuf srcBuf = (TdrReadBuf)TPool.TdrReadBufGet(ref buffer, size);
+	 	 	 TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 	 	 	 TdrError.ErrorType ret = this.getSizeInfo(srcBuf, ref sizeInfo);
 	 	 	 return ret;
 	 	 }
@@ -292,7 +292,7 @@ namespace Protocol {
 	 	 	 if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
 	 	 	 	 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
-	 	 	 TdrWriteBuf destBuf = (TdrWriteBuf)TPool.TdrWriteBufGet(ref buffer, size);
+	 	 	 TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
 	 	 	 TdrError.ErrorType ret = this.pack(ref destBuf, cutVer);
 	 	 	 if (TdrError.ErrorType.TDR_NO_ERROR == ret) {
 	 	 	 	 buffer = destBuf.getBeginPtr();
@@ -328,7 +328,7 @@ namespace Protocol {
 	 	 	 	 // A missing entry is taken from the pool and packed with default values, so
 	 	 	 	 // exactly iCount entries are always written.
 	 	 	 	 if (null == this.astDetails[i])
-	 	 	 	 	 this.astDetails[i] = (GradeChangeDetail)TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
+	 	 	 	 	 this.astDetails[i] = TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
 	 	 	 	 ret = this.astDetails[i].pack(ref destBuf, cutVer);
 	 	 	 	 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 	 	 	 	 	 return ret;
@@ -342,7 +342,7 @@ namespace Protocol {
 	 	 	 if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
 	 	 	 	 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
-	 	 	 TdrReadBuf srcBuf = (TdrReadBuf)TPool.TdrReadBufGet(ref buffer, size);
+	 	 	 TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 
 	 	 	 // usedSize is set even when unpacking fails, so it shows how far reading got.
 	 	 	 TdrError.ErrorType ret = this.unpack(ref srcBuf, cutVer);
@@ -375,7 +375,7 @@ namespace Protocol {
 	 	 	 	 for (int i = 0; i < this.iCount; i++)
 	 	 	 	 {
 	 	 	 	 	 if (null == this.astDetails[i])
-	 	 	 	 	 	 this.astDetails[i] = (GradeChangeDetail)TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
+	 	 	 	 	 	 this.astDetails[i] = TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
 	 	 	 	 }
 	 	 	 }
 
@@ -384,7 +384,7 @@ namespace Protocol {
 	 	 	 	 // This fills any slot that is still null, which covers the array created by the
 	 	 	 	 // constructor.
 	 	 	 	 if (null == this.astDetails[i])
-	 	 	 	 	 this.astDetails[i] = (GradeChangeDetail)TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
+	 	 	 	 	 this.astDetails[i] = TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
 	 	 	 	 ret = this.astDetails[i].unpack(ref srcBuf, cutVer);
 	 	 	 	 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 	 	 	 	 	 return ret;
@@ -397,7 +397,7 @@ namespace Protocol {
 	 	 	 if (null == buffer || 0 == buffer.GetLength(0) || size > buffer.GetLength(0))
 	 	 	 	 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
-	 	 	 TdrReadBuf srcBuf = (TdrReadBuf)TPool.TdrReadBufGet(ref buffer, size);
+	 	 	 TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 
 	 	 	 TdrError.ErrorType ret = this.load(ref srcBuf, cutVer);
 	 	 	 usedSize = srcBuf.getUsedSize();
@@ -428,7 +428,7 @@ namespace Protocol {
 	 	 	 	 for (int i = 0; i < 4; i++)
 	 	 	 	 {
 	 	 	 	 	 if (null == this.astDetails[i])
-	 	 	 	 	 	 this.astDetails[i] = (GradeChangeDetail)TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
+	 	 	 	 	 	 this.astDetails[i] = TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
 	 	 	 	 }
 	 	 	 }
 
@@ -437,7 +437,7 @@ namespace Protocol {
 	 	 	 for (int i = 0; i < 4; i++)
 	 	 	 {
 	 	 	 	 if (null == this.astDetails[i])
-	 	 	 	 	 this.astDetails[i] = (GradeChangeDetail)TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
+	 	 	 	 	 this.astDetails[i] = TPool.Get<GradeChangeDetail>(GradeChangeDetail.CLASS_ID);
 	 	 	 	 ret = this.astDetails[i].load(ref srcBuf, cutVer);
 	 	 	 	 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
 	 	 	 	 	 return ret;
@@ -494,7 +494,7 @@ namespace Protocol {
 	 	 	 if (0 == buffer.GetLength(0) || size > buffer.GetLength(0))
 	 	 	 	 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 
-	 	 	 TdrReadBuf srcBuf = (TdrReadBuf)TPool.TdrReadBufGet(ref buffer, size);
+	 	 	 TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
 	 	 	 TdrError.ErrorType ret = this.getSizeInfo(srcBuf, ref sizeInfo);
 	 	 	 return ret;
 	 	 }

@@ -34,7 +34,7 @@ namespace Protocol
 		{
 			if (null == buffer 
 			    || 0 == buffer.GetLength(0)
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -104,7 +104,7 @@ namespace Protocol
 		{
 			if (null == buffer 
 			    || 0 == buffer.GetLength(0)
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -170,7 +170,7 @@ namespace Protocol
 		{
 			if (null == buffer 
 			    || 0 == buffer.GetLength(0)
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -278,7 +278,7 @@ namespace Protocol
 		public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref UInt32 sizeInfo)
 		{
 			if (0 == buffer.GetLength(0) 
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -345,7 +345,7 @@ namespace Protocol
 		{
 			if (null == buffer 
 			    || 0 == buffer.GetLength(0)
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -407,7 +407,7 @@ namespace Protocol
 		{
 			if (null == buffer 
 			    || 0 == buffer.GetLength(0)
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -467,7 +467,7 @@ namespace Protocol
 		{
 			if (null == buffer 
 			    || 0 == buffer.GetLength(0)
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -566,7 +566,7 @@ namespace Protocol
 		public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref UInt32 sizeInfo)
 		{
 			if (0 == buffer.GetLength(0) 
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -628,7 +628,7 @@ namespace Protocol
 		{
 			if (null == buffer 
 			    || 0 == buffer.GetLength(0)
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -681,7 +681,7 @@ namespace Protocol
 		{
 			if (null == buffer 
 			    || 0 == buffer.GetLength(0)
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -726,7 +726,7 @@ namespace Protocol
 		{
 			if (null == buffer 
 			    || 0 == buffer.GetLength(0)
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
@@ -804,7 +804,7 @@ namespace Protocol
 		public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref UInt32 sizeInfo)
 		{
 			if (0 == buffer.GetLength(0) 
-			    || (int)size > buffer.GetLength(0))
+			    || size > buffer.GetLength(0))
 			{
 				return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}

@@ -29,11 +29,11 @@ namespace Protocol
         {
             if (this.stCurrentGrade == null)
             {
-                this.stCurrentGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                this.stCurrentGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
             }
             if (this.stHistoryGrade == null)
             {
-                this.stHistoryGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                this.stHistoryGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
             }
             this.astHistoryRecord = new PlayerGradeInfo[0x30];
         }
@@ -116,7 +116,7 @@ namespace Protocol
                 {
                     if (this.astHistoryRecord[i] == null)
                     {
-                        this.astHistoryRecord[i] = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                        this.astHistoryRecord[i] = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
                     }
                 }
             }
@@ -127,7 +127,7 @@ namespace Protocol
             {
                 if (this.astHistoryRecord[j] == null)
                 {
-                    this.astHistoryRecord[j] = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                    this.astHistoryRecord[j] = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
                 }
                 TdrError.ErrorType type5 = type = this.astHistoryRecord[j].load(ref srcBuf, cutVer);
                 if (type5 != TdrError.ErrorType.TDR_NO_ERROR)
@@ -176,11 +176,11 @@ namespace Protocol
         {
             if (this.stCurrentGrade == null)
             {
-                this.stCurrentGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                this.stCurrentGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
             }
             if (this.stHistoryGrade == null)
             {
-                this.stHistoryGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                this.stHistoryGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
             }
         }
 
@@ -249,7 +249,7 @@ namespace Protocol
             {
                 if (this.astHistoryRecord[i] == null)
                 {
-                    this.astHistoryRecord[i] = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                    this.astHistoryRecord[i] = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
                 }
                 TdrError.ErrorType type5 = type = this.astHistoryRecord[i].pack(ref destBuf, cutVer);
                 if (type5 != TdrError.ErrorType.TDR_NO_ERROR)
@@ -317,7 +317,7 @@ namespace Protocol
                 {
                     if (this.astHistoryRecord[i] == null)
                     {
-                        this.astHistoryRecord[i] = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                        this.astHistoryRecord[i] = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
                     }
                 }
             }
@@ -327,7 +327,7 @@ namespace Protocol
             {
                 if (this.astHistoryRecord[j] == null)
                 {
-                    this.astHistoryRecord[j] = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                    this.astHistoryRecord[j] = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
                 }
                 TdrError.ErrorType type5 = type = this.astHistoryRecord[j].unpack(ref srcBuf, cutVer);
                 if (type5 != TdrError.ErrorType.TDR_NO_ERROR)

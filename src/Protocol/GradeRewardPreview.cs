@@ -26,11 +26,11 @@ namespace Protocol
 		{
 				if (stGrade == null)
 				{
-					stGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+					stGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 				}
 				if (stReward == null)
 				{
-					stReward = (AttrItemArray)TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+					stReward = TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
 				}
 		}
 
@@ -286,11 +286,11 @@ namespace Protocol
 		{
 			if (stGrade == null)
 			{
-				stGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+				stGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 			}
 			if (stReward == null)
 			{
-				stReward = (AttrItemArray)TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+				stReward = TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
 			}
 		}
 	}

@@ -228,7 +228,7 @@ public class GSGetGuildAwardRes : tsf4g_tdr_csharp.WTdrObject
     /// </summary>
     public GSGetGuildAwardRes() {
         if (null == stAward ) {
-            stAward = (AttrItemArray)tsf4g_tdr_csharp.TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+            stAward = tsf4g_tdr_csharp.TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
         }
     }
 
@@ -509,7 +509,7 @@ public class GSGetGuildAwardRes : tsf4g_tdr_csharp.WTdrObject
 	/// </summary>
 	protected override  void onUse() {
 	if( null == stAward ) {
-		stAward = (AttrItemArray)tsf4g_tdr_csharp.TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+		stAward = tsf4g_tdr_csharp.TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
 	}
 	}
 };

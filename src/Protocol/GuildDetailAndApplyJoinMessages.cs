@@ -179,7 +179,7 @@ namespace Protocol
 		{
 			// Resets the field before the object goes back to the pool, so a reused instance
 			// starts from 0 rather than a stale id.
-			iId = (int)0;
+			iId = 0;
 		}
 
 		protected override void onUse()
@@ -210,7 +210,7 @@ namespace Protocol
 			// is non-null until onRelease runs.
 			if (stGuildInfo == null)
 			{
-				stGuildInfo = (GuildInfo)tsf4g_tdr_csharp.TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+				stGuildInfo = tsf4g_tdr_csharp.TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
 			}
 		}
 
@@ -224,7 +224,7 @@ namespace Protocol
 			{
 				return iRet;
 			}
-			iSelf = (int)0;
+			iSelf = 0;
 			return iRet;
 		}
 
@@ -415,7 +415,7 @@ namespace Protocol
 				stGuildInfo.release();
 				stGuildInfo = null;
 			}
-			iSelf = (int)0;
+			iSelf = 0;
 		}
 
 		protected override void onUse()
@@ -424,7 +424,7 @@ namespace Protocol
 			// back into use after onRelease cleared it.
 			if (stGuildInfo == null)
 			{
-				stGuildInfo = (GuildInfo)tsf4g_tdr_csharp.TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+				stGuildInfo = tsf4g_tdr_csharp.TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
 			}
 		}
 	}
@@ -594,7 +594,7 @@ namespace Protocol
 
 		protected override void onRelease()
 		{
-			iId = (int)0;
+			iId = 0;
 		}
 
 		protected override void onUse()

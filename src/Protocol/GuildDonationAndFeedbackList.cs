@@ -11,7 +11,7 @@ namespace Protocol {
 			// The nested item comes from the pool so construct, pack and unpack can always
 			// dereference it; onUse repeats this when a pooled instance is reused.
 			if (stDonateItem == null) {
-				stDonateItem = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				stDonateItem = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace Protocol {
 
 		protected override void onUse() {
 			if (stDonateItem == null) {
-				stDonateItem = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				stDonateItem = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 		}
 
@@ -558,7 +558,7 @@ namespace Protocol {
 			}
 			// A caller may have replaced astArray with a shorter array; packing past its end would
 			// throw, so the conflict is reported as an error instead.
-			if (astArray.Length < (int)iCount) {
+			if (astArray.Length < iCount) {
 				return TdrError.ErrorType.TDR_ERR_VAR_ARRAY_CONFLICT;
 			}
 
@@ -566,7 +566,7 @@ namespace Protocol {
 				// Null slots below iCount are packed as pooled, freshly reset elements, so the
 				// wire always carries exactly iCount elements.
 				if (astArray[_indexi] == null) {
-					astArray[_indexi] = (FeedbackElem)TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
+					astArray[_indexi] = TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
 				}
 				ret = astArray[_indexi].pack(ref destBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -620,7 +620,7 @@ namespace Protocol {
 				astArray = new FeedbackElem[iCount];
 				for (_indexi = 0; _indexi < iCount; _indexi++) {
 					if (astArray[_indexi] == null) {
-						astArray[_indexi] = (FeedbackElem)TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
+						astArray[_indexi] = TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
 					}
 				}
 			}
@@ -629,7 +629,7 @@ namespace Protocol {
 			// filled, so each one is fetched from the pool before unpacking into it.
 			for (_indexi = 0; _indexi < iCount; _indexi++) {
 				if (astArray[_indexi] == null) {
-					astArray[_indexi] = (FeedbackElem)TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
+					astArray[_indexi] = TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
 				}
 				ret = astArray[_indexi].unpack(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -678,7 +678,7 @@ namespace Protocol {
 				astArray = new FeedbackElem[10];
 				for (_indexi = 0; _indexi < 10; _indexi++) {
 					if (astArray[_indexi] == null) {
-						astArray[_indexi] = (FeedbackElem)TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
+						astArray[_indexi] = TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
 					}
 				}
 			}
@@ -687,7 +687,7 @@ namespace Protocol {
 			// array, so reading fewer would leave the buffer misaligned for whatever follows.
 			for (_indexi = 0; _indexi < 10; _indexi++) {
 				if (astArray[_indexi] == null) {
-					astArray[_indexi] = (FeedbackElem)TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
+					astArray[_indexi] = TPool.Get<FeedbackElem>(FeedbackElem.CLASS_ID);
 				}
 				ret = astArray[_indexi].load(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR) {

@@ -48,7 +48,7 @@ namespace Protocol
 			szName = System.String.Empty;
 			szSlogan = System.String.Empty;
 			if (stGuildCaptain == null) {
-				stGuildCaptain = (GuildMemberItem)TPool.Get<GuildMemberItem>(GuildMemberItem.CLASS_ID);
+				stGuildCaptain = TPool.Get<GuildMemberItem>(GuildMemberItem.CLASS_ID);
 			}
 			szIcon = System.String.Empty;
 			// SeasonHonor always has 5 entries; pack and unpack copy exactly 20 bytes and rely on
@@ -65,7 +65,7 @@ namespace Protocol
 			this.iTotalCup = 0;
 			this.iSeasonCup = 0;
 			this.iFans = 0;
-			this.chOpen = ((sbyte)(0));
+			this.chOpen = 0;
 			// The captain is reset through its own construct; if that fails, the later fields here
 			// keep their old values.
 			ret = this.stGuildCaptain.construct();
@@ -136,7 +136,7 @@ namespace Protocol
 				return ret;
 			}
 			
-			ret = destBuf.writeUInt8(((byte)(0)));
+			ret = destBuf.writeUInt8(0);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
 				return ret;
 			}
@@ -161,7 +161,7 @@ namespace Protocol
 				return ret;
 			}
 			
-			ret = destBuf.writeUInt8(((byte)(0)));
+			ret = destBuf.writeUInt8(0);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
 				return ret;
 			}
@@ -215,7 +215,7 @@ namespace Protocol
 				return ret;
 			}
 			
-			ret = destBuf.writeUInt8(((byte)(0)));
+			ret = destBuf.writeUInt8(0);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
 				return ret;
 			}
@@ -675,7 +675,7 @@ namespace Protocol
 				return ret;
 			}
 			
-			ret = TdrBufUtil.printArray(ref destBuf, indent, separator, "[SeasonHonor]", ((long)(5)));
+			ret = TdrBufUtil.printArray(ref destBuf, indent, separator, "[SeasonHonor]", 5);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
 				return ret;
 			}
@@ -749,7 +749,7 @@ namespace Protocol
 			this.iTotalCup = 0;
 			this.iSeasonCup = 0;
 			this.iFans = 0;
-			this.chOpen = ((sbyte)(0));
+			this.chOpen = 0;
 			// The captain goes back to its pool and the reference is cleared, so a released
 			// GuildInfo has no captain until onUse runs.
 			if (this.stGuildCaptain != null) {
@@ -770,7 +770,7 @@ namespace Protocol
 			// Takes a fresh captain from the pool when reused after release; the constructor does
 			// the same for new instances.
 			if (this.stGuildCaptain == null) {
-				this.stGuildCaptain = (GuildMemberItem)TPool.Get<GuildMemberItem>(GuildMemberItem.CLASS_ID);
+				this.stGuildCaptain = TPool.Get<GuildMemberItem>(GuildMemberItem.CLASS_ID);
 			}
 		}
 	}

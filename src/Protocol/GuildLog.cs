@@ -25,11 +25,11 @@ namespace Protocol {
             this.szPic = System.String.Empty;
             if (null == this.stPlayerLevel)
             {
-                this.stPlayerLevel = (PlayerLevelInfo)TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
+                this.stPlayerLevel = TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
             }
             if (null == this.stFaceFrame)
             {
-                this.stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+                this.stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
             }
         }
         /// <summary>
@@ -58,7 +58,7 @@ namespace Protocol {
             {
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             }
-            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, (int)size);
+            TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
             TdrError.ErrorType _error = this.pack(ref destBuf, cutVer);
             if (_error == TdrError.ErrorType.TDR_NO_ERROR)
             {
@@ -109,7 +109,7 @@ namespace Protocol {
             }
             // The terminator is written separately, so the length prefix counts text bytes plus
             // one; an empty szLog packs as a prefix of 1 followed by a single zero byte.
-            _error = destBuf.writeUInt8((byte)0);
+            _error = destBuf.writeUInt8(0);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _error;
@@ -136,7 +136,7 @@ namespace Protocol {
             {
                 return _error;
             }
-            _error = destBuf.writeUInt8((byte)0);
+            _error = destBuf.writeUInt8(0);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _error;
@@ -170,7 +170,7 @@ namespace Protocol {
             {
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             }
-            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType _error = this.unpack(ref srcBuf, cutVer);
             // usedSize is set even on failure, telling the caller how far reading got before the
             // error.
@@ -299,7 +299,7 @@ namespace Protocol {
             {
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             }
-            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType _error = this.load(ref srcBuf, cutVer);
             usedSize = srcBuf.getUsedSize();
 
@@ -329,14 +329,14 @@ namespace Protocol {
             // Stored data has no length prefix; each string takes a fixed 256-byte slot, so both
             // slots must keep this width or every later field shifts.
             int _iCountOf_szLog = 256;
-            _error = srcBuf.readCString(ref this.szLog, (int)(_iCountOf_szLog));
+            _error = srcBuf.readCString(ref this.szLog, _iCountOf_szLog);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _error;
             }
             
             int _iCountOf_szPic = 256;
-            _error = srcBuf.readCString(ref this.szPic, (int)(_iCountOf_szPic));
+            _error = srcBuf.readCString(ref this.szPic, _iCountOf_szPic);
             if (_error != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _error;
@@ -454,7 +454,7 @@ namespace Protocol {
             {
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             }
-            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, (int)size);
+            TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType _error = this.getSizeInfo(srcBuf, ref sizeInfo);
 
             return _error;
@@ -499,11 +499,11 @@ namespace Protocol {
         protected override void onUse() {
             if (null == this.stPlayerLevel)
             {
-                this.stPlayerLevel = (PlayerLevelInfo)TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
+                this.stPlayerLevel = TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
             }
             if (null == this.stFaceFrame)
             {
-                this.stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+                this.stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
             }
         }
     }

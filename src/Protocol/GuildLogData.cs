@@ -370,7 +370,7 @@ namespace Protocol
 			// returns it and sets the field to null.
 			if(stFollowElement == null)
 			{
-				this.stFollowElement = (FollowElement)tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID) ;
+				this.stFollowElement = tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID) ;
 			}
 					}
 		
@@ -617,7 +617,7 @@ namespace Protocol
         {
 	        if(stFollowElement == null)
 			{
-				this.stFollowElement = (FollowElement)tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID) ;
+				this.stFollowElement = tsf4g_tdr_csharp.TPool.Get<FollowElement>(FollowElement.CLASS_ID) ;
 			}
 		     	}
 	}
@@ -657,7 +657,7 @@ namespace Protocol
 	        {
 				if (astGuildApplyItem[i] == null)
 				{
-					astGuildApplyItem[i] =   (GuildApplyItem)tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
+					astGuildApplyItem[i] =   tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
 				}
 				
 		        iRet = (this.astGuildApplyItem[i].construct());
@@ -733,7 +733,7 @@ namespace Protocol
 				// item instead of failing.
 				if (astGuildApplyItem[i] == null)
 				{
-					astGuildApplyItem[i] =   (GuildApplyItem)tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
+					astGuildApplyItem[i] =   tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
 				}
 				
 		        iRet = (this.astGuildApplyItem[i].pack(ref destBuf, cutVer));
@@ -800,7 +800,7 @@ namespace Protocol
 				{
 					if (astGuildApplyItem[i] == null)
 					{
-						astGuildApplyItem[i] =   (GuildApplyItem)tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
+						astGuildApplyItem[i] =   tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
 					}
 					
 				}
@@ -812,7 +812,7 @@ namespace Protocol
 	        {
 				if (astGuildApplyItem[i] == null)
 				{
-					astGuildApplyItem[i] =   (GuildApplyItem)tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
+					astGuildApplyItem[i] =   tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
 				}
 				
 		        iRet = (this.astGuildApplyItem[i].unpack(ref srcBuf, cutVer));
@@ -873,7 +873,7 @@ namespace Protocol
 				{
 					if (astGuildApplyItem[i] == null)
 					{
-						astGuildApplyItem[i] =   (GuildApplyItem)tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
+						astGuildApplyItem[i] =   tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
 					}
 					
 				}
@@ -885,7 +885,7 @@ namespace Protocol
 	        {
 				if (astGuildApplyItem[i] == null)
 				{
-					astGuildApplyItem[i] =   (GuildApplyItem)tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
+					astGuildApplyItem[i] =   tsf4g_tdr_csharp.TPool.Get<GuildApplyItem>(GuildApplyItem.CLASS_ID) ;
 				}
 				
 		        iRet = (this.astGuildApplyItem[i].load(ref srcBuf, cutVer));

@@ -41,7 +41,7 @@ namespace Protocol
 
         public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
         {
-            if (buffer == null || (int)buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
             TdrError.ErrorType errorType = this.pack(ref destBuf, cutVer);
@@ -88,7 +88,7 @@ namespace Protocol
 
         public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
         {
-            if (buffer == null || (int)buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType errorType = this.unpack(ref srcBuf, cutVer);
@@ -135,7 +135,7 @@ namespace Protocol
 
         public TdrError.ErrorType load(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
         {
-            if (buffer == null || (int)buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType errorType = this.load(ref srcBuf, cutVer);
@@ -191,7 +191,7 @@ namespace Protocol
         public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
         {
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
-            TdrError.ErrorType errorType1 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iCount]", "{0:d}", (object)this.iCount);
+            TdrError.ErrorType errorType1 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iCount]", "{0:d}", this.iCount);
             if (errorType1 != TdrError.ErrorType.TDR_NO_ERROR)
                 return errorType1;
             // The range check comes after the count has been printed, so an out-of-range count
@@ -219,7 +219,7 @@ namespace Protocol
 
         public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
         {
-            if ((int)buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            if (buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType error = this.getSizeInfo(srcBuf, ref sizeInfo);
@@ -250,7 +250,7 @@ namespace Protocol
                 if (this.astGuildMemberItem[index] != null)
                 {
                     this.astGuildMemberItem[index].release();
-                    this.astGuildMemberItem[index] = (GuildMemberItem)null;
+                    this.astGuildMemberItem[index] = null;
                 }
             }
         }

@@ -66,7 +66,7 @@ namespace Protocol
         /// </summary>
         public TdrError.ErrorType pack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
         {
-            if (buffer == null || (int)buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             TdrWriteBuf destBuf = TPool.TdrWriteBufGet(ref buffer, size);
             TdrError.ErrorType errorType = this.pack(ref destBuf, cutVer);
@@ -116,7 +116,7 @@ namespace Protocol
 
         public TdrError.ErrorType unpack(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
         {
-            if (buffer == null || (int)buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType errorType = this.unpack(ref srcBuf, cutVer);
@@ -159,7 +159,7 @@ namespace Protocol
 
         public TdrError.ErrorType load(ref byte[] buffer, int size, ref int usedSize, uint cutVer)
         {
-            if (buffer == null || (int)buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            if (buffer == null || buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType errorType = this.load(ref srcBuf, cutVer);
@@ -210,19 +210,19 @@ namespace Protocol
         public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
         {
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
-            TdrError.ErrorType errorType1 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iLv]", "{0:d}", (object)this.iLv);
+            TdrError.ErrorType errorType1 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iLv]", "{0:d}", this.iLv);
             if (errorType1 != TdrError.ErrorType.TDR_NO_ERROR)
                 return errorType1;
-            TdrError.ErrorType errorType2 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iCup]", "{0:d}", (object)this.iCup);
+            TdrError.ErrorType errorType2 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iCup]", "{0:d}", this.iCup);
             if (errorType2 != TdrError.ErrorType.TDR_NO_ERROR)
                 return errorType2;
-            TdrError.ErrorType errorType3 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iActPtToday]", "{0:d}", (object)this.iActPtToday);
+            TdrError.ErrorType errorType3 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iActPtToday]", "{0:d}", this.iActPtToday);
             if (errorType3 != TdrError.ErrorType.TDR_NO_ERROR)
                 return errorType3;
-            TdrError.ErrorType errorType4 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iActPtTotal]", "{0:d}", (object)this.iActPtTotal);
+            TdrError.ErrorType errorType4 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iActPtTotal]", "{0:d}", this.iActPtTotal);
             if (errorType4 != TdrError.ErrorType.TDR_NO_ERROR)
                 return errorType4;
-            TdrError.ErrorType errorType5 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[llJoinTime]", "{0:d}", (object)this.llJoinTime);
+            TdrError.ErrorType errorType5 = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[llJoinTime]", "{0:d}", this.llJoinTime);
             if (errorType5 != TdrError.ErrorType.TDR_NO_ERROR)
                 return errorType5;
             // Prints a header line for the nested record. Its fields then follow one level deeper,
@@ -242,7 +242,7 @@ namespace Protocol
         /// </summary>
         public TdrError.ErrorType getSizeInfo(byte[] buffer, int size, ref uint sizeInfo)
         {
-            if ((int)buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
+            if (buffer.GetLength(0) == 0 || size > buffer.GetLength(0))
                 return TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType error = this.getSizeInfo(srcBuf, ref sizeInfo);
@@ -276,7 +276,7 @@ namespace Protocol
             if (this.stFollowElement == null)
                 return;
             this.stFollowElement.release();
-            this.stFollowElement = (FollowElement)null;
+            this.stFollowElement = null;
         }
 
         protected override void onUse()

@@ -82,11 +82,11 @@ namespace Protocol
             szPayForCreate = string.Empty;
             if (null == stPayForModNameAttrItem)
             {
-                stPayForModNameAttrItem = (AttrItemArray)TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+                stPayForModNameAttrItem = TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
             }
             if (null == stPayForCreateAttrItem)
             {
-                stPayForCreateAttrItem = (AttrItemArray)TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+                stPayForCreateAttrItem = TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
             }
         }
 
@@ -1091,11 +1091,11 @@ namespace Protocol
         {
             if (null == stPayForModNameAttrItem)
             {
-                stPayForModNameAttrItem = (AttrItemArray)TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+                stPayForModNameAttrItem = TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
             }
             if (null == stPayForCreateAttrItem)
             {
-                stPayForCreateAttrItem = (AttrItemArray)TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+                stPayForCreateAttrItem = TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
             }
         }
     } //public class 

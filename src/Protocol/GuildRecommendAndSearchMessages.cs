@@ -37,7 +37,7 @@ public TdrError.ErrorType construct()
 	{
 		if (null == astGuildInfo[i])
 		{
-			astGuildInfo[i] = (GuildInfo)TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+			astGuildInfo[i] = TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
 		}
 		iRet = astGuildInfo[i].construct();
 		if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -127,7 +127,7 @@ public TdrError.ErrorType pack(ref TdrWriteBuf destBuf,uint cutVer)
 		// a null entry.
 		if (null == astGuildInfo[i])
 		{
-			astGuildInfo[i] = (GuildInfo)TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+			astGuildInfo[i] = TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
 		}
 		iRet = astGuildInfo[i].pack(ref destBuf,  cutVer);
 		if (iRet != 0)
@@ -182,7 +182,7 @@ public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf,uint cutVer)
 		for (int i=0; i<iGuildCnt; ++i) {
 			if (null == astGuildInfo[i])
 			{
-				astGuildInfo[i] = (GuildInfo)TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+				astGuildInfo[i] = TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
 			}
 		}
 	}
@@ -190,7 +190,7 @@ public TdrError.ErrorType unpack(ref TdrReadBuf srcBuf,uint cutVer)
 	{
 		if (null == astGuildInfo[i])
 		{
-			astGuildInfo[i] = (GuildInfo)TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+			astGuildInfo[i] = TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
 		}
 		iRet = astGuildInfo[i].unpack(ref srcBuf,  cutVer);
 		if (iRet != 0)
@@ -237,7 +237,7 @@ public TdrError.ErrorType load(ref TdrReadBuf srcBuf,uint cutVer)
 		for (int i=0; i<20; ++i) {
 			if (null == astGuildInfo[i])
 			{
-				astGuildInfo[i] = (GuildInfo)TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+				astGuildInfo[i] = TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
 			}
 		}
 	}
@@ -246,7 +246,7 @@ public TdrError.ErrorType load(ref TdrReadBuf srcBuf,uint cutVer)
 	{
 		if (null == astGuildInfo[i])
 		{
-			astGuildInfo[i] = (GuildInfo)TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+			astGuildInfo[i] = TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
 		}
 		iRet =     astGuildInfo[i].load(ref srcBuf,  cutVer);
 	if (iRet != 0)
@@ -507,7 +507,7 @@ public class CSGuildSearchRes : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IP
 	{
 		if (null == stGuildInfo)
 		{
-			stGuildInfo = (GuildInfo)TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+			stGuildInfo = TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
 		}
 	}
 	public GuildInfo stGuildInfo; /*查询的工会信息*/
@@ -536,7 +536,7 @@ public TdrError.ErrorType construct()
 	{
 		if (null == stGuildInfo)
 		{
-			stGuildInfo = (GuildInfo)TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
+			stGuildInfo = TPool.Get<GuildInfo>(GuildInfo.CLASS_ID);
 		}
 	}
 

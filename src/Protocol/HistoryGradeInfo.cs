@@ -61,7 +61,7 @@ namespace Protocol
 			}
 			// The count goes out before validation, so a rejected count still leaves its four
 			// bytes in the stream.
-			iRet = destBuf.writeInt32((Int32)iCount);
+			iRet = destBuf.writeInt32(iCount);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -83,7 +83,7 @@ namespace Protocol
 			{
 				if (null == astPlayerGradeInfo[i])
 				{
-					astPlayerGradeInfo[i] = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+					astPlayerGradeInfo[i] = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 				}
 				iRet = astPlayerGradeInfo[i].pack(ref destBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -141,7 +141,7 @@ namespace Protocol
 				{
 					if (null == astPlayerGradeInfo[i])
 					{
-						astPlayerGradeInfo[i] = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+						astPlayerGradeInfo[i] = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 					}
 				}
 			}
@@ -149,7 +149,7 @@ namespace Protocol
 			{
 				if (null == astPlayerGradeInfo[i])
 				{
-					astPlayerGradeInfo[i] = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+					astPlayerGradeInfo[i] = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 				}
 				iRet = astPlayerGradeInfo[i].unpack(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -198,7 +198,7 @@ namespace Protocol
 				{
 					if (null == astPlayerGradeInfo[i])
 					{
-						astPlayerGradeInfo[i] = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+						astPlayerGradeInfo[i] = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 					}
 				}
 			}
@@ -208,7 +208,7 @@ namespace Protocol
 			{
 				if (null == astPlayerGradeInfo[i])
 				{
-					astPlayerGradeInfo[i] = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+					astPlayerGradeInfo[i] = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 				}
 				iRet = astPlayerGradeInfo[i].load(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)

@@ -62,7 +62,7 @@ namespace Protocol
 			}
 			// The count is written before it is range-checked, so a failed pack can still leave
 			// these four bytes in the buffer.
-			iRet = destBuf.writeInt32((Int32)iModeCount);
+			iRet = destBuf.writeInt32(iModeCount);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -85,7 +85,7 @@ namespace Protocol
 			{
 				if (null == astRoundInfo[i])
 				{
-					astRoundInfo[i] = (t_HistoryRoundInfo)TPool.Get<t_HistoryRoundInfo>(t_HistoryRoundInfo.CLASS_ID);
+					astRoundInfo[i] = TPool.Get<t_HistoryRoundInfo>(t_HistoryRoundInfo.CLASS_ID);
 				}
 				iRet = astRoundInfo[i].pack(ref destBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -142,7 +142,7 @@ namespace Protocol
 				{
 					if (null == astRoundInfo[i])
 					{
-						astRoundInfo[i] = (t_HistoryRoundInfo)TPool.Get<t_HistoryRoundInfo>(t_HistoryRoundInfo.CLASS_ID);
+						astRoundInfo[i] = TPool.Get<t_HistoryRoundInfo>(t_HistoryRoundInfo.CLASS_ID);
 					}
 				}
 			}
@@ -150,7 +150,7 @@ namespace Protocol
 			{
 				if (null == astRoundInfo[i])
 				{
-					astRoundInfo[i] = (t_HistoryRoundInfo)TPool.Get<t_HistoryRoundInfo>(t_HistoryRoundInfo.CLASS_ID);
+					astRoundInfo[i] = TPool.Get<t_HistoryRoundInfo>(t_HistoryRoundInfo.CLASS_ID);
 				}
 				iRet = astRoundInfo[i].unpack(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -200,7 +200,7 @@ namespace Protocol
 				{
 					if (null == astRoundInfo[i])
 					{
-						astRoundInfo[i] = (t_HistoryRoundInfo)TPool.Get<t_HistoryRoundInfo>(t_HistoryRoundInfo.CLASS_ID);
+						astRoundInfo[i] = TPool.Get<t_HistoryRoundInfo>(t_HistoryRoundInfo.CLASS_ID);
 					}
 				}
 			}
@@ -210,7 +210,7 @@ namespace Protocol
 			{
 				if (null == astRoundInfo[i])
 				{
-					astRoundInfo[i] = (t_HistoryRoundInfo)TPool.Get<t_HistoryRoundInfo>(t_HistoryRoundInfo.CLASS_ID);
+					astRoundInfo[i] = TPool.Get<t_HistoryRoundInfo>(t_HistoryRoundInfo.CLASS_ID);
 				}
 				iRet = astRoundInfo[i].load(ref srcBuf, cutVer);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)

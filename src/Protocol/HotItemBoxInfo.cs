@@ -43,9 +43,9 @@ namespace Protocol
             // accepted cutVer packs the same layout.
             if(cutVer == 0 || cutVer >  CURRVERSION)  cutVer = CURRVERSION;
             if(cutVer < BASEVERSION)  return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
-            iRet = destBuf.writeInt32((Int32)iRoundId);
+            iRet = destBuf.writeInt32(iRoundId);
             if(iRet != TdrError.ErrorType.TDR_NO_ERROR) return iRet;
-            iRet = destBuf.writeInt32((Int32)iRewardCount);
+            iRet = destBuf.writeInt32(iRewardCount);
             if(iRet != TdrError.ErrorType.TDR_NO_ERROR) return iRet;
             // The count is written before it is range-checked, so on a failure here destBuf
             // already holds the round id and count.

@@ -40,7 +40,7 @@ namespace Protocol
 		    for(int i1 = 0; i1 < 4; ++i1)
             {
 			    if (null == astOpenAwardArray[i1])
-			        astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID) as OpenAwardInfo;
+			        astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID);
 			    ret = astOpenAwardArray[i1].construct();
 			    if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				    return ret;
@@ -49,7 +49,7 @@ namespace Protocol
 		    for(int i1 = 0; i1 < 16; ++i1)
             {
 			    if (null == astBoxAwardArray[i1])
-			        astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID) as ShopBoxItem;
+			        astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID);
 			    ret = astBoxAwardArray[i1].construct();
 			    if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 				    return ret;
@@ -137,7 +137,7 @@ namespace Protocol
                 // An empty slot inside the counted range is filled from the pool, so packing never
                 // reaches a null element.
                 if (null == astOpenAwardArray[i1])
-                    astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID) as OpenAwardInfo;
+                    astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID);
                 ret = astOpenAwardArray[i1].pack(ref destBuf,  cutVer);
                 if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                     return ret;
@@ -160,7 +160,7 @@ namespace Protocol
             for (int i1=0; i1< iBoxAwardCount; ++i1)
             {
                 if (null == astBoxAwardArray[i1])
-                    astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID) as ShopBoxItem;
+                    astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID);
                 ret = astBoxAwardArray[i1].pack(ref destBuf,  cutVer);
                 if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                     return ret;
@@ -187,7 +187,7 @@ namespace Protocol
 
                 // Adds the zero terminator. It is counted in the stored length and is expected by
                 // unpack.
-                ret = destBuf.writeUInt8((byte)(0));
+                ret = destBuf.writeUInt8(0);
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                 {
                     return ret;
@@ -279,14 +279,14 @@ namespace Protocol
         	    for (int i1=0; i1<iOpenAwardCount; ++i1)
                 {
                     if (null == astOpenAwardArray[i1])
-                        astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID) as OpenAwardInfo;
+                        astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID);
     	        }
             }
 
             for (int i1=0; i1< iOpenAwardCount; ++i1)
             {
                 if (null == astOpenAwardArray[i1])
-                    astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID) as OpenAwardInfo;
+                    astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID);
                 ret = astOpenAwardArray[i1].unpack(ref srcBuf,  cutVer);
                 if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                     return ret;
@@ -310,14 +310,14 @@ namespace Protocol
         	    for (int i1=0; i1<iBoxAwardCount; ++i1)
                 {
                     if (null == astBoxAwardArray[i1])
-                        astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID) as ShopBoxItem;
+                        astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID);
     	        }
             }
 
             for (int i1=0; i1< iBoxAwardCount; ++i1)
             {
                 if (null == astBoxAwardArray[i1])
-                    astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID) as ShopBoxItem;
+                    astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID);
                 ret = astBoxAwardArray[i1].unpack(ref srcBuf,  cutVer);
                 if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                     return ret;
@@ -420,14 +420,14 @@ namespace Protocol
     	    for (int i1=0; i1<4; ++i1)
             {
                 if (null == astOpenAwardArray[i1])
-                    astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID) as OpenAwardInfo;
+                    astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID);
 	        }
         }
 
         for (int i1=0; i1< 4; ++i1)
         {
             if (null == astOpenAwardArray[i1])
-                astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID) as OpenAwardInfo;
+                astOpenAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<OpenAwardInfo>(OpenAwardInfo.CLASS_ID);
             ret = astOpenAwardArray[i1].load(ref srcBuf,  cutVer);
             if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                 return ret;
@@ -444,14 +444,14 @@ namespace Protocol
     	    for (int i1=0; i1<16; ++i1)
             {
                 if (null == astBoxAwardArray[i1])
-                    astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID) as ShopBoxItem;
+                    astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID);
 	        }
         }
 
         for (int i1=0; i1< 16; ++i1)
         {
             if (null == astBoxAwardArray[i1])
-                astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID) as ShopBoxItem;
+                astBoxAwardArray[i1] = tsf4g_tdr_csharp.TPool.Get<ShopBoxItem>(ShopBoxItem.CLASS_ID);
             ret = astBoxAwardArray[i1].load(ref srcBuf,  cutVer);
             if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                 return ret;

@@ -17,7 +17,7 @@ public class IdipInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
         this.szChatBanReason = string.Empty;
         // Fixed capacity of 6 slots, matching the upper bound on iRankBanCount. Slots start null
         // and are filled from the pool on demand.
-        this.astRankBanInfo = new RankBanInfo[(int)6];
+        this.astRankBanInfo = new RankBanInfo[6];
         this.szAllRankBanReason = string.Empty;
     }
 
@@ -185,7 +185,7 @@ public class IdipInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
             // entry packs with default values.
             if(null == this.astRankBanInfo[i])
             {
-                this.astRankBanInfo[i] =  (RankBanInfo)TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
+                this.astRankBanInfo[i] =  TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
             }
             ret = this.astRankBanInfo[i].pack(ref destBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -360,12 +360,12 @@ public class IdipInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
 	    // kept as is.
 	    if (this.astRankBanInfo.Length < this.iRankBanCount)
             {
-                this.astRankBanInfo = new RankBanInfo[(int)this.iRankBanCount];
+                this.astRankBanInfo = new RankBanInfo[this.iRankBanCount];
                 for(int i0 = 0; i0 < this.iRankBanCount; ++i0)
                 {
                     if(null == this.astRankBanInfo[i0])
                     {
-                        this.astRankBanInfo[i0] =  (RankBanInfo)TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
+                        this.astRankBanInfo[i0] =  TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
                     }
                 }
             }
@@ -376,7 +376,7 @@ public class IdipInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
         {
             if(null == this.astRankBanInfo[i])
             {
-                this.astRankBanInfo[i] =  (RankBanInfo)TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
+                this.astRankBanInfo[i] =  TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
             }
             ret = this.astRankBanInfo[i].unpack(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -465,7 +465,7 @@ public class IdipInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
             return ret;
         }
     
-        int atom0_refValue = (int)512;
+        int atom0_refValue = 512;
         ret = srcBuf.readCString(ref this.szBanReason, atom0_refValue);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
@@ -478,7 +478,7 @@ public class IdipInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
             return ret;
         }
     
-        int atom1_refValue = (int)512;
+        int atom1_refValue = 512;
         ret = srcBuf.readCString(ref this.szChatBanReason, atom1_refValue);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
@@ -500,7 +500,7 @@ public class IdipInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
                 {
                     if(null == this.astRankBanInfo[i0])
                     {
-                        this.astRankBanInfo[i0] =  (RankBanInfo)TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
+                        this.astRankBanInfo[i0] =  TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
                     }
                 }
             }
@@ -511,7 +511,7 @@ public class IdipInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
         {
             if(null == this.astRankBanInfo[i])
             {
-                this.astRankBanInfo[i] =  (RankBanInfo)TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
+                this.astRankBanInfo[i] =  TPool.Get<RankBanInfo>(RankBanInfo.CLASS_ID);
             }
             ret = this.astRankBanInfo[i].load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -526,7 +526,7 @@ public class IdipInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfa
             return ret;
         }
     
-        int atom2_refValue = (int)512;
+        int atom2_refValue = 512;
         ret = srcBuf.readCString(ref this.szAllRankBanReason, atom2_refValue);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
         {

@@ -65,7 +65,7 @@ namespace Protocol
             {
                 return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
             }
-            error = destBuf.writeInt32((int)iGameId);
+            error = destBuf.writeInt32(iGameId);
             if (error != TdrError.ErrorType.TDR_NO_ERROR) {
                 return error;
             }
@@ -82,7 +82,7 @@ namespace Protocol
                 return error;
             }
             /* write terminate char for CString*/
-            error = destBuf.writeUInt8((byte)0);
+            error = destBuf.writeUInt8(0);
             if (error != TdrError.ErrorType.TDR_NO_ERROR) {
                 return error;
             }
@@ -131,7 +131,7 @@ namespace Protocol
             if (error != TdrError.ErrorType.TDR_NO_ERROR) {
                 return error;
             }
-            uint ipackLength10 = (uint)0;
+            uint ipackLength10 = 0;
             error = srcBuf.readUInt32(ref ipackLength10);
             if (error != TdrError.ErrorType.TDR_NO_ERROR) {
                 return error;

@@ -12,7 +12,7 @@ namespace Protocol
             // serialization call.
             if (stStatus == null)
             {
-                stStatus = (Protocol.IosReviewStatus) tsf4g_tdr_csharp.TPool.Get<Protocol.IosReviewStatus>(IosReviewStatus.CLASS_ID);
+                stStatus = tsf4g_tdr_csharp.TPool.Get<Protocol.IosReviewStatus>(IosReviewStatus.CLASS_ID);
             }
 
         }
@@ -250,7 +250,7 @@ namespace Protocol
             // null check.
             if (stStatus == null)
             {
-                stStatus = (Protocol.IosReviewStatus) tsf4g_tdr_csharp.TPool.Get<Protocol.IosReviewStatus>(IosReviewStatus.CLASS_ID);
+                stStatus = tsf4g_tdr_csharp.TPool.Get<Protocol.IosReviewStatus>(IosReviewStatus.CLASS_ID);
             }
 
         }
@@ -504,7 +504,7 @@ namespace Protocol
             // Takes a pooled status at construction so stStatus is never null before first use.
             if (stStatus == null)
             {
-                stStatus = (Protocol.IosReviewStatus) tsf4g_tdr_csharp.TPool.Get<Protocol.IosReviewStatus>(IosReviewStatus.CLASS_ID);
+                stStatus = tsf4g_tdr_csharp.TPool.Get<Protocol.IosReviewStatus>(IosReviewStatus.CLASS_ID);
             }
 
         }
@@ -719,7 +719,7 @@ namespace Protocol
             // across pool reuse.
             if (stStatus == null)
             {
-                stStatus = (Protocol.IosReviewStatus) tsf4g_tdr_csharp.TPool.Get<Protocol.IosReviewStatus>(IosReviewStatus.CLASS_ID);
+                stStatus = tsf4g_tdr_csharp.TPool.Get<Protocol.IosReviewStatus>(IosReviewStatus.CLASS_ID);
             }
 
         }

@@ -51,11 +51,11 @@ namespace Protocol
     		szClientConf=string.Empty;
     		if(stWinner == null)
     		{
-    			stWinner = (SnakeSelfSimpleInfo)(TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID));
+    			stWinner = TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
     		}
     		if(stLoser == null)
     		{
-    			stLoser = (SnakeSelfSimpleInfo)(TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID));
+    			stLoser = TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
     		}
     		szWinnerName=string.Empty;
     		szLoserName=string.Empty;
@@ -659,7 +659,7 @@ namespace Protocol
     		// match the table layout exactly, or every later field is misread. It mirrors
     		// LENGTH_szHint.
     		int szHint_len = 256;
-    		ret = srcBuf.readCString(ref szHint, (int)szHint_len);
+    		ret = srcBuf.readCString(ref szHint, szHint_len);
     		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
     		{
     			return ret;
@@ -667,7 +667,7 @@ namespace Protocol
 
     		// This is a fixed 64-byte field, the same as LENGTH_szClientConf.
     		int szClientConf_len = 64;
-    		ret = srcBuf.readCString(ref szClientConf, (int)szClientConf_len);
+    		ret = srcBuf.readCString(ref szClientConf, szClientConf_len);
     		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
     		{
     			return ret;
@@ -698,28 +698,28 @@ namespace Protocol
 
     		// The four name fields are each fixed at 128 bytes, matching their LENGTH_ constants.
     		int szWinnerName_len = 128;
-    		ret = srcBuf.readCString(ref szWinnerName, (int)szWinnerName_len);
+    		ret = srcBuf.readCString(ref szWinnerName, szWinnerName_len);
     		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
     		{
     			return ret;
     		}
 
     		int szLoserName_len = 128;
-    		ret = srcBuf.readCString(ref szLoserName, (int)szLoserName_len);
+    		ret = srcBuf.readCString(ref szLoserName, szLoserName_len);
     		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
     		{
     			return ret;
     		}
 
     		int szWinnerNameConf_len = 128;
-    		ret = srcBuf.readCString(ref szWinnerNameConf, (int)szWinnerNameConf_len);
+    		ret = srcBuf.readCString(ref szWinnerNameConf, szWinnerNameConf_len);
     		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
     		{
     			return ret;
     		}
 
     		int szLoserNameConf_len = 128;
-    		ret = srcBuf.readCString(ref szLoserNameConf, (int)szLoserNameConf_len);
+    		ret = srcBuf.readCString(ref szLoserNameConf, szLoserNameConf_len);
     		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
     		{
     			return ret;
@@ -899,11 +899,11 @@ namespace Protocol
     	{
     		if(stWinner == null)
     		{
-    			stWinner = (SnakeSelfSimpleInfo)(TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID));
+    			stWinner = TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
     		}
     		if(stLoser == null)
     		{
-    			stLoser = (SnakeSelfSimpleInfo)(TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID));
+    			stLoser = TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
     		}
     	}
     }

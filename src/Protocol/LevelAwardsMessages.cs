@@ -19,11 +19,11 @@ using tsf4g_tdr_csharp;
 	   {
 			// Three slots is the most the count may name. pack and unpack reject any iAwardsCnt
 			// above 3.
-			astLevAwardsArr = new AttrItem[(int)3];
+			astLevAwardsArr = new AttrItem[3];
 	   }
-		public static readonly int CLASS_ID = (int)752;
-		public static readonly uint BASEVERSION = (uint)1;
-		public static readonly uint CURRVERSION = (uint)55;
+		public static readonly int CLASS_ID = 752;
+		public static readonly uint BASEVERSION = 1;
+		public static readonly uint CURRVERSION = 55;
 
 		#region IDL members
 				public  int iLevel;
@@ -49,11 +49,11 @@ using tsf4g_tdr_csharp;
              iAwardsCnt = 0;
 
 				
-				for (int i = 0; i < (int)3; ++i)
+				for (int i = 0; i < 3; ++i)
 				{
 				 	if (astLevAwardsArr[i] == null)
 				 	{
-				 		astLevAwardsArr[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				 		astLevAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				 	}
 				 	iRet = astLevAwardsArr[i].construct();
 				 	if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -146,7 +146,7 @@ using tsf4g_tdr_csharp;
 		   {
 			   if (astLevAwardsArr[i] == null)
 			   {
-			      astLevAwardsArr[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			      astLevAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			   }
 		   
 			   iRet = astLevAwardsArr[i].pack(ref destBuf,cutVer);
@@ -224,7 +224,7 @@ using tsf4g_tdr_csharp;
             {
                if (astLevAwardsArr[i] == null)
                {
-                  astLevAwardsArr[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                  astLevAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                }
             }
          }
@@ -237,7 +237,7 @@ using tsf4g_tdr_csharp;
 		   {
 			   if (astLevAwardsArr[i] == null)
 			   {
-			      astLevAwardsArr[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			      astLevAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			   }
 		   
 			   iRet = astLevAwardsArr[i].unpack(ref srcBuf,cutVer);
@@ -316,7 +316,7 @@ using tsf4g_tdr_csharp;
 			   {
 			      if (astLevAwardsArr[i] == null)
 			      {
-			         astLevAwardsArr[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			         astLevAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			      }
 			   }
 			} 
@@ -328,7 +328,7 @@ using tsf4g_tdr_csharp;
 			{
 				if (astLevAwardsArr[i] == null)
 				{
-					astLevAwardsArr[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astLevAwardsArr[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				iRet = astLevAwardsArr[i].load(ref srcBuf, cutVer);
 				if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -502,11 +502,11 @@ using tsf4g_tdr_csharp;
 	   public QueryAllLevelAwardsRsp()
 	   {
 			// 128 is both the slot count and the highest iLevelCnt accepted by pack and unpack.
-			astLevAwardsArr = new LevelAwardsItem[(int)128];
+			astLevAwardsArr = new LevelAwardsItem[128];
 	   }
-		public static readonly int CLASS_ID = (int)753;
-		public static readonly uint BASEVERSION = (uint)1;
-		public static readonly uint CURRVERSION = (uint)55;
+		public static readonly int CLASS_ID = 753;
+		public static readonly uint BASEVERSION = 1;
+		public static readonly uint CURRVERSION = 55;
 
 		#region IDL members
 				public  int iLevelCnt;
@@ -526,11 +526,11 @@ using tsf4g_tdr_csharp;
              iLevelCnt = 0;
 
 				
-				for (int i = 0; i < (int)128; ++i)
+				for (int i = 0; i < 128; ++i)
 				{
 				 	if (astLevAwardsArr[i] == null)
 				 	{
-				 		astLevAwardsArr[i] = (LevelAwardsItem) TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
+				 		astLevAwardsArr[i] = TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
 				 	}
 				 	iRet = astLevAwardsArr[i].construct();
 				 	if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -608,7 +608,7 @@ using tsf4g_tdr_csharp;
 		   {
 			   if (astLevAwardsArr[i] == null)
 			   {
-			      astLevAwardsArr[i] = (LevelAwardsItem) TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
+			      astLevAwardsArr[i] = TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
 			   }
 		   
 			   iRet = astLevAwardsArr[i].pack(ref destBuf,cutVer);
@@ -672,7 +672,7 @@ using tsf4g_tdr_csharp;
             {
                if (astLevAwardsArr[i] == null)
                {
-                  astLevAwardsArr[i] = (LevelAwardsItem) TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
+                  astLevAwardsArr[i] = TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
                }
             }
          }
@@ -684,7 +684,7 @@ using tsf4g_tdr_csharp;
 		   {
 			   if (astLevAwardsArr[i] == null)
 			   {
-			      astLevAwardsArr[i] = (LevelAwardsItem) TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
+			      astLevAwardsArr[i] = TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
 			   }
 		   
 			   iRet = astLevAwardsArr[i].unpack(ref srcBuf,cutVer);
@@ -748,7 +748,7 @@ using tsf4g_tdr_csharp;
 			   {
 			      if (astLevAwardsArr[i] == null)
 			      {
-			         astLevAwardsArr[i] = (LevelAwardsItem) TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
+			         astLevAwardsArr[i] = TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
 			      }
 			   }
 			} 
@@ -759,7 +759,7 @@ using tsf4g_tdr_csharp;
 			{
 				if (astLevAwardsArr[i] == null)
 				{
-					astLevAwardsArr[i] = (LevelAwardsItem) TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
+					astLevAwardsArr[i] = TPool.Get<LevelAwardsItem>(LevelAwardsItem.CLASS_ID);
 				}
 				iRet = astLevAwardsArr[i].load(ref srcBuf, cutVer);
 				if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -893,9 +893,9 @@ using tsf4g_tdr_csharp;
 	   public ClearNewAchiveRedPoint()
 	   {
 	   }
-		public static readonly int CLASS_ID = (int)754;
-		public static readonly uint BASEVERSION = (uint)1;
-		public static readonly uint CURRVERSION = (uint)1;
+		public static readonly int CLASS_ID = 754;
+		public static readonly uint BASEVERSION = 1;
+		public static readonly uint CURRVERSION = 1;
 
 		#region IDL members
 				public  int iReserved;

@@ -124,7 +124,7 @@ namespace Protocol
 
 			// Writes an explicit terminator byte that is counted in the length field; unpack
 			// requires the last byte to be zero and strips it.
-			iRet = destBuf.writeUInt8((byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if(iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{ 
 			    return iRet; 

@@ -41,7 +41,7 @@ public class LockStepGameDataReport:WTdrObject, IPackable, IUnpackable, tsf4g_cs
         {
             // The field is always null at this point in construction, so a pooled checksum object
             // is always taken here.
-            this.stGameChkSum =(LockStepGameCheckSum)TPool.Get<LockStepGameCheckSum>(LockStepGameCheckSum.CLASS_ID);
+            this.stGameChkSum =TPool.Get<LockStepGameCheckSum>(LockStepGameCheckSum.CLASS_ID);
         }
     }
     public static readonly int CLASS_ID = 341;
@@ -139,7 +139,7 @@ public class LockStepGameDataReport:WTdrObject, IPackable, IUnpackable, tsf4g_cs
                 // them packs as a default record.
                 if(null == this.astSnakeArray[i])
                 {
-                    this.astSnakeArray[i] =(LockStepSnakeFinalStats)TPool.Get<LockStepSnakeFinalStats>(LockStepSnakeFinalStats.CLASS_ID);
+                    this.astSnakeArray[i] =TPool.Get<LockStepSnakeFinalStats>(LockStepSnakeFinalStats.CLASS_ID);
                 }
                 _ret = this.astSnakeArray[i].pack(ref destBuf,cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != _ret)
@@ -235,7 +235,7 @@ public class LockStepGameDataReport:WTdrObject, IPackable, IUnpackable, tsf4g_cs
                 {
                     if(null == this.astSnakeArray[i])
                     {
-                        this.astSnakeArray[i] =(LockStepSnakeFinalStats)TPool.Get<LockStepSnakeFinalStats>(LockStepSnakeFinalStats.CLASS_ID);
+                        this.astSnakeArray[i] =TPool.Get<LockStepSnakeFinalStats>(LockStepSnakeFinalStats.CLASS_ID);
                     }
                 }            
             }
@@ -245,7 +245,7 @@ public class LockStepGameDataReport:WTdrObject, IPackable, IUnpackable, tsf4g_cs
                 // Fills any null slot below the count so each record can be read into an object.
                 if(null == this.astSnakeArray[i])
                 {
-                    this.astSnakeArray[i] =(LockStepSnakeFinalStats)TPool.Get<LockStepSnakeFinalStats>(LockStepSnakeFinalStats.CLASS_ID);
+                    this.astSnakeArray[i] =TPool.Get<LockStepSnakeFinalStats>(LockStepSnakeFinalStats.CLASS_ID);
                 }
                 _ret = this.astSnakeArray[i].unpack(ref srcBuf,cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != _ret)
@@ -334,7 +334,7 @@ public class LockStepGameDataReport:WTdrObject, IPackable, IUnpackable, tsf4g_cs
                 {
                     if(null == this.astSnakeArray[i])
                     {
-                        this.astSnakeArray[i] =(LockStepSnakeFinalStats)TPool.Get<LockStepSnakeFinalStats>(LockStepSnakeFinalStats.CLASS_ID);
+                        this.astSnakeArray[i] =TPool.Get<LockStepSnakeFinalStats>(LockStepSnakeFinalStats.CLASS_ID);
                     }
                 }            
             }
@@ -345,7 +345,7 @@ public class LockStepGameDataReport:WTdrObject, IPackable, IUnpackable, tsf4g_cs
             {
                 if(null == this.astSnakeArray[i])
                 {
-                    this.astSnakeArray[i] =(LockStepSnakeFinalStats)TPool.Get<LockStepSnakeFinalStats>(LockStepSnakeFinalStats.CLASS_ID);
+                    this.astSnakeArray[i] =TPool.Get<LockStepSnakeFinalStats>(LockStepSnakeFinalStats.CLASS_ID);
                 }
                 _ret = this.astSnakeArray[i].load(ref srcBuf,cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != _ret)
@@ -532,7 +532,7 @@ public class LockStepGameDataReport:WTdrObject, IPackable, IUnpackable, tsf4g_cs
             // Snake slots are refilled lazily.
             if(null == this.stGameChkSum)
             {
-                this.stGameChkSum =(LockStepGameCheckSum)TPool.Get<LockStepGameCheckSum>(LockStepGameCheckSum.CLASS_ID);
+                this.stGameChkSum =TPool.Get<LockStepGameCheckSum>(LockStepGameCheckSum.CLASS_ID);
             }
         }
 

@@ -38,7 +38,7 @@ namespace Protocol
 				// pool first.
 				if(null == this.astLockStepSnakeBaseInfoElem[i])
 				{
-					this.astLockStepSnakeBaseInfoElem[i] =  (LockStepSnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
+					this.astLockStepSnakeBaseInfoElem[i] =  tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
 				}
 				ret = this.astLockStepSnakeBaseInfoElem[i].construct();
 				if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -118,7 +118,7 @@ namespace Protocol
 			{
 				if(null == this.astLockStepSnakeBaseInfoElem[i])
 				{
-					this.astLockStepSnakeBaseInfoElem[i] =  (LockStepSnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
+					this.astLockStepSnakeBaseInfoElem[i] =  tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
 				}
 				ret = this.astLockStepSnakeBaseInfoElem[i].pack(ref destBuf,cutVer);
 				if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -202,7 +202,7 @@ namespace Protocol
 				{
 					if(null == this.astLockStepSnakeBaseInfoElem[_loop])
 					{
-						this.astLockStepSnakeBaseInfoElem[_loop] =  (LockStepSnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
+						this.astLockStepSnakeBaseInfoElem[_loop] =  tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
 					}
 				}
 			}
@@ -215,7 +215,7 @@ namespace Protocol
 			{
 				if(null == this.astLockStepSnakeBaseInfoElem[i])
 				{
-					this.astLockStepSnakeBaseInfoElem[i] =  (LockStepSnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
+					this.astLockStepSnakeBaseInfoElem[i] =  tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
 				}
 				ret = this.astLockStepSnakeBaseInfoElem[i].unpack(ref srcBuf,cutVer);
 				if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -297,7 +297,7 @@ namespace Protocol
 				{
 					if(null == this.astLockStepSnakeBaseInfoElem[_loop])
 					{
-						this.astLockStepSnakeBaseInfoElem[_loop] =  (LockStepSnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
+						this.astLockStepSnakeBaseInfoElem[_loop] =  tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
 					}
 				}
 			}
@@ -308,7 +308,7 @@ namespace Protocol
 			{
 				if(null == this.astLockStepSnakeBaseInfoElem[i])
 				{
-					this.astLockStepSnakeBaseInfoElem[i] =  (LockStepSnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
+					this.astLockStepSnakeBaseInfoElem[i] =  tsf4g_tdr_csharp.TPool.Get<LockStepSnakeBaseInfoElem>(LockStepSnakeBaseInfoElem.CLASS_ID);
 				}
 				ret = this.astLockStepSnakeBaseInfoElem[i].load(ref srcBuf,cutVer);
 				if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

@@ -41,12 +41,12 @@ namespace Protocol
 		szLocation = string.Empty;
 		if (null == this.stSnakeSkillValueArr)
 		{
-			this.stSnakeSkillValueArr = (SnakeSkillValueArr) tsf4g_tdr_csharp.TPool.Get<SnakeSkillValueArr>(SnakeSkillValueArr.CLASS_ID);  
+			this.stSnakeSkillValueArr = tsf4g_tdr_csharp.TPool.Get<SnakeSkillValueArr>(SnakeSkillValueArr.CLASS_ID);  
 		}
 
 		if (null == this.stPickBattleItem)
 		{
-			this.stPickBattleItem = (PickBattleItem) tsf4g_tdr_csharp.TPool.Get<PickBattleItem>(PickBattleItem.CLASS_ID);  
+			this.stPickBattleItem = tsf4g_tdr_csharp.TPool.Get<PickBattleItem>(PickBattleItem.CLASS_ID);  
 		}
 
 	}
@@ -1075,12 +1075,12 @@ namespace Protocol
         {
             if (null == this.stSnakeSkillValueArr)
 	        {
-		        this.stSnakeSkillValueArr = (SnakeSkillValueArr) tsf4g_tdr_csharp.TPool.Get<SnakeSkillValueArr>(SnakeSkillValueArr.CLASS_ID);  
+		        this.stSnakeSkillValueArr = tsf4g_tdr_csharp.TPool.Get<SnakeSkillValueArr>(SnakeSkillValueArr.CLASS_ID);  
 	        }
 
             if (null == this.stPickBattleItem)
 	        {
-		        this.stPickBattleItem = (PickBattleItem) tsf4g_tdr_csharp.TPool.Get<PickBattleItem>(PickBattleItem.CLASS_ID);  
+		        this.stPickBattleItem = tsf4g_tdr_csharp.TPool.Get<PickBattleItem>(PickBattleItem.CLASS_ID);  
 	        }
 
         }

@@ -134,7 +134,7 @@ namespace Protocol
 				Buffer.BlockCopy(KillRefStatsArray, 0, byteArrayPointer, 0, bufsize);
 				// Each 4-byte int is swapped in place so the wire carries the byte order the TDR
 				// buffers use for scalar fields; unpack applies the same swap after reading.
-				TdrBufUtil.covertBytesOrder(byteArrayPointer, (int)sizeof(int));
+				TdrBufUtil.covertBytesOrder(byteArrayPointer, sizeof(int));
 				iRet = destBuf.writeBytes(ref byteArrayPointer, bufsize);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 					return iRet;
@@ -159,7 +159,7 @@ namespace Protocol
 				int bufsize = this.iFoodStatsCount * sizeof(int);
 				byte[] byteArrayPointer = new byte[bufsize];
 				Buffer.BlockCopy(FoodStatsArray, 0, byteArrayPointer, 0, bufsize);
-				TdrBufUtil.covertBytesOrder(byteArrayPointer, (int)sizeof(int));
+				TdrBufUtil.covertBytesOrder(byteArrayPointer, sizeof(int));
 				iRet = destBuf.writeBytes(ref byteArrayPointer, bufsize);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 					return iRet;
@@ -196,7 +196,7 @@ namespace Protocol
 				int bufsize = this.iAccuEnergyGainCount * sizeof(int);
 				byte[] byteArrayPointer = new byte[bufsize];
 				Buffer.BlockCopy(AccuEnergyGainArray, 0, byteArrayPointer, 0, bufsize);
-				TdrBufUtil.covertBytesOrder(byteArrayPointer, (int)sizeof(int));
+				TdrBufUtil.covertBytesOrder(byteArrayPointer, sizeof(int));
 				iRet = destBuf.writeBytes(ref byteArrayPointer, bufsize);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 					return iRet;
@@ -327,7 +327,7 @@ namespace Protocol
 				iRet = srcBuf.readBytes(ref byteArrayPointer, bufsize);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 					return iRet;
-				TdrBufUtil.covertBytesOrder(byteArrayPointer, (int)sizeof(int));
+				TdrBufUtil.covertBytesOrder(byteArrayPointer, sizeof(int));
 				Buffer.BlockCopy(byteArrayPointer, 0, KillRefStatsArray, 0, bufsize);
 			}
 
@@ -352,7 +352,7 @@ namespace Protocol
 				iRet = srcBuf.readBytes(ref byteArrayPointer, bufsize);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 					return iRet;
-				TdrBufUtil.covertBytesOrder(byteArrayPointer, (int)sizeof(int));
+				TdrBufUtil.covertBytesOrder(byteArrayPointer, sizeof(int));
 				Buffer.BlockCopy(byteArrayPointer, 0, FoodStatsArray, 0, bufsize);
 			}
 
@@ -389,7 +389,7 @@ namespace Protocol
 				iRet = srcBuf.readBytes(ref byteArrayPointer, bufsize);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 					return iRet;
-				TdrBufUtil.covertBytesOrder(byteArrayPointer, (int)sizeof(int));
+				TdrBufUtil.covertBytesOrder(byteArrayPointer, sizeof(int));
 				Buffer.BlockCopy(byteArrayPointer, 0, AccuEnergyGainArray, 0, bufsize);
 			}
 

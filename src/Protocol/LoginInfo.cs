@@ -12,11 +12,11 @@ namespace Protocol
 			// and a reused one start the same way.
 			if(stAccountInfo == null)
 			{
-				stAccountInfo = (AccountInfo)(tsf4g_tdr_csharp.TPool.Get<AccountInfo>(AccountInfo.CLASS_ID));
+				stAccountInfo = tsf4g_tdr_csharp.TPool.Get<AccountInfo>(AccountInfo.CLASS_ID);
 			}
 			if(stOnlineInfo == null)
 			{
-				stOnlineInfo = (OnlineInfo)(tsf4g_tdr_csharp.TPool.Get<OnlineInfo>(OnlineInfo.CLASS_ID));
+				stOnlineInfo = tsf4g_tdr_csharp.TPool.Get<OnlineInfo>(OnlineInfo.CLASS_ID);
 			}
         }
 
@@ -320,12 +320,12 @@ namespace Protocol
         {
 			if(stAccountInfo == null)
 			{
-				stAccountInfo = (AccountInfo)(tsf4g_tdr_csharp.TPool.Get<AccountInfo>(AccountInfo.CLASS_ID));
+				stAccountInfo = tsf4g_tdr_csharp.TPool.Get<AccountInfo>(AccountInfo.CLASS_ID);
 			}
 			
 			if(stOnlineInfo == null)
 			{
-				stOnlineInfo = (OnlineInfo)(tsf4g_tdr_csharp.TPool.Get<OnlineInfo>(OnlineInfo.CLASS_ID));
+				stOnlineInfo = tsf4g_tdr_csharp.TPool.Get<OnlineInfo>(OnlineInfo.CLASS_ID);
 			}
 			
         }

@@ -11,10 +11,10 @@ public class GSRspLogin : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inter
 	{
 		szClientIp = string.Empty;
 		if (stServerAddressArr == null){
-			stServerAddressArr = (ServerAddressArr)TPool.Get<ServerAddressArr>(ServerAddressArr.CLASS_ID);
+			stServerAddressArr = TPool.Get<ServerAddressArr>(ServerAddressArr.CLASS_ID);
 		}
 		if (stDeviceTypeConf == null){
-			stDeviceTypeConf = (DeviceTypeConf)TPool.Get<DeviceTypeConf>(DeviceTypeConf.CLASS_ID);
+			stDeviceTypeConf = TPool.Get<DeviceTypeConf>(DeviceTypeConf.CLASS_ID);
 		}
 	}
 	public static readonly int CLASS_ID = 349;
@@ -624,10 +624,10 @@ public class GSRspLogin : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inter
 	protected override void onUse()
 	{
 		if (stServerAddressArr == null){
-			stServerAddressArr = (ServerAddressArr)TPool.Get<ServerAddressArr>(ServerAddressArr.CLASS_ID);
+			stServerAddressArr = TPool.Get<ServerAddressArr>(ServerAddressArr.CLASS_ID);
 		}
 		if (stDeviceTypeConf == null){
-			stDeviceTypeConf = (DeviceTypeConf)TPool.Get<DeviceTypeConf>(DeviceTypeConf.CLASS_ID);
+			stDeviceTypeConf = TPool.Get<DeviceTypeConf>(DeviceTypeConf.CLASS_ID);
 		}
 	}
 public static int usereflection = 0;

@@ -57,7 +57,7 @@ namespace Protocol {
 		/// Route types run from EPRT_BEGIN to EPRT_END as open bounds, so a valid route is strictly
 		/// between 0 and 9. Value 4 is never assigned, so a range check alone will let 4 through.
 		/// </summary>
-		[TdrMacro(Id=0, Name="EPRT_BEGIN", Value=(long)0, Value2=(ulong)0, TypeDesc="EProxyRouteType_Def", DescIndex=91, Desc="Route type")]
+		[TdrMacro(Id=0, Name="EPRT_BEGIN", Value=0, Value2=0, TypeDesc="EProxyRouteType_Def", DescIndex=91, Desc="Route type")]
 		public const int EPRT_BEGIN = 0;
 		public const int EPRT_BROADCAST = 1;
 		public const int EPRT_SPEC_SERVER = 2;
@@ -71,11 +71,11 @@ namespace Protocol {
 		/// value, or range checks will reject it.
 		/// </summary>
 		public const int EPRT_END = 9;
-		[TdrMacro(Id=0, Name="ServerTypeMacroDef_Null", Value=(long)0, Value2=(ulong)0, TypeDesc="", DescIndex=102, Desc="")]
+		[TdrMacro(Id=0, Name="ServerTypeMacroDef_Null", Value=0, Value2=0, TypeDesc="", DescIndex=102, Desc="")]
 		public const int ServerTypeMacroDef_Null = 0;
-		[TdrMacro(Id=0, Name="MAX_SERVERNUM_PER_TYPE", Value=(long)512, Value2=(ulong)0, TypeDesc="", DescIndex=103, Desc="")]
+		[TdrMacro(Id=0, Name="MAX_SERVERNUM_PER_TYPE", Value=512, Value2=0, TypeDesc="", DescIndex=103, Desc="")]
 		public const int MAX_SERVERNUM_PER_TYPE = 512;
-		[TdrMacro(Id=0, Name="FoSNone", Value=(long)0, Value2=(ulong)0, TypeDesc="", DescIndex=122, Desc="")]
+		[TdrMacro(Id=0, Name="FoSNone", Value=0, Value2=0, TypeDesc="", DescIndex=122, Desc="")]
 		public const int FoSNone = 0;
 		public const int FoSYou = 1;
 		public const int FoSMe = 2;
@@ -85,7 +85,7 @@ namespace Protocol {
 		/// A caller can therefore read any negative result as failure. The list runs from -1 down
 		/// to -178, with gaps at -144, -44, -42, -41 and others.
 		/// </summary>
-		[TdrMacro(Id=0, Name="GEC_ResourceVersionNeedUpdateForce", Value=(long)-178, Value2=(ulong)0, TypeDesc="", DescIndex=133, Desc="")]
+		[TdrMacro(Id=0, Name="GEC_ResourceVersionNeedUpdateForce", Value=-178, Value2=0, TypeDesc="", DescIndex=133, Desc="")]
 		public const int GEC_ResourceVersionNeedUpdateForce = -178;
 		/// <summary>
 		/// New codes have been added below the most negative one, so a new code should take the
@@ -286,7 +286,7 @@ namespace Protocol {
 		/// Team teardown reasons start at 1, so a zero reason field means no teardown reason was
 		/// set.
 		/// </summary>
-		[TdrMacro(Id=0, Name="TTR_DISBAND", Value=(long)1, Value2=(ulong)0, TypeDesc="ETeamTeardownReason_Def", DescIndex=190, Desc="Reason of team teardons")]
+		[TdrMacro(Id=0, Name="TTR_DISBAND", Value=1, Value2=0, TypeDesc="ETeamTeardownReason_Def", DescIndex=190, Desc="Reason of team teardons")]
 		public const int TTR_DISBAND = 1;
 		public const int TTR_BYCREATOR = 2;
 		public const int TTR_TIMEOUT = 3;
@@ -295,7 +295,7 @@ namespace Protocol {
 		/// ARC_REFUSE is 0, so a response field that was never filled in reads as a refusal rather
 		/// than an acceptance.
 		/// </summary>
-		[TdrMacro(Id=0, Name="ARC_REFUSE", Value=(long)0, Value2=(ulong)0, TypeDesc="EActionRespondCode_Def", DescIndex=208, Desc="Respond code")]
+		[TdrMacro(Id=0, Name="ARC_REFUSE", Value=0, Value2=0, TypeDesc="EActionRespondCode_Def", DescIndex=208, Desc="Respond code")]
 		public const int ARC_REFUSE = 0;
 		public const int ARC_ACCEPT = 1;
 		public const int ARC_ALREADY = 2;
@@ -306,7 +306,7 @@ namespace Protocol {
 		/// Currency change reasons are sent or logged by number, so existing values must never be
 		/// renumbered. Values 15 and 73 to 77 are unused in this list.
 		/// </summary>
-		[TdrMacro(Id=0, Name="GCR_Unknown", Value=(long)0, Value2=(ulong)0, TypeDesc="EGoldChangeReason_Def", DescIndex=232, Desc="金币改变原因")]
+		[TdrMacro(Id=0, Name="GCR_Unknown", Value=0, Value2=0, TypeDesc="EGoldChangeReason_Def", DescIndex=232, Desc="金币改变原因")]
 		public const int GCR_Unknown = 0;
 		public const int GCR_UseGMCommand = 1;
 		public const int GCR_UserRegister = 2;
@@ -399,7 +399,7 @@ namespace Protocol {
 		/// Online states run 0 to 11. ROS_OFFLINE being 0 means a default or zeroed state reads as
 		/// offline.
 		/// </summary>
-		[TdrMacro(Id=0, Name="ROS_OFFLINE", Value=(long)0, Value2=(ulong)0, TypeDesc="", DescIndex=330, Desc="在线状态")]
+		[TdrMacro(Id=0, Name="ROS_OFFLINE", Value=0, Value2=0, TypeDesc="", DescIndex=330, Desc="在线状态")]
 		public const int ROS_OFFLINE = 0;
 		public const int ROS_ONLINE = 1;
 		public const int ROS_INGAME = 2;
@@ -416,7 +416,7 @@ namespace Protocol {
 		/// Admin commands fall into three blocks: 1 to 22, 101 to 109, and the catch-all 700. New
 		/// commands can be added to a block without shifting the others.
 		/// </summary>
-		[TdrMacro(Id=0, Name="GM_CLEARRANK", Value=(long)1, Value2=(ulong)0, TypeDesc="", DescIndex=348, Desc="")]
+		[TdrMacro(Id=0, Name="GM_CLEARRANK", Value=1, Value2=0, TypeDesc="", DescIndex=348, Desc="")]
 		public const int GM_CLEARRANK = 1;
 		public const int GM_SETTIMEOFFSET = 2;
 		public const int GM_DELETEPLAYER = 3;
@@ -449,13 +449,13 @@ namespace Protocol {
 		public const int GM_CLEARALLRANK = 108;
 		public const int GM_GETGSTR = 109;
 		public const int GM_OTHER = 700;
-		[TdrMacro(Id=0, Name="CUDT_GUILD", Value=(long)0, Value2=(ulong)0, TypeDesc="", DescIndex=368, Desc="")]
+		[TdrMacro(Id=0, Name="CUDT_GUILD", Value=0, Value2=0, TypeDesc="", DescIndex=368, Desc="")]
 		public const int CUDT_GUILD = 0;
 		/// <summary>
 		/// Grade score change reasons start at GR_Null = 0 for no reason. The values are fixed on
 		/// the wire, so they may be appended to but not reordered.
 		/// </summary>
-		[TdrMacro(Id=0, Name="GR_Null", Value=(long)0, Value2=(ulong)0, TypeDesc="EGradeReason_Def", DescIndex=374, Desc="段位分变化原因")]
+		[TdrMacro(Id=0, Name="GR_Null", Value=0, Value2=0, TypeDesc="EGradeReason_Def", DescIndex=374, Desc="段位分变化原因")]
 		public const int GR_Null = 0;
 		public const int GR_Login = 1;
 		public const int GR_Idip_Operate = 2;
@@ -492,12 +492,12 @@ namespace Protocol {
 		/// ForceGuideEnd (3) closes the guide stages; a value of 3 or more means the forced guide
 		/// is over or not in use.
 		/// </summary>
-		[TdrMacro(Id=0, Name="ForceGuideNull", Value=(long)0, Value2=(ulong)0, TypeDesc="", DescIndex=404, Desc="没有强制引导")]
+		[TdrMacro(Id=0, Name="ForceGuideNull", Value=0, Value2=0, TypeDesc="", DescIndex=404, Desc="没有强制引导")]
 		public const int ForceGuideNull = 0;
 		public const int ForceGuideNormal = 1;
 		public const int ForceGuideTeam = 2;
 		public const int ForceGuideEnd = 3;
-		[TdrMacro(Id=0, Name="FOLLOW_MEMBER", Value=(long)0, Value2=(ulong)0, TypeDesc="", DescIndex=409, Desc="关注")]
+		[TdrMacro(Id=0, Name="FOLLOW_MEMBER", Value=0, Value2=0, TypeDesc="", DescIndex=409, Desc="关注")]
 		public const int FOLLOW_MEMBER = 0;
 		public const int FANS_MEMBER = 1;
 		/// <summary>
@@ -506,7 +506,7 @@ namespace Protocol {
 		/// The global range has gaps at 19-20 and 56-60, so a bounds check alone will also accept
 		/// ids with no board.
 		/// </summary>
-		[TdrMacro(Id=0, Name="RT_ID_BEGIN", Value=(long)0, Value2=(ulong)0, TypeDesc="ERankType_Def", DescIndex=412, Desc="排行榜类型")]
+		[TdrMacro(Id=0, Name="RT_ID_BEGIN", Value=0, Value2=0, TypeDesc="ERankType_Def", DescIndex=412, Desc="排行榜类型")]
 		public const int RT_ID_BEGIN = 0;
 		public const int RT_LENGTH_DAY = 1;
 		public const int RT_KILL_DAY = 2;
@@ -598,12 +598,12 @@ namespace Protocol {
 		/// <summary>
 		/// Stop reasons start at 1, so 0 means no stop reason.
 		/// </summary>
-		[TdrMacro(Id=0, Name="VSSR_STOPREQ", Value=(long)1, Value2=(ulong)0, TypeDesc="EVersionSvrStopReason_Def", DescIndex=479, Desc="匹配服务器停止原因")]
+		[TdrMacro(Id=0, Name="VSSR_STOPREQ", Value=1, Value2=0, TypeDesc="EVersionSvrStopReason_Def", DescIndex=479, Desc="匹配服务器停止原因")]
 		public const int VSSR_STOPREQ = 1;
 		public const int VSSR_RESTART = 2;
 		public const int VSSR_GAMEOVER = 3;
 		public const int VSSR_CHANGE = 4;
-		[TdrMacro(Id=0, Name="SAS_NotOpen", Value=(long)0, Value2=(ulong)0, TypeDesc="ESerialActivityStatus_Def", DescIndex=484, Desc="Activity status")]
+		[TdrMacro(Id=0, Name="SAS_NotOpen", Value=0, Value2=0, TypeDesc="ESerialActivityStatus_Def", DescIndex=484, Desc="Activity status")]
 		public const int SAS_NotOpen = 0;
 		public const int SAS_InProgress = 1;
 		public const int SAS_Reward = 2;
@@ -611,11 +611,11 @@ namespace Protocol {
 		/// <summary>
 		/// CT_DEL being 0 means a zeroed counter operation field reads as a delete, not a no-op.
 		/// </summary>
-		[TdrMacro(Id=0, Name="CT_DEL", Value=(long)0, Value2=(ulong)0, TypeDesc="ECounterType_Def", DescIndex=489, Desc="CounterType")]
+		[TdrMacro(Id=0, Name="CT_DEL", Value=0, Value2=0, TypeDesc="ECounterType_Def", DescIndex=489, Desc="CounterType")]
 		public const int CT_DEL = 0;
 		public const int CT_ADD = 1;
 		public const int CT_SET = 2;
-		[TdrMacro(Id=0, Name="NG_ForceGuide", Value=(long)0, Value2=(ulong)0, TypeDesc="ENewbieGiftID_Def", DescIndex=497, Desc="新手礼包ID")]
+		[TdrMacro(Id=0, Name="NG_ForceGuide", Value=0, Value2=0, TypeDesc="ENewbieGiftID_Def", DescIndex=497, Desc="新手礼包ID")]
 		public const int NG_ForceGuide = 0;
 		public const int NG_NormalChamp = 1;
 		public const int NG_LevelUP = 2;
@@ -632,7 +632,7 @@ namespace Protocol {
 		/// (99) lies outside that range on purpose, as a request for every type, and must not be
 		/// used as an array index.
 		/// </summary>
-		[TdrMacro(Id=0, Name="BRT_BEGIN", Value=(long)0, Value2=(ulong)0, TypeDesc="EBestRecordType_Def", DescIndex=505, Desc="Best record type")]
+		[TdrMacro(Id=0, Name="BRT_BEGIN", Value=0, Value2=0, TypeDesc="EBestRecordType_Def", DescIndex=505, Desc="Best record type")]
 		public const int BRT_BEGIN = 0;
 		public const int BRT_LENGTH = 1;
 		public const int BRT_KILL = 2;
@@ -644,9 +644,9 @@ namespace Protocol {
 		/// BRT_BEGIN unused.
 		/// </summary>
 		public const int BRT_COUNT = 6;
-		[TdrMacro(Id=0, Name="BRT_ALL", Value=(long)99, Value2=(ulong)0, TypeDesc="", DescIndex=512, Desc="")]
+		[TdrMacro(Id=0, Name="BRT_ALL", Value=99, Value2=0, TypeDesc="", DescIndex=512, Desc="")]
 		public const int BRT_ALL = 99;
-		[TdrMacro(Id=0, Name="MAIL_OP_ADD", Value=(long)0, Value2=(ulong)0, TypeDesc="EMailOpType_Def", DescIndex=528, Desc="")]
+		[TdrMacro(Id=0, Name="MAIL_OP_ADD", Value=0, Value2=0, TypeDesc="EMailOpType_Def", DescIndex=528, Desc="")]
 		public const int MAIL_OP_ADD = 0;
 		public const int MAIL_OP_UPDATE = 1;
 		public const int MAIL_OP_GET = 2;
@@ -654,30 +654,30 @@ namespace Protocol {
 		/// <summary>
 		/// MAIL_STATUS_NONE is 0, so a zeroed status is separate from unread (1).
 		/// </summary>
-		[TdrMacro(Id=0, Name="MAIL_STATUS_NONE", Value=(long)0, Value2=(ulong)0, TypeDesc="EMail_Status_Def", DescIndex=534, Desc="Mail Status")]
+		[TdrMacro(Id=0, Name="MAIL_STATUS_NONE", Value=0, Value2=0, TypeDesc="EMail_Status_Def", DescIndex=534, Desc="Mail Status")]
 		public const int MAIL_STATUS_NONE = 0;
 		public const int MAIL_STATUS_UNREAD = 1;
 		public const int MAIL_STATUS_READED = 2;
 		public const int MAIL_STATUS_PROCESSED = 3;
 		public const int MAIL_STATUS_NOPRIVILEGE = 4;
-		[TdrMacro(Id=0, Name="IMAGE_UNCHECK", Value=(long)0, Value2=(ulong)0, TypeDesc="EImageValidStatus_Def", DescIndex=541, Desc="")]
+		[TdrMacro(Id=0, Name="IMAGE_UNCHECK", Value=0, Value2=0, TypeDesc="EImageValidStatus_Def", DescIndex=541, Desc="")]
 		public const int IMAGE_UNCHECK = 0;
 		public const int IMAGE_INVALID = 1;
 		public const int IMAGE_VALID = 2;
-		[TdrMacro(Id=0, Name="IMAGEREPORT_REASON_PORN", Value=(long)0, Value2=(ulong)0, TypeDesc="EImageReportReason_Def", DescIndex=546, Desc="")]
+		[TdrMacro(Id=0, Name="IMAGEREPORT_REASON_PORN", Value=0, Value2=0, TypeDesc="EImageReportReason_Def", DescIndex=546, Desc="")]
 		public const int IMAGEREPORT_REASON_PORN = 0;
 		public const int IMAGEREPORT_REASON_CHEAT = 1;
 		public const int IMAGEREPORT_REASON_REVOLUTION = 2;
 		public const int IMAGEREPORT_REASON_DISTURB = 3;
 		public const int IMAGEREPORT_REASON_NOREASON = 4;
-		[TdrMacro(Id=0, Name="MAIL_RECV_TYPE_READ", Value=(long)0, Value2=(ulong)0, TypeDesc="EMail_RecvType_Def", DescIndex=552, Desc="Mail Receive Type")]
+		[TdrMacro(Id=0, Name="MAIL_RECV_TYPE_READ", Value=0, Value2=0, TypeDesc="EMail_RecvType_Def", DescIndex=552, Desc="Mail Receive Type")]
 		public const int MAIL_RECV_TYPE_READ = 0;
 		public const int MAIL_RECV_TYPE_GETANDDEL = 1;
 		/// <summary>
 		/// MailType_Count (12) is one past the last type and can size per-type arrays.
 		/// MAIL_MAX_TYPE_COUNT (20) is a separate, larger limit.
 		/// </summary>
-		[TdrMacro(Id=0, Name="MailType_Player", Value=(long)0, Value2=(ulong)0, TypeDesc="EMailType_Def", DescIndex=560, Desc="")]
+		[TdrMacro(Id=0, Name="MailType_Player", Value=0, Value2=0, TypeDesc="EMailType_Def", DescIndex=560, Desc="")]
 		public const int MailType_Player = 0;
 		public const int MailType_System = 1;
 		public const int MailType_Operation = 2;
@@ -694,7 +694,7 @@ namespace Protocol {
 		/// Must move up whenever a mail type is appended, or arrays sized by it will be one short.
 		/// </summary>
 		public const int MailType_Count = 12;
-		[TdrMacro(Id=0, Name="MailMaxDef_Null", Value=(long)0, Value2=(ulong)0, TypeDesc="", DescIndex=574, Desc="")]
+		[TdrMacro(Id=0, Name="MailMaxDef_Null", Value=0, Value2=0, TypeDesc="", DescIndex=574, Desc="")]
 		public const int MailMaxDef_Null = 0;
 		/// <summary>
 		/// Byte or character limits for the mail text fields. The message buffer (8192) is four
@@ -703,7 +703,7 @@ namespace Protocol {
 		public const int MAIL_TITLE_MAX_SIZE = 128;
 		public const int MAIL_CONTENT_MAX_SIZE = 2048;
 		public const int MAIL_MSGBUFFER_MAX_SIZE = 8192;
-		[TdrMacro(Id=0, Name="MAIL_EXTINFO_INVALID_TYPE", Value=(long)0, Value2=(ulong)0, TypeDesc="EMail_ExtInfo_Type_Def", DescIndex=578, Desc="")]
+		[TdrMacro(Id=0, Name="MAIL_EXTINFO_INVALID_TYPE", Value=0, Value2=0, TypeDesc="EMail_ExtInfo_Type_Def", DescIndex=578, Desc="")]
 		public const int MAIL_EXTINFO_INVALID_TYPE = 0;
 		public const int MAIL_EXTINFO_MSGBUFFER = 1;
 		public const int MAIL_EXTINFO_ATTACHMENT = 2;
@@ -711,7 +711,7 @@ namespace Protocol {
 		/// One past the last extra-info type; type 0 marks the field as not set.
 		/// </summary>
 		public const int MAIL_EXTINFO_TYPE_COUNT = 3;
-		[TdrMacro(Id=0, Name="SHT_GAMESHARE", Value=(long)0, Value2=(ulong)0, TypeDesc="EShareType_Def", DescIndex=585, Desc="")]
+		[TdrMacro(Id=0, Name="SHT_GAMESHARE", Value=0, Value2=0, TypeDesc="EShareType_Def", DescIndex=585, Desc="")]
 		public const int SHT_GAMESHARE = 0;
 		public const int SHT_NEWBIE = 1;
 		public const int SHT_LV10 = 2;
@@ -726,7 +726,7 @@ namespace Protocol {
 		/// Activation results: 0 is success and every nonzero value is a particular failure, so a
 		/// caller can test for nonzero to detect failure.
 		/// </summary>
-		[TdrMacro(Id=0, Name="ActiveSucc", Value=(long)0, Value2=(ulong)0, TypeDesc="EActiveResultType_Def", DescIndex=592, Desc="")]
+		[TdrMacro(Id=0, Name="ActiveSucc", Value=0, Value2=0, TypeDesc="EActiveResultType_Def", DescIndex=592, Desc="")]
 		public const int ActiveSucc = 0;
 		public const int ActiveFailInvalidCode = 1;
 		public const int ActiveFailHasBeenUsed = 2;
@@ -734,14 +734,14 @@ namespace Protocol {
 		public const int ActiveFailReachMaxCnt = 4;
 		public const int ActiveFailBackEndError = 5;
 		public const int ActiveFailCantActiveSelf = 6;
-		[TdrMacro(Id=0, Name="EGG_HELP_PLATFORM", Value=(long)0, Value2=(ulong)0, TypeDesc="EEggHelpWorldType_Def", DescIndex=600, Desc="")]
+		[TdrMacro(Id=0, Name="EGG_HELP_PLATFORM", Value=0, Value2=0, TypeDesc="EEggHelpWorldType_Def", DescIndex=600, Desc="")]
 		public const int EGG_HELP_PLATFORM = 0;
 		public const int EGG_HELP_GUILD = 1;
 		public const int EGG_HELP_GAMEFRIEND = 2;
 		/// <summary>
 		/// Guild talk deletion types; the spelling GreateGuild is used as it stands.
 		/// </summary>
-		[TdrMacro(Id=0, Name="GMET_WardrobeCompose", Value=(long)0, Value2=(ulong)0, TypeDesc="EGuildModifyTalkDelType_Def", DescIndex=604, Desc="帮会修改工会会话时删除的类型")]
+		[TdrMacro(Id=0, Name="GMET_WardrobeCompose", Value=0, Value2=0, TypeDesc="EGuildModifyTalkDelType_Def", DescIndex=604, Desc="帮会修改工会会话时删除的类型")]
 		public const int GMET_WardrobeCompose = 0;
 		public const int GMET_ShopPurchase = 1;
 		public const int GMET_ChangeNickName = 2;

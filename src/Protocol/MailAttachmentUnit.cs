@@ -38,7 +38,7 @@ namespace Protocol
 				// constructed.
 				if (astItems[i] == null)
 				{
-					astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				if (TdrError.ErrorType.TDR_NO_ERROR != (iRet = astItems[i].construct()))
 				{
@@ -120,7 +120,7 @@ namespace Protocol
 				// goes on the wire.
 				if (astItems[i] == null)
 				{
-					astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				if (TdrError.ErrorType.TDR_NO_ERROR != (iRet = astItems[i].pack(ref destBuf, cutVer)))
 				{
@@ -187,7 +187,7 @@ namespace Protocol
 				{
 					if (astItems[i] == null)
 					{
-						astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+						astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 					}
 				}
 			}
@@ -195,7 +195,7 @@ namespace Protocol
 			{
 				if (astItems[i] == null)
 				{
-					astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 
 				if (TdrError.ErrorType.TDR_NO_ERROR != (iRet = astItems[i].unpack(ref srcBuf, cutVer)))
@@ -260,7 +260,7 @@ namespace Protocol
 				{
 					if (astItems[i] == null)
 					{
-						astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+						astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 					}
 				}
 			}
@@ -269,7 +269,7 @@ namespace Protocol
 
 				if (astItems[i] == null)
 				{
-					astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 				if (TdrError.ErrorType.TDR_NO_ERROR != (iRet = astItems[i].load(ref srcBuf, cutVer)))
 				{

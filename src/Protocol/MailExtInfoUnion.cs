@@ -20,7 +20,7 @@ namespace Protocol
                 System.Type tmpType = typeof(MailMsgBufferUnit);
                 if (stMsgBuffer == null || !tmpType.IsInstanceOfType(stMsgBuffer))
                 {
-                    if (stMsgBuffer == null) stMsgBuffer = (MailMsgBufferUnit)(TPool.Get<MailMsgBufferUnit>(MailMsgBufferUnit.CLASS_ID));
+                    if (stMsgBuffer == null) stMsgBuffer = TPool.Get<MailMsgBufferUnit>(MailMsgBufferUnit.CLASS_ID);
                 }
                 return stMsgBuffer;
             }
@@ -29,7 +29,7 @@ namespace Protocol
                 System.Type tmpType = typeof(MailAttachmentUnit);
                 if (stAttachment == null || !tmpType.IsInstanceOfType(stAttachment))
                 {
-                    if (stAttachment == null) stAttachment = (MailAttachmentUnit)(TPool.Get<MailAttachmentUnit>(MailAttachmentUnit.CLASS_ID));
+                    if (stAttachment == null) stAttachment = TPool.Get<MailAttachmentUnit>(MailAttachmentUnit.CLASS_ID);
                 }
                 return stAttachment;
             }
@@ -117,7 +117,7 @@ namespace Protocol
             TdrError.ErrorType eRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (selector == 1)
             {
-                if (stMsgBuffer == null) stMsgBuffer = (MailMsgBufferUnit)(TPool.Get<MailMsgBufferUnit>(MailMsgBufferUnit.CLASS_ID));
+                if (stMsgBuffer == null) stMsgBuffer = TPool.Get<MailMsgBufferUnit>(MailMsgBufferUnit.CLASS_ID);
                 eRet = stMsgBuffer.unpack(ref srcBuf, cutVer);
                 if(TdrError.ErrorType.TDR_NO_ERROR != eRet)
                 {
@@ -126,7 +126,7 @@ namespace Protocol
             }
             else if (selector == 2)
             {
-                if (stAttachment == null) stAttachment = (MailAttachmentUnit)(TPool.Get<MailAttachmentUnit>(MailAttachmentUnit.CLASS_ID));
+                if (stAttachment == null) stAttachment = TPool.Get<MailAttachmentUnit>(MailAttachmentUnit.CLASS_ID);
                 eRet = stAttachment.unpack(ref srcBuf, cutVer);
                 if(TdrError.ErrorType.TDR_NO_ERROR != eRet)
                 {
@@ -204,8 +204,8 @@ namespace Protocol
         //@generated
         protected override void onUse ()
         {
-            if (stMsgBuffer == null) stMsgBuffer = (MailMsgBufferUnit)(TPool.Get<MailMsgBufferUnit>(MailMsgBufferUnit.CLASS_ID));
-            if (stAttachment == null) stAttachment = (MailAttachmentUnit)(TPool.Get<MailAttachmentUnit>(MailAttachmentUnit.CLASS_ID));
+            if (stMsgBuffer == null) stMsgBuffer = TPool.Get<MailMsgBufferUnit>(MailMsgBufferUnit.CLASS_ID);
+            if (stAttachment == null) stAttachment = TPool.Get<MailAttachmentUnit>(MailAttachmentUnit.CLASS_ID);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Protocol
 
         public MailExtInfoUnit()
         {
-            if (stMailExtInfoValue == null) stMailExtInfoValue = (MailExtInfoUnion)(TPool.Get<MailExtInfoUnion>(MailExtInfoUnion.CLASS_ID));
+            if (stMailExtInfoValue == null) stMailExtInfoValue = TPool.Get<MailExtInfoUnion>(MailExtInfoUnion.CLASS_ID);
         }
 
         public TdrError.ErrorType construct()
@@ -218,7 +218,7 @@ namespace Protocol
         //@generated
         protected override void onUse ()
         {
-            if (stMailExtInfoValue == null) stMailExtInfoValue = (MailExtInfoUnion)(TPool.Get<MailExtInfoUnion>(MailExtInfoUnion.CLASS_ID));
+            if (stMailExtInfoValue == null) stMailExtInfoValue = TPool.Get<MailExtInfoUnion>(MailExtInfoUnion.CLASS_ID);
         }
 
     }

@@ -38,7 +38,7 @@ namespace Protocol
             // and visualize can assume stMailExtInfo is present.
             if (this.stMailExtInfo == null)
             {
-                this.stMailExtInfo = (MailExtInfoUnit) TPool.Get<MailExtInfoUnit>(MailExtInfoUnit.CLASS_ID);
+                this.stMailExtInfo = TPool.Get<MailExtInfoUnit>(MailExtInfoUnit.CLASS_ID);
             }
         }
 
@@ -180,7 +180,7 @@ namespace Protocol
         {
             if (this.stMailExtInfo == null)
             {
-                this.stMailExtInfo = (MailExtInfoUnit) TPool.Get<MailExtInfoUnit>(MailExtInfoUnit.CLASS_ID);
+                this.stMailExtInfo = TPool.Get<MailExtInfoUnit>(MailExtInfoUnit.CLASS_ID);
             }
         }
 

@@ -582,7 +582,7 @@ namespace Protocol
 				// always written for each counted slot.
 				if (astMail[index_astMail]==null)
 				{
-					astMail[index_astMail] = (CSMailInfo)TPool.Get<CSMailInfo>(CSMailInfo.CLASS_ID);
+					astMail[index_astMail] = TPool.Get<CSMailInfo>(CSMailInfo.CLASS_ID);
 				}
       	    	ret = astMail[index_astMail].pack(ref destBuf , cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -711,7 +711,7 @@ namespace Protocol
 				{
 					if (astMail[index_astMail]==null)
 					{
-						astMail[index_astMail] = (CSMailInfo)TPool.Get<CSMailInfo>(CSMailInfo.CLASS_ID);
+						astMail[index_astMail] = TPool.Get<CSMailInfo>(CSMailInfo.CLASS_ID);
 					}
 				}
 			}		
@@ -719,7 +719,7 @@ namespace Protocol
 			{
 				if (astMail[index_astMail]==null)
 				{
-					astMail[index_astMail] = (CSMailInfo)TPool.Get<CSMailInfo>(CSMailInfo.CLASS_ID);
+					astMail[index_astMail] = TPool.Get<CSMailInfo>(CSMailInfo.CLASS_ID);
 				}
            	 	// Mail entries are decoded in place into pooled objects, so earlier contents are
            	 	// overwritten.
@@ -858,7 +858,7 @@ namespace Protocol
 				{
 					if (astMail[index_astMail]==null)
 					{
-						astMail[index_astMail] = (CSMailInfo)TPool.Get<CSMailInfo>(CSMailInfo.CLASS_ID);
+						astMail[index_astMail] = TPool.Get<CSMailInfo>(CSMailInfo.CLASS_ID);
 					}
 				}
 			}			
@@ -866,7 +866,7 @@ namespace Protocol
 			{
 				if (astMail[index_astMail]==null)
 				{
-					astMail[index_astMail] = (CSMailInfo)TPool.Get<CSMailInfo>(CSMailInfo.CLASS_ID);
+					astMail[index_astMail] = TPool.Get<CSMailInfo>(CSMailInfo.CLASS_ID);
 				}
            	 	ret = astMail[index_astMail].load(ref srcBuf , cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -892,7 +892,7 @@ namespace Protocol
 			for (int index_aszMailID = 0; index_aszMailID < 30; index_aszMailID++)
 			{
 				int len_aszMailID = 128;
-           	 	ret = srcBuf.readCString(ref aszMailID[index_aszMailID],(int)len_aszMailID);
+           	 	ret = srcBuf.readCString(ref aszMailID[index_aszMailID],len_aszMailID);
            	 	if (ret != TdrError.ErrorType.TDR_NO_ERROR)
            	 	{
            	 	    return ret;

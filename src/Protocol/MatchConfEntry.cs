@@ -184,12 +184,12 @@ public class MatchConfEntry: tsf4g_tdr_csharp.WTdrObject, IPackable, IUnpackable
 
     // Checked against the remaining bytes before the size cap, so a truncated message reports a
     // short buffer rather than a bad length.
-    if ((long)(_cur_szName_len) > srcBuf.getLeftSize()) {
+    if (_cur_szName_len > srcBuf.getLeftSize()) {
       return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
     }
 
 
-    if ((ulong)(_cur_szName_len) > (ulong)(LENGTH_szName)) {
+    if (_cur_szName_len > LENGTH_szName) {
       return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
     }
 
@@ -217,12 +217,12 @@ public class MatchConfEntry: tsf4g_tdr_csharp.WTdrObject, IPackable, IUnpackable
       return ret;
     }
 
-    if ((long)(_cur_szDesc_len) > srcBuf.getLeftSize()) {
+    if (_cur_szDesc_len > srcBuf.getLeftSize()) {
       return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
     }
 
 
-    if ((ulong)(_cur_szDesc_len) > (ulong)(LENGTH_szDesc)) {
+    if (_cur_szDesc_len > LENGTH_szDesc) {
       return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
     }
 
@@ -246,12 +246,12 @@ public class MatchConfEntry: tsf4g_tdr_csharp.WTdrObject, IPackable, IUnpackable
       return ret;
     }
 
-    if ((long)(_cur_szIconPath_len) > srcBuf.getLeftSize()) {
+    if (_cur_szIconPath_len > srcBuf.getLeftSize()) {
       return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
     }
 
 
-    if ((ulong)(_cur_szIconPath_len) > (ulong)(LENGTH_szIconPath)) {
+    if (_cur_szIconPath_len > LENGTH_szIconPath) {
       return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
     }
 
@@ -308,15 +308,15 @@ public class MatchConfEntry: tsf4g_tdr_csharp.WTdrObject, IPackable, IUnpackable
     }
     // Each string is read as a fixed 512-byte field instead of a length-prefixed one.
     int _cur_szName_len = 512;
-    ret = srcBuf.readCString(ref szName, (int)_cur_szName_len);
+    ret = srcBuf.readCString(ref szName, _cur_szName_len);
     if(ret != TdrError.ErrorType.TDR_NO_ERROR){
       return ret;
     }    int _cur_szDesc_len = 512;
-    ret = srcBuf.readCString(ref szDesc, (int)_cur_szDesc_len);
+    ret = srcBuf.readCString(ref szDesc, _cur_szDesc_len);
     if(ret != TdrError.ErrorType.TDR_NO_ERROR){
       return ret;
     }    int _cur_szIconPath_len = 512;
-    ret = srcBuf.readCString(ref szIconPath, (int)_cur_szIconPath_len);
+    ret = srcBuf.readCString(ref szIconPath, _cur_szIconPath_len);
     if(ret != TdrError.ErrorType.TDR_NO_ERROR){
       return ret;
     }    return ret;

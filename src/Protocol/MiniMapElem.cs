@@ -25,7 +25,7 @@ namespace Protocol
             // check.
             if (this.stPosition == null)
             {
-                this.stPosition = (FloatPoint) tsf4g_tdr_csharp.TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+                this.stPosition = tsf4g_tdr_csharp.TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
             }
         }
 
@@ -137,7 +137,7 @@ namespace Protocol
         {
             if (this.stPosition == null)
             {
-                this.stPosition = (FloatPoint) tsf4g_tdr_csharp.TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+                this.stPosition = tsf4g_tdr_csharp.TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
             }
         }
 

@@ -706,7 +706,7 @@ namespace Protocol
 		{
 			this.szIcon = System.String.Empty;
 			this.szSlogan = System.String.Empty;
-			this.bOpen = (byte)(0);
+			this.bOpen = 0;
 			this.szName = System.String.Empty;
 			this.ullLeaderUin = 0;
 			this.ullCoLeaderUin = 0;
@@ -746,7 +746,7 @@ namespace Protocol
 		{
 			// The payload comes from the pool, not from new, so onRelease can hand it back and
 			// onUse can fetch another.
-			this.stData = (ModData)TPool.Get<ModData>(ModData.CLASS_ID);
+			this.stData = TPool.Get<ModData>(ModData.CLASS_ID);
 		}
 	}
 
@@ -1215,7 +1215,7 @@ namespace Protocol
 		/// </summary>
 		protected override void onRelease()
 		{
-			this.dwGuildId = (uint)(0);
+			this.dwGuildId = 0;
 			this.iOpCnt = 0;
 
 			if (this.stData != null)
@@ -1230,7 +1230,7 @@ namespace Protocol
 			// would all dereference null.
 			if (this.stData == null)
 			{
-				this.stData = (ModData)TPool.Get<ModData>(ModData.CLASS_ID);
+				this.stData = TPool.Get<ModData>(ModData.CLASS_ID);
 			}
 		}
     }

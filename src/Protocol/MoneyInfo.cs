@@ -92,7 +92,7 @@ namespace Protocol
                 {
                     if (this.astArray[i] == null)
                     {
-                        this.astArray[i] = (GameMoney) TPool.Get<GameMoney>( GameMoney.CLASS_ID );
+                        this.astArray[i] = TPool.Get<GameMoney>( GameMoney.CLASS_ID );
                     }
                 }
 
@@ -101,7 +101,7 @@ namespace Protocol
             {
                 if (this.astArray[i] == null)
                 {
-                    this.astArray[i] = (GameMoney) TPool.Get<GameMoney>( GameMoney.CLASS_ID );
+                    this.astArray[i] = TPool.Get<GameMoney>( GameMoney.CLASS_ID );
                 }
                 // Each entry reads itself from the same buffer in order. The first failure stops
                 // the read and leaves later entries unread.
@@ -178,22 +178,22 @@ namespace Protocol
                 return tDR_NO_ERROR;
             }
 			// bCount is a byte, so only the upper bound of 10 needs checking.
-			if ((byte)10 < (byte)this.bCount)
+			if (10 < this.bCount)
             {
                 return TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
             }
             int length = this.astArray.Length;
-            if (length < (byte)this.bCount)
+            if (length < this.bCount)
             {
                 return TdrError.ErrorType.TDR_ERR_VAR_ARRAY_CONFLICT;
             }
-            for (int i = 0; i < (byte)this.bCount; i++)
+            for (int i = 0; i < this.bCount; i++)
             {
                 // A null slot within the count is filled with a pooled default entry so the stream
                 // still holds bCount entries.
                 if (this.astArray[i] == null)
                 {
-                    this.astArray[i] = (GameMoney) TPool.Get<GameMoney>( GameMoney.CLASS_ID );
+                    this.astArray[i] = TPool.Get<GameMoney>( GameMoney.CLASS_ID );
                 }
                 tDR_NO_ERROR = this.astArray[i].pack( ref destBuf, cutVer );
 				if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -237,29 +237,29 @@ namespace Protocol
             {
                 return tDR_NO_ERROR;
             }
-			if ((byte)10 < (byte)this.bCount)
+			if (10 < this.bCount)
             {
                 return TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
             }
             int length = this.astArray.Length;
-            if (length < (byte)this.bCount)
+            if (length < this.bCount)
             {
                 // The array is sized exactly to bCount when too small, so it can end up with fewer
                 // than 10 slots. load then replaces it with a 10-slot array.
-                this.astArray = new GameMoney[(byte)this.bCount];
-                for (int i = 0; i < (byte)this.bCount; i ++)
+                this.astArray = new GameMoney[this.bCount];
+                for (int i = 0; i < this.bCount; i ++)
                 {
                     if (this.astArray[i] == null)
                     {
-                        this.astArray[i] = (GameMoney) TPool.Get<GameMoney>( GameMoney.CLASS_ID );
+                        this.astArray[i] = TPool.Get<GameMoney>( GameMoney.CLASS_ID );
                     }
                 }
             }
-            for (int i = 0; i < (byte)this.bCount; i++)
+            for (int i = 0; i < this.bCount; i++)
             {
                 if (this.astArray[i] == null)
                 {
-                    this.astArray[i] = (GameMoney) TPool.Get<GameMoney>( GameMoney.CLASS_ID );
+                    this.astArray[i] = TPool.Get<GameMoney>( GameMoney.CLASS_ID );
                 }
                 tDR_NO_ERROR = this.astArray[i].unpack( ref srcBuf, cutVer );
 				if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -286,35 +286,35 @@ namespace Protocol
         public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
         {
             TdrError.ErrorType tDR_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
-            tDR_NO_ERROR = (TdrError.ErrorType) TdrBufUtil.printVariable(ref destBuf, indent, separator, "[bCount]", "0x{0:x2}", new object[] { this.bCount }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
-			if ((byte)10 < (byte)this.bCount)
+            tDR_NO_ERROR = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[bCount]", "0x{0:x2}", new object[] { this.bCount }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+			if (10 < this.bCount)
 			{
 				return TdrError.ErrorType.TDR_ERR_REFER_SURPASS_COUNT;
 			}
             // Null entries are skipped silently, so the printout may list fewer than bCount
             // entries.
-            for (byte i = 0; i < (byte)this.bCount; i++ )
+            for (byte i = 0; i < this.bCount; i++ )
             {
                 if (this.astArray[i] == null)
                 {
                     continue;
                 }
-                tDR_NO_ERROR = (TdrError.ErrorType) TdrBufUtil.printVariable(ref destBuf, indent, separator, "[astArray]", i, true); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+                tDR_NO_ERROR = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[astArray]", i, true); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
 				// A negative indent means single-line output, so nesting does not add a level.
 				if (0 > indent)
 				{
-					tDR_NO_ERROR = (TdrError.ErrorType) this.astArray[i].visualize(ref destBuf, indent , separator);
+					tDR_NO_ERROR = this.astArray[i].visualize(ref destBuf, indent , separator);
 				}
 				else
 				{
-					tDR_NO_ERROR = (TdrError.ErrorType) this.astArray[i].visualize(ref destBuf, indent + 1, separator);
+					tDR_NO_ERROR = this.astArray[i].visualize(ref destBuf, indent + 1, separator);
 				}
                 if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
                 {
                     return tDR_NO_ERROR;
                 }
             }
-            tDR_NO_ERROR = (TdrError.ErrorType) TdrBufUtil.printVariable(ref destBuf, indent, separator, "[llSaveAmount]", "{0:d}", new object[] { this.llSaveAmount }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
+            tDR_NO_ERROR = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[llSaveAmount]", "{0:d}", new object[] { this.llSaveAmount }); if (tDR_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR) return tDR_NO_ERROR;
             return tDR_NO_ERROR;
         }
     }

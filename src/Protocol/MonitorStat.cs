@@ -163,7 +163,7 @@ namespace Protocol
                 // pack can change astStatItem.
                 if (this.astStatItem[i11] == null)
                 {
-                    this.astStatItem[i11] = (StatItem)TPool.Get<StatItem>(StatItem.CLASS_ID);
+                    this.astStatItem[i11] = TPool.Get<StatItem>(StatItem.CLASS_ID);
                 }
                 ret = this.astStatItem[i11].pack(ref destBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -293,7 +293,7 @@ namespace Protocol
                 {
                     if (this.astStatItem[i11] == null)
                     {
-                        this.astStatItem[i11] = (StatItem)TPool.Get<StatItem>(StatItem.CLASS_ID);
+                        this.astStatItem[i11] = TPool.Get<StatItem>(StatItem.CLASS_ID);
                     }
                 }
             }
@@ -303,7 +303,7 @@ namespace Protocol
             {
                 if (this.astStatItem[i11] == null)
                 {
-                    this.astStatItem[i11] = (StatItem)TPool.Get<StatItem>(StatItem.CLASS_ID);
+                    this.astStatItem[i11] = TPool.Get<StatItem>(StatItem.CLASS_ID);
                 }
                 ret = this.astStatItem[i11].unpack(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -362,7 +362,7 @@ namespace Protocol
 
 
             Int32 len11 = (Int32)LENGTH_szIPstr;
-            ret = srcBuf.readCString(ref this.szIPstr, (int)len11);
+            ret = srcBuf.readCString(ref this.szIPstr, len11);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
                 return ret;
@@ -401,7 +401,7 @@ namespace Protocol
                 {
                     if (this.astStatItem[i11] == null)
                     {
-                        this.astStatItem[i11] = (StatItem)TPool.Get<StatItem>(StatItem.CLASS_ID);
+                        this.astStatItem[i11] = TPool.Get<StatItem>(StatItem.CLASS_ID);
                     }
                 }
             }
@@ -409,7 +409,7 @@ namespace Protocol
             {
                 if (this.astStatItem[i11] == null)
                 {
-                    this.astStatItem[i11] = (StatItem)TPool.Get<StatItem>(StatItem.CLASS_ID);
+                    this.astStatItem[i11] = TPool.Get<StatItem>(StatItem.CLASS_ID);
                 }
                 ret = this.astStatItem[i11].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)

@@ -28,7 +28,7 @@ public class CSRecvMonthlyCardPayAwardRes : WTdrObject, IPackable, IUnpackable, 
 		{
 			if (this.astAttachments[i] == null)
 			{
-				this.astAttachments[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astAttachments[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 			ret = this.astAttachments[i].construct();
 			if( ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -106,7 +106,7 @@ public class CSRecvMonthlyCardPayAwardRes : WTdrObject, IPackable, IUnpackable, 
 			{
 				// Empty slots are filled from TPool so a count larger than the number of items set
 				// still packs; the added items are released with this object in onRelease.
-				this.astAttachments[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astAttachments[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 
 			ret = this.astAttachments[i].pack(ref destBuf, cutVer);
@@ -179,7 +179,7 @@ public class CSRecvMonthlyCardPayAwardRes : WTdrObject, IPackable, IUnpackable, 
 			{
 				if (this.astAttachments[i] == null)
 				{
-					this.astAttachments[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astAttachments[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 			}
 		}
@@ -189,7 +189,7 @@ public class CSRecvMonthlyCardPayAwardRes : WTdrObject, IPackable, IUnpackable, 
 			// array, so they are refilled from TPool before reading.
 			if (this.astAttachments[i] == null)
 			{
-				this.astAttachments[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astAttachments[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 
 			ret = this.astAttachments[i].unpack(ref srcBuf, cutVer);
@@ -250,7 +250,7 @@ public class CSRecvMonthlyCardPayAwardRes : WTdrObject, IPackable, IUnpackable, 
 			{
 				if (this.astAttachments[i] == null)
 				{
-					this.astAttachments[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astAttachments[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 			}
 		}
@@ -261,7 +261,7 @@ public class CSRecvMonthlyCardPayAwardRes : WTdrObject, IPackable, IUnpackable, 
 		{
 			if (this.astAttachments[i] == null)
 			{
-				this.astAttachments[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astAttachments[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 			ret = this.astAttachments[i].load(ref srcBuf, cutVer);
 			if ( ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -415,7 +415,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		{
 			if (this.astDailyAward[i] == null)
 			{
-				this.astDailyAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astDailyAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 			ret = this.astDailyAward[i].construct();
 			if( ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -429,7 +429,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		{
 			if (this.astPayAward[i] == null)
 			{
-				this.astPayAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astPayAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 			ret = this.astPayAward[i].construct();
 			if( ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -505,7 +505,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		{
 			if (this.astDailyAward[i] == null)
 			{
-				this.astDailyAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astDailyAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 
 			ret = this.astDailyAward[i].pack(ref destBuf, cutVer);
@@ -544,7 +544,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		{
 			if (this.astPayAward[i] == null)
 			{
-				this.astPayAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astPayAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 
 			ret = this.astPayAward[i].pack(ref destBuf, cutVer);
@@ -637,7 +637,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 			{
 				if (this.astDailyAward[i] == null)
 				{
-					this.astDailyAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astDailyAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 			}
 		}
@@ -645,7 +645,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		{
 			if (this.astDailyAward[i] == null)
 			{
-				this.astDailyAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astDailyAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 
 			ret = this.astDailyAward[i].unpack(ref srcBuf, cutVer);
@@ -684,7 +684,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 			{
 				if (this.astPayAward[i] == null)
 				{
-					this.astPayAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astPayAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 			}
 		}
@@ -692,7 +692,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		{
 			if (this.astPayAward[i] == null)
 			{
-				this.astPayAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astPayAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 
 			ret = this.astPayAward[i].unpack(ref srcBuf, cutVer);
@@ -774,7 +774,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 			{
 				if (this.astDailyAward[i] == null)
 				{
-					this.astDailyAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astDailyAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 			}
 		}
@@ -785,7 +785,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		{
 			if (this.astDailyAward[i] == null)
 			{
-				this.astDailyAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astDailyAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 			ret = this.astDailyAward[i].load(ref srcBuf, cutVer);
 			if ( ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -810,7 +810,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 			{
 				if (this.astPayAward[i] == null)
 				{
-					this.astPayAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astPayAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 			}
 		}
@@ -820,7 +820,7 @@ public class CSMonthlyCardAwardInfoNtf : WTdrObject, IPackable, IUnpackable, tsf
 		{
 			if (this.astPayAward[i] == null)
 			{
-				this.astPayAward[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astPayAward[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 			ret = this.astPayAward[i].load(ref srcBuf, cutVer);
 			if ( ret != TdrError.ErrorType.TDR_NO_ERROR)

@@ -114,7 +114,7 @@ namespace Protocol
 			return ret;
 		}
 
-		ret = destBuf.writeUInt8((byte)0);
+		ret = destBuf.writeUInt8(0);
 		
 		if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR )
 		{
@@ -195,7 +195,7 @@ namespace Protocol
 			return ret;
 		}
 
-		ret = destBuf.writeUInt8((byte)0);
+		ret = destBuf.writeUInt8(0);
 		
 		if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR )
 		{
@@ -438,7 +438,7 @@ namespace Protocol
 		int szNameCount = 32;
 
 		
-		ret = srcBuf.readCString(ref szName, (int)(szNameCount));
+		ret = srcBuf.readCString(ref szName, szNameCount);
 		if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 		{
 			return ret;
@@ -490,7 +490,7 @@ namespace Protocol
 		int szIconCount = 128;
 
 		
-		ret = srcBuf.readCString(ref szIcon, (int)(szIconCount));
+		ret = srcBuf.readCString(ref szIcon, szIconCount);
 		if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 		{
 			return ret;

@@ -124,7 +124,7 @@ public class NewPlayerJoinTips : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.I
 			return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 		if (((int)strLen1) > NewPlayerJoinTips.LENGTH_szName)
 			return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
-		if (((int)1) > strLen1)
+		if (1 > strLen1)
 			return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
 		ret = srcBuf.readCString(ref this.szName, (int)strLen1);
 		if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)

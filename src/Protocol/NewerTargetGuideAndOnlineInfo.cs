@@ -297,7 +297,7 @@ namespace Protocol
             {
                 if ( null == astNewerGuide[i] )
                 {
-                    astNewerGuide[i] = (NewerTargetGuideItem)TPool.Get<NewerTargetGuideItem>(NewerTargetGuideItem.CLASS_ID);
+                    astNewerGuide[i] = TPool.Get<NewerTargetGuideItem>(NewerTargetGuideItem.CLASS_ID);
                 }
                 iRet = astNewerGuide[i].pack(ref destBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet) 
@@ -355,7 +355,7 @@ namespace Protocol
                 {
                     if ( null == astNewerGuide[i] )
                     {
-                        astNewerGuide[i] = (NewerTargetGuideItem)TPool.Get<NewerTargetGuideItem>(NewerTargetGuideItem.CLASS_ID);
+                        astNewerGuide[i] = TPool.Get<NewerTargetGuideItem>(NewerTargetGuideItem.CLASS_ID);
                     }
                 }
             }
@@ -365,7 +365,7 @@ namespace Protocol
             {
                 if ( null == astNewerGuide[i] )
                 {
-                    astNewerGuide[i] = (NewerTargetGuideItem)TPool.Get<NewerTargetGuideItem>(NewerTargetGuideItem.CLASS_ID);
+                    astNewerGuide[i] = TPool.Get<NewerTargetGuideItem>(NewerTargetGuideItem.CLASS_ID);
                 }
                 iRet = astNewerGuide[i].unpack(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet) 
@@ -417,7 +417,7 @@ namespace Protocol
                 {
                     if ( null == astNewerGuide[i] )
                     {
-                        astNewerGuide[i] = (NewerTargetGuideItem)TPool.Get<NewerTargetGuideItem>(NewerTargetGuideItem.CLASS_ID);
+                        astNewerGuide[i] = TPool.Get<NewerTargetGuideItem>(NewerTargetGuideItem.CLASS_ID);
                     }
                 }
             }
@@ -427,7 +427,7 @@ namespace Protocol
             {
                 if ( null == astNewerGuide[i] )
                 {
-                    astNewerGuide[i] = (NewerTargetGuideItem)TPool.Get<NewerTargetGuideItem>(NewerTargetGuideItem.CLASS_ID);
+                    astNewerGuide[i] = TPool.Get<NewerTargetGuideItem>(NewerTargetGuideItem.CLASS_ID);
                 }
                 iRet = astNewerGuide[i].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != iRet) 

@@ -17,7 +17,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		//struct initialize
 		if( null == this.stToGetAward ) 
 		{
-			this.stToGetAward = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID );
+			this.stToGetAward = TPool.Get<AttrItem>(AttrItem.CLASS_ID );
 		}
 	}
 
@@ -45,7 +45,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		{
 			if (null == this.astAwards[i])
 			{
-				this.astAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 			iRet = this.astAwards[i].construct();
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
@@ -59,7 +59,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		{
 			if (null == this.astLastAwards[i])
 			{
-				this.astLastAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.astLastAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 			iRet = this.astLastAwards[i].construct();
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
@@ -151,7 +151,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		// AttrItem instead of failing.
 		if (null == this.astAwards[i])
 		{
-			this.astAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			this.astAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 		}
 			iRet = this.astAwards[i].pack(ref destBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
@@ -187,7 +187,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		{
 		if (null == this.astLastAwards[i])
 		{
-			this.astLastAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			this.astLastAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 		}
 			iRet = this.astLastAwards[i].pack(ref destBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
@@ -269,7 +269,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 			{
 				if (null == this.astAwards[i]) 
 				{
-					this.astAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 			}
 		}
@@ -280,7 +280,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		{
 		if (null == this.astAwards[i])
 		{
-			this.astAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			this.astAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 		}
 			iRet = this.astAwards[i].unpack(ref srcBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
@@ -315,7 +315,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 			{
 				if (null == this.astLastAwards[i]) 
 				{
-					this.astLastAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astLastAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 			}
 		}
@@ -324,7 +324,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		{
 		if (null == this.astLastAwards[i])
 		{
-			this.astLastAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			this.astLastAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 		}
 			iRet = this.astLastAwards[i].unpack(ref srcBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
@@ -400,7 +400,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 			{
 				if (null == this.astAwards[i]) 
 				{
-					this.astAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 			}
 		}
@@ -411,7 +411,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		{
 		if (null == this.astAwards[i])
 		{
-			this.astAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			this.astAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 		}
 			iRet = this.astAwards[i].load(ref srcBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
@@ -437,7 +437,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 			{
 				if (null == this.astLastAwards[i]) 
 				{
-					this.astLastAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+					this.astLastAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 				}
 			}
 		}
@@ -446,7 +446,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 		{
 		if (null == this.astLastAwards[i])
 		{
-			this.astLastAwards[i] = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+			this.astLastAwards[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 		}
 			iRet = this.astLastAwards[i].load(ref srcBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
@@ -691,7 +691,7 @@ public class NextDayLoginInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
 	{
 		if (null == this.stToGetAward)
 		{
-			this.stToGetAward = (AttrItem) TPool.Get<AttrItem>(AttrItem.CLASS_ID );
+			this.stToGetAward = TPool.Get<AttrItem>(AttrItem.CLASS_ID );
 		}
 	}
 

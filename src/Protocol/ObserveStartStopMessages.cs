@@ -14,7 +14,7 @@ public class CSStartObserveRsp : WTdrObject, IPackable, IUnpackable, tsf4g_cshar
         szNickName = string.Empty;
         szGameName = string.Empty;
         if (stBattleConfig == null) {
-            stBattleConfig = (BattleStartRsp)TPool.Get<BattleStartRsp>(BattleStartRsp.CLASS_ID);
+            stBattleConfig = TPool.Get<BattleStartRsp>(BattleStartRsp.CLASS_ID);
         }
     }
     /// <summary>
@@ -22,8 +22,8 @@ public class CSStartObserveRsp : WTdrObject, IPackable, IUnpackable, tsf4g_cshar
     /// message types.
     /// </summary>
     public static readonly int CLASS_ID = 294;
-    public static readonly uint BASEVERSION = (uint)1;
-    public static readonly uint CURRVERSION = (uint)60;
+    public static readonly uint BASEVERSION = 1;
+    public static readonly uint CURRVERSION = 60;
     public TdrError.ErrorType construct()
     {
         return TdrError.ErrorType.TDR_NO_ERROR;
@@ -569,15 +569,15 @@ public class CSStartObserveRsp : WTdrObject, IPackable, IUnpackable, tsf4g_cshar
     public ulong ullUin = 0;
     
     public string szFace;
-    public static readonly uint LENGTH_szFace = (uint)256;
+    public static readonly uint LENGTH_szFace = 256;
     
     public sbyte chGender = 0;
     
     public string szNickName;
-    public static readonly uint LENGTH_szNickName = (uint)64;
+    public static readonly uint LENGTH_szNickName = 64;
     
     public string szGameName;
-    public static readonly uint LENGTH_szGameName = (uint)64;
+    public static readonly uint LENGTH_szGameName = 64;
     
     public int iGameMode = 0;
     
@@ -633,7 +633,7 @@ public class CSStartObserveRsp : WTdrObject, IPackable, IUnpackable, tsf4g_cshar
     {
         // TDR Members Initialize
         if (stBattleConfig == null) {
-            stBattleConfig = (BattleStartRsp)TPool.Get<BattleStartRsp>(BattleStartRsp.CLASS_ID);
+            stBattleConfig = TPool.Get<BattleStartRsp>(BattleStartRsp.CLASS_ID);
         }
     }
 } // class CSStartObserveRsp
@@ -652,11 +652,11 @@ public class CSStopObserveReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp
     {
     }
     public static readonly int CLASS_ID = 295;
-    public static readonly uint BASEVERSION = (uint)1;
+    public static readonly uint BASEVERSION = 1;
     /// <summary>
     /// BASEVERSION and CURRVERSION are both 1, so any cutVer is normalised to 1.
     /// </summary>
-    public static readonly uint CURRVERSION = (uint)1;
+    public static readonly uint CURRVERSION = 1;
     public TdrError.ErrorType construct()
     {
         return TdrError.ErrorType.TDR_NO_ERROR;

@@ -534,7 +534,7 @@ namespace Protocol
 		public ProxyHeadUIDTrans()
 		{
 			if(stFailRspPkg == null)
-				stFailRspPkg = (FailRspPkg)TPool.Get<FailRspPkg>(FailRspPkg.CLASS_ID);
+				stFailRspPkg = TPool.Get<FailRspPkg>(FailRspPkg.CLASS_ID);
 		}
 
 		public TdrError.ErrorType construct() {
@@ -716,7 +716,7 @@ namespace Protocol
 		protected override void onUse()
 		{
 			if(stFailRspPkg == null)
-				stFailRspPkg = (FailRspPkg)TPool.Get<FailRspPkg>(FailRspPkg.CLASS_ID);
+				stFailRspPkg = TPool.Get<FailRspPkg>(FailRspPkg.CLASS_ID);
 		}
 	} // end of public class ProxyHeadUIDTrans
 } // end of namespace Protocol

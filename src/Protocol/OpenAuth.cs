@@ -9,13 +9,13 @@ namespace Protocol {
         /// </summary>
         public  OpenAuth() {
             if(stAccesstoken == null) {
-                stAccesstoken = (OpenToken)tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
+                stAccesstoken = tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
             }
             if(stRefreshToken == null) {
-                stRefreshToken = (OpenToken)tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
+                stRefreshToken = tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
             }
             if(stPayToken == null) {
-                stPayToken = (OpenToken)tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
+                stPayToken = tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
             }
             szPF = string.Empty;
             szOpenId = string.Empty;
@@ -36,7 +36,7 @@ namespace Protocol {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = pack( ref hostBuf, cutVer);
             // The caller's buffer and usedSize change only on success. On failure they keep their
             // earlier values.
-            if( (int)iRet == 0) {
+            if( iRet == 0) {
                 buffer = hostBuf.getBeginPtr();
                 usedSize = hostBuf.getUsedSize();
             }
@@ -57,17 +57,17 @@ namespace Protocol {
             // szOpenId. unpack, load and visualize walk the same order, so any change must be made
             // in all four.
             iRet = stAccesstoken.pack(ref  destBuf, cutVer);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             iRet = stRefreshToken.pack(ref  destBuf, cutVer);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             iRet = stPayToken.pack(ref  destBuf, cutVer);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
@@ -75,19 +75,19 @@ namespace Protocol {
             // known.
             Int32 iBegin1 = destBuf.getUsedSize();
             iRet = destBuf.reserve(sizeof(UInt32));
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             Int32 iCur1 = destBuf.getUsedSize();
             // 256 is LENGTH_szPF, the largest prefix unpack accepts for this field.
-            iRet = destBuf.writeCString( ref szPF, (Int32)(256));
-            if((int)iRet != 0) {
+            iRet = destBuf.writeCString( ref szPF, 256);
+            if(iRet != 0) {
                 return  iRet;
             }
 
-            iRet = destBuf.writeUInt8((byte)0);
-            if((int)iRet != 0) {
+            iRet = destBuf.writeUInt8(0);
+            if(iRet != 0) {
                 return  iRet;
             }
 
@@ -96,31 +96,31 @@ namespace Protocol {
             Int32 iCurLen1 = (destBuf.getUsedSize() - iCur1);
             // Write at iBegin1, the reserved slot, not at the current end of the buffer.
             iRet = destBuf.writeUInt32((UInt32)iCurLen1, iBegin1);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             Int32 iBegin2 = destBuf.getUsedSize();
             iRet = destBuf.reserve(sizeof(UInt32));
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             Int32 iCur2 = destBuf.getUsedSize();
             // 64 is LENGTH_szOpenId. It must stay in step with the limit checked in unpack.
-            iRet = destBuf.writeCString( ref szOpenId, (Int32)(64));
-            if((int)iRet != 0) {
+            iRet = destBuf.writeCString( ref szOpenId, 64);
+            if(iRet != 0) {
                 return  iRet;
             }
 
-            iRet = destBuf.writeUInt8((byte)0);
-            if((int)iRet != 0) {
+            iRet = destBuf.writeUInt8(0);
+            if(iRet != 0) {
                 return  iRet;
             }
 
             Int32 iCurLen2 = (destBuf.getUsedSize() - iCur2);
             iRet = destBuf.writeUInt32((UInt32)iCurLen2, iBegin2);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
@@ -147,65 +147,65 @@ namespace Protocol {
                 return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
             }
             iRet = stAccesstoken.unpack(ref  srcBuf, cutVer);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             iRet = stRefreshToken.unpack(ref  srcBuf, cutVer);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             iRet = stPayToken.unpack(ref  srcBuf, cutVer);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             UInt32 iSizePrefix1 = 0;
             iRet = srcBuf.readUInt32(ref iSizePrefix1);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             // Order matters: the prefix is checked against the bytes actually left before the 256
             // limit. A prefix that overruns the buffer is reported as a short buffer, not as an
             // oversize string.
-            if((Int64)iSizePrefix1 > srcBuf.getLeftSize()) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ; }
-            if((int)iSizePrefix1 > (Int32)(256)) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG; }
+            if(iSizePrefix1 > srcBuf.getLeftSize()) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ; }
+            if((int)iSizePrefix1 > 256) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG; }
             // A prefix of 0 is rejected here. The terminator check below indexes Length - 1, which
             // would fail on an empty read.
             if(1 > iSizePrefix1) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL; }
             iRet = srcBuf.readCString( ref szPF, (Int32)(iSizePrefix1));
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             // The length prefix counts the terminating zero, so the last character read must be
             // zero. Otherwise the prefix and the string disagree and the message is rejected.
-            if(( szPF[ (int)(szPF.Length - 1) ] != 0) ) {
+            if(( szPF[ (szPF.Length - 1) ] != 0) ) {
                 return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
             }
             // Drop the terminator so the field holds only the text, matching what pack expects to
             // write back.
-            szPF = szPF.Remove( (int)(szPF.Length - 1), 1);
+            szPF = szPF.Remove( (szPF.Length - 1), 1);
             UInt32 iSizePrefix2 = 0;
             iRet = srcBuf.readUInt32(ref iSizePrefix2);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
-            if((Int64)iSizePrefix2 > srcBuf.getLeftSize()) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ; }
-            if((int)iSizePrefix2 > (Int32)(64)) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG; }
+            if(iSizePrefix2 > srcBuf.getLeftSize()) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ; }
+            if((int)iSizePrefix2 > 64) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG; }
             if(1 > iSizePrefix2) { return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL; }
             iRet = srcBuf.readCString( ref szOpenId, (Int32)(iSizePrefix2));
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
-            if(( szOpenId[ (int)(szOpenId.Length - 1) ] != 0) ) {
+            if(( szOpenId[ (szOpenId.Length - 1) ] != 0) ) {
                 return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_CONFLICT;
             }
-            szOpenId = szOpenId.Remove( (int)(szOpenId.Length - 1), 1);
+            szOpenId = szOpenId.Remove( (szOpenId.Length - 1), 1);
             return  iRet;
         }
 
@@ -232,29 +232,29 @@ namespace Protocol {
                 return  tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
             }
             iRet = stAccesstoken.load(ref  srcBuf, cutVer);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             iRet = stRefreshToken.load(ref  srcBuf, cutVer);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             iRet = stPayToken.load(ref  srcBuf, cutVer);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
-            Int32 iCurSize1 = (Int32)(256);
+            Int32 iCurSize1 = 256;
             iRet = srcBuf.readCString( ref szPF, iCurSize1);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
-            Int32 iCurSize2 = (Int32)(64);
+            Int32 iCurSize2 = 64;
             iRet = srcBuf.readCString( ref szOpenId, iCurSize2);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
@@ -271,7 +271,7 @@ namespace Protocol {
         public tsf4g_tdr_csharp.TdrError.ErrorType visualize( ref tsf4g_tdr_csharp.TdrVisualBuf destBuf, Int32 indent, char separator) {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             iRet = tsf4g_tdr_csharp.TdrBufUtil.printVariable( ref destBuf, indent, separator, "[stAccesstoken]", true);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
             // A negative indent is passed to nested tokens unchanged rather than incremented.
@@ -280,12 +280,12 @@ namespace Protocol {
             } else {
                 iRet = stAccesstoken.visualize( ref destBuf, (indent + 1), separator);
             }
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             iRet = tsf4g_tdr_csharp.TdrBufUtil.printVariable( ref destBuf, indent, separator, "[stRefreshToken]", true);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
             if( 0 > indent) {
@@ -293,12 +293,12 @@ namespace Protocol {
             } else {
                 iRet = stRefreshToken.visualize( ref destBuf, (indent + 1), separator);
             }
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             iRet = tsf4g_tdr_csharp.TdrBufUtil.printVariable( ref destBuf, indent, separator, "[stPayToken]", true);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
             if( 0 > indent) {
@@ -306,17 +306,17 @@ namespace Protocol {
             } else {
                 iRet = stPayToken.visualize( ref destBuf, (indent + 1), separator);
             }
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             iRet = tsf4g_tdr_csharp.TdrBufUtil.printString( ref destBuf, indent, separator, "[szPF]", ref szPF);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
             iRet = tsf4g_tdr_csharp.TdrBufUtil.printString( ref destBuf, indent, separator, "[szOpenId]", ref szOpenId);
-            if((int)iRet != 0) {
+            if(iRet != 0) {
                 return  iRet;
             }
 
@@ -344,8 +344,8 @@ namespace Protocol {
         public override Int32 getClassId() {
             return CLASS_ID;
         }
-        public static readonly UInt32 LENGTH_szPF = (UInt32)(256);
-        public static readonly UInt32 LENGTH_szOpenId = (UInt32)(64);
+        public static readonly UInt32 LENGTH_szPF = 256;
+        public static readonly UInt32 LENGTH_szOpenId = 64;
 
         public OpenToken stAccesstoken;
         public OpenToken stRefreshToken;
@@ -379,13 +379,13 @@ namespace Protocol {
         /// </summary>
         protected override void onUse() {
             if(stAccesstoken == null) {
-                stAccesstoken = (OpenToken)tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
+                stAccesstoken = tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
             }
             if(stRefreshToken == null) {
-                stRefreshToken = (OpenToken)tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
+                stRefreshToken = tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
             }
             if(stPayToken == null) {
-                stPayToken = (OpenToken)tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
+                stPayToken = tsf4g_tdr_csharp.TPool.Get<OpenToken>(OpenToken.CLASS_ID);
             }
         }
     }

@@ -28,7 +28,7 @@ namespace Protocol
 				{
 					if (this.astArray[i] == null)
 					{
-						this.astArray[i] = (Protocol.AttrItem)tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
+						this.astArray[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
 					}
 					ret = this.astArray[i].construct();
 					if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -103,7 +103,7 @@ namespace Protocol
 					// exactly iCount items.
 					if (this.astArray[i] == null)
 					{
-						this.astArray[i] = (Protocol.AttrItem)tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
+						this.astArray[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
 					}
 					ret = this.astArray[i].pack(ref destBuf, cutVer);
 					if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -174,7 +174,7 @@ namespace Protocol
 					{
 						if (this.astArray[i] == null)
 						{
-							this.astArray[i] = (Protocol.AttrItem)tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
+							this.astArray[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
 						}
 					}
 				}
@@ -187,7 +187,7 @@ namespace Protocol
 				{
 					if (this.astArray[i] == null)
 					{
-						this.astArray[i] = (Protocol.AttrItem)tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
+						this.astArray[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
 					}
 					ret = this.astArray[i].unpack(ref srcBuf, cutVer);
 					if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -249,7 +249,7 @@ namespace Protocol
 					{
 						if (this.astArray[i] == null)
 						{
-							this.astArray[i] = (Protocol.AttrItem)tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
+							this.astArray[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
 						}
 					}
 				}
@@ -260,7 +260,7 @@ namespace Protocol
 				{
 					if (this.astArray[i] == null)
 					{
-						this.astArray[i] = (Protocol.AttrItem)tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
+						this.astArray[i] = tsf4g_tdr_csharp.TPool.Get<Protocol.AttrItem>(Protocol.AttrItem.CLASS_ID);
 					}
 					ret = this.astArray[i].load(ref srcBuf, cutVer);
 					if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

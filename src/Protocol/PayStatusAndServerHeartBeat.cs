@@ -362,7 +362,7 @@ namespace Protocol
         {
             // Prints a header for all 128 entries, then each byte as two hex digits, then one
             // trailing separator.
-            TdrError.ErrorType ret = TdrBufUtil.printArray(ref destBuf, indent, separator, "[szGrpBitMap]", (long)MACROS_PROTOCOL_PROXYSVR.SERV_GROUP_BIT_MAP_SIZE);
+            TdrError.ErrorType ret = TdrBufUtil.printArray(ref destBuf, indent, separator, "[szGrpBitMap]", MACROS_PROTOCOL_PROXYSVR.SERV_GROUP_BIT_MAP_SIZE);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return ret;

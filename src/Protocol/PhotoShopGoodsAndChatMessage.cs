@@ -399,7 +399,7 @@ namespace Protocol
 				// position and the count always matches the entries written.
 				if (astArray[i] == null)
 				{
-					astArray[i] = (ShopGoods)tsf4g_tdr_csharp.TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
+					astArray[i] = tsf4g_tdr_csharp.TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
 				}
 				error = astArray[i].pack(ref destBuf, cutVer);
 				if (error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -465,7 +465,7 @@ namespace Protocol
 				{
 					if (astArray[i] == null)
 					{
-						astArray[i] = (ShopGoods)tsf4g_tdr_csharp.TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
+						astArray[i] = tsf4g_tdr_csharp.TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
 					}
 				}
 			}			
@@ -473,7 +473,7 @@ namespace Protocol
 			{
 				if (astArray[i] == null)
 				{
-					astArray[i] = (ShopGoods)tsf4g_tdr_csharp.TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
+					astArray[i] = tsf4g_tdr_csharp.TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
 				}
 				error = astArray[i].unpack(ref srcBuf, cutVer);
 				if (error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -531,7 +531,7 @@ namespace Protocol
 				{
 					if (astArray[i] == null)
 					{
-						astArray[i] = (ShopGoods)tsf4g_tdr_csharp.TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
+						astArray[i] = tsf4g_tdr_csharp.TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
 					}
 				}
 			}			
@@ -539,7 +539,7 @@ namespace Protocol
 			{
 				if (astArray[i] == null)
 				{
-					astArray[i] = (ShopGoods)tsf4g_tdr_csharp.TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
+					astArray[i] = tsf4g_tdr_csharp.TPool.Get<ShopGoods>(ShopGoods.CLASS_ID);
 				}
 				error = astArray[i].load(ref srcBuf, cutVer);	
 				if (error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

@@ -628,7 +628,7 @@ public class CSGetPicWallReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
 		}
 		// Drops the terminator so the field holds only the visible text, matching what was
 		// assigned before packing.
-		szLocation = szLocation.Remove((int)(szLocation.Length - 1), 1);
+		szLocation = szLocation.Remove((szLocation.Length - 1), 1);
 		
 		iRet = srcBuf.readInt32(ref iPicCount);
 		if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -703,7 +703,7 @@ public class CSGetPicWallReq : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
 	    // load reads a fixed 64-byte location field with no length prefix, so its layout differs
 	    // from unpack and the two are not interchangeable on the same bytes.
 	    int cstr_used0 = 64;
-	    iRet = srcBuf.readCString(ref szLocation, (int)cstr_used0);
+	    iRet = srcBuf.readCString(ref szLocation, cstr_used0);
 		if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return iRet;

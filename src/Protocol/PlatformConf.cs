@@ -22,15 +22,15 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         szOpenMemberMailContent = string.Empty;
         if (stOpenRewardInfo == null)
         {
-            stOpenRewardInfo = (PlatformRewardInfo)tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
+            stOpenRewardInfo = tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
         }
         if (stRegisterRewardInfo == null)
         {
-            stRegisterRewardInfo = (PlatformRewardInfo)tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
+            stRegisterRewardInfo = tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
         }
         if (stRenewalRewardInfo == null)
         {
-            stRenewalRewardInfo = (PlatformRewardInfo)tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
+            stRenewalRewardInfo = tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
         }
         astPriorityDesc = new PriorityDesc[8];
         for (int ai = 0; ai < 8; ai++)
@@ -126,7 +126,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             if (astPriorityDesc[ai] == null)
             {
-                astPriorityDesc[ai] = (PriorityDesc)tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
+                astPriorityDesc[ai] = tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
             }
             ai_ret = astPriorityDesc[ai].construct();
             if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -197,7 +197,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         }
         // This zero is the terminator that unpack requires as the last character and then strips.
         // Without it, every unpack of this record fails with a length conflict.
-        ai_ret = destBuf.writeUInt8((byte)0);
+        ai_ret = destBuf.writeUInt8(0);
         if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
@@ -227,7 +227,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return ai_ret;
         }
-        ai_ret = destBuf.writeUInt8((byte)0);
+        ai_ret = destBuf.writeUInt8(0);
         if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
@@ -250,7 +250,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return ai_ret;
         }
-        ai_ret = destBuf.writeUInt8((byte)0);
+        ai_ret = destBuf.writeUInt8(0);
         if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
@@ -273,7 +273,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return ai_ret;
         }
-        ai_ret = destBuf.writeUInt8((byte)0);
+        ai_ret = destBuf.writeUInt8(0);
         if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
@@ -296,7 +296,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return ai_ret;
         }
-        ai_ret = destBuf.writeUInt8((byte)0);
+        ai_ret = destBuf.writeUInt8(0);
         if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
@@ -319,7 +319,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return ai_ret;
         }
-        ai_ret = destBuf.writeUInt8((byte)0);
+        ai_ret = destBuf.writeUInt8(0);
         if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
@@ -342,7 +342,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return ai_ret;
         }
-        ai_ret = destBuf.writeUInt8((byte)0);
+        ai_ret = destBuf.writeUInt8(0);
         if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
@@ -365,7 +365,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return ai_ret;
         }
-        ai_ret = destBuf.writeUInt8((byte)0);
+        ai_ret = destBuf.writeUInt8(0);
         if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
@@ -388,7 +388,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return ai_ret;
         }
-        ai_ret = destBuf.writeUInt8((byte)0);
+        ai_ret = destBuf.writeUInt8(0);
         if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
@@ -411,7 +411,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return ai_ret;
         }
-        ai_ret = destBuf.writeUInt8((byte)0);
+        ai_ret = destBuf.writeUInt8(0);
         if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
@@ -476,7 +476,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             if (astPriorityDesc[ai] == null)
             {
-                astPriorityDesc[ai] = (PriorityDesc)tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
+                astPriorityDesc[ai] = tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
             }
             ai_ret = astPriorityDesc[ai].pack(ref destBuf,cutVer);
             if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -538,7 +538,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         }
         // The limit includes the terminator, so at most 511 characters of this field come through
         // unpack.
-        if ((int)ait_size1 > (long)LENGTH_szOpenTag)
+        if ((int)ait_size1 > LENGTH_szOpenTag)
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -573,7 +573,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((int)ait_size6 > (long)LENGTH_szRenewalTag)
+        if ((int)ait_size6 > LENGTH_szRenewalTag)
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -601,7 +601,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((int)ait_size11 > (long)LENGTH_szContent)
+        if ((int)ait_size11 > LENGTH_szContent)
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -629,7 +629,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((int)ait_size16 > (long)LENGTH_szOpenReward)
+        if ((int)ait_size16 > LENGTH_szOpenReward)
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -657,7 +657,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((int)ait_size21 > (long)LENGTH_szRegisterReward)
+        if ((int)ait_size21 > LENGTH_szRegisterReward)
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -685,7 +685,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((int)ait_size26 > (long)LENGTH_szMailTitle)
+        if ((int)ait_size26 > LENGTH_szMailTitle)
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -713,7 +713,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((int)ait_size31 > (long)LENGTH_szMailContent)
+        if ((int)ait_size31 > LENGTH_szMailContent)
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -741,7 +741,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((int)ait_size36 > (long)LENGTH_szRenewalReward)
+        if ((int)ait_size36 > LENGTH_szRenewalReward)
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -769,7 +769,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((int)ait_size41 > (long)LENGTH_szOpenMemberMailTitle)
+        if ((int)ait_size41 > LENGTH_szOpenMemberMailTitle)
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -797,7 +797,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((int)ait_size46 > (long)LENGTH_szOpenMemberMailContent)
+        if ((int)ait_size46 > LENGTH_szOpenMemberMailContent)
         {
             return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -865,7 +865,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
             {
                 if (astPriorityDesc[ai] == null)
                 {
-                    astPriorityDesc[ai] = (PriorityDesc)tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
+                    astPriorityDesc[ai] = tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
                 }
             }
         }
@@ -876,7 +876,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             if (astPriorityDesc[ai] == null)
             {
-                astPriorityDesc[ai] = (PriorityDesc)tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
+                astPriorityDesc[ai] = tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
             }
             ai_ret = astPriorityDesc[ai].unpack(ref srcBuf,cutVer);
             if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -927,61 +927,61 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         }
         // Resource strings are fixed-width fields with no length prefix. Each read takes exactly
         // the declared width, 512 or 1024, and there is no terminator check or strip as in unpack.
-        int ait_szOpenTag = (int)512;
+        int ait_szOpenTag = 512;
         ai_ret = srcBuf.readCString(ref szOpenTag, ait_szOpenTag);
         if(ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
         }
-        int ait_szRenewalTag = (int)512;
+        int ait_szRenewalTag = 512;
         ai_ret = srcBuf.readCString(ref szRenewalTag, ait_szRenewalTag);
         if(ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
         }
-        int ait_szContent = (int)1024;
+        int ait_szContent = 1024;
         ai_ret = srcBuf.readCString(ref szContent, ait_szContent);
         if(ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
         }
-        int ait_szOpenReward = (int)512;
+        int ait_szOpenReward = 512;
         ai_ret = srcBuf.readCString(ref szOpenReward, ait_szOpenReward);
         if(ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
         }
-        int ait_szRegisterReward = (int)512;
+        int ait_szRegisterReward = 512;
         ai_ret = srcBuf.readCString(ref szRegisterReward, ait_szRegisterReward);
         if(ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
         }
-        int ait_szMailTitle = (int)1024;
+        int ait_szMailTitle = 1024;
         ai_ret = srcBuf.readCString(ref szMailTitle, ait_szMailTitle);
         if(ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
         }
-        int ait_szMailContent = (int)1024;
+        int ait_szMailContent = 1024;
         ai_ret = srcBuf.readCString(ref szMailContent, ait_szMailContent);
         if(ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
         }
-        int ait_szRenewalReward = (int)512;
+        int ait_szRenewalReward = 512;
         ai_ret = srcBuf.readCString(ref szRenewalReward, ait_szRenewalReward);
         if(ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
         }
-        int ait_szOpenMemberMailTitle = (int)1024;
+        int ait_szOpenMemberMailTitle = 1024;
         ai_ret = srcBuf.readCString(ref szOpenMemberMailTitle, ait_szOpenMemberMailTitle);
         if(ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ai_ret;
         }
-        int ait_szOpenMemberMailContent = (int)1024;
+        int ait_szOpenMemberMailContent = 1024;
         ai_ret = srcBuf.readCString(ref szOpenMemberMailContent, ait_szOpenMemberMailContent);
         if(ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
         {
@@ -1030,7 +1030,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
             {
                 if (astPriorityDesc[ai] == null)
                 {
-                    astPriorityDesc[ai] = (PriorityDesc)tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
+                    astPriorityDesc[ai] = tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
                 }
             }
         }
@@ -1038,7 +1038,7 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
         {
             if (astPriorityDesc[ai] == null)
             {
-                astPriorityDesc[ai] = (PriorityDesc)tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
+                astPriorityDesc[ai] = tsf4g_tdr_csharp.TPool.Get<PriorityDesc>(PriorityDesc.CLASS_ID);
             }
             ai_ret = astPriorityDesc[ai].load(ref srcBuf,cutVer);
             if (ai_ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -1312,15 +1312,15 @@ public class PlatformConf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
     {
         if (stOpenRewardInfo == null)
         {
-            stOpenRewardInfo = (PlatformRewardInfo)tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
+            stOpenRewardInfo = tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
         }
         if (stRegisterRewardInfo == null)
         {
-            stRegisterRewardInfo = (PlatformRewardInfo)tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
+            stRegisterRewardInfo = tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
         }
         if (stRenewalRewardInfo == null)
         {
-            stRenewalRewardInfo = (PlatformRewardInfo)tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
+            stRenewalRewardInfo = tsf4g_tdr_csharp.TPool.Get<PlatformRewardInfo>(PlatformRewardInfo.CLASS_ID);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace Protocol {
                 for (int i=0; i<10; ++i)
                 {
                     if (astRewardInfo[i] == null)
-                    astRewardInfo[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astRewardInfo[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     ret = astRewardInfo[i].construct();
                     if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                     return ret;
@@ -101,7 +101,7 @@ namespace Protocol {
                     // is never written as missing; the pooled item is packed with whatever state
                     // it holds.
                     if (astRewardInfo[i] == null)
-                    astRewardInfo[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astRewardInfo[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     ret = (astRewardInfo[i]).pack(ref destBuf, cutVer);
                     if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                     {
@@ -166,14 +166,14 @@ namespace Protocol {
                     for (int i = 0; i < iCount; ++i)
                     {
                         if (astRewardInfo[i] == null)
-                        astRewardInfo[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        astRewardInfo[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                 }
     
                 for (int i = 0; i < iCount; ++i)
                 {
                     if (astRewardInfo[i] == null)
-                    astRewardInfo[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astRewardInfo[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     ret = (astRewardInfo[i]).unpack(ref srcBuf, cutVer);
                     if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                     {
@@ -230,7 +230,7 @@ namespace Protocol {
                     for (int i = 0; i < 10; ++i)
                     {
                         if (astRewardInfo[i] == null)
-                        astRewardInfo[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                        astRewardInfo[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     }
                 }
                 // Every one of the ten entries is loaded in order, so the host-order layout is
@@ -239,7 +239,7 @@ namespace Protocol {
                 for (int i = 0; i < 10; ++i)
                 {
                     if (astRewardInfo[i] == null)
-                    astRewardInfo[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+                    astRewardInfo[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
                     ret = (astRewardInfo[i]).load(ref srcBuf, cutVer);
                     if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                     {

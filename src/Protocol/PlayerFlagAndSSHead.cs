@@ -101,7 +101,7 @@ namespace Protocol
 				return ret;
 			}
 			int iBeginPos = destBuf.getUsedSize();
-			ret = destBuf.writeCString(ref this.szOpenid, (int)(64));
+			ret = destBuf.writeCString(ref this.szOpenid, 64);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -272,8 +272,8 @@ namespace Protocol
 			}
 			// In this layout the openid always occupies a fixed 64-byte field rather than a
 			// length-prefixed one.
-			int iUsedSize = (int)(64);
-			ret = srcBuf.readCString(ref this.szOpenid, (int)iUsedSize);
+			int iUsedSize = 64;
+			ret = srcBuf.readCString(ref this.szOpenid, iUsedSize);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -386,9 +386,9 @@ namespace Protocol
 		public SSHead()
 		{
 			if (stPlayerFlag == null)
-				stPlayerFlag = (PlayerFlag)TPool.Get<PlayerFlag>((int)PlayerFlag.CLASS_ID);
+				stPlayerFlag = TPool.Get<PlayerFlag>(PlayerFlag.CLASS_ID);
 			if (stCallBackData == null)
-				stCallBackData = (CallBackData)TPool.Get<CallBackData>((int)CallBackData.CLASS_ID);
+				stCallBackData = TPool.Get<CallBackData>(CallBackData.CLASS_ID);
 		}
 		public int iMsgId;
 		public UInt32 dwServerID;
@@ -696,9 +696,9 @@ namespace Protocol
 		protected override void onUse()
 		{
 			if (stPlayerFlag == null)
-				stPlayerFlag = (PlayerFlag)TPool.Get<PlayerFlag>((int)PlayerFlag.CLASS_ID);
+				stPlayerFlag = TPool.Get<PlayerFlag>(PlayerFlag.CLASS_ID);
 			if (stCallBackData == null)
-				stCallBackData = (CallBackData)TPool.Get<CallBackData>((int)CallBackData.CLASS_ID);
+				stCallBackData = TPool.Get<CallBackData>(CallBackData.CLASS_ID);
 		}
 	}
 

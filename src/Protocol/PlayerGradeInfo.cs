@@ -13,7 +13,7 @@ public class PlayerGradeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
 	{
 		if(stGradeInfo == null)
 		{
-			stGradeInfo = (GradeInfo) TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+			stGradeInfo = TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
 		}
 		
 	}
@@ -368,7 +368,7 @@ public class PlayerGradeInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
 	{
 		if(stGradeInfo == null)
 		{
-			stGradeInfo = (GradeInfo) TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
+			stGradeInfo = TPool.Get<GradeInfo>(GradeInfo.CLASS_ID);
 		}
 		
 	}

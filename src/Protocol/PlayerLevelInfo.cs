@@ -12,7 +12,7 @@ public class PlayerLevelInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
 	{
 		if(stLevelInfo == null)
 		{
-			stLevelInfo = (LevelInfo) TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
+			stLevelInfo = TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
 		}
 		
 	}
@@ -320,7 +320,7 @@ public class PlayerLevelInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
 	{
 		if(stLevelInfo == null)
 		{
-			stLevelInfo = (LevelInfo) TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
+			stLevelInfo = TPool.Get<LevelInfo>(LevelInfo.CLASS_ID);
 		}
 		
 	}

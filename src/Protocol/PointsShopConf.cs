@@ -283,7 +283,7 @@ public class PointsShopConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((uint)unCStrLen > LENGTH_szIcon)
+        if (unCStrLen > LENGTH_szIcon)
         {
             return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -314,7 +314,7 @@ public class PointsShopConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((uint)unCStrLen1 > LENGTH_szText)
+        if (unCStrLen1 > LENGTH_szText)
         {
             return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -343,7 +343,7 @@ public class PointsShopConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((uint)unCStrLen2 > LENGTH_szTag)
+        if (unCStrLen2 > LENGTH_szTag)
         {
             return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }
@@ -377,7 +377,7 @@ public class PointsShopConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_i
         {
             return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
         }
-        if ((uint)unCStrLen3 > LENGTH_szProductId)
+        if (unCStrLen3 > LENGTH_szProductId)
         {
             return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
         }

@@ -27,7 +27,7 @@ namespace Protocol
 			{
 				if (this.astPriorityBonus[i] == null)
 				{
-					this.astPriorityBonus[i] = (PriorityBonus)TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
+					this.astPriorityBonus[i] = TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
 				}
 				ret = this.astPriorityBonus[i].construct();
 				if(ret!= TdrError.ErrorType.TDR_NO_ERROR)
@@ -94,7 +94,7 @@ namespace Protocol
 				// default state.
 				if (astPriorityBonus[index] == null)
 				{
-					this.astPriorityBonus[index] = (PriorityBonus)TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
+					this.astPriorityBonus[index] = TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
 				}
 				ret = this.astPriorityBonus[index].pack(ref destBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -153,7 +153,7 @@ namespace Protocol
 				{
 					if (astPriorityBonus[i] == null)
 					{
-						this.astPriorityBonus[i] = (PriorityBonus)TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
+						this.astPriorityBonus[i] = TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
 					}
 				}
 			}
@@ -161,7 +161,7 @@ namespace Protocol
 			{
 				if (astPriorityBonus[index] == null)
 				{
-					this.astPriorityBonus[index] = (PriorityBonus)TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
+					this.astPriorityBonus[index] = TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
 				}
 				ret = this.astPriorityBonus[index].unpack(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -217,7 +217,7 @@ namespace Protocol
 				{
 					if (astPriorityBonus[i] == null)
 					{
-						this.astPriorityBonus[i] = (PriorityBonus)TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
+						this.astPriorityBonus[i] = TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
 					}
 				}
 			}
@@ -225,7 +225,7 @@ namespace Protocol
 			{
 				if (astPriorityBonus[index] == null)
 				{
-					this.astPriorityBonus[index] = (PriorityBonus)TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
+					this.astPriorityBonus[index] = TPool.Get<PriorityBonus>(PriorityBonus.CLASS_ID);
 				}
 				ret = this.astPriorityBonus[index].load(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)

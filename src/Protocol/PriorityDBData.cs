@@ -83,7 +83,7 @@ namespace Protocol
 				// object's array contents.
 				if (astPriorityData[index] == null)
 				{
-					this.astPriorityData[index] = (PriorityData)TPool.Get<PriorityData>(PriorityData.CLASS_ID);
+					this.astPriorityData[index] = TPool.Get<PriorityData>(PriorityData.CLASS_ID);
 				}
 				ret = this.astPriorityData[index].pack(ref destBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -143,7 +143,7 @@ namespace Protocol
 				{
 					if (astPriorityData[i] == null)
 					{
-						this.astPriorityData[i] = (PriorityData)TPool.Get<PriorityData>(PriorityData.CLASS_ID);
+						this.astPriorityData[i] = TPool.Get<PriorityData>(PriorityData.CLASS_ID);
 					}
 				}
 			}
@@ -151,7 +151,7 @@ namespace Protocol
 			{
 				if (astPriorityData[index] == null)
 				{
-					this.astPriorityData[index] = (PriorityData)TPool.Get<PriorityData>(PriorityData.CLASS_ID);
+					this.astPriorityData[index] = TPool.Get<PriorityData>(PriorityData.CLASS_ID);
 				}
 				ret = this.astPriorityData[index].unpack(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -208,7 +208,7 @@ namespace Protocol
 				{
 					if (astPriorityData[i] == null)
 					{
-						this.astPriorityData[i] = (PriorityData)TPool.Get<PriorityData>(PriorityData.CLASS_ID);
+						this.astPriorityData[i] = TPool.Get<PriorityData>(PriorityData.CLASS_ID);
 					}
 				}
 			}
@@ -216,7 +216,7 @@ namespace Protocol
 			{
 				if (astPriorityData[index] == null)
 				{
-					this.astPriorityData[index] = (PriorityData)TPool.Get<PriorityData>(PriorityData.CLASS_ID);
+					this.astPriorityData[index] = TPool.Get<PriorityData>(PriorityData.CLASS_ID);
 				}
 				ret = this.astPriorityData[index].load(ref srcBuf, cutVer);
 				if (ret != TdrError.ErrorType.TDR_NO_ERROR)

@@ -94,7 +94,7 @@ public class PriorityDesc : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
 			return iRet;
 		}
 
-		iRet = destBuf.writeUInt8((byte)0);
+		iRet = destBuf.writeUInt8(0);
 		if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
 			return iRet;
 		}
@@ -124,7 +124,7 @@ public class PriorityDesc : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
 			return iRet;
 		}
 
-		iRet = destBuf.writeUInt8((byte)0);
+		iRet = destBuf.writeUInt8(0);
 		if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
 			return iRet;
 		}
@@ -162,7 +162,7 @@ public class PriorityDesc : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
 			return iRet;
 		}
 
-		iRet = destBuf.writeUInt8((byte)0);
+		iRet = destBuf.writeUInt8(0);
 		if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
 			return iRet;
 		}
@@ -223,7 +223,7 @@ public class PriorityDesc : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
 			}
 			// The declared size is checked against the unread bytes before the field limit, so a
 			// truncated buffer reports a short read rather than a length error.
-			if ((long)netSize > srcBuf.getLeftSize()) {
+			if (netSize > srcBuf.getLeftSize()) {
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 			}
 
@@ -259,7 +259,7 @@ public class PriorityDesc : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
 			if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
 				return iRet;
 			}
-			if ((long)netSize > srcBuf.getLeftSize()) {
+			if (netSize > srcBuf.getLeftSize()) {
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 			}
 
@@ -302,7 +302,7 @@ public class PriorityDesc : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPacka
 			if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
 				return iRet;
 			}
-			if ((long)netSize > srcBuf.getLeftSize()) {
+			if (netSize > srcBuf.getLeftSize()) {
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 			}
 

@@ -32,7 +32,7 @@ namespace Protocol {
 			for (int i=0; i<5; ++i)
 			{
 				if (astPlatformConf[i]==null) {
-					astPlatformConf[i] = (PlatformConf)tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
+					astPlatformConf[i] = tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
 				}
 				ret = astPlatformConf[i].construct();
 				if (ret!=tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
@@ -85,7 +85,7 @@ namespace Protocol {
 			// the pool so a default record is sent.
 			for (int i0=0; i0<iCount; ++i0) {
 				if (astPlatformConf[i0]==null) {
-					astPlatformConf[i0] = (PlatformConf)tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
+					astPlatformConf[i0] = tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
 				}
 				ret = astPlatformConf[i0].pack(ref destBuf, cutVer);
 				if (ret!=tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
@@ -136,7 +136,7 @@ namespace Protocol {
 				astPlatformConf = new PlatformConf[iCount];
 				for (int i=0; i<iCount; ++i) {
 					if (astPlatformConf[i]==null) {
-						astPlatformConf[i] = (PlatformConf)tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
+						astPlatformConf[i] = tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
 					}
 				}
 			}
@@ -144,7 +144,7 @@ namespace Protocol {
 			// overwritten.
 			for (int i1=0; i1<iCount; ++i1) {
 				if (astPlatformConf[i1]==null) {
-					astPlatformConf[i1] = (PlatformConf)tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
+					astPlatformConf[i1] = tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
 				}
 				ret = astPlatformConf[i1].unpack(ref srcBuf, cutVer);
 				if (ret!=tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
@@ -190,14 +190,14 @@ namespace Protocol {
 				astPlatformConf = new PlatformConf[5];
 				for (int i=0; i<5; ++i) {
 					if (astPlatformConf[i]==null) {
-						astPlatformConf[i] = (PlatformConf)tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
+						astPlatformConf[i] = tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
 					}
 				}
 			}
 			// Every slot is read whatever iCount says; empty slots are filled from the pool first.
 			for (int i2=0; i2<5; ++i2) {
 				if (astPlatformConf[i2]==null) {
-					astPlatformConf[i2] = (PlatformConf)tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
+					astPlatformConf[i2] = tsf4g_tdr_csharp.TPool.Get<PlatformConf>(PlatformConf.CLASS_ID);
 				}
 				ret = astPlatformConf[i2].load(ref srcBuf, cutVer);
 				if (ret!=tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {

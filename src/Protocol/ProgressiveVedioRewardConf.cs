@@ -88,7 +88,7 @@ namespace Protocol
 				if (this.astItems[i] == null) {
 					// An empty slot inside the count is filled from the pool and packed with its
 					// default values rather than failing.
-					this.astItems[i] = (ProgressiveVedioRewardItem)tsf4g_tdr_csharp.TPool.Get<ProgressiveVedioRewardItem>(ProgressiveVedioRewardItem.CLASS_ID);
+					this.astItems[i] = tsf4g_tdr_csharp.TPool.Get<ProgressiveVedioRewardItem>(ProgressiveVedioRewardItem.CLASS_ID);
 				}
 				ret = this.astItems[i].pack(ref destBuf, cutVer);
 				if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
@@ -148,13 +148,13 @@ namespace Protocol
 				this.astItems = new ProgressiveVedioRewardItem[this.iItemCnt];
 				for (int i_astItems=0; i_astItems<iItemCnt; ++i_astItems) {
 					if (this.astItems[i_astItems] == null) {
-						this.astItems[i_astItems] = (ProgressiveVedioRewardItem)tsf4g_tdr_csharp.TPool.Get<ProgressiveVedioRewardItem>(ProgressiveVedioRewardItem.CLASS_ID);
+						this.astItems[i_astItems] = tsf4g_tdr_csharp.TPool.Get<ProgressiveVedioRewardItem>(ProgressiveVedioRewardItem.CLASS_ID);
 					}
 				}
 			}
 			for (int i=0; i<this.iItemCnt; ++i) {
 				if (this.astItems[i] == null) {
-					this.astItems[i] = (ProgressiveVedioRewardItem)tsf4g_tdr_csharp.TPool.Get<ProgressiveVedioRewardItem>(ProgressiveVedioRewardItem.CLASS_ID);
+					this.astItems[i] = tsf4g_tdr_csharp.TPool.Get<ProgressiveVedioRewardItem>(ProgressiveVedioRewardItem.CLASS_ID);
 				}
 				ret = this.astItems[i].unpack(ref srcBuf, cutVer);
 				if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
@@ -208,13 +208,13 @@ namespace Protocol
 				this.astItems = new ProgressiveVedioRewardItem[8];
 				for (int i_astItems=0; i_astItems<8; ++i_astItems) {
 					if (this.astItems[i_astItems] == null) {
-						this.astItems[i_astItems] = (ProgressiveVedioRewardItem)tsf4g_tdr_csharp.TPool.Get<ProgressiveVedioRewardItem>(ProgressiveVedioRewardItem.CLASS_ID);
+						this.astItems[i_astItems] = tsf4g_tdr_csharp.TPool.Get<ProgressiveVedioRewardItem>(ProgressiveVedioRewardItem.CLASS_ID);
 					}
 				}
 			}
 			for(int i=0; i<8; ++i) {
 				if (this.astItems[i] == null) {
-					this.astItems[i] = (ProgressiveVedioRewardItem)tsf4g_tdr_csharp.TPool.Get<ProgressiveVedioRewardItem>(ProgressiveVedioRewardItem.CLASS_ID);
+					this.astItems[i] = tsf4g_tdr_csharp.TPool.Get<ProgressiveVedioRewardItem>(ProgressiveVedioRewardItem.CLASS_ID);
 				}
 				ret = this.astItems[i].load(ref srcBuf, cutVer);
 				if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {

@@ -85,7 +85,7 @@ namespace Protocol {
             }
             // The prefix counts this terminator. An empty reward is written as prefix 1 followed
             // by a single zero byte, 5 bytes before the integer.
-            iRet = destBuf.writeUInt8(((byte)(0)));
+            iRet = destBuf.writeUInt8(0);
             if ((iRet != TdrError.ErrorType.TDR_NO_ERROR)) {
                 return iRet;
             }
@@ -142,7 +142,7 @@ namespace Protocol {
             }
             // A length of zero cannot come from pack, because even an empty string carries its
             // terminator.
-            if ((((uint)(1)) > _iPackLen)) {
+            if ((1 > _iPackLen)) {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
             }
             iRet = srcBuf.readCString(ref this.szReward, ((int)(_iPackLen)));

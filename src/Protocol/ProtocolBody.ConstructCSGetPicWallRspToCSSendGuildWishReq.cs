@@ -18,7 +18,7 @@ namespace Protocol
                 // The pool is keyed by the class's own CLASS_ID, and the result is cast to the
                 // field type. Both must name the same message class, or the cast fails at run
                 // time.
-                obj.stCSGetPicWallRsp = (CSGetPicWallRsp)tsf4g_tdr_csharp.TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
+                obj.stCSGetPicWallRsp = tsf4g_tdr_csharp.TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
             }
             // construct runs on every call, whether the object came fresh from the pool or was
             // already in place. That lets a reused instance be brought back to its initial field
@@ -43,7 +43,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSChangeRoomTargetNtf)
             {
-                obj.stGSChangeRoomTargetNtf = (GSChangeRoomTargetNtf)tsf4g_tdr_csharp.TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
+                obj.stGSChangeRoomTargetNtf = tsf4g_tdr_csharp.TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
             }
             ret = obj.stGSChangeRoomTargetNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -63,7 +63,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stSendMatchRecordNtf)
             {
-                obj.stSendMatchRecordNtf = (SendMatchRecordNtf)tsf4g_tdr_csharp.TPool.Get<SendMatchRecordNtf>(SendMatchRecordNtf.CLASS_ID);
+                obj.stSendMatchRecordNtf = tsf4g_tdr_csharp.TPool.Get<SendMatchRecordNtf>(SendMatchRecordNtf.CLASS_ID);
             }
             ret = obj.stSendMatchRecordNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -83,7 +83,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSMatchConfNtf)
             {
-                obj.stCSMatchConfNtf = (CSMatchConfNtf)tsf4g_tdr_csharp.TPool.Get<CSMatchConfNtf>(CSMatchConfNtf.CLASS_ID);
+                obj.stCSMatchConfNtf = tsf4g_tdr_csharp.TPool.Get<CSMatchConfNtf>(CSMatchConfNtf.CLASS_ID);
             }
             ret = obj.stCSMatchConfNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -103,7 +103,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSessionMatchSortNtf)
             {
-                obj.stCSSessionMatchSortNtf = (CSSessionMatchSortNtf)tsf4g_tdr_csharp.TPool.Get<CSSessionMatchSortNtf>(CSSessionMatchSortNtf.CLASS_ID);
+                obj.stCSSessionMatchSortNtf = tsf4g_tdr_csharp.TPool.Get<CSSessionMatchSortNtf>(CSSessionMatchSortNtf.CLASS_ID);
             }
             ret = obj.stCSSessionMatchSortNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -123,7 +123,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSBattleTeamReadyRes)
             {
-                obj.stCSBattleTeamReadyRes = (CSBattleTeamReadyRes)tsf4g_tdr_csharp.TPool.Get<CSBattleTeamReadyRes>(CSBattleTeamReadyRes.CLASS_ID);
+                obj.stCSBattleTeamReadyRes = tsf4g_tdr_csharp.TPool.Get<CSBattleTeamReadyRes>(CSBattleTeamReadyRes.CLASS_ID);
             }
             ret = obj.stCSBattleTeamReadyRes.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -143,7 +143,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSecretShopItemsNtf)
             {
-                obj.stCSSecretShopItemsNtf = (CSSecretShopItemsNtf)tsf4g_tdr_csharp.TPool.Get<CSSecretShopItemsNtf>(CSSecretShopItemsNtf.CLASS_ID);
+                obj.stCSSecretShopItemsNtf = tsf4g_tdr_csharp.TPool.Get<CSSecretShopItemsNtf>(CSSecretShopItemsNtf.CLASS_ID);
             }
             ret = obj.stCSSecretShopItemsNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -163,7 +163,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSecretShopPurchaseReq)
             {
-                obj.stCSSecretShopPurchaseReq = (CSSecretShopPurchaseReq)tsf4g_tdr_csharp.TPool.Get<CSSecretShopPurchaseReq>(CSSecretShopPurchaseReq.CLASS_ID);
+                obj.stCSSecretShopPurchaseReq = tsf4g_tdr_csharp.TPool.Get<CSSecretShopPurchaseReq>(CSSecretShopPurchaseReq.CLASS_ID);
             }
             ret = obj.stCSSecretShopPurchaseReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -183,7 +183,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSecretShopPurchaseRsp)
             {
-                obj.stCSSecretShopPurchaseRsp = (CSSecretShopPurchaseRsp)tsf4g_tdr_csharp.TPool.Get<CSSecretShopPurchaseRsp>(CSSecretShopPurchaseRsp.CLASS_ID);
+                obj.stCSSecretShopPurchaseRsp = tsf4g_tdr_csharp.TPool.Get<CSSecretShopPurchaseRsp>(CSSecretShopPurchaseRsp.CLASS_ID);
             }
             ret = obj.stCSSecretShopPurchaseRsp.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -203,7 +203,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSecretShopRefreshReq)
             {
-                obj.stCSSecretShopRefreshReq = (CSSecretShopRefreshReq)tsf4g_tdr_csharp.TPool.Get<CSSecretShopRefreshReq>(CSSecretShopRefreshReq.CLASS_ID);
+                obj.stCSSecretShopRefreshReq = tsf4g_tdr_csharp.TPool.Get<CSSecretShopRefreshReq>(CSSecretShopRefreshReq.CLASS_ID);
             }
             ret = obj.stCSSecretShopRefreshReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -223,7 +223,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSecretShopRefreshRsp)
             {
-                obj.stCSSecretShopRefreshRsp = (CSSecretShopRefreshRsp)tsf4g_tdr_csharp.TPool.Get<CSSecretShopRefreshRsp>(CSSecretShopRefreshRsp.CLASS_ID);
+                obj.stCSSecretShopRefreshRsp = tsf4g_tdr_csharp.TPool.Get<CSSecretShopRefreshRsp>(CSSecretShopRefreshRsp.CLASS_ID);
             }
             ret = obj.stCSSecretShopRefreshRsp.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -243,7 +243,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSShopBoxPreviewNtf)
             {
-                obj.stCSShopBoxPreviewNtf = (CSShopBoxPreviewNtf)tsf4g_tdr_csharp.TPool.Get<CSShopBoxPreviewNtf>(CSShopBoxPreviewNtf.CLASS_ID);
+                obj.stCSShopBoxPreviewNtf = tsf4g_tdr_csharp.TPool.Get<CSShopBoxPreviewNtf>(CSShopBoxPreviewNtf.CLASS_ID);
             }
             ret = obj.stCSShopBoxPreviewNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -262,7 +262,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSShopBoxConfNtf)
             {
-                obj.stCSShopBoxConfNtf = (CSShopBoxConfNtf)tsf4g_tdr_csharp.TPool.Get<CSShopBoxConfNtf>(CSShopBoxConfNtf.CLASS_ID);
+                obj.stCSShopBoxConfNtf = tsf4g_tdr_csharp.TPool.Get<CSShopBoxConfNtf>(CSShopBoxConfNtf.CLASS_ID);
             }
             ret = obj.stCSShopBoxConfNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -282,7 +282,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSShopBoxPurchaseReq)
             {
-                obj.stCSShopBoxPurchaseReq = (CSShopBoxPurchaseReq)tsf4g_tdr_csharp.TPool.Get<CSShopBoxPurchaseReq>(CSShopBoxPurchaseReq.CLASS_ID);
+                obj.stCSShopBoxPurchaseReq = tsf4g_tdr_csharp.TPool.Get<CSShopBoxPurchaseReq>(CSShopBoxPurchaseReq.CLASS_ID);
             }
             ret = obj.stCSShopBoxPurchaseReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -301,7 +301,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSShopBoxPurchaseRsp)
             {
-                obj.stCSShopBoxPurchaseRsp = (CSShopBoxPurchaseRsp)tsf4g_tdr_csharp.TPool.Get<CSShopBoxPurchaseRsp>(CSShopBoxPurchaseRsp.CLASS_ID);
+                obj.stCSShopBoxPurchaseRsp = tsf4g_tdr_csharp.TPool.Get<CSShopBoxPurchaseRsp>(CSShopBoxPurchaseRsp.CLASS_ID);
             }
             ret = obj.stCSShopBoxPurchaseRsp.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -320,7 +320,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSShopBoxStatNtf)
             {
-                obj.stCSShopBoxStatNtf = (CSShopBoxStatNtf)tsf4g_tdr_csharp.TPool.Get<CSShopBoxStatNtf>(CSShopBoxStatNtf.CLASS_ID);
+                obj.stCSShopBoxStatNtf = tsf4g_tdr_csharp.TPool.Get<CSShopBoxStatNtf>(CSShopBoxStatNtf.CLASS_ID);
             }
             ret = obj.stCSShopBoxStatNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -340,7 +340,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSNoticeMessageNtf)
             {
-                obj.stCSNoticeMessageNtf = (CSNoticeMessageNtf)tsf4g_tdr_csharp.TPool.Get<CSNoticeMessageNtf>(CSNoticeMessageNtf.CLASS_ID);
+                obj.stCSNoticeMessageNtf = tsf4g_tdr_csharp.TPool.Get<CSNoticeMessageNtf>(CSNoticeMessageNtf.CLASS_ID);
             }
             ret = obj.stCSNoticeMessageNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -359,7 +359,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSRecvMonthlyCardDailyAwardReq)
             {
-                obj.stCSRecvMonthlyCardDailyAwardReq = (CSRecvMonthlyCardDailyAwardReq)tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardDailyAwardReq>(CSRecvMonthlyCardDailyAwardReq.CLASS_ID);
+                obj.stCSRecvMonthlyCardDailyAwardReq = tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardDailyAwardReq>(CSRecvMonthlyCardDailyAwardReq.CLASS_ID);
             }
             ret = obj.stCSRecvMonthlyCardDailyAwardReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -379,7 +379,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSRecvMonthlyCardDailyAwardRes)
             {
-                obj.stCSRecvMonthlyCardDailyAwardRes = (CSRecvMonthlyCardDailyAwardRes)tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardDailyAwardRes>(CSRecvMonthlyCardDailyAwardRes.CLASS_ID);
+                obj.stCSRecvMonthlyCardDailyAwardRes = tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardDailyAwardRes>(CSRecvMonthlyCardDailyAwardRes.CLASS_ID);
             }
             ret = obj.stCSRecvMonthlyCardDailyAwardRes.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -398,7 +398,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSRecvMonthlyCardPayAwardReq)
             {
-                obj.stCSRecvMonthlyCardPayAwardReq = (CSRecvMonthlyCardPayAwardReq)tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardPayAwardReq>(CSRecvMonthlyCardPayAwardReq.CLASS_ID);
+                obj.stCSRecvMonthlyCardPayAwardReq = tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardPayAwardReq>(CSRecvMonthlyCardPayAwardReq.CLASS_ID);
             }
             ret = obj.stCSRecvMonthlyCardPayAwardReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -417,7 +417,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSRecvMonthlyCardPayAwardRes)
             {
-                obj.stCSRecvMonthlyCardPayAwardRes = (CSRecvMonthlyCardPayAwardRes)tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardPayAwardRes>(CSRecvMonthlyCardPayAwardRes.CLASS_ID);
+                obj.stCSRecvMonthlyCardPayAwardRes = tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardPayAwardRes>(CSRecvMonthlyCardPayAwardRes.CLASS_ID);
             }
             ret = obj.stCSRecvMonthlyCardPayAwardRes.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -436,7 +436,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSNewPlayerCarnivalNtf)
             {
-                obj.stGSNewPlayerCarnivalNtf = (GSNewPlayerCarnivalNtf)tsf4g_tdr_csharp.TPool.Get<GSNewPlayerCarnivalNtf>(GSNewPlayerCarnivalNtf.CLASS_ID);
+                obj.stGSNewPlayerCarnivalNtf = tsf4g_tdr_csharp.TPool.Get<GSNewPlayerCarnivalNtf>(GSNewPlayerCarnivalNtf.CLASS_ID);
             }
             ret = obj.stGSNewPlayerCarnivalNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -456,7 +456,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSNewPlayerCarnivalSubNtf)
             {
-                obj.stGSNewPlayerCarnivalSubNtf = (GSNewPlayerCarnivalSubNtf)tsf4g_tdr_csharp.TPool.Get<GSNewPlayerCarnivalSubNtf>(GSNewPlayerCarnivalSubNtf.CLASS_ID);
+                obj.stGSNewPlayerCarnivalSubNtf = tsf4g_tdr_csharp.TPool.Get<GSNewPlayerCarnivalSubNtf>(GSNewPlayerCarnivalSubNtf.CLASS_ID);
             }
             ret = obj.stGSNewPlayerCarnivalSubNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -475,7 +475,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSTPayRefreshReq)
             {
-                obj.stCSTPayRefreshReq = (CSTPayRefreshReq)tsf4g_tdr_csharp.TPool.Get<CSTPayRefreshReq>(CSTPayRefreshReq.CLASS_ID);
+                obj.stCSTPayRefreshReq = tsf4g_tdr_csharp.TPool.Get<CSTPayRefreshReq>(CSTPayRefreshReq.CLASS_ID);
             }
             ret = obj.stCSTPayRefreshReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -494,7 +494,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSTPayRefreshRsp)
             {
-                obj.stCSTPayRefreshRsp = (CSTPayRefreshRsp)tsf4g_tdr_csharp.TPool.Get<CSTPayRefreshRsp>(CSTPayRefreshRsp.CLASS_ID);
+                obj.stCSTPayRefreshRsp = tsf4g_tdr_csharp.TPool.Get<CSTPayRefreshRsp>(CSTPayRefreshRsp.CLASS_ID);
             }
             ret = obj.stCSTPayRefreshRsp.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -513,7 +513,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSPointsShopConfNtf)
             {
-                obj.stCSPointsShopConfNtf = (CSPointsShopConfNtf)tsf4g_tdr_csharp.TPool.Get<CSPointsShopConfNtf>(CSPointsShopConfNtf.CLASS_ID);
+                obj.stCSPointsShopConfNtf = tsf4g_tdr_csharp.TPool.Get<CSPointsShopConfNtf>(CSPointsShopConfNtf.CLASS_ID);
             }
             ret = obj.stCSPointsShopConfNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -532,7 +532,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSMonthlyCardAwardInfoNtf)
             {
-                obj.stCSMonthlyCardAwardInfoNtf = (CSMonthlyCardAwardInfoNtf)tsf4g_tdr_csharp.TPool.Get<CSMonthlyCardAwardInfoNtf>(CSMonthlyCardAwardInfoNtf.CLASS_ID);
+                obj.stCSMonthlyCardAwardInfoNtf = tsf4g_tdr_csharp.TPool.Get<CSMonthlyCardAwardInfoNtf>(CSMonthlyCardAwardInfoNtf.CLASS_ID);
             }
             ret = obj.stCSMonthlyCardAwardInfoNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -551,7 +551,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSFirstTopUpNtf)
             {
-                obj.stGSFirstTopUpNtf = (GSFirstTopUpNtf)tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpNtf>(GSFirstTopUpNtf.CLASS_ID);
+                obj.stGSFirstTopUpNtf = tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpNtf>(GSFirstTopUpNtf.CLASS_ID);
             }
             ret = obj.stGSFirstTopUpNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -571,7 +571,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSFirstTopUpSubNtf)
             {
-                obj.stGSFirstTopUpSubNtf = (GSFirstTopUpSubNtf)tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpSubNtf>(GSFirstTopUpSubNtf.CLASS_ID);
+                obj.stGSFirstTopUpSubNtf = tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpSubNtf>(GSFirstTopUpSubNtf.CLASS_ID);
             }
             ret = obj.stGSFirstTopUpSubNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -590,7 +590,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSFirstTopUpDisplayNtf)
             {
-                obj.stGSFirstTopUpDisplayNtf = (GSFirstTopUpDisplayNtf)tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpDisplayNtf>(GSFirstTopUpDisplayNtf.CLASS_ID);
+                obj.stGSFirstTopUpDisplayNtf = tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpDisplayNtf>(GSFirstTopUpDisplayNtf.CLASS_ID);
             }
             ret = obj.stGSFirstTopUpDisplayNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -609,7 +609,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSFirstTopUpClickReq)
             {
-                obj.stGSFirstTopUpClickReq = (GSFirstTopUpClickReq)tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpClickReq>(GSFirstTopUpClickReq.CLASS_ID);
+                obj.stGSFirstTopUpClickReq = tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpClickReq>(GSFirstTopUpClickReq.CLASS_ID);
             }
             ret = obj.stGSFirstTopUpClickReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -628,7 +628,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSFirstTopUpClickRsp)
             {
-                obj.stGSFirstTopUpClickRsp = (GSFirstTopUpClickRsp)tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpClickRsp>(GSFirstTopUpClickRsp.CLASS_ID);
+                obj.stGSFirstTopUpClickRsp = tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpClickRsp>(GSFirstTopUpClickRsp.CLASS_ID);
             }
             ret = obj.stGSFirstTopUpClickRsp.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -647,7 +647,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSShopAdNtf)
             {
-                obj.stGSShopAdNtf = (GSShopAdNtf)tsf4g_tdr_csharp.TPool.Get<GSShopAdNtf>(GSShopAdNtf.CLASS_ID);
+                obj.stGSShopAdNtf = tsf4g_tdr_csharp.TPool.Get<GSShopAdNtf>(GSShopAdNtf.CLASS_ID);
             }
             ret = obj.stGSShopAdNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -667,7 +667,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSGameMoneyExchangeReq)
             {
-                obj.stCSGameMoneyExchangeReq = (CSGameMoneyExchangeReq)tsf4g_tdr_csharp.TPool.Get<CSGameMoneyExchangeReq>(CSGameMoneyExchangeReq.CLASS_ID);
+                obj.stCSGameMoneyExchangeReq = tsf4g_tdr_csharp.TPool.Get<CSGameMoneyExchangeReq>(CSGameMoneyExchangeReq.CLASS_ID);
             }
             ret = obj.stCSGameMoneyExchangeReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -686,7 +686,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSGameMoneyExchangeRsp)
             {
-                obj.stCSGameMoneyExchangeRsp = (CSGameMoneyExchangeRsp)tsf4g_tdr_csharp.TPool.Get<CSGameMoneyExchangeRsp>(CSGameMoneyExchangeRsp.CLASS_ID);
+                obj.stCSGameMoneyExchangeRsp = tsf4g_tdr_csharp.TPool.Get<CSGameMoneyExchangeRsp>(CSGameMoneyExchangeRsp.CLASS_ID);
             }
             ret = obj.stCSGameMoneyExchangeRsp.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -705,7 +705,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSHotItemBoxConfNtf)
             {
-                obj.stCSHotItemBoxConfNtf = (CSHotItemBoxConfNtf)tsf4g_tdr_csharp.TPool.Get<CSHotItemBoxConfNtf>(CSHotItemBoxConfNtf.CLASS_ID);
+                obj.stCSHotItemBoxConfNtf = tsf4g_tdr_csharp.TPool.Get<CSHotItemBoxConfNtf>(CSHotItemBoxConfNtf.CLASS_ID);
             }
             ret = obj.stCSHotItemBoxConfNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -724,7 +724,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSHotItemBoxStatNtf)
             {
-                obj.stCSHotItemBoxStatNtf = (CSHotItemBoxStatNtf)tsf4g_tdr_csharp.TPool.Get<CSHotItemBoxStatNtf>(CSHotItemBoxStatNtf.CLASS_ID);
+                obj.stCSHotItemBoxStatNtf = tsf4g_tdr_csharp.TPool.Get<CSHotItemBoxStatNtf>(CSHotItemBoxStatNtf.CLASS_ID);
             }
             ret = obj.stCSHotItemBoxStatNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -743,7 +743,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSGetHotItemBoxAwardReq)
             {
-                obj.stCSGetHotItemBoxAwardReq = (CSGetHotItemBoxAwardReq)tsf4g_tdr_csharp.TPool.Get<CSGetHotItemBoxAwardReq>(CSGetHotItemBoxAwardReq.CLASS_ID);
+                obj.stCSGetHotItemBoxAwardReq = tsf4g_tdr_csharp.TPool.Get<CSGetHotItemBoxAwardReq>(CSGetHotItemBoxAwardReq.CLASS_ID);
             }
             ret = obj.stCSGetHotItemBoxAwardReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -762,7 +762,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSGetHotItemBoxAwardRsp)
             {
-                obj.stCSGetHotItemBoxAwardRsp = (CSGetHotItemBoxAwardRsp)tsf4g_tdr_csharp.TPool.Get<CSGetHotItemBoxAwardRsp>(CSGetHotItemBoxAwardRsp.CLASS_ID);
+                obj.stCSGetHotItemBoxAwardRsp = tsf4g_tdr_csharp.TPool.Get<CSGetHotItemBoxAwardRsp>(CSGetHotItemBoxAwardRsp.CLASS_ID);
             }
             ret = obj.stCSGetHotItemBoxAwardRsp.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -782,7 +782,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSPlayerReportReq)
             {
-                obj.stCSPlayerReportReq = (CSPlayerReportReq)tsf4g_tdr_csharp.TPool.Get<CSPlayerReportReq>(CSPlayerReportReq.CLASS_ID);
+                obj.stCSPlayerReportReq = tsf4g_tdr_csharp.TPool.Get<CSPlayerReportReq>(CSPlayerReportReq.CLASS_ID);
             }
             ret = obj.stCSPlayerReportReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -801,7 +801,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSPlayerReportRsp)
             {
-                obj.stCSPlayerReportRsp = (CSPlayerReportRsp)tsf4g_tdr_csharp.TPool.Get<CSPlayerReportRsp>(CSPlayerReportRsp.CLASS_ID);
+                obj.stCSPlayerReportRsp = tsf4g_tdr_csharp.TPool.Get<CSPlayerReportRsp>(CSPlayerReportRsp.CLASS_ID);
             }
             ret = obj.stCSPlayerReportRsp.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -820,7 +820,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSGuildWishNtf)
             {
-                obj.stCSGuildWishNtf = (CSGuildWishNtf)tsf4g_tdr_csharp.TPool.Get<CSGuildWishNtf>(CSGuildWishNtf.CLASS_ID);
+                obj.stCSGuildWishNtf = tsf4g_tdr_csharp.TPool.Get<CSGuildWishNtf>(CSGuildWishNtf.CLASS_ID);
             }
             ret = obj.stCSGuildWishNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -840,7 +840,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSendGuildWishReq)
             {
-                obj.stCSSendGuildWishReq = (CSSendGuildWishReq)tsf4g_tdr_csharp.TPool.Get<CSSendGuildWishReq>(CSSendGuildWishReq.CLASS_ID);
+                obj.stCSSendGuildWishReq = tsf4g_tdr_csharp.TPool.Get<CSSendGuildWishReq>(CSSendGuildWishReq.CLASS_ID);
             }
             ret = obj.stCSSendGuildWishReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)

@@ -16,7 +16,7 @@ tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.
 if (obj.stCSGuildRecommendRes == null) {
 // The cast relies on CLASS_ID picking the matching pooled type. If the pool hands back another
 // type, the cast throws InvalidCastException instead of returning an error code.
-obj.stCSGuildRecommendRes = (CSGuildRecommendRes)tsf4g_tdr_csharp.TPool.Get<CSGuildRecommendRes>(CSGuildRecommendRes.CLASS_ID);
+obj.stCSGuildRecommendRes = tsf4g_tdr_csharp.TPool.Get<CSGuildRecommendRes>(CSGuildRecommendRes.CLASS_ID);
 }
 // construct() runs on both fresh and reused instances. This resets values left over from an
 // earlier message on the same body.
@@ -36,7 +36,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildSearchReq(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildSearchReq == null) {
-obj.stCSGuildSearchReq = (CSGuildSearchReq)tsf4g_tdr_csharp.TPool.Get<CSGuildSearchReq>(CSGuildSearchReq.CLASS_ID);
+obj.stCSGuildSearchReq = tsf4g_tdr_csharp.TPool.Get<CSGuildSearchReq>(CSGuildSearchReq.CLASS_ID);
 }
 // The field is assigned before construct() runs. If construct() fails, stCSGuildSearchReq still
 // points at the partly initialised object, and the error code is returned to the caller.
@@ -56,7 +56,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildSearchRes(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildSearchRes == null) {
-obj.stCSGuildSearchRes = (CSGuildSearchRes)tsf4g_tdr_csharp.TPool.Get<CSGuildSearchRes>(CSGuildSearchRes.CLASS_ID);
+obj.stCSGuildSearchRes = tsf4g_tdr_csharp.TPool.Get<CSGuildSearchRes>(CSGuildSearchRes.CLASS_ID);
 }
 error = obj.stCSGuildSearchRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -74,7 +74,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildGetDetailR
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildGetDetailReq == null) {
-obj.stCSGuildGetDetailReq = (CSGuildGetDetailReq)tsf4g_tdr_csharp.TPool.Get<CSGuildGetDetailReq>(CSGuildGetDetailReq.CLASS_ID);
+obj.stCSGuildGetDetailReq = tsf4g_tdr_csharp.TPool.Get<CSGuildGetDetailReq>(CSGuildGetDetailReq.CLASS_ID);
 }
 error = obj.stCSGuildGetDetailReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -91,7 +91,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildGetDetailR
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildGetDetailRes == null) {
-obj.stCSGuildGetDetailRes = (CSGuildGetDetailRes)tsf4g_tdr_csharp.TPool.Get<CSGuildGetDetailRes>(CSGuildGetDetailRes.CLASS_ID);
+obj.stCSGuildGetDetailRes = tsf4g_tdr_csharp.TPool.Get<CSGuildGetDetailRes>(CSGuildGetDetailRes.CLASS_ID);
 }
 error = obj.stCSGuildGetDetailRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -108,7 +108,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildApplyJoinR
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildApplyJoinReq == null) {
-obj.stCSGuildApplyJoinReq = (CSGuildApplyJoinReq)tsf4g_tdr_csharp.TPool.Get<CSGuildApplyJoinReq>(CSGuildApplyJoinReq.CLASS_ID);
+obj.stCSGuildApplyJoinReq = tsf4g_tdr_csharp.TPool.Get<CSGuildApplyJoinReq>(CSGuildApplyJoinReq.CLASS_ID);
 }
 error = obj.stCSGuildApplyJoinReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -125,7 +125,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildApplyJoinR
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildApplyJoinRes == null) {
-obj.stCSGuildApplyJoinRes = (CSGuildApplyJoinRes)tsf4g_tdr_csharp.TPool.Get<CSGuildApplyJoinRes>(CSGuildApplyJoinRes.CLASS_ID);
+obj.stCSGuildApplyJoinRes = tsf4g_tdr_csharp.TPool.Get<CSGuildApplyJoinRes>(CSGuildApplyJoinRes.CLASS_ID);
 }
 error = obj.stCSGuildApplyJoinRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -142,7 +142,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildFollowReq(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildFollowReq == null) {
-obj.stCSGuildFollowReq = (CSGuildFollowReq)tsf4g_tdr_csharp.TPool.Get<CSGuildFollowReq>(CSGuildFollowReq.CLASS_ID);
+obj.stCSGuildFollowReq = tsf4g_tdr_csharp.TPool.Get<CSGuildFollowReq>(CSGuildFollowReq.CLASS_ID);
 }
 error = obj.stCSGuildFollowReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -159,7 +159,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildFollowRes(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildFollowRes == null) {
-obj.stCSGuildFollowRes = (CSGuildFollowRes)tsf4g_tdr_csharp.TPool.Get<CSGuildFollowRes>(CSGuildFollowRes.CLASS_ID);
+obj.stCSGuildFollowRes = tsf4g_tdr_csharp.TPool.Get<CSGuildFollowRes>(CSGuildFollowRes.CLASS_ID);
 }
 error = obj.stCSGuildFollowRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -177,7 +177,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSSessionCalcuPre
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSSessionCalcuPreviewNtf == null) {
-obj.stCSSessionCalcuPreviewNtf = (CSSessionCalcuPreviewNtf)tsf4g_tdr_csharp.TPool.Get<CSSessionCalcuPreviewNtf>(CSSessionCalcuPreviewNtf.CLASS_ID);
+obj.stCSSessionCalcuPreviewNtf = tsf4g_tdr_csharp.TPool.Get<CSSessionCalcuPreviewNtf>(CSSessionCalcuPreviewNtf.CLASS_ID);
 }
 error = obj.stCSSessionCalcuPreviewNtf.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -195,7 +195,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSSessionCalcuNtf
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSSessionCalcuNtf == null) {
-obj.stCSSessionCalcuNtf = (CSSessionCalcuNtf)tsf4g_tdr_csharp.TPool.Get<CSSessionCalcuNtf>(CSSessionCalcuNtf.CLASS_ID);
+obj.stCSSessionCalcuNtf = tsf4g_tdr_csharp.TPool.Get<CSSessionCalcuNtf>(CSSessionCalcuNtf.CLASS_ID);
 }
 error = obj.stCSSessionCalcuNtf.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -212,7 +212,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildMemberReq(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildMemberReq == null) {
-obj.stCSGuildMemberReq = (CSGuildMemberReq)tsf4g_tdr_csharp.TPool.Get<CSGuildMemberReq>(CSGuildMemberReq.CLASS_ID);
+obj.stCSGuildMemberReq = tsf4g_tdr_csharp.TPool.Get<CSGuildMemberReq>(CSGuildMemberReq.CLASS_ID);
 }
 error = obj.stCSGuildMemberReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -230,7 +230,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildMemberRes(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildMemberRes == null) {
-obj.stCSGuildMemberRes = (CSGuildMemberRes)tsf4g_tdr_csharp.TPool.Get<CSGuildMemberRes>(CSGuildMemberRes.CLASS_ID);
+obj.stCSGuildMemberRes = tsf4g_tdr_csharp.TPool.Get<CSGuildMemberRes>(CSGuildMemberRes.CLASS_ID);
 }
 error = obj.stCSGuildMemberRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -247,7 +247,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildQuickJoinR
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildQuickJoinReq == null) {
-obj.stCSGuildQuickJoinReq = (CSGuildQuickJoinReq)tsf4g_tdr_csharp.TPool.Get<CSGuildQuickJoinReq>(CSGuildQuickJoinReq.CLASS_ID);
+obj.stCSGuildQuickJoinReq = tsf4g_tdr_csharp.TPool.Get<CSGuildQuickJoinReq>(CSGuildQuickJoinReq.CLASS_ID);
 }
 error = obj.stCSGuildQuickJoinReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -264,7 +264,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildQuickJoinR
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildQuickJoinRes == null) {
-obj.stCSGuildQuickJoinRes = (CSGuildQuickJoinRes)tsf4g_tdr_csharp.TPool.Get<CSGuildQuickJoinRes>(CSGuildQuickJoinRes.CLASS_ID);
+obj.stCSGuildQuickJoinRes = tsf4g_tdr_csharp.TPool.Get<CSGuildQuickJoinRes>(CSGuildQuickJoinRes.CLASS_ID);
 }
 error = obj.stCSGuildQuickJoinRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -281,7 +281,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSNewPlayerJoinTi
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSNewPlayerJoinTipsNtf == null) {
-obj.stCSNewPlayerJoinTipsNtf = (CSNewPlayerJoinTipsNtf)tsf4g_tdr_csharp.TPool.Get<CSNewPlayerJoinTipsNtf>(CSNewPlayerJoinTipsNtf.CLASS_ID);
+obj.stCSNewPlayerJoinTipsNtf = tsf4g_tdr_csharp.TPool.Get<CSNewPlayerJoinTipsNtf>(CSNewPlayerJoinTipsNtf.CLASS_ID);
 }
 error = obj.stCSNewPlayerJoinTipsNtf.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -298,7 +298,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildQuitReq(Pr
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildQuitReq == null) {
-obj.stCSGuildQuitReq = (CSGuildQuitReq)tsf4g_tdr_csharp.TPool.Get<CSGuildQuitReq>(CSGuildQuitReq.CLASS_ID);
+obj.stCSGuildQuitReq = tsf4g_tdr_csharp.TPool.Get<CSGuildQuitReq>(CSGuildQuitReq.CLASS_ID);
 }
 error = obj.stCSGuildQuitReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -315,7 +315,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildQuitRes(Pr
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildQuitRes == null) {
-obj.stCSGuildQuitRes = (CSGuildQuitRes)tsf4g_tdr_csharp.TPool.Get<CSGuildQuitRes>(CSGuildQuitRes.CLASS_ID);
+obj.stCSGuildQuitRes = tsf4g_tdr_csharp.TPool.Get<CSGuildQuitRes>(CSGuildQuitRes.CLASS_ID);
 }
 error = obj.stCSGuildQuitRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -332,7 +332,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildGetLogReq(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildGetLogReq == null) {
-obj.stCSGuildGetLogReq = (CSGuildGetLogReq)tsf4g_tdr_csharp.TPool.Get<CSGuildGetLogReq>(CSGuildGetLogReq.CLASS_ID);
+obj.stCSGuildGetLogReq = tsf4g_tdr_csharp.TPool.Get<CSGuildGetLogReq>(CSGuildGetLogReq.CLASS_ID);
 }
 error = obj.stCSGuildGetLogReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -349,7 +349,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildGetLogRes(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildGetLogRes == null) {
-obj.stCSGuildGetLogRes = (CSGuildGetLogRes)tsf4g_tdr_csharp.TPool.Get<CSGuildGetLogRes>(CSGuildGetLogRes.CLASS_ID);
+obj.stCSGuildGetLogRes = tsf4g_tdr_csharp.TPool.Get<CSGuildGetLogRes>(CSGuildGetLogRes.CLASS_ID);
 }
 error = obj.stCSGuildGetLogRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -366,7 +366,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildKickReq(Pr
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildKickReq == null) {
-obj.stCSGuildKickReq = (CSGuildKickReq)tsf4g_tdr_csharp.TPool.Get<CSGuildKickReq>(CSGuildKickReq.CLASS_ID);
+obj.stCSGuildKickReq = tsf4g_tdr_csharp.TPool.Get<CSGuildKickReq>(CSGuildKickReq.CLASS_ID);
 }
 error = obj.stCSGuildKickReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -383,7 +383,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildKickRes(Pr
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildKickRes == null) {
-obj.stCSGuildKickRes = (CSGuildKickRes)tsf4g_tdr_csharp.TPool.Get<CSGuildKickRes>(CSGuildKickRes.CLASS_ID);
+obj.stCSGuildKickRes = tsf4g_tdr_csharp.TPool.Get<CSGuildKickRes>(CSGuildKickRes.CLASS_ID);
 }
 error = obj.stCSGuildKickRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -400,7 +400,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildInviteReq(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildInviteReq == null) {
-obj.stCSGuildInviteReq = (CSGuildInviteReq)tsf4g_tdr_csharp.TPool.Get<CSGuildInviteReq>(CSGuildInviteReq.CLASS_ID);
+obj.stCSGuildInviteReq = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteReq>(CSGuildInviteReq.CLASS_ID);
 }
 error = obj.stCSGuildInviteReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -417,7 +417,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildInviteRes(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildInviteRes == null) {
-obj.stCSGuildInviteRes = (CSGuildInviteRes)tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRes>(CSGuildInviteRes.CLASS_ID);
+obj.stCSGuildInviteRes = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRes>(CSGuildInviteRes.CLASS_ID);
 }
 error = obj.stCSGuildInviteRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -434,7 +434,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildInviteAcce
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildInviteAcceptReq == null) {
-obj.stCSGuildInviteAcceptReq = (CSGuildInviteAcceptReq)tsf4g_tdr_csharp.TPool.Get<CSGuildInviteAcceptReq>(CSGuildInviteAcceptReq.CLASS_ID);
+obj.stCSGuildInviteAcceptReq = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteAcceptReq>(CSGuildInviteAcceptReq.CLASS_ID);
 }
 error = obj.stCSGuildInviteAcceptReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -451,7 +451,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildInviteAcce
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildInviteAcceptRes == null) {
-obj.stCSGuildInviteAcceptRes = (CSGuildInviteAcceptRes)tsf4g_tdr_csharp.TPool.Get<CSGuildInviteAcceptRes>(CSGuildInviteAcceptRes.CLASS_ID);
+obj.stCSGuildInviteAcceptRes = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteAcceptRes>(CSGuildInviteAcceptRes.CLASS_ID);
 }
 error = obj.stCSGuildInviteAcceptRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -468,7 +468,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildInviteReje
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildInviteRejectReq == null) {
-obj.stCSGuildInviteRejectReq = (CSGuildInviteRejectReq)tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRejectReq>(CSGuildInviteRejectReq.CLASS_ID);
+obj.stCSGuildInviteRejectReq = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRejectReq>(CSGuildInviteRejectReq.CLASS_ID);
 }
 error = obj.stCSGuildInviteRejectReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -485,7 +485,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildInviteReje
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildInviteRejectRes == null) {
-obj.stCSGuildInviteRejectRes = (CSGuildInviteRejectRes)tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRejectRes>(CSGuildInviteRejectRes.CLASS_ID);
+obj.stCSGuildInviteRejectRes = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRejectRes>(CSGuildInviteRejectRes.CLASS_ID);
 }
 error = obj.stCSGuildInviteRejectRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -503,7 +503,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildRejectReq(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildRejectReq == null) {
-obj.stCSGuildRejectReq = (CSGuildRejectReq)tsf4g_tdr_csharp.TPool.Get<CSGuildRejectReq>(CSGuildRejectReq.CLASS_ID);
+obj.stCSGuildRejectReq = tsf4g_tdr_csharp.TPool.Get<CSGuildRejectReq>(CSGuildRejectReq.CLASS_ID);
 }
 error = obj.stCSGuildRejectReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -520,7 +520,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildRejectRes(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildRejectRes == null) {
-obj.stCSGuildRejectRes = (CSGuildRejectRes)tsf4g_tdr_csharp.TPool.Get<CSGuildRejectRes>(CSGuildRejectRes.CLASS_ID);
+obj.stCSGuildRejectRes = tsf4g_tdr_csharp.TPool.Get<CSGuildRejectRes>(CSGuildRejectRes.CLASS_ID);
 }
 error = obj.stCSGuildRejectRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -537,7 +537,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildAcceptReq(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildAcceptReq == null) {
-obj.stCSGuildAcceptReq = (CSGuildAcceptReq)tsf4g_tdr_csharp.TPool.Get<CSGuildAcceptReq>(CSGuildAcceptReq.CLASS_ID);
+obj.stCSGuildAcceptReq = tsf4g_tdr_csharp.TPool.Get<CSGuildAcceptReq>(CSGuildAcceptReq.CLASS_ID);
 }
 error = obj.stCSGuildAcceptReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -554,7 +554,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildAcceptRes(
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildAcceptRes == null) {
-obj.stCSGuildAcceptRes = (CSGuildAcceptRes)tsf4g_tdr_csharp.TPool.Get<CSGuildAcceptRes>(CSGuildAcceptRes.CLASS_ID);
+obj.stCSGuildAcceptRes = tsf4g_tdr_csharp.TPool.Get<CSGuildAcceptRes>(CSGuildAcceptRes.CLASS_ID);
 }
 error = obj.stCSGuildAcceptRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -571,7 +571,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildNtf(Protoc
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildNtf == null) {
-obj.stCSGuildNtf = (CSGuildNtf)tsf4g_tdr_csharp.TPool.Get<CSGuildNtf>(CSGuildNtf.CLASS_ID);
+obj.stCSGuildNtf = tsf4g_tdr_csharp.TPool.Get<CSGuildNtf>(CSGuildNtf.CLASS_ID);
 }
 error = obj.stCSGuildNtf.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -588,7 +588,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildGetApplyLi
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildGetApplyListReq == null) {
-obj.stCSGuildGetApplyListReq = (CSGuildGetApplyListReq)tsf4g_tdr_csharp.TPool.Get<CSGuildGetApplyListReq>(CSGuildGetApplyListReq.CLASS_ID);
+obj.stCSGuildGetApplyListReq = tsf4g_tdr_csharp.TPool.Get<CSGuildGetApplyListReq>(CSGuildGetApplyListReq.CLASS_ID);
 }
 error = obj.stCSGuildGetApplyListReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -605,7 +605,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildGetApplyLi
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildGetApplyListRes == null) {
-obj.stCSGuildGetApplyListRes = (CSGuildGetApplyListRes)tsf4g_tdr_csharp.TPool.Get<CSGuildGetApplyListRes>(CSGuildGetApplyListRes.CLASS_ID);
+obj.stCSGuildGetApplyListRes = tsf4g_tdr_csharp.TPool.Get<CSGuildGetApplyListRes>(CSGuildGetApplyListRes.CLASS_ID);
 }
 error = obj.stCSGuildGetApplyListRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -623,7 +623,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stSSGuildLogin(Prot
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stSSGuildLogin == null) {
-obj.stSSGuildLogin = (SSGuildLogin)tsf4g_tdr_csharp.TPool.Get<SSGuildLogin>(SSGuildLogin.CLASS_ID);
+obj.stSSGuildLogin = tsf4g_tdr_csharp.TPool.Get<SSGuildLogin>(SSGuildLogin.CLASS_ID);
 }
 error = obj.stSSGuildLogin.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -640,7 +640,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildGetInviteL
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildGetInviteListReq == null) {
-obj.stCSGuildGetInviteListReq = (CSGuildGetInviteListReq)tsf4g_tdr_csharp.TPool.Get<CSGuildGetInviteListReq>(CSGuildGetInviteListReq.CLASS_ID);
+obj.stCSGuildGetInviteListReq = tsf4g_tdr_csharp.TPool.Get<CSGuildGetInviteListReq>(CSGuildGetInviteListReq.CLASS_ID);
 }
 error = obj.stCSGuildGetInviteListReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -657,7 +657,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSGuildGetInviteL
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSGuildGetInviteListRes == null) {
-obj.stCSGuildGetInviteListRes = (CSGuildGetInviteListRes)tsf4g_tdr_csharp.TPool.Get<CSGuildGetInviteListRes>(CSGuildGetInviteListRes.CLASS_ID);
+obj.stCSGuildGetInviteListRes = tsf4g_tdr_csharp.TPool.Get<CSGuildGetInviteListRes>(CSGuildGetInviteListRes.CLASS_ID);
 }
 error = obj.stCSGuildGetInviteListRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -674,7 +674,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSZombieCandidate
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSZombieCandidateOpenNtf == null) {
-obj.stCSZombieCandidateOpenNtf = (CSZombieCandidateOpenNtf)tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateOpenNtf>(CSZombieCandidateOpenNtf.CLASS_ID);
+obj.stCSZombieCandidateOpenNtf = tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateOpenNtf>(CSZombieCandidateOpenNtf.CLASS_ID);
 }
 error = obj.stCSZombieCandidateOpenNtf.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -691,7 +691,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSZombieCandidate
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSZombieCandidateNumNtf == null) {
-obj.stCSZombieCandidateNumNtf = (CSZombieCandidateNumNtf)tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateNumNtf>(CSZombieCandidateNumNtf.CLASS_ID);
+obj.stCSZombieCandidateNumNtf = tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateNumNtf>(CSZombieCandidateNumNtf.CLASS_ID);
 }
 error = obj.stCSZombieCandidateNumNtf.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -708,7 +708,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSZombieCandidate
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSZombieCandidateReq == null) {
-obj.stCSZombieCandidateReq = (CSZombieCandidateReq)tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateReq>(CSZombieCandidateReq.CLASS_ID);
+obj.stCSZombieCandidateReq = tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateReq>(CSZombieCandidateReq.CLASS_ID);
 }
 error = obj.stCSZombieCandidateReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -726,7 +726,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSZombieCandidate
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stCSZombieCandidateRsp == null) {
-obj.stCSZombieCandidateRsp = (CSZombieCandidateRsp)tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateRsp>(CSZombieCandidateRsp.CLASS_ID);
+obj.stCSZombieCandidateRsp = tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateRsp>(CSZombieCandidateRsp.CLASS_ID);
 }
 error = obj.stCSZombieCandidateRsp.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -743,7 +743,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stGSGetNewbieReq(Pr
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stGSGetNewbieReq == null) {
-obj.stGSGetNewbieReq = (GSGetNewbieReq)tsf4g_tdr_csharp.TPool.Get<GSGetNewbieReq>(GSGetNewbieReq.CLASS_ID);
+obj.stGSGetNewbieReq = tsf4g_tdr_csharp.TPool.Get<GSGetNewbieReq>(GSGetNewbieReq.CLASS_ID);
 }
 error = obj.stGSGetNewbieReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -760,7 +760,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stGSGetNewbieRes(Pr
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stGSGetNewbieRes == null) {
-obj.stGSGetNewbieRes = (GSGetNewbieRes)tsf4g_tdr_csharp.TPool.Get<GSGetNewbieRes>(GSGetNewbieRes.CLASS_ID);
+obj.stGSGetNewbieRes = tsf4g_tdr_csharp.TPool.Get<GSGetNewbieRes>(GSGetNewbieRes.CLASS_ID);
 }
 error = obj.stGSGetNewbieRes.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -778,7 +778,7 @@ private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stGSShopBuyBoxReq(P
 {
 tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 if (obj.stGSShopBuyBoxReq == null) {
-obj.stGSShopBuyBoxReq = (GSShopBuyBoxReq)tsf4g_tdr_csharp.TPool.Get<GSShopBuyBoxReq>(GSShopBuyBoxReq.CLASS_ID);
+obj.stGSShopBuyBoxReq = tsf4g_tdr_csharp.TPool.Get<GSShopBuyBoxReq>(GSShopBuyBoxReq.CLASS_ID);
 }
 error = obj.stGSShopBuyBoxReq.construct();
 if(error != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

@@ -20,7 +20,7 @@ namespace Protocol
                 // The pool is keyed by CLASS_ID, and the cast relies on the pool handing back that
                 // exact type. A mismatch throws InvalidCastException here rather than returning an
                 // error code.
-                obj.stCSSendGuildWishRsp = (CSSendGuildWishRsp)TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
+                obj.stCSSendGuildWishRsp = TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
             }
 
             // Construct runs on every call, not just when the part was newly taken, so a kept
@@ -48,7 +48,7 @@ namespace Protocol
 
             if (obj.stCSReadGuildDonateNtf == null)
             {
-                obj.stCSReadGuildDonateNtf = (CSReadGuildDonateNtf)TPool.Get<CSReadGuildDonateNtf>(CSReadGuildDonateNtf.CLASS_ID);
+                obj.stCSReadGuildDonateNtf = TPool.Get<CSReadGuildDonateNtf>(CSReadGuildDonateNtf.CLASS_ID);
             }
 
             _error = obj.stCSReadGuildDonateNtf.construct();
@@ -70,7 +70,7 @@ namespace Protocol
 
             if (obj.stCSDonateGuildWishReq == null)
             {
-                obj.stCSDonateGuildWishReq = (CSDonateGuildWishReq)TPool.Get<CSDonateGuildWishReq>(CSDonateGuildWishReq.CLASS_ID);
+                obj.stCSDonateGuildWishReq = TPool.Get<CSDonateGuildWishReq>(CSDonateGuildWishReq.CLASS_ID);
             }
 
             _error = obj.stCSDonateGuildWishReq.construct();
@@ -92,7 +92,7 @@ namespace Protocol
 
             if (obj.stCSDonateGuildWishRsp == null)
             {
-                obj.stCSDonateGuildWishRsp = (CSDonateGuildWishRsp)TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
+                obj.stCSDonateGuildWishRsp = TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
             }
 
             _error = obj.stCSDonateGuildWishRsp.construct();
@@ -113,7 +113,7 @@ namespace Protocol
 
             if (obj.stCSGuildWishItemNtf == null)
             {
-                obj.stCSGuildWishItemNtf = (CSGuildWishItemNtf)TPool.Get<CSGuildWishItemNtf>(CSGuildWishItemNtf.CLASS_ID);
+                obj.stCSGuildWishItemNtf = TPool.Get<CSGuildWishItemNtf>(CSGuildWishItemNtf.CLASS_ID);
             }
 
             _error = obj.stCSGuildWishItemNtf.construct();
@@ -135,7 +135,7 @@ namespace Protocol
 
             if (obj.stCSGetMCInfoReq == null)
             {
-                obj.stCSGetMCInfoReq = (CSGetMCInfoReq)TPool.Get<CSGetMCInfoReq>(CSGetMCInfoReq.CLASS_ID);
+                obj.stCSGetMCInfoReq = TPool.Get<CSGetMCInfoReq>(CSGetMCInfoReq.CLASS_ID);
             }
 
             _error = obj.stCSGetMCInfoReq.construct();
@@ -153,7 +153,7 @@ namespace Protocol
 
             if (obj.stCSGetMCInfoRes == null)
             {
-                obj.stCSGetMCInfoRes = (CSGetMCInfoRes)TPool.Get<CSGetMCInfoRes>(CSGetMCInfoRes.CLASS_ID);
+                obj.stCSGetMCInfoRes = TPool.Get<CSGetMCInfoRes>(CSGetMCInfoRes.CLASS_ID);
             }
 
             _error = obj.stCSGetMCInfoRes.construct();
@@ -175,7 +175,7 @@ namespace Protocol
 
             if (obj.stAttrItemFirstGetNtf == null)
             {
-                obj.stAttrItemFirstGetNtf = (CSAttrItemFirstGetNtf)TPool.Get<CSAttrItemFirstGetNtf>(CSAttrItemFirstGetNtf.CLASS_ID);
+                obj.stAttrItemFirstGetNtf = TPool.Get<CSAttrItemFirstGetNtf>(CSAttrItemFirstGetNtf.CLASS_ID);
             }
 
             _error = obj.stAttrItemFirstGetNtf.construct();
@@ -197,7 +197,7 @@ namespace Protocol
 
             if (obj.stGSShopInfoNotifyRewrite == null)
             {
-                obj.stGSShopInfoNotifyRewrite = (GSShopInfoNotifyRewrite)TPool.Get<GSShopInfoNotifyRewrite>(GSShopInfoNotifyRewrite.CLASS_ID);
+                obj.stGSShopInfoNotifyRewrite = TPool.Get<GSShopInfoNotifyRewrite>(GSShopInfoNotifyRewrite.CLASS_ID);
             }
 
             _error = obj.stGSShopInfoNotifyRewrite.construct();
@@ -219,7 +219,7 @@ namespace Protocol
 
             if (obj.stCSItemsPackageConfNtf == null)
             {
-                obj.stCSItemsPackageConfNtf = (CSItemsPackageConfNtf)TPool.Get<CSItemsPackageConfNtf>(CSItemsPackageConfNtf.CLASS_ID);
+                obj.stCSItemsPackageConfNtf = TPool.Get<CSItemsPackageConfNtf>(CSItemsPackageConfNtf.CLASS_ID);
             }
 
             _error = obj.stCSItemsPackageConfNtf.construct();
@@ -240,7 +240,7 @@ namespace Protocol
 
             if (obj.stBattleIndexChoseNtf == null)
             {
-                obj.stBattleIndexChoseNtf = (BattleIndexChoseNtf)TPool.Get<BattleIndexChoseNtf>(BattleIndexChoseNtf.CLASS_ID);
+                obj.stBattleIndexChoseNtf = TPool.Get<BattleIndexChoseNtf>(BattleIndexChoseNtf.CLASS_ID);
             }
 
             _error = obj.stBattleIndexChoseNtf.construct();
@@ -261,7 +261,7 @@ namespace Protocol
 
             if (obj.stCSOpenItemsPackageReq == null)
             {
-                obj.stCSOpenItemsPackageReq = (CSOpenItemsPackageReq)TPool.Get<CSOpenItemsPackageReq>(CSOpenItemsPackageReq.CLASS_ID);
+                obj.stCSOpenItemsPackageReq = TPool.Get<CSOpenItemsPackageReq>(CSOpenItemsPackageReq.CLASS_ID);
             }
 
             _error = obj.stCSOpenItemsPackageReq.construct();
@@ -279,7 +279,7 @@ namespace Protocol
 
             if (obj.stCSOpenItemsPackageRsp == null)
             {
-                obj.stCSOpenItemsPackageRsp = (CSOpenItemsPackageRsp)TPool.Get<CSOpenItemsPackageRsp>(CSOpenItemsPackageRsp.CLASS_ID);
+                obj.stCSOpenItemsPackageRsp = TPool.Get<CSOpenItemsPackageRsp>(CSOpenItemsPackageRsp.CLASS_ID);
             }
 
             _error = obj.stCSOpenItemsPackageRsp.construct();
@@ -302,7 +302,7 @@ namespace Protocol
 
             if (obj.stLockStepFrameData == null)
             {
-                obj.stLockStepFrameData = (LockStepFrameData)TPool.Get<LockStepFrameData>(LockStepFrameData.CLASS_ID);
+                obj.stLockStepFrameData = TPool.Get<LockStepFrameData>(LockStepFrameData.CLASS_ID);
             }
 
             _error = obj.stLockStepFrameData.construct();
@@ -324,7 +324,7 @@ namespace Protocol
 
             if (obj.stLockStepClientOpData == null)
             {
-                obj.stLockStepClientOpData = (LockStepClientOpData)TPool.Get<LockStepClientOpData>(LockStepClientOpData.CLASS_ID);
+                obj.stLockStepClientOpData = TPool.Get<LockStepClientOpData>(LockStepClientOpData.CLASS_ID);
             }
 
             _error = obj.stLockStepClientOpData.construct();
@@ -346,7 +346,7 @@ namespace Protocol
 
             if (obj.stLockStepSnakeBaseInfo == null)
             {
-                obj.stLockStepSnakeBaseInfo = (LockStepSnakeBaseInfo)TPool.Get<LockStepSnakeBaseInfo>(LockStepSnakeBaseInfo.CLASS_ID);
+                obj.stLockStepSnakeBaseInfo = TPool.Get<LockStepSnakeBaseInfo>(LockStepSnakeBaseInfo.CLASS_ID);
             }
 
             _error = obj.stLockStepSnakeBaseInfo.construct();
@@ -368,7 +368,7 @@ namespace Protocol
 
             if (obj.stLockStepGameDataReport == null)
             {
-                obj.stLockStepGameDataReport = (LockStepGameDataReport)TPool.Get<LockStepGameDataReport>(LockStepGameDataReport.CLASS_ID);
+                obj.stLockStepGameDataReport = TPool.Get<LockStepGameDataReport>(LockStepGameDataReport.CLASS_ID);
             }
 
             _error = obj.stLockStepGameDataReport.construct();
@@ -389,7 +389,7 @@ namespace Protocol
 
             if (obj.stLockStepGameConfigure == null)
             {
-                obj.stLockStepGameConfigure = (LockStepGameConfigure)TPool.Get<LockStepGameConfigure>(LockStepGameConfigure.CLASS_ID);
+                obj.stLockStepGameConfigure = TPool.Get<LockStepGameConfigure>(LockStepGameConfigure.CLASS_ID);
             }
 
             _error = obj.stLockStepGameConfigure.construct();
@@ -410,7 +410,7 @@ namespace Protocol
 
             if (obj.stBattleEndByGMCommand == null)
             {
-                obj.stBattleEndByGMCommand = (BattleEndByGMCommand)TPool.Get<BattleEndByGMCommand>(BattleEndByGMCommand.CLASS_ID);
+                obj.stBattleEndByGMCommand = TPool.Get<BattleEndByGMCommand>(BattleEndByGMCommand.CLASS_ID);
             }
 
             _error = obj.stBattleEndByGMCommand.construct();
@@ -432,7 +432,7 @@ namespace Protocol
 
             if (obj.stCSUseBattleItemReq == null)
             {
-                obj.stCSUseBattleItemReq = (UseBattleItemReq)TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
+                obj.stCSUseBattleItemReq = TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
             }
 
             _error = obj.stCSUseBattleItemReq.construct();
@@ -453,7 +453,7 @@ namespace Protocol
 
             if (obj.stCSUseBattleItemRsp == null)
             {
-                obj.stCSUseBattleItemRsp = (UseBattleItemRsp)TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
+                obj.stCSUseBattleItemRsp = TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
             }
 
             _error = obj.stCSUseBattleItemRsp.construct();
@@ -475,7 +475,7 @@ namespace Protocol
 
             if (obj.stCSBattleItemConfNtf == null)
             {
-                obj.stCSBattleItemConfNtf = (BattleItemConfNtf)TPool.Get<BattleItemConfNtf>(BattleItemConfNtf.CLASS_ID);
+                obj.stCSBattleItemConfNtf = TPool.Get<BattleItemConfNtf>(BattleItemConfNtf.CLASS_ID);
             }
 
             _error = obj.stCSBattleItemConfNtf.construct();
@@ -496,7 +496,7 @@ namespace Protocol
 
             if (obj.stCSExchangeSliceReq == null)
             {
-                obj.stCSExchangeSliceReq = (CSExchangeSliceReq)TPool.Get<CSExchangeSliceReq>(CSExchangeSliceReq.CLASS_ID);
+                obj.stCSExchangeSliceReq = TPool.Get<CSExchangeSliceReq>(CSExchangeSliceReq.CLASS_ID);
             }
 
             _error = obj.stCSExchangeSliceReq.construct();
@@ -517,7 +517,7 @@ namespace Protocol
 
             if (obj.stCSExchangeSliceRsp == null)
             {
-                obj.stCSExchangeSliceRsp = (CSExchangeSliceRsp)TPool.Get<CSExchangeSliceRsp>(CSExchangeSliceRsp.CLASS_ID);
+                obj.stCSExchangeSliceRsp = TPool.Get<CSExchangeSliceRsp>(CSExchangeSliceRsp.CLASS_ID);
             }
 
             _error = obj.stCSExchangeSliceRsp.construct();
@@ -539,7 +539,7 @@ namespace Protocol
 
             if (obj.stCSTeamInvitePushReq == null)
             {
-                obj.stCSTeamInvitePushReq = (CSTeamInvitePushReq)TPool.Get<CSTeamInvitePushReq>(CSTeamInvitePushReq.CLASS_ID);
+                obj.stCSTeamInvitePushReq = TPool.Get<CSTeamInvitePushReq>(CSTeamInvitePushReq.CLASS_ID);
             }
 
             _error = obj.stCSTeamInvitePushReq.construct();
@@ -560,7 +560,7 @@ namespace Protocol
 
             if (obj.stCSTeamInvitePushRsp == null)
             {
-                obj.stCSTeamInvitePushRsp = (CSTeamInvitePushRsp)TPool.Get<CSTeamInvitePushRsp>(CSTeamInvitePushRsp.CLASS_ID);
+                obj.stCSTeamInvitePushRsp = TPool.Get<CSTeamInvitePushRsp>(CSTeamInvitePushRsp.CLASS_ID);
             }
 
             _error = obj.stCSTeamInvitePushRsp.construct();
@@ -582,7 +582,7 @@ namespace Protocol
 
             if (obj.stCSMonthCardCloseRewardNtf == null)
             {
-                obj.stCSMonthCardCloseRewardNtf = (MonthCardCloseRewardNtf)TPool.Get<MonthCardCloseRewardNtf>(MonthCardCloseRewardNtf.CLASS_ID);
+                obj.stCSMonthCardCloseRewardNtf = TPool.Get<MonthCardCloseRewardNtf>(MonthCardCloseRewardNtf.CLASS_ID);
             }
 
             _error = obj.stCSMonthCardCloseRewardNtf.construct();
@@ -603,7 +603,7 @@ namespace Protocol
 
             if (obj.stGSReqComposeAdorn == null)
             {
-                obj.stGSReqComposeAdorn = (GSReqComposeAdorn)TPool.Get<GSReqComposeAdorn>(GSReqComposeAdorn.CLASS_ID);
+                obj.stGSReqComposeAdorn = TPool.Get<GSReqComposeAdorn>(GSReqComposeAdorn.CLASS_ID);
             }
 
             _error = obj.stGSReqComposeAdorn.construct();
@@ -624,7 +624,7 @@ namespace Protocol
 
             if (obj.stGSRspComposeAdorn == null)
             {
-                obj.stGSRspComposeAdorn = (GSRspComposeAdorn)TPool.Get<GSRspComposeAdorn>(GSRspComposeAdorn.CLASS_ID);
+                obj.stGSRspComposeAdorn = TPool.Get<GSRspComposeAdorn>(GSRspComposeAdorn.CLASS_ID);
             }
 
             _error = obj.stGSRspComposeAdorn.construct();
@@ -646,7 +646,7 @@ namespace Protocol
 
             if (obj.stCSReadPrivacyPolicyReq == null)
             {
-                obj.stCSReadPrivacyPolicyReq = (CSReadPrivacyPolicyReq)TPool.Get<CSReadPrivacyPolicyReq>(CSReadPrivacyPolicyReq.CLASS_ID);
+                obj.stCSReadPrivacyPolicyReq = TPool.Get<CSReadPrivacyPolicyReq>(CSReadPrivacyPolicyReq.CLASS_ID);
             }
 
             _error = obj.stCSReadPrivacyPolicyReq.construct();
@@ -667,7 +667,7 @@ namespace Protocol
 
             if (obj.stCSReadPrivacyPolicyRsp == null)
             {
-                obj.stCSReadPrivacyPolicyRsp = (CSReadPrivacyPolicyRsp)TPool.Get<CSReadPrivacyPolicyRsp>(CSReadPrivacyPolicyRsp.CLASS_ID);
+                obj.stCSReadPrivacyPolicyRsp = TPool.Get<CSReadPrivacyPolicyRsp>(CSReadPrivacyPolicyRsp.CLASS_ID);
             }
 
             _error = obj.stCSReadPrivacyPolicyRsp.construct();
@@ -688,7 +688,7 @@ namespace Protocol
 
             if (obj.stCSReadParentNotifyReq == null)
             {
-                obj.stCSReadParentNotifyReq = (CSReadParentNotifyReq)TPool.Get<CSReadParentNotifyReq>(CSReadParentNotifyReq.CLASS_ID);
+                obj.stCSReadParentNotifyReq = TPool.Get<CSReadParentNotifyReq>(CSReadParentNotifyReq.CLASS_ID);
             }
 
             _error = obj.stCSReadParentNotifyReq.construct();
@@ -709,7 +709,7 @@ namespace Protocol
 
             if (obj.stCSReadParentNotifyRsp == null)
             {
-                obj.stCSReadParentNotifyRsp = (CSReadParentNotifyRsp)TPool.Get<CSReadParentNotifyRsp>(CSReadParentNotifyRsp.CLASS_ID);
+                obj.stCSReadParentNotifyRsp = TPool.Get<CSReadParentNotifyRsp>(CSReadParentNotifyRsp.CLASS_ID);
             }
 
             _error = obj.stCSReadParentNotifyRsp.construct();
@@ -730,7 +730,7 @@ namespace Protocol
 
             if (obj.stCSReadPrivacyTermReq == null)
             {
-                obj.stCSReadPrivacyTermReq = (CSReadPrivacyTermReq)TPool.Get<CSReadPrivacyTermReq>(CSReadPrivacyTermReq.CLASS_ID);
+                obj.stCSReadPrivacyTermReq = TPool.Get<CSReadPrivacyTermReq>(CSReadPrivacyTermReq.CLASS_ID);
             }
 
             _error = obj.stCSReadPrivacyTermReq.construct();
@@ -751,7 +751,7 @@ namespace Protocol
 
             if (obj.stCSReadPrivacyTermRsp == null)
             {
-                obj.stCSReadPrivacyTermRsp = (CSReadPrivacyTermRsp)TPool.Get<CSReadPrivacyTermRsp>(CSReadPrivacyTermRsp.CLASS_ID);
+                obj.stCSReadPrivacyTermRsp = TPool.Get<CSReadPrivacyTermRsp>(CSReadPrivacyTermRsp.CLASS_ID);
             }
 
             _error = obj.stCSReadPrivacyTermRsp.construct();
@@ -772,7 +772,7 @@ namespace Protocol
 
             if (obj.stCSReadAdvertisingConsentReq == null)
             {
-                obj.stCSReadAdvertisingConsentReq = (CSReadAdvertisingConsentReq)TPool.Get<CSReadAdvertisingConsentReq>(CSReadAdvertisingConsentReq.CLASS_ID);
+                obj.stCSReadAdvertisingConsentReq = TPool.Get<CSReadAdvertisingConsentReq>(CSReadAdvertisingConsentReq.CLASS_ID);
             }
 
             _error = obj.stCSReadAdvertisingConsentReq.construct();
@@ -793,7 +793,7 @@ namespace Protocol
 
             if (obj.stCSReadAdvertisingConsentRsp == null)
             {
-                obj.stCSReadAdvertisingConsentRsp = (CSReadAdvertisingConsentRsp)TPool.Get<CSReadAdvertisingConsentRsp>(CSReadAdvertisingConsentRsp.CLASS_ID);
+                obj.stCSReadAdvertisingConsentRsp = TPool.Get<CSReadAdvertisingConsentRsp>(CSReadAdvertisingConsentRsp.CLASS_ID);
             }
 
             _error = obj.stCSReadAdvertisingConsentRsp.construct();
@@ -814,7 +814,7 @@ namespace Protocol
 
             if (obj.stCSReportPlayerAdDataReq == null)
             {
-                obj.stCSReportPlayerAdDataReq = (CSReportPlayerAdDataReq)TPool.Get<CSReportPlayerAdDataReq>(CSReportPlayerAdDataReq.CLASS_ID);
+                obj.stCSReportPlayerAdDataReq = TPool.Get<CSReportPlayerAdDataReq>(CSReportPlayerAdDataReq.CLASS_ID);
             }
 
             _error = obj.stCSReportPlayerAdDataReq.construct();
@@ -835,7 +835,7 @@ namespace Protocol
 
             if (obj.stCSReportPlayerAdDataRsp == null)
             {
-                obj.stCSReportPlayerAdDataRsp = (CSReportPlayerAdDataRsp)TPool.Get<CSReportPlayerAdDataRsp>(CSReportPlayerAdDataRsp.CLASS_ID);
+                obj.stCSReportPlayerAdDataRsp = TPool.Get<CSReportPlayerAdDataRsp>(CSReportPlayerAdDataRsp.CLASS_ID);
             }
 
             _error = obj.stCSReportPlayerAdDataRsp.construct();
@@ -857,7 +857,7 @@ namespace Protocol
 
             if (obj.stCSReceiveProgressiveVedioRewardReq == null)
             {
-                obj.stCSReceiveProgressiveVedioRewardReq = (CSReceiveProgressiveVedioRewardReq)TPool.Get<CSReceiveProgressiveVedioRewardReq>(CSReceiveProgressiveVedioRewardReq.CLASS_ID);
+                obj.stCSReceiveProgressiveVedioRewardReq = TPool.Get<CSReceiveProgressiveVedioRewardReq>(CSReceiveProgressiveVedioRewardReq.CLASS_ID);
             }
 
             _error = obj.stCSReceiveProgressiveVedioRewardReq.construct();
@@ -878,7 +878,7 @@ namespace Protocol
 
             if (obj.stCSReceiveProgressiveVedioRewardRsp == null)
             {
-                obj.stCSReceiveProgressiveVedioRewardRsp = (CSReceiveProgressiveVedioRewardRsp)TPool.Get<CSReceiveProgressiveVedioRewardRsp>(CSReceiveProgressiveVedioRewardRsp.CLASS_ID);
+                obj.stCSReceiveProgressiveVedioRewardRsp = TPool.Get<CSReceiveProgressiveVedioRewardRsp>(CSReceiveProgressiveVedioRewardRsp.CLASS_ID);
             }
 
             _error = obj.stCSReceiveProgressiveVedioRewardRsp.construct();
@@ -899,7 +899,7 @@ namespace Protocol
 
             if (obj.stInterstitialConfNtf == null)
             {
-                obj.stInterstitialConfNtf = (InterstitialConfNtf)TPool.Get<InterstitialConfNtf>(InterstitialConfNtf.CLASS_ID);
+                obj.stInterstitialConfNtf = TPool.Get<InterstitialConfNtf>(InterstitialConfNtf.CLASS_ID);
             }
 
             _error = obj.stInterstitialConfNtf.construct();
@@ -921,7 +921,7 @@ namespace Protocol
 
             if (obj.stProgressiveVedioRewardNtf == null)
             {
-                obj.stProgressiveVedioRewardNtf = (ProgressiveVedioRewardNtf)TPool.Get<ProgressiveVedioRewardNtf>(ProgressiveVedioRewardNtf.CLASS_ID);
+                obj.stProgressiveVedioRewardNtf = TPool.Get<ProgressiveVedioRewardNtf>(ProgressiveVedioRewardNtf.CLASS_ID);
             }
 
             _error = obj.stProgressiveVedioRewardNtf.construct();
@@ -943,7 +943,7 @@ namespace Protocol
 
             if (obj.stRebornPayConfNtf == null)
             {
-                obj.stRebornPayConfNtf = (RebornPayConfNtf)TPool.Get<RebornPayConfNtf>(RebornPayConfNtf.CLASS_ID);
+                obj.stRebornPayConfNtf = TPool.Get<RebornPayConfNtf>(RebornPayConfNtf.CLASS_ID);
             }
 
             _error = obj.stRebornPayConfNtf.construct();

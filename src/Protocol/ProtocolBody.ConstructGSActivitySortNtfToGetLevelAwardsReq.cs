@@ -22,7 +22,7 @@ namespace Protocol
 				// The pool is asked by CLASS_ID, and the result is cast to the concrete type. If
 				// the pool hands back an object of another type for that id, the cast throws
 				// InvalidCastException instead of returning an error code.
-				obj.stGSActivitySortNtf = (GSActivitySortNtf)TPool.Get<GSActivitySortNtf>(GSActivitySortNtf.CLASS_ID);
+				obj.stGSActivitySortNtf = TPool.Get<GSActivitySortNtf>(GSActivitySortNtf.CLASS_ID);
 			}
 
 			// construct() runs on both paths, for a fresh pooled object and for a reused one.
@@ -48,7 +48,7 @@ namespace Protocol
 			// and the other message fields on the body are left as they are.
 			if (obj.stGSNotifyAppleViewJumpInfo == null)
 			{
-				obj.stGSNotifyAppleViewJumpInfo = (GSNotifyAppleViewJumpInfo)TPool.Get<GSNotifyAppleViewJumpInfo>(GSNotifyAppleViewJumpInfo.CLASS_ID);
+				obj.stGSNotifyAppleViewJumpInfo = TPool.Get<GSNotifyAppleViewJumpInfo>(GSNotifyAppleViewJumpInfo.CLASS_ID);
 			}
 
 			// Any error from construct() is passed to the caller as is.
@@ -71,7 +71,7 @@ namespace Protocol
 			{
 				// The instance comes from the pool by this type's CLASS_ID, so the id and the cast
 				// type must name the same class.
-				obj.stGSReqImageSignature = (GSReqImageSignature)TPool.Get<GSReqImageSignature>(GSReqImageSignature.CLASS_ID);
+				obj.stGSReqImageSignature = TPool.Get<GSReqImageSignature>(GSReqImageSignature.CLASS_ID);
 			}
 
 			iRet = obj.stGSReqImageSignature.construct();
@@ -89,7 +89,7 @@ namespace Protocol
 
 			if (obj.stGSResImageSignature == null)
 			{
-				obj.stGSResImageSignature = (GSResImageSignature)TPool.Get<GSResImageSignature>(GSResImageSignature.CLASS_ID);
+				obj.stGSResImageSignature = TPool.Get<GSResImageSignature>(GSResImageSignature.CLASS_ID);
 			}
 
 			iRet = obj.stGSResImageSignature.construct();
@@ -109,7 +109,7 @@ namespace Protocol
 			// succeeds or fails.
 			if (obj.stGSImageSignatureNotify == null)
 			{
-				obj.stGSImageSignatureNotify = (GSImageSignatureNotify)TPool.Get<GSImageSignatureNotify>(GSImageSignatureNotify.CLASS_ID);
+				obj.stGSImageSignatureNotify = TPool.Get<GSImageSignatureNotify>(GSImageSignatureNotify.CLASS_ID);
 			}
 
 			iRet = obj.stGSImageSignatureNotify.construct();
@@ -129,7 +129,7 @@ namespace Protocol
 			// take from the pool only when the field is null, then construct.
 			if (obj.stGSReqAddImage == null)
 			{
-				obj.stGSReqAddImage = (GSReqAddImage)TPool.Get<GSReqAddImage>(GSReqAddImage.CLASS_ID);
+				obj.stGSReqAddImage = TPool.Get<GSReqAddImage>(GSReqAddImage.CLASS_ID);
 			}
 
 			iRet = obj.stGSReqAddImage.construct();
@@ -147,7 +147,7 @@ namespace Protocol
 
 			if (obj.stGSResAddImage == null)
 			{
-				obj.stGSResAddImage = (GSResAddImage)TPool.Get<GSResAddImage>(GSResAddImage.CLASS_ID);
+				obj.stGSResAddImage = TPool.Get<GSResAddImage>(GSResAddImage.CLASS_ID);
 			}
 
 			iRet = obj.stGSResAddImage.construct();
@@ -167,7 +167,7 @@ namespace Protocol
 			{
 				// The lookup key is GSReqRemoveImage.CLASS_ID. The remove request and response
 				// each have their own key and their own field.
-				obj.stGSReqRemoveImage = (GSReqRemoveImage)TPool.Get<GSReqRemoveImage>(GSReqRemoveImage.CLASS_ID);
+				obj.stGSReqRemoveImage = TPool.Get<GSReqRemoveImage>(GSReqRemoveImage.CLASS_ID);
 			}
 
 			iRet = obj.stGSReqRemoveImage.construct();
@@ -185,7 +185,7 @@ namespace Protocol
 
 			if (obj.stGSResRemoveImage == null)
 			{
-				obj.stGSResRemoveImage = (GSResRemoveImage)TPool.Get<GSResRemoveImage>(GSResRemoveImage.CLASS_ID);
+				obj.stGSResRemoveImage = TPool.Get<GSResRemoveImage>(GSResRemoveImage.CLASS_ID);
 			}
 
 			iRet = obj.stGSResRemoveImage.construct();
@@ -203,7 +203,7 @@ namespace Protocol
 
 			if (obj.stGSImageInfoNotify == null)
 			{
-				obj.stGSImageInfoNotify = (GSImageInfoNotify)TPool.Get<GSImageInfoNotify>(GSImageInfoNotify.CLASS_ID);
+				obj.stGSImageInfoNotify = TPool.Get<GSImageInfoNotify>(GSImageInfoNotify.CLASS_ID);
 			}
 
 			iRet = obj.stGSImageInfoNotify.construct();
@@ -221,7 +221,7 @@ namespace Protocol
 
 			if (obj.stGSReqGetImageInfo == null)
 			{
-				obj.stGSReqGetImageInfo = (GSReqGetImageInfo)TPool.Get<GSReqGetImageInfo>(GSReqGetImageInfo.CLASS_ID);
+				obj.stGSReqGetImageInfo = TPool.Get<GSReqGetImageInfo>(GSReqGetImageInfo.CLASS_ID);
 			}
 
 			iRet = obj.stGSReqGetImageInfo.construct();
@@ -239,7 +239,7 @@ namespace Protocol
 
 			if (obj.stGSResGetImageInfo == null)
 			{
-				obj.stGSResGetImageInfo = (GSResGetImageInfo)TPool.Get<GSResGetImageInfo>(GSResGetImageInfo.CLASS_ID);
+				obj.stGSResGetImageInfo = TPool.Get<GSResGetImageInfo>(GSResGetImageInfo.CLASS_ID);
 			}
 
 			iRet = obj.stGSResGetImageInfo.construct();
@@ -259,7 +259,7 @@ namespace Protocol
 			// independently of each other.
 			if (obj.stGSSetForceGuideInfoReq == null)
 			{
-				obj.stGSSetForceGuideInfoReq = (GSSetForceGuideInfoReq)TPool.Get<GSSetForceGuideInfoReq>(GSSetForceGuideInfoReq.CLASS_ID);
+				obj.stGSSetForceGuideInfoReq = TPool.Get<GSSetForceGuideInfoReq>(GSSetForceGuideInfoReq.CLASS_ID);
 			}
 
 			iRet = obj.stGSSetForceGuideInfoReq.construct();
@@ -277,7 +277,7 @@ namespace Protocol
 
 			if (obj.stGSSetForceGuideInfoRes == null)
 			{
-				obj.stGSSetForceGuideInfoRes = (GSSetForceGuideInfoRes)TPool.Get<GSSetForceGuideInfoRes>(GSSetForceGuideInfoRes.CLASS_ID);
+				obj.stGSSetForceGuideInfoRes = TPool.Get<GSSetForceGuideInfoRes>(GSSetForceGuideInfoRes.CLASS_ID);
 			}
 
 			iRet = obj.stGSSetForceGuideInfoRes.construct();
@@ -297,7 +297,7 @@ namespace Protocol
 			// CLASS_ID must match its own class name exactly, or the code does not compile.
 			if (obj.stGSReqGetUncheckImageInfo == null)
 			{
-				obj.stGSReqGetUncheckImageInfo = (GSReqGetUncheckImageInfo)TPool.Get<GSReqGetUncheckImageInfo>(GSReqGetUncheckImageInfo.CLASS_ID);
+				obj.stGSReqGetUncheckImageInfo = TPool.Get<GSReqGetUncheckImageInfo>(GSReqGetUncheckImageInfo.CLASS_ID);
 			}
 
 			iRet = obj.stGSReqGetUncheckImageInfo.construct();
@@ -316,7 +316,7 @@ namespace Protocol
 			// This name is used as written for the field, the type and CLASS_ID.
 			if (obj.stGSResGetUnckeckImageInfo == null)
 			{
-				obj.stGSResGetUnckeckImageInfo = (GSResGetUnckeckImageInfo)TPool.Get<GSResGetUnckeckImageInfo>(GSResGetUnckeckImageInfo.CLASS_ID);
+				obj.stGSResGetUnckeckImageInfo = TPool.Get<GSResGetUnckeckImageInfo>(GSResGetUnckeckImageInfo.CLASS_ID);
 			}
 
 			iRet = obj.stGSResGetUnckeckImageInfo.construct();
@@ -335,7 +335,7 @@ namespace Protocol
 			// This name is used as written for the field, the type and CLASS_ID.
 			if (obj.stGSUnckeckImageInfoNotiry == null)
 			{
-				obj.stGSUnckeckImageInfoNotiry = (GSUnckeckImageInfoNotiry)TPool.Get<GSUnckeckImageInfoNotiry>(GSUnckeckImageInfoNotiry.CLASS_ID);
+				obj.stGSUnckeckImageInfoNotiry = TPool.Get<GSUnckeckImageInfoNotiry>(GSUnckeckImageInfoNotiry.CLASS_ID);
 			}
 
 			iRet = obj.stGSUnckeckImageInfoNotiry.construct();
@@ -353,7 +353,7 @@ namespace Protocol
 
 			if (obj.stGSReqReportUncheckImageResult == null)
 			{
-				obj.stGSReqReportUncheckImageResult = (GSReqReportUncheckImageResult)TPool.Get<GSReqReportUncheckImageResult>(GSReqReportUncheckImageResult.CLASS_ID);
+				obj.stGSReqReportUncheckImageResult = TPool.Get<GSReqReportUncheckImageResult>(GSReqReportUncheckImageResult.CLASS_ID);
 			}
 
 			iRet = obj.stGSReqReportUncheckImageResult.construct();
@@ -371,7 +371,7 @@ namespace Protocol
 
 			if (obj.stGSResReportUncheckImageResult == null)
 			{
-				obj.stGSResReportUncheckImageResult = (GSResReportUncheckImageResult)TPool.Get<GSResReportUncheckImageResult>(GSResReportUncheckImageResult.CLASS_ID);
+				obj.stGSResReportUncheckImageResult = TPool.Get<GSResReportUncheckImageResult>(GSResReportUncheckImageResult.CLASS_ID);
 			}
 
 			iRet = obj.stGSResReportUncheckImageResult.construct();
@@ -390,7 +390,7 @@ namespace Protocol
 			// A guide notice with a CS prefix goes through the same pool path as the GS messages.
 			if (obj.stCSOptimizeGuideNtf == null)
 			{
-				obj.stCSOptimizeGuideNtf = (CSOptimizeGuideNtf)TPool.Get<CSOptimizeGuideNtf>(CSOptimizeGuideNtf.CLASS_ID);
+				obj.stCSOptimizeGuideNtf = TPool.Get<CSOptimizeGuideNtf>(CSOptimizeGuideNtf.CLASS_ID);
 			}
 
 			iRet = obj.stCSOptimizeGuideNtf.construct();
@@ -410,7 +410,7 @@ namespace Protocol
 			// constructing one leaves the other unchanged.
 			if (obj.stGSAllActivitySortNtf == null)
 			{
-				obj.stGSAllActivitySortNtf = (GSAllActivitySortNtf)TPool.Get<GSAllActivitySortNtf>(GSAllActivitySortNtf.CLASS_ID);
+				obj.stGSAllActivitySortNtf = TPool.Get<GSAllActivitySortNtf>(GSAllActivitySortNtf.CLASS_ID);
 			}
 
 			iRet = obj.stGSAllActivitySortNtf.construct();
@@ -430,7 +430,7 @@ namespace Protocol
 			// do not draw new pool objects.
 			if (obj.stGSActivityCanRewardNtf == null)
 			{
-				obj.stGSActivityCanRewardNtf = (GSActivityCanRewardNtf)TPool.Get<GSActivityCanRewardNtf>(GSActivityCanRewardNtf.CLASS_ID);
+				obj.stGSActivityCanRewardNtf = TPool.Get<GSActivityCanRewardNtf>(GSActivityCanRewardNtf.CLASS_ID);
 			}
 
 			iRet = obj.stGSActivityCanRewardNtf.construct();
@@ -448,7 +448,7 @@ namespace Protocol
 
 			if (obj.stGSReqWatchImage == null)
 			{
-				obj.stGSReqWatchImage = (GSReqWatchImage)TPool.Get<GSReqWatchImage>(GSReqWatchImage.CLASS_ID);
+				obj.stGSReqWatchImage = TPool.Get<GSReqWatchImage>(GSReqWatchImage.CLASS_ID);
 			}
 
 			iRet = obj.stGSReqWatchImage.construct();
@@ -466,7 +466,7 @@ namespace Protocol
 
 			if (obj.stGSResWatchImage == null)
 			{
-				obj.stGSResWatchImage = (GSResWatchImage)TPool.Get<GSResWatchImage>(GSResWatchImage.CLASS_ID);
+				obj.stGSResWatchImage = TPool.Get<GSResWatchImage>(GSResWatchImage.CLASS_ID);
 			}
 
 			iRet = obj.stGSResWatchImage.construct();
@@ -486,7 +486,7 @@ namespace Protocol
 			// clears the field.
 			if (obj.stGSReqThumbsupImage == null)
 			{
-				obj.stGSReqThumbsupImage = (GSReqThumbsupImage)TPool.Get<GSReqThumbsupImage>(GSReqThumbsupImage.CLASS_ID);
+				obj.stGSReqThumbsupImage = TPool.Get<GSReqThumbsupImage>(GSReqThumbsupImage.CLASS_ID);
 			}
 
 			iRet = obj.stGSReqThumbsupImage.construct();
@@ -504,7 +504,7 @@ namespace Protocol
 
 			if (obj.stGSResThumbsupImage == null)
 			{
-				obj.stGSResThumbsupImage = (GSResThumbsupImage)TPool.Get<GSResThumbsupImage>(GSResThumbsupImage.CLASS_ID);
+				obj.stGSResThumbsupImage = TPool.Get<GSResThumbsupImage>(GSResThumbsupImage.CLASS_ID);
 			}
 
 			iRet = obj.stGSResThumbsupImage.construct();
@@ -524,7 +524,7 @@ namespace Protocol
 			// own CLASS_ID.
 			if (obj.stGSReqReportInvalidImage == null)
 			{
-				obj.stGSReqReportInvalidImage = (GSReqReportInvalidImage)TPool.Get<GSReqReportInvalidImage>(GSReqReportInvalidImage.CLASS_ID);
+				obj.stGSReqReportInvalidImage = TPool.Get<GSReqReportInvalidImage>(GSReqReportInvalidImage.CLASS_ID);
 			}
 
 			iRet = obj.stGSReqReportInvalidImage.construct();
@@ -542,7 +542,7 @@ namespace Protocol
 
 			if (obj.stGSResReportInvalidImage == null)
 			{
-				obj.stGSResReportInvalidImage = (GSResReportInvalidImage)TPool.Get<GSResReportInvalidImage>(GSResReportInvalidImage.CLASS_ID);
+				obj.stGSResReportInvalidImage = TPool.Get<GSResReportInvalidImage>(GSResReportInvalidImage.CLASS_ID);
 			}
 
 			iRet = obj.stGSResReportInvalidImage.construct();
@@ -562,7 +562,7 @@ namespace Protocol
 			// Building one never fills another.
 			if (obj.stGSChooseNextDayLoginAwardReq == null)
 			{
-				obj.stGSChooseNextDayLoginAwardReq = (GSChooseNextDayLoginAwardReq)TPool.Get<GSChooseNextDayLoginAwardReq>(GSChooseNextDayLoginAwardReq.CLASS_ID);
+				obj.stGSChooseNextDayLoginAwardReq = TPool.Get<GSChooseNextDayLoginAwardReq>(GSChooseNextDayLoginAwardReq.CLASS_ID);
 			}
 
 			iRet = obj.stGSChooseNextDayLoginAwardReq.construct();
@@ -580,7 +580,7 @@ namespace Protocol
 
 			if (obj.stGSChooseNextDayLoginAwardRes == null)
 			{
-				obj.stGSChooseNextDayLoginAwardRes = (GSChooseNextDayLoginAwardRes)TPool.Get<GSChooseNextDayLoginAwardRes>(GSChooseNextDayLoginAwardRes.CLASS_ID);
+				obj.stGSChooseNextDayLoginAwardRes = TPool.Get<GSChooseNextDayLoginAwardRes>(GSChooseNextDayLoginAwardRes.CLASS_ID);
 			}
 
 			iRet = obj.stGSChooseNextDayLoginAwardRes.construct();
@@ -598,7 +598,7 @@ namespace Protocol
 
 			if (obj.stGSNextDayLoginInfoNtf == null)
 			{
-				obj.stGSNextDayLoginInfoNtf = (GSNextDayLoginInfoNtf)TPool.Get<GSNextDayLoginInfoNtf>(GSNextDayLoginInfoNtf.CLASS_ID);
+				obj.stGSNextDayLoginInfoNtf = TPool.Get<GSNextDayLoginInfoNtf>(GSNextDayLoginInfoNtf.CLASS_ID);
 			}
 
 			iRet = obj.stGSNextDayLoginInfoNtf.construct();
@@ -618,7 +618,7 @@ namespace Protocol
 			// different fields. Each gets its own pooled instance.
 			if (obj.stCSRecommendAwardsInfo == null)
 			{
-				obj.stCSRecommendAwardsInfo = (CSRecommendAwardsInfo)TPool.Get<CSRecommendAwardsInfo>(CSRecommendAwardsInfo.CLASS_ID);
+				obj.stCSRecommendAwardsInfo = TPool.Get<CSRecommendAwardsInfo>(CSRecommendAwardsInfo.CLASS_ID);
 			}
 
 			iRet = obj.stCSRecommendAwardsInfo.construct();
@@ -638,7 +638,7 @@ namespace Protocol
 			// set.
 			if (obj.stCSActiveRecommendCodeReq == null)
 			{
-				obj.stCSActiveRecommendCodeReq = (CSActiveRecommendCodeReq)TPool.Get<CSActiveRecommendCodeReq>(CSActiveRecommendCodeReq.CLASS_ID);
+				obj.stCSActiveRecommendCodeReq = TPool.Get<CSActiveRecommendCodeReq>(CSActiveRecommendCodeReq.CLASS_ID);
 			}
 
 			iRet = obj.stCSActiveRecommendCodeReq.construct();
@@ -656,7 +656,7 @@ namespace Protocol
 
 			if (obj.stCSActiveRecommendCodeRsp == null)
 			{
-				obj.stCSActiveRecommendCodeRsp = (CSActiveRecommendCodeRsp)TPool.Get<CSActiveRecommendCodeRsp>(CSActiveRecommendCodeRsp.CLASS_ID);
+				obj.stCSActiveRecommendCodeRsp = TPool.Get<CSActiveRecommendCodeRsp>(CSActiveRecommendCodeRsp.CLASS_ID);
 			}
 
 			iRet = obj.stCSActiveRecommendCodeRsp.construct();
@@ -674,7 +674,7 @@ namespace Protocol
 
 			if (obj.stCSRecommendAwardsInfoReq == null)
 			{
-				obj.stCSRecommendAwardsInfoReq = (CSRecommendAwardsInfoReq)TPool.Get<CSRecommendAwardsInfoReq>(CSRecommendAwardsInfoReq.CLASS_ID);
+				obj.stCSRecommendAwardsInfoReq = TPool.Get<CSRecommendAwardsInfoReq>(CSRecommendAwardsInfoReq.CLASS_ID);
 			}
 
 			iRet = obj.stCSRecommendAwardsInfoReq.construct();
@@ -694,7 +694,7 @@ namespace Protocol
 			// construct() decides its state before use.
 			if (obj.stGSReqShopPurchase == null)
 			{
-				obj.stGSReqShopPurchase = (GSReqShopPurchase)TPool.Get<GSReqShopPurchase>(GSReqShopPurchase.CLASS_ID);
+				obj.stGSReqShopPurchase = TPool.Get<GSReqShopPurchase>(GSReqShopPurchase.CLASS_ID);
 			}
 
 			iRet = obj.stGSReqShopPurchase.construct();
@@ -714,7 +714,7 @@ namespace Protocol
 			// pool otherwise, then constructed.
 			if (obj.stGSRspShopPurchase == null)
 			{
-				obj.stGSRspShopPurchase = (GSRspShopPurchase)TPool.Get<GSRspShopPurchase>(GSRspShopPurchase.CLASS_ID);
+				obj.stGSRspShopPurchase = TPool.Get<GSRspShopPurchase>(GSRspShopPurchase.CLASS_ID);
 			}
 
 			iRet = obj.stGSRspShopPurchase.construct();
@@ -734,7 +734,7 @@ namespace Protocol
 			// returns.
 			if (obj.stGSShopInfoNotify == null)
 			{
-				obj.stGSShopInfoNotify = (GSShopInfoNotify)TPool.Get<GSShopInfoNotify>(GSShopInfoNotify.CLASS_ID);
+				obj.stGSShopInfoNotify = TPool.Get<GSShopInfoNotify>(GSShopInfoNotify.CLASS_ID);
 			}
 
 			iRet = obj.stGSShopInfoNotify.construct();
@@ -754,7 +754,7 @@ namespace Protocol
 			// CLASS_ID. Each name must match exactly.
 			if (obj.stAchiveInfoReq == null)
 			{
-				obj.stAchiveInfoReq = (AchiveInfoReq)TPool.Get<AchiveInfoReq>(AchiveInfoReq.CLASS_ID);
+				obj.stAchiveInfoReq = TPool.Get<AchiveInfoReq>(AchiveInfoReq.CLASS_ID);
 			}
 
 			iRet = obj.stAchiveInfoReq.construct();
@@ -774,7 +774,7 @@ namespace Protocol
 			// filled on its own.
 			if (obj.stAllAchiveSimpleInfoRsp == null)
 			{
-				obj.stAllAchiveSimpleInfoRsp = (AllAchiveSimpleInfoRsp)TPool.Get<AllAchiveSimpleInfoRsp>(AllAchiveSimpleInfoRsp.CLASS_ID);
+				obj.stAllAchiveSimpleInfoRsp = TPool.Get<AllAchiveSimpleInfoRsp>(AllAchiveSimpleInfoRsp.CLASS_ID);
 			}
 
 			iRet = obj.stAllAchiveSimpleInfoRsp.construct();
@@ -792,7 +792,7 @@ namespace Protocol
 
 			if (obj.stAchiveDetailInfoReq == null)
 			{
-				obj.stAchiveDetailInfoReq = (AchiveDetailInfoReq)TPool.Get<AchiveDetailInfoReq>(AchiveDetailInfoReq.CLASS_ID);
+				obj.stAchiveDetailInfoReq = TPool.Get<AchiveDetailInfoReq>(AchiveDetailInfoReq.CLASS_ID);
 			}
 
 			iRet = obj.stAchiveDetailInfoReq.construct();
@@ -810,7 +810,7 @@ namespace Protocol
 
 			if (obj.stAchiveDetailInfoRsp == null)
 			{
-				obj.stAchiveDetailInfoRsp = (AchiveDetailInfoRsp)TPool.Get<AchiveDetailInfoRsp>(AchiveDetailInfoRsp.CLASS_ID);
+				obj.stAchiveDetailInfoRsp = TPool.Get<AchiveDetailInfoRsp>(AchiveDetailInfoRsp.CLASS_ID);
 			}
 
 			iRet = obj.stAchiveDetailInfoRsp.construct();
@@ -830,7 +830,7 @@ namespace Protocol
 			// pool keys.
 			if (obj.stGetNewAchivementNotify == null)
 			{
-				obj.stGetNewAchivementNotify = (GetNewAchivementNotify)TPool.Get<GetNewAchivementNotify>(GetNewAchivementNotify.CLASS_ID);
+				obj.stGetNewAchivementNotify = TPool.Get<GetNewAchivementNotify>(GetNewAchivementNotify.CLASS_ID);
 			}
 
 			iRet = obj.stGetNewAchivementNotify.construct();
@@ -848,7 +848,7 @@ namespace Protocol
 
 			if (obj.stGetNewAchiveLevelNotify == null)
 			{
-				obj.stGetNewAchiveLevelNotify = (GetNewAchiveLevelNotify)TPool.Get<GetNewAchiveLevelNotify>(GetNewAchiveLevelNotify.CLASS_ID);
+				obj.stGetNewAchiveLevelNotify = TPool.Get<GetNewAchiveLevelNotify>(GetNewAchiveLevelNotify.CLASS_ID);
 			}
 
 			iRet = obj.stGetNewAchiveLevelNotify.construct();
@@ -868,7 +868,7 @@ namespace Protocol
 			// an error of its own.
 			if (obj.stGetLevelAwardsReq == null)
 			{
-				obj.stGetLevelAwardsReq = (GetLevelAwardsReq)TPool.Get<GetLevelAwardsReq>(GetLevelAwardsReq.CLASS_ID);
+				obj.stGetLevelAwardsReq = TPool.Get<GetLevelAwardsReq>(GetLevelAwardsReq.CLASS_ID);
 			}
 
 			iRet = obj.stGetLevelAwardsReq.construct();

@@ -20,7 +20,7 @@ namespace Protocol{
 				// The pool is consulted only while the field is null, so a body that is
 				// constructed again keeps the part it already holds and no second instance is
 				// taken from TPool for this slot.
-				obj.stGSMailNtf = (GSMailNtf)TPool.Get<GSMailNtf>(GSMailNtf.CLASS_ID);
+				obj.stGSMailNtf = TPool.Get<GSMailNtf>(GSMailNtf.CLASS_ID);
 			}
             // construct() runs on every call, including when the part was kept from an earlier
             // use, so a reused part is reset here rather than carrying values from its previous
@@ -47,7 +47,7 @@ namespace Protocol{
 
 			if (null == obj.stGSGetMailListReq)
 			{
-				obj.stGSGetMailListReq = (GSGetMailListReq)TPool.Get<GSGetMailListReq>(GSGetMailListReq.CLASS_ID);
+				obj.stGSGetMailListReq = TPool.Get<GSGetMailListReq>(GSGetMailListReq.CLASS_ID);
 			}
             ret = obj.stGSGetMailListReq.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -69,7 +69,7 @@ namespace Protocol{
 
 			if (null == obj.stGSGetMailListRes)
 			{
-				obj.stGSGetMailListRes = (GSGetMailListRes)TPool.Get<GSGetMailListRes>(GSGetMailListRes.CLASS_ID);
+				obj.stGSGetMailListRes = TPool.Get<GSGetMailListRes>(GSGetMailListRes.CLASS_ID);
 			}
             ret = obj.stGSGetMailListRes.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -90,7 +90,7 @@ namespace Protocol{
 
 			if (null == obj.stGSReceiveMailReq)
 			{
-				obj.stGSReceiveMailReq = (GSReceiveMailReq)TPool.Get<GSReceiveMailReq>(GSReceiveMailReq.CLASS_ID);
+				obj.stGSReceiveMailReq = TPool.Get<GSReceiveMailReq>(GSReceiveMailReq.CLASS_ID);
 			}
             ret = obj.stGSReceiveMailReq.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -112,7 +112,7 @@ namespace Protocol{
 
 			if (null == obj.stGSReceiveMailRes)
 			{
-				obj.stGSReceiveMailRes = (GSReceiveMailRes)TPool.Get<GSReceiveMailRes>(GSReceiveMailRes.CLASS_ID);
+				obj.stGSReceiveMailRes = TPool.Get<GSReceiveMailRes>(GSReceiveMailRes.CLASS_ID);
 			}
             ret = obj.stGSReceiveMailRes.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -133,7 +133,7 @@ namespace Protocol{
 
 			if (null == obj.stGSMailCountNtf)
 			{
-				obj.stGSMailCountNtf = (GSMailCountNtf)TPool.Get<GSMailCountNtf>(GSMailCountNtf.CLASS_ID);
+				obj.stGSMailCountNtf = TPool.Get<GSMailCountNtf>(GSMailCountNtf.CLASS_ID);
 			}
             ret = obj.stGSMailCountNtf.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -154,7 +154,7 @@ namespace Protocol{
 
 			if (null == obj.stGSInBattleInfoNotify)
 			{
-				obj.stGSInBattleInfoNotify = (GSInBattleInfoNotify)TPool.Get<GSInBattleInfoNotify>(GSInBattleInfoNotify.CLASS_ID);
+				obj.stGSInBattleInfoNotify = TPool.Get<GSInBattleInfoNotify>(GSInBattleInfoNotify.CLASS_ID);
 			}
             ret = obj.stGSInBattleInfoNotify.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -174,7 +174,7 @@ namespace Protocol{
 
 			if (null == obj.stGSGetShareConfReq)
 			{
-				obj.stGSGetShareConfReq = (GSGetShareConfReq)TPool.Get<GSGetShareConfReq>(GSGetShareConfReq.CLASS_ID);
+				obj.stGSGetShareConfReq = TPool.Get<GSGetShareConfReq>(GSGetShareConfReq.CLASS_ID);
 			}
 			ret = obj.stGSGetShareConfReq.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -193,7 +193,7 @@ namespace Protocol{
 
 			if (null == obj.stGSGetShareConfRes)
 			{
-				obj.stGSGetShareConfRes = (GSGetShareConfRes)TPool.Get<GSGetShareConfRes>(GSGetShareConfRes.CLASS_ID);
+				obj.stGSGetShareConfRes = TPool.Get<GSGetShareConfRes>(GSGetShareConfRes.CLASS_ID);
 			}
 			ret = obj.stGSGetShareConfRes.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -211,7 +211,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stClientSwitchNtf)
 			{
-				obj.stClientSwitchNtf = (ClientSwitchNtf)TPool.Get<ClientSwitchNtf>(ClientSwitchNtf.CLASS_ID);
+				obj.stClientSwitchNtf = TPool.Get<ClientSwitchNtf>(ClientSwitchNtf.CLASS_ID);
 			}
 			ret = obj.stClientSwitchNtf.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -231,7 +231,7 @@ namespace Protocol{
 			{
 				// The type is spelled AcitveSkinNtf, and the field, the pool call and the cast all
 				// use that spelling, so a rename has to change all of them together.
-				obj.stAcitveSkinNtf = (AcitveSkinNtf)TPool.Get<AcitveSkinNtf>(AcitveSkinNtf.CLASS_ID);
+				obj.stAcitveSkinNtf = TPool.Get<AcitveSkinNtf>(AcitveSkinNtf.CLASS_ID);
 			}
 			ret = obj.stAcitveSkinNtf.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -249,7 +249,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stActiveSkinEquipReq)
 			{
-				obj.stActiveSkinEquipReq = (ActiveSkinEquipReq)TPool.Get<ActiveSkinEquipReq>(ActiveSkinEquipReq.CLASS_ID);
+				obj.stActiveSkinEquipReq = TPool.Get<ActiveSkinEquipReq>(ActiveSkinEquipReq.CLASS_ID);
 			}
 			ret = obj.stActiveSkinEquipReq.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -267,7 +267,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stActiveSkinEquipRsp)
 			{
-				obj.stActiveSkinEquipRsp = (ActiveSkinEquipRsp)TPool.Get<ActiveSkinEquipRsp>(ActiveSkinEquipRsp.CLASS_ID);
+				obj.stActiveSkinEquipRsp = TPool.Get<ActiveSkinEquipRsp>(ActiveSkinEquipRsp.CLASS_ID);
 			}
 			ret = obj.stActiveSkinEquipRsp.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -286,7 +286,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSReqChangeName == null)
 			{
-				obj.stGSReqChangeName = (GSReqChangeName)TPool.Get<GSReqChangeName>(GSReqChangeName.CLASS_ID);
+				obj.stGSReqChangeName = TPool.Get<GSReqChangeName>(GSReqChangeName.CLASS_ID);
 			}
 			ret = obj.stGSReqChangeName.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -304,7 +304,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspChangeName == null)
 			{
-				obj.stGSRspChangeName = (GSRspChangeName)TPool.Get<GSRspChangeName>(GSRspChangeName.CLASS_ID);
+				obj.stGSRspChangeName = TPool.Get<GSRspChangeName>(GSRspChangeName.CLASS_ID);
 			}
 			ret = obj.stGSRspChangeName.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -322,7 +322,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSPVEInfoNotify == null)
 			{
-				obj.stGSPVEInfoNotify = (GSPVEInfoNotify)TPool.Get<GSPVEInfoNotify>(GSPVEInfoNotify.CLASS_ID);
+				obj.stGSPVEInfoNotify = TPool.Get<GSPVEInfoNotify>(GSPVEInfoNotify.CLASS_ID);
 			}
 			ret = obj.stGSPVEInfoNotify.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -343,7 +343,7 @@ namespace Protocol{
 				// The field name ends in Notify while the pooled type is GSSkinCfgInfoNtf; the
 				// type argument and CLASS_ID must name the same class as the cast, or the cast
 				// throws InvalidCastException.
-				obj.stGSSkinCfgNotify = (GSSkinCfgInfoNtf)TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
+				obj.stGSSkinCfgNotify = TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
 			}
 			ret = obj.stGSSkinCfgNotify.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -364,7 +364,7 @@ namespace Protocol{
 				// As with the skin config slot, the field name differs from its type;
 				// GSSkinSliceCfgInfoNtf must be used in the type argument, the CLASS_ID and the
 				// cast alike.
-				obj.stGSSkinSliceCfgNotify = (GSSkinSliceCfgInfoNtf)TPool.Get<GSSkinSliceCfgInfoNtf>(GSSkinSliceCfgInfoNtf.CLASS_ID);
+				obj.stGSSkinSliceCfgNotify = TPool.Get<GSSkinSliceCfgInfoNtf>(GSSkinSliceCfgInfoNtf.CLASS_ID);
 			}
 			ret = obj.stGSSkinSliceCfgNotify.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -382,7 +382,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSReqChangeSkin == null)
 			{
-				obj.stGSReqChangeSkin = (GSReqChangeSkin)TPool.Get<GSReqChangeSkin>(GSReqChangeSkin.CLASS_ID);
+				obj.stGSReqChangeSkin = TPool.Get<GSReqChangeSkin>(GSReqChangeSkin.CLASS_ID);
 			}
 			ret = obj.stGSReqChangeSkin.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -400,7 +400,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspChangeSkin == null)
 			{
-				obj.stGSRspChangeSkin = (GSRspChangeSkin)TPool.Get<GSRspChangeSkin>(GSRspChangeSkin.CLASS_ID);
+				obj.stGSRspChangeSkin = TPool.Get<GSRspChangeSkin>(GSRspChangeSkin.CLASS_ID);
 			}
 			ret = obj.stGSRspChangeSkin.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -418,7 +418,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSReqPurchaseSkin == null)
 			{
-				obj.stGSReqPurchaseSkin = (GSReqPurchaseSkin)TPool.Get<GSReqPurchaseSkin>(GSReqPurchaseSkin.CLASS_ID);
+				obj.stGSReqPurchaseSkin = TPool.Get<GSReqPurchaseSkin>(GSReqPurchaseSkin.CLASS_ID);
 			}
 			ret = obj.stGSReqPurchaseSkin.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -436,7 +436,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspPurchaseSkin == null)
 			{
-				obj.stGSRspPurchaseSkin = (GSRspPurchaseSkin)TPool.Get<GSRspPurchaseSkin>(GSRspPurchaseSkin.CLASS_ID);
+				obj.stGSRspPurchaseSkin = TPool.Get<GSRspPurchaseSkin>(GSRspPurchaseSkin.CLASS_ID);
 			}
 			ret = obj.stGSRspPurchaseSkin.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -454,7 +454,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSReqComposeSkin == null)
 			{
-				obj.stGSReqComposeSkin = (GSReqComposeSkin)TPool.Get<GSReqComposeSkin>(GSReqComposeSkin.CLASS_ID);
+				obj.stGSReqComposeSkin = TPool.Get<GSReqComposeSkin>(GSReqComposeSkin.CLASS_ID);
 			}
 			ret = obj.stGSReqComposeSkin.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -472,7 +472,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspComposeSkin == null)
 			{
-				obj.stGSRspComposeSkin = (GSRspComposeSkin)TPool.Get<GSRspComposeSkin>(GSRspComposeSkin.CLASS_ID);
+				obj.stGSRspComposeSkin = TPool.Get<GSRspComposeSkin>(GSRspComposeSkin.CLASS_ID);
 			}
 			ret = obj.stGSRspComposeSkin.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -490,7 +490,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSReqLevelUpSkin == null)
 			{
-				obj.stGSReqLevelUpSkin = (GSReqLevelUpSkin)TPool.Get<GSReqLevelUpSkin>(GSReqLevelUpSkin.CLASS_ID);
+				obj.stGSReqLevelUpSkin = TPool.Get<GSReqLevelUpSkin>(GSReqLevelUpSkin.CLASS_ID);
 			}
 			ret = obj.stGSReqLevelUpSkin.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -508,7 +508,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspLevelUpSkin == null)
 			{
-				obj.stGSRspLevelUpSkin = (GSRspLevelUpSkin)TPool.Get<GSRspLevelUpSkin>(GSRspLevelUpSkin.CLASS_ID);
+				obj.stGSRspLevelUpSkin = TPool.Get<GSRspLevelUpSkin>(GSRspLevelUpSkin.CLASS_ID);
 			}
 			ret = obj.stGSRspLevelUpSkin.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -526,7 +526,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSAddupSignNtf == null)
 			{
-				obj.stGSAddupSignNtf = (GSAddupSignNtf)TPool.Get<GSAddupSignNtf>(GSAddupSignNtf.CLASS_ID);
+				obj.stGSAddupSignNtf = TPool.Get<GSAddupSignNtf>(GSAddupSignNtf.CLASS_ID);
 			}
 			ret = obj.stGSAddupSignNtf.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -544,7 +544,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSAddupSignAwardReq == null)
 			{
-				obj.stGSAddupSignAwardReq = (GSAddupSignAwardReq)TPool.Get<GSAddupSignAwardReq>(GSAddupSignAwardReq.CLASS_ID);
+				obj.stGSAddupSignAwardReq = TPool.Get<GSAddupSignAwardReq>(GSAddupSignAwardReq.CLASS_ID);
 			}
 			ret = obj.stGSAddupSignAwardReq.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -562,7 +562,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSAddupSignAwardRes == null)
 			{
-				obj.stGSAddupSignAwardRes = (GSAddupSignAwardRes)TPool.Get<GSAddupSignAwardRes>(GSAddupSignAwardRes.CLASS_ID);
+				obj.stGSAddupSignAwardRes = TPool.Get<GSAddupSignAwardRes>(GSAddupSignAwardRes.CLASS_ID);
 			}
 			ret = obj.stGSAddupSignAwardRes.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -580,7 +580,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetAddupSignInfoReq == null)
 			{
-				obj.stGSGetAddupSignInfoReq = (GSGetAddupSignInfoReq)TPool.Get<GSGetAddupSignInfoReq>(GSGetAddupSignInfoReq.CLASS_ID);
+				obj.stGSGetAddupSignInfoReq = TPool.Get<GSGetAddupSignInfoReq>(GSGetAddupSignInfoReq.CLASS_ID);
 			}
 			ret = obj.stGSGetAddupSignInfoReq.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -598,7 +598,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetAddupSignInfoRes == null)
 			{
-				obj.stGSGetAddupSignInfoRes = (GSGetAddupSignInfoRes)TPool.Get<GSGetAddupSignInfoRes>(GSGetAddupSignInfoRes.CLASS_ID);
+				obj.stGSGetAddupSignInfoRes = TPool.Get<GSGetAddupSignInfoRes>(GSGetAddupSignInfoRes.CLASS_ID);
 			}
 			ret = obj.stGSGetAddupSignInfoRes.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -616,7 +616,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSPlayerEnterPve == null)
 			{
-				obj.stGSPlayerEnterPve = (GSPlayerEnterPve)TPool.Get<GSPlayerEnterPve>(GSPlayerEnterPve.CLASS_ID);
+				obj.stGSPlayerEnterPve = TPool.Get<GSPlayerEnterPve>(GSPlayerEnterPve.CLASS_ID);
 			}
 			ret = obj.stGSPlayerEnterPve.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -634,7 +634,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSPlayerLeavePve == null)
 			{
-				obj.stGSPlayerLeavePve = (GSPlayerLeavePve)TPool.Get<GSPlayerLeavePve>(GSPlayerLeavePve.CLASS_ID);
+				obj.stGSPlayerLeavePve = TPool.Get<GSPlayerLeavePve>(GSPlayerLeavePve.CLASS_ID);
 			}
 			ret = obj.stGSPlayerLeavePve.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -653,7 +653,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stBattleQualityReport == null)
 			{
-				obj.stBattleQualityReport = (BattleQualityReport)TPool.Get<BattleQualityReport>(BattleQualityReport.CLASS_ID);
+				obj.stBattleQualityReport = TPool.Get<BattleQualityReport>(BattleQualityReport.CLASS_ID);
 			}
 			ret = obj.stBattleQualityReport.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -671,7 +671,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stSkillEffectConf == null)
 			{
-				obj.stSkillEffectConf = (SkillEffectConf)TPool.Get<SkillEffectConf>(SkillEffectConf.CLASS_ID);
+				obj.stSkillEffectConf = TPool.Get<SkillEffectConf>(SkillEffectConf.CLASS_ID);
 			}
 			ret = obj.stSkillEffectConf.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -689,7 +689,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSShareActivityInfoNtf == null)
 			{
-				obj.stGSShareActivityInfoNtf = (GSShareActivityInfoNtf)TPool.Get<GSShareActivityInfoNtf>(GSShareActivityInfoNtf.CLASS_ID);
+				obj.stGSShareActivityInfoNtf = TPool.Get<GSShareActivityInfoNtf>(GSShareActivityInfoNtf.CLASS_ID);
 			}
 			ret = obj.stGSShareActivityInfoNtf.construct();
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -707,7 +707,7 @@ namespace Protocol{
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSShareActivityInfoReq == null)
             {
-                obj.stGSShareActivityInfoReq = (GSShareActivityInfoReq)TPool.Get<GSShareActivityInfoReq>(GSShareActivityInfoReq.CLASS_ID);
+                obj.stGSShareActivityInfoReq = TPool.Get<GSShareActivityInfoReq>(GSShareActivityInfoReq.CLASS_ID);
             }
             ret = obj.stGSShareActivityInfoReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -725,7 +725,7 @@ namespace Protocol{
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSShareActivityInfoRes == null)
             {
-                obj.stGSShareActivityInfoRes = (GSShareActivityInfoRes)TPool.Get<GSShareActivityInfoRes>(GSShareActivityInfoRes.CLASS_ID);
+                obj.stGSShareActivityInfoRes = TPool.Get<GSShareActivityInfoRes>(GSShareActivityInfoRes.CLASS_ID);
             }
             ret = obj.stGSShareActivityInfoRes.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -743,7 +743,7 @@ namespace Protocol{
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSShareAwardReq == null)
             {
-                obj.stGSShareAwardReq = (GSShareAwardReq)TPool.Get<GSShareAwardReq>(GSShareAwardReq.CLASS_ID);
+                obj.stGSShareAwardReq = TPool.Get<GSShareAwardReq>(GSShareAwardReq.CLASS_ID);
             }
             ret = obj.stGSShareAwardReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -761,7 +761,7 @@ namespace Protocol{
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSShareAwardRes == null)
             {
-                obj.stGSShareAwardRes = (GSShareAwardRes)TPool.Get<GSShareAwardRes>(GSShareAwardRes.CLASS_ID);
+                obj.stGSShareAwardRes = TPool.Get<GSShareAwardRes>(GSShareAwardRes.CLASS_ID);
             }
             ret = obj.stGSShareAwardRes.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -779,7 +779,7 @@ namespace Protocol{
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetActivityInfoReq == null)
             {
-                obj.stGSGetActivityInfoReq = (GSGetActivityInfoReq)TPool.Get<GSGetActivityInfoReq>(GSGetActivityInfoReq.CLASS_ID);
+                obj.stGSGetActivityInfoReq = TPool.Get<GSGetActivityInfoReq>(GSGetActivityInfoReq.CLASS_ID);
             }
             ret = obj.stGSGetActivityInfoReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -797,7 +797,7 @@ namespace Protocol{
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetActivityInfoRes == null)
             {
-                obj.stGSGetActivityInfoRes = (GSGetActivityInfoRes)TPool.Get<GSGetActivityInfoRes>(GSGetActivityInfoRes.CLASS_ID);
+                obj.stGSGetActivityInfoRes = TPool.Get<GSGetActivityInfoRes>(GSGetActivityInfoRes.CLASS_ID);
             }
             ret = obj.stGSGetActivityInfoRes.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -815,7 +815,7 @@ namespace Protocol{
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSActivityInfoNtf == null)
             {
-                obj.stGSActivityInfoNtf = (GSActivityInfoNtf)TPool.Get<GSActivityInfoNtf>(GSActivityInfoNtf.CLASS_ID);
+                obj.stGSActivityInfoNtf = TPool.Get<GSActivityInfoNtf>(GSActivityInfoNtf.CLASS_ID);
             }
             ret = obj.stGSActivityInfoNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -833,7 +833,7 @@ namespace Protocol{
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSubActivityInfoNtf == null)
             {
-                obj.stGSSubActivityInfoNtf = (GSSubActivityInfoNtf)TPool.Get<GSSubActivityInfoNtf>(GSSubActivityInfoNtf.CLASS_ID);
+                obj.stGSSubActivityInfoNtf = TPool.Get<GSSubActivityInfoNtf>(GSSubActivityInfoNtf.CLASS_ID);
             }
             ret = obj.stGSSubActivityInfoNtf.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -851,7 +851,7 @@ namespace Protocol{
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetActivityRewardReq == null)
             {
-                obj.stGSGetActivityRewardReq = (GSGetActivityRewardReq)TPool.Get<GSGetActivityRewardReq>(GSGetActivityRewardReq.CLASS_ID);
+                obj.stGSGetActivityRewardReq = TPool.Get<GSGetActivityRewardReq>(GSGetActivityRewardReq.CLASS_ID);
             }
             ret = obj.stGSGetActivityRewardReq.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -870,7 +870,7 @@ namespace Protocol{
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetActivityRewardRes == null)
             {
-                obj.stGSGetActivityRewardRes = (GSGetActivityRewardRes)TPool.Get<GSGetActivityRewardRes>(GSGetActivityRewardRes.CLASS_ID);
+                obj.stGSGetActivityRewardRes = TPool.Get<GSGetActivityRewardRes>(GSGetActivityRewardRes.CLASS_ID);
             }
             ret = obj.stGSGetActivityRewardRes.construct();
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)

@@ -19,7 +19,7 @@ public partial class ProtocolBody : WTdrObject {
 		{
 			// TPool.Get is keyed by CLASS_ID and its result is cast to the field's type, so the id
 			// and the cast must name the same class.
-			obj.stGSRspReportOfflineVoiceId = (GSRspReportOfflineVoiceId)TPool.Get<GSRspReportOfflineVoiceId>(GSRspReportOfflineVoiceId.CLASS_ID);
+			obj.stGSRspReportOfflineVoiceId = TPool.Get<GSRspReportOfflineVoiceId>(GSRspReportOfflineVoiceId.CLASS_ID);
 		}
 		// Runs on both paths, for a freshly pooled object and for one already present, so the
 		// payload is reset each time the body is prepared for this message kind.
@@ -39,7 +39,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSReqGetFlowerRank == null)
 		{
-			obj.stCSReqGetFlowerRank = (CSReqGetFlowerRank)TPool.Get<CSReqGetFlowerRank>(CSReqGetFlowerRank.CLASS_ID);
+			obj.stCSReqGetFlowerRank = TPool.Get<CSReqGetFlowerRank>(CSReqGetFlowerRank.CLASS_ID);
 		}
 		ret = obj.stCSReqGetFlowerRank.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -55,7 +55,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stGSRspGetFlowerRank == null)
 		{
-			obj.stGSRspGetFlowerRank = (GSRspGetFlowerRank)TPool.Get<GSRspGetFlowerRank>(GSRspGetFlowerRank.CLASS_ID);
+			obj.stGSRspGetFlowerRank = TPool.Get<GSRspGetFlowerRank>(GSRspGetFlowerRank.CLASS_ID);
 		}
 		ret = obj.stGSRspGetFlowerRank.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -71,7 +71,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stGSFlowerRankInfoNotify == null)
 		{
-			obj.stGSFlowerRankInfoNotify = (GSFlowerRankInfoNotify)TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID);
+			obj.stGSFlowerRankInfoNotify = TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID);
 		}
 		ret = obj.stGSFlowerRankInfoNotify.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -88,7 +88,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stGSReqChangeSigniture == null)
 		{
-			obj.stGSReqChangeSigniture = (GSReqChangeSigniture)TPool.Get<GSReqChangeSigniture>(GSReqChangeSigniture.CLASS_ID);
+			obj.stGSReqChangeSigniture = TPool.Get<GSReqChangeSigniture>(GSReqChangeSigniture.CLASS_ID);
 		}
 		ret = obj.stGSReqChangeSigniture.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -104,7 +104,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stGSRspChangeSigniture == null)
 		{
-			obj.stGSRspChangeSigniture = (GSRspChangeSigniture)TPool.Get<GSRspChangeSigniture>(GSRspChangeSigniture.CLASS_ID);
+			obj.stGSRspChangeSigniture = TPool.Get<GSRspChangeSigniture>(GSRspChangeSigniture.CLASS_ID);
 		}
 		ret = obj.stGSRspChangeSigniture.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -120,7 +120,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stGSReqListenOfflineVoice == null)
 		{
-			obj.stGSReqListenOfflineVoice = (GSReqListenOfflineVoice)TPool.Get<GSReqListenOfflineVoice>(GSReqListenOfflineVoice.CLASS_ID);
+			obj.stGSReqListenOfflineVoice = TPool.Get<GSReqListenOfflineVoice>(GSReqListenOfflineVoice.CLASS_ID);
 		}
 		ret = obj.stGSReqListenOfflineVoice.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -136,7 +136,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stGSRspListenOfflineVoice == null)
 		{
-			obj.stGSRspListenOfflineVoice = (GSRspListenOfflineVoice)TPool.Get<GSRspListenOfflineVoice>(GSRspListenOfflineVoice.CLASS_ID);
+			obj.stGSRspListenOfflineVoice = TPool.Get<GSRspListenOfflineVoice>(GSRspListenOfflineVoice.CLASS_ID);
 		}
 		ret = obj.stGSRspListenOfflineVoice.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -152,7 +152,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stGSAvatarFrameCfgNtf == null)
 		{
-			obj.stGSAvatarFrameCfgNtf = (GSAvatarFrameCfgNtf)TPool.Get<GSAvatarFrameCfgNtf>(GSAvatarFrameCfgNtf.CLASS_ID);
+			obj.stGSAvatarFrameCfgNtf = TPool.Get<GSAvatarFrameCfgNtf>(GSAvatarFrameCfgNtf.CLASS_ID);
 		}
 		ret = obj.stGSAvatarFrameCfgNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -168,7 +168,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stGSReqChangeAvatarFrame == null)
 		{
-			obj.stGSReqChangeAvatarFrame = (GSReqChangeAvatarFrame)TPool.Get<GSReqChangeAvatarFrame>(GSReqChangeAvatarFrame.CLASS_ID);
+			obj.stGSReqChangeAvatarFrame = TPool.Get<GSReqChangeAvatarFrame>(GSReqChangeAvatarFrame.CLASS_ID);
 		}
 		ret = obj.stGSReqChangeAvatarFrame.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -184,7 +184,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stGSRspChangeAvatarFrame == null)
 		{
-			obj.stGSRspChangeAvatarFrame = (GSRspChangeAvatarFrame)TPool.Get<GSRspChangeAvatarFrame>(GSRspChangeAvatarFrame.CLASS_ID);
+			obj.stGSRspChangeAvatarFrame = TPool.Get<GSRspChangeAvatarFrame>(GSRspChangeAvatarFrame.CLASS_ID);
 		}
 		ret = obj.stGSRspChangeAvatarFrame.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -200,7 +200,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stFlowerFeedbackReq == null)
 		{
-			obj.stFlowerFeedbackReq = (FlowerFeedbackReq)TPool.Get<FlowerFeedbackReq>(FlowerFeedbackReq.CLASS_ID);
+			obj.stFlowerFeedbackReq = TPool.Get<FlowerFeedbackReq>(FlowerFeedbackReq.CLASS_ID);
 		}
 		ret = obj.stFlowerFeedbackReq.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -213,7 +213,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stFlowerFeedbackRsp == null)
 		{
-			obj.stFlowerFeedbackRsp = (FlowerFeedbackRsp)TPool.Get<FlowerFeedbackRsp>(FlowerFeedbackRsp.CLASS_ID);
+			obj.stFlowerFeedbackRsp = TPool.Get<FlowerFeedbackRsp>(FlowerFeedbackRsp.CLASS_ID);
 		}
 		ret = obj.stFlowerFeedbackRsp.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -226,7 +226,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stFlowerFeedbackNtf == null)
 		{
-			obj.stFlowerFeedbackNtf = (FlowerFeedbackNtf)TPool.Get<FlowerFeedbackNtf>(FlowerFeedbackNtf.CLASS_ID);
+			obj.stFlowerFeedbackNtf = TPool.Get<FlowerFeedbackNtf>(FlowerFeedbackNtf.CLASS_ID);
 		}
 		ret = obj.stFlowerFeedbackNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -242,7 +242,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stPriorityNtf == null)
 		{
-			obj.stPriorityNtf = (PriorityNtf)TPool.Get<PriorityNtf>(PriorityNtf.CLASS_ID);
+			obj.stPriorityNtf = TPool.Get<PriorityNtf>(PriorityNtf.CLASS_ID);
 		}
 		ret = obj.stPriorityNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -258,7 +258,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stGSOnlineInfoNtf == null)
 		{
-			obj.stGSOnlineInfoNtf = (GSOnlineInfoNtf)TPool.Get<GSOnlineInfoNtf>(GSOnlineInfoNtf.CLASS_ID);
+			obj.stGSOnlineInfoNtf = TPool.Get<GSOnlineInfoNtf>(GSOnlineInfoNtf.CLASS_ID);
 		}
 		ret = obj.stGSOnlineInfoNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -274,7 +274,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSSetLanguageReq == null)
 		{
-			obj.stCSSetLanguageReq = (CSSetLanguageReq)TPool.Get<CSSetLanguageReq>(CSSetLanguageReq.CLASS_ID);
+			obj.stCSSetLanguageReq = TPool.Get<CSSetLanguageReq>(CSSetLanguageReq.CLASS_ID);
 		}
 		ret = obj.stCSSetLanguageReq.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -287,7 +287,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSSetLanguageRsp == null)
 		{
-			obj.stCSSetLanguageRsp = (CSSetLanguageRsp)TPool.Get<CSSetLanguageRsp>(CSSetLanguageRsp.CLASS_ID);
+			obj.stCSSetLanguageRsp = TPool.Get<CSSetLanguageRsp>(CSSetLanguageRsp.CLASS_ID);
 		}
 		ret = obj.stCSSetLanguageRsp.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -304,7 +304,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stAttributeChangeNtf == null)
 		{
-			obj.stAttributeChangeNtf = (CSAttributeChangeNtf)TPool.Get<CSAttributeChangeNtf>(CSAttributeChangeNtf.CLASS_ID);
+			obj.stAttributeChangeNtf = TPool.Get<CSAttributeChangeNtf>(CSAttributeChangeNtf.CLASS_ID);
 		}
 		ret = obj.stAttributeChangeNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -321,7 +321,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stAttrItemReplaceNtf == null)
 		{
-			obj.stAttrItemReplaceNtf = (CSAttrItemReplaceNtf)TPool.Get<CSAttrItemReplaceNtf>(CSAttrItemReplaceNtf.CLASS_ID);
+			obj.stAttrItemReplaceNtf = TPool.Get<CSAttrItemReplaceNtf>(CSAttrItemReplaceNtf.CLASS_ID);
 		}
 		ret = obj.stAttrItemReplaceNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -337,7 +337,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stBattleSignalReq == null)
 		{
-			obj.stBattleSignalReq = (BattleSignalReq)TPool.Get<BattleSignalReq>(BattleSignalReq.CLASS_ID);
+			obj.stBattleSignalReq = TPool.Get<BattleSignalReq>(BattleSignalReq.CLASS_ID);
 		}
 		ret = obj.stBattleSignalReq.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -350,7 +350,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stBattleSignalNtf == null)
 		{
-			obj.stBattleSignalNtf = (BattleSignalNtf)TPool.Get<BattleSignalNtf>(BattleSignalNtf.CLASS_ID);
+			obj.stBattleSignalNtf = TPool.Get<BattleSignalNtf>(BattleSignalNtf.CLASS_ID);
 		}
 		ret = obj.stBattleSignalNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -366,7 +366,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stBattleUdpConnReq == null)
 		{
-			obj.stBattleUdpConnReq = (BattleUdpConnReq)TPool.Get<BattleUdpConnReq>(BattleUdpConnReq.CLASS_ID);
+			obj.stBattleUdpConnReq = TPool.Get<BattleUdpConnReq>(BattleUdpConnReq.CLASS_ID);
 		}
 		ret = obj.stBattleUdpConnReq.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -379,7 +379,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stBattleUdpConnRsp == null)
 		{
-			obj.stBattleUdpConnRsp = (BattleUdpConnRsp)TPool.Get<BattleUdpConnRsp>(BattleUdpConnRsp.CLASS_ID);
+			obj.stBattleUdpConnRsp = TPool.Get<BattleUdpConnRsp>(BattleUdpConnRsp.CLASS_ID);
 		}
 		ret = obj.stBattleUdpConnRsp.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -395,7 +395,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stSnakeMoveStatusInfoElemNtf == null)
 		{
-			obj.stSnakeMoveStatusInfoElemNtf = (SnakeMoveStatusInfoElemNtf)TPool.Get<SnakeMoveStatusInfoElemNtf>(SnakeMoveStatusInfoElemNtf.CLASS_ID);
+			obj.stSnakeMoveStatusInfoElemNtf = TPool.Get<SnakeMoveStatusInfoElemNtf>(SnakeMoveStatusInfoElemNtf.CLASS_ID);
 		}
 		ret = obj.stSnakeMoveStatusInfoElemNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -411,7 +411,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stSnakeBodyInfo == null)
 		{
-			obj.stSnakeBodyInfo = (SnakeBodyInfo)TPool.Get<SnakeBodyInfo>(SnakeBodyInfo.CLASS_ID);
+			obj.stSnakeBodyInfo = TPool.Get<SnakeBodyInfo>(SnakeBodyInfo.CLASS_ID);
 		}
 		ret = obj.stSnakeBodyInfo.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -427,7 +427,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stSnakeBattleRankInfoNtf == null)
 		{
-			obj.stSnakeBattleRankInfoNtf = (SnakeBattleRankInfoNtf)TPool.Get<SnakeBattleRankInfoNtf>(SnakeBattleRankInfoNtf.CLASS_ID);
+			obj.stSnakeBattleRankInfoNtf = TPool.Get<SnakeBattleRankInfoNtf>(SnakeBattleRankInfoNtf.CLASS_ID);
 		}
 		ret = obj.stSnakeBattleRankInfoNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -444,7 +444,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stNormalFoodPositionInfo == null)
 		{
-			obj.stNormalFoodPositionInfo = (NormalFoodPositionInfo)TPool.Get<NormalFoodPositionInfo>(NormalFoodPositionInfo.CLASS_ID);
+			obj.stNormalFoodPositionInfo = TPool.Get<NormalFoodPositionInfo>(NormalFoodPositionInfo.CLASS_ID);
 		}
 		ret = obj.stNormalFoodPositionInfo.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -460,7 +460,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stNormalFoodPositionInfoNew == null)
 		{
-			obj.stNormalFoodPositionInfoNew = (NormalFoodPositionInfoNew)TPool.Get<NormalFoodPositionInfoNew>(NormalFoodPositionInfoNew.CLASS_ID);
+			obj.stNormalFoodPositionInfoNew = TPool.Get<NormalFoodPositionInfoNew>(NormalFoodPositionInfoNew.CLASS_ID);
 		}
 		ret = obj.stNormalFoodPositionInfoNew.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -476,7 +476,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSObserveQueryReq == null)
 		{
-			obj.stCSObserveQueryReq = (CSObserveQueryReq)TPool.Get<CSObserveQueryReq>(CSObserveQueryReq.CLASS_ID);
+			obj.stCSObserveQueryReq = TPool.Get<CSObserveQueryReq>(CSObserveQueryReq.CLASS_ID);
 		}
 		ret = obj.stCSObserveQueryReq.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -489,7 +489,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSObserveQueryRsp == null)
 		{
-			obj.stCSObserveQueryRsp = (CSObserveQueryRsp)TPool.Get<CSObserveQueryRsp>(CSObserveQueryRsp.CLASS_ID);
+			obj.stCSObserveQueryRsp = TPool.Get<CSObserveQueryRsp>(CSObserveQueryRsp.CLASS_ID);
 		}
 		ret = obj.stCSObserveQueryRsp.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -505,7 +505,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSStartObserveReq == null)
 		{
-			obj.stCSStartObserveReq = (CSStartObserveReq)TPool.Get<CSStartObserveReq>(CSStartObserveReq.CLASS_ID);
+			obj.stCSStartObserveReq = TPool.Get<CSStartObserveReq>(CSStartObserveReq.CLASS_ID);
 		}
 		ret = obj.stCSStartObserveReq.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -518,7 +518,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSStartObserveRsp == null)
 		{
-			obj.stCSStartObserveRsp = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
+			obj.stCSStartObserveRsp = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
 		}
 		ret = obj.stCSStartObserveRsp.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -534,7 +534,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSStopObserveReq == null)
 		{
-			obj.stCSStopObserveReq = (CSStopObserveReq)TPool.Get<CSStopObserveReq>(CSStopObserveReq.CLASS_ID);
+			obj.stCSStopObserveReq = TPool.Get<CSStopObserveReq>(CSStopObserveReq.CLASS_ID);
 		}
 		ret = obj.stCSStopObserveReq.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -547,7 +547,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSStopObserveRsp == null)
 		{
-			obj.stCSStopObserveRsp = (CSStopObserveRsp)TPool.Get<CSStopObserveRsp>(CSStopObserveRsp.CLASS_ID);
+			obj.stCSStopObserveRsp = TPool.Get<CSStopObserveRsp>(CSStopObserveRsp.CLASS_ID);
 		}
 		ret = obj.stCSStopObserveRsp.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -563,7 +563,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSTermObserveNtf == null)
 		{
-			obj.stCSTermObserveNtf = (CSTermObserveNtf)TPool.Get<CSTermObserveNtf>(CSTermObserveNtf.CLASS_ID);
+			obj.stCSTermObserveNtf = TPool.Get<CSTermObserveNtf>(CSTermObserveNtf.CLASS_ID);
 		}
 		ret = obj.stCSTermObserveNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -582,7 +582,7 @@ public partial class ProtocolBody : WTdrObject {
 		{
 			// The SS-named field is pooled and cast as CSStartObserveRsp, so changing either that
 			// class or its id changes this field too.
-			obj.stSSStartObserveRsp = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
+			obj.stSSStartObserveRsp = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
 		}
 		ret = obj.stSSStartObserveRsp.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -601,7 +601,7 @@ public partial class ProtocolBody : WTdrObject {
 		{
 			// Pooled under CSStartObserveRsp.CLASS_ID, not a notification type, so the cast must
 			// stay CSStartObserveRsp.
-			obj.stCSStartObserveNtf = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
+			obj.stCSStartObserveNtf = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
 		}
 		ret = obj.stCSStartObserveNtf.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -617,7 +617,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stSnakeBaseInfo == null)
 		{
-			obj.stSnakeBaseInfo = (SnakeBaseInfo)TPool.Get<SnakeBaseInfo>(SnakeBaseInfo.CLASS_ID);
+			obj.stSnakeBaseInfo = TPool.Get<SnakeBaseInfo>(SnakeBaseInfo.CLASS_ID);
 		}
 		ret = obj.stSnakeBaseInfo.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -633,7 +633,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stFoodBaseInfo == null)
 		{
-			obj.stFoodBaseInfo = (FoodBaseInfo)TPool.Get<FoodBaseInfo>(FoodBaseInfo.CLASS_ID);
+			obj.stFoodBaseInfo = TPool.Get<FoodBaseInfo>(FoodBaseInfo.CLASS_ID);
 		}
 		ret = obj.stFoodBaseInfo.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -649,7 +649,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stFoodPositionInfo == null)
 		{
-			obj.stFoodPositionInfo = (FoodPositionInfo)TPool.Get<FoodPositionInfo>(FoodPositionInfo.CLASS_ID);
+			obj.stFoodPositionInfo = TPool.Get<FoodPositionInfo>(FoodPositionInfo.CLASS_ID);
 		}
 		ret = obj.stFoodPositionInfo.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -665,7 +665,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stBtlPlayerInfo == null)
 		{
-			obj.stBtlPlayerInfo = (BtlPlayerInfo)TPool.Get<BtlPlayerInfo>(BtlPlayerInfo.CLASS_ID);
+			obj.stBtlPlayerInfo = TPool.Get<BtlPlayerInfo>(BtlPlayerInfo.CLASS_ID);
 		}
 		ret = obj.stBtlPlayerInfo.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -681,7 +681,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stSnakeMoveReq == null)
 		{
-			obj.stSnakeMoveReq = (SnakeMoveReq)TPool.Get<SnakeMoveReq>(SnakeMoveReq.CLASS_ID);
+			obj.stSnakeMoveReq = TPool.Get<SnakeMoveReq>(SnakeMoveReq.CLASS_ID);
 		}
 		ret = obj.stSnakeMoveReq.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -697,7 +697,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stSnakeAccelerateReq == null)
 		{
-			obj.stSnakeAccelerateReq = (SnakeAccelerateReq)TPool.Get<SnakeAccelerateReq>(SnakeAccelerateReq.CLASS_ID);
+			obj.stSnakeAccelerateReq = TPool.Get<SnakeAccelerateReq>(SnakeAccelerateReq.CLASS_ID);
 		}
 		ret = obj.stSnakeAccelerateReq.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -713,7 +713,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stFoodDel == null)
 		{
-			obj.stFoodDel = (FoodDel)TPool.Get<FoodDel>(FoodDel.CLASS_ID);
+			obj.stFoodDel = TPool.Get<FoodDel>(FoodDel.CLASS_ID);
 		}
 		ret = obj.stFoodDel.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;
@@ -729,7 +729,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stSnakeDel == null)
 		{
-			obj.stSnakeDel = (SnakeDel)TPool.Get<SnakeDel>(SnakeDel.CLASS_ID);
+			obj.stSnakeDel = TPool.Get<SnakeDel>(SnakeDel.CLASS_ID);
 		}
 		ret = obj.stSnakeDel.construct();
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR) return ret;

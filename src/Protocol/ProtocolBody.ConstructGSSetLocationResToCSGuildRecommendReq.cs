@@ -23,7 +23,7 @@ namespace Protocol {
 				// The pool is keyed by CLASS_ID as well as the type argument, and the result is
 				// cast back to GSSetLocationRes. If the id and the type disagree, this cast throws
 				// InvalidCastException instead of returning an error code.
-				obj.stGSSetLocationRes = (GSSetLocationRes) TPool.Get<GSSetLocationRes>(GSSetLocationRes.CLASS_ID);
+				obj.stGSSetLocationRes = TPool.Get<GSSetLocationRes>(GSSetLocationRes.CLASS_ID);
 			}
 			
 			// construct() runs whether the object was just taken from TPool or was already
@@ -49,7 +49,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSGradeConfNtf) {
-				obj.stCSGradeConfNtf = (CSGradeConfNtf) TPool.Get<CSGradeConfNtf>(CSGradeConfNtf.CLASS_ID);
+				obj.stCSGradeConfNtf = TPool.Get<CSGradeConfNtf>(CSGradeConfNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSGradeConfNtf.construct();
@@ -67,7 +67,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSBattleProcessNtf) {
-				obj.stCSBattleProcessNtf = (CSBattleProcessNtf) TPool.Get<CSBattleProcessNtf>(CSBattleProcessNtf.CLASS_ID);
+				obj.stCSBattleProcessNtf = TPool.Get<CSBattleProcessNtf>(CSBattleProcessNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSBattleProcessNtf.construct();
@@ -86,7 +86,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSTssReq) {
-				obj.stGSTssReq = (GSTssReq) TPool.Get<GSTssReq>(GSTssReq.CLASS_ID);
+				obj.stGSTssReq = TPool.Get<GSTssReq>(GSTssReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSTssReq.construct();
@@ -101,7 +101,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSTssRes) {
-				obj.stGSTssRes = (GSTssRes) TPool.Get<GSTssRes>(GSTssRes.CLASS_ID);
+				obj.stGSTssRes = TPool.Get<GSTssRes>(GSTssRes.CLASS_ID);
 			}
 			
 			rt = obj.stGSTssRes.construct();
@@ -116,7 +116,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSTssNtf) {
-				obj.stGSTssNtf = (GSTssNtf) TPool.Get<GSTssNtf>(GSTssNtf.CLASS_ID);
+				obj.stGSTssNtf = TPool.Get<GSTssNtf>(GSTssNtf.CLASS_ID);
 			}
 			
 			rt = obj.stGSTssNtf.construct();
@@ -135,7 +135,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSFollowListNtf) {
-				obj.stGSFollowListNtf = (GSFollowListNtf) TPool.Get<GSFollowListNtf>(GSFollowListNtf.CLASS_ID);
+				obj.stGSFollowListNtf = TPool.Get<GSFollowListNtf>(GSFollowListNtf.CLASS_ID);
 			}
 			
 			rt = obj.stGSFollowListNtf.construct();
@@ -153,7 +153,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSDebuMsgNtf) {
-				obj.stGSDebuMsgNtf = (GSDebuMsgNtf) TPool.Get<GSDebuMsgNtf>(GSDebuMsgNtf.CLASS_ID);
+				obj.stGSDebuMsgNtf = TPool.Get<GSDebuMsgNtf>(GSDebuMsgNtf.CLASS_ID);
 			}
 			
 			rt = obj.stGSDebuMsgNtf.construct();
@@ -172,7 +172,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSAddBuffNtf) {
-				obj.stCSAddBuffNtf = (CSAddBuffNtf) TPool.Get<CSAddBuffNtf>(CSAddBuffNtf.CLASS_ID);
+				obj.stCSAddBuffNtf = TPool.Get<CSAddBuffNtf>(CSAddBuffNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSAddBuffNtf.construct();
@@ -187,7 +187,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSRemoveBuffNtf) {
-				obj.stCSRemoveBuffNtf = (CSRemoveBuffNtf) TPool.Get<CSRemoveBuffNtf>(CSRemoveBuffNtf.CLASS_ID);
+				obj.stCSRemoveBuffNtf = TPool.Get<CSRemoveBuffNtf>(CSRemoveBuffNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSRemoveBuffNtf.construct();
@@ -206,7 +206,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stFrameEndFlag) {
-				obj.stFrameEndFlag = (FrameEndFlag) TPool.Get<FrameEndFlag>(FrameEndFlag.CLASS_ID);
+				obj.stFrameEndFlag = TPool.Get<FrameEndFlag>(FrameEndFlag.CLASS_ID);
 			}
 			
 			rt = obj.stFrameEndFlag.construct();
@@ -224,7 +224,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSBattleCountingDownNtf) {
-				obj.stCSBattleCountingDownNtf = (CSBattleCountingDownNtf) TPool.Get<CSBattleCountingDownNtf>(CSBattleCountingDownNtf.CLASS_ID);
+				obj.stCSBattleCountingDownNtf = TPool.Get<CSBattleCountingDownNtf>(CSBattleCountingDownNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSBattleCountingDownNtf.construct();
@@ -243,7 +243,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSPlatformFriendsReq) {
-				obj.stGSPlatformFriendsReq = (GSPlatformFriendsReq) TPool.Get<GSPlatformFriendsReq>(GSPlatformFriendsReq.CLASS_ID);
+				obj.stGSPlatformFriendsReq = TPool.Get<GSPlatformFriendsReq>(GSPlatformFriendsReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSPlatformFriendsReq.construct();
@@ -258,7 +258,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSPlatformFriendsRes) {
-				obj.stGSPlatformFriendsRes = (GSPlatformFriendsRes) TPool.Get<GSPlatformFriendsRes>(GSPlatformFriendsRes.CLASS_ID);
+				obj.stGSPlatformFriendsRes = TPool.Get<GSPlatformFriendsRes>(GSPlatformFriendsRes.CLASS_ID);
 			}
 			
 			rt = obj.stGSPlatformFriendsRes.construct();
@@ -276,7 +276,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSSnakeRoleChangeNtf) {
-				obj.stCSSnakeRoleChangeNtf = (CSSnakeRoleChangeNtf) TPool.Get<CSSnakeRoleChangeNtf>(CSSnakeRoleChangeNtf.CLASS_ID);
+				obj.stCSSnakeRoleChangeNtf = TPool.Get<CSSnakeRoleChangeNtf>(CSSnakeRoleChangeNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSSnakeRoleChangeNtf.construct();
@@ -294,7 +294,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSZombieModeOverviewNtf) {
-				obj.stCSZombieModeOverviewNtf = (CSZombieModeOverviewNtf) TPool.Get<CSZombieModeOverviewNtf>(CSZombieModeOverviewNtf.CLASS_ID);
+				obj.stCSZombieModeOverviewNtf = TPool.Get<CSZombieModeOverviewNtf>(CSZombieModeOverviewNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSZombieModeOverviewNtf.construct();
@@ -313,7 +313,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSSnakeSkillSetNtf) {
-				obj.stCSSnakeSkillSetNtf = (CSSnakeSkillSetNtf) TPool.Get<CSSnakeSkillSetNtf>(CSSnakeSkillSetNtf.CLASS_ID);
+				obj.stCSSnakeSkillSetNtf = TPool.Get<CSSnakeSkillSetNtf>(CSSnakeSkillSetNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSSnakeSkillSetNtf.construct();
@@ -332,7 +332,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSChatOnlineReq) {
-				obj.stGSChatOnlineReq = (GSChatOnlineReq) TPool.Get<GSChatOnlineReq>(GSChatOnlineReq.CLASS_ID);
+				obj.stGSChatOnlineReq = TPool.Get<GSChatOnlineReq>(GSChatOnlineReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSChatOnlineReq.construct();
@@ -347,7 +347,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSChatOnlineRes) {
-				obj.stGSChatOnlineRes = (GSChatOnlineRes) TPool.Get<GSChatOnlineRes>(GSChatOnlineRes.CLASS_ID);
+				obj.stGSChatOnlineRes = TPool.Get<GSChatOnlineRes>(GSChatOnlineRes.CLASS_ID);
 			}
 			
 			rt = obj.stGSChatOnlineRes.construct();
@@ -362,7 +362,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSGetChatInfoReq) {
-				obj.stGSGetChatInfoReq = (GSGetChatInfoReq) TPool.Get<GSGetChatInfoReq>(GSGetChatInfoReq.CLASS_ID);
+				obj.stGSGetChatInfoReq = TPool.Get<GSGetChatInfoReq>(GSGetChatInfoReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSGetChatInfoReq.construct();
@@ -377,7 +377,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSGetChatInfoRes) {
-				obj.stGSGetChatInfoRes = (GSGetChatInfoRes) TPool.Get<GSGetChatInfoRes>(GSGetChatInfoRes.CLASS_ID);
+				obj.stGSGetChatInfoRes = TPool.Get<GSGetChatInfoRes>(GSGetChatInfoRes.CLASS_ID);
 			}
 			
 			rt = obj.stGSGetChatInfoRes.construct();
@@ -392,7 +392,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSChatOpReq) {
-				obj.stGSChatOpReq = (GSChatOpReq) TPool.Get<GSChatOpReq>(GSChatOpReq.CLASS_ID);
+				obj.stGSChatOpReq = TPool.Get<GSChatOpReq>(GSChatOpReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSChatOpReq.construct();
@@ -407,7 +407,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSChatOpRes) {
-				obj.stGSChatOpRes = (GSChatOpRes) TPool.Get<GSChatOpRes>(GSChatOpRes.CLASS_ID);
+				obj.stGSChatOpRes = TPool.Get<GSChatOpRes>(GSChatOpRes.CLASS_ID);
 			}
 			
 			rt = obj.stGSChatOpRes.construct();
@@ -425,7 +425,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stSnakeInfoNtf) {
-				obj.stSnakeInfoNtf = (SnakeInfoNtf) TPool.Get<SnakeInfoNtf>(SnakeInfoNtf.CLASS_ID);
+				obj.stSnakeInfoNtf = TPool.Get<SnakeInfoNtf>(SnakeInfoNtf.CLASS_ID);
 			}
 			
 			rt = obj.stSnakeInfoNtf.construct();
@@ -440,7 +440,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSSnakeEmitSkillNtf) {
-				obj.stCSSnakeEmitSkillNtf = (CSSnakeEmitSkillNtf) TPool.Get<CSSnakeEmitSkillNtf>(CSSnakeEmitSkillNtf.CLASS_ID);
+				obj.stCSSnakeEmitSkillNtf = TPool.Get<CSSnakeEmitSkillNtf>(CSSnakeEmitSkillNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSSnakeEmitSkillNtf.construct();
@@ -455,7 +455,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSFollowListReq) {
-				obj.stGSFollowListReq = (GSFollowListReq) TPool.Get<GSFollowListReq>(GSFollowListReq.CLASS_ID);
+				obj.stGSFollowListReq = TPool.Get<GSFollowListReq>(GSFollowListReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSFollowListReq.construct();
@@ -473,7 +473,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stSnakeMoveFrameNtf) {
-				obj.stSnakeMoveFrameNtf = (SnakeMoveFrameNtf) TPool.Get<SnakeMoveFrameNtf>(SnakeMoveFrameNtf.CLASS_ID);
+				obj.stSnakeMoveFrameNtf = TPool.Get<SnakeMoveFrameNtf>(SnakeMoveFrameNtf.CLASS_ID);
 			}
 			
 			rt = obj.stSnakeMoveFrameNtf.construct();
@@ -491,7 +491,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSBatLostNtf) {
-				obj.stCSBatLostNtf = (CSBatLostNtf) TPool.Get<CSBatLostNtf>(CSBatLostNtf.CLASS_ID);
+				obj.stCSBatLostNtf = TPool.Get<CSBatLostNtf>(CSBatLostNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSBatLostNtf.construct();
@@ -506,7 +506,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSSnakeSkillStateNtf) {
-				obj.stCSSnakeSkillStateNtf = (CSSnakeSkillStateNtf) TPool.Get<CSSnakeSkillStateNtf>(CSSnakeSkillStateNtf.CLASS_ID);
+				obj.stCSSnakeSkillStateNtf = TPool.Get<CSSnakeSkillStateNtf>(CSSnakeSkillStateNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSSnakeSkillStateNtf.construct();
@@ -521,7 +521,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSSetChatOptionReq) {
-				obj.stGSSetChatOptionReq = (GSSetChatOptionReq) TPool.Get<GSSetChatOptionReq>(GSSetChatOptionReq.CLASS_ID);
+				obj.stGSSetChatOptionReq = TPool.Get<GSSetChatOptionReq>(GSSetChatOptionReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSSetChatOptionReq.construct();
@@ -536,7 +536,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSSetChatOptionRes) {
-				obj.stGSSetChatOptionRes = (GSSetChatOptionRes) TPool.Get<GSSetChatOptionRes>(GSSetChatOptionRes.CLASS_ID);
+				obj.stGSSetChatOptionRes = TPool.Get<GSSetChatOptionRes>(GSSetChatOptionRes.CLASS_ID);
 			}
 			
 			rt = obj.stGSSetChatOptionRes.construct();
@@ -554,7 +554,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSEnterBattleOKNtf) {
-				obj.stGSEnterBattleOKNtf = (GSEnterBattleOKNtf) TPool.Get<GSEnterBattleOKNtf>(GSEnterBattleOKNtf.CLASS_ID);
+				obj.stGSEnterBattleOKNtf = TPool.Get<GSEnterBattleOKNtf>(GSEnterBattleOKNtf.CLASS_ID);
 			}
 			
 			rt = obj.stGSEnterBattleOKNtf.construct();
@@ -569,7 +569,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSSetChatNameReq) {
-				obj.stGSSetChatNameReq = (GSSetChatNameReq) TPool.Get<GSSetChatNameReq>(GSSetChatNameReq.CLASS_ID);
+				obj.stGSSetChatNameReq = TPool.Get<GSSetChatNameReq>(GSSetChatNameReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSSetChatNameReq.construct();
@@ -584,7 +584,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSSetChatNameRes) {
-				obj.stGSSetChatNameRes = (GSSetChatNameRes) TPool.Get<GSSetChatNameRes>(GSSetChatNameRes.CLASS_ID);
+				obj.stGSSetChatNameRes = TPool.Get<GSSetChatNameRes>(GSSetChatNameRes.CLASS_ID);
 			}
 			
 			rt = obj.stGSSetChatNameRes.construct();
@@ -602,7 +602,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSHiScoreReq) {
-				obj.stGSHiScoreReq = (GSHiScoreReq) TPool.Get<GSHiScoreReq>(GSHiScoreReq.CLASS_ID);
+				obj.stGSHiScoreReq = TPool.Get<GSHiScoreReq>(GSHiScoreReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSHiScoreReq.construct();
@@ -617,7 +617,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSHiScoreRes) {
-				obj.stGSHiScoreRes = (GSHiScoreRes) TPool.Get<GSHiScoreRes>(GSHiScoreRes.CLASS_ID);
+				obj.stGSHiScoreRes = TPool.Get<GSHiScoreRes>(GSHiScoreRes.CLASS_ID);
 			}
 			
 			rt = obj.stGSHiScoreRes.construct();
@@ -635,7 +635,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSAddScoreTipsNtf) {
-				obj.stCSAddScoreTipsNtf = (CSAddScoreTipsNtf) TPool.Get<CSAddScoreTipsNtf>(CSAddScoreTipsNtf.CLASS_ID);
+				obj.stCSAddScoreTipsNtf = TPool.Get<CSAddScoreTipsNtf>(CSAddScoreTipsNtf.CLASS_ID);
 			}
 			
 			rt = obj.stCSAddScoreTipsNtf.construct();
@@ -654,7 +654,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSStartTimeBoxReq) {
-				obj.stGSStartTimeBoxReq = (GSStartTimeBoxReq) TPool.Get<GSStartTimeBoxReq>(GSStartTimeBoxReq.CLASS_ID);
+				obj.stGSStartTimeBoxReq = TPool.Get<GSStartTimeBoxReq>(GSStartTimeBoxReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSStartTimeBoxReq.construct();
@@ -669,7 +669,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSStartTimeBoxRes) {
-				obj.stGSStartTimeBoxRes = (GSStartTimeBoxRes) TPool.Get<GSStartTimeBoxRes>(GSStartTimeBoxRes.CLASS_ID);
+				obj.stGSStartTimeBoxRes = TPool.Get<GSStartTimeBoxRes>(GSStartTimeBoxRes.CLASS_ID);
 			}
 			
 			rt = obj.stGSStartTimeBoxRes.construct();
@@ -684,7 +684,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSOpenTimeBoxReq) {
-				obj.stGSOpenTimeBoxReq = (GSOpenTimeBoxReq) TPool.Get<GSOpenTimeBoxReq>(GSOpenTimeBoxReq.CLASS_ID);
+				obj.stGSOpenTimeBoxReq = TPool.Get<GSOpenTimeBoxReq>(GSOpenTimeBoxReq.CLASS_ID);
 			}
 			
 			rt = obj.stGSOpenTimeBoxReq.construct();
@@ -699,7 +699,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSOpenTimeBoxRes) {
-				obj.stGSOpenTimeBoxRes = (GSOpenTimeBoxRes) TPool.Get<GSOpenTimeBoxRes>(GSOpenTimeBoxRes.CLASS_ID);
+				obj.stGSOpenTimeBoxRes = TPool.Get<GSOpenTimeBoxRes>(GSOpenTimeBoxRes.CLASS_ID);
 			}
 			
 			rt = obj.stGSOpenTimeBoxRes.construct();
@@ -718,7 +718,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSGuildCreateReq) {
-				obj.stCSGuildCreateReq = (CSGuildCreateReq) TPool.Get<CSGuildCreateReq>(CSGuildCreateReq.CLASS_ID);
+				obj.stCSGuildCreateReq = TPool.Get<CSGuildCreateReq>(CSGuildCreateReq.CLASS_ID);
 			}
 			
 			rt = obj.stCSGuildCreateReq.construct();
@@ -733,7 +733,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSGuildCreateRes) {
-				obj.stCSGuildCreateRes = (CSGuildCreateRes) TPool.Get<CSGuildCreateRes>(CSGuildCreateRes.CLASS_ID);
+				obj.stCSGuildCreateRes = TPool.Get<CSGuildCreateRes>(CSGuildCreateRes.CLASS_ID);
 			}
 			
 			rt = obj.stCSGuildCreateRes.construct();
@@ -748,7 +748,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSGuildIconModifyReq) {
-				obj.stCSGuildIconModifyReq = (CSGuildIconModifyReq) TPool.Get<CSGuildIconModifyReq>(CSGuildIconModifyReq.CLASS_ID);
+				obj.stCSGuildIconModifyReq = TPool.Get<CSGuildIconModifyReq>(CSGuildIconModifyReq.CLASS_ID);
 			}
 			
 			rt = obj.stCSGuildIconModifyReq.construct();
@@ -763,7 +763,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSGuildIconModifyRes) {
-				obj.stCSGuildIconModifyRes = (CSGuildIconModifyRes) TPool.Get<CSGuildIconModifyRes>(CSGuildIconModifyRes.CLASS_ID);
+				obj.stCSGuildIconModifyRes = TPool.Get<CSGuildIconModifyRes>(CSGuildIconModifyRes.CLASS_ID);
 			}
 			
 			rt = obj.stCSGuildIconModifyRes.construct();
@@ -778,7 +778,7 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stCSGuildRecommendReq) {
-				obj.stCSGuildRecommendReq = (CSGuildRecommendReq) TPool.Get<CSGuildRecommendReq>(CSGuildRecommendReq.CLASS_ID);
+				obj.stCSGuildRecommendReq = TPool.Get<CSGuildRecommendReq>(CSGuildRecommendReq.CLASS_ID);
 			}
 			
 			rt = obj.stCSGuildRecommendReq.construct();

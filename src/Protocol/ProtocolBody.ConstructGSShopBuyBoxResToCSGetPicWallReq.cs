@@ -25,7 +25,7 @@ public partial class ProtocolBody : WTdrObject
            // type. The CLASS_ID and the cast must name the same class, or the cast throws
            // InvalidCastException. Once assigned, the object stays attached to this body until
            // something else clears the field.
-           obj.stGSShopBuyBoxRes = (GSShopBuyBoxRes)TPool.Get<GSShopBuyBoxRes>(GSShopBuyBoxRes.CLASS_ID);
+           obj.stGSShopBuyBoxRes = TPool.Get<GSShopBuyBoxRes>(GSShopBuyBoxRes.CLASS_ID);
 	    }
 
 	    // construct() runs on both paths, for a freshly pooled object and for one already
@@ -49,7 +49,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSGetShopBoxStatusReq)
 	    {
-           obj.stGSGetShopBoxStatusReq = (GSGetShopBoxStatusReq)TPool.Get<GSGetShopBoxStatusReq>(GSGetShopBoxStatusReq.CLASS_ID);
+           obj.stGSGetShopBoxStatusReq = TPool.Get<GSGetShopBoxStatusReq>(GSGetShopBoxStatusReq.CLASS_ID);
 	    }
 
 	    result = obj.stGSGetShopBoxStatusReq.construct();
@@ -67,7 +67,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSGetShopBoxStatusRes)
 	    {
-           obj.stGSGetShopBoxStatusRes = (GSGetShopBoxStatusRes)TPool.Get<GSGetShopBoxStatusRes>(GSGetShopBoxStatusRes.CLASS_ID);
+           obj.stGSGetShopBoxStatusRes = TPool.Get<GSGetShopBoxStatusRes>(GSGetShopBoxStatusRes.CLASS_ID);
 	    }
 
 	    result = obj.stGSGetShopBoxStatusRes.construct();
@@ -85,7 +85,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stSSGuildMemberReport)
 	    {
-           obj.stSSGuildMemberReport = (SSGuildMemberReport)TPool.Get<SSGuildMemberReport>(SSGuildMemberReport.CLASS_ID);
+           obj.stSSGuildMemberReport = TPool.Get<SSGuildMemberReport>(SSGuildMemberReport.CLASS_ID);
 	    }
 
 	    result = obj.stSSGuildMemberReport.construct();
@@ -103,7 +103,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSTeammatePositionNtf)
 	    {
-           obj.stCSTeammatePositionNtf = (CSTeammatePositionNtf)TPool.Get<CSTeammatePositionNtf>(CSTeammatePositionNtf.CLASS_ID);
+           obj.stCSTeammatePositionNtf = TPool.Get<CSTeammatePositionNtf>(CSTeammatePositionNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSTeammatePositionNtf.construct();
@@ -121,7 +121,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSGuildActiveConfNtf)
 	    {
-           obj.stCSGuildActiveConfNtf = (CSGuildActiveConfNtf)TPool.Get<CSGuildActiveConfNtf>(CSGuildActiveConfNtf.CLASS_ID);
+           obj.stCSGuildActiveConfNtf = TPool.Get<CSGuildActiveConfNtf>(CSGuildActiveConfNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSGuildActiveConfNtf.construct();
@@ -139,7 +139,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSSessionNameNtf)
 	    {
-           obj.stCSSessionNameNtf = (CSSessionNameNtf)TPool.Get<CSSessionNameNtf>(CSSessionNameNtf.CLASS_ID);
+           obj.stCSSessionNameNtf = TPool.Get<CSSessionNameNtf>(CSSessionNameNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSSessionNameNtf.construct();
@@ -157,7 +157,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSGuildRedPointNtf)
 	    {
-           obj.stCSGuildRedPointNtf = (CSGuildRedPointNtf)TPool.Get<CSGuildRedPointNtf>(CSGuildRedPointNtf.CLASS_ID);
+           obj.stCSGuildRedPointNtf = TPool.Get<CSGuildRedPointNtf>(CSGuildRedPointNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSGuildRedPointNtf.construct();
@@ -175,7 +175,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSReqChangeNickName)
 	    {
-           obj.stGSReqChangeNickName = (GSReqChangeNickName)TPool.Get<GSReqChangeNickName>(GSReqChangeNickName.CLASS_ID);
+           obj.stGSReqChangeNickName = TPool.Get<GSReqChangeNickName>(GSReqChangeNickName.CLASS_ID);
 	    }
 
 	    result = obj.stGSReqChangeNickName.construct();
@@ -189,7 +189,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSRspChangeNickName)
 	    {
-           obj.stGSRspChangeNickName = (GSRspChangeNickName)TPool.Get<GSRspChangeNickName>(GSRspChangeNickName.CLASS_ID);
+           obj.stGSRspChangeNickName = TPool.Get<GSRspChangeNickName>(GSRspChangeNickName.CLASS_ID);
 	    }
 
 	    result = obj.stGSRspChangeNickName.construct();
@@ -207,7 +207,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSReqBoundTips)
 	    {
-           obj.stGSReqBoundTips = (GSReqBoundTips)TPool.Get<GSReqBoundTips>(GSReqBoundTips.CLASS_ID);
+           obj.stGSReqBoundTips = TPool.Get<GSReqBoundTips>(GSReqBoundTips.CLASS_ID);
 	    }
 
 	    result = obj.stGSReqBoundTips.construct();
@@ -221,7 +221,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSRspBoundTips)
 	    {
-           obj.stGSRspBoundTips = (GSRspBoundTips)TPool.Get<GSRspBoundTips>(GSRspBoundTips.CLASS_ID);
+           obj.stGSRspBoundTips = TPool.Get<GSRspBoundTips>(GSRspBoundTips.CLASS_ID);
 	    }
 
 	    result = obj.stGSRspBoundTips.construct();
@@ -239,7 +239,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSGachaConfInfo)
 	    {
-           obj.stGSGachaConfInfo = (GSGachaConfInfo)TPool.Get<GSGachaConfInfo>(GSGachaConfInfo.CLASS_ID);
+           obj.stGSGachaConfInfo = TPool.Get<GSGachaConfInfo>(GSGachaConfInfo.CLASS_ID);
 	    }
 
 	    result = obj.stGSGachaConfInfo.construct();
@@ -257,7 +257,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSPushSettingReq)
 	    {
-           obj.stGSPushSettingReq = (GSPushSettingReq)TPool.Get<GSPushSettingReq>(GSPushSettingReq.CLASS_ID);
+           obj.stGSPushSettingReq = TPool.Get<GSPushSettingReq>(GSPushSettingReq.CLASS_ID);
 	    }
 
 	    result = obj.stGSPushSettingReq.construct();
@@ -271,7 +271,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSPushSettingRes)
 	    {
-           obj.stGSPushSettingRes = (GSPushSettingRes)TPool.Get<GSPushSettingRes>(GSPushSettingRes.CLASS_ID);
+           obj.stGSPushSettingRes = TPool.Get<GSPushSettingRes>(GSPushSettingRes.CLASS_ID);
 	    }
 
 	    result = obj.stGSPushSettingRes.construct();
@@ -285,7 +285,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSPushSettingNtf)
 	    {
-           obj.stGSPushSettingNtf = (GSPushSettingNtf)TPool.Get<GSPushSettingNtf>(GSPushSettingNtf.CLASS_ID);
+           obj.stGSPushSettingNtf = TPool.Get<GSPushSettingNtf>(GSPushSettingNtf.CLASS_ID);
 	    }
 
 	    result = obj.stGSPushSettingNtf.construct();
@@ -303,7 +303,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSGetGuildAwardReq)
 	    {
-           obj.stGSGetGuildAwardReq = (GSGetGuildAwardReq)TPool.Get<GSGetGuildAwardReq>(GSGetGuildAwardReq.CLASS_ID);
+           obj.stGSGetGuildAwardReq = TPool.Get<GSGetGuildAwardReq>(GSGetGuildAwardReq.CLASS_ID);
 	    }
 
 	    result = obj.stGSGetGuildAwardReq.construct();
@@ -317,7 +317,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSGetGuildAwardRes)
 	    {
-           obj.stGSGetGuildAwardRes = (GSGetGuildAwardRes)TPool.Get<GSGetGuildAwardRes>(GSGetGuildAwardRes.CLASS_ID);
+           obj.stGSGetGuildAwardRes = TPool.Get<GSGetGuildAwardRes>(GSGetGuildAwardRes.CLASS_ID);
 	    }
 
 	    result = obj.stGSGetGuildAwardRes.construct();
@@ -335,7 +335,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSLevelConfNtf)
 	    {
-           obj.stCSLevelConfNtf = (CSLevelConfNtf)TPool.Get<CSLevelConfNtf>(CSLevelConfNtf.CLASS_ID);
+           obj.stCSLevelConfNtf = TPool.Get<CSLevelConfNtf>(CSLevelConfNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSLevelConfNtf.construct();
@@ -349,7 +349,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSLevelUpNtf)
 	    {
-           obj.stCSLevelUpNtf = (CSLevelUpNtf)TPool.Get<CSLevelUpNtf>(CSLevelUpNtf.CLASS_ID);
+           obj.stCSLevelUpNtf = TPool.Get<CSLevelUpNtf>(CSLevelUpNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSLevelUpNtf.construct();
@@ -367,7 +367,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSGetGuildAwardProgressNtf)
 	    {
-           obj.stGSGetGuildAwardProgressNtf = (GSGetGuildAwardProgressNtf)TPool.Get<GSGetGuildAwardProgressNtf>(GSGetGuildAwardProgressNtf.CLASS_ID);
+           obj.stGSGetGuildAwardProgressNtf = TPool.Get<GSGetGuildAwardProgressNtf>(GSGetGuildAwardProgressNtf.CLASS_ID);
 	    }
 
 	    result = obj.stGSGetGuildAwardProgressNtf.construct();
@@ -385,7 +385,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSOvertimeTipsNtf)
 	    {
-           obj.stCSOvertimeTipsNtf = (CSOvertimeTipsNtf)TPool.Get<CSOvertimeTipsNtf>(CSOvertimeTipsNtf.CLASS_ID);
+           obj.stCSOvertimeTipsNtf = TPool.Get<CSOvertimeTipsNtf>(CSOvertimeTipsNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSOvertimeTipsNtf.construct();
@@ -403,7 +403,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSGameItemsIconConfNtf)
 	    {
-           obj.stCSGameItemsIconConfNtf = (CSGameItemsIconConfNtf)TPool.Get<CSGameItemsIconConfNtf>(CSGameItemsIconConfNtf.CLASS_ID);
+           obj.stCSGameItemsIconConfNtf = TPool.Get<CSGameItemsIconConfNtf>(CSGameItemsIconConfNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSGameItemsIconConfNtf.construct();
@@ -421,7 +421,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSTeamGotoPosReq)
 	    {
-           obj.stCSTeamGotoPosReq = (CSTeamGotoPosReq)TPool.Get<CSTeamGotoPosReq>(CSTeamGotoPosReq.CLASS_ID);
+           obj.stCSTeamGotoPosReq = TPool.Get<CSTeamGotoPosReq>(CSTeamGotoPosReq.CLASS_ID);
 	    }
 
 	    result = obj.stCSTeamGotoPosReq.construct();
@@ -435,7 +435,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSTeamGotoPosRes)
 	    {
-           obj.stCSTeamGotoPosRes = (CSTeamGotoPosRes)TPool.Get<CSTeamGotoPosRes>(CSTeamGotoPosRes.CLASS_ID);
+           obj.stCSTeamGotoPosRes = TPool.Get<CSTeamGotoPosRes>(CSTeamGotoPosRes.CLASS_ID);
 	    }
 
 	    result = obj.stCSTeamGotoPosRes.construct();
@@ -457,7 +457,7 @@ public partial class ProtocolBody : WTdrObject
            // cast and the CLASS_ID passed to TPool.Get both name GSFlushTeamRes and must change
            // together. A pooled object of one type cast to another throws InvalidCastException at
            // runtime, not at compile time.
-           obj.stGSFlushTeamNtf = (GSFlushTeamRes)TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
+           obj.stGSFlushTeamNtf = TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
 	    }
 
 	    result = obj.stGSFlushTeamNtf.construct();
@@ -475,7 +475,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSSkillDebugInfoNtf)
 	    {
-           obj.stCSSkillDebugInfoNtf = (CSSkillDebugInfoNtf)TPool.Get<CSSkillDebugInfoNtf>(CSSkillDebugInfoNtf.CLASS_ID);
+           obj.stCSSkillDebugInfoNtf = TPool.Get<CSSkillDebugInfoNtf>(CSSkillDebugInfoNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSSkillDebugInfoNtf.construct();
@@ -493,7 +493,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSSwitchChatChannelReq)
 	    {
-           obj.stCSSwitchChatChannelReq = (CSSwitchChatChannelReq)TPool.Get<CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
+           obj.stCSSwitchChatChannelReq = TPool.Get<CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
 	    }
 
 	    result = obj.stCSSwitchChatChannelReq.construct();
@@ -507,7 +507,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSSwitchChatChannelRsp)
 	    {
-           obj.stCSSwitchChatChannelRsp = (CSSwitchChatChannelRsp)TPool.Get<CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
+           obj.stCSSwitchChatChannelRsp = TPool.Get<CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
 	    }
 
 	    result = obj.stCSSwitchChatChannelRsp.construct();
@@ -521,7 +521,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSChatChannelOverviewReq)
 	    {
-           obj.stCSChatChannelOverviewReq = (CSChatChannelOverviewReq)TPool.Get<CSChatChannelOverviewReq>(CSChatChannelOverviewReq.CLASS_ID);
+           obj.stCSChatChannelOverviewReq = TPool.Get<CSChatChannelOverviewReq>(CSChatChannelOverviewReq.CLASS_ID);
 	    }
 
 	    result = obj.stCSChatChannelOverviewReq.construct();
@@ -535,7 +535,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSChatChannelOverviewRsp)
 	    {
-           obj.stCSChatChannelOverviewRsp = (CSChatChannelOverviewRsp)TPool.Get<CSChatChannelOverviewRsp>(CSChatChannelOverviewRsp.CLASS_ID);
+           obj.stCSChatChannelOverviewRsp = TPool.Get<CSChatChannelOverviewRsp>(CSChatChannelOverviewRsp.CLASS_ID);
 	    }
 
 	    result = obj.stCSChatChannelOverviewRsp.construct();
@@ -549,7 +549,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSConnChatChannelReq)
 	    {
-           obj.stCSConnChatChannelReq = (CSConnChatChannelReq)TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
+           obj.stCSConnChatChannelReq = TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
 	    }
 
 	    result = obj.stCSConnChatChannelReq.construct();
@@ -563,7 +563,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSConnChatChannelRsp)
 	    {
-           obj.stCSConnChatChannelRsp = (CSConnChatChannelRsp)TPool.Get<CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
+           obj.stCSConnChatChannelRsp = TPool.Get<CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
 	    }
 
 	    result = obj.stCSConnChatChannelRsp.construct();
@@ -577,7 +577,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSChatChannelConnAddrReq)
 	    {
-           obj.stCSChatChannelConnAddrReq = (CSChatChannelConnAddrReq)TPool.Get<CSChatChannelConnAddrReq>(CSChatChannelConnAddrReq.CLASS_ID);
+           obj.stCSChatChannelConnAddrReq = TPool.Get<CSChatChannelConnAddrReq>(CSChatChannelConnAddrReq.CLASS_ID);
 	    }
 
 	    result = obj.stCSChatChannelConnAddrReq.construct();
@@ -591,7 +591,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSChatChannelConnAddrRsp)
 	    {
-           obj.stCSChatChannelConnAddrRsp = (CSChatChannelConnAddrRsp)TPool.Get<CSChatChannelConnAddrRsp>(CSChatChannelConnAddrRsp.CLASS_ID);
+           obj.stCSChatChannelConnAddrRsp = TPool.Get<CSChatChannelConnAddrRsp>(CSChatChannelConnAddrRsp.CLASS_ID);
 	    }
 
 	    result = obj.stCSChatChannelConnAddrRsp.construct();
@@ -609,7 +609,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSActivityGameModeOpenConfNtf)
 	    {
-           obj.stCSActivityGameModeOpenConfNtf = (CSActivityGameModeOpenConfNtf)TPool.Get<CSActivityGameModeOpenConfNtf>(CSActivityGameModeOpenConfNtf.CLASS_ID);
+           obj.stCSActivityGameModeOpenConfNtf = TPool.Get<CSActivityGameModeOpenConfNtf>(CSActivityGameModeOpenConfNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSActivityGameModeOpenConfNtf.construct();
@@ -627,7 +627,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stSSKeepChatChannelNtf)
 	    {
-           obj.stSSKeepChatChannelNtf = (SSKeepChatChannelNtf)TPool.Get<SSKeepChatChannelNtf>(SSKeepChatChannelNtf.CLASS_ID);
+           obj.stSSKeepChatChannelNtf = TPool.Get<SSKeepChatChannelNtf>(SSKeepChatChannelNtf.CLASS_ID);
 	    }
 
 	    result = obj.stSSKeepChatChannelNtf.construct();
@@ -645,7 +645,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSReconnChatChannelNtf)
 	    {
-           obj.stCSReconnChatChannelNtf = (CSReconnChatChannelNtf)TPool.Get<CSReconnChatChannelNtf>(CSReconnChatChannelNtf.CLASS_ID);
+           obj.stCSReconnChatChannelNtf = TPool.Get<CSReconnChatChannelNtf>(CSReconnChatChannelNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSReconnChatChannelNtf.construct();
@@ -663,7 +663,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSGradeRewardPreviewNtf)
 	    {
-           obj.stCSGradeRewardPreviewNtf = (CSGradeRewardPreviewNtf)TPool.Get<CSGradeRewardPreviewNtf>(CSGradeRewardPreviewNtf.CLASS_ID);
+           obj.stCSGradeRewardPreviewNtf = TPool.Get<CSGradeRewardPreviewNtf>(CSGradeRewardPreviewNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSGradeRewardPreviewNtf.construct();
@@ -681,7 +681,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stGSSendFlowerMailNtf)
 	    {
-           obj.stGSSendFlowerMailNtf = (GSSendFlowerMailNtf)TPool.Get<GSSendFlowerMailNtf>(GSSendFlowerMailNtf.CLASS_ID);
+           obj.stGSSendFlowerMailNtf = TPool.Get<GSSendFlowerMailNtf>(GSSendFlowerMailNtf.CLASS_ID);
 	    }
 
 	    result = obj.stGSSendFlowerMailNtf.construct();
@@ -699,7 +699,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSObserverCountNtf)
 	    {
-           obj.stCSObserverCountNtf = (CSObserverCountNtf)TPool.Get<CSObserverCountNtf>(CSObserverCountNtf.CLASS_ID);
+           obj.stCSObserverCountNtf = TPool.Get<CSObserverCountNtf>(CSObserverCountNtf.CLASS_ID);
 	    }
 
 	    result = obj.stCSObserverCountNtf.construct();
@@ -717,7 +717,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSSetShowInPicWallReq)
 	    {
-           obj.stCSSetShowInPicWallReq = (CSSetShowInPicWallReq)TPool.Get<CSSetShowInPicWallReq>(CSSetShowInPicWallReq.CLASS_ID);
+           obj.stCSSetShowInPicWallReq = TPool.Get<CSSetShowInPicWallReq>(CSSetShowInPicWallReq.CLASS_ID);
 	    }
 
 	    result = obj.stCSSetShowInPicWallReq.construct();
@@ -731,7 +731,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSSetShowInPicWallRsp)
 	    {
-           obj.stCSSetShowInPicWallRsp = (CSSetShowInPicWallRsp)TPool.Get<CSSetShowInPicWallRsp>(CSSetShowInPicWallRsp.CLASS_ID);
+           obj.stCSSetShowInPicWallRsp = TPool.Get<CSSetShowInPicWallRsp>(CSSetShowInPicWallRsp.CLASS_ID);
 	    }
 
 	    result = obj.stCSSetShowInPicWallRsp.construct();
@@ -745,7 +745,7 @@ public partial class ProtocolBody : WTdrObject
 	    TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 	    if (null == obj.stCSGetPicWallReq)
 	    {
-           obj.stCSGetPicWallReq = (CSGetPicWallReq)TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
+           obj.stCSGetPicWallReq = TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
 	    }
 
 	    result = obj.stCSGetPicWallReq.construct();

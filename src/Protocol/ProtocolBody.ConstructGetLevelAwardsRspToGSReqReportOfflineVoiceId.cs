@@ -16,7 +16,7 @@ namespace Protocol
 				// The pool is keyed by CLASS_ID and the result is cast to the field's type, so the
 				// CLASS_ID passed here must belong to GetLevelAwardsRsp. Passing another type's id
 				// would make this cast throw, or would hand back an instance of the wrong kind.
-				obj.stGetLevelAwardsRsp = (GetLevelAwardsRsp)TPool.Get< GetLevelAwardsRsp>(GetLevelAwardsRsp.CLASS_ID);
+				obj.stGetLevelAwardsRsp = TPool.Get< GetLevelAwardsRsp>(GetLevelAwardsRsp.CLASS_ID);
 			}
 			// construct() runs on both the freshly pooled object and one left over from an earlier
 			// use. Whatever the pooled object still holds is reset by this call, not by TPool.Get.
@@ -38,7 +38,7 @@ namespace Protocol
 			if (obj.stQueryAllLevelAwardsReq == null) {
 				// Same rule as the other helpers: the CLASS_ID must belong to
 				// QueryAllLevelAwardsReq, or the cast fails.
-				obj.stQueryAllLevelAwardsReq = (QueryAllLevelAwardsReq)TPool.Get< QueryAllLevelAwardsReq>(QueryAllLevelAwardsReq.CLASS_ID);
+				obj.stQueryAllLevelAwardsReq = TPool.Get< QueryAllLevelAwardsReq>(QueryAllLevelAwardsReq.CLASS_ID);
 			}
 			@ret = obj.stQueryAllLevelAwardsReq.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -52,7 +52,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stQueryAllLevelAwardsRsp == null) {
-				obj.stQueryAllLevelAwardsRsp = (QueryAllLevelAwardsRsp)TPool.Get< QueryAllLevelAwardsRsp>(QueryAllLevelAwardsRsp.CLASS_ID);
+				obj.stQueryAllLevelAwardsRsp = TPool.Get< QueryAllLevelAwardsRsp>(QueryAllLevelAwardsRsp.CLASS_ID);
 			}
 			@ret = obj.stQueryAllLevelAwardsRsp.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -68,7 +68,7 @@ namespace Protocol
 			if (obj.stGSAdornCfgInfoNtf == null) {
 				// The Adorn and Slice notifications and the change requests below each keep their
 				// own field. Taking one never clears or fills another.
-				obj.stGSAdornCfgInfoNtf = (GSAdornCfgInfoNtf)TPool.Get< GSAdornCfgInfoNtf>(GSAdornCfgInfoNtf.CLASS_ID);
+				obj.stGSAdornCfgInfoNtf = TPool.Get< GSAdornCfgInfoNtf>(GSAdornCfgInfoNtf.CLASS_ID);
 			}
 			@ret = obj.stGSAdornCfgInfoNtf.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -82,7 +82,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSSliceCfgInfoNtf == null) {
-				obj.stGSSliceCfgInfoNtf = (GSSliceCfgInfoNtf)TPool.Get< GSSliceCfgInfoNtf>(GSSliceCfgInfoNtf.CLASS_ID);
+				obj.stGSSliceCfgInfoNtf = TPool.Get< GSSliceCfgInfoNtf>(GSSliceCfgInfoNtf.CLASS_ID);
 			}
 			@ret = obj.stGSSliceCfgInfoNtf.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -96,7 +96,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSReqChangeAdorn == null) {
-				obj.stGSReqChangeAdorn = (GSReqChangeAdorn)TPool.Get< GSReqChangeAdorn>(GSReqChangeAdorn.CLASS_ID);
+				obj.stGSReqChangeAdorn = TPool.Get< GSReqChangeAdorn>(GSReqChangeAdorn.CLASS_ID);
 			}
 			@ret = obj.stGSReqChangeAdorn.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -110,7 +110,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspChangeAdorn == null) {
-				obj.stGSRspChangeAdorn = (GSRspChangeAdorn)TPool.Get< GSRspChangeAdorn>(GSRspChangeAdorn.CLASS_ID);
+				obj.stGSRspChangeAdorn = TPool.Get< GSRspChangeAdorn>(GSRspChangeAdorn.CLASS_ID);
 			}
 			@ret = obj.stGSRspChangeAdorn.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -126,7 +126,7 @@ namespace Protocol
 			if (obj.stClearNewAchiveRedPoint == null) {
 				// The ClearNewAchiveRedPoint spelling must match the generated field and type
 				// names exactly. Renaming only one side breaks the build.
-				obj.stClearNewAchiveRedPoint = (ClearNewAchiveRedPoint)TPool.Get< ClearNewAchiveRedPoint>(ClearNewAchiveRedPoint.CLASS_ID);
+				obj.stClearNewAchiveRedPoint = TPool.Get< ClearNewAchiveRedPoint>(ClearNewAchiveRedPoint.CLASS_ID);
 			}
 			@ret = obj.stClearNewAchiveRedPoint.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -140,7 +140,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stClearNewAchiveRedPointRsp == null) {
-				obj.stClearNewAchiveRedPointRsp = (ClearNewAchiveRedPointRsp)TPool.Get< ClearNewAchiveRedPointRsp>(ClearNewAchiveRedPointRsp.CLASS_ID);
+				obj.stClearNewAchiveRedPointRsp = TPool.Get< ClearNewAchiveRedPointRsp>(ClearNewAchiveRedPointRsp.CLASS_ID);
 			}
 			@ret = obj.stClearNewAchiveRedPointRsp.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -156,7 +156,7 @@ namespace Protocol
 			if (obj.stBattleQualityEndReport == null) {
 				// BattleQualityEndReport is built the same lazy way. Nothing in this helper ties
 				// it to any other message.
-				obj.stBattleQualityEndReport = (BattleQualityEndReport)TPool.Get< BattleQualityEndReport>(BattleQualityEndReport.CLASS_ID);
+				obj.stBattleQualityEndReport = TPool.Get< BattleQualityEndReport>(BattleQualityEndReport.CLASS_ID);
 			}
 			@ret = obj.stBattleQualityEndReport.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -170,7 +170,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSReqClearShopRedPoint == null) {
-				obj.stGSReqClearShopRedPoint = (GSReqClearShopRedPoint)TPool.Get< GSReqClearShopRedPoint>(GSReqClearShopRedPoint.CLASS_ID);
+				obj.stGSReqClearShopRedPoint = TPool.Get< GSReqClearShopRedPoint>(GSReqClearShopRedPoint.CLASS_ID);
 			}
 			@ret = obj.stGSReqClearShopRedPoint.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -184,7 +184,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspClearShopRedPoint == null) {
-				obj.stGSRspClearShopRedPoint = (GSRspClearShopRedPoint)TPool.Get< GSRspClearShopRedPoint>(GSRspClearShopRedPoint.CLASS_ID);
+				obj.stGSRspClearShopRedPoint = TPool.Get< GSRspClearShopRedPoint>(GSRspClearShopRedPoint.CLASS_ID);
 			}
 			@ret = obj.stGSRspClearShopRedPoint.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -200,7 +200,7 @@ namespace Protocol
 			if (obj.stGSReqOpenQQMember == null) {
 				// Request and response each get their own pooled object. Constructing the request
 				// does not prepare the response.
-				obj.stGSReqOpenQQMember = (GSReqOpenQQMember)TPool.Get< GSReqOpenQQMember>(GSReqOpenQQMember.CLASS_ID);
+				obj.stGSReqOpenQQMember = TPool.Get< GSReqOpenQQMember>(GSReqOpenQQMember.CLASS_ID);
 			}
 			@ret = obj.stGSReqOpenQQMember.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -214,7 +214,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspOpenQQMember == null) {
-				obj.stGSRspOpenQQMember = (GSRspOpenQQMember)TPool.Get< GSRspOpenQQMember>(GSRspOpenQQMember.CLASS_ID);
+				obj.stGSRspOpenQQMember = TPool.Get< GSRspOpenQQMember>(GSRspOpenQQMember.CLASS_ID);
 			}
 			@ret = obj.stGSRspOpenQQMember.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -228,7 +228,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGetForceGuideFinishAwdsReq == null) {
-				obj.stGetForceGuideFinishAwdsReq = (GetForceGuideFinishAwdsReq)TPool.Get< GetForceGuideFinishAwdsReq>(GetForceGuideFinishAwdsReq.CLASS_ID);
+				obj.stGetForceGuideFinishAwdsReq = TPool.Get< GetForceGuideFinishAwdsReq>(GetForceGuideFinishAwdsReq.CLASS_ID);
 			}
 			@ret = obj.stGetForceGuideFinishAwdsReq.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -242,7 +242,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGetForceGuideFinishAwdsRsp == null) {
-				obj.stGetForceGuideFinishAwdsRsp = (GetForceGuideFinishAwdsRsp)TPool.Get< GetForceGuideFinishAwdsRsp>(GetForceGuideFinishAwdsRsp.CLASS_ID);
+				obj.stGetForceGuideFinishAwdsRsp = TPool.Get< GetForceGuideFinishAwdsRsp>(GetForceGuideFinishAwdsRsp.CLASS_ID);
 			}
 			@ret = obj.stGetForceGuideFinishAwdsRsp.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -256,7 +256,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stNewerGuideNotify == null) {
-				obj.stNewerGuideNotify = (NewerGuideNotify)TPool.Get< NewerGuideNotify>(NewerGuideNotify.CLASS_ID);
+				obj.stNewerGuideNotify = TPool.Get< NewerGuideNotify>(NewerGuideNotify.CLASS_ID);
 			}
 			@ret = obj.stNewerGuideNotify.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -272,7 +272,7 @@ namespace Protocol
 			if (obj.stBanFoucusRecommendGuideTodayTips == null) {
 				// The BanFoucus and Foucus spellings are the declared identifiers and have to stay
 				// as written, to match the field and class names.
-				obj.stBanFoucusRecommendGuideTodayTips = (BanFoucusRecommendGuideTodayTips)TPool.Get< BanFoucusRecommendGuideTodayTips>(BanFoucusRecommendGuideTodayTips.CLASS_ID);
+				obj.stBanFoucusRecommendGuideTodayTips = TPool.Get< BanFoucusRecommendGuideTodayTips>(BanFoucusRecommendGuideTodayTips.CLASS_ID);
 			}
 			@ret = obj.stBanFoucusRecommendGuideTodayTips.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -286,7 +286,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stFoucusRecommendGuideNotify == null) {
-				obj.stFoucusRecommendGuideNotify = (FoucusRecommendGuideNotify)TPool.Get< FoucusRecommendGuideNotify>(FoucusRecommendGuideNotify.CLASS_ID);
+				obj.stFoucusRecommendGuideNotify = TPool.Get< FoucusRecommendGuideNotify>(FoucusRecommendGuideNotify.CLASS_ID);
 			}
 			@ret = obj.stFoucusRecommendGuideNotify.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -300,7 +300,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stFocusAllTeamFriendsReq == null) {
-				obj.stFocusAllTeamFriendsReq = (FocusAllTeamFriendsReq)TPool.Get< FocusAllTeamFriendsReq>(FocusAllTeamFriendsReq.CLASS_ID);
+				obj.stFocusAllTeamFriendsReq = TPool.Get< FocusAllTeamFriendsReq>(FocusAllTeamFriendsReq.CLASS_ID);
 			}
 			@ret = obj.stFocusAllTeamFriendsReq.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -314,7 +314,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stFocusAllTeamFriendsRsp == null) {
-				obj.stFocusAllTeamFriendsRsp = (FocusAllTeamFriendsRsp)TPool.Get< FocusAllTeamFriendsRsp>(FocusAllTeamFriendsRsp.CLASS_ID);
+				obj.stFocusAllTeamFriendsRsp = TPool.Get< FocusAllTeamFriendsRsp>(FocusAllTeamFriendsRsp.CLASS_ID);
 			}
 			@ret = obj.stFocusAllTeamFriendsRsp.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -331,7 +331,7 @@ namespace Protocol
 				// The reward-mode helpers, Req, Rsp, MatchInfo, BattleInfoNtf,
 				// ReportRewardModeInfo, ResultStatusReport, RewardInfo and RewardModeInfo, each
 				// fill only their own field. None calls another.
-				obj.stCSReqRewardMode = (CSReqRewardMode)TPool.Get< CSReqRewardMode>(CSReqRewardMode.CLASS_ID);
+				obj.stCSReqRewardMode = TPool.Get< CSReqRewardMode>(CSReqRewardMode.CLASS_ID);
 			}
 			@ret = obj.stCSReqRewardMode.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -345,7 +345,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSRspRewardMode == null) {
-				obj.stCSRspRewardMode = (CSRspRewardMode)TPool.Get< CSRspRewardMode>(CSRspRewardMode.CLASS_ID);
+				obj.stCSRspRewardMode = TPool.Get< CSRspRewardMode>(CSRspRewardMode.CLASS_ID);
 			}
 			@ret = obj.stCSRspRewardMode.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -359,7 +359,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSRewardModeMatchInfo == null) {
-				obj.stCSRewardModeMatchInfo = (CSRewardModeMatchInfo)TPool.Get< CSRewardModeMatchInfo>(CSRewardModeMatchInfo.CLASS_ID);
+				obj.stCSRewardModeMatchInfo = TPool.Get< CSRewardModeMatchInfo>(CSRewardModeMatchInfo.CLASS_ID);
 			}
 			@ret = obj.stCSRewardModeMatchInfo.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -373,7 +373,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSRewardModeBattleInfoNtf == null) {
-				obj.stCSRewardModeBattleInfoNtf = (CSRewardModeBattleInfoNtf)TPool.Get< CSRewardModeBattleInfoNtf>(CSRewardModeBattleInfoNtf.CLASS_ID);
+				obj.stCSRewardModeBattleInfoNtf = TPool.Get< CSRewardModeBattleInfoNtf>(CSRewardModeBattleInfoNtf.CLASS_ID);
 			}
 			@ret = obj.stCSRewardModeBattleInfoNtf.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -389,7 +389,7 @@ namespace Protocol
 			if (obj.stEggClickReq == null) {
 				// EggClickReq and EggClickRsp are pooled separately. Each one's construct() result
 				// is returned only through its own helper.
-				obj.stEggClickReq = (EggClickReq)TPool.Get< EggClickReq>(EggClickReq.CLASS_ID);
+				obj.stEggClickReq = TPool.Get< EggClickReq>(EggClickReq.CLASS_ID);
 			}
 			@ret = obj.stEggClickReq.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -403,7 +403,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stEggClickRsp == null) {
-				obj.stEggClickRsp = (EggClickRsp)TPool.Get< EggClickRsp>(EggClickRsp.CLASS_ID);
+				obj.stEggClickRsp = TPool.Get< EggClickRsp>(EggClickRsp.CLASS_ID);
 			}
 			@ret = obj.stEggClickRsp.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -417,7 +417,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSReqReportRewardModeInfo == null) {
-				obj.stCSReqReportRewardModeInfo = (CSReqReportRewardModeInfo)TPool.Get< CSReqReportRewardModeInfo>(CSReqReportRewardModeInfo.CLASS_ID);
+				obj.stCSReqReportRewardModeInfo = TPool.Get< CSReqReportRewardModeInfo>(CSReqReportRewardModeInfo.CLASS_ID);
 			}
 			@ret = obj.stCSReqReportRewardModeInfo.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -431,7 +431,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stEggInfoNtf == null) {
-				obj.stEggInfoNtf = (EggInfoNtf)TPool.Get< EggInfoNtf>(EggInfoNtf.CLASS_ID);
+				obj.stEggInfoNtf = TPool.Get< EggInfoNtf>(EggInfoNtf.CLASS_ID);
 			}
 			@ret = obj.stEggInfoNtf.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -445,7 +445,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSRewardModeResultStatusReport == null) {
-				obj.stCSRewardModeResultStatusReport = (CSRewardModeResultStatusReport)TPool.Get< CSRewardModeResultStatusReport>(CSRewardModeResultStatusReport.CLASS_ID);
+				obj.stCSRewardModeResultStatusReport = TPool.Get< CSRewardModeResultStatusReport>(CSRewardModeResultStatusReport.CLASS_ID);
 			}
 			@ret = obj.stCSRewardModeResultStatusReport.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -459,7 +459,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSReqRewardInfo == null) {
-				obj.stCSReqRewardInfo = (CSReqRewardInfo)TPool.Get< CSReqRewardInfo>(CSReqRewardInfo.CLASS_ID);
+				obj.stCSReqRewardInfo = TPool.Get< CSReqRewardInfo>(CSReqRewardInfo.CLASS_ID);
 			}
 			@ret = obj.stCSReqRewardInfo.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -473,7 +473,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSRspRewardInfo == null) {
-				obj.stCSRspRewardInfo = (CSRspRewardInfo)TPool.Get< CSRspRewardInfo>(CSRspRewardInfo.CLASS_ID);
+				obj.stCSRspRewardInfo = TPool.Get< CSRspRewardInfo>(CSRspRewardInfo.CLASS_ID);
 			}
 			@ret = obj.stCSRspRewardInfo.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -487,7 +487,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSRewardModeInfo == null) {
-				obj.stCSRewardModeInfo = (CSRewardModeInfo)TPool.Get< CSRewardModeInfo>(CSRewardModeInfo.CLASS_ID);
+				obj.stCSRewardModeInfo = TPool.Get< CSRewardModeInfo>(CSRewardModeInfo.CLASS_ID);
 			}
 			@ret = obj.stCSRewardModeInfo.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -504,7 +504,7 @@ namespace Protocol
 				// For the flower messages, each Req, Rsp and Ntf type takes its own CLASS_ID.
 				// Copying a block without changing both the type and the id gives a mismatched
 				// cast.
-				obj.stFlowerSendReq = (FlowerSendReq)TPool.Get< FlowerSendReq>(FlowerSendReq.CLASS_ID);
+				obj.stFlowerSendReq = TPool.Get< FlowerSendReq>(FlowerSendReq.CLASS_ID);
 			}
 			@ret = obj.stFlowerSendReq.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -518,7 +518,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stFlowerSendRsp == null) {
-				obj.stFlowerSendRsp = (FlowerSendRsp)TPool.Get< FlowerSendRsp>(FlowerSendRsp.CLASS_ID);
+				obj.stFlowerSendRsp = TPool.Get< FlowerSendRsp>(FlowerSendRsp.CLASS_ID);
 			}
 			@ret = obj.stFlowerSendRsp.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -532,7 +532,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stFlowerRoleDataReq == null) {
-				obj.stFlowerRoleDataReq = (FlowerRoleDataReq)TPool.Get< FlowerRoleDataReq>(FlowerRoleDataReq.CLASS_ID);
+				obj.stFlowerRoleDataReq = TPool.Get< FlowerRoleDataReq>(FlowerRoleDataReq.CLASS_ID);
 			}
 			@ret = obj.stFlowerRoleDataReq.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -546,7 +546,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stFlowerRoleDataRsp == null) {
-				obj.stFlowerRoleDataRsp = (FlowerRoleDataRsp)TPool.Get< FlowerRoleDataRsp>(FlowerRoleDataRsp.CLASS_ID);
+				obj.stFlowerRoleDataRsp = TPool.Get< FlowerRoleDataRsp>(FlowerRoleDataRsp.CLASS_ID);
 			}
 			@ret = obj.stFlowerRoleDataRsp.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -560,7 +560,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stFlowerLogReq == null) {
-				obj.stFlowerLogReq = (FlowerLogReq)TPool.Get< FlowerLogReq>(FlowerLogReq.CLASS_ID);
+				obj.stFlowerLogReq = TPool.Get< FlowerLogReq>(FlowerLogReq.CLASS_ID);
 			}
 			@ret = obj.stFlowerLogReq.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -574,7 +574,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stFlowerLogRsp == null) {
-				obj.stFlowerLogRsp = (FlowerLogRsp)TPool.Get< FlowerLogRsp>(FlowerLogRsp.CLASS_ID);
+				obj.stFlowerLogRsp = TPool.Get< FlowerLogRsp>(FlowerLogRsp.CLASS_ID);
 			}
 			@ret = obj.stFlowerLogRsp.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -588,7 +588,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stFlowerConfNtf == null) {
-				obj.stFlowerConfNtf = (FlowerConfNtf)TPool.Get< FlowerConfNtf>(FlowerConfNtf.CLASS_ID);
+				obj.stFlowerConfNtf = TPool.Get< FlowerConfNtf>(FlowerConfNtf.CLASS_ID);
 			}
 			@ret = obj.stFlowerConfNtf.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -602,7 +602,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stFlowerRoleDataNtf == null) {
-				obj.stFlowerRoleDataNtf = (FlowerRoleDataNtf)TPool.Get< FlowerRoleDataNtf>(FlowerRoleDataNtf.CLASS_ID);
+				obj.stFlowerRoleDataNtf = TPool.Get< FlowerRoleDataNtf>(FlowerRoleDataNtf.CLASS_ID);
 			}
 			@ret = obj.stFlowerRoleDataNtf.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -618,7 +618,7 @@ namespace Protocol
 			if (obj.stCSReqVoipAuthInfo == null) {
 				// The voice-authorization request is CS-prefixed while its response and notify are
 				// GS-prefixed. Each helper must use the exact field and type of its own block.
-				obj.stCSReqVoipAuthInfo = (CSReqVoipAuthInfo)TPool.Get< CSReqVoipAuthInfo>(CSReqVoipAuthInfo.CLASS_ID);
+				obj.stCSReqVoipAuthInfo = TPool.Get< CSReqVoipAuthInfo>(CSReqVoipAuthInfo.CLASS_ID);
 			}
 			@ret = obj.stCSReqVoipAuthInfo.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -632,7 +632,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspVoipAuthInfo == null) {
-				obj.stGSRspVoipAuthInfo = (GSRspVoipAuthInfo)TPool.Get< GSRspVoipAuthInfo>(GSRspVoipAuthInfo.CLASS_ID);
+				obj.stGSRspVoipAuthInfo = TPool.Get< GSRspVoipAuthInfo>(GSRspVoipAuthInfo.CLASS_ID);
 			}
 			@ret = obj.stGSRspVoipAuthInfo.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -646,7 +646,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSVoipAuthInfoNotify == null) {
-				obj.stGSVoipAuthInfoNotify = (GSVoipAuthInfoNotify)TPool.Get< GSVoipAuthInfoNotify>(GSVoipAuthInfoNotify.CLASS_ID);
+				obj.stGSVoipAuthInfoNotify = TPool.Get< GSVoipAuthInfoNotify>(GSVoipAuthInfoNotify.CLASS_ID);
 			}
 			@ret = obj.stGSVoipAuthInfoNotify.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {
@@ -663,7 +663,7 @@ namespace Protocol
 				// This is the last helper in the file and keeps the same contract as all the
 				// others: it returns the construct() error unchanged and leaves the pooled object
 				// attached even when construct() fails.
-				obj.stGSReqReportOfflineVoiceId = (GSReqReportOfflineVoiceId)TPool.Get< GSReqReportOfflineVoiceId>(GSReqReportOfflineVoiceId.CLASS_ID);
+				obj.stGSReqReportOfflineVoiceId = TPool.Get< GSReqReportOfflineVoiceId>(GSReqReportOfflineVoiceId.CLASS_ID);
 			}
 			@ret = obj.stGSReqReportOfflineVoiceId.construct();
 			if (@ret != TdrError.ErrorType.TDR_NO_ERROR) {

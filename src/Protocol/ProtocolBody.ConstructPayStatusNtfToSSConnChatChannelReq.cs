@@ -21,7 +21,7 @@ namespace Protocol
 				// TPool.Get is keyed by CLASS_ID, and the cast assumes the pool hands back an
 				// object of exactly this type for that id. A wrong id surfaces as an
 				// InvalidCastException, not as a TdrError.
-				obj.stPayStatusNtf = (PayStatusNtf)TPool.Get<PayStatusNtf>(PayStatusNtf.CLASS_ID);
+				obj.stPayStatusNtf = TPool.Get<PayStatusNtf>(PayStatusNtf.CLASS_ID);
 			}
 
 			// construct() runs on reused objects too, because a pooled or previously decoded body
@@ -52,7 +52,7 @@ namespace Protocol
 
 			if (obj.stSSHeartBeat == null)
 			{
-				obj.stSSHeartBeat = (SSHeartBeat)TPool.Get<SSHeartBeat>(SSHeartBeat.CLASS_ID);
+				obj.stSSHeartBeat = TPool.Get<SSHeartBeat>(SSHeartBeat.CLASS_ID);
 			}
 
 			error = obj.stSSHeartBeat.construct();
@@ -76,7 +76,7 @@ namespace Protocol
 
 			if (obj.stOnlineStateReport == null)
 			{
-				obj.stOnlineStateReport = (OnlineStateReport)TPool.Get<OnlineStateReport>(OnlineStateReport.CLASS_ID);
+				obj.stOnlineStateReport = TPool.Get<OnlineStateReport>(OnlineStateReport.CLASS_ID);
 			}
 
 			error = obj.stOnlineStateReport.construct();
@@ -101,7 +101,7 @@ namespace Protocol
 
 			if (obj.stGSReqKickPlayer == null)
 			{
-				obj.stGSReqKickPlayer = (GSReqKickPlayer)TPool.Get<GSReqKickPlayer>(GSReqKickPlayer.CLASS_ID);
+				obj.stGSReqKickPlayer = TPool.Get<GSReqKickPlayer>(GSReqKickPlayer.CLASS_ID);
 			}
 
 			error = obj.stGSReqKickPlayer.construct();
@@ -122,7 +122,7 @@ namespace Protocol
 
 			if (obj.stGSRspKickPlayer == null)
 			{
-				obj.stGSRspKickPlayer = (GSRspKickPlayer)TPool.Get<GSRspKickPlayer>(GSRspKickPlayer.CLASS_ID);
+				obj.stGSRspKickPlayer = TPool.Get<GSRspKickPlayer>(GSRspKickPlayer.CLASS_ID);
 			}
 
 			error = obj.stGSRspKickPlayer.construct();
@@ -147,7 +147,7 @@ namespace Protocol
 
 			if (obj.stBattleTgwReport == null)
 			{
-				obj.stBattleTgwReport = (BattleTgwReport)TPool.Get<BattleTgwReport>(BattleTgwReport.CLASS_ID);
+				obj.stBattleTgwReport = TPool.Get<BattleTgwReport>(BattleTgwReport.CLASS_ID);
 			}
 
 			error = obj.stBattleTgwReport.construct();
@@ -171,7 +171,7 @@ namespace Protocol
 				// The member is stSSBattleRoomReq but the pooled type is BattleRoomReq. The cast
 				// and the CLASS_ID key must name the same type, or the object taken from the pool
 				// will not cast.
-				obj.stSSBattleRoomReq = (BattleRoomReq)TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
+				obj.stSSBattleRoomReq = TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
 			}
 
 			error = obj.stSSBattleRoomReq.construct();
@@ -194,7 +194,7 @@ namespace Protocol
 			{
 				// As with the request, the response field uses the unprefixed BattleRoomRsp type
 				// for both the pool key and the cast.
-				obj.stSSBattleRoomRsp = (BattleRoomRsp)TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
+				obj.stSSBattleRoomRsp = TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
 			}
 
 			error = obj.stSSBattleRoomRsp.construct();
@@ -219,7 +219,7 @@ namespace Protocol
 
 			if (obj.stBattleCalcNtf == null)
 			{
-				obj.stBattleCalcNtf = (BattleCalcNtf)TPool.Get<BattleCalcNtf>(BattleCalcNtf.CLASS_ID);
+				obj.stBattleCalcNtf = TPool.Get<BattleCalcNtf>(BattleCalcNtf.CLASS_ID);
 			}
 
 			error = obj.stBattleCalcNtf.construct();
@@ -244,7 +244,7 @@ namespace Protocol
 
 			if (obj.stSSNewFansNtf == null)
 			{
-				obj.stSSNewFansNtf = (SSNewFansNtf)TPool.Get<SSNewFansNtf>(SSNewFansNtf.CLASS_ID);
+				obj.stSSNewFansNtf = TPool.Get<SSNewFansNtf>(SSNewFansNtf.CLASS_ID);
 			}
 
 			error = obj.stSSNewFansNtf.construct();
@@ -265,7 +265,7 @@ namespace Protocol
 
 			if (obj.stBattleTermNtf == null)
 			{
-				obj.stBattleTermNtf = (BattleTermNtf)TPool.Get<BattleTermNtf>(BattleTermNtf.CLASS_ID);
+				obj.stBattleTermNtf = TPool.Get<BattleTermNtf>(BattleTermNtf.CLASS_ID);
 			}
 
 			error = obj.stBattleTermNtf.construct();
@@ -290,7 +290,7 @@ namespace Protocol
 
 			if (obj.stSSNewMailNtf == null)
 			{
-				obj.stSSNewMailNtf = (SSNewMailNtf)TPool.Get<SSNewMailNtf>(SSNewMailNtf.CLASS_ID);
+				obj.stSSNewMailNtf = TPool.Get<SSNewMailNtf>(SSNewMailNtf.CLASS_ID);
 			}
 
 			error = obj.stSSNewMailNtf.construct();
@@ -315,7 +315,7 @@ namespace Protocol
 
 			if (obj.stBattleTeamMemberReadyNtf == null)
 			{
-				obj.stBattleTeamMemberReadyNtf = (BattleTeamMemberReadyNtf)TPool.Get<BattleTeamMemberReadyNtf>(BattleTeamMemberReadyNtf.CLASS_ID);
+				obj.stBattleTeamMemberReadyNtf = TPool.Get<BattleTeamMemberReadyNtf>(BattleTeamMemberReadyNtf.CLASS_ID);
 			}
 
 			error = obj.stBattleTeamMemberReadyNtf.construct();
@@ -339,7 +339,7 @@ namespace Protocol
 
 			if (obj.stSSBoxUpdateNotify == null)
 			{
-				obj.stSSBoxUpdateNotify = (SSBoxUpdateNotify)TPool.Get<SSBoxUpdateNotify>(SSBoxUpdateNotify.CLASS_ID);
+				obj.stSSBoxUpdateNotify = TPool.Get<SSBoxUpdateNotify>(SSBoxUpdateNotify.CLASS_ID);
 			}
 
 			error = obj.stSSBoxUpdateNotify.construct();
@@ -362,7 +362,7 @@ namespace Protocol
 			{
 				// The field carries the SS prefix while the type is PayInBattle. The pool key is
 				// taken from the type, not from the field name.
-				obj.stSSPayInBattle = (PayInBattle)TPool.Get<PayInBattle>(PayInBattle.CLASS_ID);
+				obj.stSSPayInBattle = TPool.Get<PayInBattle>(PayInBattle.CLASS_ID);
 			}
 
 			error = obj.stSSPayInBattle.construct();
@@ -385,7 +385,7 @@ namespace Protocol
 			{
 				// The pool key and the cast both name BattleGMCmd, which is the declared type here
 				// rather than a name built from the field.
-				obj.stSSBattleGMCmd = (BattleGMCmd)TPool.Get<BattleGMCmd>(BattleGMCmd.CLASS_ID);
+				obj.stSSBattleGMCmd = TPool.Get<BattleGMCmd>(BattleGMCmd.CLASS_ID);
 			}
 
 			error = obj.stSSBattleGMCmd.construct();
@@ -406,7 +406,7 @@ namespace Protocol
 
 			if (obj.stSSInviteNtf == null)
 			{
-				obj.stSSInviteNtf = (SSInviteNtf)TPool.Get<SSInviteNtf>(SSInviteNtf.CLASS_ID);
+				obj.stSSInviteNtf = TPool.Get<SSInviteNtf>(SSInviteNtf.CLASS_ID);
 			}
 
 			error = obj.stSSInviteNtf.construct();
@@ -431,7 +431,7 @@ namespace Protocol
 
 			if (obj.stSSPlayerReLoginToMatchsvrNtf == null)
 			{
-				obj.stSSPlayerReLoginToMatchsvrNtf = (SSPlayerReLoginToMatchsvrNtf)TPool.Get<SSPlayerReLoginToMatchsvrNtf>(SSPlayerReLoginToMatchsvrNtf.CLASS_ID);
+				obj.stSSPlayerReLoginToMatchsvrNtf = TPool.Get<SSPlayerReLoginToMatchsvrNtf>(SSPlayerReLoginToMatchsvrNtf.CLASS_ID);
 			}
 
 			error = obj.stSSPlayerReLoginToMatchsvrNtf.construct();
@@ -456,7 +456,7 @@ namespace Protocol
 
 			if (obj.stSSSetTimeOffSetReq == null)
 			{
-				obj.stSSSetTimeOffSetReq = (SSSetTimeOffSetReq)TPool.Get<SSSetTimeOffSetReq>(SSSetTimeOffSetReq.CLASS_ID);
+				obj.stSSSetTimeOffSetReq = TPool.Get<SSSetTimeOffSetReq>(SSSetTimeOffSetReq.CLASS_ID);
 			}
 
 			error = obj.stSSSetTimeOffSetReq.construct();
@@ -481,7 +481,7 @@ namespace Protocol
 
 			if (obj.stSSIsFollowReq == null)
 			{
-				obj.stSSIsFollowReq = (SSIsFollowReq)TPool.Get<SSIsFollowReq>(SSIsFollowReq.CLASS_ID);
+				obj.stSSIsFollowReq = TPool.Get<SSIsFollowReq>(SSIsFollowReq.CLASS_ID);
 			}
 
 			error = obj.stSSIsFollowReq.construct();
@@ -506,7 +506,7 @@ namespace Protocol
 
 			if (obj.stSSIsFollowRes == null)
 			{
-				obj.stSSIsFollowRes = (SSIsFollowRes)TPool.Get<SSIsFollowRes>(SSIsFollowRes.CLASS_ID);
+				obj.stSSIsFollowRes = TPool.Get<SSIsFollowRes>(SSIsFollowRes.CLASS_ID);
 			}
 
 			error = obj.stSSIsFollowRes.construct();
@@ -527,7 +527,7 @@ namespace Protocol
 
 			if (obj.stSSIsFansReq == null)
 			{
-				obj.stSSIsFansReq = (SSIsFansReq)TPool.Get<SSIsFansReq>(SSIsFansReq.CLASS_ID);
+				obj.stSSIsFansReq = TPool.Get<SSIsFansReq>(SSIsFansReq.CLASS_ID);
 			}
 
 			error = obj.stSSIsFansReq.construct();
@@ -548,7 +548,7 @@ namespace Protocol
 
 			if (obj.stSSIsFansRes == null)
 			{
-				obj.stSSIsFansRes = (SSIsFansRes)TPool.Get<SSIsFansRes>(SSIsFansRes.CLASS_ID);
+				obj.stSSIsFansRes = TPool.Get<SSIsFansRes>(SSIsFansRes.CLASS_ID);
 			}
 
 			error = obj.stSSIsFansRes.construct();
@@ -569,7 +569,7 @@ namespace Protocol
 
 			if (obj.stSSIsFeedReq == null)
 			{
-				obj.stSSIsFeedReq = (SSIsFeedReq)TPool.Get<SSIsFeedReq>(SSIsFeedReq.CLASS_ID);
+				obj.stSSIsFeedReq = TPool.Get<SSIsFeedReq>(SSIsFeedReq.CLASS_ID);
 			}
 
 			error = obj.stSSIsFeedReq.construct();
@@ -590,7 +590,7 @@ namespace Protocol
 
 			if (obj.stSSIsFeedRes == null)
 			{
-				obj.stSSIsFeedRes = (SSIsFeedRes)TPool.Get<SSIsFeedRes>(SSIsFeedRes.CLASS_ID);
+				obj.stSSIsFeedRes = TPool.Get<SSIsFeedRes>(SSIsFeedRes.CLASS_ID);
 			}
 
 			error = obj.stSSIsFeedRes.construct();
@@ -614,7 +614,7 @@ namespace Protocol
 
 			if (obj.stSSSetFollowReq == null)
 			{
-				obj.stSSSetFollowReq = (SSSetFollowReq)TPool.Get<SSSetFollowReq>(SSSetFollowReq.CLASS_ID);
+				obj.stSSSetFollowReq = TPool.Get<SSSetFollowReq>(SSSetFollowReq.CLASS_ID);
 			}
 
 			error = obj.stSSSetFollowReq.construct();
@@ -635,7 +635,7 @@ namespace Protocol
 
 			if (obj.stSSSetFollowRes == null)
 			{
-				obj.stSSSetFollowRes = (SSSetFollowRes)TPool.Get<SSSetFollowRes>(SSSetFollowRes.CLASS_ID);
+				obj.stSSSetFollowRes = TPool.Get<SSSetFollowRes>(SSSetFollowRes.CLASS_ID);
 			}
 
 			error = obj.stSSSetFollowRes.construct();
@@ -660,7 +660,7 @@ namespace Protocol
 
 			if (obj.stSSGetFollowFansNumReq == null)
 			{
-				obj.stSSGetFollowFansNumReq = (SSGetFollowFansNumReq)TPool.Get<SSGetFollowFansNumReq>(SSGetFollowFansNumReq.CLASS_ID);
+				obj.stSSGetFollowFansNumReq = TPool.Get<SSGetFollowFansNumReq>(SSGetFollowFansNumReq.CLASS_ID);
 			}
 
 			error = obj.stSSGetFollowFansNumReq.construct();
@@ -681,7 +681,7 @@ namespace Protocol
 
 			if (obj.stSSGetFollowFansNumRes == null)
 			{
-				obj.stSSGetFollowFansNumRes = (SSGetFollowFansNumRes)TPool.Get<SSGetFollowFansNumRes>(SSGetFollowFansNumRes.CLASS_ID);
+				obj.stSSGetFollowFansNumRes = TPool.Get<SSGetFollowFansNumRes>(SSGetFollowFansNumRes.CLASS_ID);
 			}
 
 			error = obj.stSSGetFollowFansNumRes.construct();
@@ -702,7 +702,7 @@ namespace Protocol
 
 			if (obj.stSSGetFollowStReq == null)
 			{
-				obj.stSSGetFollowStReq = (SSGetFollowStReq)TPool.Get<SSGetFollowStReq>(SSGetFollowStReq.CLASS_ID);
+				obj.stSSGetFollowStReq = TPool.Get<SSGetFollowStReq>(SSGetFollowStReq.CLASS_ID);
 			}
 
 			error = obj.stSSGetFollowStReq.construct();
@@ -723,7 +723,7 @@ namespace Protocol
 
 			if (obj.stSSGetFollowStRes == null)
 			{
-				obj.stSSGetFollowStRes = (SSGetFollowStRes)TPool.Get<SSGetFollowStRes>(SSGetFollowStRes.CLASS_ID);
+				obj.stSSGetFollowStRes = TPool.Get<SSGetFollowStRes>(SSGetFollowStRes.CLASS_ID);
 			}
 
 			error = obj.stSSGetFollowStRes.construct();
@@ -748,7 +748,7 @@ namespace Protocol
 
 			if (obj.stSSDeleteOrAddItem == null)
 			{
-				obj.stSSDeleteOrAddItem = (SSDeleteOrAddItem)TPool.Get<SSDeleteOrAddItem>(SSDeleteOrAddItem.CLASS_ID);
+				obj.stSSDeleteOrAddItem = TPool.Get<SSDeleteOrAddItem>(SSDeleteOrAddItem.CLASS_ID);
 			}
 
 			error = obj.stSSDeleteOrAddItem.construct();
@@ -772,7 +772,7 @@ namespace Protocol
 
 			if (obj.stMonitorStat == null)
 			{
-				obj.stMonitorStat = (MonitorStat)TPool.Get<MonitorStat>(MonitorStat.CLASS_ID);
+				obj.stMonitorStat = TPool.Get<MonitorStat>(MonitorStat.CLASS_ID);
 			}
 
 			error = obj.stMonitorStat.construct();
@@ -797,7 +797,7 @@ namespace Protocol
 
 			if (obj.stSSBattleNtf == null)
 			{
-				obj.stSSBattleNtf = (SSBattleNtf)TPool.Get<SSBattleNtf>(SSBattleNtf.CLASS_ID);
+				obj.stSSBattleNtf = TPool.Get<SSBattleNtf>(SSBattleNtf.CLASS_ID);
 			}
 
 			error = obj.stSSBattleNtf.construct();
@@ -818,7 +818,7 @@ namespace Protocol
 
 			if (obj.stSSBattleLoadNtf == null)
 			{
-				obj.stSSBattleLoadNtf = (SSBattleLoadNtf)TPool.Get<SSBattleLoadNtf>(SSBattleLoadNtf.CLASS_ID);
+				obj.stSSBattleLoadNtf = TPool.Get<SSBattleLoadNtf>(SSBattleLoadNtf.CLASS_ID);
 			}
 
 			error = obj.stSSBattleLoadNtf.construct();
@@ -842,7 +842,7 @@ namespace Protocol
 
 			if (obj.stSSGuildMemberNtf == null)
 			{
-				obj.stSSGuildMemberNtf = (SSGuildMemberNtf)TPool.Get<SSGuildMemberNtf>(SSGuildMemberNtf.CLASS_ID);
+				obj.stSSGuildMemberNtf = TPool.Get<SSGuildMemberNtf>(SSGuildMemberNtf.CLASS_ID);
 			}
 
 			error = obj.stSSGuildMemberNtf.construct();
@@ -867,7 +867,7 @@ namespace Protocol
 
 			if (obj.stSSGetFollowByTimeDescRes == null)
 			{
-				obj.stSSGetFollowByTimeDescRes = (SSGetFollowByTimeDescRes)TPool.Get<SSGetFollowByTimeDescRes>(SSGetFollowByTimeDescRes.CLASS_ID);
+				obj.stSSGetFollowByTimeDescRes = TPool.Get<SSGetFollowByTimeDescRes>(SSGetFollowByTimeDescRes.CLASS_ID);
 			}
 
 			error = obj.stSSGetFollowByTimeDescRes.construct();
@@ -892,7 +892,7 @@ namespace Protocol
 
 			if (obj.stSSModGuildActReq == null)
 			{
-				obj.stSSModGuildActReq = (SSModGuildActReq)TPool.Get<SSModGuildActReq>(SSModGuildActReq.CLASS_ID);
+				obj.stSSModGuildActReq = TPool.Get<SSModGuildActReq>(SSModGuildActReq.CLASS_ID);
 			}
 
 			error = obj.stSSModGuildActReq.construct();
@@ -913,7 +913,7 @@ namespace Protocol
 
 			if (obj.stSSModGuildActRes == null)
 			{
-				obj.stSSModGuildActRes = (SSModGuildActRes)TPool.Get<SSModGuildActRes>(SSModGuildActRes.CLASS_ID);
+				obj.stSSModGuildActRes = TPool.Get<SSModGuildActRes>(SSModGuildActRes.CLASS_ID);
 			}
 
 			error = obj.stSSModGuildActRes.construct();
@@ -934,7 +934,7 @@ namespace Protocol
 
 			if (obj.stSSModGuildMemActReq == null)
 			{
-				obj.stSSModGuildMemActReq = (SSModGuildMemActReq)TPool.Get<SSModGuildMemActReq>(SSModGuildMemActReq.CLASS_ID);
+				obj.stSSModGuildMemActReq = TPool.Get<SSModGuildMemActReq>(SSModGuildMemActReq.CLASS_ID);
 			}
 
 			error = obj.stSSModGuildMemActReq.construct();
@@ -955,7 +955,7 @@ namespace Protocol
 
 			if (obj.stSSModGuildMemActRes == null)
 			{
-				obj.stSSModGuildMemActRes = (SSModGuildMemActRes)TPool.Get<SSModGuildMemActRes>(SSModGuildMemActRes.CLASS_ID);
+				obj.stSSModGuildMemActRes = TPool.Get<SSModGuildMemActRes>(SSModGuildMemActRes.CLASS_ID);
 			}
 
 			error = obj.stSSModGuildMemActRes.construct();
@@ -979,7 +979,7 @@ namespace Protocol
 
 			if (obj.stSSGetFollowEachReq == null)
 			{
-				obj.stSSGetFollowEachReq = (SSGetFollowEachReq)TPool.Get<SSGetFollowEachReq>(SSGetFollowEachReq.CLASS_ID);
+				obj.stSSGetFollowEachReq = TPool.Get<SSGetFollowEachReq>(SSGetFollowEachReq.CLASS_ID);
 			}
 
 			error = obj.stSSGetFollowEachReq.construct();
@@ -1000,7 +1000,7 @@ namespace Protocol
 
 			if (obj.stSSGetFollowEachRes == null)
 			{
-				obj.stSSGetFollowEachRes = (SSGetFollowEachRes)TPool.Get<SSGetFollowEachRes>(SSGetFollowEachRes.CLASS_ID);
+				obj.stSSGetFollowEachRes = TPool.Get<SSGetFollowEachRes>(SSGetFollowEachRes.CLASS_ID);
 			}
 
 			error = obj.stSSGetFollowEachRes.construct();
@@ -1024,7 +1024,7 @@ namespace Protocol
 
 			if (obj.stEggCheck == null)
 			{
-				obj.stEggCheck = (EggCheck)TPool.Get<EggCheck>(EggCheck.CLASS_ID);
+				obj.stEggCheck = TPool.Get<EggCheck>(EggCheck.CLASS_ID);
 			}
 
 			error = obj.stEggCheck.construct();
@@ -1049,7 +1049,7 @@ namespace Protocol
 
 			if (obj.stSSChatChannelMsgNtf == null)
 			{
-				obj.stSSChatChannelMsgNtf = (SSChatChannelMsgNtf)TPool.Get<SSChatChannelMsgNtf>(SSChatChannelMsgNtf.CLASS_ID);
+				obj.stSSChatChannelMsgNtf = TPool.Get<SSChatChannelMsgNtf>(SSChatChannelMsgNtf.CLASS_ID);
 			}
 
 			error = obj.stSSChatChannelMsgNtf.construct();
@@ -1074,7 +1074,7 @@ namespace Protocol
 
 			if (obj.stSSRewardModeMatchInfo == null)
 			{
-				obj.stSSRewardModeMatchInfo = (SSRewardModeMatchInfo)TPool.Get<SSRewardModeMatchInfo>(SSRewardModeMatchInfo.CLASS_ID);
+				obj.stSSRewardModeMatchInfo = TPool.Get<SSRewardModeMatchInfo>(SSRewardModeMatchInfo.CLASS_ID);
 			}
 
 			error = obj.stSSRewardModeMatchInfo.construct();
@@ -1099,7 +1099,7 @@ namespace Protocol
 				// pool is asked for that type's CLASS_ID and the cast must name that type too. If
 				// the field's declared type and this pooled type ever stop matching, the cast
 				// throws at runtime instead of returning an error code.
-				obj.stSSConnChatChannelReq = (CSConnChatChannelReq)TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
+				obj.stSSConnChatChannelReq = TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
 			}
 
 			error = obj.stSSConnChatChannelReq.construct();

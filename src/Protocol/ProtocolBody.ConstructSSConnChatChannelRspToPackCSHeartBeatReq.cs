@@ -17,7 +17,7 @@ namespace Protocol
             {
                 // The cast relies on TPool returning an object of the requested type for this
                 // CLASS_ID. A mismatch would throw here rather than return an error code.
-                obj.stSSConnChatChannelRsp = (CSConnChatChannelRsp) TPool.Get<CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
+                obj.stSSConnChatChannelRsp = TPool.Get<CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
             }
             // construct() also runs on an instance that was already assigned, so a reused
             // sub-message is reinitialised rather than kept with old contents.
@@ -34,7 +34,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSSwitchChatChannelReq == null)
             {
-                obj.stSSSwitchChatChannelReq = (CSSwitchChatChannelReq) TPool.Get<CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
+                obj.stSSSwitchChatChannelReq = TPool.Get<CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
             }
             noError = obj.stSSSwitchChatChannelReq.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -49,7 +49,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSSwitchChatChannelRsp == null)
             {
-                obj.stSSSwitchChatChannelRsp = (CSSwitchChatChannelRsp) TPool.Get<CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
+                obj.stSSSwitchChatChannelRsp = TPool.Get<CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
             }
             noError = obj.stSSSwitchChatChannelRsp.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -64,7 +64,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSReqReportRewardModeInfo == null)
             {
-                obj.stSSReqReportRewardModeInfo = (SSReqReportRewardModeInfo) TPool.Get<SSReqReportRewardModeInfo>(SSReqReportRewardModeInfo.CLASS_ID);
+                obj.stSSReqReportRewardModeInfo = TPool.Get<SSReqReportRewardModeInfo>(SSReqReportRewardModeInfo.CLASS_ID);
             }
             noError = obj.stSSReqReportRewardModeInfo.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -79,7 +79,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSRewardModeRankInfo == null)
             {
-                obj.stSSRewardModeRankInfo = (SSRewardModeRankInfo) TPool.Get<SSRewardModeRankInfo>(SSRewardModeRankInfo.CLASS_ID);
+                obj.stSSRewardModeRankInfo = TPool.Get<SSRewardModeRankInfo>(SSRewardModeRankInfo.CLASS_ID);
             }
             noError = obj.stSSRewardModeRankInfo.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -94,7 +94,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSRewardResultStatusReport == null)
             {
-                obj.stSSRewardResultStatusReport = (SSRewardResultStatusReport) TPool.Get<SSRewardResultStatusReport>(SSRewardResultStatusReport.CLASS_ID);
+                obj.stSSRewardResultStatusReport = TPool.Get<SSRewardResultStatusReport>(SSRewardResultStatusReport.CLASS_ID);
             }
             noError = obj.stSSRewardResultStatusReport.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -109,7 +109,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGetPicWallReq == null)
             {
-                obj.stSSGetPicWallReq = (CSGetPicWallReq) TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
+                obj.stSSGetPicWallReq = TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
             }
             noError = obj.stSSGetPicWallReq.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -124,7 +124,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGetPicWallRsp == null)
             {
-                obj.stSSGetPicWallRsp = (CSGetPicWallRsp) TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
+                obj.stSSGetPicWallRsp = TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
             }
             noError = obj.stSSGetPicWallRsp.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -139,7 +139,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSChangeRoomTargetNtf == null)
             {
-                obj.stSSChangeRoomTargetNtf = (GSChangeRoomTargetNtf) TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
+                obj.stSSChangeRoomTargetNtf = TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
             }
             noError = obj.stSSChangeRoomTargetNtf.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -154,7 +154,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSZoneGetFlowerRank == null)
             {
-                obj.stSSZoneGetFlowerRank = (SSZoneGetFlowerRank) TPool.Get<SSZoneGetFlowerRank>(SSZoneGetFlowerRank.CLASS_ID);
+                obj.stSSZoneGetFlowerRank = TPool.Get<SSZoneGetFlowerRank>(SSZoneGetFlowerRank.CLASS_ID);
             }
             noError = obj.stSSZoneGetFlowerRank.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -169,7 +169,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSZoneGetFlowerRankRsp == null)
             {
-                obj.stSSZoneGetFlowerRankRsp = (SSZoneGetFlowerRankRsp) TPool.Get<SSZoneGetFlowerRankRsp>(SSZoneGetFlowerRankRsp.CLASS_ID);
+                obj.stSSZoneGetFlowerRankRsp = TPool.Get<SSZoneGetFlowerRankRsp>(SSZoneGetFlowerRankRsp.CLASS_ID);
             }
             noError = obj.stSSZoneGetFlowerRankRsp.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -184,7 +184,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSZoneUpdateFlowerRank == null)
             {
-                obj.stSSZoneUpdateFlowerRank = (SSZoneUpdateFlowerRank) TPool.Get<SSZoneUpdateFlowerRank>(SSZoneUpdateFlowerRank.CLASS_ID);
+                obj.stSSZoneUpdateFlowerRank = TPool.Get<SSZoneUpdateFlowerRank>(SSZoneUpdateFlowerRank.CLASS_ID);
             }
             noError = obj.stSSZoneUpdateFlowerRank.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -199,7 +199,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSNewRecentNtf == null)
             {
-                obj.stSSNewRecentNtf = (SSNewRecentNtf) TPool.Get<SSNewRecentNtf>(SSNewRecentNtf.CLASS_ID);
+                obj.stSSNewRecentNtf = TPool.Get<SSNewRecentNtf>(SSNewRecentNtf.CLASS_ID);
             }
             noError = obj.stSSNewRecentNtf.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -214,7 +214,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSNoticeMessageNtf == null)
             {
-                obj.stSSNoticeMessageNtf = (SSNoticeMessageNtf) TPool.Get<SSNoticeMessageNtf>(SSNoticeMessageNtf.CLASS_ID);
+                obj.stSSNoticeMessageNtf = TPool.Get<SSNoticeMessageNtf>(SSNoticeMessageNtf.CLASS_ID);
             }
             noError = obj.stSSNoticeMessageNtf.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -229,7 +229,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSPayForMonthlyCardSuccNtf == null)
             {
-                obj.stSSPayForMonthlyCardSuccNtf = (SSPayForMonthlyCardSuccNtf) TPool.Get<SSPayForMonthlyCardSuccNtf>(SSPayForMonthlyCardSuccNtf.CLASS_ID);
+                obj.stSSPayForMonthlyCardSuccNtf = TPool.Get<SSPayForMonthlyCardSuccNtf>(SSPayForMonthlyCardSuccNtf.CLASS_ID);
             }
             noError = obj.stSSPayForMonthlyCardSuccNtf.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -244,7 +244,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGameShareNtf == null)
             {
-                obj.stSSGameShareNtf = (SSGameShareNtf) TPool.Get<SSGameShareNtf>(SSGameShareNtf.CLASS_ID);
+                obj.stSSGameShareNtf = TPool.Get<SSGameShareNtf>(SSGameShareNtf.CLASS_ID);
             }
             noError = obj.stSSGameShareNtf.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -259,7 +259,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stNewFansMailNtf == null)
             {
-                obj.stNewFansMailNtf = (NewFansMailNtf) TPool.Get<NewFansMailNtf>(NewFansMailNtf.CLASS_ID);
+                obj.stNewFansMailNtf = TPool.Get<NewFansMailNtf>(NewFansMailNtf.CLASS_ID);
             }
             noError = obj.stNewFansMailNtf.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -274,7 +274,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGuildWishNtf == null)
             {
-                obj.stSSGuildWishNtf = (CSGuildWishNtf) TPool.Get<CSGuildWishNtf>(CSGuildWishNtf.CLASS_ID);
+                obj.stSSGuildWishNtf = TPool.Get<CSGuildWishNtf>(CSGuildWishNtf.CLASS_ID);
             }
             noError = obj.stSSGuildWishNtf.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -289,7 +289,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSSendGuildWishReq == null)
             {
-                obj.stSSSendGuildWishReq = (CSSendGuildWishReq) TPool.Get<CSSendGuildWishReq>(CSSendGuildWishReq.CLASS_ID);
+                obj.stSSSendGuildWishReq = TPool.Get<CSSendGuildWishReq>(CSSendGuildWishReq.CLASS_ID);
             }
             noError = obj.stSSSendGuildWishReq.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -304,7 +304,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSSendGuildWishRsp == null)
             {
-                obj.stSSSendGuildWishRsp = (CSSendGuildWishRsp) TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
+                obj.stSSSendGuildWishRsp = TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
             }
             noError = obj.stSSSendGuildWishRsp.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -319,7 +319,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSReadGuildDonateNtf == null)
             {
-                obj.stSSReadGuildDonateNtf = (CSReadGuildDonateNtf) TPool.Get<CSReadGuildDonateNtf>(CSReadGuildDonateNtf.CLASS_ID);
+                obj.stSSReadGuildDonateNtf = TPool.Get<CSReadGuildDonateNtf>(CSReadGuildDonateNtf.CLASS_ID);
             }
             noError = obj.stSSReadGuildDonateNtf.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -334,7 +334,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSDonateGuildWishReq == null)
             {
-                obj.stSSDonateGuildWishReq = (CSDonateGuildWishReq) TPool.Get<CSDonateGuildWishReq>(CSDonateGuildWishReq.CLASS_ID);
+                obj.stSSDonateGuildWishReq = TPool.Get<CSDonateGuildWishReq>(CSDonateGuildWishReq.CLASS_ID);
             }
             noError = obj.stSSDonateGuildWishReq.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -349,7 +349,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSDonateGuildWishRsp == null)
             {
-                obj.stSSDonateGuildWishRsp = (CSDonateGuildWishRsp) TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
+                obj.stSSDonateGuildWishRsp = TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
             }
             noError = obj.stSSDonateGuildWishRsp.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -364,7 +364,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSOnGuildActChgNtf == null)
             {
-                obj.stSSOnGuildActChgNtf = (SSOnGuildActChgNtf) TPool.Get<SSOnGuildActChgNtf>(SSOnGuildActChgNtf.CLASS_ID);
+                obj.stSSOnGuildActChgNtf = TPool.Get<SSOnGuildActChgNtf>(SSOnGuildActChgNtf.CLASS_ID);
             }
             noError = obj.stSSOnGuildActChgNtf.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -385,7 +385,7 @@ namespace Protocol
             {
                 // The cast and CLASS_ID here are CSDonateGuildWishRsp, matching the type used for
                 // the donate response above.
-                obj.stSSReceiveGuildWishDonateRsp = (CSDonateGuildWishRsp) TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
+                obj.stSSReceiveGuildWishDonateRsp = TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
             }
             noError = obj.stSSReceiveGuildWishDonateRsp.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -404,7 +404,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSUseBattleItemReq == null)
             {
-                obj.stSSUseBattleItemReq = (UseBattleItemReq) TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
+                obj.stSSUseBattleItemReq = TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
             }
             noError = obj.stSSUseBattleItemReq.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)
@@ -419,7 +419,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSUseBattleItemRsp == null)
             {
-                obj.stSSUseBattleItemRsp = (UseBattleItemRsp) TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
+                obj.stSSUseBattleItemRsp = TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
             }
             noError = obj.stSSUseBattleItemRsp.construct();
             if (noError != TdrError.ErrorType.TDR_NO_ERROR)

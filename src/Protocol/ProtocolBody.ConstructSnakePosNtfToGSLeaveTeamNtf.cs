@@ -17,7 +17,7 @@ namespace Protocol
 				// The cast depends on TPool handing back an object of the type registered under
 				// SnakePosNtf.CLASS_ID. Pairing a CLASS_ID with a different type would fail here
 				// at run time.
-				obj.stSnakePosNtf = (SnakePosNtf)TPool.Get<SnakePosNtf>(SnakePosNtf.CLASS_ID);
+				obj.stSnakePosNtf = TPool.Get<SnakePosNtf>(SnakePosNtf.CLASS_ID);
 			}
 			// construct() also runs when the field was already set. Without it, a reused
 			// SnakePosNtf would not be initialised again by this helper.
@@ -40,7 +40,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stBattleRoomReq == null)
 			{
-				obj.stBattleRoomReq = (BattleRoomReq)TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
+				obj.stBattleRoomReq = TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
 			}
 			result = obj.stBattleRoomReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -59,7 +59,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stBattleRoomRsp == null)
 			{
-				obj.stBattleRoomRsp = (BattleRoomRsp)TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
+				obj.stBattleRoomRsp = TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
 			}
 			result = obj.stBattleRoomRsp.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -78,7 +78,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stBattleStartReq == null)
 			{
-				obj.stBattleStartReq = (BattleStartReq)TPool.Get<BattleStartReq>(BattleStartReq.CLASS_ID);
+				obj.stBattleStartReq = TPool.Get<BattleStartReq>(BattleStartReq.CLASS_ID);
 			}
 			result = obj.stBattleStartReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -97,7 +97,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stBattleStartRsp == null)
 			{
-				obj.stBattleStartRsp = (BattleStartRsp)TPool.Get<BattleStartRsp>(BattleStartRsp.CLASS_ID);
+				obj.stBattleStartRsp = TPool.Get<BattleStartRsp>(BattleStartRsp.CLASS_ID);
 			}
 			result = obj.stBattleStartRsp.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -116,7 +116,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stBattleEndNtf == null)
 			{
-				obj.stBattleEndNtf = (BattleEndNtf)TPool.Get<BattleEndNtf>(BattleEndNtf.CLASS_ID);
+				obj.stBattleEndNtf = TPool.Get<BattleEndNtf>(BattleEndNtf.CLASS_ID);
 			}
 			result = obj.stBattleEndNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -135,7 +135,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGMCmdReq == null)
 			{
-				obj.stGSGMCmdReq = (GSGMCmdReq)TPool.Get<GSGMCmdReq>(GSGMCmdReq.CLASS_ID);
+				obj.stGSGMCmdReq = TPool.Get<GSGMCmdReq>(GSGMCmdReq.CLASS_ID);
 			}
 			result = obj.stGSGMCmdReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -154,7 +154,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGMCmdRes == null)
 			{
-				obj.stGSGMCmdRes = (GSGMCmdRes)TPool.Get<GSGMCmdRes>(GSGMCmdRes.CLASS_ID);
+				obj.stGSGMCmdRes = TPool.Get<GSGMCmdRes>(GSGMCmdRes.CLASS_ID);
 			}
 			result = obj.stGSGMCmdRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -173,7 +173,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSStopVisionSharedReq == null)
 			{
-				obj.stCSStopVisionSharedReq = (CSStopVisionSharedReq)TPool.Get<CSStopVisionSharedReq>(CSStopVisionSharedReq.CLASS_ID);
+				obj.stCSStopVisionSharedReq = TPool.Get<CSStopVisionSharedReq>(CSStopVisionSharedReq.CLASS_ID);
 			}
 			result = obj.stCSStopVisionSharedReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -192,7 +192,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSStopVisionSharedRes == null)
 			{
-				obj.stCSStopVisionSharedRes = (CSStopVisionSharedRes)TPool.Get<CSStopVisionSharedRes>(CSStopVisionSharedRes.CLASS_ID);
+				obj.stCSStopVisionSharedRes = TPool.Get<CSStopVisionSharedRes>(CSStopVisionSharedRes.CLASS_ID);
 			}
 			result = obj.stCSStopVisionSharedRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -210,7 +210,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSStopVisionSharedNtf == null)
 			{
-				obj.stCSStopVisionSharedNtf = (CSStopVisionSharedNtf)TPool.Get<CSStopVisionSharedNtf>(CSStopVisionSharedNtf.CLASS_ID);
+				obj.stCSStopVisionSharedNtf = TPool.Get<CSStopVisionSharedNtf>(CSStopVisionSharedNtf.CLASS_ID);
 			}
 			result = obj.stCSStopVisionSharedNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -228,7 +228,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSStartVisionSharedNtf == null)
 			{
-				obj.stCSStartVisionSharedNtf = (CSStartVisionSharedNtf)TPool.Get<CSStartVisionSharedNtf>(CSStartVisionSharedNtf.CLASS_ID);
+				obj.stCSStartVisionSharedNtf = TPool.Get<CSStartVisionSharedNtf>(CSStartVisionSharedNtf.CLASS_ID);
 			}
 			result = obj.stCSStartVisionSharedNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -246,7 +246,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSSnakeSyncReq == null)
 			{
-				obj.stCSSnakeSyncReq = (CSSnakeSyncReq)TPool.Get<CSSnakeSyncReq>(CSSnakeSyncReq.CLASS_ID);
+				obj.stCSSnakeSyncReq = TPool.Get<CSSnakeSyncReq>(CSSnakeSyncReq.CLASS_ID);
 			}
 			result = obj.stCSSnakeSyncReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -264,7 +264,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSSnakeSyncRes == null)
 			{
-				obj.stCSSnakeSyncRes = (CSSnakeSyncRes)TPool.Get<CSSnakeSyncRes>(CSSnakeSyncRes.CLASS_ID);
+				obj.stCSSnakeSyncRes = TPool.Get<CSSnakeSyncRes>(CSSnakeSyncRes.CLASS_ID);
 			}
 			result = obj.stCSSnakeSyncRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -282,7 +282,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stClearBattle == null)
 			{
-				obj.stClearBattle = (ClearBattle)TPool.Get<ClearBattle>(ClearBattle.CLASS_ID);
+				obj.stClearBattle = TPool.Get<ClearBattle>(ClearBattle.CLASS_ID);
 			}
 			result = obj.stClearBattle.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -300,7 +300,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGetMicroReq == null)
 			{
-				obj.stCSGetMicroReq = (CSGetMicroReq)TPool.Get<CSGetMicroReq>(CSGetMicroReq.CLASS_ID);
+				obj.stCSGetMicroReq = TPool.Get<CSGetMicroReq>(CSGetMicroReq.CLASS_ID);
 			}
 			result = obj.stCSGetMicroReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -318,7 +318,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGetMicroRsp == null)
 			{
-				obj.stCSGetMicroRsp = (CSGetMicroRsp)TPool.Get<CSGetMicroRsp>(CSGetMicroRsp.CLASS_ID);
+				obj.stCSGetMicroRsp = TPool.Get<CSGetMicroRsp>(CSGetMicroRsp.CLASS_ID);
 			}
 			result = obj.stCSGetMicroRsp.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -336,7 +336,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stMicroInfoNotify == null)
 			{
-				obj.stMicroInfoNotify = (MicroInfoNotify)TPool.Get<MicroInfoNotify>(MicroInfoNotify.CLASS_ID);
+				obj.stMicroInfoNotify = TPool.Get<MicroInfoNotify>(MicroInfoNotify.CLASS_ID);
 			}
 			result = obj.stMicroInfoNotify.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -354,7 +354,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stVoipAccessInfoNtf == null)
 			{
-				obj.stVoipAccessInfoNtf = (VoipAccessInfoNtf)TPool.Get<VoipAccessInfoNtf>(VoipAccessInfoNtf.CLASS_ID);
+				obj.stVoipAccessInfoNtf = TPool.Get<VoipAccessInfoNtf>(VoipAccessInfoNtf.CLASS_ID);
 			}
 			result = obj.stVoipAccessInfoNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -373,7 +373,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stKillReflectionArray == null)
 			{
-				obj.stKillReflectionArray = (KillReflectionArray)TPool.Get<KillReflectionArray>(KillReflectionArray.CLASS_ID);
+				obj.stKillReflectionArray = TPool.Get<KillReflectionArray>(KillReflectionArray.CLASS_ID);
 			}
 			result = obj.stKillReflectionArray.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -391,7 +391,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSFollowReq == null)
 			{
-				obj.stGSFollowReq = (GSFollowReq)TPool.Get<GSFollowReq>(GSFollowReq.CLASS_ID);
+				obj.stGSFollowReq = TPool.Get<GSFollowReq>(GSFollowReq.CLASS_ID);
 			}
 			result = obj.stGSFollowReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -409,7 +409,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSFollowRes == null)
 			{
-				obj.stGSFollowRes = (GSFollowRes)TPool.Get<GSFollowRes>(GSFollowRes.CLASS_ID);
+				obj.stGSFollowRes = TPool.Get<GSFollowRes>(GSFollowRes.CLASS_ID);
 			}
 			result = obj.stGSFollowRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -428,7 +428,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetFollowByTimeDescReq == null)
 			{
-				obj.stGSGetFollowByTimeDescReq = (GSGetFollowByTimeDescReq)TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
+				obj.stGSGetFollowByTimeDescReq = TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
 			}
 			result = obj.stGSGetFollowByTimeDescReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -447,7 +447,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetFollowByTimeDescRes == null)
 			{
-				obj.stGSGetFollowByTimeDescRes = (GSGetFollowByTimeDescRes)TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
+				obj.stGSGetFollowByTimeDescRes = TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
 			}
 			result = obj.stGSGetFollowByTimeDescRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -465,7 +465,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetFansByTimeDescReq == null)
 			{
-				obj.stGSGetFansByTimeDescReq = (GSGetFansByTimeDescReq)TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
+				obj.stGSGetFansByTimeDescReq = TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
 			}
 			result = obj.stGSGetFansByTimeDescReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -483,7 +483,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetFansByTimeDescRes == null)
 			{
-				obj.stGSGetFansByTimeDescRes = (GSGetFansByTimeDescRes)TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
+				obj.stGSGetFansByTimeDescRes = TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
 			}
 			result = obj.stGSGetFansByTimeDescRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -501,7 +501,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSFollowInfoNtf == null)
 			{
-				obj.stGSFollowInfoNtf = (GSFollowInfoNtf)TPool.Get<GSFollowInfoNtf>(GSFollowInfoNtf.CLASS_ID);
+				obj.stGSFollowInfoNtf = TPool.Get<GSFollowInfoNtf>(GSFollowInfoNtf.CLASS_ID);
 			}
 			result = obj.stGSFollowInfoNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -519,7 +519,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stUIAction == null)
 			{
-				obj.stUIAction = (UIAction)TPool.Get<UIAction>(UIAction.CLASS_ID);
+				obj.stUIAction = TPool.Get<UIAction>(UIAction.CLASS_ID);
 			}
 			result = obj.stUIAction.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -537,7 +537,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stBattleEndFlagNtf == null)
 			{
-				obj.stBattleEndFlagNtf = (BattleEndFlagNtf)TPool.Get<BattleEndFlagNtf>(BattleEndFlagNtf.CLASS_ID);
+				obj.stBattleEndFlagNtf = TPool.Get<BattleEndFlagNtf>(BattleEndFlagNtf.CLASS_ID);
 			}
 			result = obj.stBattleEndFlagNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -555,7 +555,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetOnlineStateReq == null)
 			{
-				obj.stGSGetOnlineStateReq = (GSGetOnlineStateReq)TPool.Get<GSGetOnlineStateReq>(GSGetOnlineStateReq.CLASS_ID);
+				obj.stGSGetOnlineStateReq = TPool.Get<GSGetOnlineStateReq>(GSGetOnlineStateReq.CLASS_ID);
 			}
 			result = obj.stGSGetOnlineStateReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -573,7 +573,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetOnlineStateRes == null)
 			{
-				obj.stGSGetOnlineStateRes = (GSGetOnlineStateRes)TPool.Get<GSGetOnlineStateRes>(GSGetOnlineStateRes.CLASS_ID);
+				obj.stGSGetOnlineStateRes = TPool.Get<GSGetOnlineStateRes>(GSGetOnlineStateRes.CLASS_ID);
 			}
 			result = obj.stGSGetOnlineStateRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -591,7 +591,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSBackLobbyNtf == null)
 			{
-				obj.stGSBackLobbyNtf = (GSBackLobbyNtf)TPool.Get<GSBackLobbyNtf>(GSBackLobbyNtf.CLASS_ID);
+				obj.stGSBackLobbyNtf = TPool.Get<GSBackLobbyNtf>(GSBackLobbyNtf.CLASS_ID);
 			}
 			result = obj.stGSBackLobbyNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -609,7 +609,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSWatchRelMemberReq == null)
 			{
-				obj.stGSWatchRelMemberReq = (GSWatchRelMemberReq)TPool.Get<GSWatchRelMemberReq>(GSWatchRelMemberReq.CLASS_ID);
+				obj.stGSWatchRelMemberReq = TPool.Get<GSWatchRelMemberReq>(GSWatchRelMemberReq.CLASS_ID);
 			}
 			result = obj.stGSWatchRelMemberReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -627,7 +627,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSWatchRelMemberRes == null)
 			{
-				obj.stGSWatchRelMemberRes = (GSWatchRelMemberRes)TPool.Get<GSWatchRelMemberRes>(GSWatchRelMemberRes.CLASS_ID);
+				obj.stGSWatchRelMemberRes = TPool.Get<GSWatchRelMemberRes>(GSWatchRelMemberRes.CLASS_ID);
 			}
 			result = obj.stGSWatchRelMemberRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -645,7 +645,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSFlushFeedReq == null)
 			{
-				obj.stGSFlushFeedReq = (GSFlushFeedReq)TPool.Get<GSFlushFeedReq>(GSFlushFeedReq.CLASS_ID);
+				obj.stGSFlushFeedReq = TPool.Get<GSFlushFeedReq>(GSFlushFeedReq.CLASS_ID);
 			}
 			result = obj.stGSFlushFeedReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -663,7 +663,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSFlushFeedRes == null)
 			{
-				obj.stGSFlushFeedRes = (GSFlushFeedRes)TPool.Get<GSFlushFeedRes>(GSFlushFeedRes.CLASS_ID);
+				obj.stGSFlushFeedRes = TPool.Get<GSFlushFeedRes>(GSFlushFeedRes.CLASS_ID);
 			}
 			result = obj.stGSFlushFeedRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -682,7 +682,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stSmallRoomVoipAccessInfoNtf == null)
 			{
-				obj.stSmallRoomVoipAccessInfoNtf = (SmallRoomVoipAccessInfoNtf)TPool.Get<SmallRoomVoipAccessInfoNtf>(SmallRoomVoipAccessInfoNtf.CLASS_ID);
+				obj.stSmallRoomVoipAccessInfoNtf = TPool.Get<SmallRoomVoipAccessInfoNtf>(SmallRoomVoipAccessInfoNtf.CLASS_ID);
 			}
 			result = obj.stSmallRoomVoipAccessInfoNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -700,7 +700,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSSearchPlayerReq == null)
 			{
-				obj.stGSSearchPlayerReq = (GSSearchPlayerReq)TPool.Get<GSSearchPlayerReq>(GSSearchPlayerReq.CLASS_ID);
+				obj.stGSSearchPlayerReq = TPool.Get<GSSearchPlayerReq>(GSSearchPlayerReq.CLASS_ID);
 			}
 			result = obj.stGSSearchPlayerReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -718,7 +718,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSSearchPlayerRes == null)
 			{
-				obj.stGSSearchPlayerRes = (GSSearchPlayerRes)TPool.Get<GSSearchPlayerRes>(GSSearchPlayerRes.CLASS_ID);
+				obj.stGSSearchPlayerRes = TPool.Get<GSSearchPlayerRes>(GSSearchPlayerRes.CLASS_ID);
 			}
 			result = obj.stGSSearchPlayerRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -736,7 +736,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stSnakeMoveElemNtf == null)
 			{
-				obj.stSnakeMoveElemNtf = (SnakeMoveElemNtf)TPool.Get<SnakeMoveElemNtf>(SnakeMoveElemNtf.CLASS_ID);
+				obj.stSnakeMoveElemNtf = TPool.Get<SnakeMoveElemNtf>(SnakeMoveElemNtf.CLASS_ID);
 			}
 			result = obj.stSnakeMoveElemNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -754,7 +754,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stSnakeHeadPosElemNtf == null)
 			{
-				obj.stSnakeHeadPosElemNtf = (SnakeHeadPosElemNtf)TPool.Get<SnakeHeadPosElemNtf>(SnakeHeadPosElemNtf.CLASS_ID);
+				obj.stSnakeHeadPosElemNtf = TPool.Get<SnakeHeadPosElemNtf>(SnakeHeadPosElemNtf.CLASS_ID);
 			}
 			result = obj.stSnakeHeadPosElemNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -772,7 +772,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSInviteReq == null)
 			{
-				obj.stGSInviteReq = (GSInviteReq)TPool.Get<GSInviteReq>(GSInviteReq.CLASS_ID);
+				obj.stGSInviteReq = TPool.Get<GSInviteReq>(GSInviteReq.CLASS_ID);
 			}
 			result = obj.stGSInviteReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -790,7 +790,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSInviteRes == null)
 			{
-				obj.stGSInviteRes = (GSInviteRes)TPool.Get<GSInviteRes>(GSInviteRes.CLASS_ID);
+				obj.stGSInviteRes = TPool.Get<GSInviteRes>(GSInviteRes.CLASS_ID);
 			}
 			result = obj.stGSInviteRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -808,7 +808,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSNewTeamReq == null)
 			{
-				obj.stGSNewTeamReq = (GSNewTeamReq)TPool.Get<GSNewTeamReq>(GSNewTeamReq.CLASS_ID);
+				obj.stGSNewTeamReq = TPool.Get<GSNewTeamReq>(GSNewTeamReq.CLASS_ID);
 			}
 			result = obj.stGSNewTeamReq.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -826,7 +826,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSNewTeamRes == null)
 			{
-				obj.stGSNewTeamRes = (GSNewTeamRes)TPool.Get<GSNewTeamRes>(GSNewTeamRes.CLASS_ID);
+				obj.stGSNewTeamRes = TPool.Get<GSNewTeamRes>(GSNewTeamRes.CLASS_ID);
 			}
 			result = obj.stGSNewTeamRes.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -844,7 +844,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSLeaveTeamNtf == null)
 			{
-				obj.stGSLeaveTeamNtf = (GSLeaveTeamNtf)TPool.Get<GSLeaveTeamNtf>(GSLeaveTeamNtf.CLASS_ID);
+				obj.stGSLeaveTeamNtf = TPool.Get<GSLeaveTeamNtf>(GSLeaveTeamNtf.CLASS_ID);
 			}
 			result = obj.stGSLeaveTeamNtf.construct();
 			if (result != TdrError.ErrorType.TDR_NO_ERROR)

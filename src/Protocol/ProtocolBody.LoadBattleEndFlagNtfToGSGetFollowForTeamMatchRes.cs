@@ -17,7 +17,7 @@ using tsf4g_tdr_csharp;
                 // The pool is keyed by CLASS_ID, and the cast relies on the pool returning an
                 // instance of the requested type for that id. A mismatched id would throw
                 // InvalidCastException here, before any bytes are read.
-                obj.stBattleEndFlagNtf = (BattleEndFlagNtf)TPool.Get<BattleEndFlagNtf>(BattleEndFlagNtf.CLASS_ID);
+                obj.stBattleEndFlagNtf = TPool.Get<BattleEndFlagNtf>(BattleEndFlagNtf.CLASS_ID);
             }
             // srcBuf is passed by ref so the read position moves past this payload. Whatever
             // follows in the buffer is then read from the correct offset. cutVer is passed through
@@ -45,7 +45,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetOnlineStateReq == null)
             {
-                obj.stGSGetOnlineStateReq = (GSGetOnlineStateReq)TPool.Get<GSGetOnlineStateReq>(GSGetOnlineStateReq.CLASS_ID);
+                obj.stGSGetOnlineStateReq = TPool.Get<GSGetOnlineStateReq>(GSGetOnlineStateReq.CLASS_ID);
             }
             ret = obj.stGSGetOnlineStateReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -64,7 +64,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetOnlineStateRes == null)
             {
-                obj.stGSGetOnlineStateRes = (GSGetOnlineStateRes)TPool.Get<GSGetOnlineStateRes>(GSGetOnlineStateRes.CLASS_ID);
+                obj.stGSGetOnlineStateRes = TPool.Get<GSGetOnlineStateRes>(GSGetOnlineStateRes.CLASS_ID);
             }
             ret = obj.stGSGetOnlineStateRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -84,7 +84,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSBackLobbyNtf == null)
             {
-                obj.stGSBackLobbyNtf = (GSBackLobbyNtf)TPool.Get<GSBackLobbyNtf>(GSBackLobbyNtf.CLASS_ID);
+                obj.stGSBackLobbyNtf = TPool.Get<GSBackLobbyNtf>(GSBackLobbyNtf.CLASS_ID);
             }
             ret = obj.stGSBackLobbyNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -104,7 +104,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSWatchRelMemberReq == null)
             {
-                obj.stGSWatchRelMemberReq = (GSWatchRelMemberReq)TPool.Get<GSWatchRelMemberReq>(GSWatchRelMemberReq.CLASS_ID);
+                obj.stGSWatchRelMemberReq = TPool.Get<GSWatchRelMemberReq>(GSWatchRelMemberReq.CLASS_ID);
             }
             ret = obj.stGSWatchRelMemberReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -120,7 +120,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSWatchRelMemberRes == null)
             {
-                obj.stGSWatchRelMemberRes = (GSWatchRelMemberRes)TPool.Get<GSWatchRelMemberRes>(GSWatchRelMemberRes.CLASS_ID);
+                obj.stGSWatchRelMemberRes = TPool.Get<GSWatchRelMemberRes>(GSWatchRelMemberRes.CLASS_ID);
             }
             ret = obj.stGSWatchRelMemberRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -140,7 +140,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSFlushFeedReq == null)
             {
-                obj.stGSFlushFeedReq = (GSFlushFeedReq)TPool.Get<GSFlushFeedReq>(GSFlushFeedReq.CLASS_ID);
+                obj.stGSFlushFeedReq = TPool.Get<GSFlushFeedReq>(GSFlushFeedReq.CLASS_ID);
             }
             ret = obj.stGSFlushFeedReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -156,7 +156,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSFlushFeedRes == null)
             {
-                obj.stGSFlushFeedRes = (GSFlushFeedRes)TPool.Get<GSFlushFeedRes>(GSFlushFeedRes.CLASS_ID);
+                obj.stGSFlushFeedRes = TPool.Get<GSFlushFeedRes>(GSFlushFeedRes.CLASS_ID);
             }
             ret = obj.stGSFlushFeedRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -176,7 +176,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSmallRoomVoipAccessInfoNtf == null)
             {
-                obj.stSmallRoomVoipAccessInfoNtf = (SmallRoomVoipAccessInfoNtf)TPool.Get<SmallRoomVoipAccessInfoNtf>(SmallRoomVoipAccessInfoNtf.CLASS_ID);
+                obj.stSmallRoomVoipAccessInfoNtf = TPool.Get<SmallRoomVoipAccessInfoNtf>(SmallRoomVoipAccessInfoNtf.CLASS_ID);
             }
             ret = obj.stSmallRoomVoipAccessInfoNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -196,7 +196,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSearchPlayerReq == null)
             {
-                obj.stGSSearchPlayerReq = (GSSearchPlayerReq)TPool.Get<GSSearchPlayerReq>(GSSearchPlayerReq.CLASS_ID);
+                obj.stGSSearchPlayerReq = TPool.Get<GSSearchPlayerReq>(GSSearchPlayerReq.CLASS_ID);
             }
             ret = obj.stGSSearchPlayerReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -216,7 +216,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSearchPlayerRes == null)
             {
-                obj.stGSSearchPlayerRes = (GSSearchPlayerRes)TPool.Get<GSSearchPlayerRes>(GSSearchPlayerRes.CLASS_ID);
+                obj.stGSSearchPlayerRes = TPool.Get<GSSearchPlayerRes>(GSSearchPlayerRes.CLASS_ID);
             }
             ret = obj.stGSSearchPlayerRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -237,7 +237,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSnakeMoveElemNtf == null)
             {
-                obj.stSnakeMoveElemNtf = (SnakeMoveElemNtf)TPool.Get<SnakeMoveElemNtf>(SnakeMoveElemNtf.CLASS_ID);
+                obj.stSnakeMoveElemNtf = TPool.Get<SnakeMoveElemNtf>(SnakeMoveElemNtf.CLASS_ID);
             }
             ret = obj.stSnakeMoveElemNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -257,7 +257,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSnakeHeadPosElemNtf == null)
             {
-                obj.stSnakeHeadPosElemNtf = (SnakeHeadPosElemNtf)TPool.Get<SnakeHeadPosElemNtf>(SnakeHeadPosElemNtf.CLASS_ID);
+                obj.stSnakeHeadPosElemNtf = TPool.Get<SnakeHeadPosElemNtf>(SnakeHeadPosElemNtf.CLASS_ID);
             }
             ret = obj.stSnakeHeadPosElemNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -277,7 +277,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSInviteReq == null)
             {
-                obj.stGSInviteReq = (GSInviteReq)TPool.Get<GSInviteReq>(GSInviteReq.CLASS_ID);
+                obj.stGSInviteReq = TPool.Get<GSInviteReq>(GSInviteReq.CLASS_ID);
             }
             ret = obj.stGSInviteReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -297,7 +297,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSInviteRes == null)
             {
-                obj.stGSInviteRes = (GSInviteRes)TPool.Get<GSInviteRes>(GSInviteRes.CLASS_ID);
+                obj.stGSInviteRes = TPool.Get<GSInviteRes>(GSInviteRes.CLASS_ID);
             }
             ret = obj.stGSInviteRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -316,7 +316,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSNewTeamReq == null)
             {
-                obj.stGSNewTeamReq = (GSNewTeamReq)TPool.Get<GSNewTeamReq>(GSNewTeamReq.CLASS_ID);
+                obj.stGSNewTeamReq = TPool.Get<GSNewTeamReq>(GSNewTeamReq.CLASS_ID);
             }
             ret = obj.stGSNewTeamReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -332,7 +332,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSNewTeamRes == null)
             {
-                obj.stGSNewTeamRes = (GSNewTeamRes)TPool.Get<GSNewTeamRes>(GSNewTeamRes.CLASS_ID);
+                obj.stGSNewTeamRes = TPool.Get<GSNewTeamRes>(GSNewTeamRes.CLASS_ID);
             }
             ret = obj.stGSNewTeamRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -352,7 +352,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSLeaveTeamNtf == null)
             {
-                obj.stGSLeaveTeamNtf = (GSLeaveTeamNtf)TPool.Get<GSLeaveTeamNtf>(GSLeaveTeamNtf.CLASS_ID);
+                obj.stGSLeaveTeamNtf = TPool.Get<GSLeaveTeamNtf>(GSLeaveTeamNtf.CLASS_ID);
             }
             ret = obj.stGSLeaveTeamNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -368,7 +368,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSKickTeamNtf == null)
             {
-                obj.stGSKickTeamNtf = (GSKickTeamNtf)TPool.Get<GSKickTeamNtf>(GSKickTeamNtf.CLASS_ID);
+                obj.stGSKickTeamNtf = TPool.Get<GSKickTeamNtf>(GSKickTeamNtf.CLASS_ID);
             }
             ret = obj.stGSKickTeamNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -384,7 +384,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSJoinTeamNtf == null)
             {
-                obj.stGSJoinTeamNtf = (GSJoinTeamNtf)TPool.Get<GSJoinTeamNtf>(GSJoinTeamNtf.CLASS_ID);
+                obj.stGSJoinTeamNtf = TPool.Get<GSJoinTeamNtf>(GSJoinTeamNtf.CLASS_ID);
             }
             ret = obj.stGSJoinTeamNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -404,7 +404,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSFlushTeamReq == null)
             {
-                obj.stGSFlushTeamReq = (GSFlushTeamReq)TPool.Get<GSFlushTeamReq>(GSFlushTeamReq.CLASS_ID);
+                obj.stGSFlushTeamReq = TPool.Get<GSFlushTeamReq>(GSFlushTeamReq.CLASS_ID);
             }
             ret = obj.stGSFlushTeamReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -424,7 +424,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSFlushTeamRes == null)
             {
-                obj.stGSFlushTeamRes = (GSFlushTeamRes)TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
+                obj.stGSFlushTeamRes = TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
             }
             ret = obj.stGSFlushTeamRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -444,7 +444,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSInviteResultNtf == null)
             {
-                obj.stGSInviteResultNtf = (GSInviteResultNtf)TPool.Get<GSInviteResultNtf>(GSInviteResultNtf.CLASS_ID);
+                obj.stGSInviteResultNtf = TPool.Get<GSInviteResultNtf>(GSInviteResultNtf.CLASS_ID);
             }
             ret = obj.stGSInviteResultNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -464,7 +464,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSAcceptInviteReq == null)
             {
-                obj.stGSAcceptInviteReq = (GSAcceptInviteReq)TPool.Get<GSAcceptInviteReq>(GSAcceptInviteReq.CLASS_ID);
+                obj.stGSAcceptInviteReq = TPool.Get<GSAcceptInviteReq>(GSAcceptInviteReq.CLASS_ID);
             }
             ret = obj.stGSAcceptInviteReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -480,7 +480,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSAcceptInviteRes == null)
             {
-                obj.stGSAcceptInviteRes = (GSAcceptInviteRes)TPool.Get<GSAcceptInviteRes>(GSAcceptInviteRes.CLASS_ID);
+                obj.stGSAcceptInviteRes = TPool.Get<GSAcceptInviteRes>(GSAcceptInviteRes.CLASS_ID);
             }
             ret = obj.stGSAcceptInviteRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -500,7 +500,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSInviteNtf == null)
             {
-                obj.stGSInviteNtf = (GSInviteNtf)TPool.Get<GSInviteNtf>(GSInviteNtf.CLASS_ID);
+                obj.stGSInviteNtf = TPool.Get<GSInviteNtf>(GSInviteNtf.CLASS_ID);
             }
             ret = obj.stGSInviteNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -520,7 +520,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSKickMemberNtf == null)
             {
-                obj.stGSKickMemberNtf = (GSKickMemberNtf)TPool.Get<GSKickMemberNtf>(GSKickMemberNtf.CLASS_ID);
+                obj.stGSKickMemberNtf = TPool.Get<GSKickMemberNtf>(GSKickMemberNtf.CLASS_ID);
             }
             ret = obj.stGSKickMemberNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -540,7 +540,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPrivateChatSendReq == null)
             {
-                obj.stGSPrivateChatSendReq = (GSPrivateChatSendReq)TPool.Get<GSPrivateChatSendReq>(GSPrivateChatSendReq.CLASS_ID);
+                obj.stGSPrivateChatSendReq = TPool.Get<GSPrivateChatSendReq>(GSPrivateChatSendReq.CLASS_ID);
             }
             ret = obj.stGSPrivateChatSendReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -556,7 +556,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPrivateChatSendRes == null)
             {
-                obj.stGSPrivateChatSendRes = (GSPrivateChatSendRes)TPool.Get<GSPrivateChatSendRes>(GSPrivateChatSendRes.CLASS_ID);
+                obj.stGSPrivateChatSendRes = TPool.Get<GSPrivateChatSendRes>(GSPrivateChatSendRes.CLASS_ID);
             }
             ret = obj.stGSPrivateChatSendRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -576,7 +576,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSChatNtf == null)
             {
-                obj.stGSChatNtf = (GSChatNtf)TPool.Get<GSChatNtf>(GSChatNtf.CLASS_ID);
+                obj.stGSChatNtf = TPool.Get<GSChatNtf>(GSChatNtf.CLASS_ID);
             }
             ret = obj.stGSChatNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -595,7 +595,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stBattleTeamReadyNtf == null)
             {
-                obj.stBattleTeamReadyNtf = (BattleTeamReadyNtf)TPool.Get<BattleTeamReadyNtf>(BattleTeamReadyNtf.CLASS_ID);
+                obj.stBattleTeamReadyNtf = TPool.Get<BattleTeamReadyNtf>(BattleTeamReadyNtf.CLASS_ID);
             }
             ret = obj.stBattleTeamReadyNtf.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -614,7 +614,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPrivateChatGetReq == null)
             {
-                obj.stGSPrivateChatGetReq = (GSPrivateChatGetReq)TPool.Get<GSPrivateChatGetReq>(GSPrivateChatGetReq.CLASS_ID);
+                obj.stGSPrivateChatGetReq = TPool.Get<GSPrivateChatGetReq>(GSPrivateChatGetReq.CLASS_ID);
             }
             ret = obj.stGSPrivateChatGetReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -630,7 +630,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPrivateChatGetRes == null)
             {
-                obj.stGSPrivateChatGetRes = (GSPrivateChatGetRes)TPool.Get<GSPrivateChatGetRes>(GSPrivateChatGetRes.CLASS_ID);
+                obj.stGSPrivateChatGetRes = TPool.Get<GSPrivateChatGetRes>(GSPrivateChatGetRes.CLASS_ID);
             }
             ret = obj.stGSPrivateChatGetRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -649,7 +649,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPrivateChatReadReq == null)
             {
-                obj.stGSPrivateChatReadReq = (GSPrivateChatReadReq)TPool.Get<GSPrivateChatReadReq>(GSPrivateChatReadReq.CLASS_ID);
+                obj.stGSPrivateChatReadReq = TPool.Get<GSPrivateChatReadReq>(GSPrivateChatReadReq.CLASS_ID);
             }
             ret = obj.stGSPrivateChatReadReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -665,7 +665,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPrivateChatReadRes == null)
             {
-                obj.stGSPrivateChatReadRes = (GSPrivateChatReadRes)TPool.Get<GSPrivateChatReadRes>(GSPrivateChatReadRes.CLASS_ID);
+                obj.stGSPrivateChatReadRes = TPool.Get<GSPrivateChatReadRes>(GSPrivateChatReadRes.CLASS_ID);
             }
             ret = obj.stGSPrivateChatReadRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -684,7 +684,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetRecentTeamMemberReq == null)
             {
-                obj.stGSGetRecentTeamMemberReq = (GSGetRecentTeamMemberReq)TPool.Get<GSGetRecentTeamMemberReq>(GSGetRecentTeamMemberReq.CLASS_ID);
+                obj.stGSGetRecentTeamMemberReq = TPool.Get<GSGetRecentTeamMemberReq>(GSGetRecentTeamMemberReq.CLASS_ID);
             }
             ret = obj.stGSGetRecentTeamMemberReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -700,7 +700,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetRecentTeamMemberRes == null)
             {
-                obj.stGSGetRecentTeamMemberRes = (GSGetRecentTeamMemberRes)TPool.Get<GSGetRecentTeamMemberRes>(GSGetRecentTeamMemberRes.CLASS_ID);
+                obj.stGSGetRecentTeamMemberRes = TPool.Get<GSGetRecentTeamMemberRes>(GSGetRecentTeamMemberRes.CLASS_ID);
             }
             ret = obj.stGSGetRecentTeamMemberRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -721,7 +721,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetFollowForTeamMatchReq == null)
             {
-                obj.stGSGetFollowForTeamMatchReq = (GSGetFollowByTimeDescReq)TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
+                obj.stGSGetFollowForTeamMatchReq = TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
             }
             ret = obj.stGSGetFollowForTeamMatchReq.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -741,7 +741,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetFollowForTeamMatchRes == null)
             {
-                obj.stGSGetFollowForTeamMatchRes = (GSGetFollowByTimeDescRes)TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
+                obj.stGSGetFollowForTeamMatchRes = TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
             }
             ret = obj.stGSGetFollowForTeamMatchRes.load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)

@@ -19,7 +19,7 @@ namespace Protocol
 				// The instance comes from TPool keyed by the message's CLASS_ID rather than from
 				// new. The cast matches that id, so changing the id or the type on only one side
 				// would break the cast.
-				obj.stCSGuildFollowRes = (CSGuildFollowRes)TPool.Get<CSGuildFollowRes>(CSGuildFollowRes.CLASS_ID);
+				obj.stCSGuildFollowRes = TPool.Get<CSGuildFollowRes>(CSGuildFollowRes.CLASS_ID);
 			}
 			// srcBuf is passed by ref so the read position moves past this member. The caller's
 			// buffer then sits right after the decoded body. cutVer goes through unchanged, and
@@ -45,7 +45,7 @@ namespace Protocol
 			{
 				// A preview object kept from an earlier match is reused here, not reset, before
 				// its load runs.
-				obj.stCSSessionCalcuPreviewNtf = (CSSessionCalcuPreviewNtf)TPool.Get<CSSessionCalcuPreviewNtf>(CSSessionCalcuPreviewNtf.CLASS_ID);
+				obj.stCSSessionCalcuPreviewNtf = TPool.Get<CSSessionCalcuPreviewNtf>(CSSessionCalcuPreviewNtf.CLASS_ID);
 			}
 			errorType = obj.stCSSessionCalcuPreviewNtf.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -63,7 +63,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSSessionCalcuNtf == null)
 			{
-				obj.stCSSessionCalcuNtf = (CSSessionCalcuNtf)TPool.Get<CSSessionCalcuNtf>(CSSessionCalcuNtf.CLASS_ID);
+				obj.stCSSessionCalcuNtf = TPool.Get<CSSessionCalcuNtf>(CSSessionCalcuNtf.CLASS_ID);
 			}
 			errorType = obj.stCSSessionCalcuNtf.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -81,7 +81,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildMemberReq == null)
 			{
-				obj.stCSGuildMemberReq = (CSGuildMemberReq)TPool.Get<CSGuildMemberReq>(CSGuildMemberReq.CLASS_ID);
+				obj.stCSGuildMemberReq = TPool.Get<CSGuildMemberReq>(CSGuildMemberReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildMemberReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -95,7 +95,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildMemberRes == null)
 			{
-				obj.stCSGuildMemberRes = (CSGuildMemberRes)TPool.Get<CSGuildMemberRes>(CSGuildMemberRes.CLASS_ID);
+				obj.stCSGuildMemberRes = TPool.Get<CSGuildMemberRes>(CSGuildMemberRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildMemberRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -109,7 +109,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildQuickJoinReq == null)
 			{
-				obj.stCSGuildQuickJoinReq = (CSGuildQuickJoinReq)TPool.Get<CSGuildQuickJoinReq>(CSGuildQuickJoinReq.CLASS_ID);
+				obj.stCSGuildQuickJoinReq = TPool.Get<CSGuildQuickJoinReq>(CSGuildQuickJoinReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildQuickJoinReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -123,7 +123,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildQuickJoinRes == null)
 			{
-				obj.stCSGuildQuickJoinRes = (CSGuildQuickJoinRes)TPool.Get<CSGuildQuickJoinRes>(CSGuildQuickJoinRes.CLASS_ID);
+				obj.stCSGuildQuickJoinRes = TPool.Get<CSGuildQuickJoinRes>(CSGuildQuickJoinRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildQuickJoinRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -141,7 +141,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSNewPlayerJoinTipsNtf == null)
 			{
-				obj.stCSNewPlayerJoinTipsNtf = (CSNewPlayerJoinTipsNtf)TPool.Get<CSNewPlayerJoinTipsNtf>(CSNewPlayerJoinTipsNtf.CLASS_ID);
+				obj.stCSNewPlayerJoinTipsNtf = TPool.Get<CSNewPlayerJoinTipsNtf>(CSNewPlayerJoinTipsNtf.CLASS_ID);
 			}
 			errorType = obj.stCSNewPlayerJoinTipsNtf.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -155,7 +155,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildQuitReq == null)
 			{
-				obj.stCSGuildQuitReq = (CSGuildQuitReq)TPool.Get<CSGuildQuitReq>(CSGuildQuitReq.CLASS_ID);
+				obj.stCSGuildQuitReq = TPool.Get<CSGuildQuitReq>(CSGuildQuitReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildQuitReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -169,7 +169,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildQuitRes == null)
 			{
-				obj.stCSGuildQuitRes = (CSGuildQuitRes)TPool.Get<CSGuildQuitRes>(CSGuildQuitRes.CLASS_ID);
+				obj.stCSGuildQuitRes = TPool.Get<CSGuildQuitRes>(CSGuildQuitRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildQuitRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -183,7 +183,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildGetLogReq == null)
 			{
-				obj.stCSGuildGetLogReq = (CSGuildGetLogReq)TPool.Get<CSGuildGetLogReq>(CSGuildGetLogReq.CLASS_ID);
+				obj.stCSGuildGetLogReq = TPool.Get<CSGuildGetLogReq>(CSGuildGetLogReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildGetLogReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -201,7 +201,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildGetLogRes == null)
 			{
-				obj.stCSGuildGetLogRes = (CSGuildGetLogRes)TPool.Get<CSGuildGetLogRes>(CSGuildGetLogRes.CLASS_ID);
+				obj.stCSGuildGetLogRes = TPool.Get<CSGuildGetLogRes>(CSGuildGetLogRes.CLASS_ID);
 			}
 			// If this load fails midway, stCSGuildGetLogRes keeps whatever entries were read
 			// before the error.
@@ -217,7 +217,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildKickReq == null)
 			{
-				obj.stCSGuildKickReq = (CSGuildKickReq)TPool.Get<CSGuildKickReq>(CSGuildKickReq.CLASS_ID);
+				obj.stCSGuildKickReq = TPool.Get<CSGuildKickReq>(CSGuildKickReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildKickReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -231,7 +231,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildKickRes == null)
 			{
-				obj.stCSGuildKickRes = (CSGuildKickRes)TPool.Get<CSGuildKickRes>(CSGuildKickRes.CLASS_ID);
+				obj.stCSGuildKickRes = TPool.Get<CSGuildKickRes>(CSGuildKickRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildKickRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -245,7 +245,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildInviteReq == null)
 			{
-				obj.stCSGuildInviteReq = (CSGuildInviteReq)TPool.Get<CSGuildInviteReq>(CSGuildInviteReq.CLASS_ID);
+				obj.stCSGuildInviteReq = TPool.Get<CSGuildInviteReq>(CSGuildInviteReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildInviteReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -259,7 +259,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildInviteRes == null)
 			{
-				obj.stCSGuildInviteRes = (CSGuildInviteRes)TPool.Get<CSGuildInviteRes>(CSGuildInviteRes.CLASS_ID);
+				obj.stCSGuildInviteRes = TPool.Get<CSGuildInviteRes>(CSGuildInviteRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildInviteRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -278,7 +278,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildInviteAcceptReq == null)
 			{
-				obj.stCSGuildInviteAcceptReq = (CSGuildInviteAcceptReq)TPool.Get<CSGuildInviteAcceptReq>(CSGuildInviteAcceptReq.CLASS_ID);
+				obj.stCSGuildInviteAcceptReq = TPool.Get<CSGuildInviteAcceptReq>(CSGuildInviteAcceptReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildInviteAcceptReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -292,7 +292,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildInviteAcceptRes == null)
 			{
-				obj.stCSGuildInviteAcceptRes = (CSGuildInviteAcceptRes)TPool.Get<CSGuildInviteAcceptRes>(CSGuildInviteAcceptRes.CLASS_ID);
+				obj.stCSGuildInviteAcceptRes = TPool.Get<CSGuildInviteAcceptRes>(CSGuildInviteAcceptRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildInviteAcceptRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -306,7 +306,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildInviteRejectReq == null)
 			{
-				obj.stCSGuildInviteRejectReq = (CSGuildInviteRejectReq)TPool.Get<CSGuildInviteRejectReq>(CSGuildInviteRejectReq.CLASS_ID);
+				obj.stCSGuildInviteRejectReq = TPool.Get<CSGuildInviteRejectReq>(CSGuildInviteRejectReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildInviteRejectReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -320,7 +320,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildInviteRejectRes == null)
 			{
-				obj.stCSGuildInviteRejectRes = (CSGuildInviteRejectRes)TPool.Get<CSGuildInviteRejectRes>(CSGuildInviteRejectRes.CLASS_ID);
+				obj.stCSGuildInviteRejectRes = TPool.Get<CSGuildInviteRejectRes>(CSGuildInviteRejectRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildInviteRejectRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -338,7 +338,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildRejectReq == null)
 			{
-				obj.stCSGuildRejectReq = (CSGuildRejectReq)TPool.Get<CSGuildRejectReq>(CSGuildRejectReq.CLASS_ID);
+				obj.stCSGuildRejectReq = TPool.Get<CSGuildRejectReq>(CSGuildRejectReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildRejectReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -352,7 +352,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildRejectRes == null)
 			{
-				obj.stCSGuildRejectRes = (CSGuildRejectRes)TPool.Get<CSGuildRejectRes>(CSGuildRejectRes.CLASS_ID);
+				obj.stCSGuildRejectRes = TPool.Get<CSGuildRejectRes>(CSGuildRejectRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildRejectRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -366,7 +366,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildAcceptReq == null)
 			{
-				obj.stCSGuildAcceptReq = (CSGuildAcceptReq)TPool.Get<CSGuildAcceptReq>(CSGuildAcceptReq.CLASS_ID);
+				obj.stCSGuildAcceptReq = TPool.Get<CSGuildAcceptReq>(CSGuildAcceptReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildAcceptReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -380,7 +380,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildAcceptRes == null)
 			{
-				obj.stCSGuildAcceptRes = (CSGuildAcceptRes)TPool.Get<CSGuildAcceptRes>(CSGuildAcceptRes.CLASS_ID);
+				obj.stCSGuildAcceptRes = TPool.Get<CSGuildAcceptRes>(CSGuildAcceptRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildAcceptRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -398,7 +398,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildNtf == null)
 			{
-				obj.stCSGuildNtf = (CSGuildNtf)TPool.Get<CSGuildNtf>(CSGuildNtf.CLASS_ID);
+				obj.stCSGuildNtf = TPool.Get<CSGuildNtf>(CSGuildNtf.CLASS_ID);
 			}
 			errorType = obj.stCSGuildNtf.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -412,7 +412,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildGetApplyListReq == null)
 			{
-				obj.stCSGuildGetApplyListReq = (CSGuildGetApplyListReq)TPool.Get<CSGuildGetApplyListReq>(CSGuildGetApplyListReq.CLASS_ID);
+				obj.stCSGuildGetApplyListReq = TPool.Get<CSGuildGetApplyListReq>(CSGuildGetApplyListReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildGetApplyListReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -430,7 +430,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildGetApplyListRes == null)
 			{
-				obj.stCSGuildGetApplyListRes = (CSGuildGetApplyListRes)TPool.Get<CSGuildGetApplyListRes>(CSGuildGetApplyListRes.CLASS_ID);
+				obj.stCSGuildGetApplyListRes = TPool.Get<CSGuildGetApplyListRes>(CSGuildGetApplyListRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildGetApplyListRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -448,7 +448,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stSSGuildLogin == null)
 			{
-				obj.stSSGuildLogin = (SSGuildLogin)TPool.Get<SSGuildLogin>(SSGuildLogin.CLASS_ID);
+				obj.stSSGuildLogin = TPool.Get<SSGuildLogin>(SSGuildLogin.CLASS_ID);
 			}
 			errorType = obj.stSSGuildLogin.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -462,7 +462,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildGetInviteListReq == null)
 			{
-				obj.stCSGuildGetInviteListReq = (CSGuildGetInviteListReq)TPool.Get<CSGuildGetInviteListReq>(CSGuildGetInviteListReq.CLASS_ID);
+				obj.stCSGuildGetInviteListReq = TPool.Get<CSGuildGetInviteListReq>(CSGuildGetInviteListReq.CLASS_ID);
 			}
 			errorType = obj.stCSGuildGetInviteListReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -479,7 +479,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGuildGetInviteListRes == null)
 			{
-				obj.stCSGuildGetInviteListRes = (CSGuildGetInviteListRes)TPool.Get<CSGuildGetInviteListRes>(CSGuildGetInviteListRes.CLASS_ID);
+				obj.stCSGuildGetInviteListRes = TPool.Get<CSGuildGetInviteListRes>(CSGuildGetInviteListRes.CLASS_ID);
 			}
 			errorType = obj.stCSGuildGetInviteListRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -497,7 +497,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSZombieCandidateOpenNtf == null)
 			{
-				obj.stCSZombieCandidateOpenNtf = (CSZombieCandidateOpenNtf)TPool.Get<CSZombieCandidateOpenNtf>(CSZombieCandidateOpenNtf.CLASS_ID);
+				obj.stCSZombieCandidateOpenNtf = TPool.Get<CSZombieCandidateOpenNtf>(CSZombieCandidateOpenNtf.CLASS_ID);
 			}
 			errorType = obj.stCSZombieCandidateOpenNtf.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -511,7 +511,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSZombieCandidateNumNtf == null)
 			{
-				obj.stCSZombieCandidateNumNtf = (CSZombieCandidateNumNtf)TPool.Get<CSZombieCandidateNumNtf>(CSZombieCandidateNumNtf.CLASS_ID);
+				obj.stCSZombieCandidateNumNtf = TPool.Get<CSZombieCandidateNumNtf>(CSZombieCandidateNumNtf.CLASS_ID);
 			}
 			errorType = obj.stCSZombieCandidateNumNtf.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -525,7 +525,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSZombieCandidateReq == null)
 			{
-				obj.stCSZombieCandidateReq = (CSZombieCandidateReq)TPool.Get<CSZombieCandidateReq>(CSZombieCandidateReq.CLASS_ID);
+				obj.stCSZombieCandidateReq = TPool.Get<CSZombieCandidateReq>(CSZombieCandidateReq.CLASS_ID);
 			}
 			errorType = obj.stCSZombieCandidateReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -543,7 +543,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSZombieCandidateRsp == null)
 			{
-				obj.stCSZombieCandidateRsp = (CSZombieCandidateRsp)TPool.Get<CSZombieCandidateRsp>(CSZombieCandidateRsp.CLASS_ID);
+				obj.stCSZombieCandidateRsp = TPool.Get<CSZombieCandidateRsp>(CSZombieCandidateRsp.CLASS_ID);
 			}
 			errorType = obj.stCSZombieCandidateRsp.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -560,7 +560,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetNewbieReq == null)
 			{
-				obj.stGSGetNewbieReq = (GSGetNewbieReq)TPool.Get<GSGetNewbieReq>(GSGetNewbieReq.CLASS_ID);
+				obj.stGSGetNewbieReq = TPool.Get<GSGetNewbieReq>(GSGetNewbieReq.CLASS_ID);
 			}
 			errorType = obj.stGSGetNewbieReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -574,7 +574,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetNewbieRes == null)
 			{
-				obj.stGSGetNewbieRes = (GSGetNewbieRes)TPool.Get<GSGetNewbieRes>(GSGetNewbieRes.CLASS_ID);
+				obj.stGSGetNewbieRes = TPool.Get<GSGetNewbieRes>(GSGetNewbieRes.CLASS_ID);
 			}
 			errorType = obj.stGSGetNewbieRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -591,7 +591,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSShopBuyBoxReq == null)
 			{
-				obj.stGSShopBuyBoxReq = (GSShopBuyBoxReq)TPool.Get<GSShopBuyBoxReq>(GSShopBuyBoxReq.CLASS_ID);
+				obj.stGSShopBuyBoxReq = TPool.Get<GSShopBuyBoxReq>(GSShopBuyBoxReq.CLASS_ID);
 			}
 			errorType = obj.stGSShopBuyBoxReq.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -609,7 +609,7 @@ namespace Protocol
 			TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSShopBuyBoxRes == null)
 			{
-				obj.stGSShopBuyBoxRes = (GSShopBuyBoxRes)TPool.Get<GSShopBuyBoxRes>(GSShopBuyBoxRes.CLASS_ID);
+				obj.stGSShopBuyBoxRes = TPool.Get<GSShopBuyBoxRes>(GSShopBuyBoxRes.CLASS_ID);
 			}
 			errorType = obj.stGSShopBuyBoxRes.load(ref srcBuf, cutVer);
 			if (errorType != TdrError.ErrorType.TDR_NO_ERROR)

@@ -20,7 +20,7 @@ namespace Protocol
             {
                 // The pool is asked by CLASS_ID and the result is cast to the member type. The id
                 // and the cast type must name the same class, or the cast throws at run time.
-                obj.stCSReqVoipAuthInfo = (CSReqVoipAuthInfo) TPool.Get<CSReqVoipAuthInfo>(CSReqVoipAuthInfo.CLASS_ID);
+                obj.stCSReqVoipAuthInfo = TPool.Get<CSReqVoipAuthInfo>(CSReqVoipAuthInfo.CLASS_ID);
             }
             // srcBuf goes by ref, so the read position it holds after this call is the one the
             // caller continues from. cutVer is passed through untouched so the nested load sees
@@ -44,7 +44,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspVoipAuthInfo == null)
             {
-                obj.stGSRspVoipAuthInfo = (GSRspVoipAuthInfo) TPool.Get<GSRspVoipAuthInfo>(GSRspVoipAuthInfo.CLASS_ID);
+                obj.stGSRspVoipAuthInfo = TPool.Get<GSRspVoipAuthInfo>(GSRspVoipAuthInfo.CLASS_ID);
             }
             // This returns whatever load reports. This method adds no error code of its own and
             // never converts one.
@@ -65,7 +65,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSVoipAuthInfoNotify == null)
             {
-                obj.stGSVoipAuthInfoNotify = (GSVoipAuthInfoNotify) TPool.Get<GSVoipAuthInfoNotify>(GSVoipAuthInfoNotify.CLASS_ID);
+                obj.stGSVoipAuthInfoNotify = TPool.Get<GSVoipAuthInfoNotify>(GSVoipAuthInfoNotify.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSVoipAuthInfoNotify.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -84,7 +84,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReqReportOfflineVoiceId == null)
             {
-                obj.stGSReqReportOfflineVoiceId = (GSReqReportOfflineVoiceId) TPool.Get<GSReqReportOfflineVoiceId>(GSReqReportOfflineVoiceId.CLASS_ID);
+                obj.stGSReqReportOfflineVoiceId = TPool.Get<GSReqReportOfflineVoiceId>(GSReqReportOfflineVoiceId.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSReqReportOfflineVoiceId.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -103,7 +103,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspReportOfflineVoiceId == null)
             {
-                obj.stGSRspReportOfflineVoiceId = (GSRspReportOfflineVoiceId) TPool.Get<GSRspReportOfflineVoiceId>(GSRspReportOfflineVoiceId.CLASS_ID);
+                obj.stGSRspReportOfflineVoiceId = TPool.Get<GSRspReportOfflineVoiceId>(GSRspReportOfflineVoiceId.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSRspReportOfflineVoiceId.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -122,7 +122,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReqGetFlowerRank == null)
             {
-                obj.stCSReqGetFlowerRank = (CSReqGetFlowerRank) TPool.Get<CSReqGetFlowerRank>(CSReqGetFlowerRank.CLASS_ID);
+                obj.stCSReqGetFlowerRank = TPool.Get<CSReqGetFlowerRank>(CSReqGetFlowerRank.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stCSReqGetFlowerRank.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -141,7 +141,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspGetFlowerRank == null)
             {
-                obj.stGSRspGetFlowerRank = (GSRspGetFlowerRank) TPool.Get<GSRspGetFlowerRank>(GSRspGetFlowerRank.CLASS_ID);
+                obj.stGSRspGetFlowerRank = TPool.Get<GSRspGetFlowerRank>(GSRspGetFlowerRank.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSRspGetFlowerRank.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -159,7 +159,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSFlowerRankInfoNotify == null)
             {
-                obj.stGSFlowerRankInfoNotify = (GSFlowerRankInfoNotify) TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID);
+                obj.stGSFlowerRankInfoNotify = TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSFlowerRankInfoNotify.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -178,7 +178,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReqChangeSigniture == null)
             {
-                obj.stGSReqChangeSigniture = (GSReqChangeSigniture) TPool.Get<GSReqChangeSigniture>(GSReqChangeSigniture.CLASS_ID);
+                obj.stGSReqChangeSigniture = TPool.Get<GSReqChangeSigniture>(GSReqChangeSigniture.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSReqChangeSigniture.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -197,7 +197,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspChangeSigniture == null)
             {
-                obj.stGSRspChangeSigniture = (GSRspChangeSigniture) TPool.Get<GSRspChangeSigniture>(GSRspChangeSigniture.CLASS_ID);
+                obj.stGSRspChangeSigniture = TPool.Get<GSRspChangeSigniture>(GSRspChangeSigniture.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSRspChangeSigniture.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -216,7 +216,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReqListenOfflineVoice == null)
             {
-                obj.stGSReqListenOfflineVoice = (GSReqListenOfflineVoice) TPool.Get<GSReqListenOfflineVoice>(GSReqListenOfflineVoice.CLASS_ID);
+                obj.stGSReqListenOfflineVoice = TPool.Get<GSReqListenOfflineVoice>(GSReqListenOfflineVoice.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSReqListenOfflineVoice.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -235,7 +235,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspListenOfflineVoice == null)
             {
-                obj.stGSRspListenOfflineVoice = (GSRspListenOfflineVoice) TPool.Get<GSRspListenOfflineVoice>(GSRspListenOfflineVoice.CLASS_ID);
+                obj.stGSRspListenOfflineVoice = TPool.Get<GSRspListenOfflineVoice>(GSRspListenOfflineVoice.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSRspListenOfflineVoice.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -254,7 +254,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSAvatarFrameCfgNtf == null)
             {
-                obj.stGSAvatarFrameCfgNtf = (GSAvatarFrameCfgNtf) TPool.Get<GSAvatarFrameCfgNtf>(GSAvatarFrameCfgNtf.CLASS_ID);
+                obj.stGSAvatarFrameCfgNtf = TPool.Get<GSAvatarFrameCfgNtf>(GSAvatarFrameCfgNtf.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSAvatarFrameCfgNtf.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -272,7 +272,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReqChangeAvatarFrame == null)
             {
-                obj.stGSReqChangeAvatarFrame = (GSReqChangeAvatarFrame) TPool.Get<GSReqChangeAvatarFrame>(GSReqChangeAvatarFrame.CLASS_ID);
+                obj.stGSReqChangeAvatarFrame = TPool.Get<GSReqChangeAvatarFrame>(GSReqChangeAvatarFrame.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSReqChangeAvatarFrame.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -290,7 +290,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspChangeAvatarFrame == null)
             {
-                obj.stGSRspChangeAvatarFrame = (GSRspChangeAvatarFrame) TPool.Get<GSRspChangeAvatarFrame>(GSRspChangeAvatarFrame.CLASS_ID);
+                obj.stGSRspChangeAvatarFrame = TPool.Get<GSRspChangeAvatarFrame>(GSRspChangeAvatarFrame.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSRspChangeAvatarFrame.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -309,7 +309,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stFlowerFeedbackReq == null)
             {
-                obj.stFlowerFeedbackReq = (FlowerFeedbackReq) TPool.Get<FlowerFeedbackReq>(FlowerFeedbackReq.CLASS_ID);
+                obj.stFlowerFeedbackReq = TPool.Get<FlowerFeedbackReq>(FlowerFeedbackReq.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stFlowerFeedbackReq.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -328,7 +328,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stFlowerFeedbackRsp == null)
             {
-                obj.stFlowerFeedbackRsp = (FlowerFeedbackRsp) TPool.Get<FlowerFeedbackRsp>(FlowerFeedbackRsp.CLASS_ID);
+                obj.stFlowerFeedbackRsp = TPool.Get<FlowerFeedbackRsp>(FlowerFeedbackRsp.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stFlowerFeedbackRsp.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -347,7 +347,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stFlowerFeedbackNtf == null)
             {
-                obj.stFlowerFeedbackNtf = (FlowerFeedbackNtf) TPool.Get<FlowerFeedbackNtf>(FlowerFeedbackNtf.CLASS_ID);
+                obj.stFlowerFeedbackNtf = TPool.Get<FlowerFeedbackNtf>(FlowerFeedbackNtf.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stFlowerFeedbackNtf.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -366,7 +366,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stPriorityNtf == null)
             {
-                obj.stPriorityNtf = (PriorityNtf) TPool.Get<PriorityNtf>(PriorityNtf.CLASS_ID);
+                obj.stPriorityNtf = TPool.Get<PriorityNtf>(PriorityNtf.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stPriorityNtf.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -384,7 +384,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSOnlineInfoNtf == null)
             {
-                obj.stGSOnlineInfoNtf = (GSOnlineInfoNtf) TPool.Get<GSOnlineInfoNtf>(GSOnlineInfoNtf.CLASS_ID);
+                obj.stGSOnlineInfoNtf = TPool.Get<GSOnlineInfoNtf>(GSOnlineInfoNtf.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stGSOnlineInfoNtf.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -402,7 +402,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSetLanguageReq == null)
             {
-                obj.stCSSetLanguageReq = (CSSetLanguageReq) TPool.Get<CSSetLanguageReq>(CSSetLanguageReq.CLASS_ID);
+                obj.stCSSetLanguageReq = TPool.Get<CSSetLanguageReq>(CSSetLanguageReq.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stCSSetLanguageReq.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -420,7 +420,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSetLanguageRsp == null)
             {
-                obj.stCSSetLanguageRsp = (CSSetLanguageRsp) TPool.Get<CSSetLanguageRsp>(CSSetLanguageRsp.CLASS_ID);
+                obj.stCSSetLanguageRsp = TPool.Get<CSSetLanguageRsp>(CSSetLanguageRsp.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stCSSetLanguageRsp.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -439,7 +439,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stAttributeChangeNtf == null)
             {
-                obj.stAttributeChangeNtf = (CSAttributeChangeNtf) TPool.Get<CSAttributeChangeNtf>(CSAttributeChangeNtf.CLASS_ID);
+                obj.stAttributeChangeNtf = TPool.Get<CSAttributeChangeNtf>(CSAttributeChangeNtf.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stAttributeChangeNtf.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -457,7 +457,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stAttrItemReplaceNtf == null)
             {
-                obj.stAttrItemReplaceNtf = (CSAttrItemReplaceNtf) TPool.Get<CSAttrItemReplaceNtf>(CSAttrItemReplaceNtf.CLASS_ID);
+                obj.stAttrItemReplaceNtf = TPool.Get<CSAttrItemReplaceNtf>(CSAttrItemReplaceNtf.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stAttrItemReplaceNtf.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -476,7 +476,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stBattleSignalReq == null)
             {
-                obj.stBattleSignalReq = (BattleSignalReq) TPool.Get<BattleSignalReq>(BattleSignalReq.CLASS_ID);
+                obj.stBattleSignalReq = TPool.Get<BattleSignalReq>(BattleSignalReq.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stBattleSignalReq.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -494,7 +494,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stBattleSignalNtf == null)
             {
-                obj.stBattleSignalNtf = (BattleSignalNtf) TPool.Get<BattleSignalNtf>(BattleSignalNtf.CLASS_ID);
+                obj.stBattleSignalNtf = TPool.Get<BattleSignalNtf>(BattleSignalNtf.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stBattleSignalNtf.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -512,7 +512,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stBattleUdpConnReq == null)
             {
-                obj.stBattleUdpConnReq = (BattleUdpConnReq) TPool.Get<BattleUdpConnReq>(BattleUdpConnReq.CLASS_ID);
+                obj.stBattleUdpConnReq = TPool.Get<BattleUdpConnReq>(BattleUdpConnReq.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stBattleUdpConnReq.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -530,7 +530,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stBattleUdpConnRsp == null)
             {
-                obj.stBattleUdpConnRsp = (BattleUdpConnRsp) TPool.Get<BattleUdpConnRsp>(BattleUdpConnRsp.CLASS_ID);
+                obj.stBattleUdpConnRsp = TPool.Get<BattleUdpConnRsp>(BattleUdpConnRsp.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stBattleUdpConnRsp.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -548,7 +548,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSnakeMoveStatusInfoElemNtf == null)
             {
-                obj.stSnakeMoveStatusInfoElemNtf = (SnakeMoveStatusInfoElemNtf) TPool.Get<SnakeMoveStatusInfoElemNtf>(SnakeMoveStatusInfoElemNtf.CLASS_ID);
+                obj.stSnakeMoveStatusInfoElemNtf = TPool.Get<SnakeMoveStatusInfoElemNtf>(SnakeMoveStatusInfoElemNtf.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stSnakeMoveStatusInfoElemNtf.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -566,7 +566,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSnakeBodyInfo == null)
             {
-                obj.stSnakeBodyInfo = (SnakeBodyInfo) TPool.Get<SnakeBodyInfo>(SnakeBodyInfo.CLASS_ID);
+                obj.stSnakeBodyInfo = TPool.Get<SnakeBodyInfo>(SnakeBodyInfo.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stSnakeBodyInfo.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -584,7 +584,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSnakeBattleRankInfoNtf == null)
             {
-                obj.stSnakeBattleRankInfoNtf = (SnakeBattleRankInfoNtf) TPool.Get<SnakeBattleRankInfoNtf>(SnakeBattleRankInfoNtf.CLASS_ID);
+                obj.stSnakeBattleRankInfoNtf = TPool.Get<SnakeBattleRankInfoNtf>(SnakeBattleRankInfoNtf.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stSnakeBattleRankInfoNtf.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -603,7 +603,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stNormalFoodPositionInfo == null)
             {
-                obj.stNormalFoodPositionInfo = (NormalFoodPositionInfo) TPool.Get<NormalFoodPositionInfo>(NormalFoodPositionInfo.CLASS_ID);
+                obj.stNormalFoodPositionInfo = TPool.Get<NormalFoodPositionInfo>(NormalFoodPositionInfo.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stNormalFoodPositionInfo.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -621,7 +621,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stNormalFoodPositionInfoNew == null)
             {
-                obj.stNormalFoodPositionInfoNew = (NormalFoodPositionInfoNew) TPool.Get<NormalFoodPositionInfoNew>(NormalFoodPositionInfoNew.CLASS_ID);
+                obj.stNormalFoodPositionInfoNew = TPool.Get<NormalFoodPositionInfoNew>(NormalFoodPositionInfoNew.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stNormalFoodPositionInfoNew.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -640,7 +640,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSObserveQueryReq == null)
             {
-                obj.stCSObserveQueryReq = (CSObserveQueryReq) TPool.Get<CSObserveQueryReq>(CSObserveQueryReq.CLASS_ID);
+                obj.stCSObserveQueryReq = TPool.Get<CSObserveQueryReq>(CSObserveQueryReq.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stCSObserveQueryReq.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -658,7 +658,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSObserveQueryRsp == null)
             {
-                obj.stCSObserveQueryRsp = (CSObserveQueryRsp) TPool.Get<CSObserveQueryRsp>(CSObserveQueryRsp.CLASS_ID);
+                obj.stCSObserveQueryRsp = TPool.Get<CSObserveQueryRsp>(CSObserveQueryRsp.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stCSObserveQueryRsp.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -677,7 +677,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSStartObserveReq == null)
             {
-                obj.stCSStartObserveReq = (CSStartObserveReq) TPool.Get<CSStartObserveReq>(CSStartObserveReq.CLASS_ID);
+                obj.stCSStartObserveReq = TPool.Get<CSStartObserveReq>(CSStartObserveReq.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stCSStartObserveReq.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -695,7 +695,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSStartObserveRsp == null)
             {
-                obj.stCSStartObserveRsp = (CSStartObserveRsp) TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
+                obj.stCSStartObserveRsp = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stCSStartObserveRsp.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)
@@ -712,7 +712,7 @@ namespace Protocol
             TdrError.ErrorType tdr_NO_ERROR = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSStopObserveReq == null)
             {
-                obj.stCSStopObserveReq = (CSStopObserveReq) TPool.Get<CSStopObserveReq>(CSStopObserveReq.CLASS_ID);
+                obj.stCSStopObserveReq = TPool.Get<CSStopObserveReq>(CSStopObserveReq.CLASS_ID);
             }
             tdr_NO_ERROR = obj.stCSStopObserveReq.load(ref srcBuf, cutVer);
             if (tdr_NO_ERROR != TdrError.ErrorType.TDR_NO_ERROR)

@@ -21,7 +21,7 @@ namespace Protocol {
                 // The pool is keyed by CLASS_ID and returns a base object, so the explicit cast
                 // must name the same type whose CLASS_ID is passed. Otherwise the cast throws at
                 // runtime.
-                obj.stCSStopObserveRsp = (CSStopObserveRsp)TPool.Get<CSStopObserveRsp>(CSStopObserveRsp.CLASS_ID);
+                obj.stCSStopObserveRsp = TPool.Get<CSStopObserveRsp>(CSStopObserveRsp.CLASS_ID);
             }
 
             // srcBuf is passed by ref so the nested load advances the caller's read position. The
@@ -51,7 +51,7 @@ namespace Protocol {
 
             if(obj.stCSTermObserveNtf == null)
             {
-                obj.stCSTermObserveNtf = (CSTermObserveNtf)TPool.Get<CSTermObserveNtf>(CSTermObserveNtf.CLASS_ID);
+                obj.stCSTermObserveNtf = TPool.Get<CSTermObserveNtf>(CSTermObserveNtf.CLASS_ID);
             }
 
             // Reads from the current position of srcBuf and advances it. Any bytes this member
@@ -75,7 +75,7 @@ namespace Protocol {
 
             if(obj.stSSStartObserveRsp == null)
             {
-                obj.stSSStartObserveRsp = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
+                obj.stSSStartObserveRsp = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
             }
 
             ret = obj.stSSStartObserveRsp.load(ref srcBuf, cutVer);
@@ -100,7 +100,7 @@ namespace Protocol {
             {
                 // The CLASS_ID passed here and the cast must stay the same type. The field must
                 // also be able to hold that type, or this line will not compile.
-                obj.stCSStartObserveNtf = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
+                obj.stCSStartObserveNtf = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
             }
 
             ret = obj.stCSStartObserveNtf.load(ref srcBuf, cutVer);
@@ -122,7 +122,7 @@ namespace Protocol {
 
             if(obj.stSnakeBaseInfo == null)
             {
-                obj.stSnakeBaseInfo = (SnakeBaseInfo)TPool.Get<SnakeBaseInfo>(SnakeBaseInfo.CLASS_ID);
+                obj.stSnakeBaseInfo = TPool.Get<SnakeBaseInfo>(SnakeBaseInfo.CLASS_ID);
             }
 
             ret = obj.stSnakeBaseInfo.load(ref srcBuf, cutVer);
@@ -143,7 +143,7 @@ namespace Protocol {
 
             if(obj.stFoodBaseInfo == null)
             {
-                obj.stFoodBaseInfo = (FoodBaseInfo)TPool.Get<FoodBaseInfo>(FoodBaseInfo.CLASS_ID);
+                obj.stFoodBaseInfo = TPool.Get<FoodBaseInfo>(FoodBaseInfo.CLASS_ID);
             }
 
             ret = obj.stFoodBaseInfo.load(ref srcBuf, cutVer);
@@ -165,7 +165,7 @@ namespace Protocol {
 
             if(obj.stFoodPositionInfo == null)
             {
-                obj.stFoodPositionInfo = (FoodPositionInfo)TPool.Get<FoodPositionInfo>(FoodPositionInfo.CLASS_ID);
+                obj.stFoodPositionInfo = TPool.Get<FoodPositionInfo>(FoodPositionInfo.CLASS_ID);
             }
 
             ret = obj.stFoodPositionInfo.load(ref srcBuf, cutVer);
@@ -186,7 +186,7 @@ namespace Protocol {
 
             if(obj.stBtlPlayerInfo == null)
             {
-                obj.stBtlPlayerInfo = (BtlPlayerInfo)TPool.Get<BtlPlayerInfo>(BtlPlayerInfo.CLASS_ID);
+                obj.stBtlPlayerInfo = TPool.Get<BtlPlayerInfo>(BtlPlayerInfo.CLASS_ID);
             }
 
             ret = obj.stBtlPlayerInfo.load(ref srcBuf, cutVer);
@@ -208,7 +208,7 @@ namespace Protocol {
 
             if(obj.stSnakeMoveReq == null)
             {
-                obj.stSnakeMoveReq = (SnakeMoveReq)TPool.Get<SnakeMoveReq>(SnakeMoveReq.CLASS_ID);
+                obj.stSnakeMoveReq = TPool.Get<SnakeMoveReq>(SnakeMoveReq.CLASS_ID);
             }
 
             ret = obj.stSnakeMoveReq.load(ref srcBuf, cutVer);
@@ -229,7 +229,7 @@ namespace Protocol {
 
             if(obj.stSnakeAccelerateReq == null)
             {
-                obj.stSnakeAccelerateReq = (SnakeAccelerateReq)TPool.Get<SnakeAccelerateReq>(SnakeAccelerateReq.CLASS_ID);
+                obj.stSnakeAccelerateReq = TPool.Get<SnakeAccelerateReq>(SnakeAccelerateReq.CLASS_ID);
             }
 
             ret = obj.stSnakeAccelerateReq.load(ref srcBuf, cutVer);
@@ -250,7 +250,7 @@ namespace Protocol {
 
             if(obj.stFoodDel == null)
             {
-                obj.stFoodDel = (FoodDel)TPool.Get<FoodDel>(FoodDel.CLASS_ID);
+                obj.stFoodDel = TPool.Get<FoodDel>(FoodDel.CLASS_ID);
             }
 
             ret = obj.stFoodDel.load(ref srcBuf, cutVer);
@@ -271,7 +271,7 @@ namespace Protocol {
 
             if(obj.stSnakeDel == null)
             {
-                obj.stSnakeDel = (SnakeDel)TPool.Get<SnakeDel>(SnakeDel.CLASS_ID);
+                obj.stSnakeDel = TPool.Get<SnakeDel>(SnakeDel.CLASS_ID);
             }
 
             ret = obj.stSnakeDel.load(ref srcBuf, cutVer);
@@ -293,7 +293,7 @@ namespace Protocol {
 
             if(obj.stSnakePosNtf == null)
             {
-                obj.stSnakePosNtf = (SnakePosNtf)TPool.Get<SnakePosNtf>(SnakePosNtf.CLASS_ID);
+                obj.stSnakePosNtf = TPool.Get<SnakePosNtf>(SnakePosNtf.CLASS_ID);
             }
 
             ret = obj.stSnakePosNtf.load(ref srcBuf, cutVer);
@@ -314,7 +314,7 @@ namespace Protocol {
 
             if(obj.stBattleRoomReq == null)
             {
-                obj.stBattleRoomReq = (BattleRoomReq)TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
+                obj.stBattleRoomReq = TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
             }
 
             ret = obj.stBattleRoomReq.load(ref srcBuf, cutVer);
@@ -335,7 +335,7 @@ namespace Protocol {
 
             if(obj.stBattleRoomRsp == null)
             {
-                obj.stBattleRoomRsp = (BattleRoomRsp)TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
+                obj.stBattleRoomRsp = TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
             }
 
             ret = obj.stBattleRoomRsp.load(ref srcBuf, cutVer);
@@ -356,7 +356,7 @@ namespace Protocol {
 
             if(obj.stBattleStartReq == null)
             {
-                obj.stBattleStartReq = (BattleStartReq)TPool.Get<BattleStartReq>(BattleStartReq.CLASS_ID);
+                obj.stBattleStartReq = TPool.Get<BattleStartReq>(BattleStartReq.CLASS_ID);
             }
 
             ret = obj.stBattleStartReq.load(ref srcBuf, cutVer);
@@ -377,7 +377,7 @@ namespace Protocol {
 
             if(obj.stBattleStartRsp == null)
             {
-                obj.stBattleStartRsp = (BattleStartRsp)TPool.Get<BattleStartRsp>(BattleStartRsp.CLASS_ID);
+                obj.stBattleStartRsp = TPool.Get<BattleStartRsp>(BattleStartRsp.CLASS_ID);
             }
 
             ret = obj.stBattleStartRsp.load(ref srcBuf, cutVer);
@@ -398,7 +398,7 @@ namespace Protocol {
 
             if(obj.stBattleEndNtf == null)
             {
-                obj.stBattleEndNtf = (BattleEndNtf)TPool.Get<BattleEndNtf>(BattleEndNtf.CLASS_ID);
+                obj.stBattleEndNtf = TPool.Get<BattleEndNtf>(BattleEndNtf.CLASS_ID);
             }
 
             ret = obj.stBattleEndNtf.load(ref srcBuf, cutVer);
@@ -420,7 +420,7 @@ namespace Protocol {
 
             if(obj.stGSGMCmdReq == null)
             {
-                obj.stGSGMCmdReq = (GSGMCmdReq)TPool.Get<GSGMCmdReq>(GSGMCmdReq.CLASS_ID);
+                obj.stGSGMCmdReq = TPool.Get<GSGMCmdReq>(GSGMCmdReq.CLASS_ID);
             }
 
             ret = obj.stGSGMCmdReq.load(ref srcBuf, cutVer);
@@ -441,7 +441,7 @@ namespace Protocol {
 
             if(obj.stGSGMCmdRes == null)
             {
-                obj.stGSGMCmdRes = (GSGMCmdRes)TPool.Get<GSGMCmdRes>(GSGMCmdRes.CLASS_ID);
+                obj.stGSGMCmdRes = TPool.Get<GSGMCmdRes>(GSGMCmdRes.CLASS_ID);
             }
 
             ret = obj.stGSGMCmdRes.load(ref srcBuf, cutVer);
@@ -462,7 +462,7 @@ namespace Protocol {
 
             if(obj.stCSStopVisionSharedReq == null)
             {
-                obj.stCSStopVisionSharedReq = (CSStopVisionSharedReq)TPool.Get<CSStopVisionSharedReq>(CSStopVisionSharedReq.CLASS_ID);
+                obj.stCSStopVisionSharedReq = TPool.Get<CSStopVisionSharedReq>(CSStopVisionSharedReq.CLASS_ID);
             }
 
             ret = obj.stCSStopVisionSharedReq.load(ref srcBuf, cutVer);
@@ -483,7 +483,7 @@ namespace Protocol {
 
             if(obj.stCSStopVisionSharedRes == null)
             {
-                obj.stCSStopVisionSharedRes = (CSStopVisionSharedRes)TPool.Get<CSStopVisionSharedRes>(CSStopVisionSharedRes.CLASS_ID);
+                obj.stCSStopVisionSharedRes = TPool.Get<CSStopVisionSharedRes>(CSStopVisionSharedRes.CLASS_ID);
             }
 
             ret = obj.stCSStopVisionSharedRes.load(ref srcBuf, cutVer);
@@ -504,7 +504,7 @@ namespace Protocol {
 
             if(obj.stCSStopVisionSharedNtf == null)
             {
-                obj.stCSStopVisionSharedNtf = (CSStopVisionSharedNtf)TPool.Get<CSStopVisionSharedNtf>(CSStopVisionSharedNtf.CLASS_ID);
+                obj.stCSStopVisionSharedNtf = TPool.Get<CSStopVisionSharedNtf>(CSStopVisionSharedNtf.CLASS_ID);
             }
 
             ret = obj.stCSStopVisionSharedNtf.load(ref srcBuf, cutVer);
@@ -525,7 +525,7 @@ namespace Protocol {
 
             if(obj.stCSStartVisionSharedNtf == null)
             {
-                obj.stCSStartVisionSharedNtf = (CSStartVisionSharedNtf)TPool.Get<CSStartVisionSharedNtf>(CSStartVisionSharedNtf.CLASS_ID);
+                obj.stCSStartVisionSharedNtf = TPool.Get<CSStartVisionSharedNtf>(CSStartVisionSharedNtf.CLASS_ID);
             }
 
             ret = obj.stCSStartVisionSharedNtf.load(ref srcBuf, cutVer);
@@ -546,7 +546,7 @@ namespace Protocol {
 
             if(obj.stCSSnakeSyncReq == null)
             {
-                obj.stCSSnakeSyncReq = (CSSnakeSyncReq)TPool.Get<CSSnakeSyncReq>(CSSnakeSyncReq.CLASS_ID);
+                obj.stCSSnakeSyncReq = TPool.Get<CSSnakeSyncReq>(CSSnakeSyncReq.CLASS_ID);
             }
 
             ret = obj.stCSSnakeSyncReq.load(ref srcBuf, cutVer);
@@ -567,7 +567,7 @@ namespace Protocol {
 
             if(obj.stCSSnakeSyncRes == null)
             {
-                obj.stCSSnakeSyncRes = (CSSnakeSyncRes)TPool.Get<CSSnakeSyncRes>(CSSnakeSyncRes.CLASS_ID);
+                obj.stCSSnakeSyncRes = TPool.Get<CSSnakeSyncRes>(CSSnakeSyncRes.CLASS_ID);
             }
 
             ret = obj.stCSSnakeSyncRes.load(ref srcBuf, cutVer);
@@ -588,7 +588,7 @@ namespace Protocol {
 
             if(obj.stClearBattle == null)
             {
-                obj.stClearBattle = (ClearBattle)TPool.Get<ClearBattle>(ClearBattle.CLASS_ID);
+                obj.stClearBattle = TPool.Get<ClearBattle>(ClearBattle.CLASS_ID);
             }
 
             ret = obj.stClearBattle.load(ref srcBuf, cutVer);
@@ -609,7 +609,7 @@ namespace Protocol {
 
             if(obj.stCSGetMicroReq == null)
             {
-                obj.stCSGetMicroReq = (CSGetMicroReq)TPool.Get<CSGetMicroReq>(CSGetMicroReq.CLASS_ID);
+                obj.stCSGetMicroReq = TPool.Get<CSGetMicroReq>(CSGetMicroReq.CLASS_ID);
             }
 
             ret = obj.stCSGetMicroReq.load(ref srcBuf, cutVer);
@@ -630,7 +630,7 @@ namespace Protocol {
 
             if(obj.stCSGetMicroRsp == null)
             {
-                obj.stCSGetMicroRsp = (CSGetMicroRsp)TPool.Get<CSGetMicroRsp>(CSGetMicroRsp.CLASS_ID);
+                obj.stCSGetMicroRsp = TPool.Get<CSGetMicroRsp>(CSGetMicroRsp.CLASS_ID);
             }
 
             ret = obj.stCSGetMicroRsp.load(ref srcBuf, cutVer);
@@ -651,7 +651,7 @@ namespace Protocol {
 
             if(obj.stMicroInfoNotify == null)
             {
-                obj.stMicroInfoNotify = (MicroInfoNotify)TPool.Get<MicroInfoNotify>(MicroInfoNotify.CLASS_ID);
+                obj.stMicroInfoNotify = TPool.Get<MicroInfoNotify>(MicroInfoNotify.CLASS_ID);
             }
 
             ret = obj.stMicroInfoNotify.load(ref srcBuf, cutVer);
@@ -673,7 +673,7 @@ namespace Protocol {
 
             if(obj.stVoipAccessInfoNtf == null)
             {
-                obj.stVoipAccessInfoNtf = (VoipAccessInfoNtf)TPool.Get<VoipAccessInfoNtf>(VoipAccessInfoNtf.CLASS_ID);
+                obj.stVoipAccessInfoNtf = TPool.Get<VoipAccessInfoNtf>(VoipAccessInfoNtf.CLASS_ID);
             }
 
             ret = obj.stVoipAccessInfoNtf.load(ref srcBuf, cutVer);
@@ -695,7 +695,7 @@ namespace Protocol {
 
             if(obj.stKillReflectionArray == null)
             {
-                obj.stKillReflectionArray = (KillReflectionArray)TPool.Get<KillReflectionArray>(KillReflectionArray.CLASS_ID);
+                obj.stKillReflectionArray = TPool.Get<KillReflectionArray>(KillReflectionArray.CLASS_ID);
             }
 
             ret = obj.stKillReflectionArray.load(ref srcBuf, cutVer);
@@ -716,7 +716,7 @@ namespace Protocol {
 
             if(obj.stGSFollowReq == null)
             {
-                obj.stGSFollowReq = (GSFollowReq)TPool.Get<GSFollowReq>(GSFollowReq.CLASS_ID);
+                obj.stGSFollowReq = TPool.Get<GSFollowReq>(GSFollowReq.CLASS_ID);
             }
 
             ret = obj.stGSFollowReq.load(ref srcBuf, cutVer);
@@ -737,7 +737,7 @@ namespace Protocol {
 
             if(obj.stGSFollowRes == null)
             {
-                obj.stGSFollowRes = (GSFollowRes)TPool.Get<GSFollowRes>(GSFollowRes.CLASS_ID);
+                obj.stGSFollowRes = TPool.Get<GSFollowRes>(GSFollowRes.CLASS_ID);
             }
 
             ret = obj.stGSFollowRes.load(ref srcBuf, cutVer);
@@ -758,7 +758,7 @@ namespace Protocol {
 
             if(obj.stGSGetFollowByTimeDescReq == null)
             {
-                obj.stGSGetFollowByTimeDescReq = (GSGetFollowByTimeDescReq)TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
+                obj.stGSGetFollowByTimeDescReq = TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
             }
 
             ret = obj.stGSGetFollowByTimeDescReq.load(ref srcBuf, cutVer);
@@ -779,7 +779,7 @@ namespace Protocol {
 
             if(obj.stGSGetFollowByTimeDescRes == null)
             {
-                obj.stGSGetFollowByTimeDescRes = (GSGetFollowByTimeDescRes)TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
+                obj.stGSGetFollowByTimeDescRes = TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
             }
 
             ret = obj.stGSGetFollowByTimeDescRes.load(ref srcBuf, cutVer);
@@ -800,7 +800,7 @@ namespace Protocol {
 
             if(obj.stGSGetFansByTimeDescReq == null)
             {
-                obj.stGSGetFansByTimeDescReq = (GSGetFansByTimeDescReq)TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
+                obj.stGSGetFansByTimeDescReq = TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
             }
 
             ret = obj.stGSGetFansByTimeDescReq.load(ref srcBuf, cutVer);
@@ -821,7 +821,7 @@ namespace Protocol {
 
             if(obj.stGSGetFansByTimeDescRes == null)
             {
-                obj.stGSGetFansByTimeDescRes = (GSGetFansByTimeDescRes)TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
+                obj.stGSGetFansByTimeDescRes = TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
             }
 
             ret = obj.stGSGetFansByTimeDescRes.load(ref srcBuf, cutVer);
@@ -842,7 +842,7 @@ namespace Protocol {
 
             if(obj.stGSFollowInfoNtf == null)
             {
-                obj.stGSFollowInfoNtf = (GSFollowInfoNtf)TPool.Get<GSFollowInfoNtf>(GSFollowInfoNtf.CLASS_ID);
+                obj.stGSFollowInfoNtf = TPool.Get<GSFollowInfoNtf>(GSFollowInfoNtf.CLASS_ID);
             }
 
             ret = obj.stGSFollowInfoNtf.load(ref srcBuf, cutVer);
@@ -867,7 +867,7 @@ namespace Protocol {
             // into a fresh body draws one from the pool.
             if(obj.stUIAction == null)
             {
-                obj.stUIAction = (UIAction)TPool.Get<UIAction>(UIAction.CLASS_ID);
+                obj.stUIAction = TPool.Get<UIAction>(UIAction.CLASS_ID);
             }
 
             // Forwards the shared buffer and version limit. Any error ends this member's decode

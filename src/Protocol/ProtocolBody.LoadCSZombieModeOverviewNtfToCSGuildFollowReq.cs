@@ -19,7 +19,7 @@ namespace Protocol
             {
                 // The pooled object is cast to the concrete type; the CLASS_ID passed in must
                 // belong to the same type named in the generic argument, or the cast fails.
-                obj.stCSZombieModeOverviewNtf = (CSZombieModeOverviewNtf) TPool.Get<CSZombieModeOverviewNtf>(CSZombieModeOverviewNtf.CLASS_ID);
+                obj.stCSZombieModeOverviewNtf = TPool.Get<CSZombieModeOverviewNtf>(CSZombieModeOverviewNtf.CLASS_ID);
             }
             // srcBuf is passed by ref so the read position moves on for the caller, who decodes
             // whatever follows from that point. cutVer is passed through unchanged so nested
@@ -43,7 +43,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSnakeSkillSetNtf == null)
             {
-                obj.stCSSnakeSkillSetNtf = (CSSnakeSkillSetNtf) TPool.Get<CSSnakeSkillSetNtf>(CSSnakeSkillSetNtf.CLASS_ID);
+                obj.stCSSnakeSkillSetNtf = TPool.Get<CSSnakeSkillSetNtf>(CSSnakeSkillSetNtf.CLASS_ID);
             }
             type = obj.stCSSnakeSkillSetNtf.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -62,7 +62,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSChatOnlineReq == null)
             {
-                obj.stGSChatOnlineReq = (GSChatOnlineReq) TPool.Get<GSChatOnlineReq>(GSChatOnlineReq.CLASS_ID);
+                obj.stGSChatOnlineReq = TPool.Get<GSChatOnlineReq>(GSChatOnlineReq.CLASS_ID);
             }
             type = obj.stGSChatOnlineReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -81,7 +81,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSChatOnlineRes == null)
             {
-                obj.stGSChatOnlineRes = (GSChatOnlineRes) TPool.Get<GSChatOnlineRes>(GSChatOnlineRes.CLASS_ID);
+                obj.stGSChatOnlineRes = TPool.Get<GSChatOnlineRes>(GSChatOnlineRes.CLASS_ID);
             }
             type = obj.stGSChatOnlineRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -100,7 +100,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetChatInfoReq == null)
             {
-                obj.stGSGetChatInfoReq = (GSGetChatInfoReq) TPool.Get<GSGetChatInfoReq>(GSGetChatInfoReq.CLASS_ID);
+                obj.stGSGetChatInfoReq = TPool.Get<GSGetChatInfoReq>(GSGetChatInfoReq.CLASS_ID);
             }
             type = obj.stGSGetChatInfoReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -119,7 +119,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetChatInfoRes == null)
             {
-                obj.stGSGetChatInfoRes = (GSGetChatInfoRes) TPool.Get<GSGetChatInfoRes>(GSGetChatInfoRes.CLASS_ID);
+                obj.stGSGetChatInfoRes = TPool.Get<GSGetChatInfoRes>(GSGetChatInfoRes.CLASS_ID);
             }
             type = obj.stGSGetChatInfoRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -138,7 +138,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSChatOpReq == null)
             {
-                obj.stGSChatOpReq = (GSChatOpReq) TPool.Get<GSChatOpReq>(GSChatOpReq.CLASS_ID);
+                obj.stGSChatOpReq = TPool.Get<GSChatOpReq>(GSChatOpReq.CLASS_ID);
             }
             type = obj.stGSChatOpReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -157,7 +157,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSChatOpRes == null)
             {
-                obj.stGSChatOpRes = (GSChatOpRes) TPool.Get<GSChatOpRes>(GSChatOpRes.CLASS_ID);
+                obj.stGSChatOpRes = TPool.Get<GSChatOpRes>(GSChatOpRes.CLASS_ID);
             }
             type = obj.stGSChatOpRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -175,7 +175,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSnakeInfoNtf == null)
             {
-                obj.stSnakeInfoNtf = (SnakeInfoNtf) TPool.Get<SnakeInfoNtf>(SnakeInfoNtf.CLASS_ID);
+                obj.stSnakeInfoNtf = TPool.Get<SnakeInfoNtf>(SnakeInfoNtf.CLASS_ID);
             }
             type = obj.stSnakeInfoNtf.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -194,7 +194,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSnakeEmitSkillNtf == null)
             {
-                obj.stCSSnakeEmitSkillNtf = (CSSnakeEmitSkillNtf) TPool.Get<CSSnakeEmitSkillNtf>(CSSnakeEmitSkillNtf.CLASS_ID);
+                obj.stCSSnakeEmitSkillNtf = TPool.Get<CSSnakeEmitSkillNtf>(CSSnakeEmitSkillNtf.CLASS_ID);
             }
             type = obj.stCSSnakeEmitSkillNtf.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -212,7 +212,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSFollowListReq == null)
             {
-                obj.stGSFollowListReq = (GSFollowListReq) TPool.Get<GSFollowListReq>(GSFollowListReq.CLASS_ID);
+                obj.stGSFollowListReq = TPool.Get<GSFollowListReq>(GSFollowListReq.CLASS_ID);
             }
             type = obj.stGSFollowListReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -231,7 +231,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSnakeMoveFrameNtf == null)
             {
-                obj.stSnakeMoveFrameNtf = (SnakeMoveFrameNtf) TPool.Get<SnakeMoveFrameNtf>(SnakeMoveFrameNtf.CLASS_ID);
+                obj.stSnakeMoveFrameNtf = TPool.Get<SnakeMoveFrameNtf>(SnakeMoveFrameNtf.CLASS_ID);
             }
             type = obj.stSnakeMoveFrameNtf.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -249,7 +249,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSBatLostNtf == null)
             {
-                obj.stCSBatLostNtf = (CSBatLostNtf) TPool.Get<CSBatLostNtf>(CSBatLostNtf.CLASS_ID);
+                obj.stCSBatLostNtf = TPool.Get<CSBatLostNtf>(CSBatLostNtf.CLASS_ID);
             }
             type = obj.stCSBatLostNtf.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -267,7 +267,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSnakeSkillStateNtf == null)
             {
-                obj.stCSSnakeSkillStateNtf = (CSSnakeSkillStateNtf) TPool.Get<CSSnakeSkillStateNtf>(CSSnakeSkillStateNtf.CLASS_ID);
+                obj.stCSSnakeSkillStateNtf = TPool.Get<CSSnakeSkillStateNtf>(CSSnakeSkillStateNtf.CLASS_ID);
             }
             type = obj.stCSSnakeSkillStateNtf.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -285,7 +285,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSetChatOptionReq == null)
             {
-                obj.stGSSetChatOptionReq = (GSSetChatOptionReq) TPool.Get<GSSetChatOptionReq>(GSSetChatOptionReq.CLASS_ID);
+                obj.stGSSetChatOptionReq = TPool.Get<GSSetChatOptionReq>(GSSetChatOptionReq.CLASS_ID);
             }
             type = obj.stGSSetChatOptionReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -303,7 +303,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSetChatOptionRes == null)
             {
-                obj.stGSSetChatOptionRes = (GSSetChatOptionRes) TPool.Get<GSSetChatOptionRes>(GSSetChatOptionRes.CLASS_ID);
+                obj.stGSSetChatOptionRes = TPool.Get<GSSetChatOptionRes>(GSSetChatOptionRes.CLASS_ID);
             }
             type = obj.stGSSetChatOptionRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -322,7 +322,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSEnterBattleOKNtf == null)
             {
-                obj.stGSEnterBattleOKNtf = (GSEnterBattleOKNtf) TPool.Get<GSEnterBattleOKNtf>(GSEnterBattleOKNtf.CLASS_ID);
+                obj.stGSEnterBattleOKNtf = TPool.Get<GSEnterBattleOKNtf>(GSEnterBattleOKNtf.CLASS_ID);
             }
             type = obj.stGSEnterBattleOKNtf.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -340,7 +340,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSetChatNameReq == null)
             {
-                obj.stGSSetChatNameReq = (GSSetChatNameReq) TPool.Get<GSSetChatNameReq>(GSSetChatNameReq.CLASS_ID);
+                obj.stGSSetChatNameReq = TPool.Get<GSSetChatNameReq>(GSSetChatNameReq.CLASS_ID);
             }
             type = obj.stGSSetChatNameReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -358,7 +358,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSetChatNameRes == null)
             {
-                obj.stGSSetChatNameRes = (GSSetChatNameRes) TPool.Get<GSSetChatNameRes>(GSSetChatNameRes.CLASS_ID);
+                obj.stGSSetChatNameRes = TPool.Get<GSSetChatNameRes>(GSSetChatNameRes.CLASS_ID);
             }
             type = obj.stGSSetChatNameRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -376,7 +376,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSHiScoreReq == null)
             {
-                obj.stGSHiScoreReq = (GSHiScoreReq) TPool.Get<GSHiScoreReq>(GSHiScoreReq.CLASS_ID);
+                obj.stGSHiScoreReq = TPool.Get<GSHiScoreReq>(GSHiScoreReq.CLASS_ID);
             }
             type = obj.stGSHiScoreReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -395,7 +395,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSHiScoreRes == null)
             {
-                obj.stGSHiScoreRes = (GSHiScoreRes) TPool.Get<GSHiScoreRes>(GSHiScoreRes.CLASS_ID);
+                obj.stGSHiScoreRes = TPool.Get<GSHiScoreRes>(GSHiScoreRes.CLASS_ID);
             }
             type = obj.stGSHiScoreRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -413,7 +413,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSAddScoreTipsNtf == null)
             {
-                obj.stCSAddScoreTipsNtf = (CSAddScoreTipsNtf) TPool.Get<CSAddScoreTipsNtf>(CSAddScoreTipsNtf.CLASS_ID);
+                obj.stCSAddScoreTipsNtf = TPool.Get<CSAddScoreTipsNtf>(CSAddScoreTipsNtf.CLASS_ID);
             }
             type = obj.stCSAddScoreTipsNtf.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -431,7 +431,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSStartTimeBoxReq == null)
             {
-                obj.stGSStartTimeBoxReq = (GSStartTimeBoxReq) TPool.Get<GSStartTimeBoxReq>(GSStartTimeBoxReq.CLASS_ID);
+                obj.stGSStartTimeBoxReq = TPool.Get<GSStartTimeBoxReq>(GSStartTimeBoxReq.CLASS_ID);
             }
             type = obj.stGSStartTimeBoxReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -449,7 +449,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSStartTimeBoxRes == null)
             {
-                obj.stGSStartTimeBoxRes = (GSStartTimeBoxRes) TPool.Get<GSStartTimeBoxRes>(GSStartTimeBoxRes.CLASS_ID);
+                obj.stGSStartTimeBoxRes = TPool.Get<GSStartTimeBoxRes>(GSStartTimeBoxRes.CLASS_ID);
             }
             type = obj.stGSStartTimeBoxRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -467,7 +467,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSOpenTimeBoxReq == null)
             {
-                obj.stGSOpenTimeBoxReq = (GSOpenTimeBoxReq) TPool.Get<GSOpenTimeBoxReq>(GSOpenTimeBoxReq.CLASS_ID);
+                obj.stGSOpenTimeBoxReq = TPool.Get<GSOpenTimeBoxReq>(GSOpenTimeBoxReq.CLASS_ID);
             }
             type = obj.stGSOpenTimeBoxReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -485,7 +485,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSOpenTimeBoxRes == null)
             {
-                obj.stGSOpenTimeBoxRes = (GSOpenTimeBoxRes) TPool.Get<GSOpenTimeBoxRes>(GSOpenTimeBoxRes.CLASS_ID);
+                obj.stGSOpenTimeBoxRes = TPool.Get<GSOpenTimeBoxRes>(GSOpenTimeBoxRes.CLASS_ID);
             }
             type = obj.stGSOpenTimeBoxRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -504,7 +504,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildCreateReq == null)
             {
-                obj.stCSGuildCreateReq = (CSGuildCreateReq) TPool.Get<CSGuildCreateReq>(CSGuildCreateReq.CLASS_ID);
+                obj.stCSGuildCreateReq = TPool.Get<CSGuildCreateReq>(CSGuildCreateReq.CLASS_ID);
             }
             type = obj.stCSGuildCreateReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -522,7 +522,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildCreateRes == null)
             {
-                obj.stCSGuildCreateRes = (CSGuildCreateRes) TPool.Get<CSGuildCreateRes>(CSGuildCreateRes.CLASS_ID);
+                obj.stCSGuildCreateRes = TPool.Get<CSGuildCreateRes>(CSGuildCreateRes.CLASS_ID);
             }
             type = obj.stCSGuildCreateRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -540,7 +540,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildIconModifyReq == null)
             {
-                obj.stCSGuildIconModifyReq = (CSGuildIconModifyReq) TPool.Get<CSGuildIconModifyReq>(CSGuildIconModifyReq.CLASS_ID);
+                obj.stCSGuildIconModifyReq = TPool.Get<CSGuildIconModifyReq>(CSGuildIconModifyReq.CLASS_ID);
             }
             type = obj.stCSGuildIconModifyReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -558,7 +558,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildIconModifyRes == null)
             {
-                obj.stCSGuildIconModifyRes = (CSGuildIconModifyRes) TPool.Get<CSGuildIconModifyRes>(CSGuildIconModifyRes.CLASS_ID);
+                obj.stCSGuildIconModifyRes = TPool.Get<CSGuildIconModifyRes>(CSGuildIconModifyRes.CLASS_ID);
             }
             type = obj.stCSGuildIconModifyRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -576,7 +576,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildRecommendReq == null)
             {
-                obj.stCSGuildRecommendReq = (CSGuildRecommendReq) TPool.Get<CSGuildRecommendReq>(CSGuildRecommendReq.CLASS_ID);
+                obj.stCSGuildRecommendReq = TPool.Get<CSGuildRecommendReq>(CSGuildRecommendReq.CLASS_ID);
             }
             type = obj.stCSGuildRecommendReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -594,7 +594,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildRecommendRes == null)
             {
-                obj.stCSGuildRecommendRes = (CSGuildRecommendRes) TPool.Get<CSGuildRecommendRes>(CSGuildRecommendRes.CLASS_ID);
+                obj.stCSGuildRecommendRes = TPool.Get<CSGuildRecommendRes>(CSGuildRecommendRes.CLASS_ID);
             }
             type = obj.stCSGuildRecommendRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -612,7 +612,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildSearchReq == null)
             {
-                obj.stCSGuildSearchReq = (CSGuildSearchReq) TPool.Get<CSGuildSearchReq>(CSGuildSearchReq.CLASS_ID);
+                obj.stCSGuildSearchReq = TPool.Get<CSGuildSearchReq>(CSGuildSearchReq.CLASS_ID);
             }
             type = obj.stCSGuildSearchReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -630,7 +630,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildSearchRes == null)
             {
-                obj.stCSGuildSearchRes = (CSGuildSearchRes) TPool.Get<CSGuildSearchRes>(CSGuildSearchRes.CLASS_ID);
+                obj.stCSGuildSearchRes = TPool.Get<CSGuildSearchRes>(CSGuildSearchRes.CLASS_ID);
             }
             type = obj.stCSGuildSearchRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -648,7 +648,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildGetDetailReq == null)
             {
-                obj.stCSGuildGetDetailReq = (CSGuildGetDetailReq) TPool.Get<CSGuildGetDetailReq>(CSGuildGetDetailReq.CLASS_ID);
+                obj.stCSGuildGetDetailReq = TPool.Get<CSGuildGetDetailReq>(CSGuildGetDetailReq.CLASS_ID);
             }
             type = obj.stCSGuildGetDetailReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -666,7 +666,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildGetDetailRes == null)
             {
-                obj.stCSGuildGetDetailRes = (CSGuildGetDetailRes) TPool.Get<CSGuildGetDetailRes>(CSGuildGetDetailRes.CLASS_ID);
+                obj.stCSGuildGetDetailRes = TPool.Get<CSGuildGetDetailRes>(CSGuildGetDetailRes.CLASS_ID);
             }
             type = obj.stCSGuildGetDetailRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -684,7 +684,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildApplyJoinReq == null)
             {
-                obj.stCSGuildApplyJoinReq = (CSGuildApplyJoinReq) TPool.Get<CSGuildApplyJoinReq>(CSGuildApplyJoinReq.CLASS_ID);
+                obj.stCSGuildApplyJoinReq = TPool.Get<CSGuildApplyJoinReq>(CSGuildApplyJoinReq.CLASS_ID);
             }
             type = obj.stCSGuildApplyJoinReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -702,7 +702,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildApplyJoinRes == null)
             {
-                obj.stCSGuildApplyJoinRes = (CSGuildApplyJoinRes) TPool.Get<CSGuildApplyJoinRes>(CSGuildApplyJoinRes.CLASS_ID);
+                obj.stCSGuildApplyJoinRes = TPool.Get<CSGuildApplyJoinRes>(CSGuildApplyJoinRes.CLASS_ID);
             }
             type = obj.stCSGuildApplyJoinRes.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)
@@ -721,7 +721,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildFollowReq == null)
             {
-                obj.stCSGuildFollowReq = (CSGuildFollowReq) TPool.Get<CSGuildFollowReq>(CSGuildFollowReq.CLASS_ID);
+                obj.stCSGuildFollowReq = TPool.Get<CSGuildFollowReq>(CSGuildFollowReq.CLASS_ID);
             }
             type = obj.stCSGuildFollowReq.load(ref srcBuf, cutVer);
             if (type != TdrError.ErrorType.TDR_NO_ERROR)

@@ -21,7 +21,7 @@ namespace Protocol
 				// The cast is needed because TPool.Get hands back a base type. The CLASS_ID must
 				// belong to the same type named in the generic argument, or the cast fails at run
 				// time.
-				obj.stGSAdornCfgInfoNtf = (GSAdornCfgInfoNtf)TPool.Get<GSAdornCfgInfoNtf>(GSAdornCfgInfoNtf.CLASS_ID);
+				obj.stGSAdornCfgInfoNtf = TPool.Get<GSAdornCfgInfoNtf>(GSAdornCfgInfoNtf.CLASS_ID);
 			}
 				
 			// cutVer goes down unchanged so the nested message applies the same version cutoff as
@@ -52,7 +52,7 @@ namespace Protocol
 			// A field that survived an earlier decode is reused, not fetched again from the pool.
 			if(obj.stGSSliceCfgInfoNtf == null)
 			{
-				obj.stGSSliceCfgInfoNtf = (GSSliceCfgInfoNtf)TPool.Get<GSSliceCfgInfoNtf>(GSSliceCfgInfoNtf.CLASS_ID);
+				obj.stGSSliceCfgInfoNtf = TPool.Get<GSSliceCfgInfoNtf>(GSSliceCfgInfoNtf.CLASS_ID);
 			}
 				
 			// The read advances the shared buffer. A failure here leaves srcBuf at a position
@@ -76,7 +76,7 @@ namespace Protocol
 			
 			if(obj.stGSReqChangeAdorn == null)
 			{
-				obj.stGSReqChangeAdorn = (GSReqChangeAdorn)TPool.Get<GSReqChangeAdorn>(GSReqChangeAdorn.CLASS_ID);
+				obj.stGSReqChangeAdorn = TPool.Get<GSReqChangeAdorn>(GSReqChangeAdorn.CLASS_ID);
 			}
 				
 			// The version cutoff decides which trailing fields the nested type reads.
@@ -99,7 +99,7 @@ namespace Protocol
 			
 			if(obj.stGSRspChangeAdorn == null)
 			{
-				obj.stGSRspChangeAdorn = (GSRspChangeAdorn)TPool.Get<GSRspChangeAdorn>(GSRspChangeAdorn.CLASS_ID);
+				obj.stGSRspChangeAdorn = TPool.Get<GSRspChangeAdorn>(GSRspChangeAdorn.CLASS_ID);
 			}
 				
 			ret = obj.stGSRspChangeAdorn.load(ref srcBuf, cutVer);
@@ -120,7 +120,7 @@ namespace Protocol
 			
 			if(obj.stClearNewAchiveRedPoint == null)
 			{
-				obj.stClearNewAchiveRedPoint = (ClearNewAchiveRedPoint)TPool.Get<ClearNewAchiveRedPoint>(ClearNewAchiveRedPoint.CLASS_ID);
+				obj.stClearNewAchiveRedPoint = TPool.Get<ClearNewAchiveRedPoint>(ClearNewAchiveRedPoint.CLASS_ID);
 			}
 				
 			ret = obj.stClearNewAchiveRedPoint.load(ref srcBuf, cutVer);
@@ -141,7 +141,7 @@ namespace Protocol
 			
 			if(obj.stClearNewAchiveRedPointRsp == null)
 			{
-				obj.stClearNewAchiveRedPointRsp = (ClearNewAchiveRedPointRsp)TPool.Get<ClearNewAchiveRedPointRsp>(ClearNewAchiveRedPointRsp.CLASS_ID);
+				obj.stClearNewAchiveRedPointRsp = TPool.Get<ClearNewAchiveRedPointRsp>(ClearNewAchiveRedPointRsp.CLASS_ID);
 			}
 				
 			ret = obj.stClearNewAchiveRedPointRsp.load(ref srcBuf, cutVer);
@@ -163,7 +163,7 @@ namespace Protocol
 			
 			if(obj.stBattleQualityEndReport == null)
 			{
-				obj.stBattleQualityEndReport = (BattleQualityEndReport)TPool.Get<BattleQualityEndReport>(BattleQualityEndReport.CLASS_ID);
+				obj.stBattleQualityEndReport = TPool.Get<BattleQualityEndReport>(BattleQualityEndReport.CLASS_ID);
 			}
 				
 			ret = obj.stBattleQualityEndReport.load(ref srcBuf, cutVer);
@@ -184,7 +184,7 @@ namespace Protocol
 			
 			if(obj.stGSReqClearShopRedPoint == null)
 			{
-				obj.stGSReqClearShopRedPoint = (GSReqClearShopRedPoint)TPool.Get<GSReqClearShopRedPoint>(GSReqClearShopRedPoint.CLASS_ID);
+				obj.stGSReqClearShopRedPoint = TPool.Get<GSReqClearShopRedPoint>(GSReqClearShopRedPoint.CLASS_ID);
 			}
 				
 			ret = obj.stGSReqClearShopRedPoint.load(ref srcBuf, cutVer);
@@ -205,7 +205,7 @@ namespace Protocol
 			
 			if(obj.stGSRspClearShopRedPoint == null)
 			{
-				obj.stGSRspClearShopRedPoint = (GSRspClearShopRedPoint)TPool.Get<GSRspClearShopRedPoint>(GSRspClearShopRedPoint.CLASS_ID);
+				obj.stGSRspClearShopRedPoint = TPool.Get<GSRspClearShopRedPoint>(GSRspClearShopRedPoint.CLASS_ID);
 			}
 				
 			ret = obj.stGSRspClearShopRedPoint.load(ref srcBuf, cutVer);
@@ -226,7 +226,7 @@ namespace Protocol
 			
 			if(obj.stGSReqOpenQQMember == null)
 			{
-				obj.stGSReqOpenQQMember = (GSReqOpenQQMember)TPool.Get<GSReqOpenQQMember>(GSReqOpenQQMember.CLASS_ID);
+				obj.stGSReqOpenQQMember = TPool.Get<GSReqOpenQQMember>(GSReqOpenQQMember.CLASS_ID);
 			}
 				
 			ret = obj.stGSReqOpenQQMember.load(ref srcBuf, cutVer);
@@ -247,7 +247,7 @@ namespace Protocol
 			
 			if(obj.stGSRspOpenQQMember == null)
 			{
-				obj.stGSRspOpenQQMember = (GSRspOpenQQMember)TPool.Get<GSRspOpenQQMember>(GSRspOpenQQMember.CLASS_ID);
+				obj.stGSRspOpenQQMember = TPool.Get<GSRspOpenQQMember>(GSRspOpenQQMember.CLASS_ID);
 			}
 				
 			ret = obj.stGSRspOpenQQMember.load(ref srcBuf, cutVer);
@@ -268,7 +268,7 @@ namespace Protocol
 			
 			if(obj.stGetForceGuideFinishAwdsReq == null)
 			{
-				obj.stGetForceGuideFinishAwdsReq = (GetForceGuideFinishAwdsReq)TPool.Get<GetForceGuideFinishAwdsReq>(GetForceGuideFinishAwdsReq.CLASS_ID);
+				obj.stGetForceGuideFinishAwdsReq = TPool.Get<GetForceGuideFinishAwdsReq>(GetForceGuideFinishAwdsReq.CLASS_ID);
 			}
 				
 			ret = obj.stGetForceGuideFinishAwdsReq.load(ref srcBuf, cutVer);
@@ -289,7 +289,7 @@ namespace Protocol
 			
 			if(obj.stGetForceGuideFinishAwdsRsp == null)
 			{
-				obj.stGetForceGuideFinishAwdsRsp = (GetForceGuideFinishAwdsRsp)TPool.Get<GetForceGuideFinishAwdsRsp>(GetForceGuideFinishAwdsRsp.CLASS_ID);
+				obj.stGetForceGuideFinishAwdsRsp = TPool.Get<GetForceGuideFinishAwdsRsp>(GetForceGuideFinishAwdsRsp.CLASS_ID);
 			}
 				
 			ret = obj.stGetForceGuideFinishAwdsRsp.load(ref srcBuf, cutVer);
@@ -310,7 +310,7 @@ namespace Protocol
 			
 			if(obj.stNewerGuideNotify == null)
 			{
-				obj.stNewerGuideNotify = (NewerGuideNotify)TPool.Get<NewerGuideNotify>(NewerGuideNotify.CLASS_ID);
+				obj.stNewerGuideNotify = TPool.Get<NewerGuideNotify>(NewerGuideNotify.CLASS_ID);
 			}
 				
 			ret = obj.stNewerGuideNotify.load(ref srcBuf, cutVer);
@@ -332,7 +332,7 @@ namespace Protocol
 			
 			if(obj.stBanFoucusRecommendGuideTodayTips == null)
 			{
-				obj.stBanFoucusRecommendGuideTodayTips = (BanFoucusRecommendGuideTodayTips)TPool.Get<BanFoucusRecommendGuideTodayTips>(BanFoucusRecommendGuideTodayTips.CLASS_ID);
+				obj.stBanFoucusRecommendGuideTodayTips = TPool.Get<BanFoucusRecommendGuideTodayTips>(BanFoucusRecommendGuideTodayTips.CLASS_ID);
 			}
 				
 			ret = obj.stBanFoucusRecommendGuideTodayTips.load(ref srcBuf, cutVer);
@@ -353,7 +353,7 @@ namespace Protocol
 			
 			if(obj.stFoucusRecommendGuideNotify == null)
 			{
-				obj.stFoucusRecommendGuideNotify = (FoucusRecommendGuideNotify)TPool.Get<FoucusRecommendGuideNotify>(FoucusRecommendGuideNotify.CLASS_ID);
+				obj.stFoucusRecommendGuideNotify = TPool.Get<FoucusRecommendGuideNotify>(FoucusRecommendGuideNotify.CLASS_ID);
 			}
 				
 			ret = obj.stFoucusRecommendGuideNotify.load(ref srcBuf, cutVer);
@@ -374,7 +374,7 @@ namespace Protocol
 			
 			if(obj.stFocusAllTeamFriendsReq == null)
 			{
-				obj.stFocusAllTeamFriendsReq = (FocusAllTeamFriendsReq)TPool.Get<FocusAllTeamFriendsReq>(FocusAllTeamFriendsReq.CLASS_ID);
+				obj.stFocusAllTeamFriendsReq = TPool.Get<FocusAllTeamFriendsReq>(FocusAllTeamFriendsReq.CLASS_ID);
 			}
 				
 			ret = obj.stFocusAllTeamFriendsReq.load(ref srcBuf, cutVer);
@@ -395,7 +395,7 @@ namespace Protocol
 			
 			if(obj.stFocusAllTeamFriendsRsp == null)
 			{
-				obj.stFocusAllTeamFriendsRsp = (FocusAllTeamFriendsRsp)TPool.Get<FocusAllTeamFriendsRsp>(FocusAllTeamFriendsRsp.CLASS_ID);
+				obj.stFocusAllTeamFriendsRsp = TPool.Get<FocusAllTeamFriendsRsp>(FocusAllTeamFriendsRsp.CLASS_ID);
 			}
 				
 			ret = obj.stFocusAllTeamFriendsRsp.load(ref srcBuf, cutVer);
@@ -416,7 +416,7 @@ namespace Protocol
 			
 			if(obj.stCSReqRewardMode == null)
 			{
-				obj.stCSReqRewardMode = (CSReqRewardMode)TPool.Get<CSReqRewardMode>(CSReqRewardMode.CLASS_ID);
+				obj.stCSReqRewardMode = TPool.Get<CSReqRewardMode>(CSReqRewardMode.CLASS_ID);
 			}
 				
 			ret = obj.stCSReqRewardMode.load(ref srcBuf, cutVer);
@@ -437,7 +437,7 @@ namespace Protocol
 			
 			if(obj.stCSRspRewardMode == null)
 			{
-				obj.stCSRspRewardMode = (CSRspRewardMode)TPool.Get<CSRspRewardMode>(CSRspRewardMode.CLASS_ID);
+				obj.stCSRspRewardMode = TPool.Get<CSRspRewardMode>(CSRspRewardMode.CLASS_ID);
 			}
 				
 			ret = obj.stCSRspRewardMode.load(ref srcBuf, cutVer);
@@ -458,7 +458,7 @@ namespace Protocol
 			
 			if(obj.stCSRewardModeMatchInfo == null)
 			{
-				obj.stCSRewardModeMatchInfo = (CSRewardModeMatchInfo)TPool.Get<CSRewardModeMatchInfo>(CSRewardModeMatchInfo.CLASS_ID);
+				obj.stCSRewardModeMatchInfo = TPool.Get<CSRewardModeMatchInfo>(CSRewardModeMatchInfo.CLASS_ID);
 			}
 				
 			ret = obj.stCSRewardModeMatchInfo.load(ref srcBuf, cutVer);
@@ -479,7 +479,7 @@ namespace Protocol
 			
 			if(obj.stCSRewardModeBattleInfoNtf == null)
 			{
-				obj.stCSRewardModeBattleInfoNtf = (CSRewardModeBattleInfoNtf)TPool.Get<CSRewardModeBattleInfoNtf>(CSRewardModeBattleInfoNtf.CLASS_ID);
+				obj.stCSRewardModeBattleInfoNtf = TPool.Get<CSRewardModeBattleInfoNtf>(CSRewardModeBattleInfoNtf.CLASS_ID);
 			}
 				
 			ret = obj.stCSRewardModeBattleInfoNtf.load(ref srcBuf, cutVer);
@@ -500,7 +500,7 @@ namespace Protocol
 			
 			if(obj.stEggClickReq == null)
 			{
-				obj.stEggClickReq = (EggClickReq)TPool.Get<EggClickReq>(EggClickReq.CLASS_ID);
+				obj.stEggClickReq = TPool.Get<EggClickReq>(EggClickReq.CLASS_ID);
 			}
 				
 			ret = obj.stEggClickReq.load(ref srcBuf, cutVer);
@@ -521,7 +521,7 @@ namespace Protocol
 			
 			if(obj.stEggClickRsp == null)
 			{
-				obj.stEggClickRsp = (EggClickRsp)TPool.Get<EggClickRsp>(EggClickRsp.CLASS_ID);
+				obj.stEggClickRsp = TPool.Get<EggClickRsp>(EggClickRsp.CLASS_ID);
 			}
 				
 			ret = obj.stEggClickRsp.load(ref srcBuf, cutVer);
@@ -542,7 +542,7 @@ namespace Protocol
 			
 			if(obj.stCSReqReportRewardModeInfo == null)
 			{
-				obj.stCSReqReportRewardModeInfo = (CSReqReportRewardModeInfo)TPool.Get<CSReqReportRewardModeInfo>(CSReqReportRewardModeInfo.CLASS_ID);
+				obj.stCSReqReportRewardModeInfo = TPool.Get<CSReqReportRewardModeInfo>(CSReqReportRewardModeInfo.CLASS_ID);
 			}
 				
 			ret = obj.stCSReqReportRewardModeInfo.load(ref srcBuf, cutVer);
@@ -563,7 +563,7 @@ namespace Protocol
 			
 			if(obj.stEggInfoNtf == null)
 			{
-				obj.stEggInfoNtf = (EggInfoNtf)TPool.Get<EggInfoNtf>(EggInfoNtf.CLASS_ID);
+				obj.stEggInfoNtf = TPool.Get<EggInfoNtf>(EggInfoNtf.CLASS_ID);
 			}
 				
 			ret = obj.stEggInfoNtf.load(ref srcBuf, cutVer);
@@ -584,7 +584,7 @@ namespace Protocol
 			
 			if(obj.stCSRewardModeResultStatusReport == null)
 			{
-				obj.stCSRewardModeResultStatusReport = (CSRewardModeResultStatusReport)TPool.Get<CSRewardModeResultStatusReport>(CSRewardModeResultStatusReport.CLASS_ID);
+				obj.stCSRewardModeResultStatusReport = TPool.Get<CSRewardModeResultStatusReport>(CSRewardModeResultStatusReport.CLASS_ID);
 			}
 				
 			ret = obj.stCSRewardModeResultStatusReport.load(ref srcBuf, cutVer);
@@ -605,7 +605,7 @@ namespace Protocol
 			
 			if(obj.stCSReqRewardInfo == null)
 			{
-				obj.stCSReqRewardInfo = (CSReqRewardInfo)TPool.Get<CSReqRewardInfo>(CSReqRewardInfo.CLASS_ID);
+				obj.stCSReqRewardInfo = TPool.Get<CSReqRewardInfo>(CSReqRewardInfo.CLASS_ID);
 			}
 				
 			ret = obj.stCSReqRewardInfo.load(ref srcBuf, cutVer);
@@ -626,7 +626,7 @@ namespace Protocol
 			
 			if(obj.stCSRspRewardInfo == null)
 			{
-				obj.stCSRspRewardInfo = (CSRspRewardInfo)TPool.Get<CSRspRewardInfo>(CSRspRewardInfo.CLASS_ID);
+				obj.stCSRspRewardInfo = TPool.Get<CSRspRewardInfo>(CSRspRewardInfo.CLASS_ID);
 			}
 				
 			ret = obj.stCSRspRewardInfo.load(ref srcBuf, cutVer);
@@ -647,7 +647,7 @@ namespace Protocol
 			
 			if(obj.stCSRewardModeInfo == null)
 			{
-				obj.stCSRewardModeInfo = (CSRewardModeInfo)TPool.Get<CSRewardModeInfo>(CSRewardModeInfo.CLASS_ID);
+				obj.stCSRewardModeInfo = TPool.Get<CSRewardModeInfo>(CSRewardModeInfo.CLASS_ID);
 			}
 				
 			ret = obj.stCSRewardModeInfo.load(ref srcBuf, cutVer);
@@ -668,7 +668,7 @@ namespace Protocol
 			
 			if(obj.stFlowerSendReq == null)
 			{
-				obj.stFlowerSendReq = (FlowerSendReq)TPool.Get<FlowerSendReq>(FlowerSendReq.CLASS_ID);
+				obj.stFlowerSendReq = TPool.Get<FlowerSendReq>(FlowerSendReq.CLASS_ID);
 			}
 				
 			ret = obj.stFlowerSendReq.load(ref srcBuf, cutVer);
@@ -689,7 +689,7 @@ namespace Protocol
 			
 			if(obj.stFlowerSendRsp == null)
 			{
-				obj.stFlowerSendRsp = (FlowerSendRsp)TPool.Get<FlowerSendRsp>(FlowerSendRsp.CLASS_ID);
+				obj.stFlowerSendRsp = TPool.Get<FlowerSendRsp>(FlowerSendRsp.CLASS_ID);
 			}
 				
 			ret = obj.stFlowerSendRsp.load(ref srcBuf, cutVer);
@@ -710,7 +710,7 @@ namespace Protocol
 			
 			if(obj.stFlowerRoleDataReq == null)
 			{
-				obj.stFlowerRoleDataReq = (FlowerRoleDataReq)TPool.Get<FlowerRoleDataReq>(FlowerRoleDataReq.CLASS_ID);
+				obj.stFlowerRoleDataReq = TPool.Get<FlowerRoleDataReq>(FlowerRoleDataReq.CLASS_ID);
 			}
 				
 			ret = obj.stFlowerRoleDataReq.load(ref srcBuf, cutVer);
@@ -731,7 +731,7 @@ namespace Protocol
 			
 			if(obj.stFlowerRoleDataRsp == null)
 			{
-				obj.stFlowerRoleDataRsp = (FlowerRoleDataRsp)TPool.Get<FlowerRoleDataRsp>(FlowerRoleDataRsp.CLASS_ID);
+				obj.stFlowerRoleDataRsp = TPool.Get<FlowerRoleDataRsp>(FlowerRoleDataRsp.CLASS_ID);
 			}
 				
 			ret = obj.stFlowerRoleDataRsp.load(ref srcBuf, cutVer);
@@ -752,7 +752,7 @@ namespace Protocol
 			
 			if(obj.stFlowerLogReq == null)
 			{
-				obj.stFlowerLogReq = (FlowerLogReq)TPool.Get<FlowerLogReq>(FlowerLogReq.CLASS_ID);
+				obj.stFlowerLogReq = TPool.Get<FlowerLogReq>(FlowerLogReq.CLASS_ID);
 			}
 				
 			ret = obj.stFlowerLogReq.load(ref srcBuf, cutVer);
@@ -773,7 +773,7 @@ namespace Protocol
 			
 			if(obj.stFlowerLogRsp == null)
 			{
-				obj.stFlowerLogRsp = (FlowerLogRsp)TPool.Get<FlowerLogRsp>(FlowerLogRsp.CLASS_ID);
+				obj.stFlowerLogRsp = TPool.Get<FlowerLogRsp>(FlowerLogRsp.CLASS_ID);
 			}
 				
 			ret = obj.stFlowerLogRsp.load(ref srcBuf, cutVer);
@@ -794,7 +794,7 @@ namespace Protocol
 			
 			if(obj.stFlowerConfNtf == null)
 			{
-				obj.stFlowerConfNtf = (FlowerConfNtf)TPool.Get<FlowerConfNtf>(FlowerConfNtf.CLASS_ID);
+				obj.stFlowerConfNtf = TPool.Get<FlowerConfNtf>(FlowerConfNtf.CLASS_ID);
 			}
 				
 			ret = obj.stFlowerConfNtf.load(ref srcBuf, cutVer);
@@ -816,7 +816,7 @@ namespace Protocol
 			
 			if(obj.stFlowerRoleDataNtf == null)
 			{
-				obj.stFlowerRoleDataNtf = (FlowerRoleDataNtf)TPool.Get<FlowerRoleDataNtf>(FlowerRoleDataNtf.CLASS_ID);
+				obj.stFlowerRoleDataNtf = TPool.Get<FlowerRoleDataNtf>(FlowerRoleDataNtf.CLASS_ID);
 			}
 				
 			ret = obj.stFlowerRoleDataNtf.load(ref srcBuf, cutVer);

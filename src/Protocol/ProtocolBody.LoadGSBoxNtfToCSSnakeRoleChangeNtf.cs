@@ -22,7 +22,7 @@ namespace Protocol
                // TPool.Get is keyed by the class id, and its result is cast to the concrete type.
                // If the id and the type parameter ever disagree, the cast throws
                // InvalidCastException instead of returning a TDR error.
-               obj.stGSBoxNtf = (GSBoxNtf)TPool.Get<GSBoxNtf>(GSBoxNtf.CLASS_ID);
+               obj.stGSBoxNtf = TPool.Get<GSBoxNtf>(GSBoxNtf.CLASS_ID);
             }
         
           // The inner load consumes bytes from srcBuf through the ref parameter, so the caller's
@@ -46,7 +46,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetBoxReq == null)
             {
-               obj.stGSGetBoxReq = (GSGetBoxReq)TPool.Get<GSGetBoxReq>(GSGetBoxReq.CLASS_ID);
+               obj.stGSGetBoxReq = TPool.Get<GSGetBoxReq>(GSGetBoxReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSGetBoxReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -64,7 +64,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetBoxRes == null)
             {
-               obj.stGSGetBoxRes = (GSGetBoxRes)TPool.Get<GSGetBoxRes>(GSGetBoxRes.CLASS_ID);
+               obj.stGSGetBoxRes = TPool.Get<GSGetBoxRes>(GSGetBoxRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSGetBoxRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -87,7 +87,7 @@ namespace Protocol
             if (obj.stGSGetFansForChatReq == null)
             {
                // The class id must belong to GSGetFansByTimeDescReq, the same type as the cast.
-               obj.stGSGetFansForChatReq = (GSGetFansByTimeDescReq)TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
+               obj.stGSGetFansForChatReq = TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSGetFansForChatReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -111,7 +111,7 @@ namespace Protocol
             {
                // The class id and the cast both name GSGetFansByTimeDescRes and must be kept in
                // step.
-               obj.stGSGetFansForChatRes = (GSGetFansByTimeDescRes)TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
+               obj.stGSGetFansForChatRes = TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSGetFansForChatRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -129,7 +129,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetFollowByOnlineReq == null)
             {
-               obj.stGSGetFollowByOnlineReq = (GSGetFollowByOnlineReq)TPool.Get<GSGetFollowByOnlineReq>(GSGetFollowByOnlineReq.CLASS_ID);
+               obj.stGSGetFollowByOnlineReq = TPool.Get<GSGetFollowByOnlineReq>(GSGetFollowByOnlineReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSGetFollowByOnlineReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -147,7 +147,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetFollowByOnlineRes == null)
             {
-               obj.stGSGetFollowByOnlineRes = (GSGetFollowByOnlineRes)TPool.Get<GSGetFollowByOnlineRes>(GSGetFollowByOnlineRes.CLASS_ID);
+               obj.stGSGetFollowByOnlineRes = TPool.Get<GSGetFollowByOnlineRes>(GSGetFollowByOnlineRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSGetFollowByOnlineRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -165,7 +165,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetFansByFansReq == null)
             {
-               obj.stGSGetFansByFansReq = (GSGetFansByFansReq)TPool.Get<GSGetFansByFansReq>(GSGetFansByFansReq.CLASS_ID);
+               obj.stGSGetFansByFansReq = TPool.Get<GSGetFansByFansReq>(GSGetFansByFansReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSGetFansByFansReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -183,7 +183,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetFansByFansRes == null)
             {
-               obj.stGSGetFansByFansRes = (GSGetFansByFansRes)TPool.Get<GSGetFansByFansRes>(GSGetFansByFansRes.CLASS_ID);
+               obj.stGSGetFansByFansRes = TPool.Get<GSGetFansByFansRes>(GSGetFansByFansRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSGetFansByFansRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -205,7 +205,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSnakeSkillReq == null)
             {
-               obj.stSnakeSkillReq = (SnakeSkillReq)TPool.Get<SnakeSkillReq>(SnakeSkillReq.CLASS_ID);
+               obj.stSnakeSkillReq = TPool.Get<SnakeSkillReq>(SnakeSkillReq.CLASS_ID);
             }
         
           if ((iRet = obj.stSnakeSkillReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -227,7 +227,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSnakeSkillRsp == null)
             {
-               obj.stSnakeSkillRsp = (SnakeSkillRsp)TPool.Get<SnakeSkillRsp>(SnakeSkillRsp.CLASS_ID);
+               obj.stSnakeSkillRsp = TPool.Get<SnakeSkillRsp>(SnakeSkillRsp.CLASS_ID);
             }
         
           if ((iRet = obj.stSnakeSkillRsp.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -245,7 +245,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetIosReviewReq == null)
             {
-               obj.stGSGetIosReviewReq = (GSGetIosReviewReq)TPool.Get<GSGetIosReviewReq>(GSGetIosReviewReq.CLASS_ID);
+               obj.stGSGetIosReviewReq = TPool.Get<GSGetIosReviewReq>(GSGetIosReviewReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSGetIosReviewReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -263,7 +263,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetIosReviewRes == null)
             {
-               obj.stGSGetIosReviewRes = (GSGetIosReviewRes)TPool.Get<GSGetIosReviewRes>(GSGetIosReviewRes.CLASS_ID);
+               obj.stGSGetIosReviewRes = TPool.Get<GSGetIosReviewRes>(GSGetIosReviewRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSGetIosReviewRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -281,7 +281,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSendIosReviewReq == null)
             {
-               obj.stGSSendIosReviewReq = (GSSendIosReviewReq)TPool.Get<GSSendIosReviewReq>(GSSendIosReviewReq.CLASS_ID);
+               obj.stGSSendIosReviewReq = TPool.Get<GSSendIosReviewReq>(GSSendIosReviewReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSSendIosReviewReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -299,7 +299,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSendIosReviewRes == null)
             {
-               obj.stGSSendIosReviewRes = (GSSendIosReviewRes)TPool.Get<GSSendIosReviewRes>(GSSendIosReviewRes.CLASS_ID);
+               obj.stGSSendIosReviewRes = TPool.Get<GSSendIosReviewRes>(GSSendIosReviewRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSSendIosReviewRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -317,7 +317,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSBtlControlInfoReq == null)
             {
-               obj.stGSBtlControlInfoReq = (GSBtlControlInfoReq)TPool.Get<GSBtlControlInfoReq>(GSBtlControlInfoReq.CLASS_ID);
+               obj.stGSBtlControlInfoReq = TPool.Get<GSBtlControlInfoReq>(GSBtlControlInfoReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSBtlControlInfoReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -335,7 +335,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSBtlControlInfoRes == null)
             {
-               obj.stGSBtlControlInfoRes = (GSBtlControlInfoRes)TPool.Get<GSBtlControlInfoRes>(GSBtlControlInfoRes.CLASS_ID);
+               obj.stGSBtlControlInfoRes = TPool.Get<GSBtlControlInfoRes>(GSBtlControlInfoRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSBtlControlInfoRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -353,7 +353,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSCreateChatRoomReq == null)
             {
-               obj.stGSCreateChatRoomReq = (GSCreateChatRoomReq)TPool.Get<GSCreateChatRoomReq>(GSCreateChatRoomReq.CLASS_ID);
+               obj.stGSCreateChatRoomReq = TPool.Get<GSCreateChatRoomReq>(GSCreateChatRoomReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSCreateChatRoomReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -371,7 +371,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSCreateChatRoomRes == null)
             {
-               obj.stGSCreateChatRoomRes = (GSCreateChatRoomRes)TPool.Get<GSCreateChatRoomRes>(GSCreateChatRoomRes.CLASS_ID);
+               obj.stGSCreateChatRoomRes = TPool.Get<GSCreateChatRoomRes>(GSCreateChatRoomRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSCreateChatRoomRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -389,7 +389,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSendChatMsgReq == null)
             {
-               obj.stGSSendChatMsgReq = (GSSendChatMsgReq)TPool.Get<GSSendChatMsgReq>(GSSendChatMsgReq.CLASS_ID);
+               obj.stGSSendChatMsgReq = TPool.Get<GSSendChatMsgReq>(GSSendChatMsgReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSSendChatMsgReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -407,7 +407,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSendChatMsgRes == null)
             {
-               obj.stGSSendChatMsgRes = (GSSendChatMsgRes)TPool.Get<GSSendChatMsgRes>(GSSendChatMsgRes.CLASS_ID);
+               obj.stGSSendChatMsgRes = TPool.Get<GSSendChatMsgRes>(GSSendChatMsgRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSSendChatMsgRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -425,7 +425,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSChatReadReq == null)
             {
-               obj.stGSChatReadReq = (GSChatReadReq)TPool.Get<GSChatReadReq>(GSChatReadReq.CLASS_ID);
+               obj.stGSChatReadReq = TPool.Get<GSChatReadReq>(GSChatReadReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSChatReadReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -443,7 +443,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSChatReadRes == null)
             {
-               obj.stGSChatReadRes = (GSChatReadRes)TPool.Get<GSChatReadRes>(GSChatReadRes.CLASS_ID);
+               obj.stGSChatReadRes = TPool.Get<GSChatReadRes>(GSChatReadRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSChatReadRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -461,7 +461,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSChatNotify == null)
             {
-               obj.stGSChatNotify = (GSChatNotify)TPool.Get<GSChatNotify>(GSChatNotify.CLASS_ID);
+               obj.stGSChatNotify = TPool.Get<GSChatNotify>(GSChatNotify.CLASS_ID);
             }
         
           if ((iRet = obj.stGSChatNotify.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -479,7 +479,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSetLocationReq == null)
             {
-               obj.stGSSetLocationReq = (GSSetLocationReq)TPool.Get<GSSetLocationReq>(GSSetLocationReq.CLASS_ID);
+               obj.stGSSetLocationReq = TPool.Get<GSSetLocationReq>(GSSetLocationReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSSetLocationReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -497,7 +497,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSetLocationRes == null)
             {
-               obj.stGSSetLocationRes = (GSSetLocationRes)TPool.Get<GSSetLocationRes>(GSSetLocationRes.CLASS_ID);
+               obj.stGSSetLocationRes = TPool.Get<GSSetLocationRes>(GSSetLocationRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSSetLocationRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -519,7 +519,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGradeConfNtf == null)
             {
-               obj.stCSGradeConfNtf = (CSGradeConfNtf)TPool.Get<CSGradeConfNtf>(CSGradeConfNtf.CLASS_ID);
+               obj.stCSGradeConfNtf = TPool.Get<CSGradeConfNtf>(CSGradeConfNtf.CLASS_ID);
             }
         
           if ((iRet = obj.stCSGradeConfNtf.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -541,7 +541,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSBattleProcessNtf == null)
             {
-               obj.stCSBattleProcessNtf = (CSBattleProcessNtf)TPool.Get<CSBattleProcessNtf>(CSBattleProcessNtf.CLASS_ID);
+               obj.stCSBattleProcessNtf = TPool.Get<CSBattleProcessNtf>(CSBattleProcessNtf.CLASS_ID);
             }
         
           if ((iRet = obj.stCSBattleProcessNtf.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -563,7 +563,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSTssReq == null)
             {
-               obj.stGSTssReq = (GSTssReq)TPool.Get<GSTssReq>(GSTssReq.CLASS_ID);
+               obj.stGSTssReq = TPool.Get<GSTssReq>(GSTssReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSTssReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -581,7 +581,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSTssRes == null)
             {
-               obj.stGSTssRes = (GSTssRes)TPool.Get<GSTssRes>(GSTssRes.CLASS_ID);
+               obj.stGSTssRes = TPool.Get<GSTssRes>(GSTssRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSTssRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -599,7 +599,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSTssNtf == null)
             {
-               obj.stGSTssNtf = (GSTssNtf)TPool.Get<GSTssNtf>(GSTssNtf.CLASS_ID);
+               obj.stGSTssNtf = TPool.Get<GSTssNtf>(GSTssNtf.CLASS_ID);
             }
         
           if ((iRet = obj.stGSTssNtf.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -617,7 +617,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSFollowListNtf == null)
             {
-               obj.stGSFollowListNtf = (GSFollowListNtf)TPool.Get<GSFollowListNtf>(GSFollowListNtf.CLASS_ID);
+               obj.stGSFollowListNtf = TPool.Get<GSFollowListNtf>(GSFollowListNtf.CLASS_ID);
             }
         
           if ((iRet = obj.stGSFollowListNtf.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -639,7 +639,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSDebuMsgNtf == null)
             {
-               obj.stGSDebuMsgNtf = (GSDebuMsgNtf)TPool.Get<GSDebuMsgNtf>(GSDebuMsgNtf.CLASS_ID);
+               obj.stGSDebuMsgNtf = TPool.Get<GSDebuMsgNtf>(GSDebuMsgNtf.CLASS_ID);
             }
         
           if ((iRet = obj.stGSDebuMsgNtf.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -657,7 +657,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSAddBuffNtf == null)
             {
-               obj.stCSAddBuffNtf = (CSAddBuffNtf)TPool.Get<CSAddBuffNtf>(CSAddBuffNtf.CLASS_ID);
+               obj.stCSAddBuffNtf = TPool.Get<CSAddBuffNtf>(CSAddBuffNtf.CLASS_ID);
             }
         
           if ((iRet = obj.stCSAddBuffNtf.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -675,7 +675,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSRemoveBuffNtf == null)
             {
-               obj.stCSRemoveBuffNtf = (CSRemoveBuffNtf)TPool.Get<CSRemoveBuffNtf>(CSRemoveBuffNtf.CLASS_ID);
+               obj.stCSRemoveBuffNtf = TPool.Get<CSRemoveBuffNtf>(CSRemoveBuffNtf.CLASS_ID);
             }
         
           if ((iRet = obj.stCSRemoveBuffNtf.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -697,7 +697,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stFrameEndFlag == null)
             {
-               obj.stFrameEndFlag = (FrameEndFlag)TPool.Get<FrameEndFlag>(FrameEndFlag.CLASS_ID);
+               obj.stFrameEndFlag = TPool.Get<FrameEndFlag>(FrameEndFlag.CLASS_ID);
             }
         
           if ((iRet = obj.stFrameEndFlag.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -719,7 +719,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSBattleCountingDownNtf == null)
             {
-               obj.stCSBattleCountingDownNtf = (CSBattleCountingDownNtf)TPool.Get<CSBattleCountingDownNtf>(CSBattleCountingDownNtf.CLASS_ID);
+               obj.stCSBattleCountingDownNtf = TPool.Get<CSBattleCountingDownNtf>(CSBattleCountingDownNtf.CLASS_ID);
             }
         
           if ((iRet = obj.stCSBattleCountingDownNtf.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -737,7 +737,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPlatformFriendsReq == null)
             {
-               obj.stGSPlatformFriendsReq = (GSPlatformFriendsReq)TPool.Get<GSPlatformFriendsReq>(GSPlatformFriendsReq.CLASS_ID);
+               obj.stGSPlatformFriendsReq = TPool.Get<GSPlatformFriendsReq>(GSPlatformFriendsReq.CLASS_ID);
             }
         
           if ((iRet = obj.stGSPlatformFriendsReq.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -755,7 +755,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPlatformFriendsRes == null)
             {
-               obj.stGSPlatformFriendsRes = (GSPlatformFriendsRes)TPool.Get<GSPlatformFriendsRes>(GSPlatformFriendsRes.CLASS_ID);
+               obj.stGSPlatformFriendsRes = TPool.Get<GSPlatformFriendsRes>(GSPlatformFriendsRes.CLASS_ID);
             }
         
           if ((iRet = obj.stGSPlatformFriendsRes.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)
@@ -777,7 +777,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSnakeRoleChangeNtf == null)
             {
-               obj.stCSSnakeRoleChangeNtf = (CSSnakeRoleChangeNtf)TPool.Get<CSSnakeRoleChangeNtf>(CSSnakeRoleChangeNtf.CLASS_ID);
+               obj.stCSSnakeRoleChangeNtf = TPool.Get<CSSnakeRoleChangeNtf>(CSSnakeRoleChangeNtf.CLASS_ID);
             }
         
           if ((iRet = obj.stCSSnakeRoleChangeNtf.load(ref srcBuf, cutVer)) != TdrError.ErrorType.TDR_NO_ERROR)

@@ -16,7 +16,7 @@ namespace Protocol
             {
                 // The pool is keyed by CLASS_ID, and the returned object is cast to the concrete
                 // message type, so the id and the generic type argument must name the same class.
-                obj.stGSGetShopBoxStatusReq = (Protocol.GSGetShopBoxStatusReq)tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetShopBoxStatusReq>(GSGetShopBoxStatusReq.CLASS_ID);
+                obj.stGSGetShopBoxStatusReq = tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetShopBoxStatusReq>(GSGetShopBoxStatusReq.CLASS_ID);
 
             }
             // srcBuf is passed by ref, so the read position it carries moves past the bytes this
@@ -42,7 +42,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetShopBoxStatusRes == null)
             {
-                obj.stGSGetShopBoxStatusRes = (Protocol.GSGetShopBoxStatusRes)tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetShopBoxStatusRes>(GSGetShopBoxStatusRes.CLASS_ID);
+                obj.stGSGetShopBoxStatusRes = tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetShopBoxStatusRes>(GSGetShopBoxStatusRes.CLASS_ID);
 
             }
             ret = obj.stGSGetShopBoxStatusRes.load(ref srcBuf, cutVer);
@@ -62,7 +62,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGuildMemberReport == null)
             {
-                obj.stSSGuildMemberReport = (Protocol.SSGuildMemberReport)tsf4g_tdr_csharp.TPool.Get<Protocol.SSGuildMemberReport>(SSGuildMemberReport.CLASS_ID);
+                obj.stSSGuildMemberReport = tsf4g_tdr_csharp.TPool.Get<Protocol.SSGuildMemberReport>(SSGuildMemberReport.CLASS_ID);
 
             }
             ret = obj.stSSGuildMemberReport.load(ref srcBuf, cutVer);
@@ -82,7 +82,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSTeammatePositionNtf == null)
             {
-                obj.stCSTeammatePositionNtf = (Protocol.CSTeammatePositionNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSTeammatePositionNtf>(CSTeammatePositionNtf.CLASS_ID);
+                obj.stCSTeammatePositionNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSTeammatePositionNtf>(CSTeammatePositionNtf.CLASS_ID);
 
             }
             ret = obj.stCSTeammatePositionNtf.load(ref srcBuf, cutVer);
@@ -102,7 +102,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildActiveConfNtf == null)
             {
-                obj.stCSGuildActiveConfNtf = (Protocol.CSGuildActiveConfNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSGuildActiveConfNtf>(CSGuildActiveConfNtf.CLASS_ID);
+                obj.stCSGuildActiveConfNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSGuildActiveConfNtf>(CSGuildActiveConfNtf.CLASS_ID);
 
             }
             ret = obj.stCSGuildActiveConfNtf.load(ref srcBuf, cutVer);
@@ -122,7 +122,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSessionNameNtf == null)
             {
-                obj.stCSSessionNameNtf = (Protocol.CSSessionNameNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSSessionNameNtf>(CSSessionNameNtf.CLASS_ID);
+                obj.stCSSessionNameNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSSessionNameNtf>(CSSessionNameNtf.CLASS_ID);
 
             }
             ret = obj.stCSSessionNameNtf.load(ref srcBuf, cutVer);
@@ -143,7 +143,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildRedPointNtf == null)
             {
-                obj.stCSGuildRedPointNtf = (Protocol.CSGuildRedPointNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSGuildRedPointNtf>(CSGuildRedPointNtf.CLASS_ID);
+                obj.stCSGuildRedPointNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSGuildRedPointNtf>(CSGuildRedPointNtf.CLASS_ID);
             }
             ret = obj.stCSGuildRedPointNtf.load(ref srcBuf, cutVer);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -162,7 +162,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReqChangeNickName == null)
             {
-                obj.stGSReqChangeNickName = (Protocol.GSReqChangeNickName)tsf4g_tdr_csharp.TPool.Get<Protocol.GSReqChangeNickName>(GSReqChangeNickName.CLASS_ID);
+                obj.stGSReqChangeNickName = tsf4g_tdr_csharp.TPool.Get<Protocol.GSReqChangeNickName>(GSReqChangeNickName.CLASS_ID);
 
             }
             ret = obj.stGSReqChangeNickName.load(ref srcBuf, cutVer);
@@ -182,7 +182,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspChangeNickName == null)
             {
-                obj.stGSRspChangeNickName = (Protocol.GSRspChangeNickName)tsf4g_tdr_csharp.TPool.Get<Protocol.GSRspChangeNickName>(GSRspChangeNickName.CLASS_ID);
+                obj.stGSRspChangeNickName = tsf4g_tdr_csharp.TPool.Get<Protocol.GSRspChangeNickName>(GSRspChangeNickName.CLASS_ID);
 
             }
             ret = obj.stGSRspChangeNickName.load(ref srcBuf, cutVer);
@@ -202,7 +202,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReqBoundTips == null)
             {
-                obj.stGSReqBoundTips = (Protocol.GSReqBoundTips)tsf4g_tdr_csharp.TPool.Get<Protocol.GSReqBoundTips>(GSReqBoundTips.CLASS_ID);
+                obj.stGSReqBoundTips = tsf4g_tdr_csharp.TPool.Get<Protocol.GSReqBoundTips>(GSReqBoundTips.CLASS_ID);
 
             }
             ret = obj.stGSReqBoundTips.load(ref srcBuf, cutVer);
@@ -221,7 +221,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspBoundTips == null)
             {
-                obj.stGSRspBoundTips = (Protocol.GSRspBoundTips)tsf4g_tdr_csharp.TPool.Get<Protocol.GSRspBoundTips>(GSRspBoundTips.CLASS_ID);
+                obj.stGSRspBoundTips = tsf4g_tdr_csharp.TPool.Get<Protocol.GSRspBoundTips>(GSRspBoundTips.CLASS_ID);
 
             }
             ret = obj.stGSRspBoundTips.load(ref srcBuf, cutVer);
@@ -241,7 +241,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGachaConfInfo == null)
             {
-                obj.stGSGachaConfInfo = (Protocol.GSGachaConfInfo)tsf4g_tdr_csharp.TPool.Get<Protocol.GSGachaConfInfo>(GSGachaConfInfo.CLASS_ID);
+                obj.stGSGachaConfInfo = tsf4g_tdr_csharp.TPool.Get<Protocol.GSGachaConfInfo>(GSGachaConfInfo.CLASS_ID);
 
             }
             ret = obj.stGSGachaConfInfo.load(ref srcBuf, cutVer);
@@ -260,7 +260,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPushSettingReq == null)
             {
-                obj.stGSPushSettingReq = (Protocol.GSPushSettingReq)tsf4g_tdr_csharp.TPool.Get<Protocol.GSPushSettingReq>(GSPushSettingReq.CLASS_ID);
+                obj.stGSPushSettingReq = tsf4g_tdr_csharp.TPool.Get<Protocol.GSPushSettingReq>(GSPushSettingReq.CLASS_ID);
 
             }
             ret = obj.stGSPushSettingReq.load(ref srcBuf, cutVer);
@@ -280,7 +280,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPushSettingRes == null)
             {
-                obj.stGSPushSettingRes = (Protocol.GSPushSettingRes)tsf4g_tdr_csharp.TPool.Get<Protocol.GSPushSettingRes>(GSPushSettingRes.CLASS_ID);
+                obj.stGSPushSettingRes = tsf4g_tdr_csharp.TPool.Get<Protocol.GSPushSettingRes>(GSPushSettingRes.CLASS_ID);
 
             }
             ret = obj.stGSPushSettingRes.load(ref srcBuf, cutVer);
@@ -299,7 +299,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPushSettingNtf == null)
             {
-                obj.stGSPushSettingNtf = (Protocol.GSPushSettingNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.GSPushSettingNtf>(GSPushSettingNtf.CLASS_ID);
+                obj.stGSPushSettingNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.GSPushSettingNtf>(GSPushSettingNtf.CLASS_ID);
 
             }
             ret = obj.stGSPushSettingNtf.load(ref srcBuf, cutVer);
@@ -318,7 +318,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetGuildAwardReq == null)
             {
-                obj.stGSGetGuildAwardReq = (Protocol.GSGetGuildAwardReq)tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetGuildAwardReq>(GSGetGuildAwardReq.CLASS_ID);
+                obj.stGSGetGuildAwardReq = tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetGuildAwardReq>(GSGetGuildAwardReq.CLASS_ID);
 
             }
             ret = obj.stGSGetGuildAwardReq.load(ref srcBuf, cutVer);
@@ -337,7 +337,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetGuildAwardRes == null)
             {
-                obj.stGSGetGuildAwardRes = (Protocol.GSGetGuildAwardRes)tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetGuildAwardRes>(GSGetGuildAwardRes.CLASS_ID);
+                obj.stGSGetGuildAwardRes = tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetGuildAwardRes>(GSGetGuildAwardRes.CLASS_ID);
 
             }
             ret = obj.stGSGetGuildAwardRes.load(ref srcBuf, cutVer);
@@ -357,7 +357,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSLevelConfNtf == null)
             {
-                obj.stCSLevelConfNtf = (Protocol.CSLevelConfNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSLevelConfNtf>(CSLevelConfNtf.CLASS_ID);
+                obj.stCSLevelConfNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSLevelConfNtf>(CSLevelConfNtf.CLASS_ID);
 
             }
             ret = obj.stCSLevelConfNtf.load(ref srcBuf, cutVer);
@@ -376,7 +376,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSLevelUpNtf == null)
             {
-                obj.stCSLevelUpNtf = (Protocol.CSLevelUpNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSLevelUpNtf>(CSLevelUpNtf.CLASS_ID);
+                obj.stCSLevelUpNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSLevelUpNtf>(CSLevelUpNtf.CLASS_ID);
 
             }
             ret = obj.stCSLevelUpNtf.load(ref srcBuf, cutVer);
@@ -395,7 +395,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetGuildAwardProgressNtf == null)
             {
-                obj.stGSGetGuildAwardProgressNtf = (Protocol.GSGetGuildAwardProgressNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetGuildAwardProgressNtf>(GSGetGuildAwardProgressNtf.CLASS_ID);
+                obj.stGSGetGuildAwardProgressNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetGuildAwardProgressNtf>(GSGetGuildAwardProgressNtf.CLASS_ID);
 
             }
             ret = obj.stGSGetGuildAwardProgressNtf.load(ref srcBuf, cutVer);
@@ -414,7 +414,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSOvertimeTipsNtf == null)
             {
-                obj.stCSOvertimeTipsNtf = (Protocol.CSOvertimeTipsNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSOvertimeTipsNtf>(CSOvertimeTipsNtf.CLASS_ID);
+                obj.stCSOvertimeTipsNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSOvertimeTipsNtf>(CSOvertimeTipsNtf.CLASS_ID);
 
             }
             ret = obj.stCSOvertimeTipsNtf.load(ref srcBuf, cutVer);
@@ -434,7 +434,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGameItemsIconConfNtf == null)
             {
-                obj.stCSGameItemsIconConfNtf = (Protocol.CSGameItemsIconConfNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSGameItemsIconConfNtf>(CSGameItemsIconConfNtf.CLASS_ID);
+                obj.stCSGameItemsIconConfNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSGameItemsIconConfNtf>(CSGameItemsIconConfNtf.CLASS_ID);
 
             }
             ret = obj.stCSGameItemsIconConfNtf.load(ref srcBuf, cutVer);
@@ -453,7 +453,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSTeamGotoPosReq == null)
             {
-                obj.stCSTeamGotoPosReq = (Protocol.CSTeamGotoPosReq)tsf4g_tdr_csharp.TPool.Get<Protocol.CSTeamGotoPosReq>(CSTeamGotoPosReq.CLASS_ID);
+                obj.stCSTeamGotoPosReq = tsf4g_tdr_csharp.TPool.Get<Protocol.CSTeamGotoPosReq>(CSTeamGotoPosReq.CLASS_ID);
 
             }
             ret = obj.stCSTeamGotoPosReq.load(ref srcBuf, cutVer);
@@ -472,7 +472,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSTeamGotoPosRes == null)
             {
-                obj.stCSTeamGotoPosRes = (Protocol.CSTeamGotoPosRes)tsf4g_tdr_csharp.TPool.Get<Protocol.CSTeamGotoPosRes>(CSTeamGotoPosRes.CLASS_ID);
+                obj.stCSTeamGotoPosRes = tsf4g_tdr_csharp.TPool.Get<Protocol.CSTeamGotoPosRes>(CSTeamGotoPosRes.CLASS_ID);
 
             }
             ret = obj.stCSTeamGotoPosRes.load(ref srcBuf, cutVer);
@@ -491,7 +491,7 @@ namespace Protocol
                 // The stGSFlushTeamNtf field is filled with a pooled GSFlushTeamRes, taken under
                 // GSFlushTeamRes.CLASS_ID, so the notice and the response share one body type and
                 // one pool slot.
-                obj.stGSFlushTeamNtf = (Protocol.GSFlushTeamRes)tsf4g_tdr_csharp.TPool.Get<Protocol.GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
+                obj.stGSFlushTeamNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
 
             }
             // The notice bytes are parsed with GSFlushTeamRes.load, so the wire layout read here
@@ -513,7 +513,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSkillDebugInfoNtf == null)
             {
-                obj.stCSSkillDebugInfoNtf = (Protocol.CSSkillDebugInfoNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSSkillDebugInfoNtf>(CSSkillDebugInfoNtf.CLASS_ID);
+                obj.stCSSkillDebugInfoNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSSkillDebugInfoNtf>(CSSkillDebugInfoNtf.CLASS_ID);
 
             }
             ret = obj.stCSSkillDebugInfoNtf.load(ref srcBuf, cutVer);
@@ -532,7 +532,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSwitchChatChannelReq == null)
             {
-                obj.stCSSwitchChatChannelReq = (Protocol.CSSwitchChatChannelReq)tsf4g_tdr_csharp.TPool.Get<Protocol.CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
+                obj.stCSSwitchChatChannelReq = tsf4g_tdr_csharp.TPool.Get<Protocol.CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
 
             }
             ret = obj.stCSSwitchChatChannelReq.load(ref srcBuf, cutVer);
@@ -551,7 +551,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSwitchChatChannelRsp == null)
             {
-                obj.stCSSwitchChatChannelRsp = (Protocol.CSSwitchChatChannelRsp)tsf4g_tdr_csharp.TPool.Get<Protocol.CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
+                obj.stCSSwitchChatChannelRsp = tsf4g_tdr_csharp.TPool.Get<Protocol.CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
 
             }
             ret = obj.stCSSwitchChatChannelRsp.load(ref srcBuf, cutVer);
@@ -570,7 +570,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSChatChannelOverviewReq == null)
             {
-                obj.stCSChatChannelOverviewReq = (Protocol.CSChatChannelOverviewReq)tsf4g_tdr_csharp.TPool.Get<Protocol.CSChatChannelOverviewReq>(CSChatChannelOverviewReq.CLASS_ID);
+                obj.stCSChatChannelOverviewReq = tsf4g_tdr_csharp.TPool.Get<Protocol.CSChatChannelOverviewReq>(CSChatChannelOverviewReq.CLASS_ID);
 
             }
             ret = obj.stCSChatChannelOverviewReq.load(ref srcBuf, cutVer);
@@ -589,7 +589,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSChatChannelOverviewRsp == null)
             {
-                obj.stCSChatChannelOverviewRsp = (Protocol.CSChatChannelOverviewRsp)tsf4g_tdr_csharp.TPool.Get<Protocol.CSChatChannelOverviewRsp>(CSChatChannelOverviewRsp.CLASS_ID);
+                obj.stCSChatChannelOverviewRsp = tsf4g_tdr_csharp.TPool.Get<Protocol.CSChatChannelOverviewRsp>(CSChatChannelOverviewRsp.CLASS_ID);
 
             }
             ret = obj.stCSChatChannelOverviewRsp.load(ref srcBuf, cutVer);
@@ -609,7 +609,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSConnChatChannelReq == null)
             {
-                obj.stCSConnChatChannelReq = (Protocol.CSConnChatChannelReq)tsf4g_tdr_csharp.TPool.Get<Protocol.CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
+                obj.stCSConnChatChannelReq = tsf4g_tdr_csharp.TPool.Get<Protocol.CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
 
             }
             ret = obj.stCSConnChatChannelReq.load(ref srcBuf, cutVer);
@@ -628,7 +628,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSConnChatChannelRsp == null)
             {
-                obj.stCSConnChatChannelRsp = (Protocol.CSConnChatChannelRsp)tsf4g_tdr_csharp.TPool.Get<Protocol.CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
+                obj.stCSConnChatChannelRsp = tsf4g_tdr_csharp.TPool.Get<Protocol.CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
 
             }
             ret = obj.stCSConnChatChannelRsp.load(ref srcBuf, cutVer);
@@ -647,7 +647,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSChatChannelConnAddrReq == null)
             {
-                obj.stCSChatChannelConnAddrReq = (Protocol.CSChatChannelConnAddrReq)tsf4g_tdr_csharp.TPool.Get<Protocol.CSChatChannelConnAddrReq>(CSChatChannelConnAddrReq.CLASS_ID);
+                obj.stCSChatChannelConnAddrReq = tsf4g_tdr_csharp.TPool.Get<Protocol.CSChatChannelConnAddrReq>(CSChatChannelConnAddrReq.CLASS_ID);
 
             }
             ret = obj.stCSChatChannelConnAddrReq.load(ref srcBuf, cutVer);
@@ -666,7 +666,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSChatChannelConnAddrRsp == null)
             {
-                obj.stCSChatChannelConnAddrRsp = (Protocol.CSChatChannelConnAddrRsp)tsf4g_tdr_csharp.TPool.Get<Protocol.CSChatChannelConnAddrRsp>(CSChatChannelConnAddrRsp.CLASS_ID);
+                obj.stCSChatChannelConnAddrRsp = tsf4g_tdr_csharp.TPool.Get<Protocol.CSChatChannelConnAddrRsp>(CSChatChannelConnAddrRsp.CLASS_ID);
 
             }
             ret = obj.stCSChatChannelConnAddrRsp.load(ref srcBuf, cutVer);
@@ -686,7 +686,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSActivityGameModeOpenConfNtf == null)
             {
-                obj.stCSActivityGameModeOpenConfNtf = (Protocol.CSActivityGameModeOpenConfNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSActivityGameModeOpenConfNtf>(CSActivityGameModeOpenConfNtf.CLASS_ID);
+                obj.stCSActivityGameModeOpenConfNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSActivityGameModeOpenConfNtf>(CSActivityGameModeOpenConfNtf.CLASS_ID);
             }
             ret = obj.stCSActivityGameModeOpenConfNtf.load(ref srcBuf, cutVer);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -704,7 +704,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSKeepChatChannelNtf == null)
             {
-                obj.stSSKeepChatChannelNtf = (Protocol.SSKeepChatChannelNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.SSKeepChatChannelNtf>(SSKeepChatChannelNtf.CLASS_ID);
+                obj.stSSKeepChatChannelNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.SSKeepChatChannelNtf>(SSKeepChatChannelNtf.CLASS_ID);
             }
             ret = obj.stSSKeepChatChannelNtf.load(ref srcBuf, cutVer);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -722,7 +722,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReconnChatChannelNtf == null)
             {
-                obj.stCSReconnChatChannelNtf = (Protocol.CSReconnChatChannelNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSReconnChatChannelNtf>(CSReconnChatChannelNtf.CLASS_ID);
+                obj.stCSReconnChatChannelNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSReconnChatChannelNtf>(CSReconnChatChannelNtf.CLASS_ID);
             }
             ret = obj.stCSReconnChatChannelNtf.load(ref srcBuf, cutVer);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -741,7 +741,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGradeRewardPreviewNtf == null)
             {
-                obj.stCSGradeRewardPreviewNtf = (Protocol.CSGradeRewardPreviewNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.CSGradeRewardPreviewNtf>(CSGradeRewardPreviewNtf.CLASS_ID);
+                obj.stCSGradeRewardPreviewNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.CSGradeRewardPreviewNtf>(CSGradeRewardPreviewNtf.CLASS_ID);
             }
             ret = obj.stCSGradeRewardPreviewNtf.load(ref srcBuf, cutVer);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

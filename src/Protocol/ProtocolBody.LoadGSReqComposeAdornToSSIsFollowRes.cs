@@ -20,7 +20,7 @@ namespace Protocol
                 // The cast needs the pooled object to be a GSReqComposeAdorn. If TPool.Get hands
                 // back another type for this CLASS_ID, the cast throws InvalidCastException before
                 // anything is read.
-                obj.stGSReqComposeAdorn = (GSReqComposeAdorn) TPool.Get<GSReqComposeAdorn>(GSReqComposeAdorn.CLASS_ID);
+                obj.stGSReqComposeAdorn = TPool.Get<GSReqComposeAdorn>(GSReqComposeAdorn.CLASS_ID);
             }
             // srcBuf is passed by ref, so the read position this load leaves behind is the
             // position the caller sees afterwards. cutVer is passed through unchanged and is never
@@ -42,7 +42,7 @@ namespace Protocol
             {
                 // This follows the same reuse rule as the request helper: an existing member is
                 // loaded over, not replaced.
-                obj.stGSRspComposeAdorn = (GSRspComposeAdorn) TPool.Get<GSRspComposeAdorn>(GSRspComposeAdorn.CLASS_ID);
+                obj.stGSRspComposeAdorn = TPool.Get<GSRspComposeAdorn>(GSRspComposeAdorn.CLASS_ID);
             }
             error = obj.stGSRspComposeAdorn.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -59,7 +59,7 @@ namespace Protocol
             {
                 // The pooled object goes into the member before load runs, so the member stays
                 // non-null even if the read below fails.
-                obj.stCSReadPrivacyPolicyReq = (CSReadPrivacyPolicyReq) TPool.Get<CSReadPrivacyPolicyReq>(CSReadPrivacyPolicyReq.CLASS_ID);
+                obj.stCSReadPrivacyPolicyReq = TPool.Get<CSReadPrivacyPolicyReq>(CSReadPrivacyPolicyReq.CLASS_ID);
             }
             error = obj.stCSReadPrivacyPolicyReq.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -76,7 +76,7 @@ namespace Protocol
             {
                 // The cast fails at run time if the pool's object for this CLASS_ID is not a
                 // CSReadPrivacyPolicyRsp.
-                obj.stCSReadPrivacyPolicyRsp = (CSReadPrivacyPolicyRsp) TPool.Get<CSReadPrivacyPolicyRsp>(CSReadPrivacyPolicyRsp.CLASS_ID);
+                obj.stCSReadPrivacyPolicyRsp = TPool.Get<CSReadPrivacyPolicyRsp>(CSReadPrivacyPolicyRsp.CLASS_ID);
             }
             error = obj.stCSReadPrivacyPolicyRsp.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -91,7 +91,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReadParentNotifyReq == null)
             {
-                obj.stCSReadParentNotifyReq = (CSReadParentNotifyReq) TPool.Get<CSReadParentNotifyReq>(CSReadParentNotifyReq.CLASS_ID);
+                obj.stCSReadParentNotifyReq = TPool.Get<CSReadParentNotifyReq>(CSReadParentNotifyReq.CLASS_ID);
             }
             // The caller's srcBuf position moves by however much this load consumes, including on
             // failure.
@@ -108,7 +108,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReadParentNotifyRsp == null)
             {
-                obj.stCSReadParentNotifyRsp = (CSReadParentNotifyRsp) TPool.Get<CSReadParentNotifyRsp>(CSReadParentNotifyRsp.CLASS_ID);
+                obj.stCSReadParentNotifyRsp = TPool.Get<CSReadParentNotifyRsp>(CSReadParentNotifyRsp.CLASS_ID);
             }
             error = obj.stCSReadParentNotifyRsp.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -123,7 +123,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReadPrivacyTermReq == null)
             {
-                obj.stCSReadPrivacyTermReq = (CSReadPrivacyTermReq) TPool.Get<CSReadPrivacyTermReq>(CSReadPrivacyTermReq.CLASS_ID);
+                obj.stCSReadPrivacyTermReq = TPool.Get<CSReadPrivacyTermReq>(CSReadPrivacyTermReq.CLASS_ID);
             }
             // cutVer reaches the nested load unchanged, so any version trimming happens inside the
             // message type.
@@ -140,7 +140,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReadPrivacyTermRsp == null)
             {
-                obj.stCSReadPrivacyTermRsp = (CSReadPrivacyTermRsp) TPool.Get<CSReadPrivacyTermRsp>(CSReadPrivacyTermRsp.CLASS_ID);
+                obj.stCSReadPrivacyTermRsp = TPool.Get<CSReadPrivacyTermRsp>(CSReadPrivacyTermRsp.CLASS_ID);
             }
             error = obj.stCSReadPrivacyTermRsp.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -157,7 +157,7 @@ namespace Protocol
             {
                 // The type name is long, but it must match the member's declared type exactly, or
                 // the cast below fails.
-                obj.stCSReadAdvertisingConsentReq = (CSReadAdvertisingConsentReq) TPool.Get<CSReadAdvertisingConsentReq>(CSReadAdvertisingConsentReq.CLASS_ID);
+                obj.stCSReadAdvertisingConsentReq = TPool.Get<CSReadAdvertisingConsentReq>(CSReadAdvertisingConsentReq.CLASS_ID);
             }
             error = obj.stCSReadAdvertisingConsentReq.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -172,7 +172,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReadAdvertisingConsentRsp == null)
             {
-                obj.stCSReadAdvertisingConsentRsp = (CSReadAdvertisingConsentRsp) TPool.Get<CSReadAdvertisingConsentRsp>(CSReadAdvertisingConsentRsp.CLASS_ID);
+                obj.stCSReadAdvertisingConsentRsp = TPool.Get<CSReadAdvertisingConsentRsp>(CSReadAdvertisingConsentRsp.CLASS_ID);
             }
             error = obj.stCSReadAdvertisingConsentRsp.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -187,7 +187,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReportPlayerAdDataReq == null)
             {
-                obj.stCSReportPlayerAdDataReq = (CSReportPlayerAdDataReq) TPool.Get<CSReportPlayerAdDataReq>(CSReportPlayerAdDataReq.CLASS_ID);
+                obj.stCSReportPlayerAdDataReq = TPool.Get<CSReportPlayerAdDataReq>(CSReportPlayerAdDataReq.CLASS_ID);
             }
             // A reused instance keeps its identity across messages, so code that holds a reference
             // to this member sees it change when the next report of this kind is loaded.
@@ -204,7 +204,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReportPlayerAdDataRsp == null)
             {
-                obj.stCSReportPlayerAdDataRsp = (CSReportPlayerAdDataRsp) TPool.Get<CSReportPlayerAdDataRsp>(CSReportPlayerAdDataRsp.CLASS_ID);
+                obj.stCSReportPlayerAdDataRsp = TPool.Get<CSReportPlayerAdDataRsp>(CSReportPlayerAdDataRsp.CLASS_ID);
             }
             error = obj.stCSReportPlayerAdDataRsp.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -221,7 +221,7 @@ namespace Protocol
             {
                 // The name is used as it stands. The member, the cast target and the CLASS_ID all
                 // name the same class, and the cast needs them to agree.
-                obj.stCSReceiveProgressiveVedioRewardReq = (CSReceiveProgressiveVedioRewardReq) TPool.Get<CSReceiveProgressiveVedioRewardReq>(CSReceiveProgressiveVedioRewardReq.CLASS_ID);
+                obj.stCSReceiveProgressiveVedioRewardReq = TPool.Get<CSReceiveProgressiveVedioRewardReq>(CSReceiveProgressiveVedioRewardReq.CLASS_ID);
             }
             error = obj.stCSReceiveProgressiveVedioRewardReq.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -236,7 +236,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReceiveProgressiveVedioRewardRsp == null)
             {
-                obj.stCSReceiveProgressiveVedioRewardRsp = (CSReceiveProgressiveVedioRewardRsp) TPool.Get<CSReceiveProgressiveVedioRewardRsp>(CSReceiveProgressiveVedioRewardRsp.CLASS_ID);
+                obj.stCSReceiveProgressiveVedioRewardRsp = TPool.Get<CSReceiveProgressiveVedioRewardRsp>(CSReceiveProgressiveVedioRewardRsp.CLASS_ID);
             }
             error = obj.stCSReceiveProgressiveVedioRewardRsp.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -253,7 +253,7 @@ namespace Protocol
             {
                 // A failed read still leaves stInterstitialConfNtf set, so callers must check the
                 // returned error before using it.
-                obj.stInterstitialConfNtf = (InterstitialConfNtf) TPool.Get<InterstitialConfNtf>(InterstitialConfNtf.CLASS_ID);
+                obj.stInterstitialConfNtf = TPool.Get<InterstitialConfNtf>(InterstitialConfNtf.CLASS_ID);
             }
             error = obj.stInterstitialConfNtf.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -268,7 +268,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stProgressiveVedioRewardNtf == null)
             {
-                obj.stProgressiveVedioRewardNtf = (ProgressiveVedioRewardNtf) TPool.Get<ProgressiveVedioRewardNtf>(ProgressiveVedioRewardNtf.CLASS_ID);
+                obj.stProgressiveVedioRewardNtf = TPool.Get<ProgressiveVedioRewardNtf>(ProgressiveVedioRewardNtf.CLASS_ID);
             }
             error = obj.stProgressiveVedioRewardNtf.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -285,7 +285,7 @@ namespace Protocol
             {
                 // The pattern is the same as above: reuse the member if it exists, else take one
                 // from the pool, then load with the caller's cutVer.
-                obj.stRebornPayConfNtf = (RebornPayConfNtf) TPool.Get<RebornPayConfNtf>(RebornPayConfNtf.CLASS_ID);
+                obj.stRebornPayConfNtf = TPool.Get<RebornPayConfNtf>(RebornPayConfNtf.CLASS_ID);
             }
             error = obj.stRebornPayConfNtf.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -300,7 +300,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stPayStatusNtf == null)
             {
-                obj.stPayStatusNtf = (PayStatusNtf) TPool.Get<PayStatusNtf>(PayStatusNtf.CLASS_ID);
+                obj.stPayStatusNtf = TPool.Get<PayStatusNtf>(PayStatusNtf.CLASS_ID);
             }
             // The error code from this load is the whole result of the helper. Nothing is logged
             // or reset here.
@@ -319,7 +319,7 @@ namespace Protocol
             {
                 // Heartbeats of this kind reuse one member object, so each load overwrites the
                 // previous heartbeat's object rather than making a new one.
-                obj.stSSHeartBeat = (SSHeartBeat) TPool.Get<SSHeartBeat>(SSHeartBeat.CLASS_ID);
+                obj.stSSHeartBeat = TPool.Get<SSHeartBeat>(SSHeartBeat.CLASS_ID);
             }
             error = obj.stSSHeartBeat.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -334,7 +334,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stOnlineStateReport == null)
             {
-                obj.stOnlineStateReport = (OnlineStateReport) TPool.Get<OnlineStateReport>(OnlineStateReport.CLASS_ID);
+                obj.stOnlineStateReport = TPool.Get<OnlineStateReport>(OnlineStateReport.CLASS_ID);
             }
             error = obj.stOnlineStateReport.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -351,7 +351,7 @@ namespace Protocol
             {
                 // The request and response for this kind sit in separate members, so loading one
                 // leaves the other untouched.
-                obj.stGSReqKickPlayer = (GSReqKickPlayer) TPool.Get<GSReqKickPlayer>(GSReqKickPlayer.CLASS_ID);
+                obj.stGSReqKickPlayer = TPool.Get<GSReqKickPlayer>(GSReqKickPlayer.CLASS_ID);
             }
             error = obj.stGSReqKickPlayer.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -366,7 +366,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspKickPlayer == null)
             {
-                obj.stGSRspKickPlayer = (GSRspKickPlayer) TPool.Get<GSRspKickPlayer>(GSRspKickPlayer.CLASS_ID);
+                obj.stGSRspKickPlayer = TPool.Get<GSRspKickPlayer>(GSRspKickPlayer.CLASS_ID);
             }
             error = obj.stGSRspKickPlayer.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -383,7 +383,7 @@ namespace Protocol
             {
                 // This follows the shared reuse-then-load pattern. The read position in srcBuf
                 // advances for the caller.
-                obj.stBattleTgwReport = (BattleTgwReport) TPool.Get<BattleTgwReport>(BattleTgwReport.CLASS_ID);
+                obj.stBattleTgwReport = TPool.Get<BattleTgwReport>(BattleTgwReport.CLASS_ID);
             }
             error = obj.stBattleTgwReport.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -402,7 +402,7 @@ namespace Protocol
             {
                 // The pool is asked for BattleRoomReq.CLASS_ID, and the cast must match the
                 // member's declared type BattleRoomReq.
-                obj.stSSBattleRoomReq = (BattleRoomReq) TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
+                obj.stSSBattleRoomReq = TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
             }
             error = obj.stSSBattleRoomReq.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -418,7 +418,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSBattleRoomRsp == null)
             {
-                obj.stSSBattleRoomRsp = (BattleRoomRsp) TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
+                obj.stSSBattleRoomRsp = TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
             }
             error = obj.stSSBattleRoomRsp.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -435,7 +435,7 @@ namespace Protocol
             {
                 // A failed read returns the error with stBattleCalcNtf still assigned to the
                 // object being read.
-                obj.stBattleCalcNtf = (BattleCalcNtf) TPool.Get<BattleCalcNtf>(BattleCalcNtf.CLASS_ID);
+                obj.stBattleCalcNtf = TPool.Get<BattleCalcNtf>(BattleCalcNtf.CLASS_ID);
             }
             error = obj.stBattleCalcNtf.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -450,7 +450,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSNewFansNtf == null)
             {
-                obj.stSSNewFansNtf = (SSNewFansNtf) TPool.Get<SSNewFansNtf>(SSNewFansNtf.CLASS_ID);
+                obj.stSSNewFansNtf = TPool.Get<SSNewFansNtf>(SSNewFansNtf.CLASS_ID);
             }
             error = obj.stSSNewFansNtf.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -467,7 +467,7 @@ namespace Protocol
             {
                 // The same reuse rule holds: a previous BattleTermNtf object is loaded over, not
                 // replaced.
-                obj.stBattleTermNtf = (BattleTermNtf) TPool.Get<BattleTermNtf>(BattleTermNtf.CLASS_ID);
+                obj.stBattleTermNtf = TPool.Get<BattleTermNtf>(BattleTermNtf.CLASS_ID);
             }
             error = obj.stBattleTermNtf.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -482,7 +482,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSNewMailNtf == null)
             {
-                obj.stSSNewMailNtf = (SSNewMailNtf) TPool.Get<SSNewMailNtf>(SSNewMailNtf.CLASS_ID);
+                obj.stSSNewMailNtf = TPool.Get<SSNewMailNtf>(SSNewMailNtf.CLASS_ID);
             }
             error = obj.stSSNewMailNtf.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -499,7 +499,7 @@ namespace Protocol
             {
                 // The cast target and the CLASS_ID both use BattleTeamMemberReadyNtf. Changing one
                 // without the other breaks the cast.
-                obj.stBattleTeamMemberReadyNtf = (BattleTeamMemberReadyNtf) TPool.Get<BattleTeamMemberReadyNtf>(BattleTeamMemberReadyNtf.CLASS_ID);
+                obj.stBattleTeamMemberReadyNtf = TPool.Get<BattleTeamMemberReadyNtf>(BattleTeamMemberReadyNtf.CLASS_ID);
             }
             error = obj.stBattleTeamMemberReadyNtf.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -514,7 +514,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSBoxUpdateNotify == null)
             {
-                obj.stSSBoxUpdateNotify = (SSBoxUpdateNotify) TPool.Get<SSBoxUpdateNotify>(SSBoxUpdateNotify.CLASS_ID);
+                obj.stSSBoxUpdateNotify = TPool.Get<SSBoxUpdateNotify>(SSBoxUpdateNotify.CLASS_ID);
             }
             error = obj.stSSBoxUpdateNotify.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -531,7 +531,7 @@ namespace Protocol
             // the cast use PayInBattle.
             if (obj.stSSPayInBattle == null)
             {
-                obj.stSSPayInBattle = (PayInBattle) TPool.Get<PayInBattle>(PayInBattle.CLASS_ID);
+                obj.stSSPayInBattle = TPool.Get<PayInBattle>(PayInBattle.CLASS_ID);
             }
             error = obj.stSSPayInBattle.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -548,7 +548,7 @@ namespace Protocol
             // BattleGMCmd.CLASS_ID.
             if (obj.stSSBattleGMCmd == null)
             {
-                obj.stSSBattleGMCmd = (BattleGMCmd) TPool.Get<BattleGMCmd>(BattleGMCmd.CLASS_ID);
+                obj.stSSBattleGMCmd = TPool.Get<BattleGMCmd>(BattleGMCmd.CLASS_ID);
             }
             error = obj.stSSBattleGMCmd.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -563,7 +563,7 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSInviteNtf == null)
             {
-                obj.stSSInviteNtf = (SSInviteNtf) TPool.Get<SSInviteNtf>(SSInviteNtf.CLASS_ID);
+                obj.stSSInviteNtf = TPool.Get<SSInviteNtf>(SSInviteNtf.CLASS_ID);
             }
             error = obj.stSSInviteNtf.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -580,7 +580,7 @@ namespace Protocol
             {
                 // This follows the same reuse rule. The type name matches the member name without
                 // the st prefix.
-                obj.stSSPlayerReLoginToMatchsvrNtf = (SSPlayerReLoginToMatchsvrNtf) TPool.Get<SSPlayerReLoginToMatchsvrNtf>(SSPlayerReLoginToMatchsvrNtf.CLASS_ID);
+                obj.stSSPlayerReLoginToMatchsvrNtf = TPool.Get<SSPlayerReLoginToMatchsvrNtf>(SSPlayerReLoginToMatchsvrNtf.CLASS_ID);
             }
             error = obj.stSSPlayerReLoginToMatchsvrNtf.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -597,7 +597,7 @@ namespace Protocol
             {
                 // cutVer passes through unchanged. Whatever version handling applies happens
                 // inside SSSetTimeOffSetReq.load.
-                obj.stSSSetTimeOffSetReq = (SSSetTimeOffSetReq) TPool.Get<SSSetTimeOffSetReq>(SSSetTimeOffSetReq.CLASS_ID);
+                obj.stSSSetTimeOffSetReq = TPool.Get<SSSetTimeOffSetReq>(SSSetTimeOffSetReq.CLASS_ID);
             }
             error = obj.stSSSetTimeOffSetReq.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -614,7 +614,7 @@ namespace Protocol
             {
                 // The request and the response for follow checks are separate members with their
                 // own pooled objects.
-                obj.stSSIsFollowReq = (SSIsFollowReq) TPool.Get<SSIsFollowReq>(SSIsFollowReq.CLASS_ID);
+                obj.stSSIsFollowReq = TPool.Get<SSIsFollowReq>(SSIsFollowReq.CLASS_ID);
             }
             error = obj.stSSIsFollowReq.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)
@@ -631,7 +631,7 @@ namespace Protocol
             {
                 // A failed read leaves stSSIsFollowRes set, holding whatever load wrote before it
                 // stopped.
-                obj.stSSIsFollowRes = (SSIsFollowRes) TPool.Get<SSIsFollowRes>(SSIsFollowRes.CLASS_ID);
+                obj.stSSIsFollowRes = TPool.Get<SSIsFollowRes>(SSIsFollowRes.CLASS_ID);
             }
             error = obj.stSSIsFollowRes.load(ref srcBuf, cutVer);
             if (error != TdrError.ErrorType.TDR_NO_ERROR)

@@ -22,7 +22,7 @@ namespace Protocol
                 // The field is assigned before load runs. If load then fails, obj still holds the
                 // pooled instance, possibly only part filled. Code that reads the field after an
                 // error cannot treat a non-null value as a complete message.
-                obj.stGSReqGetImageInfo = (GSReqGetImageInfo) tsf4g_tdr_csharp.TPool.Get<GSReqGetImageInfo>(GSReqGetImageInfo.CLASS_ID);
+                obj.stGSReqGetImageInfo = tsf4g_tdr_csharp.TPool.Get<GSReqGetImageInfo>(GSReqGetImageInfo.CLASS_ID);
             }
            // srcBuf is passed by ref, so the caller sees whatever position the member load leaves
            // it at, including after a failed read. Nothing here rewinds the buffer. A caller that
@@ -48,7 +48,7 @@ namespace Protocol
 
            if (obj.stGSResGetImageInfo == null)
            {
-                obj.stGSResGetImageInfo = (GSResGetImageInfo) tsf4g_tdr_csharp.TPool.Get<GSResGetImageInfo>(GSResGetImageInfo.CLASS_ID);
+                obj.stGSResGetImageInfo = tsf4g_tdr_csharp.TPool.Get<GSResGetImageInfo>(GSResGetImageInfo.CLASS_ID);
             }
            ret = obj.stGSResGetImageInfo.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -67,7 +67,7 @@ namespace Protocol
 
            if (obj.stGSSetForceGuideInfoReq == null)
            {
-                obj.stGSSetForceGuideInfoReq = (GSSetForceGuideInfoReq) tsf4g_tdr_csharp.TPool.Get<GSSetForceGuideInfoReq>(GSSetForceGuideInfoReq.CLASS_ID);
+                obj.stGSSetForceGuideInfoReq = tsf4g_tdr_csharp.TPool.Get<GSSetForceGuideInfoReq>(GSSetForceGuideInfoReq.CLASS_ID);
             }
            ret = obj.stGSSetForceGuideInfoReq.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -82,7 +82,7 @@ namespace Protocol
 
            if (obj.stGSSetForceGuideInfoRes == null)
            {
-                obj.stGSSetForceGuideInfoRes = (GSSetForceGuideInfoRes) tsf4g_tdr_csharp.TPool.Get<GSSetForceGuideInfoRes>(GSSetForceGuideInfoRes.CLASS_ID);
+                obj.stGSSetForceGuideInfoRes = tsf4g_tdr_csharp.TPool.Get<GSSetForceGuideInfoRes>(GSSetForceGuideInfoRes.CLASS_ID);
             }
            ret = obj.stGSSetForceGuideInfoRes.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -97,7 +97,7 @@ namespace Protocol
 
            if (obj.stGSReqGetUncheckImageInfo == null)
            {
-                obj.stGSReqGetUncheckImageInfo = (GSReqGetUncheckImageInfo) tsf4g_tdr_csharp.TPool.Get<GSReqGetUncheckImageInfo>(GSReqGetUncheckImageInfo.CLASS_ID);
+                obj.stGSReqGetUncheckImageInfo = tsf4g_tdr_csharp.TPool.Get<GSReqGetUncheckImageInfo>(GSReqGetUncheckImageInfo.CLASS_ID);
             }
            ret = obj.stGSReqGetUncheckImageInfo.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -117,7 +117,7 @@ namespace Protocol
 
            if (obj.stGSResGetUnckeckImageInfo == null)
            {
-                obj.stGSResGetUnckeckImageInfo = (GSResGetUnckeckImageInfo) tsf4g_tdr_csharp.TPool.Get<GSResGetUnckeckImageInfo>(GSResGetUnckeckImageInfo.CLASS_ID);
+                obj.stGSResGetUnckeckImageInfo = tsf4g_tdr_csharp.TPool.Get<GSResGetUnckeckImageInfo>(GSResGetUnckeckImageInfo.CLASS_ID);
             }
            ret = obj.stGSResGetUnckeckImageInfo.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -136,7 +136,7 @@ namespace Protocol
 
            if (obj.stGSUnckeckImageInfoNotiry == null)
            {
-                obj.stGSUnckeckImageInfoNotiry = (GSUnckeckImageInfoNotiry) tsf4g_tdr_csharp.TPool.Get<GSUnckeckImageInfoNotiry>(GSUnckeckImageInfoNotiry.CLASS_ID);
+                obj.stGSUnckeckImageInfoNotiry = tsf4g_tdr_csharp.TPool.Get<GSUnckeckImageInfoNotiry>(GSUnckeckImageInfoNotiry.CLASS_ID);
             }
            ret = obj.stGSUnckeckImageInfoNotiry.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -154,7 +154,7 @@ namespace Protocol
 
            if (obj.stGSReqReportUncheckImageResult == null)
            {
-                obj.stGSReqReportUncheckImageResult = (GSReqReportUncheckImageResult) tsf4g_tdr_csharp.TPool.Get<GSReqReportUncheckImageResult>(GSReqReportUncheckImageResult.CLASS_ID);
+                obj.stGSReqReportUncheckImageResult = tsf4g_tdr_csharp.TPool.Get<GSReqReportUncheckImageResult>(GSReqReportUncheckImageResult.CLASS_ID);
             }
            ret = obj.stGSReqReportUncheckImageResult.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -169,7 +169,7 @@ namespace Protocol
 
            if (obj.stGSResReportUncheckImageResult == null)
            {
-                obj.stGSResReportUncheckImageResult = (GSResReportUncheckImageResult) tsf4g_tdr_csharp.TPool.Get<GSResReportUncheckImageResult>(GSResReportUncheckImageResult.CLASS_ID);
+                obj.stGSResReportUncheckImageResult = tsf4g_tdr_csharp.TPool.Get<GSResReportUncheckImageResult>(GSResReportUncheckImageResult.CLASS_ID);
             }
            ret = obj.stGSResReportUncheckImageResult.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -188,7 +188,7 @@ namespace Protocol
 
            if (obj.stCSOptimizeGuideNtf == null)
            {
-                obj.stCSOptimizeGuideNtf = (CSOptimizeGuideNtf) tsf4g_tdr_csharp.TPool.Get<CSOptimizeGuideNtf>(CSOptimizeGuideNtf.CLASS_ID);
+                obj.stCSOptimizeGuideNtf = tsf4g_tdr_csharp.TPool.Get<CSOptimizeGuideNtf>(CSOptimizeGuideNtf.CLASS_ID);
             }
            ret = obj.stCSOptimizeGuideNtf.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -207,7 +207,7 @@ namespace Protocol
 
            if (obj.stGSAllActivitySortNtf == null)
            {
-                obj.stGSAllActivitySortNtf = (GSAllActivitySortNtf) tsf4g_tdr_csharp.TPool.Get<GSAllActivitySortNtf>(GSAllActivitySortNtf.CLASS_ID);
+                obj.stGSAllActivitySortNtf = tsf4g_tdr_csharp.TPool.Get<GSAllActivitySortNtf>(GSAllActivitySortNtf.CLASS_ID);
             }
            ret = obj.stGSAllActivitySortNtf.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -226,7 +226,7 @@ namespace Protocol
 
            if (obj.stGSActivityCanRewardNtf == null)
            {
-                obj.stGSActivityCanRewardNtf = (GSActivityCanRewardNtf) tsf4g_tdr_csharp.TPool.Get<GSActivityCanRewardNtf>(GSActivityCanRewardNtf.CLASS_ID);
+                obj.stGSActivityCanRewardNtf = tsf4g_tdr_csharp.TPool.Get<GSActivityCanRewardNtf>(GSActivityCanRewardNtf.CLASS_ID);
             }
            ret = obj.stGSActivityCanRewardNtf.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -245,7 +245,7 @@ namespace Protocol
 
            if (obj.stGSReqWatchImage == null)
            {
-                obj.stGSReqWatchImage = (GSReqWatchImage) tsf4g_tdr_csharp.TPool.Get<GSReqWatchImage>(GSReqWatchImage.CLASS_ID);
+                obj.stGSReqWatchImage = tsf4g_tdr_csharp.TPool.Get<GSReqWatchImage>(GSReqWatchImage.CLASS_ID);
             }
            ret = obj.stGSReqWatchImage.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -260,7 +260,7 @@ namespace Protocol
 
            if (obj.stGSResWatchImage == null)
            {
-                obj.stGSResWatchImage = (GSResWatchImage) tsf4g_tdr_csharp.TPool.Get<GSResWatchImage>(GSResWatchImage.CLASS_ID);
+                obj.stGSResWatchImage = tsf4g_tdr_csharp.TPool.Get<GSResWatchImage>(GSResWatchImage.CLASS_ID);
             }
            ret = obj.stGSResWatchImage.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -279,7 +279,7 @@ namespace Protocol
 
            if (obj.stGSReqThumbsupImage == null)
            {
-                obj.stGSReqThumbsupImage = (GSReqThumbsupImage) tsf4g_tdr_csharp.TPool.Get<GSReqThumbsupImage>(GSReqThumbsupImage.CLASS_ID);
+                obj.stGSReqThumbsupImage = tsf4g_tdr_csharp.TPool.Get<GSReqThumbsupImage>(GSReqThumbsupImage.CLASS_ID);
             }
            ret = obj.stGSReqThumbsupImage.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -294,7 +294,7 @@ namespace Protocol
 
            if (obj.stGSResThumbsupImage == null)
            {
-                obj.stGSResThumbsupImage = (GSResThumbsupImage) tsf4g_tdr_csharp.TPool.Get<GSResThumbsupImage>(GSResThumbsupImage.CLASS_ID);
+                obj.stGSResThumbsupImage = tsf4g_tdr_csharp.TPool.Get<GSResThumbsupImage>(GSResThumbsupImage.CLASS_ID);
             }
            ret = obj.stGSResThumbsupImage.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -312,7 +312,7 @@ namespace Protocol
 
            if (obj.stGSReqReportInvalidImage == null)
            {
-                obj.stGSReqReportInvalidImage = (GSReqReportInvalidImage) tsf4g_tdr_csharp.TPool.Get<GSReqReportInvalidImage>(GSReqReportInvalidImage.CLASS_ID);
+                obj.stGSReqReportInvalidImage = tsf4g_tdr_csharp.TPool.Get<GSReqReportInvalidImage>(GSReqReportInvalidImage.CLASS_ID);
             }
            ret = obj.stGSReqReportInvalidImage.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -327,7 +327,7 @@ namespace Protocol
 
            if (obj.stGSResReportInvalidImage == null)
            {
-                obj.stGSResReportInvalidImage = (GSResReportInvalidImage) tsf4g_tdr_csharp.TPool.Get<GSResReportInvalidImage>(GSResReportInvalidImage.CLASS_ID);
+                obj.stGSResReportInvalidImage = tsf4g_tdr_csharp.TPool.Get<GSResReportInvalidImage>(GSResReportInvalidImage.CLASS_ID);
             }
            ret = obj.stGSResReportInvalidImage.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -346,7 +346,7 @@ namespace Protocol
 
            if (obj.stGSChooseNextDayLoginAwardReq == null)
            {
-                obj.stGSChooseNextDayLoginAwardReq = (GSChooseNextDayLoginAwardReq) tsf4g_tdr_csharp.TPool.Get<GSChooseNextDayLoginAwardReq>(GSChooseNextDayLoginAwardReq.CLASS_ID);
+                obj.stGSChooseNextDayLoginAwardReq = tsf4g_tdr_csharp.TPool.Get<GSChooseNextDayLoginAwardReq>(GSChooseNextDayLoginAwardReq.CLASS_ID);
             }
            ret = obj.stGSChooseNextDayLoginAwardReq.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -361,7 +361,7 @@ namespace Protocol
 
            if (obj.stGSChooseNextDayLoginAwardRes == null)
            {
-                obj.stGSChooseNextDayLoginAwardRes = (GSChooseNextDayLoginAwardRes) tsf4g_tdr_csharp.TPool.Get<GSChooseNextDayLoginAwardRes>(GSChooseNextDayLoginAwardRes.CLASS_ID);
+                obj.stGSChooseNextDayLoginAwardRes = tsf4g_tdr_csharp.TPool.Get<GSChooseNextDayLoginAwardRes>(GSChooseNextDayLoginAwardRes.CLASS_ID);
             }
            ret = obj.stGSChooseNextDayLoginAwardRes.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -380,7 +380,7 @@ namespace Protocol
 
            if (obj.stGSNextDayLoginInfoNtf == null)
            {
-                obj.stGSNextDayLoginInfoNtf = (GSNextDayLoginInfoNtf) tsf4g_tdr_csharp.TPool.Get<GSNextDayLoginInfoNtf>(GSNextDayLoginInfoNtf.CLASS_ID);
+                obj.stGSNextDayLoginInfoNtf = tsf4g_tdr_csharp.TPool.Get<GSNextDayLoginInfoNtf>(GSNextDayLoginInfoNtf.CLASS_ID);
             }
            ret = obj.stGSNextDayLoginInfoNtf.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -399,7 +399,7 @@ namespace Protocol
 
            if (obj.stCSRecommendAwardsInfo == null)
            {
-                obj.stCSRecommendAwardsInfo = (CSRecommendAwardsInfo) tsf4g_tdr_csharp.TPool.Get<CSRecommendAwardsInfo>(CSRecommendAwardsInfo.CLASS_ID);
+                obj.stCSRecommendAwardsInfo = tsf4g_tdr_csharp.TPool.Get<CSRecommendAwardsInfo>(CSRecommendAwardsInfo.CLASS_ID);
             }
            ret = obj.stCSRecommendAwardsInfo.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -414,7 +414,7 @@ namespace Protocol
 
            if (obj.stCSActiveRecommendCodeReq == null)
            {
-                obj.stCSActiveRecommendCodeReq = (CSActiveRecommendCodeReq) tsf4g_tdr_csharp.TPool.Get<CSActiveRecommendCodeReq>(CSActiveRecommendCodeReq.CLASS_ID);
+                obj.stCSActiveRecommendCodeReq = tsf4g_tdr_csharp.TPool.Get<CSActiveRecommendCodeReq>(CSActiveRecommendCodeReq.CLASS_ID);
             }
            ret = obj.stCSActiveRecommendCodeReq.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -429,7 +429,7 @@ namespace Protocol
 
            if (obj.stCSActiveRecommendCodeRsp == null)
            {
-                obj.stCSActiveRecommendCodeRsp = (CSActiveRecommendCodeRsp) tsf4g_tdr_csharp.TPool.Get<CSActiveRecommendCodeRsp>(CSActiveRecommendCodeRsp.CLASS_ID);
+                obj.stCSActiveRecommendCodeRsp = tsf4g_tdr_csharp.TPool.Get<CSActiveRecommendCodeRsp>(CSActiveRecommendCodeRsp.CLASS_ID);
             }
            ret = obj.stCSActiveRecommendCodeRsp.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -444,7 +444,7 @@ namespace Protocol
 
            if (obj.stCSRecommendAwardsInfoReq == null)
            {
-                obj.stCSRecommendAwardsInfoReq = (CSRecommendAwardsInfoReq) tsf4g_tdr_csharp.TPool.Get<CSRecommendAwardsInfoReq>(CSRecommendAwardsInfoReq.CLASS_ID);
+                obj.stCSRecommendAwardsInfoReq = tsf4g_tdr_csharp.TPool.Get<CSRecommendAwardsInfoReq>(CSRecommendAwardsInfoReq.CLASS_ID);
             }
            ret = obj.stCSRecommendAwardsInfoReq.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -463,7 +463,7 @@ namespace Protocol
 
            if (obj.stGSReqShopPurchase == null)
            {
-                obj.stGSReqShopPurchase = (GSReqShopPurchase) tsf4g_tdr_csharp.TPool.Get<GSReqShopPurchase>(GSReqShopPurchase.CLASS_ID);
+                obj.stGSReqShopPurchase = tsf4g_tdr_csharp.TPool.Get<GSReqShopPurchase>(GSReqShopPurchase.CLASS_ID);
             }
            ret = obj.stGSReqShopPurchase.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -478,7 +478,7 @@ namespace Protocol
 
            if (obj.stGSRspShopPurchase == null)
            {
-                obj.stGSRspShopPurchase = (GSRspShopPurchase) tsf4g_tdr_csharp.TPool.Get<GSRspShopPurchase>(GSRspShopPurchase.CLASS_ID);
+                obj.stGSRspShopPurchase = tsf4g_tdr_csharp.TPool.Get<GSRspShopPurchase>(GSRspShopPurchase.CLASS_ID);
             }
            ret = obj.stGSRspShopPurchase.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -497,7 +497,7 @@ namespace Protocol
 
            if (obj.stGSShopInfoNotify == null)
            {
-                obj.stGSShopInfoNotify = (GSShopInfoNotify) tsf4g_tdr_csharp.TPool.Get<GSShopInfoNotify>(GSShopInfoNotify.CLASS_ID);
+                obj.stGSShopInfoNotify = tsf4g_tdr_csharp.TPool.Get<GSShopInfoNotify>(GSShopInfoNotify.CLASS_ID);
             }
            ret = obj.stGSShopInfoNotify.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -517,7 +517,7 @@ namespace Protocol
 
            if (obj.stAchiveInfoReq == null)
            {
-                obj.stAchiveInfoReq = (AchiveInfoReq) tsf4g_tdr_csharp.TPool.Get<AchiveInfoReq>(AchiveInfoReq.CLASS_ID);
+                obj.stAchiveInfoReq = tsf4g_tdr_csharp.TPool.Get<AchiveInfoReq>(AchiveInfoReq.CLASS_ID);
             }
            ret = obj.stAchiveInfoReq.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -532,7 +532,7 @@ namespace Protocol
 
            if (obj.stAllAchiveSimpleInfoRsp == null)
            {
-                obj.stAllAchiveSimpleInfoRsp = (AllAchiveSimpleInfoRsp) tsf4g_tdr_csharp.TPool.Get<AllAchiveSimpleInfoRsp>(AllAchiveSimpleInfoRsp.CLASS_ID);
+                obj.stAllAchiveSimpleInfoRsp = tsf4g_tdr_csharp.TPool.Get<AllAchiveSimpleInfoRsp>(AllAchiveSimpleInfoRsp.CLASS_ID);
             }
            ret = obj.stAllAchiveSimpleInfoRsp.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -547,7 +547,7 @@ namespace Protocol
 
            if (obj.stAchiveDetailInfoReq == null)
            {
-                obj.stAchiveDetailInfoReq = (AchiveDetailInfoReq) tsf4g_tdr_csharp.TPool.Get<AchiveDetailInfoReq>(AchiveDetailInfoReq.CLASS_ID);
+                obj.stAchiveDetailInfoReq = tsf4g_tdr_csharp.TPool.Get<AchiveDetailInfoReq>(AchiveDetailInfoReq.CLASS_ID);
             }
            ret = obj.stAchiveDetailInfoReq.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -562,7 +562,7 @@ namespace Protocol
 
            if (obj.stAchiveDetailInfoRsp == null)
            {
-                obj.stAchiveDetailInfoRsp = (AchiveDetailInfoRsp) tsf4g_tdr_csharp.TPool.Get<AchiveDetailInfoRsp>(AchiveDetailInfoRsp.CLASS_ID);
+                obj.stAchiveDetailInfoRsp = tsf4g_tdr_csharp.TPool.Get<AchiveDetailInfoRsp>(AchiveDetailInfoRsp.CLASS_ID);
             }
            ret = obj.stAchiveDetailInfoRsp.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -581,7 +581,7 @@ namespace Protocol
 
            if (obj.stGetNewAchivementNotify == null)
            {
-                obj.stGetNewAchivementNotify = (GetNewAchivementNotify) tsf4g_tdr_csharp.TPool.Get<GetNewAchivementNotify>(GetNewAchivementNotify.CLASS_ID);
+                obj.stGetNewAchivementNotify = tsf4g_tdr_csharp.TPool.Get<GetNewAchivementNotify>(GetNewAchivementNotify.CLASS_ID);
             }
            ret = obj.stGetNewAchivementNotify.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -600,7 +600,7 @@ namespace Protocol
 
            if (obj.stGetNewAchiveLevelNotify == null)
            {
-                obj.stGetNewAchiveLevelNotify = (GetNewAchiveLevelNotify) tsf4g_tdr_csharp.TPool.Get<GetNewAchiveLevelNotify>(GetNewAchiveLevelNotify.CLASS_ID);
+                obj.stGetNewAchiveLevelNotify = tsf4g_tdr_csharp.TPool.Get<GetNewAchiveLevelNotify>(GetNewAchiveLevelNotify.CLASS_ID);
             }
            ret = obj.stGetNewAchiveLevelNotify.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -615,7 +615,7 @@ namespace Protocol
 
            if (obj.stGetLevelAwardsReq == null)
            {
-                obj.stGetLevelAwardsReq = (GetLevelAwardsReq) tsf4g_tdr_csharp.TPool.Get<GetLevelAwardsReq>(GetLevelAwardsReq.CLASS_ID);
+                obj.stGetLevelAwardsReq = tsf4g_tdr_csharp.TPool.Get<GetLevelAwardsReq>(GetLevelAwardsReq.CLASS_ID);
             }
            ret = obj.stGetLevelAwardsReq.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -630,7 +630,7 @@ namespace Protocol
 
            if (obj.stGetLevelAwardsRsp == null)
            {
-                obj.stGetLevelAwardsRsp = (GetLevelAwardsRsp) tsf4g_tdr_csharp.TPool.Get<GetLevelAwardsRsp>(GetLevelAwardsRsp.CLASS_ID);
+                obj.stGetLevelAwardsRsp = tsf4g_tdr_csharp.TPool.Get<GetLevelAwardsRsp>(GetLevelAwardsRsp.CLASS_ID);
             }
            ret = obj.stGetLevelAwardsRsp.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -649,7 +649,7 @@ namespace Protocol
 
            if (obj.stQueryAllLevelAwardsReq == null)
            {
-                obj.stQueryAllLevelAwardsReq = (QueryAllLevelAwardsReq) tsf4g_tdr_csharp.TPool.Get<QueryAllLevelAwardsReq>(QueryAllLevelAwardsReq.CLASS_ID);
+                obj.stQueryAllLevelAwardsReq = tsf4g_tdr_csharp.TPool.Get<QueryAllLevelAwardsReq>(QueryAllLevelAwardsReq.CLASS_ID);
             }
            ret = obj.stQueryAllLevelAwardsReq.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -668,7 +668,7 @@ namespace Protocol
 
            if (obj.stQueryAllLevelAwardsRsp == null)
            {
-                obj.stQueryAllLevelAwardsRsp = (QueryAllLevelAwardsRsp) tsf4g_tdr_csharp.TPool.Get<QueryAllLevelAwardsRsp>(QueryAllLevelAwardsRsp.CLASS_ID);
+                obj.stQueryAllLevelAwardsRsp = tsf4g_tdr_csharp.TPool.Get<QueryAllLevelAwardsRsp>(QueryAllLevelAwardsRsp.CLASS_ID);
             }
            ret = obj.stQueryAllLevelAwardsRsp.load(ref srcBuf, cutVer);
            if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

@@ -26,7 +26,7 @@ namespace Protocol
                 // The object comes from the TDR pool, keyed by the type's CLASS_ID. The cast is
                 // needed because Get hands back the pooled base type. The field is assigned before
                 // load runs, so it stays set even if decoding then fails.
-                obj.stGSSendFlowerMailNtf = (GSSendFlowerMailNtf)tsf4g_tdr_csharp.TPool.Get<GSSendFlowerMailNtf>(GSSendFlowerMailNtf.CLASS_ID);
+                obj.stGSSendFlowerMailNtf = tsf4g_tdr_csharp.TPool.Get<GSSendFlowerMailNtf>(GSSendFlowerMailNtf.CLASS_ID);
             }
             // srcBuf is passed by ref, so the read position this member consumes carries back to
             // the caller. cutVer is handed through unchanged so the member decodes against the
@@ -50,7 +50,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSObserverCountNtf)
             {
-                obj.stCSObserverCountNtf = (CSObserverCountNtf)tsf4g_tdr_csharp.TPool.Get<CSObserverCountNtf>(CSObserverCountNtf.CLASS_ID);
+                obj.stCSObserverCountNtf = tsf4g_tdr_csharp.TPool.Get<CSObserverCountNtf>(CSObserverCountNtf.CLASS_ID);
             }
             result = obj.stCSObserverCountNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -68,7 +68,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSetShowInPicWallReq)
             {
-                obj.stCSSetShowInPicWallReq = (CSSetShowInPicWallReq)tsf4g_tdr_csharp.TPool.Get<CSSetShowInPicWallReq>(CSSetShowInPicWallReq.CLASS_ID);
+                obj.stCSSetShowInPicWallReq = tsf4g_tdr_csharp.TPool.Get<CSSetShowInPicWallReq>(CSSetShowInPicWallReq.CLASS_ID);
             }
             result = obj.stCSSetShowInPicWallReq.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -86,7 +86,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSetShowInPicWallRsp)
             {
-                obj.stCSSetShowInPicWallRsp = (CSSetShowInPicWallRsp)tsf4g_tdr_csharp.TPool.Get<CSSetShowInPicWallRsp>(CSSetShowInPicWallRsp.CLASS_ID);
+                obj.stCSSetShowInPicWallRsp = tsf4g_tdr_csharp.TPool.Get<CSSetShowInPicWallRsp>(CSSetShowInPicWallRsp.CLASS_ID);
             }
             result = obj.stCSSetShowInPicWallRsp.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -104,7 +104,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSGetPicWallReq)
             {
-                obj.stCSGetPicWallReq = (CSGetPicWallReq)tsf4g_tdr_csharp.TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
+                obj.stCSGetPicWallReq = tsf4g_tdr_csharp.TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
             }
             result = obj.stCSGetPicWallReq.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -121,7 +121,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSGetPicWallRsp)
             {
-                obj.stCSGetPicWallRsp = (CSGetPicWallRsp)tsf4g_tdr_csharp.TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
+                obj.stCSGetPicWallRsp = tsf4g_tdr_csharp.TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
             }
             result = obj.stCSGetPicWallRsp.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -139,7 +139,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSChangeRoomTargetNtf)
             {
-                obj.stGSChangeRoomTargetNtf = (GSChangeRoomTargetNtf)tsf4g_tdr_csharp.TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
+                obj.stGSChangeRoomTargetNtf = tsf4g_tdr_csharp.TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
             }
             result = obj.stGSChangeRoomTargetNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -157,7 +157,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stSendMatchRecordNtf)
             {
-                obj.stSendMatchRecordNtf = (SendMatchRecordNtf)tsf4g_tdr_csharp.TPool.Get<SendMatchRecordNtf>(SendMatchRecordNtf.CLASS_ID);
+                obj.stSendMatchRecordNtf = tsf4g_tdr_csharp.TPool.Get<SendMatchRecordNtf>(SendMatchRecordNtf.CLASS_ID);
             }
             result = obj.stSendMatchRecordNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -175,7 +175,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSMatchConfNtf)
             {
-                obj.stCSMatchConfNtf = (CSMatchConfNtf)tsf4g_tdr_csharp.TPool.Get<CSMatchConfNtf>(CSMatchConfNtf.CLASS_ID);
+                obj.stCSMatchConfNtf = tsf4g_tdr_csharp.TPool.Get<CSMatchConfNtf>(CSMatchConfNtf.CLASS_ID);
             }
             result = obj.stCSMatchConfNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -192,7 +192,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSessionMatchSortNtf)
             {
-                obj.stCSSessionMatchSortNtf = (CSSessionMatchSortNtf)tsf4g_tdr_csharp.TPool.Get<CSSessionMatchSortNtf>(CSSessionMatchSortNtf.CLASS_ID);
+                obj.stCSSessionMatchSortNtf = tsf4g_tdr_csharp.TPool.Get<CSSessionMatchSortNtf>(CSSessionMatchSortNtf.CLASS_ID);
             }
             result = obj.stCSSessionMatchSortNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -210,7 +210,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSBattleTeamReadyRes)
             {
-                obj.stCSBattleTeamReadyRes = (CSBattleTeamReadyRes)tsf4g_tdr_csharp.TPool.Get<CSBattleTeamReadyRes>(CSBattleTeamReadyRes.CLASS_ID);
+                obj.stCSBattleTeamReadyRes = tsf4g_tdr_csharp.TPool.Get<CSBattleTeamReadyRes>(CSBattleTeamReadyRes.CLASS_ID);
             }
             result = obj.stCSBattleTeamReadyRes.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -228,7 +228,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSecretShopItemsNtf)
             {
-                obj.stCSSecretShopItemsNtf = (CSSecretShopItemsNtf)tsf4g_tdr_csharp.TPool.Get<CSSecretShopItemsNtf>(CSSecretShopItemsNtf.CLASS_ID);
+                obj.stCSSecretShopItemsNtf = tsf4g_tdr_csharp.TPool.Get<CSSecretShopItemsNtf>(CSSecretShopItemsNtf.CLASS_ID);
             }
             result = obj.stCSSecretShopItemsNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -246,7 +246,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSecretShopPurchaseReq)
             {
-                obj.stCSSecretShopPurchaseReq = (CSSecretShopPurchaseReq)tsf4g_tdr_csharp.TPool.Get<CSSecretShopPurchaseReq>(CSSecretShopPurchaseReq.CLASS_ID);
+                obj.stCSSecretShopPurchaseReq = tsf4g_tdr_csharp.TPool.Get<CSSecretShopPurchaseReq>(CSSecretShopPurchaseReq.CLASS_ID);
             }
             result = obj.stCSSecretShopPurchaseReq.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -264,7 +264,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSecretShopPurchaseRsp)
             {
-                obj.stCSSecretShopPurchaseRsp = (CSSecretShopPurchaseRsp)tsf4g_tdr_csharp.TPool.Get<CSSecretShopPurchaseRsp>(CSSecretShopPurchaseRsp.CLASS_ID);
+                obj.stCSSecretShopPurchaseRsp = tsf4g_tdr_csharp.TPool.Get<CSSecretShopPurchaseRsp>(CSSecretShopPurchaseRsp.CLASS_ID);
             }
             result = obj.stCSSecretShopPurchaseRsp.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -281,7 +281,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSecretShopRefreshReq)
             {
-                obj.stCSSecretShopRefreshReq = (CSSecretShopRefreshReq)tsf4g_tdr_csharp.TPool.Get<CSSecretShopRefreshReq>(CSSecretShopRefreshReq.CLASS_ID);
+                obj.stCSSecretShopRefreshReq = tsf4g_tdr_csharp.TPool.Get<CSSecretShopRefreshReq>(CSSecretShopRefreshReq.CLASS_ID);
             }
             result = obj.stCSSecretShopRefreshReq.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -298,7 +298,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSSecretShopRefreshRsp)
             {
-                obj.stCSSecretShopRefreshRsp = (CSSecretShopRefreshRsp)tsf4g_tdr_csharp.TPool.Get<CSSecretShopRefreshRsp>(CSSecretShopRefreshRsp.CLASS_ID);
+                obj.stCSSecretShopRefreshRsp = tsf4g_tdr_csharp.TPool.Get<CSSecretShopRefreshRsp>(CSSecretShopRefreshRsp.CLASS_ID);
             }
             result = obj.stCSSecretShopRefreshRsp.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -316,7 +316,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSShopBoxPreviewNtf)
             {
-                obj.stCSShopBoxPreviewNtf = (CSShopBoxPreviewNtf)tsf4g_tdr_csharp.TPool.Get<CSShopBoxPreviewNtf>(CSShopBoxPreviewNtf.CLASS_ID);
+                obj.stCSShopBoxPreviewNtf = tsf4g_tdr_csharp.TPool.Get<CSShopBoxPreviewNtf>(CSShopBoxPreviewNtf.CLASS_ID);
             }
             result = obj.stCSShopBoxPreviewNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -333,7 +333,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSShopBoxConfNtf)
             {
-                obj.stCSShopBoxConfNtf = (CSShopBoxConfNtf)tsf4g_tdr_csharp.TPool.Get<CSShopBoxConfNtf>(CSShopBoxConfNtf.CLASS_ID);
+                obj.stCSShopBoxConfNtf = tsf4g_tdr_csharp.TPool.Get<CSShopBoxConfNtf>(CSShopBoxConfNtf.CLASS_ID);
             }
             result = obj.stCSShopBoxConfNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -351,7 +351,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSShopBoxPurchaseReq)
             {
-                obj.stCSShopBoxPurchaseReq = (CSShopBoxPurchaseReq)tsf4g_tdr_csharp.TPool.Get<CSShopBoxPurchaseReq>(CSShopBoxPurchaseReq.CLASS_ID);
+                obj.stCSShopBoxPurchaseReq = tsf4g_tdr_csharp.TPool.Get<CSShopBoxPurchaseReq>(CSShopBoxPurchaseReq.CLASS_ID);
             }
             result = obj.stCSShopBoxPurchaseReq.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -369,7 +369,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSShopBoxPurchaseRsp)
             {
-                obj.stCSShopBoxPurchaseRsp = (CSShopBoxPurchaseRsp)tsf4g_tdr_csharp.TPool.Get<CSShopBoxPurchaseRsp>(CSShopBoxPurchaseRsp.CLASS_ID);
+                obj.stCSShopBoxPurchaseRsp = tsf4g_tdr_csharp.TPool.Get<CSShopBoxPurchaseRsp>(CSShopBoxPurchaseRsp.CLASS_ID);
             }
             result = obj.stCSShopBoxPurchaseRsp.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -387,7 +387,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSShopBoxStatNtf)
             {
-                obj.stCSShopBoxStatNtf = (CSShopBoxStatNtf)tsf4g_tdr_csharp.TPool.Get<CSShopBoxStatNtf>(CSShopBoxStatNtf.CLASS_ID);
+                obj.stCSShopBoxStatNtf = tsf4g_tdr_csharp.TPool.Get<CSShopBoxStatNtf>(CSShopBoxStatNtf.CLASS_ID);
             }
             result = obj.stCSShopBoxStatNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -404,7 +404,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSNoticeMessageNtf)
             {
-                obj.stCSNoticeMessageNtf = (CSNoticeMessageNtf)tsf4g_tdr_csharp.TPool.Get<CSNoticeMessageNtf>(CSNoticeMessageNtf.CLASS_ID);
+                obj.stCSNoticeMessageNtf = tsf4g_tdr_csharp.TPool.Get<CSNoticeMessageNtf>(CSNoticeMessageNtf.CLASS_ID);
             }
             result = obj.stCSNoticeMessageNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -422,7 +422,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSRecvMonthlyCardDailyAwardReq)
             {
-                obj.stCSRecvMonthlyCardDailyAwardReq = (CSRecvMonthlyCardDailyAwardReq)tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardDailyAwardReq>(CSRecvMonthlyCardDailyAwardReq.CLASS_ID);
+                obj.stCSRecvMonthlyCardDailyAwardReq = tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardDailyAwardReq>(CSRecvMonthlyCardDailyAwardReq.CLASS_ID);
             }
             result = obj.stCSRecvMonthlyCardDailyAwardReq.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -440,7 +440,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSRecvMonthlyCardDailyAwardRes)
             {
-                obj.stCSRecvMonthlyCardDailyAwardRes = (CSRecvMonthlyCardDailyAwardRes)tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardDailyAwardRes>(CSRecvMonthlyCardDailyAwardRes.CLASS_ID);
+                obj.stCSRecvMonthlyCardDailyAwardRes = tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardDailyAwardRes>(CSRecvMonthlyCardDailyAwardRes.CLASS_ID);
             }
             result = obj.stCSRecvMonthlyCardDailyAwardRes.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -458,7 +458,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSRecvMonthlyCardPayAwardReq)
             {
-                obj.stCSRecvMonthlyCardPayAwardReq = (CSRecvMonthlyCardPayAwardReq)tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardPayAwardReq>(CSRecvMonthlyCardPayAwardReq.CLASS_ID);
+                obj.stCSRecvMonthlyCardPayAwardReq = tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardPayAwardReq>(CSRecvMonthlyCardPayAwardReq.CLASS_ID);
             }
             result = obj.stCSRecvMonthlyCardPayAwardReq.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -476,7 +476,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSRecvMonthlyCardPayAwardRes)
             {
-                obj.stCSRecvMonthlyCardPayAwardRes = (CSRecvMonthlyCardPayAwardRes)tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardPayAwardRes>(CSRecvMonthlyCardPayAwardRes.CLASS_ID);
+                obj.stCSRecvMonthlyCardPayAwardRes = tsf4g_tdr_csharp.TPool.Get<CSRecvMonthlyCardPayAwardRes>(CSRecvMonthlyCardPayAwardRes.CLASS_ID);
             }
             result = obj.stCSRecvMonthlyCardPayAwardRes.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -494,7 +494,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSNewPlayerCarnivalNtf)
             {
-                obj.stGSNewPlayerCarnivalNtf = (GSNewPlayerCarnivalNtf)tsf4g_tdr_csharp.TPool.Get<GSNewPlayerCarnivalNtf>(GSNewPlayerCarnivalNtf.CLASS_ID);
+                obj.stGSNewPlayerCarnivalNtf = tsf4g_tdr_csharp.TPool.Get<GSNewPlayerCarnivalNtf>(GSNewPlayerCarnivalNtf.CLASS_ID);
             }
             result = obj.stGSNewPlayerCarnivalNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -512,7 +512,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSNewPlayerCarnivalSubNtf)
             {
-                obj.stGSNewPlayerCarnivalSubNtf = (GSNewPlayerCarnivalSubNtf)tsf4g_tdr_csharp.TPool.Get<GSNewPlayerCarnivalSubNtf>(GSNewPlayerCarnivalSubNtf.CLASS_ID);
+                obj.stGSNewPlayerCarnivalSubNtf = tsf4g_tdr_csharp.TPool.Get<GSNewPlayerCarnivalSubNtf>(GSNewPlayerCarnivalSubNtf.CLASS_ID);
             }
             result = obj.stGSNewPlayerCarnivalSubNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -531,7 +531,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSTPayRefreshReq)
             {
-                obj.stCSTPayRefreshReq = (CSTPayRefreshReq)tsf4g_tdr_csharp.TPool.Get<CSTPayRefreshReq>(CSTPayRefreshReq.CLASS_ID);
+                obj.stCSTPayRefreshReq = tsf4g_tdr_csharp.TPool.Get<CSTPayRefreshReq>(CSTPayRefreshReq.CLASS_ID);
             }
             result = obj.stCSTPayRefreshReq.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -551,7 +551,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSTPayRefreshRsp)
             {
-                obj.stCSTPayRefreshRsp = (CSTPayRefreshRsp)tsf4g_tdr_csharp.TPool.Get<CSTPayRefreshRsp>(CSTPayRefreshRsp.CLASS_ID);
+                obj.stCSTPayRefreshRsp = tsf4g_tdr_csharp.TPool.Get<CSTPayRefreshRsp>(CSTPayRefreshRsp.CLASS_ID);
             }
             result = obj.stCSTPayRefreshRsp.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -570,7 +570,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSPointsShopConfNtf)
             {
-                obj.stCSPointsShopConfNtf = (CSPointsShopConfNtf)tsf4g_tdr_csharp.TPool.Get<CSPointsShopConfNtf>(CSPointsShopConfNtf.CLASS_ID);
+                obj.stCSPointsShopConfNtf = tsf4g_tdr_csharp.TPool.Get<CSPointsShopConfNtf>(CSPointsShopConfNtf.CLASS_ID);
             }
             result = obj.stCSPointsShopConfNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -590,7 +590,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stCSMonthlyCardAwardInfoNtf)
             {
-                obj.stCSMonthlyCardAwardInfoNtf = (CSMonthlyCardAwardInfoNtf)tsf4g_tdr_csharp.TPool.Get<CSMonthlyCardAwardInfoNtf>(CSMonthlyCardAwardInfoNtf.CLASS_ID);
+                obj.stCSMonthlyCardAwardInfoNtf = tsf4g_tdr_csharp.TPool.Get<CSMonthlyCardAwardInfoNtf>(CSMonthlyCardAwardInfoNtf.CLASS_ID);
             }
             result = obj.stCSMonthlyCardAwardInfoNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -609,7 +609,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSFirstTopUpNtf)
             {
-                obj.stGSFirstTopUpNtf = (GSFirstTopUpNtf)tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpNtf>(GSFirstTopUpNtf.CLASS_ID);
+                obj.stGSFirstTopUpNtf = tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpNtf>(GSFirstTopUpNtf.CLASS_ID);
             }
             result = obj.stGSFirstTopUpNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -626,7 +626,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSFirstTopUpSubNtf)
             {
-                obj.stGSFirstTopUpSubNtf = (GSFirstTopUpSubNtf)tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpSubNtf>(GSFirstTopUpSubNtf.CLASS_ID);
+                obj.stGSFirstTopUpSubNtf = tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpSubNtf>(GSFirstTopUpSubNtf.CLASS_ID);
             }
             result = obj.stGSFirstTopUpSubNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -644,7 +644,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSFirstTopUpDisplayNtf)
             {
-                obj.stGSFirstTopUpDisplayNtf = (GSFirstTopUpDisplayNtf)tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpDisplayNtf>(GSFirstTopUpDisplayNtf.CLASS_ID);
+                obj.stGSFirstTopUpDisplayNtf = tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpDisplayNtf>(GSFirstTopUpDisplayNtf.CLASS_ID);
             }
             result = obj.stGSFirstTopUpDisplayNtf.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -662,7 +662,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSFirstTopUpClickReq)
             {
-                obj.stGSFirstTopUpClickReq = (GSFirstTopUpClickReq)tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpClickReq>(GSFirstTopUpClickReq.CLASS_ID);
+                obj.stGSFirstTopUpClickReq = tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpClickReq>(GSFirstTopUpClickReq.CLASS_ID);
             }
             result = obj.stGSFirstTopUpClickReq.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -680,7 +680,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stGSFirstTopUpClickRsp)
             {
-                obj.stGSFirstTopUpClickRsp = (GSFirstTopUpClickRsp)tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpClickRsp>(GSFirstTopUpClickRsp.CLASS_ID);
+                obj.stGSFirstTopUpClickRsp = tsf4g_tdr_csharp.TPool.Get<GSFirstTopUpClickRsp>(GSFirstTopUpClickRsp.CLASS_ID);
             }
             result = obj.stGSFirstTopUpClickRsp.load(ref srcBuf, cutVer);
             if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

@@ -22,7 +22,7 @@
                     // The pooled object is requested by CLASS_ID and then cast to the field's
                     // type. The id and the cast type must name the same class. If they did not,
                     // this line would throw InvalidCastException before any bytes are read.
-                    obj.stGSShopAdNtf = (GSShopAdNtf)TPool.Get<GSShopAdNtf>(GSShopAdNtf.CLASS_ID);
+                    obj.stGSShopAdNtf = TPool.Get<GSShopAdNtf>(GSShopAdNtf.CLASS_ID);
                 }
                 // srcBuf is passed by ref so the read position that load advances is visible to
                 // the caller. cutVer is passed through unchanged so every nested payload is
@@ -48,7 +48,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSGameMoneyExchangeReq)
                 {
-                    obj.stCSGameMoneyExchangeReq = (CSGameMoneyExchangeReq)TPool.Get<CSGameMoneyExchangeReq>(CSGameMoneyExchangeReq.CLASS_ID);
+                    obj.stCSGameMoneyExchangeReq = TPool.Get<CSGameMoneyExchangeReq>(CSGameMoneyExchangeReq.CLASS_ID);
                 }
                 // The read starts wherever the previous field left the buffer. Nothing here checks
                 // how many bytes remain; that is up to the payload's own load.
@@ -69,7 +69,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSGameMoneyExchangeRsp)
                 {
-                    obj.stCSGameMoneyExchangeRsp = (CSGameMoneyExchangeRsp)TPool.Get<CSGameMoneyExchangeRsp>(CSGameMoneyExchangeRsp.CLASS_ID);
+                    obj.stCSGameMoneyExchangeRsp = TPool.Get<CSGameMoneyExchangeRsp>(CSGameMoneyExchangeRsp.CLASS_ID);
                 }
                 ret = obj.stCSGameMoneyExchangeRsp.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -88,7 +88,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSHotItemBoxConfNtf)
                 {
-                    obj.stCSHotItemBoxConfNtf = (CSHotItemBoxConfNtf)TPool.Get<CSHotItemBoxConfNtf>(CSHotItemBoxConfNtf.CLASS_ID);
+                    obj.stCSHotItemBoxConfNtf = TPool.Get<CSHotItemBoxConfNtf>(CSHotItemBoxConfNtf.CLASS_ID);
                 }
                 ret = obj.stCSHotItemBoxConfNtf.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -106,7 +106,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSHotItemBoxStatNtf)
                 {
-                    obj.stCSHotItemBoxStatNtf = (CSHotItemBoxStatNtf)TPool.Get<CSHotItemBoxStatNtf>(CSHotItemBoxStatNtf.CLASS_ID);
+                    obj.stCSHotItemBoxStatNtf = TPool.Get<CSHotItemBoxStatNtf>(CSHotItemBoxStatNtf.CLASS_ID);
                 }
                 ret = obj.stCSHotItemBoxStatNtf.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -124,7 +124,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSGetHotItemBoxAwardReq)
                 {
-                    obj.stCSGetHotItemBoxAwardReq = (CSGetHotItemBoxAwardReq)TPool.Get<CSGetHotItemBoxAwardReq>(CSGetHotItemBoxAwardReq.CLASS_ID);
+                    obj.stCSGetHotItemBoxAwardReq = TPool.Get<CSGetHotItemBoxAwardReq>(CSGetHotItemBoxAwardReq.CLASS_ID);
                 }
                 ret = obj.stCSGetHotItemBoxAwardReq.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -143,7 +143,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSGetHotItemBoxAwardRsp)
                 {
-                    obj.stCSGetHotItemBoxAwardRsp = (CSGetHotItemBoxAwardRsp)TPool.Get<CSGetHotItemBoxAwardRsp>(CSGetHotItemBoxAwardRsp.CLASS_ID);
+                    obj.stCSGetHotItemBoxAwardRsp = TPool.Get<CSGetHotItemBoxAwardRsp>(CSGetHotItemBoxAwardRsp.CLASS_ID);
                 }
                 ret = obj.stCSGetHotItemBoxAwardRsp.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -161,7 +161,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSPlayerReportReq)
                 {
-                    obj.stCSPlayerReportReq = (CSPlayerReportReq)TPool.Get<CSPlayerReportReq>(CSPlayerReportReq.CLASS_ID);
+                    obj.stCSPlayerReportReq = TPool.Get<CSPlayerReportReq>(CSPlayerReportReq.CLASS_ID);
                 }
                 ret = obj.stCSPlayerReportReq.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -179,7 +179,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSPlayerReportRsp)
                 {
-                    obj.stCSPlayerReportRsp = (CSPlayerReportRsp)TPool.Get<CSPlayerReportRsp>(CSPlayerReportRsp.CLASS_ID);
+                    obj.stCSPlayerReportRsp = TPool.Get<CSPlayerReportRsp>(CSPlayerReportRsp.CLASS_ID);
                 }
                 ret = obj.stCSPlayerReportRsp.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -198,7 +198,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSGuildWishNtf)
                 {
-                    obj.stCSGuildWishNtf = (CSGuildWishNtf)TPool.Get<CSGuildWishNtf>(CSGuildWishNtf.CLASS_ID);
+                    obj.stCSGuildWishNtf = TPool.Get<CSGuildWishNtf>(CSGuildWishNtf.CLASS_ID);
                 }
                 ret = obj.stCSGuildWishNtf.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -216,7 +216,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSSendGuildWishReq)
                 {
-                    obj.stCSSendGuildWishReq = (CSSendGuildWishReq)TPool.Get<CSSendGuildWishReq>(CSSendGuildWishReq.CLASS_ID);
+                    obj.stCSSendGuildWishReq = TPool.Get<CSSendGuildWishReq>(CSSendGuildWishReq.CLASS_ID);
                 }
                 ret = obj.stCSSendGuildWishReq.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -234,7 +234,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSSendGuildWishRsp)
                 {
-                    obj.stCSSendGuildWishRsp = (CSSendGuildWishRsp)TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
+                    obj.stCSSendGuildWishRsp = TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
                 }
                 ret = obj.stCSSendGuildWishRsp.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -252,7 +252,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSReadGuildDonateNtf)
                 {
-                    obj.stCSReadGuildDonateNtf = (CSReadGuildDonateNtf)TPool.Get<CSReadGuildDonateNtf>(CSReadGuildDonateNtf.CLASS_ID);
+                    obj.stCSReadGuildDonateNtf = TPool.Get<CSReadGuildDonateNtf>(CSReadGuildDonateNtf.CLASS_ID);
                 }
                 ret = obj.stCSReadGuildDonateNtf.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -270,7 +270,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSDonateGuildWishReq)
                 {
-                    obj.stCSDonateGuildWishReq = (CSDonateGuildWishReq)TPool.Get<CSDonateGuildWishReq>(CSDonateGuildWishReq.CLASS_ID);
+                    obj.stCSDonateGuildWishReq = TPool.Get<CSDonateGuildWishReq>(CSDonateGuildWishReq.CLASS_ID);
                 }
                 ret = obj.stCSDonateGuildWishReq.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -288,7 +288,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSDonateGuildWishRsp)
                 {
-                    obj.stCSDonateGuildWishRsp = (CSDonateGuildWishRsp)TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
+                    obj.stCSDonateGuildWishRsp = TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
                 }
                 ret = obj.stCSDonateGuildWishRsp.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -306,7 +306,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSGuildWishItemNtf)
                 {
-                    obj.stCSGuildWishItemNtf = (CSGuildWishItemNtf)TPool.Get<CSGuildWishItemNtf>(CSGuildWishItemNtf.CLASS_ID);
+                    obj.stCSGuildWishItemNtf = TPool.Get<CSGuildWishItemNtf>(CSGuildWishItemNtf.CLASS_ID);
                 }
                 ret = obj.stCSGuildWishItemNtf.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -324,7 +324,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSGetMCInfoReq)
                 {
-                    obj.stCSGetMCInfoReq = (CSGetMCInfoReq)TPool.Get<CSGetMCInfoReq>(CSGetMCInfoReq.CLASS_ID);
+                    obj.stCSGetMCInfoReq = TPool.Get<CSGetMCInfoReq>(CSGetMCInfoReq.CLASS_ID);
                 }
                 ret = obj.stCSGetMCInfoReq.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -343,7 +343,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSGetMCInfoRes)
                 {
-                    obj.stCSGetMCInfoRes = (CSGetMCInfoRes)TPool.Get<CSGetMCInfoRes>(CSGetMCInfoRes.CLASS_ID);
+                    obj.stCSGetMCInfoRes = TPool.Get<CSGetMCInfoRes>(CSGetMCInfoRes.CLASS_ID);
                 }
                 ret = obj.stCSGetMCInfoRes.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -362,7 +362,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stAttrItemFirstGetNtf)
                 {
-                    obj.stAttrItemFirstGetNtf = (CSAttrItemFirstGetNtf)TPool.Get<CSAttrItemFirstGetNtf>(CSAttrItemFirstGetNtf.CLASS_ID);
+                    obj.stAttrItemFirstGetNtf = TPool.Get<CSAttrItemFirstGetNtf>(CSAttrItemFirstGetNtf.CLASS_ID);
                 }
                 ret = obj.stAttrItemFirstGetNtf.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -381,7 +381,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stGSShopInfoNotifyRewrite)
                 {
-                    obj.stGSShopInfoNotifyRewrite = (GSShopInfoNotifyRewrite)TPool.Get<GSShopInfoNotifyRewrite>(GSShopInfoNotifyRewrite.CLASS_ID);
+                    obj.stGSShopInfoNotifyRewrite = TPool.Get<GSShopInfoNotifyRewrite>(GSShopInfoNotifyRewrite.CLASS_ID);
                 }
                 ret = obj.stGSShopInfoNotifyRewrite.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -399,7 +399,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSItemsPackageConfNtf)
                 {
-                    obj.stCSItemsPackageConfNtf = (CSItemsPackageConfNtf)TPool.Get<CSItemsPackageConfNtf>(CSItemsPackageConfNtf.CLASS_ID);
+                    obj.stCSItemsPackageConfNtf = TPool.Get<CSItemsPackageConfNtf>(CSItemsPackageConfNtf.CLASS_ID);
                 }
                 ret = obj.stCSItemsPackageConfNtf.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -417,7 +417,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stBattleIndexChoseNtf)
                 {
-                    obj.stBattleIndexChoseNtf = (BattleIndexChoseNtf)TPool.Get<BattleIndexChoseNtf>(BattleIndexChoseNtf.CLASS_ID);
+                    obj.stBattleIndexChoseNtf = TPool.Get<BattleIndexChoseNtf>(BattleIndexChoseNtf.CLASS_ID);
                 }
                 ret = obj.stBattleIndexChoseNtf.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -435,7 +435,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSOpenItemsPackageReq)
                 {
-                    obj.stCSOpenItemsPackageReq = (CSOpenItemsPackageReq)TPool.Get<CSOpenItemsPackageReq>(CSOpenItemsPackageReq.CLASS_ID);
+                    obj.stCSOpenItemsPackageReq = TPool.Get<CSOpenItemsPackageReq>(CSOpenItemsPackageReq.CLASS_ID);
                 }
                 ret = obj.stCSOpenItemsPackageReq.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -453,7 +453,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSOpenItemsPackageRsp)
                 {
-                    obj.stCSOpenItemsPackageRsp = (CSOpenItemsPackageRsp)TPool.Get<CSOpenItemsPackageRsp>(CSOpenItemsPackageRsp.CLASS_ID);
+                    obj.stCSOpenItemsPackageRsp = TPool.Get<CSOpenItemsPackageRsp>(CSOpenItemsPackageRsp.CLASS_ID);
                 }
                 ret = obj.stCSOpenItemsPackageRsp.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -474,7 +474,7 @@
                 {
                     // The pool is used only the first time this slot is empty. Every later frame
                     // decodes into this same instance.
-                    obj.stLockStepFrameData = (LockStepFrameData)TPool.Get<LockStepFrameData>(LockStepFrameData.CLASS_ID);
+                    obj.stLockStepFrameData = TPool.Get<LockStepFrameData>(LockStepFrameData.CLASS_ID);
                 }
                 ret = obj.stLockStepFrameData.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -493,7 +493,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stLockStepClientOpData)
                 {
-                    obj.stLockStepClientOpData = (LockStepClientOpData)TPool.Get<LockStepClientOpData>(LockStepClientOpData.CLASS_ID);
+                    obj.stLockStepClientOpData = TPool.Get<LockStepClientOpData>(LockStepClientOpData.CLASS_ID);
                 }
                 ret = obj.stLockStepClientOpData.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -511,7 +511,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stLockStepSnakeBaseInfo)
                 {
-                    obj.stLockStepSnakeBaseInfo = (LockStepSnakeBaseInfo)TPool.Get<LockStepSnakeBaseInfo>(LockStepSnakeBaseInfo.CLASS_ID);
+                    obj.stLockStepSnakeBaseInfo = TPool.Get<LockStepSnakeBaseInfo>(LockStepSnakeBaseInfo.CLASS_ID);
                 }
                 ret = obj.stLockStepSnakeBaseInfo.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -529,7 +529,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stLockStepGameDataReport)
                 {
-                    obj.stLockStepGameDataReport = (LockStepGameDataReport)TPool.Get<LockStepGameDataReport>(LockStepGameDataReport.CLASS_ID);
+                    obj.stLockStepGameDataReport = TPool.Get<LockStepGameDataReport>(LockStepGameDataReport.CLASS_ID);
                 }
                 ret = obj.stLockStepGameDataReport.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -547,7 +547,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stLockStepGameConfigure)
                 {
-                    obj.stLockStepGameConfigure = (LockStepGameConfigure)TPool.Get<LockStepGameConfigure>(LockStepGameConfigure.CLASS_ID);
+                    obj.stLockStepGameConfigure = TPool.Get<LockStepGameConfigure>(LockStepGameConfigure.CLASS_ID);
                 }
                 ret = obj.stLockStepGameConfigure.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -565,7 +565,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stBattleEndByGMCommand)
                 {
-                    obj.stBattleEndByGMCommand = (BattleEndByGMCommand)TPool.Get<BattleEndByGMCommand>(BattleEndByGMCommand.CLASS_ID);
+                    obj.stBattleEndByGMCommand = TPool.Get<BattleEndByGMCommand>(BattleEndByGMCommand.CLASS_ID);
                 }
                 ret = obj.stBattleEndByGMCommand.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -584,7 +584,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSUseBattleItemReq)
                 {
-                    obj.stCSUseBattleItemReq = (UseBattleItemReq)TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
+                    obj.stCSUseBattleItemReq = TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
                 }
                 ret = obj.stCSUseBattleItemReq.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -603,7 +603,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSUseBattleItemRsp)
                 {
-                    obj.stCSUseBattleItemRsp = (UseBattleItemRsp)TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
+                    obj.stCSUseBattleItemRsp = TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
                 }
                 ret = obj.stCSUseBattleItemRsp.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -622,7 +622,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSBattleItemConfNtf)
                 {
-                    obj.stCSBattleItemConfNtf = (BattleItemConfNtf)TPool.Get<BattleItemConfNtf>(BattleItemConfNtf.CLASS_ID);
+                    obj.stCSBattleItemConfNtf = TPool.Get<BattleItemConfNtf>(BattleItemConfNtf.CLASS_ID);
                 }
                 ret = obj.stCSBattleItemConfNtf.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -640,7 +640,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSExchangeSliceReq)
                 {
-                    obj.stCSExchangeSliceReq = (CSExchangeSliceReq)TPool.Get<CSExchangeSliceReq>(CSExchangeSliceReq.CLASS_ID);
+                    obj.stCSExchangeSliceReq = TPool.Get<CSExchangeSliceReq>(CSExchangeSliceReq.CLASS_ID);
                 }
                 ret = obj.stCSExchangeSliceReq.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -658,7 +658,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSExchangeSliceRsp)
                 {
-                    obj.stCSExchangeSliceRsp = (CSExchangeSliceRsp)TPool.Get<CSExchangeSliceRsp>(CSExchangeSliceRsp.CLASS_ID);
+                    obj.stCSExchangeSliceRsp = TPool.Get<CSExchangeSliceRsp>(CSExchangeSliceRsp.CLASS_ID);
                 }
                 ret = obj.stCSExchangeSliceRsp.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -676,7 +676,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSTeamInvitePushReq)
                 {
-                    obj.stCSTeamInvitePushReq = (CSTeamInvitePushReq)TPool.Get<CSTeamInvitePushReq>(CSTeamInvitePushReq.CLASS_ID);
+                    obj.stCSTeamInvitePushReq = TPool.Get<CSTeamInvitePushReq>(CSTeamInvitePushReq.CLASS_ID);
                 }
                 ret = obj.stCSTeamInvitePushReq.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -694,7 +694,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSTeamInvitePushRsp)
                 {
-                    obj.stCSTeamInvitePushRsp = (CSTeamInvitePushRsp)TPool.Get<CSTeamInvitePushRsp>(CSTeamInvitePushRsp.CLASS_ID);
+                    obj.stCSTeamInvitePushRsp = TPool.Get<CSTeamInvitePushRsp>(CSTeamInvitePushRsp.CLASS_ID);
                 }
                 ret = obj.stCSTeamInvitePushRsp.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -713,7 +713,7 @@
                 TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
                 if (null == obj.stCSMonthCardCloseRewardNtf)
                 {
-                    obj.stCSMonthCardCloseRewardNtf = (MonthCardCloseRewardNtf)TPool.Get<MonthCardCloseRewardNtf>(MonthCardCloseRewardNtf.CLASS_ID);
+                    obj.stCSMonthCardCloseRewardNtf = TPool.Get<MonthCardCloseRewardNtf>(MonthCardCloseRewardNtf.CLASS_ID);
                 }
                 ret = obj.stCSMonthCardCloseRewardNtf.load(ref srcBuf, cutVer);
                 if (ret != TdrError.ErrorType.TDR_NO_ERROR)

@@ -14,7 +14,7 @@ public partial class ProtocolBody : WTdrObject {
         // The pooled instance is fetched only while the member is null. A later message of the
         // same kind loads over the instance already held, so fields keep whatever values the new
         // load does not overwrite.
-        if (obj.stGSSkinSliceCfgNotify == null) { obj.stGSSkinSliceCfgNotify=(GSSkinSliceCfgInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSSkinSliceCfgInfoNtf>(GSSkinSliceCfgInfoNtf.CLASS_ID); }   
+        if (obj.stGSSkinSliceCfgNotify == null) { obj.stGSSkinSliceCfgNotify=tsf4g_tdr_csharp.TPool.Get<GSSkinSliceCfgInfoNtf>(GSSkinSliceCfgInfoNtf.CLASS_ID); }   
         // srcBuf is passed by ref, so the read position this load leaves behind is the one the
         // caller sees next. Any data read after this message depends on the load consuming exactly
         // its own bytes.
@@ -36,7 +36,7 @@ public partial class ProtocolBody : WTdrObject {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
         // After the first call the member is never null again, so the pool is asked for this type
         // at most once for each obj.
-        if (obj.stGSReqChangeSkin == null) { obj.stGSReqChangeSkin=(GSReqChangeSkin)tsf4g_tdr_csharp.TPool.Get<GSReqChangeSkin>(GSReqChangeSkin.CLASS_ID); }   
+        if (obj.stGSReqChangeSkin == null) { obj.stGSReqChangeSkin=tsf4g_tdr_csharp.TPool.Get<GSReqChangeSkin>(GSReqChangeSkin.CLASS_ID); }   
         tdrRet = obj.stGSReqChangeSkin.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -50,7 +50,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSRspChangeSkin(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSRspChangeSkin == null) { obj.stGSRspChangeSkin=(GSRspChangeSkin)tsf4g_tdr_csharp.TPool.Get<GSRspChangeSkin>(GSRspChangeSkin.CLASS_ID); }   
+        if (obj.stGSRspChangeSkin == null) { obj.stGSRspChangeSkin=tsf4g_tdr_csharp.TPool.Get<GSRspChangeSkin>(GSRspChangeSkin.CLASS_ID); }   
         tdrRet = obj.stGSRspChangeSkin.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -63,7 +63,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSReqPurchaseSkin(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSReqPurchaseSkin == null) { obj.stGSReqPurchaseSkin=(GSReqPurchaseSkin)tsf4g_tdr_csharp.TPool.Get<GSReqPurchaseSkin>(GSReqPurchaseSkin.CLASS_ID); }   
+        if (obj.stGSReqPurchaseSkin == null) { obj.stGSReqPurchaseSkin=tsf4g_tdr_csharp.TPool.Get<GSReqPurchaseSkin>(GSReqPurchaseSkin.CLASS_ID); }   
         tdrRet = obj.stGSReqPurchaseSkin.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -77,7 +77,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSRspPurchaseSkin(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSRspPurchaseSkin == null) { obj.stGSRspPurchaseSkin=(GSRspPurchaseSkin)tsf4g_tdr_csharp.TPool.Get<GSRspPurchaseSkin>(GSRspPurchaseSkin.CLASS_ID); }   
+        if (obj.stGSRspPurchaseSkin == null) { obj.stGSRspPurchaseSkin=tsf4g_tdr_csharp.TPool.Get<GSRspPurchaseSkin>(GSRspPurchaseSkin.CLASS_ID); }   
         tdrRet = obj.stGSRspPurchaseSkin.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -90,7 +90,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSReqComposeSkin(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSReqComposeSkin == null) { obj.stGSReqComposeSkin=(GSReqComposeSkin)tsf4g_tdr_csharp.TPool.Get<GSReqComposeSkin>(GSReqComposeSkin.CLASS_ID); }   
+        if (obj.stGSReqComposeSkin == null) { obj.stGSReqComposeSkin=tsf4g_tdr_csharp.TPool.Get<GSReqComposeSkin>(GSReqComposeSkin.CLASS_ID); }   
         tdrRet = obj.stGSReqComposeSkin.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -104,7 +104,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSRspComposeSkin(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSRspComposeSkin == null) { obj.stGSRspComposeSkin=(GSRspComposeSkin)tsf4g_tdr_csharp.TPool.Get<GSRspComposeSkin>(GSRspComposeSkin.CLASS_ID); }   
+        if (obj.stGSRspComposeSkin == null) { obj.stGSRspComposeSkin=tsf4g_tdr_csharp.TPool.Get<GSRspComposeSkin>(GSRspComposeSkin.CLASS_ID); }   
         tdrRet = obj.stGSRspComposeSkin.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -118,7 +118,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSReqLevelUpSkin(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSReqLevelUpSkin == null) { obj.stGSReqLevelUpSkin=(GSReqLevelUpSkin)tsf4g_tdr_csharp.TPool.Get<GSReqLevelUpSkin>(GSReqLevelUpSkin.CLASS_ID); }   
+        if (obj.stGSReqLevelUpSkin == null) { obj.stGSReqLevelUpSkin=tsf4g_tdr_csharp.TPool.Get<GSReqLevelUpSkin>(GSReqLevelUpSkin.CLASS_ID); }   
         tdrRet = obj.stGSReqLevelUpSkin.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -132,7 +132,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSRspLevelUpSkin(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSRspLevelUpSkin == null) { obj.stGSRspLevelUpSkin=(GSRspLevelUpSkin)tsf4g_tdr_csharp.TPool.Get<GSRspLevelUpSkin>(GSRspLevelUpSkin.CLASS_ID); }   
+        if (obj.stGSRspLevelUpSkin == null) { obj.stGSRspLevelUpSkin=tsf4g_tdr_csharp.TPool.Get<GSRspLevelUpSkin>(GSRspLevelUpSkin.CLASS_ID); }   
         tdrRet = obj.stGSRspLevelUpSkin.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -146,7 +146,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSAddupSignNtf(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSAddupSignNtf == null) { obj.stGSAddupSignNtf=(GSAddupSignNtf)tsf4g_tdr_csharp.TPool.Get<GSAddupSignNtf>(GSAddupSignNtf.CLASS_ID); }   
+        if (obj.stGSAddupSignNtf == null) { obj.stGSAddupSignNtf=tsf4g_tdr_csharp.TPool.Get<GSAddupSignNtf>(GSAddupSignNtf.CLASS_ID); }   
         tdrRet = obj.stGSAddupSignNtf.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -160,7 +160,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSAddupSignAwardReq(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSAddupSignAwardReq == null) { obj.stGSAddupSignAwardReq=(GSAddupSignAwardReq)tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardReq>(GSAddupSignAwardReq.CLASS_ID); }   
+        if (obj.stGSAddupSignAwardReq == null) { obj.stGSAddupSignAwardReq=tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardReq>(GSAddupSignAwardReq.CLASS_ID); }   
         tdrRet = obj.stGSAddupSignAwardReq.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -174,7 +174,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSAddupSignAwardRes(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSAddupSignAwardRes == null) { obj.stGSAddupSignAwardRes=(GSAddupSignAwardRes)tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardRes>(GSAddupSignAwardRes.CLASS_ID); }   
+        if (obj.stGSAddupSignAwardRes == null) { obj.stGSAddupSignAwardRes=tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardRes>(GSAddupSignAwardRes.CLASS_ID); }   
         tdrRet = obj.stGSAddupSignAwardRes.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -188,7 +188,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSGetAddupSignInfoReq(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSGetAddupSignInfoReq == null) { obj.stGSGetAddupSignInfoReq=(GSGetAddupSignInfoReq)tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoReq>(GSGetAddupSignInfoReq.CLASS_ID); }   
+        if (obj.stGSGetAddupSignInfoReq == null) { obj.stGSGetAddupSignInfoReq=tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoReq>(GSGetAddupSignInfoReq.CLASS_ID); }   
         tdrRet = obj.stGSGetAddupSignInfoReq.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -201,7 +201,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSGetAddupSignInfoRes(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSGetAddupSignInfoRes == null) { obj.stGSGetAddupSignInfoRes=(GSGetAddupSignInfoRes)tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoRes>(GSGetAddupSignInfoRes.CLASS_ID); }   
+        if (obj.stGSGetAddupSignInfoRes == null) { obj.stGSGetAddupSignInfoRes=tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoRes>(GSGetAddupSignInfoRes.CLASS_ID); }   
         tdrRet = obj.stGSGetAddupSignInfoRes.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -214,7 +214,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSPlayerEnterPve(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSPlayerEnterPve == null) { obj.stGSPlayerEnterPve=(GSPlayerEnterPve)tsf4g_tdr_csharp.TPool.Get<GSPlayerEnterPve>(GSPlayerEnterPve.CLASS_ID); }   
+        if (obj.stGSPlayerEnterPve == null) { obj.stGSPlayerEnterPve=tsf4g_tdr_csharp.TPool.Get<GSPlayerEnterPve>(GSPlayerEnterPve.CLASS_ID); }   
         tdrRet = obj.stGSPlayerEnterPve.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -227,7 +227,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSPlayerLeavePve(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSPlayerLeavePve == null) { obj.stGSPlayerLeavePve=(GSPlayerLeavePve)tsf4g_tdr_csharp.TPool.Get<GSPlayerLeavePve>(GSPlayerLeavePve.CLASS_ID); }   
+        if (obj.stGSPlayerLeavePve == null) { obj.stGSPlayerLeavePve=tsf4g_tdr_csharp.TPool.Get<GSPlayerLeavePve>(GSPlayerLeavePve.CLASS_ID); }   
         tdrRet = obj.stGSPlayerLeavePve.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -241,7 +241,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stBattleQualityReport(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stBattleQualityReport == null) { obj.stBattleQualityReport=(BattleQualityReport)tsf4g_tdr_csharp.TPool.Get<BattleQualityReport>(BattleQualityReport.CLASS_ID); }   
+        if (obj.stBattleQualityReport == null) { obj.stBattleQualityReport=tsf4g_tdr_csharp.TPool.Get<BattleQualityReport>(BattleQualityReport.CLASS_ID); }   
         tdrRet = obj.stBattleQualityReport.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -255,7 +255,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stSkillEffectConf(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stSkillEffectConf == null) { obj.stSkillEffectConf=(SkillEffectConf)tsf4g_tdr_csharp.TPool.Get<SkillEffectConf>(SkillEffectConf.CLASS_ID); }   
+        if (obj.stSkillEffectConf == null) { obj.stSkillEffectConf=tsf4g_tdr_csharp.TPool.Get<SkillEffectConf>(SkillEffectConf.CLASS_ID); }   
         tdrRet = obj.stSkillEffectConf.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -269,7 +269,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSShareActivityInfoNtf(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSShareActivityInfoNtf == null) { obj.stGSShareActivityInfoNtf=(GSShareActivityInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoNtf>(GSShareActivityInfoNtf.CLASS_ID); }   
+        if (obj.stGSShareActivityInfoNtf == null) { obj.stGSShareActivityInfoNtf=tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoNtf>(GSShareActivityInfoNtf.CLASS_ID); }   
         tdrRet = obj.stGSShareActivityInfoNtf.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -282,7 +282,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSShareActivityInfoReq(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSShareActivityInfoReq == null) { obj.stGSShareActivityInfoReq=(GSShareActivityInfoReq)tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoReq>(GSShareActivityInfoReq.CLASS_ID); }   
+        if (obj.stGSShareActivityInfoReq == null) { obj.stGSShareActivityInfoReq=tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoReq>(GSShareActivityInfoReq.CLASS_ID); }   
         tdrRet = obj.stGSShareActivityInfoReq.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -295,7 +295,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSShareActivityInfoRes(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSShareActivityInfoRes == null) { obj.stGSShareActivityInfoRes=(GSShareActivityInfoRes)tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoRes>(GSShareActivityInfoRes.CLASS_ID); }   
+        if (obj.stGSShareActivityInfoRes == null) { obj.stGSShareActivityInfoRes=tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoRes>(GSShareActivityInfoRes.CLASS_ID); }   
         tdrRet = obj.stGSShareActivityInfoRes.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -308,7 +308,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSShareAwardReq(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSShareAwardReq == null) { obj.stGSShareAwardReq=(GSShareAwardReq)tsf4g_tdr_csharp.TPool.Get<GSShareAwardReq>(GSShareAwardReq.CLASS_ID); }   
+        if (obj.stGSShareAwardReq == null) { obj.stGSShareAwardReq=tsf4g_tdr_csharp.TPool.Get<GSShareAwardReq>(GSShareAwardReq.CLASS_ID); }   
         tdrRet = obj.stGSShareAwardReq.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -321,7 +321,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSShareAwardRes(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSShareAwardRes == null) { obj.stGSShareAwardRes=(GSShareAwardRes)tsf4g_tdr_csharp.TPool.Get<GSShareAwardRes>(GSShareAwardRes.CLASS_ID); }   
+        if (obj.stGSShareAwardRes == null) { obj.stGSShareAwardRes=tsf4g_tdr_csharp.TPool.Get<GSShareAwardRes>(GSShareAwardRes.CLASS_ID); }   
         tdrRet = obj.stGSShareAwardRes.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -334,7 +334,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSGetActivityInfoReq(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSGetActivityInfoReq == null) { obj.stGSGetActivityInfoReq=(GSGetActivityInfoReq)tsf4g_tdr_csharp.TPool.Get<GSGetActivityInfoReq>(GSGetActivityInfoReq.CLASS_ID); }   
+        if (obj.stGSGetActivityInfoReq == null) { obj.stGSGetActivityInfoReq=tsf4g_tdr_csharp.TPool.Get<GSGetActivityInfoReq>(GSGetActivityInfoReq.CLASS_ID); }   
         tdrRet = obj.stGSGetActivityInfoReq.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -347,7 +347,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSGetActivityInfoRes(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSGetActivityInfoRes == null) { obj.stGSGetActivityInfoRes=(GSGetActivityInfoRes)tsf4g_tdr_csharp.TPool.Get<GSGetActivityInfoRes>(GSGetActivityInfoRes.CLASS_ID); }   
+        if (obj.stGSGetActivityInfoRes == null) { obj.stGSGetActivityInfoRes=tsf4g_tdr_csharp.TPool.Get<GSGetActivityInfoRes>(GSGetActivityInfoRes.CLASS_ID); }   
         tdrRet = obj.stGSGetActivityInfoRes.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -360,7 +360,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSActivityInfoNtf(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSActivityInfoNtf == null) { obj.stGSActivityInfoNtf=(GSActivityInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSActivityInfoNtf>(GSActivityInfoNtf.CLASS_ID); }   
+        if (obj.stGSActivityInfoNtf == null) { obj.stGSActivityInfoNtf=tsf4g_tdr_csharp.TPool.Get<GSActivityInfoNtf>(GSActivityInfoNtf.CLASS_ID); }   
         tdrRet = obj.stGSActivityInfoNtf.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -374,7 +374,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSSubActivityInfoNtf(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSSubActivityInfoNtf == null) { obj.stGSSubActivityInfoNtf=(GSSubActivityInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSSubActivityInfoNtf>(GSSubActivityInfoNtf.CLASS_ID); }   
+        if (obj.stGSSubActivityInfoNtf == null) { obj.stGSSubActivityInfoNtf=tsf4g_tdr_csharp.TPool.Get<GSSubActivityInfoNtf>(GSSubActivityInfoNtf.CLASS_ID); }   
         tdrRet = obj.stGSSubActivityInfoNtf.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -387,7 +387,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSGetActivityRewardReq(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSGetActivityRewardReq == null) { obj.stGSGetActivityRewardReq=(GSGetActivityRewardReq)tsf4g_tdr_csharp.TPool.Get<GSGetActivityRewardReq>(GSGetActivityRewardReq.CLASS_ID); }   
+        if (obj.stGSGetActivityRewardReq == null) { obj.stGSGetActivityRewardReq=tsf4g_tdr_csharp.TPool.Get<GSGetActivityRewardReq>(GSGetActivityRewardReq.CLASS_ID); }   
         tdrRet = obj.stGSGetActivityRewardReq.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -401,7 +401,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSGetActivityRewardRes(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSGetActivityRewardRes == null) { obj.stGSGetActivityRewardRes=(GSGetActivityRewardRes)tsf4g_tdr_csharp.TPool.Get<GSGetActivityRewardRes>(GSGetActivityRewardRes.CLASS_ID); }   
+        if (obj.stGSGetActivityRewardRes == null) { obj.stGSGetActivityRewardRes=tsf4g_tdr_csharp.TPool.Get<GSGetActivityRewardRes>(GSGetActivityRewardRes.CLASS_ID); }   
         tdrRet = obj.stGSGetActivityRewardRes.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -414,7 +414,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSActivitySortNtf(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSActivitySortNtf == null) { obj.stGSActivitySortNtf=(GSActivitySortNtf)tsf4g_tdr_csharp.TPool.Get<GSActivitySortNtf>(GSActivitySortNtf.CLASS_ID); }   
+        if (obj.stGSActivitySortNtf == null) { obj.stGSActivitySortNtf=tsf4g_tdr_csharp.TPool.Get<GSActivitySortNtf>(GSActivitySortNtf.CLASS_ID); }   
         tdrRet = obj.stGSActivitySortNtf.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -428,7 +428,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSNotifyAppleViewJumpInfo(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSNotifyAppleViewJumpInfo == null) { obj.stGSNotifyAppleViewJumpInfo=(GSNotifyAppleViewJumpInfo)tsf4g_tdr_csharp.TPool.Get<GSNotifyAppleViewJumpInfo>(GSNotifyAppleViewJumpInfo.CLASS_ID); }   
+        if (obj.stGSNotifyAppleViewJumpInfo == null) { obj.stGSNotifyAppleViewJumpInfo=tsf4g_tdr_csharp.TPool.Get<GSNotifyAppleViewJumpInfo>(GSNotifyAppleViewJumpInfo.CLASS_ID); }   
         tdrRet = obj.stGSNotifyAppleViewJumpInfo.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -441,7 +441,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSReqImageSignature(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSReqImageSignature == null) { obj.stGSReqImageSignature=(GSReqImageSignature)tsf4g_tdr_csharp.TPool.Get<GSReqImageSignature>(GSReqImageSignature.CLASS_ID); }   
+        if (obj.stGSReqImageSignature == null) { obj.stGSReqImageSignature=tsf4g_tdr_csharp.TPool.Get<GSReqImageSignature>(GSReqImageSignature.CLASS_ID); }   
         tdrRet = obj.stGSReqImageSignature.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -454,7 +454,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSResImageSignature(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSResImageSignature == null) { obj.stGSResImageSignature=(GSResImageSignature)tsf4g_tdr_csharp.TPool.Get<GSResImageSignature>(GSResImageSignature.CLASS_ID); }   
+        if (obj.stGSResImageSignature == null) { obj.stGSResImageSignature=tsf4g_tdr_csharp.TPool.Get<GSResImageSignature>(GSResImageSignature.CLASS_ID); }   
         tdrRet = obj.stGSResImageSignature.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -467,7 +467,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSImageSignatureNotify(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSImageSignatureNotify == null) { obj.stGSImageSignatureNotify=(GSImageSignatureNotify)tsf4g_tdr_csharp.TPool.Get<GSImageSignatureNotify>(GSImageSignatureNotify.CLASS_ID); }   
+        if (obj.stGSImageSignatureNotify == null) { obj.stGSImageSignatureNotify=tsf4g_tdr_csharp.TPool.Get<GSImageSignatureNotify>(GSImageSignatureNotify.CLASS_ID); }   
         tdrRet = obj.stGSImageSignatureNotify.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -480,7 +480,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSReqAddImage(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSReqAddImage == null) { obj.stGSReqAddImage=(GSReqAddImage)tsf4g_tdr_csharp.TPool.Get<GSReqAddImage>(GSReqAddImage.CLASS_ID); }   
+        if (obj.stGSReqAddImage == null) { obj.stGSReqAddImage=tsf4g_tdr_csharp.TPool.Get<GSReqAddImage>(GSReqAddImage.CLASS_ID); }   
         tdrRet = obj.stGSReqAddImage.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -493,7 +493,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSResAddImage(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSResAddImage == null) { obj.stGSResAddImage=(GSResAddImage)tsf4g_tdr_csharp.TPool.Get<GSResAddImage>(GSResAddImage.CLASS_ID); }   
+        if (obj.stGSResAddImage == null) { obj.stGSResAddImage=tsf4g_tdr_csharp.TPool.Get<GSResAddImage>(GSResAddImage.CLASS_ID); }   
         tdrRet = obj.stGSResAddImage.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -506,7 +506,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSReqRemoveImage(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSReqRemoveImage == null) { obj.stGSReqRemoveImage=(GSReqRemoveImage)tsf4g_tdr_csharp.TPool.Get<GSReqRemoveImage>(GSReqRemoveImage.CLASS_ID); }   
+        if (obj.stGSReqRemoveImage == null) { obj.stGSReqRemoveImage=tsf4g_tdr_csharp.TPool.Get<GSReqRemoveImage>(GSReqRemoveImage.CLASS_ID); }   
         tdrRet = obj.stGSReqRemoveImage.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -520,7 +520,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSResRemoveImage(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSResRemoveImage == null) { obj.stGSResRemoveImage=(GSResRemoveImage)tsf4g_tdr_csharp.TPool.Get<GSResRemoveImage>(GSResRemoveImage.CLASS_ID); }   
+        if (obj.stGSResRemoveImage == null) { obj.stGSResRemoveImage=tsf4g_tdr_csharp.TPool.Get<GSResRemoveImage>(GSResRemoveImage.CLASS_ID); }   
         tdrRet = obj.stGSResRemoveImage.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;
@@ -533,7 +533,7 @@ public partial class ProtocolBody : WTdrObject {
     /// </summary>
     private static tsf4g_tdr_csharp.TdrError.ErrorType load_stGSImageInfoNotify(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer) {
         tsf4g_tdr_csharp.TdrError.ErrorType tdrRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        if (obj.stGSImageInfoNotify == null) { obj.stGSImageInfoNotify=(GSImageInfoNotify)tsf4g_tdr_csharp.TPool.Get<GSImageInfoNotify>(GSImageInfoNotify.CLASS_ID); }   
+        if (obj.stGSImageInfoNotify == null) { obj.stGSImageInfoNotify=tsf4g_tdr_csharp.TPool.Get<GSImageInfoNotify>(GSImageInfoNotify.CLASS_ID); }   
         tdrRet = obj.stGSImageInfoNotify.load(ref srcBuf, cutVer);
         if (tdrRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) {
             return tdrRet;

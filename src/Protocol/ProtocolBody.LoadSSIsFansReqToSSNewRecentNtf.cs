@@ -16,7 +16,7 @@ namespace Protocol
 			// decoded again keeps the same member object, and its load overwrites that object in
 			// place.
 			if (null == obj.stSSIsFansReq)
-				obj.stSSIsFansReq = (Protocol.SSIsFansReq)tsf4g_tdr_csharp.TPool.Get<Protocol.SSIsFansReq>(Protocol.SSIsFansReq.CLASS_ID);
+				obj.stSSIsFansReq = tsf4g_tdr_csharp.TPool.Get<Protocol.SSIsFansReq>(Protocol.SSIsFansReq.CLASS_ID);
 			// cutVer passes through untouched to the member's own load. The member decides which
 			// of its fields to read for that version, and this method adds no version check of its
 			// own.
@@ -45,7 +45,7 @@ namespace Protocol
 			// CLASS_ID of that same type. The id and the cast type must name the same class for
 			// the cast to hold.
 			if (null == obj.stSSIsFansRes)
-				obj.stSSIsFansRes = (Protocol.SSIsFansRes)tsf4g_tdr_csharp.TPool.Get<Protocol.SSIsFansRes>(Protocol.SSIsFansRes.CLASS_ID);
+				obj.stSSIsFansRes = tsf4g_tdr_csharp.TPool.Get<Protocol.SSIsFansRes>(Protocol.SSIsFansRes.CLASS_ID);
 			ret = obj.stSSIsFansRes.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -65,7 +65,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSIsFeedReq)
-				obj.stSSIsFeedReq = (Protocol.SSIsFeedReq)tsf4g_tdr_csharp.TPool.Get<Protocol.SSIsFeedReq>(Protocol.SSIsFeedReq.CLASS_ID);
+				obj.stSSIsFeedReq = tsf4g_tdr_csharp.TPool.Get<Protocol.SSIsFeedReq>(Protocol.SSIsFeedReq.CLASS_ID);
 			ret = obj.stSSIsFeedReq.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -84,7 +84,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSIsFeedRes)
-				obj.stSSIsFeedRes = (Protocol.SSIsFeedRes)tsf4g_tdr_csharp.TPool.Get<Protocol.SSIsFeedRes>(Protocol.SSIsFeedRes.CLASS_ID);
+				obj.stSSIsFeedRes = tsf4g_tdr_csharp.TPool.Get<Protocol.SSIsFeedRes>(Protocol.SSIsFeedRes.CLASS_ID);
 			ret = obj.stSSIsFeedRes.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -104,7 +104,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSSetFollowReq)
-				obj.stSSSetFollowReq = (Protocol.SSSetFollowReq)tsf4g_tdr_csharp.TPool.Get<Protocol.SSSetFollowReq>(Protocol.SSSetFollowReq.CLASS_ID);
+				obj.stSSSetFollowReq = tsf4g_tdr_csharp.TPool.Get<Protocol.SSSetFollowReq>(Protocol.SSSetFollowReq.CLASS_ID);
 			ret = obj.stSSSetFollowReq.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -124,7 +124,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSSetFollowRes)
-				obj.stSSSetFollowRes = (Protocol.SSSetFollowRes)tsf4g_tdr_csharp.TPool.Get<Protocol.SSSetFollowRes>(Protocol.SSSetFollowRes.CLASS_ID);
+				obj.stSSSetFollowRes = tsf4g_tdr_csharp.TPool.Get<Protocol.SSSetFollowRes>(Protocol.SSSetFollowRes.CLASS_ID);
 			ret = obj.stSSSetFollowRes.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -144,7 +144,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSGetFollowFansNumReq)
-				obj.stSSGetFollowFansNumReq = (Protocol.SSGetFollowFansNumReq)tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowFansNumReq>(Protocol.SSGetFollowFansNumReq.CLASS_ID);
+				obj.stSSGetFollowFansNumReq = tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowFansNumReq>(Protocol.SSGetFollowFansNumReq.CLASS_ID);
 			ret = obj.stSSGetFollowFansNumReq.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -164,7 +164,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSGetFollowFansNumRes)
-				obj.stSSGetFollowFansNumRes = (Protocol.SSGetFollowFansNumRes)tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowFansNumRes>(Protocol.SSGetFollowFansNumRes.CLASS_ID);
+				obj.stSSGetFollowFansNumRes = tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowFansNumRes>(Protocol.SSGetFollowFansNumRes.CLASS_ID);
 			ret = obj.stSSGetFollowFansNumRes.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -183,7 +183,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSGetFollowStReq)
-				obj.stSSGetFollowStReq = (Protocol.SSGetFollowStReq)tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowStReq>(Protocol.SSGetFollowStReq.CLASS_ID);
+				obj.stSSGetFollowStReq = tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowStReq>(Protocol.SSGetFollowStReq.CLASS_ID);
 			ret = obj.stSSGetFollowStReq.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -202,7 +202,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSGetFollowStRes)
-				obj.stSSGetFollowStRes = (Protocol.SSGetFollowStRes)tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowStRes>(Protocol.SSGetFollowStRes.CLASS_ID);
+				obj.stSSGetFollowStRes = tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowStRes>(Protocol.SSGetFollowStRes.CLASS_ID);
 			ret = obj.stSSGetFollowStRes.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -222,7 +222,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSDeleteOrAddItem)
-				obj.stSSDeleteOrAddItem = (Protocol.SSDeleteOrAddItem)tsf4g_tdr_csharp.TPool.Get<Protocol.SSDeleteOrAddItem>(Protocol.SSDeleteOrAddItem.CLASS_ID);
+				obj.stSSDeleteOrAddItem = tsf4g_tdr_csharp.TPool.Get<Protocol.SSDeleteOrAddItem>(Protocol.SSDeleteOrAddItem.CLASS_ID);
 			ret = obj.stSSDeleteOrAddItem.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -242,7 +242,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stMonitorStat)
-				obj.stMonitorStat = (Protocol.MonitorStat)tsf4g_tdr_csharp.TPool.Get<Protocol.MonitorStat>(Protocol.MonitorStat.CLASS_ID);
+				obj.stMonitorStat = tsf4g_tdr_csharp.TPool.Get<Protocol.MonitorStat>(Protocol.MonitorStat.CLASS_ID);
 			ret = obj.stMonitorStat.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -261,7 +261,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSBattleNtf)
-				obj.stSSBattleNtf = (Protocol.SSBattleNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.SSBattleNtf>(Protocol.SSBattleNtf.CLASS_ID);
+				obj.stSSBattleNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.SSBattleNtf>(Protocol.SSBattleNtf.CLASS_ID);
 			ret = obj.stSSBattleNtf.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -280,7 +280,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSBattleLoadNtf)
-				obj.stSSBattleLoadNtf = (Protocol.SSBattleLoadNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.SSBattleLoadNtf>(Protocol.SSBattleLoadNtf.CLASS_ID);
+				obj.stSSBattleLoadNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.SSBattleLoadNtf>(Protocol.SSBattleLoadNtf.CLASS_ID);
 			ret = obj.stSSBattleLoadNtf.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -299,7 +299,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSGuildMemberNtf)
-				obj.stSSGuildMemberNtf = (Protocol.SSGuildMemberNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.SSGuildMemberNtf>(Protocol.SSGuildMemberNtf.CLASS_ID);
+				obj.stSSGuildMemberNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.SSGuildMemberNtf>(Protocol.SSGuildMemberNtf.CLASS_ID);
 			ret = obj.stSSGuildMemberNtf.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -319,7 +319,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSGetFollowByTimeDescRes)
-				obj.stSSGetFollowByTimeDescRes = (Protocol.SSGetFollowByTimeDescRes)tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowByTimeDescRes>(Protocol.SSGetFollowByTimeDescRes.CLASS_ID);
+				obj.stSSGetFollowByTimeDescRes = tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowByTimeDescRes>(Protocol.SSGetFollowByTimeDescRes.CLASS_ID);
 			ret = obj.stSSGetFollowByTimeDescRes.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -338,7 +338,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSModGuildActReq)
-				obj.stSSModGuildActReq = (Protocol.SSModGuildActReq)tsf4g_tdr_csharp.TPool.Get<Protocol.SSModGuildActReq>(Protocol.SSModGuildActReq.CLASS_ID);
+				obj.stSSModGuildActReq = tsf4g_tdr_csharp.TPool.Get<Protocol.SSModGuildActReq>(Protocol.SSModGuildActReq.CLASS_ID);
 			ret = obj.stSSModGuildActReq.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -357,7 +357,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSModGuildActRes)
-				obj.stSSModGuildActRes = (Protocol.SSModGuildActRes)tsf4g_tdr_csharp.TPool.Get<Protocol.SSModGuildActRes>(Protocol.SSModGuildActRes.CLASS_ID);
+				obj.stSSModGuildActRes = tsf4g_tdr_csharp.TPool.Get<Protocol.SSModGuildActRes>(Protocol.SSModGuildActRes.CLASS_ID);
 			ret = obj.stSSModGuildActRes.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -376,7 +376,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSModGuildMemActReq)
-				obj.stSSModGuildMemActReq = (Protocol.SSModGuildMemActReq)tsf4g_tdr_csharp.TPool.Get<Protocol.SSModGuildMemActReq>(Protocol.SSModGuildMemActReq.CLASS_ID);
+				obj.stSSModGuildMemActReq = tsf4g_tdr_csharp.TPool.Get<Protocol.SSModGuildMemActReq>(Protocol.SSModGuildMemActReq.CLASS_ID);
 			ret = obj.stSSModGuildMemActReq.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -395,7 +395,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSModGuildMemActRes)
-				obj.stSSModGuildMemActRes = (Protocol.SSModGuildMemActRes)tsf4g_tdr_csharp.TPool.Get<Protocol.SSModGuildMemActRes>(Protocol.SSModGuildMemActRes.CLASS_ID);
+				obj.stSSModGuildMemActRes = tsf4g_tdr_csharp.TPool.Get<Protocol.SSModGuildMemActRes>(Protocol.SSModGuildMemActRes.CLASS_ID);
 			ret = obj.stSSModGuildMemActRes.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -414,7 +414,7 @@ namespace Protocol
 
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stSSGetFollowEachReq)
-                obj.stSSGetFollowEachReq = (Protocol.SSGetFollowEachReq)tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowEachReq>(Protocol.SSGetFollowEachReq.CLASS_ID);
+                obj.stSSGetFollowEachReq = tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowEachReq>(Protocol.SSGetFollowEachReq.CLASS_ID);
             ret = obj.stSSGetFollowEachReq.load(ref srcBuf, cutVer);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
@@ -433,7 +433,7 @@ namespace Protocol
 
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stSSGetFollowEachRes)
-                obj.stSSGetFollowEachRes = (Protocol.SSGetFollowEachRes)tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowEachRes>(Protocol.SSGetFollowEachRes.CLASS_ID);
+                obj.stSSGetFollowEachRes = tsf4g_tdr_csharp.TPool.Get<Protocol.SSGetFollowEachRes>(Protocol.SSGetFollowEachRes.CLASS_ID);
             ret = obj.stSSGetFollowEachRes.load(ref srcBuf, cutVer);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
@@ -453,7 +453,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stEggCheck)
-				obj.stEggCheck = (Protocol.EggCheck)tsf4g_tdr_csharp.TPool.Get<Protocol.EggCheck>(Protocol.EggCheck.CLASS_ID);
+				obj.stEggCheck = tsf4g_tdr_csharp.TPool.Get<Protocol.EggCheck>(Protocol.EggCheck.CLASS_ID);
 			ret = obj.stEggCheck.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -472,7 +472,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSChatChannelMsgNtf)
-				obj.stSSChatChannelMsgNtf = (Protocol.SSChatChannelMsgNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.SSChatChannelMsgNtf>(Protocol.SSChatChannelMsgNtf.CLASS_ID);
+				obj.stSSChatChannelMsgNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.SSChatChannelMsgNtf>(Protocol.SSChatChannelMsgNtf.CLASS_ID);
 			ret = obj.stSSChatChannelMsgNtf.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -491,7 +491,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSRewardModeMatchInfo)
-				obj.stSSRewardModeMatchInfo = (Protocol.SSRewardModeMatchInfo)tsf4g_tdr_csharp.TPool.Get<Protocol.SSRewardModeMatchInfo>(Protocol.SSRewardModeMatchInfo.CLASS_ID);
+				obj.stSSRewardModeMatchInfo = tsf4g_tdr_csharp.TPool.Get<Protocol.SSRewardModeMatchInfo>(Protocol.SSRewardModeMatchInfo.CLASS_ID);
 			ret = obj.stSSRewardModeMatchInfo.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -514,7 +514,7 @@ namespace Protocol
             // The pool is keyed by CSConnChatChannelReq.CLASS_ID, not by an SS id, because that is
             // the type stored in this member.
             if (null == obj.stSSConnChatChannelReq)
-                obj.stSSConnChatChannelReq = (Protocol.CSConnChatChannelReq)tsf4g_tdr_csharp.TPool.Get<Protocol.CSConnChatChannelReq>(Protocol.CSConnChatChannelReq.CLASS_ID);
+                obj.stSSConnChatChannelReq = tsf4g_tdr_csharp.TPool.Get<Protocol.CSConnChatChannelReq>(Protocol.CSConnChatChannelReq.CLASS_ID);
             ret = obj.stSSConnChatChannelReq.load(ref srcBuf, cutVer);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
@@ -534,7 +534,7 @@ namespace Protocol
 
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stSSConnChatChannelRsp)
-                obj.stSSConnChatChannelRsp = (Protocol.CSConnChatChannelRsp)tsf4g_tdr_csharp.TPool.Get<Protocol.CSConnChatChannelRsp>(Protocol.CSConnChatChannelRsp.CLASS_ID);
+                obj.stSSConnChatChannelRsp = tsf4g_tdr_csharp.TPool.Get<Protocol.CSConnChatChannelRsp>(Protocol.CSConnChatChannelRsp.CLASS_ID);
             ret = obj.stSSConnChatChannelRsp.load(ref srcBuf, cutVer);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
@@ -554,7 +554,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSSwitchChatChannelReq)
-				obj.stSSSwitchChatChannelReq = (Protocol.CSSwitchChatChannelReq)tsf4g_tdr_csharp.TPool.Get<Protocol.CSSwitchChatChannelReq>(Protocol.CSSwitchChatChannelReq.CLASS_ID);
+				obj.stSSSwitchChatChannelReq = tsf4g_tdr_csharp.TPool.Get<Protocol.CSSwitchChatChannelReq>(Protocol.CSSwitchChatChannelReq.CLASS_ID);
 			ret = obj.stSSSwitchChatChannelReq.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -574,7 +574,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSSwitchChatChannelRsp)
-				obj.stSSSwitchChatChannelRsp = (Protocol.CSSwitchChatChannelRsp)tsf4g_tdr_csharp.TPool.Get<Protocol.CSSwitchChatChannelRsp>(Protocol.CSSwitchChatChannelRsp.CLASS_ID);
+				obj.stSSSwitchChatChannelRsp = tsf4g_tdr_csharp.TPool.Get<Protocol.CSSwitchChatChannelRsp>(Protocol.CSSwitchChatChannelRsp.CLASS_ID);
 			ret = obj.stSSSwitchChatChannelRsp.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -593,7 +593,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSReqReportRewardModeInfo)
-				obj.stSSReqReportRewardModeInfo = (Protocol.SSReqReportRewardModeInfo)tsf4g_tdr_csharp.TPool.Get<Protocol.SSReqReportRewardModeInfo>(Protocol.SSReqReportRewardModeInfo.CLASS_ID);
+				obj.stSSReqReportRewardModeInfo = tsf4g_tdr_csharp.TPool.Get<Protocol.SSReqReportRewardModeInfo>(Protocol.SSReqReportRewardModeInfo.CLASS_ID);
 			ret = obj.stSSReqReportRewardModeInfo.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -612,7 +612,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSRewardModeRankInfo)
-				obj.stSSRewardModeRankInfo = (Protocol.SSRewardModeRankInfo)tsf4g_tdr_csharp.TPool.Get<Protocol.SSRewardModeRankInfo>(Protocol.SSRewardModeRankInfo.CLASS_ID);
+				obj.stSSRewardModeRankInfo = tsf4g_tdr_csharp.TPool.Get<Protocol.SSRewardModeRankInfo>(Protocol.SSRewardModeRankInfo.CLASS_ID);
 			ret = obj.stSSRewardModeRankInfo.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -631,7 +631,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSRewardResultStatusReport)
-				obj.stSSRewardResultStatusReport = (Protocol.SSRewardResultStatusReport)tsf4g_tdr_csharp.TPool.Get<Protocol.SSRewardResultStatusReport>(Protocol.SSRewardResultStatusReport.CLASS_ID);
+				obj.stSSRewardResultStatusReport = tsf4g_tdr_csharp.TPool.Get<Protocol.SSRewardResultStatusReport>(Protocol.SSRewardResultStatusReport.CLASS_ID);
 			ret = obj.stSSRewardResultStatusReport.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -651,7 +651,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSGetPicWallReq)
-				obj.stSSGetPicWallReq = (Protocol.CSGetPicWallReq)tsf4g_tdr_csharp.TPool.Get<Protocol.CSGetPicWallReq>(Protocol.CSGetPicWallReq.CLASS_ID);
+				obj.stSSGetPicWallReq = tsf4g_tdr_csharp.TPool.Get<Protocol.CSGetPicWallReq>(Protocol.CSGetPicWallReq.CLASS_ID);
 			ret = obj.stSSGetPicWallReq.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -671,7 +671,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSGetPicWallRsp)
-				obj.stSSGetPicWallRsp = (Protocol.CSGetPicWallRsp)tsf4g_tdr_csharp.TPool.Get<Protocol.CSGetPicWallRsp>(Protocol.CSGetPicWallRsp.CLASS_ID);
+				obj.stSSGetPicWallRsp = tsf4g_tdr_csharp.TPool.Get<Protocol.CSGetPicWallRsp>(Protocol.CSGetPicWallRsp.CLASS_ID);
 			ret = obj.stSSGetPicWallRsp.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -691,7 +691,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSChangeRoomTargetNtf)
-				obj.stSSChangeRoomTargetNtf = (Protocol.GSChangeRoomTargetNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.GSChangeRoomTargetNtf>(Protocol.GSChangeRoomTargetNtf.CLASS_ID);
+				obj.stSSChangeRoomTargetNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.GSChangeRoomTargetNtf>(Protocol.GSChangeRoomTargetNtf.CLASS_ID);
 			ret = obj.stSSChangeRoomTargetNtf.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 
@@ -710,7 +710,7 @@ namespace Protocol
 
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stSSZoneGetFlowerRank)
-                obj.stSSZoneGetFlowerRank = (Protocol.SSZoneGetFlowerRank)tsf4g_tdr_csharp.TPool.Get<Protocol.SSZoneGetFlowerRank>(Protocol.SSZoneGetFlowerRank.CLASS_ID);
+                obj.stSSZoneGetFlowerRank = tsf4g_tdr_csharp.TPool.Get<Protocol.SSZoneGetFlowerRank>(Protocol.SSZoneGetFlowerRank.CLASS_ID);
             ret = obj.stSSZoneGetFlowerRank.load(ref srcBuf, cutVer);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
@@ -729,7 +729,7 @@ namespace Protocol
 
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stSSZoneGetFlowerRankRsp)
-                obj.stSSZoneGetFlowerRankRsp = (Protocol.SSZoneGetFlowerRankRsp)tsf4g_tdr_csharp.TPool.Get<Protocol.SSZoneGetFlowerRankRsp>(Protocol.SSZoneGetFlowerRankRsp.CLASS_ID);
+                obj.stSSZoneGetFlowerRankRsp = tsf4g_tdr_csharp.TPool.Get<Protocol.SSZoneGetFlowerRankRsp>(Protocol.SSZoneGetFlowerRankRsp.CLASS_ID);
             ret = obj.stSSZoneGetFlowerRankRsp.load(ref srcBuf, cutVer);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
@@ -748,7 +748,7 @@ namespace Protocol
 
             tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
             if (null == obj.stSSZoneUpdateFlowerRank)
-                obj.stSSZoneUpdateFlowerRank = (Protocol.SSZoneUpdateFlowerRank)tsf4g_tdr_csharp.TPool.Get<Protocol.SSZoneUpdateFlowerRank>(Protocol.SSZoneUpdateFlowerRank.CLASS_ID);
+                obj.stSSZoneUpdateFlowerRank = tsf4g_tdr_csharp.TPool.Get<Protocol.SSZoneUpdateFlowerRank>(Protocol.SSZoneUpdateFlowerRank.CLASS_ID);
             ret = obj.stSSZoneUpdateFlowerRank.load(ref srcBuf, cutVer);
             if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
@@ -768,7 +768,7 @@ namespace Protocol
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSSNewRecentNtf)
-				obj.stSSNewRecentNtf = (Protocol.SSNewRecentNtf)tsf4g_tdr_csharp.TPool.Get<Protocol.SSNewRecentNtf>(Protocol.SSNewRecentNtf.CLASS_ID);
+				obj.stSSNewRecentNtf = tsf4g_tdr_csharp.TPool.Get<Protocol.SSNewRecentNtf>(Protocol.SSNewRecentNtf.CLASS_ID);
 			ret = obj.stSSNewRecentNtf.load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
 			{ 

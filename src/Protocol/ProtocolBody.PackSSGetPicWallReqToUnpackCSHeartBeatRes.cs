@@ -342,7 +342,7 @@ namespace Protocol
 				// The instance comes from the shared pool rather than from new, so the same object
 				// may be handed out again once it is returned to TPool; a ProtocolBody that keeps
 				// a reference must not outlive that return.
-				obj.stGSReqLogin = (GSReqLogin)tsf4g_tdr_csharp.TPool.Get<GSReqLogin>(GSReqLogin.CLASS_ID);
+				obj.stGSReqLogin = tsf4g_tdr_csharp.TPool.Get<GSReqLogin>(GSReqLogin.CLASS_ID);
 			}
 			// On reuse, fields not overwritten by this unpack keep whatever values they held
 			// before, so the variant's own unpack is relied on to set everything it reads.
@@ -358,7 +358,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspLogin == null) {
-				obj.stGSRspLogin = (GSRspLogin)tsf4g_tdr_csharp.TPool.Get<GSRspLogin>(GSRspLogin.CLASS_ID);
+				obj.stGSRspLogin = tsf4g_tdr_csharp.TPool.Get<GSRspLogin>(GSRspLogin.CLASS_ID);
 			}
 			ret = obj.stGSRspLogin.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -370,7 +370,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSReqCheckName == null) {
-				obj.stGSReqCheckName = (GSReqCheckName)tsf4g_tdr_csharp.TPool.Get<GSReqCheckName>(GSReqCheckName.CLASS_ID);
+				obj.stGSReqCheckName = tsf4g_tdr_csharp.TPool.Get<GSReqCheckName>(GSReqCheckName.CLASS_ID);
 			}
 			ret = obj.stGSReqCheckName.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -382,7 +382,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspCheckName == null) {
-				obj.stGSRspCheckName = (GSRspCheckName)tsf4g_tdr_csharp.TPool.Get<GSRspCheckName>(GSRspCheckName.CLASS_ID);
+				obj.stGSRspCheckName = tsf4g_tdr_csharp.TPool.Get<GSRspCheckName>(GSRspCheckName.CLASS_ID);
 			}
 			ret = obj.stGSRspCheckName.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -394,7 +394,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetBattleInfo == null) {
-				obj.stGSGetBattleInfo = (GSGetBattleInfo)tsf4g_tdr_csharp.TPool.Get<GSGetBattleInfo>(GSGetBattleInfo.CLASS_ID);
+				obj.stGSGetBattleInfo = tsf4g_tdr_csharp.TPool.Get<GSGetBattleInfo>(GSGetBattleInfo.CLASS_ID);
 			}
 			ret = obj.stGSGetBattleInfo.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -406,7 +406,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspGetBattleInfo == null) {
-				obj.stGSRspGetBattleInfo = (GSRspGetBattleInfo)tsf4g_tdr_csharp.TPool.Get<GSRspGetBattleInfo>(GSRspGetBattleInfo.CLASS_ID);
+				obj.stGSRspGetBattleInfo = tsf4g_tdr_csharp.TPool.Get<GSRspGetBattleInfo>(GSRspGetBattleInfo.CLASS_ID);
 			}
 			ret = obj.stGSRspGetBattleInfo.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -418,7 +418,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSNotifyBattleInfo == null) {
-				obj.stGSNotifyBattleInfo = (GSNotifyBattleInfo)tsf4g_tdr_csharp.TPool.Get<GSNotifyBattleInfo>(GSNotifyBattleInfo.CLASS_ID);
+				obj.stGSNotifyBattleInfo = tsf4g_tdr_csharp.TPool.Get<GSNotifyBattleInfo>(GSNotifyBattleInfo.CLASS_ID);
 			}
 			ret = obj.stGSNotifyBattleInfo.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -430,7 +430,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetRankReq == null) {
-				obj.stGSGetRankReq = (GSGetRankReq)tsf4g_tdr_csharp.TPool.Get<GSGetRankReq>(GSGetRankReq.CLASS_ID);
+				obj.stGSGetRankReq = tsf4g_tdr_csharp.TPool.Get<GSGetRankReq>(GSGetRankReq.CLASS_ID);
 			}
 			ret = obj.stGSGetRankReq.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -442,7 +442,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetRankRes == null) {
-				obj.stGSGetRankRes = (GSGetRankRes)tsf4g_tdr_csharp.TPool.Get<GSGetRankRes>(GSGetRankRes.CLASS_ID);
+				obj.stGSGetRankRes = tsf4g_tdr_csharp.TPool.Get<GSGetRankRes>(GSGetRankRes.CLASS_ID);
 			}
 			ret = obj.stGSGetRankRes.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -454,7 +454,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSGetRankNtf == null) {
-				obj.stGSGetRankNtf = (GSGetRankNtf)tsf4g_tdr_csharp.TPool.Get<GSGetRankNtf>(GSGetRankNtf.CLASS_ID);
+				obj.stGSGetRankNtf = tsf4g_tdr_csharp.TPool.Get<GSGetRankNtf>(GSGetRankNtf.CLASS_ID);
 			}
 			ret = obj.stGSGetRankNtf.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -469,7 +469,7 @@ namespace Protocol
 				// The field name stGSReqGetRoleData and the pooled type GSReqRoleData differ; the
 				// cast and CLASS_ID must both match the field's declared type or the cast fails at
 				// run time.
-				obj.stGSReqGetRoleData = (GSReqRoleData)tsf4g_tdr_csharp.TPool.Get<GSReqRoleData>(GSReqRoleData.CLASS_ID);
+				obj.stGSReqGetRoleData = tsf4g_tdr_csharp.TPool.Get<GSReqRoleData>(GSReqRoleData.CLASS_ID);
 			}
 			ret = obj.stGSReqGetRoleData.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -483,7 +483,7 @@ namespace Protocol
 			if (obj.stGSRspGetRoleData == null) {
 				// As above, stGSRspGetRoleData is filled from the pool with GSRspRoleData, so the
 				// type and its CLASS_ID must stay paired.
-				obj.stGSRspGetRoleData = (GSRspRoleData)tsf4g_tdr_csharp.TPool.Get<GSRspRoleData>(GSRspRoleData.CLASS_ID);
+				obj.stGSRspGetRoleData = tsf4g_tdr_csharp.TPool.Get<GSRspRoleData>(GSRspRoleData.CLASS_ID);
 			}
 			ret = obj.stGSRspGetRoleData.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -495,7 +495,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSNotifyAccountInfo == null) {
-				obj.stGSNotifyAccountInfo = (GSNotifyAccountInfo)tsf4g_tdr_csharp.TPool.Get<GSNotifyAccountInfo>(GSNotifyAccountInfo.CLASS_ID);
+				obj.stGSNotifyAccountInfo = tsf4g_tdr_csharp.TPool.Get<GSNotifyAccountInfo>(GSNotifyAccountInfo.CLASS_ID);
 			}
 			ret = obj.stGSNotifyAccountInfo.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -507,7 +507,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSKickOffNtf == null) {
-				obj.stGSKickOffNtf = (GSKickOffNtf)tsf4g_tdr_csharp.TPool.Get<GSKickOffNtf>(GSKickOffNtf.CLASS_ID);
+				obj.stGSKickOffNtf = tsf4g_tdr_csharp.TPool.Get<GSKickOffNtf>(GSKickOffNtf.CLASS_ID);
 			}
 			ret = obj.stGSKickOffNtf.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -523,7 +523,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSHeartBeatReq == null) {
-				obj.stCSHeartBeatReq = (CSHeartBeatReq)tsf4g_tdr_csharp.TPool.Get<CSHeartBeatReq>(CSHeartBeatReq.CLASS_ID);
+				obj.stCSHeartBeatReq = tsf4g_tdr_csharp.TPool.Get<CSHeartBeatReq>(CSHeartBeatReq.CLASS_ID);
 			}
 			ret = obj.stCSHeartBeatReq.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -535,7 +535,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSNotifyClientConfInfo == null) {
-				obj.stGSNotifyClientConfInfo = (GSNotifyClientConfInfo)tsf4g_tdr_csharp.TPool.Get<GSNotifyClientConfInfo>(GSNotifyClientConfInfo.CLASS_ID);
+				obj.stGSNotifyClientConfInfo = tsf4g_tdr_csharp.TPool.Get<GSNotifyClientConfInfo>(GSNotifyClientConfInfo.CLASS_ID);
 			}
 			ret = obj.stGSNotifyClientConfInfo.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -547,7 +547,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSNotifyRankConfInfo == null) {
-				obj.stGSNotifyRankConfInfo = (GSNotifyRankConfInfo)tsf4g_tdr_csharp.TPool.Get<GSNotifyRankConfInfo>(GSNotifyRankConfInfo.CLASS_ID);
+				obj.stGSNotifyRankConfInfo = tsf4g_tdr_csharp.TPool.Get<GSNotifyRankConfInfo>(GSNotifyRankConfInfo.CLASS_ID);
 			}
 			ret = obj.stGSNotifyRankConfInfo.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {
@@ -563,7 +563,7 @@ namespace Protocol
 		{
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSHeartBeatRes == null) {
-				obj.stCSHeartBeatRes = (CSHeartBeatRes)tsf4g_tdr_csharp.TPool.Get<CSHeartBeatRes>(CSHeartBeatRes.CLASS_ID);
+				obj.stCSHeartBeatRes = tsf4g_tdr_csharp.TPool.Get<CSHeartBeatRes>(CSHeartBeatRes.CLASS_ID);
 			}
 			ret = obj.stCSHeartBeatRes.unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret) {

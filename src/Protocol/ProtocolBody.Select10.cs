@@ -38,7 +38,7 @@ namespace Protocol
 			                // and returned as it is, whatever the outcome of the type test above.
 			                // So at most one pool fetch happens per member over the life of obj.
 			                if ( null == obj.stCSGuildKickReq )
-			                   obj.stCSGuildKickReq = (CSGuildKickReq)(tsf4g_tdr_csharp.TPool.Get<CSGuildKickReq>(CSGuildKickReq.CLASS_ID));
+			                   obj.stCSGuildKickReq = tsf4g_tdr_csharp.TPool.Get<CSGuildKickReq>(CSGuildKickReq.CLASS_ID);
 			            }
 			            // The member that was just filled, or the one already there, is returned.
 			            // Either way the caller receives the object stored on obj, so changes the
@@ -51,7 +51,7 @@ namespace Protocol
 			            if (obj.stCSGuildKickRes == null || !t.IsInstanceOfType(obj.stCSGuildKickRes))
 			            {
 			                if ( null == obj.stCSGuildKickRes )
-			                   obj.stCSGuildKickRes = (CSGuildKickRes)(tsf4g_tdr_csharp.TPool.Get<CSGuildKickRes>(CSGuildKickRes.CLASS_ID));
+			                   obj.stCSGuildKickRes = tsf4g_tdr_csharp.TPool.Get<CSGuildKickRes>(CSGuildKickRes.CLASS_ID);
 			            }
 			            return obj.stCSGuildKickRes;
 			        }
@@ -63,7 +63,7 @@ namespace Protocol
 			            if (obj.stCSGuildInviteReq == null || !t.IsInstanceOfType(obj.stCSGuildInviteReq))
 			            {
 			                if ( null == obj.stCSGuildInviteReq )
-			                   obj.stCSGuildInviteReq = (CSGuildInviteReq)(tsf4g_tdr_csharp.TPool.Get<CSGuildInviteReq>(CSGuildInviteReq.CLASS_ID));
+			                   obj.stCSGuildInviteReq = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteReq>(CSGuildInviteReq.CLASS_ID);
 			            }
 			            return obj.stCSGuildInviteReq;
 			        }
@@ -73,7 +73,7 @@ namespace Protocol
 			            if (obj.stCSGuildInviteRes == null || !t.IsInstanceOfType(obj.stCSGuildInviteRes))
 			            {
 			                if ( null == obj.stCSGuildInviteRes )
-			                   obj.stCSGuildInviteRes = (CSGuildInviteRes)(tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRes>(CSGuildInviteRes.CLASS_ID));
+			                   obj.stCSGuildInviteRes = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRes>(CSGuildInviteRes.CLASS_ID);
 			            }
 			            return obj.stCSGuildInviteRes;
 			        }
@@ -88,7 +88,7 @@ namespace Protocol
 			            if (obj.stCSGuildInviteAcceptReq == null || !t.IsInstanceOfType(obj.stCSGuildInviteAcceptReq))
 			            {
 			                if ( null == obj.stCSGuildInviteAcceptReq )
-			                   obj.stCSGuildInviteAcceptReq = (CSGuildInviteAcceptReq)(tsf4g_tdr_csharp.TPool.Get<CSGuildInviteAcceptReq>(CSGuildInviteAcceptReq.CLASS_ID));
+			                   obj.stCSGuildInviteAcceptReq = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteAcceptReq>(CSGuildInviteAcceptReq.CLASS_ID);
 			            }
 			            return obj.stCSGuildInviteAcceptReq;
 			        }
@@ -98,7 +98,7 @@ namespace Protocol
 			            if (obj.stCSGuildInviteAcceptRes == null || !t.IsInstanceOfType(obj.stCSGuildInviteAcceptRes))
 			            {
 			                if ( null == obj.stCSGuildInviteAcceptRes )
-			                   obj.stCSGuildInviteAcceptRes = (CSGuildInviteAcceptRes)(tsf4g_tdr_csharp.TPool.Get<CSGuildInviteAcceptRes>(CSGuildInviteAcceptRes.CLASS_ID));
+			                   obj.stCSGuildInviteAcceptRes = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteAcceptRes>(CSGuildInviteAcceptRes.CLASS_ID);
 			            }
 			            return obj.stCSGuildInviteAcceptRes;
 			        }
@@ -108,7 +108,7 @@ namespace Protocol
 			            if (obj.stCSGuildInviteRejectReq == null || !t.IsInstanceOfType(obj.stCSGuildInviteRejectReq))
 			            {
 			                if ( null == obj.stCSGuildInviteRejectReq )
-			                   obj.stCSGuildInviteRejectReq = (CSGuildInviteRejectReq)(tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRejectReq>(CSGuildInviteRejectReq.CLASS_ID));
+			                   obj.stCSGuildInviteRejectReq = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRejectReq>(CSGuildInviteRejectReq.CLASS_ID);
 			            }
 			            return obj.stCSGuildInviteRejectReq;
 			        }
@@ -118,7 +118,7 @@ namespace Protocol
 			            if (obj.stCSGuildInviteRejectRes == null || !t.IsInstanceOfType(obj.stCSGuildInviteRejectRes))
 			            {
 			                if ( null == obj.stCSGuildInviteRejectRes )
-			                   obj.stCSGuildInviteRejectRes = (CSGuildInviteRejectRes)(tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRejectRes>(CSGuildInviteRejectRes.CLASS_ID));
+			                   obj.stCSGuildInviteRejectRes = tsf4g_tdr_csharp.TPool.Get<CSGuildInviteRejectRes>(CSGuildInviteRejectRes.CLASS_ID);
 			            }
 			            return obj.stCSGuildInviteRejectRes;
 			        }
@@ -130,7 +130,7 @@ namespace Protocol
 			            if (obj.stCSGuildRejectReq == null || !t.IsInstanceOfType(obj.stCSGuildRejectReq))
 			            {
 			                if ( null == obj.stCSGuildRejectReq )
-			                   obj.stCSGuildRejectReq = (CSGuildRejectReq)(tsf4g_tdr_csharp.TPool.Get<CSGuildRejectReq>(CSGuildRejectReq.CLASS_ID));
+			                   obj.stCSGuildRejectReq = tsf4g_tdr_csharp.TPool.Get<CSGuildRejectReq>(CSGuildRejectReq.CLASS_ID);
 			            }
 			            return obj.stCSGuildRejectReq;
 			        }
@@ -140,7 +140,7 @@ namespace Protocol
 			            if (obj.stCSGuildRejectRes == null || !t.IsInstanceOfType(obj.stCSGuildRejectRes))
 			            {
 			                if ( null == obj.stCSGuildRejectRes )
-			                   obj.stCSGuildRejectRes = (CSGuildRejectRes)(tsf4g_tdr_csharp.TPool.Get<CSGuildRejectRes>(CSGuildRejectRes.CLASS_ID));
+			                   obj.stCSGuildRejectRes = tsf4g_tdr_csharp.TPool.Get<CSGuildRejectRes>(CSGuildRejectRes.CLASS_ID);
 			            }
 			            return obj.stCSGuildRejectRes;
 			        }
@@ -150,7 +150,7 @@ namespace Protocol
 			            if (obj.stCSGuildAcceptReq == null || !t.IsInstanceOfType(obj.stCSGuildAcceptReq))
 			            {
 			                if ( null == obj.stCSGuildAcceptReq )
-			                   obj.stCSGuildAcceptReq = (CSGuildAcceptReq)(tsf4g_tdr_csharp.TPool.Get<CSGuildAcceptReq>(CSGuildAcceptReq.CLASS_ID));
+			                   obj.stCSGuildAcceptReq = tsf4g_tdr_csharp.TPool.Get<CSGuildAcceptReq>(CSGuildAcceptReq.CLASS_ID);
 			            }
 			            return obj.stCSGuildAcceptReq;
 			        }
@@ -160,7 +160,7 @@ namespace Protocol
 			            if (obj.stCSGuildAcceptRes == null || !t.IsInstanceOfType(obj.stCSGuildAcceptRes))
 			            {
 			                if ( null == obj.stCSGuildAcceptRes )
-			                   obj.stCSGuildAcceptRes = (CSGuildAcceptRes)(tsf4g_tdr_csharp.TPool.Get<CSGuildAcceptRes>(CSGuildAcceptRes.CLASS_ID));
+			                   obj.stCSGuildAcceptRes = tsf4g_tdr_csharp.TPool.Get<CSGuildAcceptRes>(CSGuildAcceptRes.CLASS_ID);
 			            }
 			            return obj.stCSGuildAcceptRes;
 			        }
@@ -170,7 +170,7 @@ namespace Protocol
 			            if (obj.stCSGuildNtf == null || !t.IsInstanceOfType(obj.stCSGuildNtf))
 			            {
 			                if ( null == obj.stCSGuildNtf )
-			                   obj.stCSGuildNtf = (CSGuildNtf)(tsf4g_tdr_csharp.TPool.Get<CSGuildNtf>(CSGuildNtf.CLASS_ID));
+			                   obj.stCSGuildNtf = tsf4g_tdr_csharp.TPool.Get<CSGuildNtf>(CSGuildNtf.CLASS_ID);
 			            }
 			            // A notification body is fetched in the same way as a request. Its member
 			            // stays on obj after the first use, just like the others.
@@ -182,7 +182,7 @@ namespace Protocol
 			            if (obj.stCSGuildGetApplyListReq == null || !t.IsInstanceOfType(obj.stCSGuildGetApplyListReq))
 			            {
 			                if ( null == obj.stCSGuildGetApplyListReq )
-			                   obj.stCSGuildGetApplyListReq = (CSGuildGetApplyListReq)(tsf4g_tdr_csharp.TPool.Get<CSGuildGetApplyListReq>(CSGuildGetApplyListReq.CLASS_ID));
+			                   obj.stCSGuildGetApplyListReq = tsf4g_tdr_csharp.TPool.Get<CSGuildGetApplyListReq>(CSGuildGetApplyListReq.CLASS_ID);
 			            }
 			            return obj.stCSGuildGetApplyListReq;
 			        }
@@ -192,7 +192,7 @@ namespace Protocol
 			            if (obj.stCSGuildGetApplyListRes == null || !t.IsInstanceOfType(obj.stCSGuildGetApplyListRes))
 			            {
 			                if ( null == obj.stCSGuildGetApplyListRes )
-			                   obj.stCSGuildGetApplyListRes = (CSGuildGetApplyListRes)(tsf4g_tdr_csharp.TPool.Get<CSGuildGetApplyListRes>(CSGuildGetApplyListRes.CLASS_ID));
+			                   obj.stCSGuildGetApplyListRes = tsf4g_tdr_csharp.TPool.Get<CSGuildGetApplyListRes>(CSGuildGetApplyListRes.CLASS_ID);
 			            }
 			            return obj.stCSGuildGetApplyListRes;
 			        }
@@ -205,7 +205,7 @@ namespace Protocol
 			            if (obj.stSSGuildLogin == null || !t.IsInstanceOfType(obj.stSSGuildLogin))
 			            {
 			                if ( null == obj.stSSGuildLogin )
-			                   obj.stSSGuildLogin = (SSGuildLogin)(tsf4g_tdr_csharp.TPool.Get<SSGuildLogin>(SSGuildLogin.CLASS_ID));
+			                   obj.stSSGuildLogin = tsf4g_tdr_csharp.TPool.Get<SSGuildLogin>(SSGuildLogin.CLASS_ID);
 			            }
 			            return obj.stSSGuildLogin;
 			        }
@@ -215,7 +215,7 @@ namespace Protocol
 			            if (obj.stCSGuildGetInviteListReq == null || !t.IsInstanceOfType(obj.stCSGuildGetInviteListReq))
 			            {
 			                if ( null == obj.stCSGuildGetInviteListReq )
-			                   obj.stCSGuildGetInviteListReq = (CSGuildGetInviteListReq)(tsf4g_tdr_csharp.TPool.Get<CSGuildGetInviteListReq>(CSGuildGetInviteListReq.CLASS_ID));
+			                   obj.stCSGuildGetInviteListReq = tsf4g_tdr_csharp.TPool.Get<CSGuildGetInviteListReq>(CSGuildGetInviteListReq.CLASS_ID);
 			            }
 			            return obj.stCSGuildGetInviteListReq;
 			        }
@@ -225,7 +225,7 @@ namespace Protocol
 			            if (obj.stCSGuildGetInviteListRes == null || !t.IsInstanceOfType(obj.stCSGuildGetInviteListRes))
 			            {
 			                if ( null == obj.stCSGuildGetInviteListRes )
-			                   obj.stCSGuildGetInviteListRes = (CSGuildGetInviteListRes)(tsf4g_tdr_csharp.TPool.Get<CSGuildGetInviteListRes>(CSGuildGetInviteListRes.CLASS_ID));
+			                   obj.stCSGuildGetInviteListRes = tsf4g_tdr_csharp.TPool.Get<CSGuildGetInviteListRes>(CSGuildGetInviteListRes.CLASS_ID);
 			            }
 			            return obj.stCSGuildGetInviteListRes;
 			        }
@@ -239,7 +239,7 @@ namespace Protocol
 			            if (obj.stCSZombieCandidateOpenNtf == null || !t.IsInstanceOfType(obj.stCSZombieCandidateOpenNtf))
 			            {
 			                if ( null == obj.stCSZombieCandidateOpenNtf )
-			                   obj.stCSZombieCandidateOpenNtf = (CSZombieCandidateOpenNtf)(tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateOpenNtf>(CSZombieCandidateOpenNtf.CLASS_ID));
+			                   obj.stCSZombieCandidateOpenNtf = tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateOpenNtf>(CSZombieCandidateOpenNtf.CLASS_ID);
 			            }
 			            return obj.stCSZombieCandidateOpenNtf;
 			        }
@@ -249,7 +249,7 @@ namespace Protocol
 			            if (obj.stCSZombieCandidateNumNtf == null || !t.IsInstanceOfType(obj.stCSZombieCandidateNumNtf))
 			            {
 			                if ( null == obj.stCSZombieCandidateNumNtf )
-			                   obj.stCSZombieCandidateNumNtf = (CSZombieCandidateNumNtf)(tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateNumNtf>(CSZombieCandidateNumNtf.CLASS_ID));
+			                   obj.stCSZombieCandidateNumNtf = tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateNumNtf>(CSZombieCandidateNumNtf.CLASS_ID);
 			            }
 			            return obj.stCSZombieCandidateNumNtf;
 			        }
@@ -259,7 +259,7 @@ namespace Protocol
 			            if (obj.stCSZombieCandidateReq == null || !t.IsInstanceOfType(obj.stCSZombieCandidateReq))
 			            {
 			                if ( null == obj.stCSZombieCandidateReq )
-			                   obj.stCSZombieCandidateReq = (CSZombieCandidateReq)(tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateReq>(CSZombieCandidateReq.CLASS_ID));
+			                   obj.stCSZombieCandidateReq = tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateReq>(CSZombieCandidateReq.CLASS_ID);
 			            }
 			            return obj.stCSZombieCandidateReq;
 			        }
@@ -269,7 +269,7 @@ namespace Protocol
 			            if (obj.stCSZombieCandidateRsp == null || !t.IsInstanceOfType(obj.stCSZombieCandidateRsp))
 			            {
 			                if ( null == obj.stCSZombieCandidateRsp )
-			                   obj.stCSZombieCandidateRsp = (CSZombieCandidateRsp)(tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateRsp>(CSZombieCandidateRsp.CLASS_ID));
+			                   obj.stCSZombieCandidateRsp = tsf4g_tdr_csharp.TPool.Get<CSZombieCandidateRsp>(CSZombieCandidateRsp.CLASS_ID);
 			            }
 			            return obj.stCSZombieCandidateRsp;
 			        }
@@ -282,7 +282,7 @@ namespace Protocol
 			            if (obj.stGSGetNewbieReq == null || !t.IsInstanceOfType(obj.stGSGetNewbieReq))
 			            {
 			                if ( null == obj.stGSGetNewbieReq )
-			                   obj.stGSGetNewbieReq = (GSGetNewbieReq)(tsf4g_tdr_csharp.TPool.Get<GSGetNewbieReq>(GSGetNewbieReq.CLASS_ID));
+			                   obj.stGSGetNewbieReq = tsf4g_tdr_csharp.TPool.Get<GSGetNewbieReq>(GSGetNewbieReq.CLASS_ID);
 			            }
 			            return obj.stGSGetNewbieReq;
 			        }
@@ -292,7 +292,7 @@ namespace Protocol
 			            if (obj.stGSGetNewbieRes == null || !t.IsInstanceOfType(obj.stGSGetNewbieRes))
 			            {
 			                if ( null == obj.stGSGetNewbieRes )
-			                   obj.stGSGetNewbieRes = (GSGetNewbieRes)(tsf4g_tdr_csharp.TPool.Get<GSGetNewbieRes>(GSGetNewbieRes.CLASS_ID));
+			                   obj.stGSGetNewbieRes = tsf4g_tdr_csharp.TPool.Get<GSGetNewbieRes>(GSGetNewbieRes.CLASS_ID);
 			            }
 			            return obj.stGSGetNewbieRes;
 			        }
@@ -302,7 +302,7 @@ namespace Protocol
 			            if (obj.stGSShopBuyBoxReq == null || !t.IsInstanceOfType(obj.stGSShopBuyBoxReq))
 			            {
 			                if ( null == obj.stGSShopBuyBoxReq )
-			                   obj.stGSShopBuyBoxReq = (GSShopBuyBoxReq)(tsf4g_tdr_csharp.TPool.Get<GSShopBuyBoxReq>(GSShopBuyBoxReq.CLASS_ID));
+			                   obj.stGSShopBuyBoxReq = tsf4g_tdr_csharp.TPool.Get<GSShopBuyBoxReq>(GSShopBuyBoxReq.CLASS_ID);
 			            }
 			            return obj.stGSShopBuyBoxReq;
 			        }
@@ -312,7 +312,7 @@ namespace Protocol
 			            if (obj.stGSShopBuyBoxRes == null || !t.IsInstanceOfType(obj.stGSShopBuyBoxRes))
 			            {
 			                if ( null == obj.stGSShopBuyBoxRes )
-			                   obj.stGSShopBuyBoxRes = (GSShopBuyBoxRes)(tsf4g_tdr_csharp.TPool.Get<GSShopBuyBoxRes>(GSShopBuyBoxRes.CLASS_ID));
+			                   obj.stGSShopBuyBoxRes = tsf4g_tdr_csharp.TPool.Get<GSShopBuyBoxRes>(GSShopBuyBoxRes.CLASS_ID);
 			            }
 			            return obj.stGSShopBuyBoxRes;
 			        }
@@ -322,7 +322,7 @@ namespace Protocol
 			            if (obj.stGSGetShopBoxStatusReq == null || !t.IsInstanceOfType(obj.stGSGetShopBoxStatusReq))
 			            {
 			                if ( null == obj.stGSGetShopBoxStatusReq )
-			                   obj.stGSGetShopBoxStatusReq = (GSGetShopBoxStatusReq)(tsf4g_tdr_csharp.TPool.Get<GSGetShopBoxStatusReq>(GSGetShopBoxStatusReq.CLASS_ID));
+			                   obj.stGSGetShopBoxStatusReq = tsf4g_tdr_csharp.TPool.Get<GSGetShopBoxStatusReq>(GSGetShopBoxStatusReq.CLASS_ID);
 			            }
 			            return obj.stGSGetShopBoxStatusReq;
 			        }
@@ -332,7 +332,7 @@ namespace Protocol
 			            if (obj.stGSGetShopBoxStatusRes == null || !t.IsInstanceOfType(obj.stGSGetShopBoxStatusRes))
 			            {
 			                if ( null == obj.stGSGetShopBoxStatusRes )
-			                   obj.stGSGetShopBoxStatusRes = (GSGetShopBoxStatusRes)(tsf4g_tdr_csharp.TPool.Get<GSGetShopBoxStatusRes>(GSGetShopBoxStatusRes.CLASS_ID));
+			                   obj.stGSGetShopBoxStatusRes = tsf4g_tdr_csharp.TPool.Get<GSGetShopBoxStatusRes>(GSGetShopBoxStatusRes.CLASS_ID);
 			            }
 			            return obj.stGSGetShopBoxStatusRes;
 			        }
@@ -344,7 +344,7 @@ namespace Protocol
 			            if (obj.stSSGuildMemberReport == null || !t.IsInstanceOfType(obj.stSSGuildMemberReport))
 			            {
 			                if ( null == obj.stSSGuildMemberReport )
-			                   obj.stSSGuildMemberReport = (SSGuildMemberReport)(tsf4g_tdr_csharp.TPool.Get<SSGuildMemberReport>(SSGuildMemberReport.CLASS_ID));
+			                   obj.stSSGuildMemberReport = tsf4g_tdr_csharp.TPool.Get<SSGuildMemberReport>(SSGuildMemberReport.CLASS_ID);
 			            }
 			            return obj.stSSGuildMemberReport;
 			        }
@@ -356,7 +356,7 @@ namespace Protocol
 			            if (obj.stCSTeammatePositionNtf == null || !t.IsInstanceOfType(obj.stCSTeammatePositionNtf))
 			            {
 			                if ( null == obj.stCSTeammatePositionNtf )
-			                   obj.stCSTeammatePositionNtf = (CSTeammatePositionNtf)(tsf4g_tdr_csharp.TPool.Get<CSTeammatePositionNtf>(CSTeammatePositionNtf.CLASS_ID));
+			                   obj.stCSTeammatePositionNtf = tsf4g_tdr_csharp.TPool.Get<CSTeammatePositionNtf>(CSTeammatePositionNtf.CLASS_ID);
 			            }
 			            return obj.stCSTeammatePositionNtf;
 			        }
@@ -366,7 +366,7 @@ namespace Protocol
 			            if (obj.stCSGuildActiveConfNtf == null || !t.IsInstanceOfType(obj.stCSGuildActiveConfNtf))
 			            {
 			                if ( null == obj.stCSGuildActiveConfNtf )
-			                   obj.stCSGuildActiveConfNtf = (CSGuildActiveConfNtf)(tsf4g_tdr_csharp.TPool.Get<CSGuildActiveConfNtf>(CSGuildActiveConfNtf.CLASS_ID));
+			                   obj.stCSGuildActiveConfNtf = tsf4g_tdr_csharp.TPool.Get<CSGuildActiveConfNtf>(CSGuildActiveConfNtf.CLASS_ID);
 			            }
 			            return obj.stCSGuildActiveConfNtf;
 			        }
@@ -376,7 +376,7 @@ namespace Protocol
 			            if (obj.stCSSessionNameNtf == null || !t.IsInstanceOfType(obj.stCSSessionNameNtf))
 			            {
 			                if ( null == obj.stCSSessionNameNtf )
-			                   obj.stCSSessionNameNtf = (CSSessionNameNtf)(tsf4g_tdr_csharp.TPool.Get<CSSessionNameNtf>(CSSessionNameNtf.CLASS_ID));
+			                   obj.stCSSessionNameNtf = tsf4g_tdr_csharp.TPool.Get<CSSessionNameNtf>(CSSessionNameNtf.CLASS_ID);
 			            }
 			            return obj.stCSSessionNameNtf;
 			        }
@@ -386,7 +386,7 @@ namespace Protocol
 			            if (obj.stCSGuildRedPointNtf == null || !t.IsInstanceOfType(obj.stCSGuildRedPointNtf))
 			            {
 			                if ( null == obj.stCSGuildRedPointNtf )
-			                   obj.stCSGuildRedPointNtf = (CSGuildRedPointNtf)(tsf4g_tdr_csharp.TPool.Get<CSGuildRedPointNtf>(CSGuildRedPointNtf.CLASS_ID));
+			                   obj.stCSGuildRedPointNtf = tsf4g_tdr_csharp.TPool.Get<CSGuildRedPointNtf>(CSGuildRedPointNtf.CLASS_ID);
 			            }
 			            return obj.stCSGuildRedPointNtf;
 			        }
@@ -399,7 +399,7 @@ namespace Protocol
 			            if (obj.stGSReqChangeNickName == null || !t.IsInstanceOfType(obj.stGSReqChangeNickName))
 			            {
 			                if ( null == obj.stGSReqChangeNickName )
-			                   obj.stGSReqChangeNickName = (GSReqChangeNickName)(tsf4g_tdr_csharp.TPool.Get<GSReqChangeNickName>(GSReqChangeNickName.CLASS_ID));
+			                   obj.stGSReqChangeNickName = tsf4g_tdr_csharp.TPool.Get<GSReqChangeNickName>(GSReqChangeNickName.CLASS_ID);
 			            }
 			            return obj.stGSReqChangeNickName;
 			        }
@@ -409,7 +409,7 @@ namespace Protocol
 			            if (obj.stGSRspChangeNickName == null || !t.IsInstanceOfType(obj.stGSRspChangeNickName))
 			            {
 			                if ( null == obj.stGSRspChangeNickName )
-			                   obj.stGSRspChangeNickName = (GSRspChangeNickName)(tsf4g_tdr_csharp.TPool.Get<GSRspChangeNickName>(GSRspChangeNickName.CLASS_ID));
+			                   obj.stGSRspChangeNickName = tsf4g_tdr_csharp.TPool.Get<GSRspChangeNickName>(GSRspChangeNickName.CLASS_ID);
 			            }
 			            return obj.stGSRspChangeNickName;
 			        }
@@ -419,7 +419,7 @@ namespace Protocol
 			            if (obj.stGSReqBoundTips == null || !t.IsInstanceOfType(obj.stGSReqBoundTips))
 			            {
 			                if ( null == obj.stGSReqBoundTips )
-			                   obj.stGSReqBoundTips = (GSReqBoundTips)(tsf4g_tdr_csharp.TPool.Get<GSReqBoundTips>(GSReqBoundTips.CLASS_ID));
+			                   obj.stGSReqBoundTips = tsf4g_tdr_csharp.TPool.Get<GSReqBoundTips>(GSReqBoundTips.CLASS_ID);
 			            }
 			            return obj.stGSReqBoundTips;
 			        }
@@ -429,7 +429,7 @@ namespace Protocol
 			            if (obj.stGSRspBoundTips == null || !t.IsInstanceOfType(obj.stGSRspBoundTips))
 			            {
 			                if ( null == obj.stGSRspBoundTips )
-			                   obj.stGSRspBoundTips = (GSRspBoundTips)(tsf4g_tdr_csharp.TPool.Get<GSRspBoundTips>(GSRspBoundTips.CLASS_ID));
+			                   obj.stGSRspBoundTips = tsf4g_tdr_csharp.TPool.Get<GSRspBoundTips>(GSRspBoundTips.CLASS_ID);
 			            }
 			            return obj.stGSRspBoundTips;
 			        }
@@ -441,7 +441,7 @@ namespace Protocol
 			            if (obj.stGSGachaConfInfo == null || !t.IsInstanceOfType(obj.stGSGachaConfInfo))
 			            {
 			                if ( null == obj.stGSGachaConfInfo )
-			                   obj.stGSGachaConfInfo = (GSGachaConfInfo)(tsf4g_tdr_csharp.TPool.Get<GSGachaConfInfo>(GSGachaConfInfo.CLASS_ID));
+			                   obj.stGSGachaConfInfo = tsf4g_tdr_csharp.TPool.Get<GSGachaConfInfo>(GSGachaConfInfo.CLASS_ID);
 			            }
 			            return obj.stGSGachaConfInfo;
 			        }
@@ -453,7 +453,7 @@ namespace Protocol
 			            if (obj.stGSPushSettingReq == null || !t.IsInstanceOfType(obj.stGSPushSettingReq))
 			            {
 			                if ( null == obj.stGSPushSettingReq )
-			                   obj.stGSPushSettingReq = (GSPushSettingReq)(tsf4g_tdr_csharp.TPool.Get<GSPushSettingReq>(GSPushSettingReq.CLASS_ID));
+			                   obj.stGSPushSettingReq = tsf4g_tdr_csharp.TPool.Get<GSPushSettingReq>(GSPushSettingReq.CLASS_ID);
 			            }
 			            return obj.stGSPushSettingReq;
 			        }
@@ -463,7 +463,7 @@ namespace Protocol
 			            if (obj.stGSPushSettingRes == null || !t.IsInstanceOfType(obj.stGSPushSettingRes))
 			            {
 			                if ( null == obj.stGSPushSettingRes )
-			                   obj.stGSPushSettingRes = (GSPushSettingRes)(tsf4g_tdr_csharp.TPool.Get<GSPushSettingRes>(GSPushSettingRes.CLASS_ID));
+			                   obj.stGSPushSettingRes = tsf4g_tdr_csharp.TPool.Get<GSPushSettingRes>(GSPushSettingRes.CLASS_ID);
 			            }
 			            return obj.stGSPushSettingRes;
 			        }

@@ -38,7 +38,7 @@ namespace Protocol
                                 // every later call gets this same instance instead of taking
                                 // another one from the pool. The cast throws InvalidCastException
                                 // if the pool returns a different type for this CLASS_ID.
-                                obj.stGSPushSettingNtf = (GSPushSettingNtf)TPool.Get<GSPushSettingNtf>((int)GSPushSettingNtf.CLASS_ID);
+                                obj.stGSPushSettingNtf = TPool.Get<GSPushSettingNtf>(GSPushSettingNtf.CLASS_ID);
                             }
                             return obj.stGSPushSettingNtf;
                         }
@@ -56,7 +56,7 @@ namespace Protocol
                                 // CLASS_ID is cast to int because TPool.Get takes an int key. The
                                 // value has to match the key this type's pooled instances are
                                 // registered under.
-                                obj.stGSGetGuildAwardReq = (GSGetGuildAwardReq)TPool.Get<GSGetGuildAwardReq>((int)GSGetGuildAwardReq.CLASS_ID);
+                                obj.stGSGetGuildAwardReq = TPool.Get<GSGetGuildAwardReq>(GSGetGuildAwardReq.CLASS_ID);
                             }
                             return obj.stGSGetGuildAwardReq;
                         }
@@ -69,7 +69,7 @@ namespace Protocol
                         {
                             if (null == obj.stGSGetGuildAwardRes)
                             {
-                                obj.stGSGetGuildAwardRes = (GSGetGuildAwardRes)TPool.Get<GSGetGuildAwardRes>((int)GSGetGuildAwardRes.CLASS_ID);
+                                obj.stGSGetGuildAwardRes = TPool.Get<GSGetGuildAwardRes>(GSGetGuildAwardRes.CLASS_ID);
                             }
                             return obj.stGSGetGuildAwardRes;
                         }
@@ -84,7 +84,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSLevelConfNtf)
                             {
-                                obj.stCSLevelConfNtf = (CSLevelConfNtf)TPool.Get<CSLevelConfNtf>((int)CSLevelConfNtf.CLASS_ID);
+                                obj.stCSLevelConfNtf = TPool.Get<CSLevelConfNtf>(CSLevelConfNtf.CLASS_ID);
                             }
                             return obj.stCSLevelConfNtf;
                         }
@@ -97,7 +97,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSLevelUpNtf)
                             {
-                                obj.stCSLevelUpNtf = (CSLevelUpNtf)TPool.Get<CSLevelUpNtf>((int)CSLevelUpNtf.CLASS_ID);
+                                obj.stCSLevelUpNtf = TPool.Get<CSLevelUpNtf>(CSLevelUpNtf.CLASS_ID);
                             }
                             return obj.stCSLevelUpNtf;
                         }
@@ -110,7 +110,7 @@ namespace Protocol
                         {
                             if (null == obj.stGSGetGuildAwardProgressNtf)
                             {
-                                obj.stGSGetGuildAwardProgressNtf = (GSGetGuildAwardProgressNtf)TPool.Get<GSGetGuildAwardProgressNtf>((int)GSGetGuildAwardProgressNtf.CLASS_ID);
+                                obj.stGSGetGuildAwardProgressNtf = TPool.Get<GSGetGuildAwardProgressNtf>(GSGetGuildAwardProgressNtf.CLASS_ID);
                             }
                             return obj.stGSGetGuildAwardProgressNtf;
                         }
@@ -123,7 +123,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSOvertimeTipsNtf)
                             {
-                                obj.stCSOvertimeTipsNtf = (CSOvertimeTipsNtf)TPool.Get<CSOvertimeTipsNtf>((int)CSOvertimeTipsNtf.CLASS_ID);
+                                obj.stCSOvertimeTipsNtf = TPool.Get<CSOvertimeTipsNtf>(CSOvertimeTipsNtf.CLASS_ID);
                             }
                             return obj.stCSOvertimeTipsNtf;
                         }
@@ -136,7 +136,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSGameItemsIconConfNtf)
                             {
-                                obj.stCSGameItemsIconConfNtf = (CSGameItemsIconConfNtf)TPool.Get<CSGameItemsIconConfNtf>((int)CSGameItemsIconConfNtf.CLASS_ID);
+                                obj.stCSGameItemsIconConfNtf = TPool.Get<CSGameItemsIconConfNtf>(CSGameItemsIconConfNtf.CLASS_ID);
                             }
                             return obj.stCSGameItemsIconConfNtf;
                         }
@@ -151,7 +151,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSTeamGotoPosReq)
                             {
-                                obj.stCSTeamGotoPosReq = (CSTeamGotoPosReq)TPool.Get<CSTeamGotoPosReq>((int)CSTeamGotoPosReq.CLASS_ID);
+                                obj.stCSTeamGotoPosReq = TPool.Get<CSTeamGotoPosReq>(CSTeamGotoPosReq.CLASS_ID);
                             }
                             return obj.stCSTeamGotoPosReq;
                         }
@@ -164,7 +164,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSTeamGotoPosRes)
                             {
-                                obj.stCSTeamGotoPosRes = (CSTeamGotoPosRes)TPool.Get<CSTeamGotoPosRes>((int)CSTeamGotoPosRes.CLASS_ID);
+                                obj.stCSTeamGotoPosRes = TPool.Get<CSTeamGotoPosRes>(CSTeamGotoPosRes.CLASS_ID);
                             }
                             return obj.stCSTeamGotoPosRes;
                         }
@@ -183,7 +183,7 @@ namespace Protocol
                                 // The pool is keyed by GSFlushTeamRes.CLASS_ID, so the object
                                 // stored in stGSFlushTeamNtf has the same pooled type as the
                                 // response class.
-                                obj.stGSFlushTeamNtf = (GSFlushTeamRes)TPool.Get<GSFlushTeamRes>((int)GSFlushTeamRes.CLASS_ID);
+                                obj.stGSFlushTeamNtf = TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
                             }
                             return obj.stGSFlushTeamNtf;
                         }
@@ -196,7 +196,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSkillDebugInfoNtf)
                             {
-                                obj.stCSSkillDebugInfoNtf = (CSSkillDebugInfoNtf)TPool.Get<CSSkillDebugInfoNtf>((int)CSSkillDebugInfoNtf.CLASS_ID);
+                                obj.stCSSkillDebugInfoNtf = TPool.Get<CSSkillDebugInfoNtf>(CSSkillDebugInfoNtf.CLASS_ID);
                             }
                             return obj.stCSSkillDebugInfoNtf;
                         }
@@ -212,7 +212,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSwitchChatChannelReq)
                             {
-                                obj.stCSSwitchChatChannelReq = (CSSwitchChatChannelReq)TPool.Get<CSSwitchChatChannelReq>((int)CSSwitchChatChannelReq.CLASS_ID);
+                                obj.stCSSwitchChatChannelReq = TPool.Get<CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
                             }
                             return obj.stCSSwitchChatChannelReq;
                         }
@@ -225,7 +225,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSwitchChatChannelRsp)
                             {
-                                obj.stCSSwitchChatChannelRsp = (CSSwitchChatChannelRsp)TPool.Get<CSSwitchChatChannelRsp>((int)CSSwitchChatChannelRsp.CLASS_ID);
+                                obj.stCSSwitchChatChannelRsp = TPool.Get<CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
                             }
                             return obj.stCSSwitchChatChannelRsp;
                         }
@@ -238,7 +238,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSChatChannelOverviewReq)
                             {
-                                obj.stCSChatChannelOverviewReq = (CSChatChannelOverviewReq)TPool.Get<CSChatChannelOverviewReq>((int)CSChatChannelOverviewReq.CLASS_ID);
+                                obj.stCSChatChannelOverviewReq = TPool.Get<CSChatChannelOverviewReq>(CSChatChannelOverviewReq.CLASS_ID);
                             }
                             return obj.stCSChatChannelOverviewReq;
                         }
@@ -251,7 +251,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSChatChannelOverviewRsp)
                             {
-                                obj.stCSChatChannelOverviewRsp = (CSChatChannelOverviewRsp)TPool.Get<CSChatChannelOverviewRsp>((int)CSChatChannelOverviewRsp.CLASS_ID);
+                                obj.stCSChatChannelOverviewRsp = TPool.Get<CSChatChannelOverviewRsp>(CSChatChannelOverviewRsp.CLASS_ID);
                             }
                             return obj.stCSChatChannelOverviewRsp;
                         }
@@ -264,7 +264,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSConnChatChannelReq)
                             {
-                                obj.stCSConnChatChannelReq = (CSConnChatChannelReq)TPool.Get<CSConnChatChannelReq>((int)CSConnChatChannelReq.CLASS_ID);
+                                obj.stCSConnChatChannelReq = TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
                             }
                             return obj.stCSConnChatChannelReq;
                         }
@@ -277,7 +277,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSConnChatChannelRsp)
                             {
-                                obj.stCSConnChatChannelRsp = (CSConnChatChannelRsp)TPool.Get<CSConnChatChannelRsp>((int)CSConnChatChannelRsp.CLASS_ID);
+                                obj.stCSConnChatChannelRsp = TPool.Get<CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
                             }
                             return obj.stCSConnChatChannelRsp;
                         }
@@ -290,7 +290,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSChatChannelConnAddrReq)
                             {
-                                obj.stCSChatChannelConnAddrReq = (CSChatChannelConnAddrReq)TPool.Get<CSChatChannelConnAddrReq>((int)CSChatChannelConnAddrReq.CLASS_ID);
+                                obj.stCSChatChannelConnAddrReq = TPool.Get<CSChatChannelConnAddrReq>(CSChatChannelConnAddrReq.CLASS_ID);
                             }
                             return obj.stCSChatChannelConnAddrReq;
                         }
@@ -303,7 +303,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSChatChannelConnAddrRsp)
                             {
-                                obj.stCSChatChannelConnAddrRsp = (CSChatChannelConnAddrRsp)TPool.Get<CSChatChannelConnAddrRsp>((int)CSChatChannelConnAddrRsp.CLASS_ID);
+                                obj.stCSChatChannelConnAddrRsp = TPool.Get<CSChatChannelConnAddrRsp>(CSChatChannelConnAddrRsp.CLASS_ID);
                             }
                             return obj.stCSChatChannelConnAddrRsp;
                         }
@@ -316,7 +316,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSActivityGameModeOpenConfNtf)
                             {
-                                obj.stCSActivityGameModeOpenConfNtf = (CSActivityGameModeOpenConfNtf)TPool.Get<CSActivityGameModeOpenConfNtf>((int)CSActivityGameModeOpenConfNtf.CLASS_ID);
+                                obj.stCSActivityGameModeOpenConfNtf = TPool.Get<CSActivityGameModeOpenConfNtf>(CSActivityGameModeOpenConfNtf.CLASS_ID);
                             }
                             return obj.stCSActivityGameModeOpenConfNtf;
                         }
@@ -331,7 +331,7 @@ namespace Protocol
                         {
                             if (null == obj.stSSKeepChatChannelNtf)
                             {
-                                obj.stSSKeepChatChannelNtf = (SSKeepChatChannelNtf)TPool.Get<SSKeepChatChannelNtf>((int)SSKeepChatChannelNtf.CLASS_ID);
+                                obj.stSSKeepChatChannelNtf = TPool.Get<SSKeepChatChannelNtf>(SSKeepChatChannelNtf.CLASS_ID);
                             }
                             return obj.stSSKeepChatChannelNtf;
                         }
@@ -344,7 +344,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSReconnChatChannelNtf)
                             {
-                                obj.stCSReconnChatChannelNtf = (CSReconnChatChannelNtf)TPool.Get<CSReconnChatChannelNtf>((int)CSReconnChatChannelNtf.CLASS_ID);
+                                obj.stCSReconnChatChannelNtf = TPool.Get<CSReconnChatChannelNtf>(CSReconnChatChannelNtf.CLASS_ID);
                             }
                             return obj.stCSReconnChatChannelNtf;
                         }
@@ -357,7 +357,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSGradeRewardPreviewNtf)
                             {
-                                obj.stCSGradeRewardPreviewNtf = (CSGradeRewardPreviewNtf)TPool.Get<CSGradeRewardPreviewNtf>((int)CSGradeRewardPreviewNtf.CLASS_ID);
+                                obj.stCSGradeRewardPreviewNtf = TPool.Get<CSGradeRewardPreviewNtf>(CSGradeRewardPreviewNtf.CLASS_ID);
                             }
                             return obj.stCSGradeRewardPreviewNtf;
                         }
@@ -370,7 +370,7 @@ namespace Protocol
                         {
                             if (null == obj.stGSSendFlowerMailNtf)
                             {
-                                obj.stGSSendFlowerMailNtf = (GSSendFlowerMailNtf)TPool.Get<GSSendFlowerMailNtf>((int)GSSendFlowerMailNtf.CLASS_ID);
+                                obj.stGSSendFlowerMailNtf = TPool.Get<GSSendFlowerMailNtf>(GSSendFlowerMailNtf.CLASS_ID);
                             }
                             return obj.stGSSendFlowerMailNtf;
                         }
@@ -383,7 +383,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSObserverCountNtf)
                             {
-                                obj.stCSObserverCountNtf = (CSObserverCountNtf)TPool.Get<CSObserverCountNtf>((int)CSObserverCountNtf.CLASS_ID);
+                                obj.stCSObserverCountNtf = TPool.Get<CSObserverCountNtf>(CSObserverCountNtf.CLASS_ID);
                             }
                             return obj.stCSObserverCountNtf;
                         }
@@ -398,7 +398,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSetShowInPicWallReq)
                             {
-                                obj.stCSSetShowInPicWallReq = (CSSetShowInPicWallReq)TPool.Get<CSSetShowInPicWallReq>((int)CSSetShowInPicWallReq.CLASS_ID);
+                                obj.stCSSetShowInPicWallReq = TPool.Get<CSSetShowInPicWallReq>(CSSetShowInPicWallReq.CLASS_ID);
                             }
                             return obj.stCSSetShowInPicWallReq;
                         }
@@ -411,7 +411,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSetShowInPicWallRsp)
                             {
-                                obj.stCSSetShowInPicWallRsp = (CSSetShowInPicWallRsp)TPool.Get<CSSetShowInPicWallRsp>((int)CSSetShowInPicWallRsp.CLASS_ID);
+                                obj.stCSSetShowInPicWallRsp = TPool.Get<CSSetShowInPicWallRsp>(CSSetShowInPicWallRsp.CLASS_ID);
                             }
                             return obj.stCSSetShowInPicWallRsp;
                         }
@@ -424,7 +424,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSGetPicWallReq)
                             {
-                                obj.stCSGetPicWallReq = (CSGetPicWallReq)TPool.Get<CSGetPicWallReq>((int)CSGetPicWallReq.CLASS_ID);
+                                obj.stCSGetPicWallReq = TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
                             }
                             return obj.stCSGetPicWallReq;
                         }
@@ -437,7 +437,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSGetPicWallRsp)
                             {
-                                obj.stCSGetPicWallRsp = (CSGetPicWallRsp)TPool.Get<CSGetPicWallRsp>((int)CSGetPicWallRsp.CLASS_ID);
+                                obj.stCSGetPicWallRsp = TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
                             }
                             return obj.stCSGetPicWallRsp;
                         }
@@ -452,7 +452,7 @@ namespace Protocol
                         {
                             if (null == obj.stGSChangeRoomTargetNtf)
                             {
-                                obj.stGSChangeRoomTargetNtf = (GSChangeRoomTargetNtf)TPool.Get<GSChangeRoomTargetNtf>((int)GSChangeRoomTargetNtf.CLASS_ID);
+                                obj.stGSChangeRoomTargetNtf = TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
                             }
                             return obj.stGSChangeRoomTargetNtf;
                         }
@@ -467,7 +467,7 @@ namespace Protocol
                         {
                             if (null == obj.stSendMatchRecordNtf)
                             {
-                                obj.stSendMatchRecordNtf = (SendMatchRecordNtf)TPool.Get<SendMatchRecordNtf>((int)SendMatchRecordNtf.CLASS_ID);
+                                obj.stSendMatchRecordNtf = TPool.Get<SendMatchRecordNtf>(SendMatchRecordNtf.CLASS_ID);
                             }
                             return obj.stSendMatchRecordNtf;
                         }
@@ -480,7 +480,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSMatchConfNtf)
                             {
-                                obj.stCSMatchConfNtf = (CSMatchConfNtf)TPool.Get<CSMatchConfNtf>((int)CSMatchConfNtf.CLASS_ID);
+                                obj.stCSMatchConfNtf = TPool.Get<CSMatchConfNtf>(CSMatchConfNtf.CLASS_ID);
                             }
                             return obj.stCSMatchConfNtf;
                         }
@@ -493,7 +493,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSessionMatchSortNtf)
                             {
-                                obj.stCSSessionMatchSortNtf = (CSSessionMatchSortNtf)TPool.Get<CSSessionMatchSortNtf>((int)CSSessionMatchSortNtf.CLASS_ID);
+                                obj.stCSSessionMatchSortNtf = TPool.Get<CSSessionMatchSortNtf>(CSSessionMatchSortNtf.CLASS_ID);
                             }
                             return obj.stCSSessionMatchSortNtf;
                         }
@@ -506,7 +506,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSBattleTeamReadyRes)
                             {
-                                obj.stCSBattleTeamReadyRes = (CSBattleTeamReadyRes)TPool.Get<CSBattleTeamReadyRes>((int)CSBattleTeamReadyRes.CLASS_ID);
+                                obj.stCSBattleTeamReadyRes = TPool.Get<CSBattleTeamReadyRes>(CSBattleTeamReadyRes.CLASS_ID);
                             }
                             return obj.stCSBattleTeamReadyRes;
                         }
@@ -521,7 +521,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSecretShopItemsNtf)
                             {
-                                obj.stCSSecretShopItemsNtf = (CSSecretShopItemsNtf)TPool.Get<CSSecretShopItemsNtf>((int)CSSecretShopItemsNtf.CLASS_ID);
+                                obj.stCSSecretShopItemsNtf = TPool.Get<CSSecretShopItemsNtf>(CSSecretShopItemsNtf.CLASS_ID);
                             }
                             return obj.stCSSecretShopItemsNtf;
                         }
@@ -534,7 +534,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSecretShopPurchaseReq)
                             {
-                                obj.stCSSecretShopPurchaseReq = (CSSecretShopPurchaseReq)TPool.Get<CSSecretShopPurchaseReq>((int)CSSecretShopPurchaseReq.CLASS_ID);
+                                obj.stCSSecretShopPurchaseReq = TPool.Get<CSSecretShopPurchaseReq>(CSSecretShopPurchaseReq.CLASS_ID);
                             }
                             return obj.stCSSecretShopPurchaseReq;
                         }
@@ -547,7 +547,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSecretShopPurchaseRsp)
                             {
-                                obj.stCSSecretShopPurchaseRsp = (CSSecretShopPurchaseRsp)TPool.Get<CSSecretShopPurchaseRsp>((int)CSSecretShopPurchaseRsp.CLASS_ID);
+                                obj.stCSSecretShopPurchaseRsp = TPool.Get<CSSecretShopPurchaseRsp>(CSSecretShopPurchaseRsp.CLASS_ID);
                             }
                             return obj.stCSSecretShopPurchaseRsp;
                         }
@@ -560,7 +560,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSecretShopRefreshReq)
                             {
-                                obj.stCSSecretShopRefreshReq = (CSSecretShopRefreshReq)TPool.Get<CSSecretShopRefreshReq>((int)CSSecretShopRefreshReq.CLASS_ID);
+                                obj.stCSSecretShopRefreshReq = TPool.Get<CSSecretShopRefreshReq>(CSSecretShopRefreshReq.CLASS_ID);
                             }
                             return obj.stCSSecretShopRefreshReq;
                         }
@@ -573,7 +573,7 @@ namespace Protocol
                         {
                             if (null == obj.stCSSecretShopRefreshRsp)
                             {
-                                obj.stCSSecretShopRefreshRsp = (CSSecretShopRefreshRsp)TPool.Get<CSSecretShopRefreshRsp>((int)CSSecretShopRefreshRsp.CLASS_ID);
+                                obj.stCSSecretShopRefreshRsp = TPool.Get<CSSecretShopRefreshRsp>(CSSecretShopRefreshRsp.CLASS_ID);
                             }
                             return obj.stCSSecretShopRefreshRsp;
                         }

@@ -30,7 +30,7 @@ namespace Protocol {
 							if (obj.stCSShopBoxPreviewNtf == null) {
 								// TPool.Get is keyed by the type's CLASS_ID; the cast assumes the
 								// pool hands back an instance of the requested type for that id.
-								obj.stCSShopBoxPreviewNtf = (CSShopBoxPreviewNtf) TPool.Get<CSShopBoxPreviewNtf>(CSShopBoxPreviewNtf.CLASS_ID);
+								obj.stCSShopBoxPreviewNtf = TPool.Get<CSShopBoxPreviewNtf>(CSShopBoxPreviewNtf.CLASS_ID);
 							}
 						}
 						// The returned object is the one stored on obj, so changes a caller makes
@@ -44,7 +44,7 @@ namespace Protocol {
 								|| (obj.stCSShopBoxConfNtf.GetType() != typeof(CSShopBoxConfNtf)))
 						{
 							if (obj.stCSShopBoxConfNtf == null) {
-								obj.stCSShopBoxConfNtf = (CSShopBoxConfNtf) TPool.Get<CSShopBoxConfNtf>(CSShopBoxConfNtf.CLASS_ID);
+								obj.stCSShopBoxConfNtf = TPool.Get<CSShopBoxConfNtf>(CSShopBoxConfNtf.CLASS_ID);
 							}
 						}
 						return obj.stCSShopBoxConfNtf;
@@ -56,7 +56,7 @@ namespace Protocol {
 								|| (obj.stCSShopBoxPurchaseReq.GetType() != typeof(CSShopBoxPurchaseReq)))
 						{
 							if (obj.stCSShopBoxPurchaseReq == null) {
-								obj.stCSShopBoxPurchaseReq = (CSShopBoxPurchaseReq) TPool.Get<CSShopBoxPurchaseReq>(CSShopBoxPurchaseReq.CLASS_ID);
+								obj.stCSShopBoxPurchaseReq = TPool.Get<CSShopBoxPurchaseReq>(CSShopBoxPurchaseReq.CLASS_ID);
 							}
 						}
 						return obj.stCSShopBoxPurchaseReq;
@@ -68,7 +68,7 @@ namespace Protocol {
 								|| (obj.stCSShopBoxPurchaseRsp.GetType() != typeof(CSShopBoxPurchaseRsp)))
 						{
 							if (obj.stCSShopBoxPurchaseRsp == null) {
-								obj.stCSShopBoxPurchaseRsp = (CSShopBoxPurchaseRsp) TPool.Get<CSShopBoxPurchaseRsp>(CSShopBoxPurchaseRsp.CLASS_ID);
+								obj.stCSShopBoxPurchaseRsp = TPool.Get<CSShopBoxPurchaseRsp>(CSShopBoxPurchaseRsp.CLASS_ID);
 							}
 						}
 						return obj.stCSShopBoxPurchaseRsp;
@@ -80,7 +80,7 @@ namespace Protocol {
 								|| (obj.stCSShopBoxStatNtf.GetType() != typeof(CSShopBoxStatNtf)))
 						{
 							if (obj.stCSShopBoxStatNtf == null) {
-								obj.stCSShopBoxStatNtf = (CSShopBoxStatNtf) TPool.Get<CSShopBoxStatNtf>(CSShopBoxStatNtf.CLASS_ID);
+								obj.stCSShopBoxStatNtf = TPool.Get<CSShopBoxStatNtf>(CSShopBoxStatNtf.CLASS_ID);
 							}
 						}
 						return obj.stCSShopBoxStatNtf;
@@ -92,7 +92,7 @@ namespace Protocol {
 								|| (obj.stCSNoticeMessageNtf.GetType() != typeof(CSNoticeMessageNtf)))
 						{
 							if (obj.stCSNoticeMessageNtf == null) {
-								obj.stCSNoticeMessageNtf = (CSNoticeMessageNtf) TPool.Get<CSNoticeMessageNtf>(CSNoticeMessageNtf.CLASS_ID);
+								obj.stCSNoticeMessageNtf = TPool.Get<CSNoticeMessageNtf>(CSNoticeMessageNtf.CLASS_ID);
 							}
 						}
 						return obj.stCSNoticeMessageNtf;
@@ -104,7 +104,7 @@ namespace Protocol {
 								|| (obj.stCSRecvMonthlyCardDailyAwardReq.GetType() != typeof(CSRecvMonthlyCardDailyAwardReq)))
 						{
 							if (obj.stCSRecvMonthlyCardDailyAwardReq == null) {
-								obj.stCSRecvMonthlyCardDailyAwardReq = (CSRecvMonthlyCardDailyAwardReq) TPool.Get<CSRecvMonthlyCardDailyAwardReq>(CSRecvMonthlyCardDailyAwardReq.CLASS_ID);
+								obj.stCSRecvMonthlyCardDailyAwardReq = TPool.Get<CSRecvMonthlyCardDailyAwardReq>(CSRecvMonthlyCardDailyAwardReq.CLASS_ID);
 							}
 						}
 						return obj.stCSRecvMonthlyCardDailyAwardReq;
@@ -116,7 +116,7 @@ namespace Protocol {
 								|| (obj.stCSRecvMonthlyCardDailyAwardRes.GetType() != typeof(CSRecvMonthlyCardDailyAwardRes)))
 						{
 							if (obj.stCSRecvMonthlyCardDailyAwardRes == null) {
-								obj.stCSRecvMonthlyCardDailyAwardRes = (CSRecvMonthlyCardDailyAwardRes) TPool.Get<CSRecvMonthlyCardDailyAwardRes>(CSRecvMonthlyCardDailyAwardRes.CLASS_ID);
+								obj.stCSRecvMonthlyCardDailyAwardRes = TPool.Get<CSRecvMonthlyCardDailyAwardRes>(CSRecvMonthlyCardDailyAwardRes.CLASS_ID);
 							}
 						}
 						return obj.stCSRecvMonthlyCardDailyAwardRes;
@@ -128,7 +128,7 @@ namespace Protocol {
 								|| (obj.stCSRecvMonthlyCardPayAwardReq.GetType() != typeof(CSRecvMonthlyCardPayAwardReq)))
 						{
 							if (obj.stCSRecvMonthlyCardPayAwardReq == null) {
-								obj.stCSRecvMonthlyCardPayAwardReq = (CSRecvMonthlyCardPayAwardReq) TPool.Get<CSRecvMonthlyCardPayAwardReq>(CSRecvMonthlyCardPayAwardReq.CLASS_ID);
+								obj.stCSRecvMonthlyCardPayAwardReq = TPool.Get<CSRecvMonthlyCardPayAwardReq>(CSRecvMonthlyCardPayAwardReq.CLASS_ID);
 							}
 						}
 						return obj.stCSRecvMonthlyCardPayAwardReq;
@@ -140,7 +140,7 @@ namespace Protocol {
 								|| (obj.stCSRecvMonthlyCardPayAwardRes.GetType() != typeof(CSRecvMonthlyCardPayAwardRes)))
 						{
 							if (obj.stCSRecvMonthlyCardPayAwardRes == null) {
-								obj.stCSRecvMonthlyCardPayAwardRes = (CSRecvMonthlyCardPayAwardRes) TPool.Get<CSRecvMonthlyCardPayAwardRes>(CSRecvMonthlyCardPayAwardRes.CLASS_ID);
+								obj.stCSRecvMonthlyCardPayAwardRes = TPool.Get<CSRecvMonthlyCardPayAwardRes>(CSRecvMonthlyCardPayAwardRes.CLASS_ID);
 							}
 						}
 						return obj.stCSRecvMonthlyCardPayAwardRes;
@@ -154,7 +154,7 @@ namespace Protocol {
 								|| (obj.stGSNewPlayerCarnivalNtf.GetType() != typeof(GSNewPlayerCarnivalNtf)))
 						{
 							if (obj.stGSNewPlayerCarnivalNtf == null) {
-								obj.stGSNewPlayerCarnivalNtf = (GSNewPlayerCarnivalNtf) TPool.Get<GSNewPlayerCarnivalNtf>(GSNewPlayerCarnivalNtf.CLASS_ID);
+								obj.stGSNewPlayerCarnivalNtf = TPool.Get<GSNewPlayerCarnivalNtf>(GSNewPlayerCarnivalNtf.CLASS_ID);
 							}
 						}
 						return obj.stGSNewPlayerCarnivalNtf;
@@ -166,7 +166,7 @@ namespace Protocol {
 								|| (obj.stGSNewPlayerCarnivalSubNtf.GetType() != typeof(GSNewPlayerCarnivalSubNtf)))
 						{
 							if (obj.stGSNewPlayerCarnivalSubNtf == null) {
-								obj.stGSNewPlayerCarnivalSubNtf = (GSNewPlayerCarnivalSubNtf) TPool.Get<GSNewPlayerCarnivalSubNtf>(GSNewPlayerCarnivalSubNtf.CLASS_ID);
+								obj.stGSNewPlayerCarnivalSubNtf = TPool.Get<GSNewPlayerCarnivalSubNtf>(GSNewPlayerCarnivalSubNtf.CLASS_ID);
 							}
 						}
 						return obj.stGSNewPlayerCarnivalSubNtf;
@@ -178,7 +178,7 @@ namespace Protocol {
 								|| (obj.stCSTPayRefreshReq.GetType() != typeof(CSTPayRefreshReq)))
 						{
 							if (obj.stCSTPayRefreshReq == null) {
-								obj.stCSTPayRefreshReq = (CSTPayRefreshReq) TPool.Get<CSTPayRefreshReq>(CSTPayRefreshReq.CLASS_ID);
+								obj.stCSTPayRefreshReq = TPool.Get<CSTPayRefreshReq>(CSTPayRefreshReq.CLASS_ID);
 							}
 						}
 						return obj.stCSTPayRefreshReq;
@@ -190,7 +190,7 @@ namespace Protocol {
 								|| (obj.stCSTPayRefreshRsp.GetType() != typeof(CSTPayRefreshRsp)))
 						{
 							if (obj.stCSTPayRefreshRsp == null) {
-								obj.stCSTPayRefreshRsp = (CSTPayRefreshRsp) TPool.Get<CSTPayRefreshRsp>(CSTPayRefreshRsp.CLASS_ID);
+								obj.stCSTPayRefreshRsp = TPool.Get<CSTPayRefreshRsp>(CSTPayRefreshRsp.CLASS_ID);
 							}
 						}
 						return obj.stCSTPayRefreshRsp;
@@ -202,7 +202,7 @@ namespace Protocol {
 								|| (obj.stCSPointsShopConfNtf.GetType() != typeof(CSPointsShopConfNtf)))
 						{
 							if (obj.stCSPointsShopConfNtf == null) {
-								obj.stCSPointsShopConfNtf = (CSPointsShopConfNtf) TPool.Get<CSPointsShopConfNtf>(CSPointsShopConfNtf.CLASS_ID);
+								obj.stCSPointsShopConfNtf = TPool.Get<CSPointsShopConfNtf>(CSPointsShopConfNtf.CLASS_ID);
 							}
 						}
 						return obj.stCSPointsShopConfNtf;
@@ -214,7 +214,7 @@ namespace Protocol {
 								|| (obj.stCSMonthlyCardAwardInfoNtf.GetType() != typeof(CSMonthlyCardAwardInfoNtf)))
 						{
 							if (obj.stCSMonthlyCardAwardInfoNtf == null) {
-								obj.stCSMonthlyCardAwardInfoNtf = (CSMonthlyCardAwardInfoNtf) TPool.Get<CSMonthlyCardAwardInfoNtf>(CSMonthlyCardAwardInfoNtf.CLASS_ID);
+								obj.stCSMonthlyCardAwardInfoNtf = TPool.Get<CSMonthlyCardAwardInfoNtf>(CSMonthlyCardAwardInfoNtf.CLASS_ID);
 							}
 						}
 						return obj.stCSMonthlyCardAwardInfoNtf;
@@ -228,7 +228,7 @@ namespace Protocol {
 								|| (obj.stGSFirstTopUpNtf.GetType() != typeof(GSFirstTopUpNtf)))
 						{
 							if (obj.stGSFirstTopUpNtf == null) {
-								obj.stGSFirstTopUpNtf = (GSFirstTopUpNtf) TPool.Get<GSFirstTopUpNtf>(GSFirstTopUpNtf.CLASS_ID);
+								obj.stGSFirstTopUpNtf = TPool.Get<GSFirstTopUpNtf>(GSFirstTopUpNtf.CLASS_ID);
 							}
 						}
 						return obj.stGSFirstTopUpNtf;
@@ -240,7 +240,7 @@ namespace Protocol {
 								|| (obj.stGSFirstTopUpSubNtf.GetType() != typeof(GSFirstTopUpSubNtf)))
 						{
 							if (obj.stGSFirstTopUpSubNtf == null) {
-								obj.stGSFirstTopUpSubNtf = (GSFirstTopUpSubNtf) TPool.Get<GSFirstTopUpSubNtf>(GSFirstTopUpSubNtf.CLASS_ID);
+								obj.stGSFirstTopUpSubNtf = TPool.Get<GSFirstTopUpSubNtf>(GSFirstTopUpSubNtf.CLASS_ID);
 							}
 						}
 						return obj.stGSFirstTopUpSubNtf;
@@ -252,7 +252,7 @@ namespace Protocol {
 								|| (obj.stGSFirstTopUpDisplayNtf.GetType() != typeof(GSFirstTopUpDisplayNtf)))
 						{
 							if (obj.stGSFirstTopUpDisplayNtf == null) {
-								obj.stGSFirstTopUpDisplayNtf = (GSFirstTopUpDisplayNtf) TPool.Get<GSFirstTopUpDisplayNtf>(GSFirstTopUpDisplayNtf.CLASS_ID);
+								obj.stGSFirstTopUpDisplayNtf = TPool.Get<GSFirstTopUpDisplayNtf>(GSFirstTopUpDisplayNtf.CLASS_ID);
 							}
 						}
 						return obj.stGSFirstTopUpDisplayNtf;
@@ -264,7 +264,7 @@ namespace Protocol {
 								|| (obj.stGSFirstTopUpClickReq.GetType() != typeof(GSFirstTopUpClickReq)))
 						{
 							if (obj.stGSFirstTopUpClickReq == null) {
-								obj.stGSFirstTopUpClickReq = (GSFirstTopUpClickReq) TPool.Get<GSFirstTopUpClickReq>(GSFirstTopUpClickReq.CLASS_ID);
+								obj.stGSFirstTopUpClickReq = TPool.Get<GSFirstTopUpClickReq>(GSFirstTopUpClickReq.CLASS_ID);
 							}
 						}
 						return obj.stGSFirstTopUpClickReq;
@@ -276,7 +276,7 @@ namespace Protocol {
 								|| (obj.stGSFirstTopUpClickRsp.GetType() != typeof(GSFirstTopUpClickRsp)))
 						{
 							if (obj.stGSFirstTopUpClickRsp == null) {
-								obj.stGSFirstTopUpClickRsp = (GSFirstTopUpClickRsp) TPool.Get<GSFirstTopUpClickRsp>(GSFirstTopUpClickRsp.CLASS_ID);
+								obj.stGSFirstTopUpClickRsp = TPool.Get<GSFirstTopUpClickRsp>(GSFirstTopUpClickRsp.CLASS_ID);
 							}
 						}
 						return obj.stGSFirstTopUpClickRsp;
@@ -288,7 +288,7 @@ namespace Protocol {
 								|| (obj.stGSShopAdNtf.GetType() != typeof(GSShopAdNtf)))
 						{
 							if (obj.stGSShopAdNtf == null) {
-								obj.stGSShopAdNtf = (GSShopAdNtf) TPool.Get<GSShopAdNtf>(GSShopAdNtf.CLASS_ID);
+								obj.stGSShopAdNtf = TPool.Get<GSShopAdNtf>(GSShopAdNtf.CLASS_ID);
 							}
 						}
 						return obj.stGSShopAdNtf;
@@ -302,7 +302,7 @@ namespace Protocol {
 								|| (obj.stCSGameMoneyExchangeReq.GetType() != typeof(CSGameMoneyExchangeReq)))
 						{
 							if (obj.stCSGameMoneyExchangeReq == null) {
-								obj.stCSGameMoneyExchangeReq = (CSGameMoneyExchangeReq) TPool.Get<CSGameMoneyExchangeReq>(CSGameMoneyExchangeReq.CLASS_ID);
+								obj.stCSGameMoneyExchangeReq = TPool.Get<CSGameMoneyExchangeReq>(CSGameMoneyExchangeReq.CLASS_ID);
 							}
 						}
 						return obj.stCSGameMoneyExchangeReq;
@@ -314,7 +314,7 @@ namespace Protocol {
 								|| (obj.stCSGameMoneyExchangeRsp.GetType() != typeof(CSGameMoneyExchangeRsp)))
 						{
 							if (obj.stCSGameMoneyExchangeRsp == null) {
-								obj.stCSGameMoneyExchangeRsp = (CSGameMoneyExchangeRsp) TPool.Get<CSGameMoneyExchangeRsp>(CSGameMoneyExchangeRsp.CLASS_ID);
+								obj.stCSGameMoneyExchangeRsp = TPool.Get<CSGameMoneyExchangeRsp>(CSGameMoneyExchangeRsp.CLASS_ID);
 							}
 						}
 						return obj.stCSGameMoneyExchangeRsp;
@@ -326,7 +326,7 @@ namespace Protocol {
 								|| (obj.stCSHotItemBoxConfNtf.GetType() != typeof(CSHotItemBoxConfNtf)))
 						{
 							if (obj.stCSHotItemBoxConfNtf == null) {
-								obj.stCSHotItemBoxConfNtf = (CSHotItemBoxConfNtf) TPool.Get<CSHotItemBoxConfNtf>(CSHotItemBoxConfNtf.CLASS_ID);
+								obj.stCSHotItemBoxConfNtf = TPool.Get<CSHotItemBoxConfNtf>(CSHotItemBoxConfNtf.CLASS_ID);
 							}
 						}
 						return obj.stCSHotItemBoxConfNtf;
@@ -338,7 +338,7 @@ namespace Protocol {
 								|| (obj.stCSHotItemBoxStatNtf.GetType() != typeof(CSHotItemBoxStatNtf)))
 						{
 							if (obj.stCSHotItemBoxStatNtf == null) {
-								obj.stCSHotItemBoxStatNtf = (CSHotItemBoxStatNtf) TPool.Get<CSHotItemBoxStatNtf>(CSHotItemBoxStatNtf.CLASS_ID);
+								obj.stCSHotItemBoxStatNtf = TPool.Get<CSHotItemBoxStatNtf>(CSHotItemBoxStatNtf.CLASS_ID);
 							}
 						}
 						return obj.stCSHotItemBoxStatNtf;
@@ -350,7 +350,7 @@ namespace Protocol {
 								|| (obj.stCSGetHotItemBoxAwardReq.GetType() != typeof(CSGetHotItemBoxAwardReq)))
 						{
 							if (obj.stCSGetHotItemBoxAwardReq == null) {
-								obj.stCSGetHotItemBoxAwardReq = (CSGetHotItemBoxAwardReq) TPool.Get<CSGetHotItemBoxAwardReq>(CSGetHotItemBoxAwardReq.CLASS_ID);
+								obj.stCSGetHotItemBoxAwardReq = TPool.Get<CSGetHotItemBoxAwardReq>(CSGetHotItemBoxAwardReq.CLASS_ID);
 							}
 						}
 						return obj.stCSGetHotItemBoxAwardReq;
@@ -362,7 +362,7 @@ namespace Protocol {
 								|| (obj.stCSGetHotItemBoxAwardRsp.GetType() != typeof(CSGetHotItemBoxAwardRsp)))
 						{
 							if (obj.stCSGetHotItemBoxAwardRsp == null) {
-								obj.stCSGetHotItemBoxAwardRsp = (CSGetHotItemBoxAwardRsp) TPool.Get<CSGetHotItemBoxAwardRsp>(CSGetHotItemBoxAwardRsp.CLASS_ID);
+								obj.stCSGetHotItemBoxAwardRsp = TPool.Get<CSGetHotItemBoxAwardRsp>(CSGetHotItemBoxAwardRsp.CLASS_ID);
 							}
 						}
 						return obj.stCSGetHotItemBoxAwardRsp;
@@ -376,7 +376,7 @@ namespace Protocol {
 								|| (obj.stCSPlayerReportReq.GetType() != typeof(CSPlayerReportReq)))
 						{
 							if (obj.stCSPlayerReportReq == null) {
-								obj.stCSPlayerReportReq = (CSPlayerReportReq) TPool.Get<CSPlayerReportReq>(CSPlayerReportReq.CLASS_ID);
+								obj.stCSPlayerReportReq = TPool.Get<CSPlayerReportReq>(CSPlayerReportReq.CLASS_ID);
 							}
 						}
 						return obj.stCSPlayerReportReq;
@@ -388,7 +388,7 @@ namespace Protocol {
 								|| (obj.stCSPlayerReportRsp.GetType() != typeof(CSPlayerReportRsp)))
 						{
 							if (obj.stCSPlayerReportRsp == null) {
-								obj.stCSPlayerReportRsp = (CSPlayerReportRsp) TPool.Get<CSPlayerReportRsp>(CSPlayerReportRsp.CLASS_ID);
+								obj.stCSPlayerReportRsp = TPool.Get<CSPlayerReportRsp>(CSPlayerReportRsp.CLASS_ID);
 							}
 						}
 						return obj.stCSPlayerReportRsp;
@@ -401,7 +401,7 @@ namespace Protocol {
 								|| (obj.stCSGuildWishNtf.GetType() != typeof(CSGuildWishNtf)))
 						{
 							if (obj.stCSGuildWishNtf == null) {
-								obj.stCSGuildWishNtf = (CSGuildWishNtf) TPool.Get<CSGuildWishNtf>(CSGuildWishNtf.CLASS_ID);
+								obj.stCSGuildWishNtf = TPool.Get<CSGuildWishNtf>(CSGuildWishNtf.CLASS_ID);
 							}
 						}
 						return obj.stCSGuildWishNtf;
@@ -413,7 +413,7 @@ namespace Protocol {
 								|| (obj.stCSSendGuildWishReq.GetType() != typeof(CSSendGuildWishReq)))
 						{
 							if (obj.stCSSendGuildWishReq == null) {
-								obj.stCSSendGuildWishReq = (CSSendGuildWishReq) TPool.Get<CSSendGuildWishReq>(CSSendGuildWishReq.CLASS_ID);
+								obj.stCSSendGuildWishReq = TPool.Get<CSSendGuildWishReq>(CSSendGuildWishReq.CLASS_ID);
 							}
 						}
 						return obj.stCSSendGuildWishReq;
@@ -425,7 +425,7 @@ namespace Protocol {
 								|| (obj.stCSSendGuildWishRsp.GetType() != typeof(CSSendGuildWishRsp)))
 						{
 							if (obj.stCSSendGuildWishRsp == null) {
-								obj.stCSSendGuildWishRsp = (CSSendGuildWishRsp) TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
+								obj.stCSSendGuildWishRsp = TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
 							}
 						}
 						return obj.stCSSendGuildWishRsp;
@@ -437,7 +437,7 @@ namespace Protocol {
 								|| (obj.stCSReadGuildDonateNtf.GetType() != typeof(CSReadGuildDonateNtf)))
 						{
 							if (obj.stCSReadGuildDonateNtf == null) {
-								obj.stCSReadGuildDonateNtf = (CSReadGuildDonateNtf) TPool.Get<CSReadGuildDonateNtf>(CSReadGuildDonateNtf.CLASS_ID);
+								obj.stCSReadGuildDonateNtf = TPool.Get<CSReadGuildDonateNtf>(CSReadGuildDonateNtf.CLASS_ID);
 							}
 						}
 						return obj.stCSReadGuildDonateNtf;
@@ -449,7 +449,7 @@ namespace Protocol {
 								|| (obj.stCSDonateGuildWishReq.GetType() != typeof(CSDonateGuildWishReq)))
 						{
 							if (obj.stCSDonateGuildWishReq == null) {
-								obj.stCSDonateGuildWishReq = (CSDonateGuildWishReq) TPool.Get<CSDonateGuildWishReq>(CSDonateGuildWishReq.CLASS_ID);
+								obj.stCSDonateGuildWishReq = TPool.Get<CSDonateGuildWishReq>(CSDonateGuildWishReq.CLASS_ID);
 							}
 						}
 						return obj.stCSDonateGuildWishReq;
@@ -461,7 +461,7 @@ namespace Protocol {
 								|| (obj.stCSDonateGuildWishRsp.GetType() != typeof(CSDonateGuildWishRsp)))
 						{
 							if (obj.stCSDonateGuildWishRsp == null) {
-								obj.stCSDonateGuildWishRsp = (CSDonateGuildWishRsp) TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
+								obj.stCSDonateGuildWishRsp = TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
 							}
 						}
 						return obj.stCSDonateGuildWishRsp;
@@ -473,7 +473,7 @@ namespace Protocol {
 								|| (obj.stCSGuildWishItemNtf.GetType() != typeof(CSGuildWishItemNtf)))
 						{
 							if (obj.stCSGuildWishItemNtf == null) {
-								obj.stCSGuildWishItemNtf = (CSGuildWishItemNtf) TPool.Get<CSGuildWishItemNtf>(CSGuildWishItemNtf.CLASS_ID);
+								obj.stCSGuildWishItemNtf = TPool.Get<CSGuildWishItemNtf>(CSGuildWishItemNtf.CLASS_ID);
 							}
 						}
 						return obj.stCSGuildWishItemNtf;
@@ -487,7 +487,7 @@ namespace Protocol {
 								|| (obj.stCSGetMCInfoReq.GetType() != typeof(CSGetMCInfoReq)))
 						{
 							if (obj.stCSGetMCInfoReq == null) {
-								obj.stCSGetMCInfoReq = (CSGetMCInfoReq) TPool.Get<CSGetMCInfoReq>(CSGetMCInfoReq.CLASS_ID);
+								obj.stCSGetMCInfoReq = TPool.Get<CSGetMCInfoReq>(CSGetMCInfoReq.CLASS_ID);
 							}
 						}
 						return obj.stCSGetMCInfoReq;
@@ -499,7 +499,7 @@ namespace Protocol {
 								|| (obj.stCSGetMCInfoRes.GetType() != typeof(CSGetMCInfoRes)))
 						{
 							if (obj.stCSGetMCInfoRes == null) {
-								obj.stCSGetMCInfoRes = (CSGetMCInfoRes) TPool.Get<CSGetMCInfoRes>(CSGetMCInfoRes.CLASS_ID);
+								obj.stCSGetMCInfoRes = TPool.Get<CSGetMCInfoRes>(CSGetMCInfoRes.CLASS_ID);
 							}
 						}
 						return obj.stCSGetMCInfoRes;
@@ -514,7 +514,7 @@ namespace Protocol {
 								|| (obj.stAttrItemFirstGetNtf.GetType() != typeof(CSAttrItemFirstGetNtf)))
 						{
 							if (obj.stAttrItemFirstGetNtf == null) {
-								obj.stAttrItemFirstGetNtf = (CSAttrItemFirstGetNtf) TPool.Get<CSAttrItemFirstGetNtf>(CSAttrItemFirstGetNtf.CLASS_ID);
+								obj.stAttrItemFirstGetNtf = TPool.Get<CSAttrItemFirstGetNtf>(CSAttrItemFirstGetNtf.CLASS_ID);
 							}
 						}
 						return obj.stAttrItemFirstGetNtf;

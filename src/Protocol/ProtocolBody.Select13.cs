@@ -38,7 +38,7 @@ namespace Protocol
                             // to the field's type. If the pool ever returned a different type for
                             // that id, the cast would throw InvalidCastException here and not
                             // later.
-                            obj.stGSShopInfoNotifyRewrite = (GSShopInfoNotifyRewrite)TPool.Get<GSShopInfoNotifyRewrite>((int)GSShopInfoNotifyRewrite.CLASS_ID);
+                            obj.stGSShopInfoNotifyRewrite = TPool.Get<GSShopInfoNotifyRewrite>(GSShopInfoNotifyRewrite.CLASS_ID);
                         }
                     }
 
@@ -55,7 +55,7 @@ namespace Protocol
                     {
                         if (obj.stCSItemsPackageConfNtf == null)
                         {
-                            obj.stCSItemsPackageConfNtf = (CSItemsPackageConfNtf)TPool.Get<CSItemsPackageConfNtf>((int)CSItemsPackageConfNtf.CLASS_ID);
+                            obj.stCSItemsPackageConfNtf = TPool.Get<CSItemsPackageConfNtf>(CSItemsPackageConfNtf.CLASS_ID);
                         }
                     }
 
@@ -70,7 +70,7 @@ namespace Protocol
                     {
                         if (obj.stBattleIndexChoseNtf == null)
                         {
-                            obj.stBattleIndexChoseNtf = (BattleIndexChoseNtf)TPool.Get<BattleIndexChoseNtf>((int)BattleIndexChoseNtf.CLASS_ID);
+                            obj.stBattleIndexChoseNtf = TPool.Get<BattleIndexChoseNtf>(BattleIndexChoseNtf.CLASS_ID);
                         }
                     }
 
@@ -86,7 +86,7 @@ namespace Protocol
                     {
                         if (obj.stCSOpenItemsPackageReq == null)
                         {
-                            obj.stCSOpenItemsPackageReq = (CSOpenItemsPackageReq)TPool.Get<CSOpenItemsPackageReq>((int)CSOpenItemsPackageReq.CLASS_ID);
+                            obj.stCSOpenItemsPackageReq = TPool.Get<CSOpenItemsPackageReq>(CSOpenItemsPackageReq.CLASS_ID);
                         }
                     }
 
@@ -100,7 +100,7 @@ namespace Protocol
                     {
                         if (obj.stCSOpenItemsPackageRsp == null)
                         {
-                            obj.stCSOpenItemsPackageRsp = (CSOpenItemsPackageRsp)TPool.Get<CSOpenItemsPackageRsp>((int)CSOpenItemsPackageRsp.CLASS_ID);
+                            obj.stCSOpenItemsPackageRsp = TPool.Get<CSOpenItemsPackageRsp>(CSOpenItemsPackageRsp.CLASS_ID);
                         }
                     }
 
@@ -116,7 +116,7 @@ namespace Protocol
                     {
                         if (obj.stLockStepFrameData == null)
                         {
-                            obj.stLockStepFrameData = (LockStepFrameData)TPool.Get<LockStepFrameData>((int)LockStepFrameData.CLASS_ID);
+                            obj.stLockStepFrameData = TPool.Get<LockStepFrameData>(LockStepFrameData.CLASS_ID);
                         }
                     }
 
@@ -131,7 +131,7 @@ namespace Protocol
                     {
                         if (obj.stLockStepClientOpData == null)
                         {
-                            obj.stLockStepClientOpData = (LockStepClientOpData)TPool.Get<LockStepClientOpData>((int)LockStepClientOpData.CLASS_ID);
+                            obj.stLockStepClientOpData = TPool.Get<LockStepClientOpData>(LockStepClientOpData.CLASS_ID);
                         }
                     }
 
@@ -146,7 +146,7 @@ namespace Protocol
                     {
                         if (obj.stLockStepSnakeBaseInfo == null)
                         {
-                            obj.stLockStepSnakeBaseInfo = (LockStepSnakeBaseInfo)TPool.Get<LockStepSnakeBaseInfo>((int)LockStepSnakeBaseInfo.CLASS_ID);
+                            obj.stLockStepSnakeBaseInfo = TPool.Get<LockStepSnakeBaseInfo>(LockStepSnakeBaseInfo.CLASS_ID);
                         }
                     }
 
@@ -161,7 +161,7 @@ namespace Protocol
                     {
                         if (obj.stLockStepGameDataReport == null)
                         {
-                            obj.stLockStepGameDataReport = (LockStepGameDataReport)TPool.Get<LockStepGameDataReport>((int)LockStepGameDataReport.CLASS_ID);
+                            obj.stLockStepGameDataReport = TPool.Get<LockStepGameDataReport>(LockStepGameDataReport.CLASS_ID);
                         }
                     }
 
@@ -176,7 +176,7 @@ namespace Protocol
                     {
                         if (obj.stLockStepGameConfigure == null)
                         {
-                            obj.stLockStepGameConfigure = (LockStepGameConfigure)TPool.Get<LockStepGameConfigure>((int)LockStepGameConfigure.CLASS_ID);
+                            obj.stLockStepGameConfigure = TPool.Get<LockStepGameConfigure>(LockStepGameConfigure.CLASS_ID);
                         }
                     }
 
@@ -192,7 +192,7 @@ namespace Protocol
                     {
                         if (obj.stBattleEndByGMCommand == null)
                         {
-                            obj.stBattleEndByGMCommand = (BattleEndByGMCommand)TPool.Get<BattleEndByGMCommand>((int)BattleEndByGMCommand.CLASS_ID);
+                            obj.stBattleEndByGMCommand = TPool.Get<BattleEndByGMCommand>(BattleEndByGMCommand.CLASS_ID);
                         }
                     }
 
@@ -211,7 +211,7 @@ namespace Protocol
                     {
                         if (obj.stCSUseBattleItemReq == null)
                         {
-                            obj.stCSUseBattleItemReq = (UseBattleItemReq)TPool.Get<UseBattleItemReq>((int)UseBattleItemReq.CLASS_ID);
+                            obj.stCSUseBattleItemReq = TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
                         }
                     }
 
@@ -227,7 +227,7 @@ namespace Protocol
                     {
                         if (obj.stCSUseBattleItemRsp == null)
                         {
-                            obj.stCSUseBattleItemRsp = (UseBattleItemRsp)TPool.Get<UseBattleItemRsp>((int)UseBattleItemRsp.CLASS_ID);
+                            obj.stCSUseBattleItemRsp = TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
                         }
                     }
 
@@ -243,7 +243,7 @@ namespace Protocol
                     {
                         if (obj.stCSBattleItemConfNtf == null)
                         {
-                            obj.stCSBattleItemConfNtf = (BattleItemConfNtf)TPool.Get<BattleItemConfNtf>((int)BattleItemConfNtf.CLASS_ID);
+                            obj.stCSBattleItemConfNtf = TPool.Get<BattleItemConfNtf>(BattleItemConfNtf.CLASS_ID);
                         }
                     }
 
@@ -258,7 +258,7 @@ namespace Protocol
                     {
                         if (obj.stCSExchangeSliceReq == null)
                         {
-                            obj.stCSExchangeSliceReq = (CSExchangeSliceReq)TPool.Get<CSExchangeSliceReq>((int)CSExchangeSliceReq.CLASS_ID);
+                            obj.stCSExchangeSliceReq = TPool.Get<CSExchangeSliceReq>(CSExchangeSliceReq.CLASS_ID);
                         }
                     }
 
@@ -273,7 +273,7 @@ namespace Protocol
                     {
                         if (obj.stCSExchangeSliceRsp == null)
                         {
-                            obj.stCSExchangeSliceRsp = (CSExchangeSliceRsp)TPool.Get<CSExchangeSliceRsp>((int)CSExchangeSliceRsp.CLASS_ID);
+                            obj.stCSExchangeSliceRsp = TPool.Get<CSExchangeSliceRsp>(CSExchangeSliceRsp.CLASS_ID);
                         }
                     }
 
@@ -288,7 +288,7 @@ namespace Protocol
                     {
                         if (obj.stCSTeamInvitePushReq == null)
                         {
-                            obj.stCSTeamInvitePushReq = (CSTeamInvitePushReq)TPool.Get<CSTeamInvitePushReq>((int)CSTeamInvitePushReq.CLASS_ID);
+                            obj.stCSTeamInvitePushReq = TPool.Get<CSTeamInvitePushReq>(CSTeamInvitePushReq.CLASS_ID);
                         }
                     }
 
@@ -303,7 +303,7 @@ namespace Protocol
                     {
                         if (obj.stCSTeamInvitePushRsp == null)
                         {
-                            obj.stCSTeamInvitePushRsp = (CSTeamInvitePushRsp)TPool.Get<CSTeamInvitePushRsp>((int)CSTeamInvitePushRsp.CLASS_ID);
+                            obj.stCSTeamInvitePushRsp = TPool.Get<CSTeamInvitePushRsp>(CSTeamInvitePushRsp.CLASS_ID);
                         }
                     }
 
@@ -319,7 +319,7 @@ namespace Protocol
                     {
                         if (obj.stCSMonthCardCloseRewardNtf == null)
                         {
-                            obj.stCSMonthCardCloseRewardNtf = (MonthCardCloseRewardNtf)TPool.Get<MonthCardCloseRewardNtf>((int)MonthCardCloseRewardNtf.CLASS_ID);
+                            obj.stCSMonthCardCloseRewardNtf = TPool.Get<MonthCardCloseRewardNtf>(MonthCardCloseRewardNtf.CLASS_ID);
                         }
                     }
 
@@ -334,7 +334,7 @@ namespace Protocol
                     {
                         if (obj.stGSReqComposeAdorn == null)
                         {
-                            obj.stGSReqComposeAdorn = (GSReqComposeAdorn)TPool.Get<GSReqComposeAdorn>((int)GSReqComposeAdorn.CLASS_ID);
+                            obj.stGSReqComposeAdorn = TPool.Get<GSReqComposeAdorn>(GSReqComposeAdorn.CLASS_ID);
                         }
                     }
 
@@ -349,7 +349,7 @@ namespace Protocol
                     {
                         if (obj.stGSRspComposeAdorn == null)
                         {
-                            obj.stGSRspComposeAdorn = (GSRspComposeAdorn)TPool.Get<GSRspComposeAdorn>((int)GSRspComposeAdorn.CLASS_ID);
+                            obj.stGSRspComposeAdorn = TPool.Get<GSRspComposeAdorn>(GSRspComposeAdorn.CLASS_ID);
                         }
                     }
 
@@ -365,7 +365,7 @@ namespace Protocol
                     {
                         if (obj.stCSReadPrivacyPolicyReq == null)
                         {
-                            obj.stCSReadPrivacyPolicyReq = (CSReadPrivacyPolicyReq)TPool.Get<CSReadPrivacyPolicyReq>((int)CSReadPrivacyPolicyReq.CLASS_ID);
+                            obj.stCSReadPrivacyPolicyReq = TPool.Get<CSReadPrivacyPolicyReq>(CSReadPrivacyPolicyReq.CLASS_ID);
                         }
                     }
 
@@ -379,7 +379,7 @@ namespace Protocol
                     {
                         if (obj.stCSReadPrivacyPolicyRsp == null)
                         {
-                            obj.stCSReadPrivacyPolicyRsp = (CSReadPrivacyPolicyRsp)TPool.Get<CSReadPrivacyPolicyRsp>((int)CSReadPrivacyPolicyRsp.CLASS_ID);
+                            obj.stCSReadPrivacyPolicyRsp = TPool.Get<CSReadPrivacyPolicyRsp>(CSReadPrivacyPolicyRsp.CLASS_ID);
                         }
                     }
 
@@ -394,7 +394,7 @@ namespace Protocol
                     {
                         if (obj.stCSReadParentNotifyReq == null)
                         {
-                            obj.stCSReadParentNotifyReq = (CSReadParentNotifyReq)TPool.Get<CSReadParentNotifyReq>((int)CSReadParentNotifyReq.CLASS_ID);
+                            obj.stCSReadParentNotifyReq = TPool.Get<CSReadParentNotifyReq>(CSReadParentNotifyReq.CLASS_ID);
                         }
                     }
 
@@ -408,7 +408,7 @@ namespace Protocol
                     {
                         if (obj.stCSReadParentNotifyRsp == null)
                         {
-                            obj.stCSReadParentNotifyRsp = (CSReadParentNotifyRsp)TPool.Get<CSReadParentNotifyRsp>((int)CSReadParentNotifyRsp.CLASS_ID);
+                            obj.stCSReadParentNotifyRsp = TPool.Get<CSReadParentNotifyRsp>(CSReadParentNotifyRsp.CLASS_ID);
                         }
                     }
 
@@ -423,7 +423,7 @@ namespace Protocol
                     {
                         if (obj.stCSReadPrivacyTermReq == null)
                         {
-                            obj.stCSReadPrivacyTermReq = (CSReadPrivacyTermReq)TPool.Get<CSReadPrivacyTermReq>((int)CSReadPrivacyTermReq.CLASS_ID);
+                            obj.stCSReadPrivacyTermReq = TPool.Get<CSReadPrivacyTermReq>(CSReadPrivacyTermReq.CLASS_ID);
                         }
                     }
 
@@ -437,7 +437,7 @@ namespace Protocol
                     {
                         if (obj.stCSReadPrivacyTermRsp == null)
                         {
-                            obj.stCSReadPrivacyTermRsp = (CSReadPrivacyTermRsp)TPool.Get<CSReadPrivacyTermRsp>((int)CSReadPrivacyTermRsp.CLASS_ID);
+                            obj.stCSReadPrivacyTermRsp = TPool.Get<CSReadPrivacyTermRsp>(CSReadPrivacyTermRsp.CLASS_ID);
                         }
                     }
 
@@ -452,7 +452,7 @@ namespace Protocol
                     {
                         if (obj.stCSReadAdvertisingConsentReq == null)
                         {
-                            obj.stCSReadAdvertisingConsentReq = (CSReadAdvertisingConsentReq)TPool.Get<CSReadAdvertisingConsentReq>((int)CSReadAdvertisingConsentReq.CLASS_ID);
+                            obj.stCSReadAdvertisingConsentReq = TPool.Get<CSReadAdvertisingConsentReq>(CSReadAdvertisingConsentReq.CLASS_ID);
                         }
                     }
 
@@ -466,7 +466,7 @@ namespace Protocol
                     {
                         if (obj.stCSReadAdvertisingConsentRsp == null)
                         {
-                            obj.stCSReadAdvertisingConsentRsp = (CSReadAdvertisingConsentRsp)TPool.Get<CSReadAdvertisingConsentRsp>((int)CSReadAdvertisingConsentRsp.CLASS_ID);
+                            obj.stCSReadAdvertisingConsentRsp = TPool.Get<CSReadAdvertisingConsentRsp>(CSReadAdvertisingConsentRsp.CLASS_ID);
                         }
                     }
 
@@ -481,7 +481,7 @@ namespace Protocol
                     {
                         if (obj.stCSReportPlayerAdDataReq == null)
                         {
-                            obj.stCSReportPlayerAdDataReq = (CSReportPlayerAdDataReq)TPool.Get<CSReportPlayerAdDataReq>((int)CSReportPlayerAdDataReq.CLASS_ID);
+                            obj.stCSReportPlayerAdDataReq = TPool.Get<CSReportPlayerAdDataReq>(CSReportPlayerAdDataReq.CLASS_ID);
                         }
                     }
 
@@ -495,7 +495,7 @@ namespace Protocol
                     {
                         if (obj.stCSReportPlayerAdDataRsp == null)
                         {
-                            obj.stCSReportPlayerAdDataRsp = (CSReportPlayerAdDataRsp)TPool.Get<CSReportPlayerAdDataRsp>((int)CSReportPlayerAdDataRsp.CLASS_ID);
+                            obj.stCSReportPlayerAdDataRsp = TPool.Get<CSReportPlayerAdDataRsp>(CSReportPlayerAdDataRsp.CLASS_ID);
                         }
                     }
 
@@ -511,7 +511,7 @@ namespace Protocol
                     {
                         if (obj.stCSReceiveProgressiveVedioRewardReq == null)
                         {
-                            obj.stCSReceiveProgressiveVedioRewardReq = (CSReceiveProgressiveVedioRewardReq)TPool.Get<CSReceiveProgressiveVedioRewardReq>((int)CSReceiveProgressiveVedioRewardReq.CLASS_ID);
+                            obj.stCSReceiveProgressiveVedioRewardReq = TPool.Get<CSReceiveProgressiveVedioRewardReq>(CSReceiveProgressiveVedioRewardReq.CLASS_ID);
                         }
                     }
 
@@ -525,7 +525,7 @@ namespace Protocol
                     {
                         if (obj.stCSReceiveProgressiveVedioRewardRsp == null)
                         {
-                            obj.stCSReceiveProgressiveVedioRewardRsp = (CSReceiveProgressiveVedioRewardRsp)TPool.Get<CSReceiveProgressiveVedioRewardRsp>((int)CSReceiveProgressiveVedioRewardRsp.CLASS_ID);
+                            obj.stCSReceiveProgressiveVedioRewardRsp = TPool.Get<CSReceiveProgressiveVedioRewardRsp>(CSReceiveProgressiveVedioRewardRsp.CLASS_ID);
                         }
                     }
 
@@ -540,7 +540,7 @@ namespace Protocol
                     {
                         if (obj.stInterstitialConfNtf == null)
                         {
-                            obj.stInterstitialConfNtf = (InterstitialConfNtf)TPool.Get<InterstitialConfNtf>((int)InterstitialConfNtf.CLASS_ID);
+                            obj.stInterstitialConfNtf = TPool.Get<InterstitialConfNtf>(InterstitialConfNtf.CLASS_ID);
                         }
                     }
 
@@ -555,7 +555,7 @@ namespace Protocol
                     {
                         if (obj.stProgressiveVedioRewardNtf == null)
                         {
-                            obj.stProgressiveVedioRewardNtf = (ProgressiveVedioRewardNtf)TPool.Get<ProgressiveVedioRewardNtf>((int)ProgressiveVedioRewardNtf.CLASS_ID);
+                            obj.stProgressiveVedioRewardNtf = TPool.Get<ProgressiveVedioRewardNtf>(ProgressiveVedioRewardNtf.CLASS_ID);
                         }
                     }
 
@@ -570,7 +570,7 @@ namespace Protocol
                     {
                         if (obj.stRebornPayConfNtf == null)
                         {
-                            obj.stRebornPayConfNtf = (RebornPayConfNtf)TPool.Get<RebornPayConfNtf>((int)RebornPayConfNtf.CLASS_ID);
+                            obj.stRebornPayConfNtf = TPool.Get<RebornPayConfNtf>(RebornPayConfNtf.CLASS_ID);
                         }
                     }
 
@@ -586,7 +586,7 @@ namespace Protocol
                     {
                         if (obj.stPayStatusNtf == null)
                         {
-                            obj.stPayStatusNtf = (PayStatusNtf)TPool.Get<PayStatusNtf>((int)PayStatusNtf.CLASS_ID);
+                            obj.stPayStatusNtf = TPool.Get<PayStatusNtf>(PayStatusNtf.CLASS_ID);
                         }
                     }
 
@@ -611,7 +611,7 @@ namespace Protocol
                     {
                         if (obj.stSSHeartBeat == null)
                         {
-                            obj.stSSHeartBeat = (SSHeartBeat)TPool.Get<SSHeartBeat>((int)SSHeartBeat.CLASS_ID);
+                            obj.stSSHeartBeat = TPool.Get<SSHeartBeat>(SSHeartBeat.CLASS_ID);
                         }
                     }
 
@@ -626,7 +626,7 @@ namespace Protocol
                     {
                         if (obj.stOnlineStateReport == null)
                         {
-                            obj.stOnlineStateReport = (OnlineStateReport)TPool.Get<OnlineStateReport>((int)OnlineStateReport.CLASS_ID);
+                            obj.stOnlineStateReport = TPool.Get<OnlineStateReport>(OnlineStateReport.CLASS_ID);
                         }
                     }
 
@@ -641,7 +641,7 @@ namespace Protocol
                     {
                         if (obj.stGSReqKickPlayer == null)
                         {
-                            obj.stGSReqKickPlayer = (GSReqKickPlayer)TPool.Get<GSReqKickPlayer>((int)GSReqKickPlayer.CLASS_ID);
+                            obj.stGSReqKickPlayer = TPool.Get<GSReqKickPlayer>(GSReqKickPlayer.CLASS_ID);
                         }
                     }
 

@@ -30,7 +30,7 @@ namespace Protocol
                         // The pool is keyed by CLASS_ID as well as by the generic type, and the
                         // result is cast back to the slot's type. If the id and the type ever
                         // disagree, this cast throws.
-                        obj.stGSRspKickPlayer = (GSRspKickPlayer)tsf4g_tdr_csharp.TPool.Get<GSRspKickPlayer>(GSRspKickPlayer.CLASS_ID);
+                        obj.stGSRspKickPlayer = tsf4g_tdr_csharp.TPool.Get<GSRspKickPlayer>(GSRspKickPlayer.CLASS_ID);
                     }
                 }
 
@@ -45,7 +45,7 @@ namespace Protocol
                 {
                     if (obj.stBattleTgwReport == null)
                     {
-                        obj.stBattleTgwReport = (BattleTgwReport)tsf4g_tdr_csharp.TPool.Get<BattleTgwReport>(BattleTgwReport.CLASS_ID);
+                        obj.stBattleTgwReport = tsf4g_tdr_csharp.TPool.Get<BattleTgwReport>(BattleTgwReport.CLASS_ID);
                     }
                 }
 
@@ -59,7 +59,7 @@ namespace Protocol
                 {
                     if (obj.stSSBattleRoomReq == null)
                     {
-                        obj.stSSBattleRoomReq = (BattleRoomReq)tsf4g_tdr_csharp.TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
+                        obj.stSSBattleRoomReq = tsf4g_tdr_csharp.TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
                     }
                 }
 
@@ -70,7 +70,7 @@ namespace Protocol
                 {
                     if (obj.stSSBattleRoomRsp == null)
                     {
-                        obj.stSSBattleRoomRsp = (BattleRoomRsp)tsf4g_tdr_csharp.TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
+                        obj.stSSBattleRoomRsp = tsf4g_tdr_csharp.TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
                     }
                 }
 
@@ -81,7 +81,7 @@ namespace Protocol
                 {
                     if (obj.stBattleCalcNtf == null)
                     {
-                        obj.stBattleCalcNtf = (BattleCalcNtf)tsf4g_tdr_csharp.TPool.Get<BattleCalcNtf>(BattleCalcNtf.CLASS_ID);
+                        obj.stBattleCalcNtf = tsf4g_tdr_csharp.TPool.Get<BattleCalcNtf>(BattleCalcNtf.CLASS_ID);
                     }
                 }
 
@@ -92,7 +92,7 @@ namespace Protocol
                 {
                     if (obj.stSSNewFansNtf == null)
                     {
-                        obj.stSSNewFansNtf = (SSNewFansNtf)tsf4g_tdr_csharp.TPool.Get<SSNewFansNtf>(SSNewFansNtf.CLASS_ID);
+                        obj.stSSNewFansNtf = tsf4g_tdr_csharp.TPool.Get<SSNewFansNtf>(SSNewFansNtf.CLASS_ID);
                     }
                 }
 
@@ -105,7 +105,7 @@ namespace Protocol
                 {
                     if (obj.stBattleTermNtf == null)
                     {
-                        obj.stBattleTermNtf = (BattleTermNtf)tsf4g_tdr_csharp.TPool.Get<BattleTermNtf>(BattleTermNtf.CLASS_ID);
+                        obj.stBattleTermNtf = tsf4g_tdr_csharp.TPool.Get<BattleTermNtf>(BattleTermNtf.CLASS_ID);
                     }
                 }
 
@@ -116,7 +116,7 @@ namespace Protocol
                 {
                     if (obj.stSSNewMailNtf == null)
                     {
-                        obj.stSSNewMailNtf = (SSNewMailNtf)tsf4g_tdr_csharp.TPool.Get<SSNewMailNtf>(SSNewMailNtf.CLASS_ID);
+                        obj.stSSNewMailNtf = tsf4g_tdr_csharp.TPool.Get<SSNewMailNtf>(SSNewMailNtf.CLASS_ID);
                     }
                 }
 
@@ -127,7 +127,7 @@ namespace Protocol
                 {
                     if (obj.stBattleTeamMemberReadyNtf == null)
                     {
-                        obj.stBattleTeamMemberReadyNtf = (BattleTeamMemberReadyNtf)tsf4g_tdr_csharp.TPool.Get<BattleTeamMemberReadyNtf>(BattleTeamMemberReadyNtf.CLASS_ID);
+                        obj.stBattleTeamMemberReadyNtf = tsf4g_tdr_csharp.TPool.Get<BattleTeamMemberReadyNtf>(BattleTeamMemberReadyNtf.CLASS_ID);
                     }
                 }
 
@@ -138,7 +138,7 @@ namespace Protocol
                 {
                     if (obj.stSSBoxUpdateNotify == null)
                     {
-                        obj.stSSBoxUpdateNotify = (SSBoxUpdateNotify)tsf4g_tdr_csharp.TPool.Get<SSBoxUpdateNotify>(SSBoxUpdateNotify.CLASS_ID);
+                        obj.stSSBoxUpdateNotify = tsf4g_tdr_csharp.TPool.Get<SSBoxUpdateNotify>(SSBoxUpdateNotify.CLASS_ID);
                     }
                 }
 
@@ -151,7 +151,7 @@ namespace Protocol
                 {
                     if (obj.stSSPayInBattle == null)
                     {
-                        obj.stSSPayInBattle = (PayInBattle)tsf4g_tdr_csharp.TPool.Get<PayInBattle>(PayInBattle.CLASS_ID);
+                        obj.stSSPayInBattle = tsf4g_tdr_csharp.TPool.Get<PayInBattle>(PayInBattle.CLASS_ID);
                     }
                 }
 
@@ -164,7 +164,7 @@ namespace Protocol
                 {
                     if (obj.stSSBattleGMCmd == null)
                     {
-                        obj.stSSBattleGMCmd = (BattleGMCmd)tsf4g_tdr_csharp.TPool.Get<BattleGMCmd>(BattleGMCmd.CLASS_ID);
+                        obj.stSSBattleGMCmd = tsf4g_tdr_csharp.TPool.Get<BattleGMCmd>(BattleGMCmd.CLASS_ID);
                     }
                 }
 
@@ -175,7 +175,7 @@ namespace Protocol
                 {
                     if (obj.stSSInviteNtf == null)
                     {
-                        obj.stSSInviteNtf = (SSInviteNtf)tsf4g_tdr_csharp.TPool.Get<SSInviteNtf>(SSInviteNtf.CLASS_ID);
+                        obj.stSSInviteNtf = tsf4g_tdr_csharp.TPool.Get<SSInviteNtf>(SSInviteNtf.CLASS_ID);
                     }
                 }
 
@@ -186,7 +186,7 @@ namespace Protocol
                 {
                     if (obj.stSSPlayerReLoginToMatchsvrNtf == null)
                     {
-                        obj.stSSPlayerReLoginToMatchsvrNtf = (SSPlayerReLoginToMatchsvrNtf)tsf4g_tdr_csharp.TPool.Get<SSPlayerReLoginToMatchsvrNtf>(SSPlayerReLoginToMatchsvrNtf.CLASS_ID);
+                        obj.stSSPlayerReLoginToMatchsvrNtf = tsf4g_tdr_csharp.TPool.Get<SSPlayerReLoginToMatchsvrNtf>(SSPlayerReLoginToMatchsvrNtf.CLASS_ID);
                     }
                 }
 
@@ -197,7 +197,7 @@ namespace Protocol
                 {
                     if (obj.stSSSetTimeOffSetReq == null)
                     {
-                        obj.stSSSetTimeOffSetReq = (SSSetTimeOffSetReq)tsf4g_tdr_csharp.TPool.Get<SSSetTimeOffSetReq>(SSSetTimeOffSetReq.CLASS_ID);
+                        obj.stSSSetTimeOffSetReq = tsf4g_tdr_csharp.TPool.Get<SSSetTimeOffSetReq>(SSSetTimeOffSetReq.CLASS_ID);
                     }
                 }
 
@@ -211,7 +211,7 @@ namespace Protocol
                 {
                     if (obj.stSSIsFollowReq == null)
                     {
-                        obj.stSSIsFollowReq = (SSIsFollowReq)tsf4g_tdr_csharp.TPool.Get<SSIsFollowReq>(SSIsFollowReq.CLASS_ID);
+                        obj.stSSIsFollowReq = tsf4g_tdr_csharp.TPool.Get<SSIsFollowReq>(SSIsFollowReq.CLASS_ID);
                     }
                 }
 
@@ -222,7 +222,7 @@ namespace Protocol
                 {
                     if (obj.stSSIsFollowRes == null)
                     {
-                        obj.stSSIsFollowRes = (SSIsFollowRes)tsf4g_tdr_csharp.TPool.Get<SSIsFollowRes>(SSIsFollowRes.CLASS_ID);
+                        obj.stSSIsFollowRes = tsf4g_tdr_csharp.TPool.Get<SSIsFollowRes>(SSIsFollowRes.CLASS_ID);
                     }
                 }
 
@@ -233,7 +233,7 @@ namespace Protocol
                 {
                     if (obj.stSSIsFansReq == null)
                     {
-                        obj.stSSIsFansReq = (SSIsFansReq)tsf4g_tdr_csharp.TPool.Get<SSIsFansReq>(SSIsFansReq.CLASS_ID);
+                        obj.stSSIsFansReq = tsf4g_tdr_csharp.TPool.Get<SSIsFansReq>(SSIsFansReq.CLASS_ID);
                     }
                 }
 
@@ -244,7 +244,7 @@ namespace Protocol
                 {
                     if (obj.stSSIsFansRes == null)
                     {
-                        obj.stSSIsFansRes = (SSIsFansRes)tsf4g_tdr_csharp.TPool.Get<SSIsFansRes>(SSIsFansRes.CLASS_ID);
+                        obj.stSSIsFansRes = tsf4g_tdr_csharp.TPool.Get<SSIsFansRes>(SSIsFansRes.CLASS_ID);
                     }
                 }
 
@@ -255,7 +255,7 @@ namespace Protocol
                 {
                     if (obj.stSSIsFeedReq == null)
                     {
-                        obj.stSSIsFeedReq = (SSIsFeedReq)tsf4g_tdr_csharp.TPool.Get<SSIsFeedReq>(SSIsFeedReq.CLASS_ID);
+                        obj.stSSIsFeedReq = tsf4g_tdr_csharp.TPool.Get<SSIsFeedReq>(SSIsFeedReq.CLASS_ID);
                     }
                 }
 
@@ -266,7 +266,7 @@ namespace Protocol
                 {
                     if (obj.stSSIsFeedRes == null)
                     {
-                        obj.stSSIsFeedRes = (SSIsFeedRes)tsf4g_tdr_csharp.TPool.Get<SSIsFeedRes>(SSIsFeedRes.CLASS_ID);
+                        obj.stSSIsFeedRes = tsf4g_tdr_csharp.TPool.Get<SSIsFeedRes>(SSIsFeedRes.CLASS_ID);
                     }
                 }
 
@@ -277,7 +277,7 @@ namespace Protocol
                 {
                     if (obj.stSSSetFollowReq == null)
                     {
-                        obj.stSSSetFollowReq = (SSSetFollowReq)tsf4g_tdr_csharp.TPool.Get<SSSetFollowReq>(SSSetFollowReq.CLASS_ID);
+                        obj.stSSSetFollowReq = tsf4g_tdr_csharp.TPool.Get<SSSetFollowReq>(SSSetFollowReq.CLASS_ID);
                     }
                 }
 
@@ -288,7 +288,7 @@ namespace Protocol
                 {
                     if (obj.stSSSetFollowRes == null)
                     {
-                        obj.stSSSetFollowRes = (SSSetFollowRes)tsf4g_tdr_csharp.TPool.Get<SSSetFollowRes>(SSSetFollowRes.CLASS_ID);
+                        obj.stSSSetFollowRes = tsf4g_tdr_csharp.TPool.Get<SSSetFollowRes>(SSSetFollowRes.CLASS_ID);
                     }
                 }
 
@@ -299,7 +299,7 @@ namespace Protocol
                 {
                     if (obj.stSSGetFollowFansNumReq == null)
                     {
-                        obj.stSSGetFollowFansNumReq = (SSGetFollowFansNumReq)tsf4g_tdr_csharp.TPool.Get<SSGetFollowFansNumReq>(SSGetFollowFansNumReq.CLASS_ID);
+                        obj.stSSGetFollowFansNumReq = tsf4g_tdr_csharp.TPool.Get<SSGetFollowFansNumReq>(SSGetFollowFansNumReq.CLASS_ID);
                     }
                 }
 
@@ -310,7 +310,7 @@ namespace Protocol
                 {
                     if (obj.stSSGetFollowFansNumRes == null)
                     {
-                        obj.stSSGetFollowFansNumRes = (SSGetFollowFansNumRes)tsf4g_tdr_csharp.TPool.Get<SSGetFollowFansNumRes>(SSGetFollowFansNumRes.CLASS_ID);
+                        obj.stSSGetFollowFansNumRes = tsf4g_tdr_csharp.TPool.Get<SSGetFollowFansNumRes>(SSGetFollowFansNumRes.CLASS_ID);
                     }
                 }
 
@@ -321,7 +321,7 @@ namespace Protocol
                 {
                     if (obj.stSSGetFollowStReq == null)
                     {
-                        obj.stSSGetFollowStReq = (SSGetFollowStReq)tsf4g_tdr_csharp.TPool.Get<SSGetFollowStReq>(SSGetFollowStReq.CLASS_ID);
+                        obj.stSSGetFollowStReq = tsf4g_tdr_csharp.TPool.Get<SSGetFollowStReq>(SSGetFollowStReq.CLASS_ID);
                     }
                 }
 
@@ -332,7 +332,7 @@ namespace Protocol
                 {
                     if (obj.stSSGetFollowStRes == null)
                     {
-                        obj.stSSGetFollowStRes = (SSGetFollowStRes)tsf4g_tdr_csharp.TPool.Get<SSGetFollowStRes>(SSGetFollowStRes.CLASS_ID);
+                        obj.stSSGetFollowStRes = tsf4g_tdr_csharp.TPool.Get<SSGetFollowStRes>(SSGetFollowStRes.CLASS_ID);
                     }
                 }
 
@@ -345,7 +345,7 @@ namespace Protocol
                 {
                     if (obj.stSSDeleteOrAddItem == null)
                     {
-                        obj.stSSDeleteOrAddItem = (SSDeleteOrAddItem)tsf4g_tdr_csharp.TPool.Get<SSDeleteOrAddItem>(SSDeleteOrAddItem.CLASS_ID);
+                        obj.stSSDeleteOrAddItem = tsf4g_tdr_csharp.TPool.Get<SSDeleteOrAddItem>(SSDeleteOrAddItem.CLASS_ID);
                     }
                 }
 
@@ -357,7 +357,7 @@ namespace Protocol
                 {
                     if (obj.stMonitorStat == null)
                     {
-                        obj.stMonitorStat = (MonitorStat)tsf4g_tdr_csharp.TPool.Get<MonitorStat>(MonitorStat.CLASS_ID);
+                        obj.stMonitorStat = tsf4g_tdr_csharp.TPool.Get<MonitorStat>(MonitorStat.CLASS_ID);
                     }
                 }
 
@@ -368,7 +368,7 @@ namespace Protocol
                 {
                     if (obj.stSSBattleNtf == null)
                     {
-                        obj.stSSBattleNtf = (SSBattleNtf)tsf4g_tdr_csharp.TPool.Get<SSBattleNtf>(SSBattleNtf.CLASS_ID);
+                        obj.stSSBattleNtf = tsf4g_tdr_csharp.TPool.Get<SSBattleNtf>(SSBattleNtf.CLASS_ID);
                     }
                 }
 
@@ -379,7 +379,7 @@ namespace Protocol
                 {
                     if (obj.stSSBattleLoadNtf == null)
                     {
-                        obj.stSSBattleLoadNtf = (SSBattleLoadNtf)tsf4g_tdr_csharp.TPool.Get<SSBattleLoadNtf>(SSBattleLoadNtf.CLASS_ID);
+                        obj.stSSBattleLoadNtf = tsf4g_tdr_csharp.TPool.Get<SSBattleLoadNtf>(SSBattleLoadNtf.CLASS_ID);
                     }
                 }
 
@@ -390,7 +390,7 @@ namespace Protocol
                 {
                     if (obj.stSSGuildMemberNtf == null)
                     {
-                        obj.stSSGuildMemberNtf = (SSGuildMemberNtf)tsf4g_tdr_csharp.TPool.Get<SSGuildMemberNtf>(SSGuildMemberNtf.CLASS_ID);
+                        obj.stSSGuildMemberNtf = tsf4g_tdr_csharp.TPool.Get<SSGuildMemberNtf>(SSGuildMemberNtf.CLASS_ID);
                     }
                 }
 
@@ -403,7 +403,7 @@ namespace Protocol
                 {
                     if (obj.stSSGetFollowByTimeDescRes == null)
                     {
-                        obj.stSSGetFollowByTimeDescRes = (SSGetFollowByTimeDescRes)tsf4g_tdr_csharp.TPool.Get<SSGetFollowByTimeDescRes>(SSGetFollowByTimeDescRes.CLASS_ID);
+                        obj.stSSGetFollowByTimeDescRes = tsf4g_tdr_csharp.TPool.Get<SSGetFollowByTimeDescRes>(SSGetFollowByTimeDescRes.CLASS_ID);
                     }
                 }
 
@@ -414,7 +414,7 @@ namespace Protocol
                 {
                     if (obj.stSSModGuildActReq == null)
                     {
-                        obj.stSSModGuildActReq = (SSModGuildActReq)tsf4g_tdr_csharp.TPool.Get<SSModGuildActReq>(SSModGuildActReq.CLASS_ID);
+                        obj.stSSModGuildActReq = tsf4g_tdr_csharp.TPool.Get<SSModGuildActReq>(SSModGuildActReq.CLASS_ID);
                     }
                 }
 
@@ -425,7 +425,7 @@ namespace Protocol
                 {
                     if (obj.stSSModGuildActRes == null)
                     {
-                        obj.stSSModGuildActRes = (SSModGuildActRes)tsf4g_tdr_csharp.TPool.Get<SSModGuildActRes>(SSModGuildActRes.CLASS_ID);
+                        obj.stSSModGuildActRes = tsf4g_tdr_csharp.TPool.Get<SSModGuildActRes>(SSModGuildActRes.CLASS_ID);
                     }
                 }
 
@@ -436,7 +436,7 @@ namespace Protocol
                 {
                     if (obj.stSSModGuildMemActReq == null)
                     {
-                        obj.stSSModGuildMemActReq = (SSModGuildMemActReq)tsf4g_tdr_csharp.TPool.Get<SSModGuildMemActReq>(SSModGuildMemActReq.CLASS_ID);
+                        obj.stSSModGuildMemActReq = tsf4g_tdr_csharp.TPool.Get<SSModGuildMemActReq>(SSModGuildMemActReq.CLASS_ID);
                     }
                 }
 
@@ -447,7 +447,7 @@ namespace Protocol
                 {
                     if (obj.stSSModGuildMemActRes == null)
                     {
-                        obj.stSSModGuildMemActRes = (SSModGuildMemActRes)tsf4g_tdr_csharp.TPool.Get<SSModGuildMemActRes>(SSModGuildMemActRes.CLASS_ID);
+                        obj.stSSModGuildMemActRes = tsf4g_tdr_csharp.TPool.Get<SSModGuildMemActRes>(SSModGuildMemActRes.CLASS_ID);
                     }
                 }
 
@@ -458,7 +458,7 @@ namespace Protocol
                 {
                     if (obj.stSSGetFollowEachReq == null)
                     {
-                        obj.stSSGetFollowEachReq = (SSGetFollowEachReq)tsf4g_tdr_csharp.TPool.Get<SSGetFollowEachReq>(SSGetFollowEachReq.CLASS_ID);
+                        obj.stSSGetFollowEachReq = tsf4g_tdr_csharp.TPool.Get<SSGetFollowEachReq>(SSGetFollowEachReq.CLASS_ID);
                     }
                 }
 
@@ -469,7 +469,7 @@ namespace Protocol
                 {
                     if (obj.stSSGetFollowEachRes == null)
                     {
-                        obj.stSSGetFollowEachRes = (SSGetFollowEachRes)tsf4g_tdr_csharp.TPool.Get<SSGetFollowEachRes>(SSGetFollowEachRes.CLASS_ID);
+                        obj.stSSGetFollowEachRes = tsf4g_tdr_csharp.TPool.Get<SSGetFollowEachRes>(SSGetFollowEachRes.CLASS_ID);
                     }
                 }
 
@@ -482,7 +482,7 @@ namespace Protocol
                 {
                     if (obj.stEggCheck == null)
                     {
-                        obj.stEggCheck = (EggCheck)tsf4g_tdr_csharp.TPool.Get<EggCheck>(EggCheck.CLASS_ID);
+                        obj.stEggCheck = tsf4g_tdr_csharp.TPool.Get<EggCheck>(EggCheck.CLASS_ID);
                     }
                 }
 

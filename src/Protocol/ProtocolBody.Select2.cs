@@ -16,16 +16,16 @@ namespace Protocol
         private static tsf4g_csharp_interface select2(ProtocolBody obj, long selector) {
             // The selector is kept as a long so the range test below runs before any narrowing; a
             // value such as 4294967438 can't wrap into the range when cast to int.
-            long cond0 = (long)(selector);
+            long cond0 = selector;
             // Both bounds are inclusive: 142 is case 0 and 181 is case 39, giving exactly 40
             // cases. Adding a message at 182 needs the upper bound raised as well as a new case,
             // or it falls through to null.
-            if ((cond0 >= (long)(142))
-                        && (cond0 <= (long)(181))) {
+            if ((cond0 >= 142)
+                        && (cond0 <= 181)) {
                 // Subtracting 142 turns the selector into a zero-based case index, for example 142
                 // gives 0 and 160 gives 18. The cast to int can't overflow because the range test
                 // has already limited the difference to 0..39.
-                switch (((int)((cond0 - (long)(142))))) {
+                switch (((int)((cond0 - 142)))) {
                     // Each case repeats one pattern: test the member for null or wrong type, take
                     // a fresh object from TPool only when it is null, then return the member. Keep
                     // the case index, the type, the field and the CLASS_ID in step when copying a
@@ -43,7 +43,7 @@ namespace Protocol
                                 // The object comes from TPool by its CLASS_ID rather than from
                                 // new, so the member may hold a reused instance; the cast assumes
                                 // TPool returns an object of the requested type for that id.
-                                obj.stGSReqPurchaseSkin = ((GSReqPurchaseSkin)(tsf4g_tdr_csharp.TPool.Get<GSReqPurchaseSkin>(GSReqPurchaseSkin.CLASS_ID)));
+                                obj.stGSReqPurchaseSkin = tsf4g_tdr_csharp.TPool.Get<GSReqPurchaseSkin>(GSReqPurchaseSkin.CLASS_ID);
                             }
                         }
                         // The member is returned whether it was just fetched or already present,
@@ -54,7 +54,7 @@ namespace Protocol
                         if (((obj.stGSRspPurchaseSkin == null) 
                                     || (!theType1.IsInstanceOfType(obj.stGSRspPurchaseSkin)))) {
                             if ((obj.stGSRspPurchaseSkin == null)) {
-                                obj.stGSRspPurchaseSkin = ((GSRspPurchaseSkin)(tsf4g_tdr_csharp.TPool.Get<GSRspPurchaseSkin>(GSRspPurchaseSkin.CLASS_ID)));
+                                obj.stGSRspPurchaseSkin = tsf4g_tdr_csharp.TPool.Get<GSRspPurchaseSkin>(GSRspPurchaseSkin.CLASS_ID);
                             }
                         }
                         return obj.stGSRspPurchaseSkin;
@@ -63,7 +63,7 @@ namespace Protocol
                         if (((obj.stGSReqComposeSkin == null) 
                                     || (!theType2.IsInstanceOfType(obj.stGSReqComposeSkin)))) {
                             if ((obj.stGSReqComposeSkin == null)) {
-                                obj.stGSReqComposeSkin = ((GSReqComposeSkin)(tsf4g_tdr_csharp.TPool.Get<GSReqComposeSkin>(GSReqComposeSkin.CLASS_ID)));
+                                obj.stGSReqComposeSkin = tsf4g_tdr_csharp.TPool.Get<GSReqComposeSkin>(GSReqComposeSkin.CLASS_ID);
                             }
                         }
                         return obj.stGSReqComposeSkin;
@@ -72,7 +72,7 @@ namespace Protocol
                         if (((obj.stGSRspComposeSkin == null) 
                                     || (!theType3.IsInstanceOfType(obj.stGSRspComposeSkin)))) {
                             if ((obj.stGSRspComposeSkin == null)) {
-                                obj.stGSRspComposeSkin = ((GSRspComposeSkin)(tsf4g_tdr_csharp.TPool.Get<GSRspComposeSkin>(GSRspComposeSkin.CLASS_ID)));
+                                obj.stGSRspComposeSkin = tsf4g_tdr_csharp.TPool.Get<GSRspComposeSkin>(GSRspComposeSkin.CLASS_ID);
                             }
                         }
                         return obj.stGSRspComposeSkin;
@@ -81,7 +81,7 @@ namespace Protocol
                         if (((obj.stGSReqLevelUpSkin == null) 
                                     || (!theType4.IsInstanceOfType(obj.stGSReqLevelUpSkin)))) {
                             if ((obj.stGSReqLevelUpSkin == null)) {
-                                obj.stGSReqLevelUpSkin = ((GSReqLevelUpSkin)(tsf4g_tdr_csharp.TPool.Get<GSReqLevelUpSkin>(GSReqLevelUpSkin.CLASS_ID)));
+                                obj.stGSReqLevelUpSkin = tsf4g_tdr_csharp.TPool.Get<GSReqLevelUpSkin>(GSReqLevelUpSkin.CLASS_ID);
                             }
                         }
                         return obj.stGSReqLevelUpSkin;
@@ -90,7 +90,7 @@ namespace Protocol
                         if (((obj.stGSRspLevelUpSkin == null) 
                                     || (!theType5.IsInstanceOfType(obj.stGSRspLevelUpSkin)))) {
                             if ((obj.stGSRspLevelUpSkin == null)) {
-                                obj.stGSRspLevelUpSkin = ((GSRspLevelUpSkin)(tsf4g_tdr_csharp.TPool.Get<GSRspLevelUpSkin>(GSRspLevelUpSkin.CLASS_ID)));
+                                obj.stGSRspLevelUpSkin = tsf4g_tdr_csharp.TPool.Get<GSRspLevelUpSkin>(GSRspLevelUpSkin.CLASS_ID);
                             }
                         }
                         return obj.stGSRspLevelUpSkin;
@@ -101,7 +101,7 @@ namespace Protocol
                         if (((obj.stGSAddupSignNtf == null) 
                                     || (!theType6.IsInstanceOfType(obj.stGSAddupSignNtf)))) {
                             if ((obj.stGSAddupSignNtf == null)) {
-                                obj.stGSAddupSignNtf = ((GSAddupSignNtf)(tsf4g_tdr_csharp.TPool.Get<GSAddupSignNtf>(GSAddupSignNtf.CLASS_ID)));
+                                obj.stGSAddupSignNtf = tsf4g_tdr_csharp.TPool.Get<GSAddupSignNtf>(GSAddupSignNtf.CLASS_ID);
                             }
                         }
                         return obj.stGSAddupSignNtf;
@@ -110,7 +110,7 @@ namespace Protocol
                         if (((obj.stGSAddupSignAwardReq == null) 
                                     || (!theType7.IsInstanceOfType(obj.stGSAddupSignAwardReq)))) {
                             if ((obj.stGSAddupSignAwardReq == null)) {
-                                obj.stGSAddupSignAwardReq = ((GSAddupSignAwardReq)(tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardReq>(GSAddupSignAwardReq.CLASS_ID)));
+                                obj.stGSAddupSignAwardReq = tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardReq>(GSAddupSignAwardReq.CLASS_ID);
                             }
                         }
                         return obj.stGSAddupSignAwardReq;
@@ -119,7 +119,7 @@ namespace Protocol
                         if (((obj.stGSAddupSignAwardRes == null) 
                                     || (!theType8.IsInstanceOfType(obj.stGSAddupSignAwardRes)))) {
                             if ((obj.stGSAddupSignAwardRes == null)) {
-                                obj.stGSAddupSignAwardRes = ((GSAddupSignAwardRes)(tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardRes>(GSAddupSignAwardRes.CLASS_ID)));
+                                obj.stGSAddupSignAwardRes = tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardRes>(GSAddupSignAwardRes.CLASS_ID);
                             }
                         }
                         return obj.stGSAddupSignAwardRes;
@@ -128,7 +128,7 @@ namespace Protocol
                         if (((obj.stGSGetAddupSignInfoReq == null) 
                                     || (!theType9.IsInstanceOfType(obj.stGSGetAddupSignInfoReq)))) {
                             if ((obj.stGSGetAddupSignInfoReq == null)) {
-                                obj.stGSGetAddupSignInfoReq = ((GSGetAddupSignInfoReq)(tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoReq>(GSGetAddupSignInfoReq.CLASS_ID)));
+                                obj.stGSGetAddupSignInfoReq = tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoReq>(GSGetAddupSignInfoReq.CLASS_ID);
                             }
                         }
                         return obj.stGSGetAddupSignInfoReq;
@@ -137,7 +137,7 @@ namespace Protocol
                         if (((obj.stGSGetAddupSignInfoRes == null) 
                                     || (!theType10.IsInstanceOfType(obj.stGSGetAddupSignInfoRes)))) {
                             if ((obj.stGSGetAddupSignInfoRes == null)) {
-                                obj.stGSGetAddupSignInfoRes = ((GSGetAddupSignInfoRes)(tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoRes>(GSGetAddupSignInfoRes.CLASS_ID)));
+                                obj.stGSGetAddupSignInfoRes = tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoRes>(GSGetAddupSignInfoRes.CLASS_ID);
                             }
                         }
                         return obj.stGSGetAddupSignInfoRes;
@@ -148,7 +148,7 @@ namespace Protocol
                         if (((obj.stGSPlayerEnterPve == null) 
                                     || (!theType11.IsInstanceOfType(obj.stGSPlayerEnterPve)))) {
                             if ((obj.stGSPlayerEnterPve == null)) {
-                                obj.stGSPlayerEnterPve = ((GSPlayerEnterPve)(tsf4g_tdr_csharp.TPool.Get<GSPlayerEnterPve>(GSPlayerEnterPve.CLASS_ID)));
+                                obj.stGSPlayerEnterPve = tsf4g_tdr_csharp.TPool.Get<GSPlayerEnterPve>(GSPlayerEnterPve.CLASS_ID);
                             }
                         }
                         return obj.stGSPlayerEnterPve;
@@ -157,7 +157,7 @@ namespace Protocol
                         if (((obj.stGSPlayerLeavePve == null) 
                                     || (!theType12.IsInstanceOfType(obj.stGSPlayerLeavePve)))) {
                             if ((obj.stGSPlayerLeavePve == null)) {
-                                obj.stGSPlayerLeavePve = ((GSPlayerLeavePve)(tsf4g_tdr_csharp.TPool.Get<GSPlayerLeavePve>(GSPlayerLeavePve.CLASS_ID)));
+                                obj.stGSPlayerLeavePve = tsf4g_tdr_csharp.TPool.Get<GSPlayerLeavePve>(GSPlayerLeavePve.CLASS_ID);
                             }
                         }
                         return obj.stGSPlayerLeavePve;
@@ -167,7 +167,7 @@ namespace Protocol
                         if (((obj.stBattleQualityReport == null) 
                                     || (!theType13.IsInstanceOfType(obj.stBattleQualityReport)))) {
                             if ((obj.stBattleQualityReport == null)) {
-                                obj.stBattleQualityReport = ((BattleQualityReport)(tsf4g_tdr_csharp.TPool.Get<BattleQualityReport>(BattleQualityReport.CLASS_ID)));
+                                obj.stBattleQualityReport = tsf4g_tdr_csharp.TPool.Get<BattleQualityReport>(BattleQualityReport.CLASS_ID);
                             }
                         }
                         return obj.stBattleQualityReport;
@@ -179,7 +179,7 @@ namespace Protocol
                         if (((obj.stSkillEffectConf == null) 
                                     || (!theType14.IsInstanceOfType(obj.stSkillEffectConf)))) {
                             if ((obj.stSkillEffectConf == null)) {
-                                obj.stSkillEffectConf = ((SkillEffectConf)(tsf4g_tdr_csharp.TPool.Get<SkillEffectConf>(SkillEffectConf.CLASS_ID)));
+                                obj.stSkillEffectConf = tsf4g_tdr_csharp.TPool.Get<SkillEffectConf>(SkillEffectConf.CLASS_ID);
                             }
                         }
                         return obj.stSkillEffectConf;
@@ -190,7 +190,7 @@ namespace Protocol
                         if (((obj.stGSShareActivityInfoNtf == null) 
                                     || (!theType15.IsInstanceOfType(obj.stGSShareActivityInfoNtf)))) {
                             if ((obj.stGSShareActivityInfoNtf == null)) {
-                                obj.stGSShareActivityInfoNtf = ((GSShareActivityInfoNtf)(tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoNtf>(GSShareActivityInfoNtf.CLASS_ID)));
+                                obj.stGSShareActivityInfoNtf = tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoNtf>(GSShareActivityInfoNtf.CLASS_ID);
                             }
                         }
                         return obj.stGSShareActivityInfoNtf;
@@ -199,7 +199,7 @@ namespace Protocol
                         if (((obj.stGSShareActivityInfoReq == null) 
                                     || (!theType16.IsInstanceOfType(obj.stGSShareActivityInfoReq)))) {
                             if ((obj.stGSShareActivityInfoReq == null)) {
-                                obj.stGSShareActivityInfoReq = ((GSShareActivityInfoReq)(tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoReq>(GSShareActivityInfoReq.CLASS_ID)));
+                                obj.stGSShareActivityInfoReq = tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoReq>(GSShareActivityInfoReq.CLASS_ID);
                             }
                         }
                         return obj.stGSShareActivityInfoReq;
@@ -208,7 +208,7 @@ namespace Protocol
                         if (((obj.stGSShareActivityInfoRes == null) 
                                     || (!theType17.IsInstanceOfType(obj.stGSShareActivityInfoRes)))) {
                             if ((obj.stGSShareActivityInfoRes == null)) {
-                                obj.stGSShareActivityInfoRes = ((GSShareActivityInfoRes)(tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoRes>(GSShareActivityInfoRes.CLASS_ID)));
+                                obj.stGSShareActivityInfoRes = tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoRes>(GSShareActivityInfoRes.CLASS_ID);
                             }
                         }
                         return obj.stGSShareActivityInfoRes;
@@ -217,7 +217,7 @@ namespace Protocol
                         if (((obj.stGSShareAwardReq == null) 
                                     || (!theType18.IsInstanceOfType(obj.stGSShareAwardReq)))) {
                             if ((obj.stGSShareAwardReq == null)) {
-                                obj.stGSShareAwardReq = ((GSShareAwardReq)(tsf4g_tdr_csharp.TPool.Get<GSShareAwardReq>(GSShareAwardReq.CLASS_ID)));
+                                obj.stGSShareAwardReq = tsf4g_tdr_csharp.TPool.Get<GSShareAwardReq>(GSShareAwardReq.CLASS_ID);
                             }
                         }
                         return obj.stGSShareAwardReq;
@@ -226,7 +226,7 @@ namespace Protocol
                         if (((obj.stGSShareAwardRes == null) 
                                     || (!theType19.IsInstanceOfType(obj.stGSShareAwardRes)))) {
                             if ((obj.stGSShareAwardRes == null)) {
-                                obj.stGSShareAwardRes = ((GSShareAwardRes)(tsf4g_tdr_csharp.TPool.Get<GSShareAwardRes>(GSShareAwardRes.CLASS_ID)));
+                                obj.stGSShareAwardRes = tsf4g_tdr_csharp.TPool.Get<GSShareAwardRes>(GSShareAwardRes.CLASS_ID);
                             }
                         }
                         return obj.stGSShareAwardRes;
@@ -237,7 +237,7 @@ namespace Protocol
                         if (((obj.stGSGetActivityInfoReq == null) 
                                     || (!theType20.IsInstanceOfType(obj.stGSGetActivityInfoReq)))) {
                             if ((obj.stGSGetActivityInfoReq == null)) {
-                                obj.stGSGetActivityInfoReq = ((GSGetActivityInfoReq)(tsf4g_tdr_csharp.TPool.Get<GSGetActivityInfoReq>(GSGetActivityInfoReq.CLASS_ID)));
+                                obj.stGSGetActivityInfoReq = tsf4g_tdr_csharp.TPool.Get<GSGetActivityInfoReq>(GSGetActivityInfoReq.CLASS_ID);
                             }
                         }
                         return obj.stGSGetActivityInfoReq;
@@ -246,7 +246,7 @@ namespace Protocol
                         if (((obj.stGSGetActivityInfoRes == null) 
                                     || (!theType21.IsInstanceOfType(obj.stGSGetActivityInfoRes)))) {
                             if ((obj.stGSGetActivityInfoRes == null)) {
-                                obj.stGSGetActivityInfoRes = ((GSGetActivityInfoRes)(tsf4g_tdr_csharp.TPool.Get<GSGetActivityInfoRes>(GSGetActivityInfoRes.CLASS_ID)));
+                                obj.stGSGetActivityInfoRes = tsf4g_tdr_csharp.TPool.Get<GSGetActivityInfoRes>(GSGetActivityInfoRes.CLASS_ID);
                             }
                         }
                         return obj.stGSGetActivityInfoRes;
@@ -255,7 +255,7 @@ namespace Protocol
                         if (((obj.stGSActivityInfoNtf == null) 
                                     || (!theType22.IsInstanceOfType(obj.stGSActivityInfoNtf)))) {
                             if ((obj.stGSActivityInfoNtf == null)) {
-                                obj.stGSActivityInfoNtf = ((GSActivityInfoNtf)(tsf4g_tdr_csharp.TPool.Get<GSActivityInfoNtf>(GSActivityInfoNtf.CLASS_ID)));
+                                obj.stGSActivityInfoNtf = tsf4g_tdr_csharp.TPool.Get<GSActivityInfoNtf>(GSActivityInfoNtf.CLASS_ID);
                             }
                         }
                         return obj.stGSActivityInfoNtf;
@@ -264,7 +264,7 @@ namespace Protocol
                         if (((obj.stGSSubActivityInfoNtf == null) 
                                     || (!theType23.IsInstanceOfType(obj.stGSSubActivityInfoNtf)))) {
                             if ((obj.stGSSubActivityInfoNtf == null)) {
-                                obj.stGSSubActivityInfoNtf = ((GSSubActivityInfoNtf)(tsf4g_tdr_csharp.TPool.Get<GSSubActivityInfoNtf>(GSSubActivityInfoNtf.CLASS_ID)));
+                                obj.stGSSubActivityInfoNtf = tsf4g_tdr_csharp.TPool.Get<GSSubActivityInfoNtf>(GSSubActivityInfoNtf.CLASS_ID);
                             }
                         }
                         return obj.stGSSubActivityInfoNtf;
@@ -273,7 +273,7 @@ namespace Protocol
                         if (((obj.stGSGetActivityRewardReq == null) 
                                     || (!theType24.IsInstanceOfType(obj.stGSGetActivityRewardReq)))) {
                             if ((obj.stGSGetActivityRewardReq == null)) {
-                                obj.stGSGetActivityRewardReq = ((GSGetActivityRewardReq)(tsf4g_tdr_csharp.TPool.Get<GSGetActivityRewardReq>(GSGetActivityRewardReq.CLASS_ID)));
+                                obj.stGSGetActivityRewardReq = tsf4g_tdr_csharp.TPool.Get<GSGetActivityRewardReq>(GSGetActivityRewardReq.CLASS_ID);
                             }
                         }
                         return obj.stGSGetActivityRewardReq;
@@ -282,7 +282,7 @@ namespace Protocol
                         if (((obj.stGSGetActivityRewardRes == null) 
                                     || (!theType25.IsInstanceOfType(obj.stGSGetActivityRewardRes)))) {
                             if ((obj.stGSGetActivityRewardRes == null)) {
-                                obj.stGSGetActivityRewardRes = ((GSGetActivityRewardRes)(tsf4g_tdr_csharp.TPool.Get<GSGetActivityRewardRes>(GSGetActivityRewardRes.CLASS_ID)));
+                                obj.stGSGetActivityRewardRes = tsf4g_tdr_csharp.TPool.Get<GSGetActivityRewardRes>(GSGetActivityRewardRes.CLASS_ID);
                             }
                         }
                         return obj.stGSGetActivityRewardRes;
@@ -291,7 +291,7 @@ namespace Protocol
                         if (((obj.stGSActivitySortNtf == null) 
                                     || (!theType26.IsInstanceOfType(obj.stGSActivitySortNtf)))) {
                             if ((obj.stGSActivitySortNtf == null)) {
-                                obj.stGSActivitySortNtf = ((GSActivitySortNtf)(tsf4g_tdr_csharp.TPool.Get<GSActivitySortNtf>(GSActivitySortNtf.CLASS_ID)));
+                                obj.stGSActivitySortNtf = tsf4g_tdr_csharp.TPool.Get<GSActivitySortNtf>(GSActivitySortNtf.CLASS_ID);
                             }
                         }
                         return obj.stGSActivitySortNtf;
@@ -302,7 +302,7 @@ namespace Protocol
                         if (((obj.stGSNotifyAppleViewJumpInfo == null) 
                                     || (!theType27.IsInstanceOfType(obj.stGSNotifyAppleViewJumpInfo)))) {
                             if ((obj.stGSNotifyAppleViewJumpInfo == null)) {
-                                obj.stGSNotifyAppleViewJumpInfo = ((GSNotifyAppleViewJumpInfo)(tsf4g_tdr_csharp.TPool.Get<GSNotifyAppleViewJumpInfo>(GSNotifyAppleViewJumpInfo.CLASS_ID)));
+                                obj.stGSNotifyAppleViewJumpInfo = tsf4g_tdr_csharp.TPool.Get<GSNotifyAppleViewJumpInfo>(GSNotifyAppleViewJumpInfo.CLASS_ID);
                             }
                         }
                         return obj.stGSNotifyAppleViewJumpInfo;
@@ -313,7 +313,7 @@ namespace Protocol
                         if (((obj.stGSReqImageSignature == null) 
                                     || (!theType28.IsInstanceOfType(obj.stGSReqImageSignature)))) {
                             if ((obj.stGSReqImageSignature == null)) {
-                                obj.stGSReqImageSignature = ((GSReqImageSignature)(tsf4g_tdr_csharp.TPool.Get<GSReqImageSignature>(GSReqImageSignature.CLASS_ID)));
+                                obj.stGSReqImageSignature = tsf4g_tdr_csharp.TPool.Get<GSReqImageSignature>(GSReqImageSignature.CLASS_ID);
                             }
                         }
                         return obj.stGSReqImageSignature;
@@ -322,7 +322,7 @@ namespace Protocol
                         if (((obj.stGSResImageSignature == null) 
                                     || (!theType29.IsInstanceOfType(obj.stGSResImageSignature)))) {
                             if ((obj.stGSResImageSignature == null)) {
-                                obj.stGSResImageSignature = ((GSResImageSignature)(tsf4g_tdr_csharp.TPool.Get<GSResImageSignature>(GSResImageSignature.CLASS_ID)));
+                                obj.stGSResImageSignature = tsf4g_tdr_csharp.TPool.Get<GSResImageSignature>(GSResImageSignature.CLASS_ID);
                             }
                         }
                         return obj.stGSResImageSignature;
@@ -331,7 +331,7 @@ namespace Protocol
                         if (((obj.stGSImageSignatureNotify == null) 
                                     || (!theType30.IsInstanceOfType(obj.stGSImageSignatureNotify)))) {
                             if ((obj.stGSImageSignatureNotify == null)) {
-                                obj.stGSImageSignatureNotify = ((GSImageSignatureNotify)(tsf4g_tdr_csharp.TPool.Get<GSImageSignatureNotify>(GSImageSignatureNotify.CLASS_ID)));
+                                obj.stGSImageSignatureNotify = tsf4g_tdr_csharp.TPool.Get<GSImageSignatureNotify>(GSImageSignatureNotify.CLASS_ID);
                             }
                         }
                         return obj.stGSImageSignatureNotify;
@@ -340,7 +340,7 @@ namespace Protocol
                         if (((obj.stGSReqAddImage == null) 
                                     || (!theType31.IsInstanceOfType(obj.stGSReqAddImage)))) {
                             if ((obj.stGSReqAddImage == null)) {
-                                obj.stGSReqAddImage = ((GSReqAddImage)(tsf4g_tdr_csharp.TPool.Get<GSReqAddImage>(GSReqAddImage.CLASS_ID)));
+                                obj.stGSReqAddImage = tsf4g_tdr_csharp.TPool.Get<GSReqAddImage>(GSReqAddImage.CLASS_ID);
                             }
                         }
                         return obj.stGSReqAddImage;
@@ -349,7 +349,7 @@ namespace Protocol
                         if (((obj.stGSResAddImage == null) 
                                     || (!theType32.IsInstanceOfType(obj.stGSResAddImage)))) {
                             if ((obj.stGSResAddImage == null)) {
-                                obj.stGSResAddImage = ((GSResAddImage)(tsf4g_tdr_csharp.TPool.Get<GSResAddImage>(GSResAddImage.CLASS_ID)));
+                                obj.stGSResAddImage = tsf4g_tdr_csharp.TPool.Get<GSResAddImage>(GSResAddImage.CLASS_ID);
                             }
                         }
                         return obj.stGSResAddImage;
@@ -358,7 +358,7 @@ namespace Protocol
                         if (((obj.stGSReqRemoveImage == null) 
                                     || (!theType33.IsInstanceOfType(obj.stGSReqRemoveImage)))) {
                             if ((obj.stGSReqRemoveImage == null)) {
-                                obj.stGSReqRemoveImage = ((GSReqRemoveImage)(tsf4g_tdr_csharp.TPool.Get<GSReqRemoveImage>(GSReqRemoveImage.CLASS_ID)));
+                                obj.stGSReqRemoveImage = tsf4g_tdr_csharp.TPool.Get<GSReqRemoveImage>(GSReqRemoveImage.CLASS_ID);
                             }
                         }
                         return obj.stGSReqRemoveImage;
@@ -367,7 +367,7 @@ namespace Protocol
                         if (((obj.stGSResRemoveImage == null) 
                                     || (!theType34.IsInstanceOfType(obj.stGSResRemoveImage)))) {
                             if ((obj.stGSResRemoveImage == null)) {
-                                obj.stGSResRemoveImage = ((GSResRemoveImage)(tsf4g_tdr_csharp.TPool.Get<GSResRemoveImage>(GSResRemoveImage.CLASS_ID)));
+                                obj.stGSResRemoveImage = tsf4g_tdr_csharp.TPool.Get<GSResRemoveImage>(GSResRemoveImage.CLASS_ID);
                             }
                         }
                         return obj.stGSResRemoveImage;
@@ -376,7 +376,7 @@ namespace Protocol
                         if (((obj.stGSImageInfoNotify == null) 
                                     || (!theType35.IsInstanceOfType(obj.stGSImageInfoNotify)))) {
                             if ((obj.stGSImageInfoNotify == null)) {
-                                obj.stGSImageInfoNotify = ((GSImageInfoNotify)(tsf4g_tdr_csharp.TPool.Get<GSImageInfoNotify>(GSImageInfoNotify.CLASS_ID)));
+                                obj.stGSImageInfoNotify = tsf4g_tdr_csharp.TPool.Get<GSImageInfoNotify>(GSImageInfoNotify.CLASS_ID);
                             }
                         }
                         return obj.stGSImageInfoNotify;
@@ -385,7 +385,7 @@ namespace Protocol
                         if (((obj.stGSReqGetImageInfo == null) 
                                     || (!theType36.IsInstanceOfType(obj.stGSReqGetImageInfo)))) {
                             if ((obj.stGSReqGetImageInfo == null)) {
-                                obj.stGSReqGetImageInfo = ((GSReqGetImageInfo)(tsf4g_tdr_csharp.TPool.Get<GSReqGetImageInfo>(GSReqGetImageInfo.CLASS_ID)));
+                                obj.stGSReqGetImageInfo = tsf4g_tdr_csharp.TPool.Get<GSReqGetImageInfo>(GSReqGetImageInfo.CLASS_ID);
                             }
                         }
                         return obj.stGSReqGetImageInfo;
@@ -394,7 +394,7 @@ namespace Protocol
                         if (((obj.stGSResGetImageInfo == null) 
                                     || (!theType37.IsInstanceOfType(obj.stGSResGetImageInfo)))) {
                             if ((obj.stGSResGetImageInfo == null)) {
-                                obj.stGSResGetImageInfo = ((GSResGetImageInfo)(tsf4g_tdr_csharp.TPool.Get<GSResGetImageInfo>(GSResGetImageInfo.CLASS_ID)));
+                                obj.stGSResGetImageInfo = tsf4g_tdr_csharp.TPool.Get<GSResGetImageInfo>(GSResGetImageInfo.CLASS_ID);
                             }
                         }
                         return obj.stGSResGetImageInfo;
@@ -405,7 +405,7 @@ namespace Protocol
                         if (((obj.stGSSetForceGuideInfoReq == null) 
                                     || (!theType38.IsInstanceOfType(obj.stGSSetForceGuideInfoReq)))) {
                             if ((obj.stGSSetForceGuideInfoReq == null)) {
-                                obj.stGSSetForceGuideInfoReq = ((GSSetForceGuideInfoReq)(tsf4g_tdr_csharp.TPool.Get<GSSetForceGuideInfoReq>(GSSetForceGuideInfoReq.CLASS_ID)));
+                                obj.stGSSetForceGuideInfoReq = tsf4g_tdr_csharp.TPool.Get<GSSetForceGuideInfoReq>(GSSetForceGuideInfoReq.CLASS_ID);
                             }
                         }
                         return obj.stGSSetForceGuideInfoReq;
@@ -414,7 +414,7 @@ namespace Protocol
                         if (((obj.stGSSetForceGuideInfoRes == null) 
                                     || (!theType39.IsInstanceOfType(obj.stGSSetForceGuideInfoRes)))) {
                             if ((obj.stGSSetForceGuideInfoRes == null)) {
-                                obj.stGSSetForceGuideInfoRes = ((GSSetForceGuideInfoRes)(tsf4g_tdr_csharp.TPool.Get<GSSetForceGuideInfoRes>(GSSetForceGuideInfoRes.CLASS_ID)));
+                                obj.stGSSetForceGuideInfoRes = tsf4g_tdr_csharp.TPool.Get<GSSetForceGuideInfoRes>(GSSetForceGuideInfoRes.CLASS_ID);
                             }
                         }
                         return obj.stGSSetForceGuideInfoRes;

@@ -33,7 +33,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 						// generic type. The cast throws InvalidCastException if the pool hands
 						// back an object of another class for that id, so CLASS_ID and the type
 						// argument must name the same class.
-						obj.stGSReqGetUncheckImageInfo = (GSReqGetUncheckImageInfo)tsf4g_tdr_csharp.TPool.Get<GSReqGetUncheckImageInfo>(GSReqGetUncheckImageInfo.CLASS_ID);
+						obj.stGSReqGetUncheckImageInfo = tsf4g_tdr_csharp.TPool.Get<GSReqGetUncheckImageInfo>(GSReqGetUncheckImageInfo.CLASS_ID);
 					}
 				}
 
@@ -49,7 +49,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSResGetUnckeckImageInfo == null)
 					{
-						obj.stGSResGetUnckeckImageInfo = (GSResGetUnckeckImageInfo)tsf4g_tdr_csharp.TPool.Get<GSResGetUnckeckImageInfo>(GSResGetUnckeckImageInfo.CLASS_ID);
+						obj.stGSResGetUnckeckImageInfo = tsf4g_tdr_csharp.TPool.Get<GSResGetUnckeckImageInfo>(GSResGetUnckeckImageInfo.CLASS_ID);
 					}
 				}
 
@@ -63,7 +63,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSUnckeckImageInfoNotiry == null)
 					{
-						obj.stGSUnckeckImageInfoNotiry = (GSUnckeckImageInfoNotiry)tsf4g_tdr_csharp.TPool.Get<GSUnckeckImageInfoNotiry>(GSUnckeckImageInfoNotiry.CLASS_ID);
+						obj.stGSUnckeckImageInfoNotiry = tsf4g_tdr_csharp.TPool.Get<GSUnckeckImageInfoNotiry>(GSUnckeckImageInfoNotiry.CLASS_ID);
 					}
 				}
 
@@ -77,7 +77,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSReqReportUncheckImageResult == null)
 					{
-						obj.stGSReqReportUncheckImageResult = (GSReqReportUncheckImageResult)tsf4g_tdr_csharp.TPool.Get<GSReqReportUncheckImageResult>(GSReqReportUncheckImageResult.CLASS_ID);
+						obj.stGSReqReportUncheckImageResult = tsf4g_tdr_csharp.TPool.Get<GSReqReportUncheckImageResult>(GSReqReportUncheckImageResult.CLASS_ID);
 					}
 				}
 
@@ -91,7 +91,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSResReportUncheckImageResult == null)
 					{
-						obj.stGSResReportUncheckImageResult = (GSResReportUncheckImageResult)tsf4g_tdr_csharp.TPool.Get<GSResReportUncheckImageResult>(GSResReportUncheckImageResult.CLASS_ID);
+						obj.stGSResReportUncheckImageResult = tsf4g_tdr_csharp.TPool.Get<GSResReportUncheckImageResult>(GSResReportUncheckImageResult.CLASS_ID);
 					}
 				}
 
@@ -107,7 +107,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stCSOptimizeGuideNtf == null)
 					{
-						obj.stCSOptimizeGuideNtf = (CSOptimizeGuideNtf)tsf4g_tdr_csharp.TPool.Get<CSOptimizeGuideNtf>(CSOptimizeGuideNtf.CLASS_ID);
+						obj.stCSOptimizeGuideNtf = tsf4g_tdr_csharp.TPool.Get<CSOptimizeGuideNtf>(CSOptimizeGuideNtf.CLASS_ID);
 					}
 				}
 
@@ -123,7 +123,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSAllActivitySortNtf == null)
 					{
-						obj.stGSAllActivitySortNtf = (GSAllActivitySortNtf)tsf4g_tdr_csharp.TPool.Get<GSAllActivitySortNtf>(GSAllActivitySortNtf.CLASS_ID);
+						obj.stGSAllActivitySortNtf = tsf4g_tdr_csharp.TPool.Get<GSAllActivitySortNtf>(GSAllActivitySortNtf.CLASS_ID);
 					}
 				}
 
@@ -137,7 +137,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSActivityCanRewardNtf == null)
 					{
-						obj.stGSActivityCanRewardNtf = (GSActivityCanRewardNtf)tsf4g_tdr_csharp.TPool.Get<GSActivityCanRewardNtf>(GSActivityCanRewardNtf.CLASS_ID);
+						obj.stGSActivityCanRewardNtf = tsf4g_tdr_csharp.TPool.Get<GSActivityCanRewardNtf>(GSActivityCanRewardNtf.CLASS_ID);
 					}
 				}
 
@@ -151,7 +151,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSReqWatchImage == null)
 					{
-						obj.stGSReqWatchImage = (GSReqWatchImage)tsf4g_tdr_csharp.TPool.Get<GSReqWatchImage>(GSReqWatchImage.CLASS_ID);
+						obj.stGSReqWatchImage = tsf4g_tdr_csharp.TPool.Get<GSReqWatchImage>(GSReqWatchImage.CLASS_ID);
 					}
 				}
 
@@ -165,7 +165,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSResWatchImage == null)
 					{
-						obj.stGSResWatchImage = (GSResWatchImage)tsf4g_tdr_csharp.TPool.Get<GSResWatchImage>(GSResWatchImage.CLASS_ID);
+						obj.stGSResWatchImage = tsf4g_tdr_csharp.TPool.Get<GSResWatchImage>(GSResWatchImage.CLASS_ID);
 					}
 				}
 
@@ -179,7 +179,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSReqThumbsupImage == null)
 					{
-						obj.stGSReqThumbsupImage = (GSReqThumbsupImage)tsf4g_tdr_csharp.TPool.Get<GSReqThumbsupImage>(GSReqThumbsupImage.CLASS_ID);
+						obj.stGSReqThumbsupImage = tsf4g_tdr_csharp.TPool.Get<GSReqThumbsupImage>(GSReqThumbsupImage.CLASS_ID);
 					}
 				}
 
@@ -193,7 +193,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSResThumbsupImage == null)
 					{
-						obj.stGSResThumbsupImage = (GSResThumbsupImage)tsf4g_tdr_csharp.TPool.Get<GSResThumbsupImage>(GSResThumbsupImage.CLASS_ID);
+						obj.stGSResThumbsupImage = tsf4g_tdr_csharp.TPool.Get<GSResThumbsupImage>(GSResThumbsupImage.CLASS_ID);
 					}
 				}
 
@@ -207,7 +207,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSReqReportInvalidImage == null)
 					{
-						obj.stGSReqReportInvalidImage = (GSReqReportInvalidImage)tsf4g_tdr_csharp.TPool.Get<GSReqReportInvalidImage>(GSReqReportInvalidImage.CLASS_ID);
+						obj.stGSReqReportInvalidImage = tsf4g_tdr_csharp.TPool.Get<GSReqReportInvalidImage>(GSReqReportInvalidImage.CLASS_ID);
 					}
 				}
 
@@ -221,7 +221,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSResReportInvalidImage == null)
 					{
-						obj.stGSResReportInvalidImage = (GSResReportInvalidImage)tsf4g_tdr_csharp.TPool.Get<GSResReportInvalidImage>(GSResReportInvalidImage.CLASS_ID);
+						obj.stGSResReportInvalidImage = tsf4g_tdr_csharp.TPool.Get<GSResReportInvalidImage>(GSResReportInvalidImage.CLASS_ID);
 					}
 				}
 
@@ -235,7 +235,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSChooseNextDayLoginAwardReq == null)
 					{
-						obj.stGSChooseNextDayLoginAwardReq = (GSChooseNextDayLoginAwardReq)tsf4g_tdr_csharp.TPool.Get<GSChooseNextDayLoginAwardReq>(GSChooseNextDayLoginAwardReq.CLASS_ID);
+						obj.stGSChooseNextDayLoginAwardReq = tsf4g_tdr_csharp.TPool.Get<GSChooseNextDayLoginAwardReq>(GSChooseNextDayLoginAwardReq.CLASS_ID);
 					}
 				}
 
@@ -249,7 +249,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSChooseNextDayLoginAwardRes == null)
 					{
-						obj.stGSChooseNextDayLoginAwardRes = (GSChooseNextDayLoginAwardRes)tsf4g_tdr_csharp.TPool.Get<GSChooseNextDayLoginAwardRes>(GSChooseNextDayLoginAwardRes.CLASS_ID);
+						obj.stGSChooseNextDayLoginAwardRes = tsf4g_tdr_csharp.TPool.Get<GSChooseNextDayLoginAwardRes>(GSChooseNextDayLoginAwardRes.CLASS_ID);
 					}
 				}
 
@@ -263,7 +263,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSNextDayLoginInfoNtf == null)
 					{
-						obj.stGSNextDayLoginInfoNtf = (GSNextDayLoginInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSNextDayLoginInfoNtf>(GSNextDayLoginInfoNtf.CLASS_ID);
+						obj.stGSNextDayLoginInfoNtf = tsf4g_tdr_csharp.TPool.Get<GSNextDayLoginInfoNtf>(GSNextDayLoginInfoNtf.CLASS_ID);
 					}
 				}
 
@@ -280,7 +280,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stCSRecommendAwardsInfo == null)
 					{
-						obj.stCSRecommendAwardsInfo = (CSRecommendAwardsInfo)tsf4g_tdr_csharp.TPool.Get<CSRecommendAwardsInfo>(CSRecommendAwardsInfo.CLASS_ID);
+						obj.stCSRecommendAwardsInfo = tsf4g_tdr_csharp.TPool.Get<CSRecommendAwardsInfo>(CSRecommendAwardsInfo.CLASS_ID);
 					}
 				}
 
@@ -294,7 +294,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stCSActiveRecommendCodeReq == null)
 					{
-						obj.stCSActiveRecommendCodeReq = (CSActiveRecommendCodeReq)tsf4g_tdr_csharp.TPool.Get<CSActiveRecommendCodeReq>(CSActiveRecommendCodeReq.CLASS_ID);
+						obj.stCSActiveRecommendCodeReq = tsf4g_tdr_csharp.TPool.Get<CSActiveRecommendCodeReq>(CSActiveRecommendCodeReq.CLASS_ID);
 					}
 				}
 
@@ -308,7 +308,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stCSActiveRecommendCodeRsp == null)
 					{
-						obj.stCSActiveRecommendCodeRsp = (CSActiveRecommendCodeRsp)tsf4g_tdr_csharp.TPool.Get<CSActiveRecommendCodeRsp>(CSActiveRecommendCodeRsp.CLASS_ID);
+						obj.stCSActiveRecommendCodeRsp = tsf4g_tdr_csharp.TPool.Get<CSActiveRecommendCodeRsp>(CSActiveRecommendCodeRsp.CLASS_ID);
 					}
 				}
 
@@ -322,7 +322,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stCSRecommendAwardsInfoReq == null)
 					{
-						obj.stCSRecommendAwardsInfoReq = (CSRecommendAwardsInfoReq)tsf4g_tdr_csharp.TPool.Get<CSRecommendAwardsInfoReq>(CSRecommendAwardsInfoReq.CLASS_ID);
+						obj.stCSRecommendAwardsInfoReq = tsf4g_tdr_csharp.TPool.Get<CSRecommendAwardsInfoReq>(CSRecommendAwardsInfoReq.CLASS_ID);
 					}
 				}
 
@@ -338,7 +338,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSReqShopPurchase == null)
 					{
-						obj.stGSReqShopPurchase = (GSReqShopPurchase)tsf4g_tdr_csharp.TPool.Get<GSReqShopPurchase>(GSReqShopPurchase.CLASS_ID);
+						obj.stGSReqShopPurchase = tsf4g_tdr_csharp.TPool.Get<GSReqShopPurchase>(GSReqShopPurchase.CLASS_ID);
 					}
 				}
 
@@ -352,7 +352,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSRspShopPurchase == null)
 					{
-						obj.stGSRspShopPurchase = (GSRspShopPurchase)tsf4g_tdr_csharp.TPool.Get<GSRspShopPurchase>(GSRspShopPurchase.CLASS_ID);
+						obj.stGSRspShopPurchase = tsf4g_tdr_csharp.TPool.Get<GSRspShopPurchase>(GSRspShopPurchase.CLASS_ID);
 					}
 				}
 
@@ -366,7 +366,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSShopInfoNotify == null)
 					{
-						obj.stGSShopInfoNotify = (GSShopInfoNotify)tsf4g_tdr_csharp.TPool.Get<GSShopInfoNotify>(GSShopInfoNotify.CLASS_ID);
+						obj.stGSShopInfoNotify = tsf4g_tdr_csharp.TPool.Get<GSShopInfoNotify>(GSShopInfoNotify.CLASS_ID);
 					}
 				}
 
@@ -382,7 +382,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stAchiveInfoReq == null)
 					{
-						obj.stAchiveInfoReq = (AchiveInfoReq)tsf4g_tdr_csharp.TPool.Get<AchiveInfoReq>(AchiveInfoReq.CLASS_ID);
+						obj.stAchiveInfoReq = tsf4g_tdr_csharp.TPool.Get<AchiveInfoReq>(AchiveInfoReq.CLASS_ID);
 					}
 				}
 
@@ -396,7 +396,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stAllAchiveSimpleInfoRsp == null)
 					{
-						obj.stAllAchiveSimpleInfoRsp = (AllAchiveSimpleInfoRsp)tsf4g_tdr_csharp.TPool.Get<AllAchiveSimpleInfoRsp>(AllAchiveSimpleInfoRsp.CLASS_ID);
+						obj.stAllAchiveSimpleInfoRsp = tsf4g_tdr_csharp.TPool.Get<AllAchiveSimpleInfoRsp>(AllAchiveSimpleInfoRsp.CLASS_ID);
 					}
 				}
 
@@ -410,7 +410,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stAchiveDetailInfoReq == null)
 					{
-						obj.stAchiveDetailInfoReq = (AchiveDetailInfoReq)tsf4g_tdr_csharp.TPool.Get<AchiveDetailInfoReq>(AchiveDetailInfoReq.CLASS_ID);
+						obj.stAchiveDetailInfoReq = tsf4g_tdr_csharp.TPool.Get<AchiveDetailInfoReq>(AchiveDetailInfoReq.CLASS_ID);
 					}
 				}
 
@@ -424,7 +424,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stAchiveDetailInfoRsp == null)
 					{
-						obj.stAchiveDetailInfoRsp = (AchiveDetailInfoRsp)tsf4g_tdr_csharp.TPool.Get<AchiveDetailInfoRsp>(AchiveDetailInfoRsp.CLASS_ID);
+						obj.stAchiveDetailInfoRsp = tsf4g_tdr_csharp.TPool.Get<AchiveDetailInfoRsp>(AchiveDetailInfoRsp.CLASS_ID);
 					}
 				}
 
@@ -438,7 +438,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGetNewAchivementNotify == null)
 					{
-						obj.stGetNewAchivementNotify = (GetNewAchivementNotify)tsf4g_tdr_csharp.TPool.Get<GetNewAchivementNotify>(GetNewAchivementNotify.CLASS_ID);
+						obj.stGetNewAchivementNotify = tsf4g_tdr_csharp.TPool.Get<GetNewAchivementNotify>(GetNewAchivementNotify.CLASS_ID);
 					}
 				}
 
@@ -452,7 +452,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGetNewAchiveLevelNotify == null)
 					{
-						obj.stGetNewAchiveLevelNotify = (GetNewAchiveLevelNotify)tsf4g_tdr_csharp.TPool.Get<GetNewAchiveLevelNotify>(GetNewAchiveLevelNotify.CLASS_ID);
+						obj.stGetNewAchiveLevelNotify = tsf4g_tdr_csharp.TPool.Get<GetNewAchiveLevelNotify>(GetNewAchiveLevelNotify.CLASS_ID);
 					}
 				}
 
@@ -466,7 +466,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGetLevelAwardsReq == null)
 					{
-						obj.stGetLevelAwardsReq = (GetLevelAwardsReq)tsf4g_tdr_csharp.TPool.Get<GetLevelAwardsReq>(GetLevelAwardsReq.CLASS_ID);
+						obj.stGetLevelAwardsReq = tsf4g_tdr_csharp.TPool.Get<GetLevelAwardsReq>(GetLevelAwardsReq.CLASS_ID);
 					}
 				}
 
@@ -480,7 +480,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGetLevelAwardsRsp == null)
 					{
-						obj.stGetLevelAwardsRsp = (GetLevelAwardsRsp)tsf4g_tdr_csharp.TPool.Get<GetLevelAwardsRsp>(GetLevelAwardsRsp.CLASS_ID);
+						obj.stGetLevelAwardsRsp = tsf4g_tdr_csharp.TPool.Get<GetLevelAwardsRsp>(GetLevelAwardsRsp.CLASS_ID);
 					}
 				}
 
@@ -494,7 +494,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stQueryAllLevelAwardsReq == null)
 					{
-						obj.stQueryAllLevelAwardsReq = (QueryAllLevelAwardsReq)tsf4g_tdr_csharp.TPool.Get<QueryAllLevelAwardsReq>(QueryAllLevelAwardsReq.CLASS_ID);
+						obj.stQueryAllLevelAwardsReq = tsf4g_tdr_csharp.TPool.Get<QueryAllLevelAwardsReq>(QueryAllLevelAwardsReq.CLASS_ID);
 					}
 				}
 
@@ -508,7 +508,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stQueryAllLevelAwardsRsp == null)
 					{
-						obj.stQueryAllLevelAwardsRsp = (QueryAllLevelAwardsRsp)tsf4g_tdr_csharp.TPool.Get<QueryAllLevelAwardsRsp>(QueryAllLevelAwardsRsp.CLASS_ID);
+						obj.stQueryAllLevelAwardsRsp = tsf4g_tdr_csharp.TPool.Get<QueryAllLevelAwardsRsp>(QueryAllLevelAwardsRsp.CLASS_ID);
 					}
 				}
 
@@ -524,7 +524,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSAdornCfgInfoNtf == null)
 					{
-						obj.stGSAdornCfgInfoNtf = (GSAdornCfgInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSAdornCfgInfoNtf>(GSAdornCfgInfoNtf.CLASS_ID);
+						obj.stGSAdornCfgInfoNtf = tsf4g_tdr_csharp.TPool.Get<GSAdornCfgInfoNtf>(GSAdornCfgInfoNtf.CLASS_ID);
 					}
 				}
 
@@ -538,7 +538,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSSliceCfgInfoNtf == null)
 					{
-						obj.stGSSliceCfgInfoNtf = (GSSliceCfgInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSSliceCfgInfoNtf>(GSSliceCfgInfoNtf.CLASS_ID);
+						obj.stGSSliceCfgInfoNtf = tsf4g_tdr_csharp.TPool.Get<GSSliceCfgInfoNtf>(GSSliceCfgInfoNtf.CLASS_ID);
 					}
 				}
 
@@ -552,7 +552,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSReqChangeAdorn == null)
 					{
-						obj.stGSReqChangeAdorn = (GSReqChangeAdorn)tsf4g_tdr_csharp.TPool.Get<GSReqChangeAdorn>(GSReqChangeAdorn.CLASS_ID);
+						obj.stGSReqChangeAdorn = tsf4g_tdr_csharp.TPool.Get<GSReqChangeAdorn>(GSReqChangeAdorn.CLASS_ID);
 					}
 				}
 
@@ -566,7 +566,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stGSRspChangeAdorn == null)
 					{
-						obj.stGSRspChangeAdorn = (GSRspChangeAdorn)tsf4g_tdr_csharp.TPool.Get<GSRspChangeAdorn>(GSRspChangeAdorn.CLASS_ID);
+						obj.stGSRspChangeAdorn = tsf4g_tdr_csharp.TPool.Get<GSRspChangeAdorn>(GSRspChangeAdorn.CLASS_ID);
 					}
 				}
 
@@ -582,7 +582,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stClearNewAchiveRedPoint == null)
 					{
-						obj.stClearNewAchiveRedPoint = (ClearNewAchiveRedPoint)tsf4g_tdr_csharp.TPool.Get<ClearNewAchiveRedPoint>(ClearNewAchiveRedPoint.CLASS_ID);
+						obj.stClearNewAchiveRedPoint = tsf4g_tdr_csharp.TPool.Get<ClearNewAchiveRedPoint>(ClearNewAchiveRedPoint.CLASS_ID);
 					}
 				}
 
@@ -596,7 +596,7 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 				{
 					if(obj.stClearNewAchiveRedPointRsp == null)
 					{
-						obj.stClearNewAchiveRedPointRsp = (ClearNewAchiveRedPointRsp)tsf4g_tdr_csharp.TPool.Get<ClearNewAchiveRedPointRsp>(ClearNewAchiveRedPointRsp.CLASS_ID);
+						obj.stClearNewAchiveRedPointRsp = tsf4g_tdr_csharp.TPool.Get<ClearNewAchiveRedPointRsp>(ClearNewAchiveRedPointRsp.CLASS_ID);
 					}
 				}
 

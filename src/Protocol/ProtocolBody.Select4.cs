@@ -18,7 +18,7 @@ namespace Protocol
 			{
 			// Case labels are cast to long to match the selector's type. A selector above int
 			// range still compares correctly and falls through to null.
-			case (long)223:
+			case 223:
 				{
 					Type wSelectType = typeof(BattleQualityEndReport);
 					// The outer test also passes when the field is non-null but not a
@@ -29,13 +29,13 @@ namespace Protocol
 						// Allocation happens only the first time this id is selected for obj.
 						// After that the pooled instance stays attached to the field.
 						if (obj.stBattleQualityEndReport == null)
-							obj.stBattleQualityEndReport = (BattleQualityEndReport)TPool.Get<BattleQualityEndReport>(BattleQualityEndReport.CLASS_ID);
+							obj.stBattleQualityEndReport = TPool.Get<BattleQualityEndReport>(BattleQualityEndReport.CLASS_ID);
 					}
  					// The result is typed as the interface, so the caller gets this body without
  					// knowing its concrete class.
  					return obj.stBattleQualityEndReport;
 				}
-			case (long)224:
+			case 224:
 				{
 					Type wSelectType = typeof(GSReqClearShopRedPoint);
 					// Same lazy pattern as id 223. A null field is filled from the pool by class
@@ -43,400 +43,400 @@ namespace Protocol
 					if ((obj.stGSReqClearShopRedPoint == null) || (false == wSelectType.IsInstanceOfType(obj.stGSReqClearShopRedPoint)))
 					{
 						if (obj.stGSReqClearShopRedPoint == null)
-							obj.stGSReqClearShopRedPoint = (GSReqClearShopRedPoint)TPool.Get<GSReqClearShopRedPoint>(GSReqClearShopRedPoint.CLASS_ID);
+							obj.stGSReqClearShopRedPoint = TPool.Get<GSReqClearShopRedPoint>(GSReqClearShopRedPoint.CLASS_ID);
 					}
  					return obj.stGSReqClearShopRedPoint;
 				}
-			case (long)225:
+			case 225:
 				{
 					Type wSelectType = typeof(GSRspClearShopRedPoint);
 					if ((obj.stGSRspClearShopRedPoint == null) || (false == wSelectType.IsInstanceOfType(obj.stGSRspClearShopRedPoint)))
 					{
 						if (obj.stGSRspClearShopRedPoint == null)
-							obj.stGSRspClearShopRedPoint = (GSRspClearShopRedPoint)TPool.Get<GSRspClearShopRedPoint>(GSRspClearShopRedPoint.CLASS_ID);
+							obj.stGSRspClearShopRedPoint = TPool.Get<GSRspClearShopRedPoint>(GSRspClearShopRedPoint.CLASS_ID);
 					}
  					return obj.stGSRspClearShopRedPoint;
 				}
 			// Id 226 has no case, so 225 is followed directly by 227.
-			case (long)227:
+			case 227:
 				{
 					// Same lazy pattern. Only a null field is replaced.
 					Type wSelectType = typeof(GSReqOpenQQMember);
 					if ((obj.stGSReqOpenQQMember == null) || (false == wSelectType.IsInstanceOfType(obj.stGSReqOpenQQMember)))
 					{
 						if (obj.stGSReqOpenQQMember == null)
-							obj.stGSReqOpenQQMember = (GSReqOpenQQMember)TPool.Get<GSReqOpenQQMember>(GSReqOpenQQMember.CLASS_ID);
+							obj.stGSReqOpenQQMember = TPool.Get<GSReqOpenQQMember>(GSReqOpenQQMember.CLASS_ID);
 					}
  					return obj.stGSReqOpenQQMember;
 				}
-			case (long)228:
+			case 228:
 				{
 					Type wSelectType = typeof(GSRspOpenQQMember);
 					if ((obj.stGSRspOpenQQMember == null) || (false == wSelectType.IsInstanceOfType(obj.stGSRspOpenQQMember)))
 					{
 						if (obj.stGSRspOpenQQMember == null)
-							obj.stGSRspOpenQQMember = (GSRspOpenQQMember)TPool.Get<GSRspOpenQQMember>(GSRspOpenQQMember.CLASS_ID);
+							obj.stGSRspOpenQQMember = TPool.Get<GSRspOpenQQMember>(GSRspOpenQQMember.CLASS_ID);
 					}
  					return obj.stGSRspOpenQQMember;
 				}
-			case (long)229:
+			case 229:
 				{
 					Type wSelectType = typeof(GetForceGuideFinishAwdsReq);
 					if ((obj.stGetForceGuideFinishAwdsReq == null) || (false == wSelectType.IsInstanceOfType(obj.stGetForceGuideFinishAwdsReq)))
 					{
 						if (obj.stGetForceGuideFinishAwdsReq == null)
-							obj.stGetForceGuideFinishAwdsReq = (GetForceGuideFinishAwdsReq)TPool.Get<GetForceGuideFinishAwdsReq>(GetForceGuideFinishAwdsReq.CLASS_ID);
+							obj.stGetForceGuideFinishAwdsReq = TPool.Get<GetForceGuideFinishAwdsReq>(GetForceGuideFinishAwdsReq.CLASS_ID);
 					}
  					return obj.stGetForceGuideFinishAwdsReq;
 				}
-			case (long)230:
+			case 230:
 				{
 					Type wSelectType = typeof(GetForceGuideFinishAwdsRsp);
 					if ((obj.stGetForceGuideFinishAwdsRsp == null) || (false == wSelectType.IsInstanceOfType(obj.stGetForceGuideFinishAwdsRsp)))
 					{
 						if (obj.stGetForceGuideFinishAwdsRsp == null)
-							obj.stGetForceGuideFinishAwdsRsp = (GetForceGuideFinishAwdsRsp)TPool.Get<GetForceGuideFinishAwdsRsp>(GetForceGuideFinishAwdsRsp.CLASS_ID);
+							obj.stGetForceGuideFinishAwdsRsp = TPool.Get<GetForceGuideFinishAwdsRsp>(GetForceGuideFinishAwdsRsp.CLASS_ID);
 					}
  					return obj.stGetForceGuideFinishAwdsRsp;
 				}
-			case (long)231:
+			case 231:
 				{
 					Type wSelectType = typeof(NewerGuideNotify);
 					if ((obj.stNewerGuideNotify == null) || (false == wSelectType.IsInstanceOfType(obj.stNewerGuideNotify)))
 					{
 						if (obj.stNewerGuideNotify == null)
-							obj.stNewerGuideNotify = (NewerGuideNotify)TPool.Get<NewerGuideNotify>(NewerGuideNotify.CLASS_ID);
+							obj.stNewerGuideNotify = TPool.Get<NewerGuideNotify>(NewerGuideNotify.CLASS_ID);
 					}
  					return obj.stNewerGuideNotify;
 				}
-			case (long)232:
+			case 232:
 				{
 					Type wSelectType = typeof(BanFoucusRecommendGuideTodayTips);
 					if ((obj.stBanFoucusRecommendGuideTodayTips == null) || (false == wSelectType.IsInstanceOfType(obj.stBanFoucusRecommendGuideTodayTips)))
 					{
 						if (obj.stBanFoucusRecommendGuideTodayTips == null)
-							obj.stBanFoucusRecommendGuideTodayTips = (BanFoucusRecommendGuideTodayTips)TPool.Get<BanFoucusRecommendGuideTodayTips>(BanFoucusRecommendGuideTodayTips.CLASS_ID);
+							obj.stBanFoucusRecommendGuideTodayTips = TPool.Get<BanFoucusRecommendGuideTodayTips>(BanFoucusRecommendGuideTodayTips.CLASS_ID);
 					}
  					return obj.stBanFoucusRecommendGuideTodayTips;
 				}
-			case (long)233:
+			case 233:
 				{
 					Type wSelectType = typeof(FoucusRecommendGuideNotify);
 					if ((obj.stFoucusRecommendGuideNotify == null) || (false == wSelectType.IsInstanceOfType(obj.stFoucusRecommendGuideNotify)))
 					{
 						if (obj.stFoucusRecommendGuideNotify == null)
-							obj.stFoucusRecommendGuideNotify = (FoucusRecommendGuideNotify)TPool.Get<FoucusRecommendGuideNotify>(FoucusRecommendGuideNotify.CLASS_ID);
+							obj.stFoucusRecommendGuideNotify = TPool.Get<FoucusRecommendGuideNotify>(FoucusRecommendGuideNotify.CLASS_ID);
 					}
  					return obj.stFoucusRecommendGuideNotify;
 				}
-			case (long)234:
+			case 234:
 				{
 					Type wSelectType = typeof(FocusAllTeamFriendsReq);
 					if ((obj.stFocusAllTeamFriendsReq == null) || (false == wSelectType.IsInstanceOfType(obj.stFocusAllTeamFriendsReq)))
 					{
 						if (obj.stFocusAllTeamFriendsReq == null)
-							obj.stFocusAllTeamFriendsReq = (FocusAllTeamFriendsReq)TPool.Get<FocusAllTeamFriendsReq>(FocusAllTeamFriendsReq.CLASS_ID);
+							obj.stFocusAllTeamFriendsReq = TPool.Get<FocusAllTeamFriendsReq>(FocusAllTeamFriendsReq.CLASS_ID);
 					}
  					return obj.stFocusAllTeamFriendsReq;
 				}
-			case (long)235:
+			case 235:
 				{
 					Type wSelectType = typeof(FocusAllTeamFriendsRsp);
 					if ((obj.stFocusAllTeamFriendsRsp == null) || (false == wSelectType.IsInstanceOfType(obj.stFocusAllTeamFriendsRsp)))
 					{
 						if (obj.stFocusAllTeamFriendsRsp == null)
-							obj.stFocusAllTeamFriendsRsp = (FocusAllTeamFriendsRsp)TPool.Get<FocusAllTeamFriendsRsp>(FocusAllTeamFriendsRsp.CLASS_ID);
+							obj.stFocusAllTeamFriendsRsp = TPool.Get<FocusAllTeamFriendsRsp>(FocusAllTeamFriendsRsp.CLASS_ID);
 					}
  					return obj.stFocusAllTeamFriendsRsp;
 				}
 			// Ids 236 to 239 and 242, 245 to 248 all select reward mode bodies. Each id has its
 			// own field, so the bodies for different ids never share an instance.
-			case (long)236:
+			case 236:
 				{
 					Type wSelectType = typeof(CSReqRewardMode);
 					if ((obj.stCSReqRewardMode == null) || (false == wSelectType.IsInstanceOfType(obj.stCSReqRewardMode)))
 					{
 						if (obj.stCSReqRewardMode == null)
-							obj.stCSReqRewardMode = (CSReqRewardMode)TPool.Get<CSReqRewardMode>(CSReqRewardMode.CLASS_ID);
+							obj.stCSReqRewardMode = TPool.Get<CSReqRewardMode>(CSReqRewardMode.CLASS_ID);
 					}
  					return obj.stCSReqRewardMode;
 				}
-			case (long)237:
+			case 237:
 				{
 					Type wSelectType = typeof(CSRspRewardMode);
 					if ((obj.stCSRspRewardMode == null) || (false == wSelectType.IsInstanceOfType(obj.stCSRspRewardMode)))
 					{
 						if (obj.stCSRspRewardMode == null)
-							obj.stCSRspRewardMode = (CSRspRewardMode)TPool.Get<CSRspRewardMode>(CSRspRewardMode.CLASS_ID);
+							obj.stCSRspRewardMode = TPool.Get<CSRspRewardMode>(CSRspRewardMode.CLASS_ID);
 					}
  					return obj.stCSRspRewardMode;
 				}
-			case (long)238:
+			case 238:
 				{
 					Type wSelectType = typeof(CSRewardModeMatchInfo);
 					if ((obj.stCSRewardModeMatchInfo == null) || (false == wSelectType.IsInstanceOfType(obj.stCSRewardModeMatchInfo)))
 					{
 						if (obj.stCSRewardModeMatchInfo == null)
-							obj.stCSRewardModeMatchInfo = (CSRewardModeMatchInfo)TPool.Get<CSRewardModeMatchInfo>(CSRewardModeMatchInfo.CLASS_ID);
+							obj.stCSRewardModeMatchInfo = TPool.Get<CSRewardModeMatchInfo>(CSRewardModeMatchInfo.CLASS_ID);
 					}
  					return obj.stCSRewardModeMatchInfo;
 				}
-			case (long)239:
+			case 239:
 				{
 					Type wSelectType = typeof(CSRewardModeBattleInfoNtf);
 					if ((obj.stCSRewardModeBattleInfoNtf == null) || (false == wSelectType.IsInstanceOfType(obj.stCSRewardModeBattleInfoNtf)))
 					{
 						if (obj.stCSRewardModeBattleInfoNtf == null)
-							obj.stCSRewardModeBattleInfoNtf = (CSRewardModeBattleInfoNtf)TPool.Get<CSRewardModeBattleInfoNtf>(CSRewardModeBattleInfoNtf.CLASS_ID);
+							obj.stCSRewardModeBattleInfoNtf = TPool.Get<CSRewardModeBattleInfoNtf>(CSRewardModeBattleInfoNtf.CLASS_ID);
 					}
  					return obj.stCSRewardModeBattleInfoNtf;
 				}
-			case (long)240:
+			case 240:
 				{
 					Type wSelectType = typeof(EggClickReq);
 					if ((obj.stEggClickReq == null) || (false == wSelectType.IsInstanceOfType(obj.stEggClickReq)))
 					{
 						if (obj.stEggClickReq == null)
-							obj.stEggClickReq = (EggClickReq)TPool.Get<EggClickReq>(EggClickReq.CLASS_ID);
+							obj.stEggClickReq = TPool.Get<EggClickReq>(EggClickReq.CLASS_ID);
 					}
  					return obj.stEggClickReq;
 				}
-			case (long)241:
+			case 241:
 				{
 					Type wSelectType = typeof(EggClickRsp);
 					if ((obj.stEggClickRsp == null) || (false == wSelectType.IsInstanceOfType(obj.stEggClickRsp)))
 					{
 						if (obj.stEggClickRsp == null)
-							obj.stEggClickRsp = (EggClickRsp)TPool.Get<EggClickRsp>(EggClickRsp.CLASS_ID);
+							obj.stEggClickRsp = TPool.Get<EggClickRsp>(EggClickRsp.CLASS_ID);
 					}
  					return obj.stEggClickRsp;
 				}
-			case (long)242:
+			case 242:
 				{
 					Type wSelectType = typeof(CSReqReportRewardModeInfo);
 					if ((obj.stCSReqReportRewardModeInfo == null) || (false == wSelectType.IsInstanceOfType(obj.stCSReqReportRewardModeInfo)))
 					{
 						if (obj.stCSReqReportRewardModeInfo == null)
-							obj.stCSReqReportRewardModeInfo = (CSReqReportRewardModeInfo)TPool.Get<CSReqReportRewardModeInfo>(CSReqReportRewardModeInfo.CLASS_ID);
+							obj.stCSReqReportRewardModeInfo = TPool.Get<CSReqReportRewardModeInfo>(CSReqReportRewardModeInfo.CLASS_ID);
 					}
  					return obj.stCSReqReportRewardModeInfo;
 				}
-			case (long)243:
+			case 243:
 				{
 					Type wSelectType = typeof(EggInfoNtf);
 					if ((obj.stEggInfoNtf == null) || (false == wSelectType.IsInstanceOfType(obj.stEggInfoNtf)))
 					{
 						if (obj.stEggInfoNtf == null)
-							obj.stEggInfoNtf = (EggInfoNtf)TPool.Get<EggInfoNtf>(EggInfoNtf.CLASS_ID);
+							obj.stEggInfoNtf = TPool.Get<EggInfoNtf>(EggInfoNtf.CLASS_ID);
 					}
  					return obj.stEggInfoNtf;
 				}
 			// Id 244 has no case, so 243 is followed directly by 245.
-			case (long)245:
+			case 245:
 				{
 					// Same lazy pattern. Only a null field is replaced.
 					Type wSelectType = typeof(CSRewardModeResultStatusReport);
 					if ((obj.stCSRewardModeResultStatusReport == null) || (false == wSelectType.IsInstanceOfType(obj.stCSRewardModeResultStatusReport)))
 					{
 						if (obj.stCSRewardModeResultStatusReport == null)
-							obj.stCSRewardModeResultStatusReport = (CSRewardModeResultStatusReport)TPool.Get<CSRewardModeResultStatusReport>(CSRewardModeResultStatusReport.CLASS_ID);
+							obj.stCSRewardModeResultStatusReport = TPool.Get<CSRewardModeResultStatusReport>(CSRewardModeResultStatusReport.CLASS_ID);
 					}
  					return obj.stCSRewardModeResultStatusReport;
 				}
-			case (long)246:
+			case 246:
 				{
 					Type wSelectType = typeof(CSReqRewardInfo);
 					if ((obj.stCSReqRewardInfo == null) || (false == wSelectType.IsInstanceOfType(obj.stCSReqRewardInfo)))
 					{
 						if (obj.stCSReqRewardInfo == null)
-							obj.stCSReqRewardInfo = (CSReqRewardInfo)TPool.Get<CSReqRewardInfo>(CSReqRewardInfo.CLASS_ID);
+							obj.stCSReqRewardInfo = TPool.Get<CSReqRewardInfo>(CSReqRewardInfo.CLASS_ID);
 					}
  					return obj.stCSReqRewardInfo;
 				}
-			case (long)247:
+			case 247:
 				{
 					Type wSelectType = typeof(CSRspRewardInfo);
 					if ((obj.stCSRspRewardInfo == null) || (false == wSelectType.IsInstanceOfType(obj.stCSRspRewardInfo)))
 					{
 						if (obj.stCSRspRewardInfo == null)
-							obj.stCSRspRewardInfo = (CSRspRewardInfo)TPool.Get<CSRspRewardInfo>(CSRspRewardInfo.CLASS_ID);
+							obj.stCSRspRewardInfo = TPool.Get<CSRspRewardInfo>(CSRspRewardInfo.CLASS_ID);
 					}
  					return obj.stCSRspRewardInfo;
 				}
-			case (long)248:
+			case 248:
 				{
 					Type wSelectType = typeof(CSRewardModeInfo);
 					if ((obj.stCSRewardModeInfo == null) || (false == wSelectType.IsInstanceOfType(obj.stCSRewardModeInfo)))
 					{
 						if (obj.stCSRewardModeInfo == null)
-							obj.stCSRewardModeInfo = (CSRewardModeInfo)TPool.Get<CSRewardModeInfo>(CSRewardModeInfo.CLASS_ID);
+							obj.stCSRewardModeInfo = TPool.Get<CSRewardModeInfo>(CSRewardModeInfo.CLASS_ID);
 					}
  					return obj.stCSRewardModeInfo;
 				}
 			// Ids 249 to 256 and 262 to 264 select flower bodies. Each one is pooled and cached in
 			// its own field.
-			case (long)249:
+			case 249:
 				{
 					Type wSelectType = typeof(FlowerSendReq);
 					if ((obj.stFlowerSendReq == null) || (false == wSelectType.IsInstanceOfType(obj.stFlowerSendReq)))
 					{
 						if (obj.stFlowerSendReq == null)
-							obj.stFlowerSendReq = (FlowerSendReq)TPool.Get<FlowerSendReq>(FlowerSendReq.CLASS_ID);
+							obj.stFlowerSendReq = TPool.Get<FlowerSendReq>(FlowerSendReq.CLASS_ID);
 					}
  					return obj.stFlowerSendReq;
 				}
-			case (long)250:
+			case 250:
 				{
 					Type wSelectType = typeof(FlowerSendRsp);
 					if ((obj.stFlowerSendRsp == null) || (false == wSelectType.IsInstanceOfType(obj.stFlowerSendRsp)))
 					{
 						if (obj.stFlowerSendRsp == null)
-							obj.stFlowerSendRsp = (FlowerSendRsp)TPool.Get<FlowerSendRsp>(FlowerSendRsp.CLASS_ID);
+							obj.stFlowerSendRsp = TPool.Get<FlowerSendRsp>(FlowerSendRsp.CLASS_ID);
 					}
  					return obj.stFlowerSendRsp;
 				}
-			case (long)251:
+			case 251:
 				{
 					Type wSelectType = typeof(FlowerRoleDataReq);
 					if ((obj.stFlowerRoleDataReq == null) || (false == wSelectType.IsInstanceOfType(obj.stFlowerRoleDataReq)))
 					{
 						if (obj.stFlowerRoleDataReq == null)
-							obj.stFlowerRoleDataReq = (FlowerRoleDataReq)TPool.Get<FlowerRoleDataReq>(FlowerRoleDataReq.CLASS_ID);
+							obj.stFlowerRoleDataReq = TPool.Get<FlowerRoleDataReq>(FlowerRoleDataReq.CLASS_ID);
 					}
  					return obj.stFlowerRoleDataReq;
 				}
-			case (long)252:
+			case 252:
 				{
 					Type wSelectType = typeof(FlowerRoleDataRsp);
 					if ((obj.stFlowerRoleDataRsp == null) || (false == wSelectType.IsInstanceOfType(obj.stFlowerRoleDataRsp)))
 					{
 						if (obj.stFlowerRoleDataRsp == null)
-							obj.stFlowerRoleDataRsp = (FlowerRoleDataRsp)TPool.Get<FlowerRoleDataRsp>(FlowerRoleDataRsp.CLASS_ID);
+							obj.stFlowerRoleDataRsp = TPool.Get<FlowerRoleDataRsp>(FlowerRoleDataRsp.CLASS_ID);
 					}
  					return obj.stFlowerRoleDataRsp;
 				}
-			case (long)253:
+			case 253:
 				{
 					Type wSelectType = typeof(FlowerLogReq);
 					if ((obj.stFlowerLogReq == null) || (false == wSelectType.IsInstanceOfType(obj.stFlowerLogReq)))
 					{
 						if (obj.stFlowerLogReq == null)
-							obj.stFlowerLogReq = (FlowerLogReq)TPool.Get<FlowerLogReq>(FlowerLogReq.CLASS_ID);
+							obj.stFlowerLogReq = TPool.Get<FlowerLogReq>(FlowerLogReq.CLASS_ID);
 					}
  					return obj.stFlowerLogReq;
 				}
-			case (long)254:
+			case 254:
 				{
 					Type wSelectType = typeof(FlowerLogRsp);
 					if ((obj.stFlowerLogRsp == null) || (false == wSelectType.IsInstanceOfType(obj.stFlowerLogRsp)))
 					{
 						if (obj.stFlowerLogRsp == null)
-							obj.stFlowerLogRsp = (FlowerLogRsp)TPool.Get<FlowerLogRsp>(FlowerLogRsp.CLASS_ID);
+							obj.stFlowerLogRsp = TPool.Get<FlowerLogRsp>(FlowerLogRsp.CLASS_ID);
 					}
  					return obj.stFlowerLogRsp;
 				}
-			case (long)255:
+			case 255:
 				{
 					Type wSelectType = typeof(FlowerConfNtf);
 					if ((obj.stFlowerConfNtf == null) || (false == wSelectType.IsInstanceOfType(obj.stFlowerConfNtf)))
 					{
 						if (obj.stFlowerConfNtf == null)
-							obj.stFlowerConfNtf = (FlowerConfNtf)TPool.Get<FlowerConfNtf>(FlowerConfNtf.CLASS_ID);
+							obj.stFlowerConfNtf = TPool.Get<FlowerConfNtf>(FlowerConfNtf.CLASS_ID);
 					}
  					return obj.stFlowerConfNtf;
 				}
-			case (long)256:
+			case 256:
 				{
 					Type wSelectType = typeof(FlowerRoleDataNtf);
 					if ((obj.stFlowerRoleDataNtf == null) || (false == wSelectType.IsInstanceOfType(obj.stFlowerRoleDataNtf)))
 					{
 						if (obj.stFlowerRoleDataNtf == null)
-							obj.stFlowerRoleDataNtf = (FlowerRoleDataNtf)TPool.Get<FlowerRoleDataNtf>(FlowerRoleDataNtf.CLASS_ID);
+							obj.stFlowerRoleDataNtf = TPool.Get<FlowerRoleDataNtf>(FlowerRoleDataNtf.CLASS_ID);
 					}
  					return obj.stFlowerRoleDataNtf;
 				}
 			// Ids 257 to 261 select voice chat bodies. Request and response are separate fields,
 			// so filling one does not touch the other.
-			case (long)257:
+			case 257:
 				{
 					Type wSelectType = typeof(CSReqVoipAuthInfo);
 					if ((obj.stCSReqVoipAuthInfo == null) || (false == wSelectType.IsInstanceOfType(obj.stCSReqVoipAuthInfo)))
 					{
 						if (obj.stCSReqVoipAuthInfo == null)
-							obj.stCSReqVoipAuthInfo = (CSReqVoipAuthInfo)TPool.Get<CSReqVoipAuthInfo>(CSReqVoipAuthInfo.CLASS_ID);
+							obj.stCSReqVoipAuthInfo = TPool.Get<CSReqVoipAuthInfo>(CSReqVoipAuthInfo.CLASS_ID);
 					}
  					return obj.stCSReqVoipAuthInfo;
 				}
-			case (long)258:
+			case 258:
 				{
 					Type wSelectType = typeof(GSRspVoipAuthInfo);
 					if ((obj.stGSRspVoipAuthInfo == null) || (false == wSelectType.IsInstanceOfType(obj.stGSRspVoipAuthInfo)))
 					{
 						if (obj.stGSRspVoipAuthInfo == null)
-							obj.stGSRspVoipAuthInfo = (GSRspVoipAuthInfo)TPool.Get<GSRspVoipAuthInfo>(GSRspVoipAuthInfo.CLASS_ID);
+							obj.stGSRspVoipAuthInfo = TPool.Get<GSRspVoipAuthInfo>(GSRspVoipAuthInfo.CLASS_ID);
 					}
  					return obj.stGSRspVoipAuthInfo;
 				}
-			case (long)259:
+			case 259:
 				{
 					Type wSelectType = typeof(GSVoipAuthInfoNotify);
 					if ((obj.stGSVoipAuthInfoNotify == null) || (false == wSelectType.IsInstanceOfType(obj.stGSVoipAuthInfoNotify)))
 					{
 						if (obj.stGSVoipAuthInfoNotify == null)
-							obj.stGSVoipAuthInfoNotify = (GSVoipAuthInfoNotify)TPool.Get<GSVoipAuthInfoNotify>(GSVoipAuthInfoNotify.CLASS_ID);
+							obj.stGSVoipAuthInfoNotify = TPool.Get<GSVoipAuthInfoNotify>(GSVoipAuthInfoNotify.CLASS_ID);
 					}
  					return obj.stGSVoipAuthInfoNotify;
 				}
-			case (long)260:
+			case 260:
 				{
 					Type wSelectType = typeof(GSReqReportOfflineVoiceId);
 					if ((obj.stGSReqReportOfflineVoiceId == null) || (false == wSelectType.IsInstanceOfType(obj.stGSReqReportOfflineVoiceId)))
 					{
 						if (obj.stGSReqReportOfflineVoiceId == null)
-							obj.stGSReqReportOfflineVoiceId = (GSReqReportOfflineVoiceId)TPool.Get<GSReqReportOfflineVoiceId>(GSReqReportOfflineVoiceId.CLASS_ID);
+							obj.stGSReqReportOfflineVoiceId = TPool.Get<GSReqReportOfflineVoiceId>(GSReqReportOfflineVoiceId.CLASS_ID);
 					}
  					return obj.stGSReqReportOfflineVoiceId;
 				}
-			case (long)261:
+			case 261:
 				{
 					Type wSelectType = typeof(GSRspReportOfflineVoiceId);
 					if ((obj.stGSRspReportOfflineVoiceId == null) || (false == wSelectType.IsInstanceOfType(obj.stGSRspReportOfflineVoiceId)))
 					{
 						if (obj.stGSRspReportOfflineVoiceId == null)
-							obj.stGSRspReportOfflineVoiceId = (GSRspReportOfflineVoiceId)TPool.Get<GSRspReportOfflineVoiceId>(GSRspReportOfflineVoiceId.CLASS_ID);
+							obj.stGSRspReportOfflineVoiceId = TPool.Get<GSRspReportOfflineVoiceId>(GSRspReportOfflineVoiceId.CLASS_ID);
 					}
  					return obj.stGSRspReportOfflineVoiceId;
 				}
 			// Same lazy pattern. A flower rank request and its response or notify are cached in
 			// separate fields.
-			case (long)262:
+			case 262:
 				{
 					Type wSelectType = typeof(CSReqGetFlowerRank);
 					if ((obj.stCSReqGetFlowerRank == null) || (false == wSelectType.IsInstanceOfType(obj.stCSReqGetFlowerRank)))
 					{
 						if (obj.stCSReqGetFlowerRank == null)
-							obj.stCSReqGetFlowerRank = (CSReqGetFlowerRank)TPool.Get<CSReqGetFlowerRank>(CSReqGetFlowerRank.CLASS_ID);
+							obj.stCSReqGetFlowerRank = TPool.Get<CSReqGetFlowerRank>(CSReqGetFlowerRank.CLASS_ID);
 					}
  					return obj.stCSReqGetFlowerRank;
 				}
-			case (long)263:
+			case 263:
 				{
 					Type wSelectType = typeof(GSRspGetFlowerRank);
 					if ((obj.stGSRspGetFlowerRank == null) || (false == wSelectType.IsInstanceOfType(obj.stGSRspGetFlowerRank)))
 					{
 						if (obj.stGSRspGetFlowerRank == null)
-							obj.stGSRspGetFlowerRank = (GSRspGetFlowerRank)TPool.Get<GSRspGetFlowerRank>(GSRspGetFlowerRank.CLASS_ID);
+							obj.stGSRspGetFlowerRank = TPool.Get<GSRspGetFlowerRank>(GSRspGetFlowerRank.CLASS_ID);
 					}
  					return obj.stGSRspGetFlowerRank;
 				}
 			// This is the last id handled here. Anything higher returns null.
-			case (long)264:
+			case 264:
 				{
 					Type wSelectType = typeof(GSFlowerRankInfoNotify);
 					if ((obj.stGSFlowerRankInfoNotify == null) || (false == wSelectType.IsInstanceOfType(obj.stGSFlowerRankInfoNotify)))
 					{
 						if (obj.stGSFlowerRankInfoNotify == null)
-							obj.stGSFlowerRankInfoNotify = (GSFlowerRankInfoNotify)TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID);
+							obj.stGSFlowerRankInfoNotify = TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID);
 					}
  					return obj.stGSFlowerRankInfoNotify;
 				}

@@ -32,7 +32,7 @@ namespace Protocol
 						// The object comes from TPool under the type's CLASS_ID and is stored on
 						// obj, so it stays tied to this body until the field is cleared again; the
 						// cast assumes the pool hands back that exact type for that id.
-						obj.stGSReqChangeSigniture = (GSReqChangeSigniture)TPool.Get<GSReqChangeSigniture>(GSReqChangeSigniture.CLASS_ID);
+						obj.stGSReqChangeSigniture = TPool.Get<GSReqChangeSigniture>(GSReqChangeSigniture.CLASS_ID);
 					}
 				}
 				return obj.stGSReqChangeSigniture;
@@ -46,7 +46,7 @@ namespace Protocol
 				{
 					if(obj.stGSRspChangeSigniture == null)
 					{
-						obj.stGSRspChangeSigniture = (GSRspChangeSigniture)TPool.Get<GSRspChangeSigniture>(GSRspChangeSigniture.CLASS_ID);
+						obj.stGSRspChangeSigniture = TPool.Get<GSRspChangeSigniture>(GSRspChangeSigniture.CLASS_ID);
 					}
 				}
 				return obj.stGSRspChangeSigniture;
@@ -60,7 +60,7 @@ namespace Protocol
 				{
 					if(obj.stGSReqListenOfflineVoice == null)
 					{
-						obj.stGSReqListenOfflineVoice = (GSReqListenOfflineVoice)TPool.Get<GSReqListenOfflineVoice>(GSReqListenOfflineVoice.CLASS_ID);
+						obj.stGSReqListenOfflineVoice = TPool.Get<GSReqListenOfflineVoice>(GSReqListenOfflineVoice.CLASS_ID);
 					}
 				}
 				return obj.stGSReqListenOfflineVoice;
@@ -74,7 +74,7 @@ namespace Protocol
 				{
 					if(obj.stGSRspListenOfflineVoice == null)
 					{
-						obj.stGSRspListenOfflineVoice = (GSRspListenOfflineVoice)TPool.Get<GSRspListenOfflineVoice>(GSRspListenOfflineVoice.CLASS_ID);
+						obj.stGSRspListenOfflineVoice = TPool.Get<GSRspListenOfflineVoice>(GSRspListenOfflineVoice.CLASS_ID);
 					}
 				}
 				return obj.stGSRspListenOfflineVoice;
@@ -88,7 +88,7 @@ namespace Protocol
 				{
 					if(obj.stGSAvatarFrameCfgNtf == null)
 					{
-						obj.stGSAvatarFrameCfgNtf = (GSAvatarFrameCfgNtf)TPool.Get<GSAvatarFrameCfgNtf>(GSAvatarFrameCfgNtf.CLASS_ID);
+						obj.stGSAvatarFrameCfgNtf = TPool.Get<GSAvatarFrameCfgNtf>(GSAvatarFrameCfgNtf.CLASS_ID);
 					}
 				}
 				return obj.stGSAvatarFrameCfgNtf;
@@ -102,7 +102,7 @@ namespace Protocol
 				{
 					if(obj.stGSReqChangeAvatarFrame == null)
 					{
-						obj.stGSReqChangeAvatarFrame = (GSReqChangeAvatarFrame)TPool.Get<GSReqChangeAvatarFrame>(GSReqChangeAvatarFrame.CLASS_ID);
+						obj.stGSReqChangeAvatarFrame = TPool.Get<GSReqChangeAvatarFrame>(GSReqChangeAvatarFrame.CLASS_ID);
 					}
 				}
 				return obj.stGSReqChangeAvatarFrame;
@@ -116,7 +116,7 @@ namespace Protocol
 				{
 					if(obj.stGSRspChangeAvatarFrame == null)
 					{
-						obj.stGSRspChangeAvatarFrame = (GSRspChangeAvatarFrame)TPool.Get<GSRspChangeAvatarFrame>(GSRspChangeAvatarFrame.CLASS_ID);
+						obj.stGSRspChangeAvatarFrame = TPool.Get<GSRspChangeAvatarFrame>(GSRspChangeAvatarFrame.CLASS_ID);
 					}
 				}
 				return obj.stGSRspChangeAvatarFrame;
@@ -130,7 +130,7 @@ namespace Protocol
 				{
 					if(obj.stFlowerFeedbackReq == null)
 					{
-						obj.stFlowerFeedbackReq = (FlowerFeedbackReq)TPool.Get<FlowerFeedbackReq>(FlowerFeedbackReq.CLASS_ID);
+						obj.stFlowerFeedbackReq = TPool.Get<FlowerFeedbackReq>(FlowerFeedbackReq.CLASS_ID);
 					}
 				}
 				return obj.stFlowerFeedbackReq;
@@ -144,7 +144,7 @@ namespace Protocol
 				{
 					if(obj.stFlowerFeedbackRsp == null)
 					{
-						obj.stFlowerFeedbackRsp = (FlowerFeedbackRsp)TPool.Get<FlowerFeedbackRsp>(FlowerFeedbackRsp.CLASS_ID);
+						obj.stFlowerFeedbackRsp = TPool.Get<FlowerFeedbackRsp>(FlowerFeedbackRsp.CLASS_ID);
 					}
 				}
 				return obj.stFlowerFeedbackRsp;
@@ -158,7 +158,7 @@ namespace Protocol
 				{
 					if(obj.stFlowerFeedbackNtf == null)
 					{
-						obj.stFlowerFeedbackNtf = (FlowerFeedbackNtf)TPool.Get<FlowerFeedbackNtf>(FlowerFeedbackNtf.CLASS_ID);
+						obj.stFlowerFeedbackNtf = TPool.Get<FlowerFeedbackNtf>(FlowerFeedbackNtf.CLASS_ID);
 					}
 				}
 				return obj.stFlowerFeedbackNtf;
@@ -172,7 +172,7 @@ namespace Protocol
 				{
 					if(obj.stPriorityNtf == null)
 					{
-						obj.stPriorityNtf = (PriorityNtf)TPool.Get<PriorityNtf>(PriorityNtf.CLASS_ID);
+						obj.stPriorityNtf = TPool.Get<PriorityNtf>(PriorityNtf.CLASS_ID);
 					}
 				}
 				return obj.stPriorityNtf;
@@ -186,7 +186,7 @@ namespace Protocol
 				{
 					if(obj.stGSOnlineInfoNtf == null)
 					{
-						obj.stGSOnlineInfoNtf = (GSOnlineInfoNtf)TPool.Get<GSOnlineInfoNtf>(GSOnlineInfoNtf.CLASS_ID);
+						obj.stGSOnlineInfoNtf = TPool.Get<GSOnlineInfoNtf>(GSOnlineInfoNtf.CLASS_ID);
 					}
 				}
 				return obj.stGSOnlineInfoNtf;
@@ -200,7 +200,7 @@ namespace Protocol
 				{
 					if(obj.stCSSetLanguageReq == null)
 					{
-						obj.stCSSetLanguageReq = (CSSetLanguageReq)TPool.Get<CSSetLanguageReq>(CSSetLanguageReq.CLASS_ID);
+						obj.stCSSetLanguageReq = TPool.Get<CSSetLanguageReq>(CSSetLanguageReq.CLASS_ID);
 					}
 				}
 				return obj.stCSSetLanguageReq;
@@ -214,7 +214,7 @@ namespace Protocol
 				{
 					if(obj.stCSSetLanguageRsp == null)
 					{
-						obj.stCSSetLanguageRsp = (CSSetLanguageRsp)TPool.Get<CSSetLanguageRsp>(CSSetLanguageRsp.CLASS_ID);
+						obj.stCSSetLanguageRsp = TPool.Get<CSSetLanguageRsp>(CSSetLanguageRsp.CLASS_ID);
 					}
 				}
 				return obj.stCSSetLanguageRsp;
@@ -230,7 +230,7 @@ namespace Protocol
 				{
 					if(obj.stAttributeChangeNtf == null)
 					{
-						obj.stAttributeChangeNtf = (CSAttributeChangeNtf)TPool.Get<CSAttributeChangeNtf>(CSAttributeChangeNtf.CLASS_ID);
+						obj.stAttributeChangeNtf = TPool.Get<CSAttributeChangeNtf>(CSAttributeChangeNtf.CLASS_ID);
 					}
 				}
 				return obj.stAttributeChangeNtf;
@@ -244,7 +244,7 @@ namespace Protocol
 				{
 					if(obj.stAttrItemReplaceNtf == null)
 					{
-						obj.stAttrItemReplaceNtf = (CSAttrItemReplaceNtf)TPool.Get<CSAttrItemReplaceNtf>(CSAttrItemReplaceNtf.CLASS_ID);
+						obj.stAttrItemReplaceNtf = TPool.Get<CSAttrItemReplaceNtf>(CSAttrItemReplaceNtf.CLASS_ID);
 					}
 				}
 				return obj.stAttrItemReplaceNtf;
@@ -258,7 +258,7 @@ namespace Protocol
 				{
 					if(obj.stBattleSignalReq == null)
 					{
-						obj.stBattleSignalReq = (BattleSignalReq)TPool.Get<BattleSignalReq>(BattleSignalReq.CLASS_ID);
+						obj.stBattleSignalReq = TPool.Get<BattleSignalReq>(BattleSignalReq.CLASS_ID);
 					}
 				}
 				return obj.stBattleSignalReq;
@@ -272,7 +272,7 @@ namespace Protocol
 				{
 					if(obj.stBattleSignalNtf == null)
 					{
-						obj.stBattleSignalNtf = (BattleSignalNtf)TPool.Get<BattleSignalNtf>(BattleSignalNtf.CLASS_ID);
+						obj.stBattleSignalNtf = TPool.Get<BattleSignalNtf>(BattleSignalNtf.CLASS_ID);
 					}
 				}
 				return obj.stBattleSignalNtf;
@@ -286,7 +286,7 @@ namespace Protocol
 				{
 					if(obj.stBattleUdpConnReq == null)
 					{
-						obj.stBattleUdpConnReq = (BattleUdpConnReq)TPool.Get<BattleUdpConnReq>(BattleUdpConnReq.CLASS_ID);
+						obj.stBattleUdpConnReq = TPool.Get<BattleUdpConnReq>(BattleUdpConnReq.CLASS_ID);
 					}
 				}
 				return obj.stBattleUdpConnReq;
@@ -300,7 +300,7 @@ namespace Protocol
 				{
 					if(obj.stBattleUdpConnRsp == null)
 					{
-						obj.stBattleUdpConnRsp = (BattleUdpConnRsp)TPool.Get<BattleUdpConnRsp>(BattleUdpConnRsp.CLASS_ID);
+						obj.stBattleUdpConnRsp = TPool.Get<BattleUdpConnRsp>(BattleUdpConnRsp.CLASS_ID);
 					}
 				}
 				return obj.stBattleUdpConnRsp;
@@ -314,7 +314,7 @@ namespace Protocol
 				{
 					if(obj.stSnakeMoveStatusInfoElemNtf == null)
 					{
-						obj.stSnakeMoveStatusInfoElemNtf = (SnakeMoveStatusInfoElemNtf)TPool.Get<SnakeMoveStatusInfoElemNtf>(SnakeMoveStatusInfoElemNtf.CLASS_ID);
+						obj.stSnakeMoveStatusInfoElemNtf = TPool.Get<SnakeMoveStatusInfoElemNtf>(SnakeMoveStatusInfoElemNtf.CLASS_ID);
 					}
 				}
 				return obj.stSnakeMoveStatusInfoElemNtf;
@@ -328,7 +328,7 @@ namespace Protocol
 				{
 					if(obj.stSnakeBodyInfo == null)
 					{
-						obj.stSnakeBodyInfo = (SnakeBodyInfo)TPool.Get<SnakeBodyInfo>(SnakeBodyInfo.CLASS_ID);
+						obj.stSnakeBodyInfo = TPool.Get<SnakeBodyInfo>(SnakeBodyInfo.CLASS_ID);
 					}
 				}
 				return obj.stSnakeBodyInfo;
@@ -342,7 +342,7 @@ namespace Protocol
 				{
 					if(obj.stSnakeBattleRankInfoNtf == null)
 					{
-						obj.stSnakeBattleRankInfoNtf = (SnakeBattleRankInfoNtf)TPool.Get<SnakeBattleRankInfoNtf>(SnakeBattleRankInfoNtf.CLASS_ID);
+						obj.stSnakeBattleRankInfoNtf = TPool.Get<SnakeBattleRankInfoNtf>(SnakeBattleRankInfoNtf.CLASS_ID);
 					}
 				}
 				return obj.stSnakeBattleRankInfoNtf;
@@ -356,7 +356,7 @@ namespace Protocol
 				{
 					if(obj.stNormalFoodPositionInfo == null)
 					{
-						obj.stNormalFoodPositionInfo = (NormalFoodPositionInfo)TPool.Get<NormalFoodPositionInfo>(NormalFoodPositionInfo.CLASS_ID);
+						obj.stNormalFoodPositionInfo = TPool.Get<NormalFoodPositionInfo>(NormalFoodPositionInfo.CLASS_ID);
 					}
 				}
 				return obj.stNormalFoodPositionInfo;
@@ -370,7 +370,7 @@ namespace Protocol
 				{
 					if(obj.stNormalFoodPositionInfoNew == null)
 					{
-						obj.stNormalFoodPositionInfoNew = (NormalFoodPositionInfoNew)TPool.Get<NormalFoodPositionInfoNew>(NormalFoodPositionInfoNew.CLASS_ID);
+						obj.stNormalFoodPositionInfoNew = TPool.Get<NormalFoodPositionInfoNew>(NormalFoodPositionInfoNew.CLASS_ID);
 					}
 				}
 				return obj.stNormalFoodPositionInfoNew;
@@ -384,7 +384,7 @@ namespace Protocol
 				{
 					if(obj.stCSObserveQueryReq == null)
 					{
-						obj.stCSObserveQueryReq = (CSObserveQueryReq)TPool.Get<CSObserveQueryReq>(CSObserveQueryReq.CLASS_ID);
+						obj.stCSObserveQueryReq = TPool.Get<CSObserveQueryReq>(CSObserveQueryReq.CLASS_ID);
 					}
 				}
 				return obj.stCSObserveQueryReq;
@@ -398,7 +398,7 @@ namespace Protocol
 				{
 					if(obj.stCSObserveQueryRsp == null)
 					{
-						obj.stCSObserveQueryRsp = (CSObserveQueryRsp)TPool.Get<CSObserveQueryRsp>(CSObserveQueryRsp.CLASS_ID);
+						obj.stCSObserveQueryRsp = TPool.Get<CSObserveQueryRsp>(CSObserveQueryRsp.CLASS_ID);
 					}
 				}
 				return obj.stCSObserveQueryRsp;
@@ -412,7 +412,7 @@ namespace Protocol
 				{
 					if(obj.stCSStartObserveReq == null)
 					{
-						obj.stCSStartObserveReq = (CSStartObserveReq)TPool.Get<CSStartObserveReq>(CSStartObserveReq.CLASS_ID);
+						obj.stCSStartObserveReq = TPool.Get<CSStartObserveReq>(CSStartObserveReq.CLASS_ID);
 					}
 				}
 				return obj.stCSStartObserveReq;
@@ -426,7 +426,7 @@ namespace Protocol
 				{
 					if(obj.stCSStartObserveRsp == null)
 					{
-						obj.stCSStartObserveRsp = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
+						obj.stCSStartObserveRsp = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
 					}
 				}
 				return obj.stCSStartObserveRsp;
@@ -440,7 +440,7 @@ namespace Protocol
 				{
 					if(obj.stCSStopObserveReq == null)
 					{
-						obj.stCSStopObserveReq = (CSStopObserveReq)TPool.Get<CSStopObserveReq>(CSStopObserveReq.CLASS_ID);
+						obj.stCSStopObserveReq = TPool.Get<CSStopObserveReq>(CSStopObserveReq.CLASS_ID);
 					}
 				}
 				return obj.stCSStopObserveReq;
@@ -454,7 +454,7 @@ namespace Protocol
 				{
 					if(obj.stCSStopObserveRsp == null)
 					{
-						obj.stCSStopObserveRsp = (CSStopObserveRsp)TPool.Get<CSStopObserveRsp>(CSStopObserveRsp.CLASS_ID);
+						obj.stCSStopObserveRsp = TPool.Get<CSStopObserveRsp>(CSStopObserveRsp.CLASS_ID);
 					}
 				}
 				return obj.stCSStopObserveRsp;
@@ -468,7 +468,7 @@ namespace Protocol
 				{
 					if(obj.stCSTermObserveNtf == null)
 					{
-						obj.stCSTermObserveNtf = (CSTermObserveNtf)TPool.Get<CSTermObserveNtf>(CSTermObserveNtf.CLASS_ID);
+						obj.stCSTermObserveNtf = TPool.Get<CSTermObserveNtf>(CSTermObserveNtf.CLASS_ID);
 					}
 				}
 				return obj.stCSTermObserveNtf;
@@ -485,7 +485,7 @@ namespace Protocol
 				{
 					if(obj.stSSStartObserveRsp == null)
 					{
-						obj.stSSStartObserveRsp = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
+						obj.stSSStartObserveRsp = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
 					}
 				}
 				return obj.stSSStartObserveRsp;
@@ -502,7 +502,7 @@ namespace Protocol
 				{
 					if(obj.stCSStartObserveNtf == null)
 					{
-						obj.stCSStartObserveNtf = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
+						obj.stCSStartObserveNtf = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
 					}
 				}
 				return obj.stCSStartObserveNtf;
@@ -516,7 +516,7 @@ namespace Protocol
 				{
 					if(obj.stSnakeBaseInfo == null)
 					{
-						obj.stSnakeBaseInfo = (SnakeBaseInfo)TPool.Get<SnakeBaseInfo>(SnakeBaseInfo.CLASS_ID);
+						obj.stSnakeBaseInfo = TPool.Get<SnakeBaseInfo>(SnakeBaseInfo.CLASS_ID);
 					}
 				}
 				return obj.stSnakeBaseInfo;
@@ -530,7 +530,7 @@ namespace Protocol
 				{
 					if(obj.stFoodBaseInfo == null)
 					{
-						obj.stFoodBaseInfo = (FoodBaseInfo)TPool.Get<FoodBaseInfo>(FoodBaseInfo.CLASS_ID);
+						obj.stFoodBaseInfo = TPool.Get<FoodBaseInfo>(FoodBaseInfo.CLASS_ID);
 					}
 				}
 				return obj.stFoodBaseInfo;
@@ -544,7 +544,7 @@ namespace Protocol
 				{
 					if(obj.stFoodPositionInfo == null)
 					{
-						obj.stFoodPositionInfo = (FoodPositionInfo)TPool.Get<FoodPositionInfo>(FoodPositionInfo.CLASS_ID);
+						obj.stFoodPositionInfo = TPool.Get<FoodPositionInfo>(FoodPositionInfo.CLASS_ID);
 					}
 				}
 				return obj.stFoodPositionInfo;
@@ -558,7 +558,7 @@ namespace Protocol
 				{
 					if(obj.stBtlPlayerInfo == null)
 					{
-						obj.stBtlPlayerInfo = (BtlPlayerInfo)TPool.Get<BtlPlayerInfo>(BtlPlayerInfo.CLASS_ID);
+						obj.stBtlPlayerInfo = TPool.Get<BtlPlayerInfo>(BtlPlayerInfo.CLASS_ID);
 					}
 				}
 				return obj.stBtlPlayerInfo;
@@ -572,7 +572,7 @@ namespace Protocol
 				{
 					if(obj.stSnakeMoveReq == null)
 					{
-						obj.stSnakeMoveReq = (SnakeMoveReq)TPool.Get<SnakeMoveReq>(SnakeMoveReq.CLASS_ID);
+						obj.stSnakeMoveReq = TPool.Get<SnakeMoveReq>(SnakeMoveReq.CLASS_ID);
 					}
 				}
 				return obj.stSnakeMoveReq;
@@ -586,7 +586,7 @@ namespace Protocol
 				{
 					if(obj.stSnakeAccelerateReq == null)
 					{
-						obj.stSnakeAccelerateReq = (SnakeAccelerateReq)TPool.Get<SnakeAccelerateReq>(SnakeAccelerateReq.CLASS_ID);
+						obj.stSnakeAccelerateReq = TPool.Get<SnakeAccelerateReq>(SnakeAccelerateReq.CLASS_ID);
 					}
 				}
 				return obj.stSnakeAccelerateReq;

@@ -46,7 +46,7 @@ namespace Protocol
                 {
                   // The object comes from TPool by its CLASS_ID rather than from new. The pool key
                   // and the generic type must name the same class, or the cast on this line fails.
-                  obj.stFoodDel = (FoodDel)TPool.Get<FoodDel>(FoodDel.CLASS_ID);
+                  obj.stFoodDel = TPool.Get<FoodDel>(FoodDel.CLASS_ID);
                 }
 
 
@@ -64,7 +64,7 @@ namespace Protocol
               {
                 if (obj.stSnakeDel == null)
                 {
-                  obj.stSnakeDel = (SnakeDel)TPool.Get<SnakeDel>(SnakeDel.CLASS_ID);
+                  obj.stSnakeDel = TPool.Get<SnakeDel>(SnakeDel.CLASS_ID);
                 }
 
 
@@ -80,7 +80,7 @@ namespace Protocol
               {
                 if (obj.stSnakePosNtf == null)
                 {
-                  obj.stSnakePosNtf = (SnakePosNtf)TPool.Get<SnakePosNtf>(SnakePosNtf.CLASS_ID);
+                  obj.stSnakePosNtf = TPool.Get<SnakePosNtf>(SnakePosNtf.CLASS_ID);
                 }
 
 
@@ -96,7 +96,7 @@ namespace Protocol
               {
                 if (obj.stBattleRoomReq == null)
                 {
-                  obj.stBattleRoomReq = (BattleRoomReq)TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
+                  obj.stBattleRoomReq = TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
                 }
 
 
@@ -112,7 +112,7 @@ namespace Protocol
               {
                 if (obj.stBattleRoomRsp == null)
                 {
-                  obj.stBattleRoomRsp = (BattleRoomRsp)TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
+                  obj.stBattleRoomRsp = TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
                 }
 
 
@@ -128,7 +128,7 @@ namespace Protocol
               {
                 if (obj.stBattleStartReq == null)
                 {
-                  obj.stBattleStartReq = (BattleStartReq)TPool.Get<BattleStartReq>(BattleStartReq.CLASS_ID);
+                  obj.stBattleStartReq = TPool.Get<BattleStartReq>(BattleStartReq.CLASS_ID);
                 }
 
 
@@ -144,7 +144,7 @@ namespace Protocol
               {
                 if (obj.stBattleStartRsp == null)
                 {
-                  obj.stBattleStartRsp = (BattleStartRsp)TPool.Get<BattleStartRsp>(BattleStartRsp.CLASS_ID);
+                  obj.stBattleStartRsp = TPool.Get<BattleStartRsp>(BattleStartRsp.CLASS_ID);
                 }
 
 
@@ -160,7 +160,7 @@ namespace Protocol
               {
                 if (obj.stBattleEndNtf == null)
                 {
-                  obj.stBattleEndNtf = (BattleEndNtf)TPool.Get<BattleEndNtf>(BattleEndNtf.CLASS_ID);
+                  obj.stBattleEndNtf = TPool.Get<BattleEndNtf>(BattleEndNtf.CLASS_ID);
                 }
 
 
@@ -178,7 +178,7 @@ namespace Protocol
               {
                 if (obj.stGSGMCmdReq == null)
                 {
-                  obj.stGSGMCmdReq = (GSGMCmdReq)TPool.Get<GSGMCmdReq>(GSGMCmdReq.CLASS_ID);
+                  obj.stGSGMCmdReq = TPool.Get<GSGMCmdReq>(GSGMCmdReq.CLASS_ID);
                 }
 
 
@@ -194,7 +194,7 @@ namespace Protocol
               {
                 if (obj.stGSGMCmdRes == null)
                 {
-                  obj.stGSGMCmdRes = (GSGMCmdRes)TPool.Get<GSGMCmdRes>(GSGMCmdRes.CLASS_ID);
+                  obj.stGSGMCmdRes = TPool.Get<GSGMCmdRes>(GSGMCmdRes.CLASS_ID);
                 }
 
 
@@ -213,7 +213,7 @@ namespace Protocol
               {
                 if (obj.stCSStopVisionSharedReq == null)
                 {
-                  obj.stCSStopVisionSharedReq = (CSStopVisionSharedReq)TPool.Get<CSStopVisionSharedReq>(CSStopVisionSharedReq.CLASS_ID);
+                  obj.stCSStopVisionSharedReq = TPool.Get<CSStopVisionSharedReq>(CSStopVisionSharedReq.CLASS_ID);
                 }
 
 
@@ -229,7 +229,7 @@ namespace Protocol
               {
                 if (obj.stCSStopVisionSharedRes == null)
                 {
-                  obj.stCSStopVisionSharedRes = (CSStopVisionSharedRes)TPool.Get<CSStopVisionSharedRes>(CSStopVisionSharedRes.CLASS_ID);
+                  obj.stCSStopVisionSharedRes = TPool.Get<CSStopVisionSharedRes>(CSStopVisionSharedRes.CLASS_ID);
                 }
 
 
@@ -245,7 +245,7 @@ namespace Protocol
               {
                 if (obj.stCSStopVisionSharedNtf == null)
                 {
-                  obj.stCSStopVisionSharedNtf = (CSStopVisionSharedNtf)TPool.Get<CSStopVisionSharedNtf>(CSStopVisionSharedNtf.CLASS_ID);
+                  obj.stCSStopVisionSharedNtf = TPool.Get<CSStopVisionSharedNtf>(CSStopVisionSharedNtf.CLASS_ID);
                 }
 
 
@@ -261,7 +261,7 @@ namespace Protocol
               {
                 if (obj.stCSStartVisionSharedNtf == null)
                 {
-                  obj.stCSStartVisionSharedNtf = (CSStartVisionSharedNtf)TPool.Get<CSStartVisionSharedNtf>(CSStartVisionSharedNtf.CLASS_ID);
+                  obj.stCSStartVisionSharedNtf = TPool.Get<CSStartVisionSharedNtf>(CSStartVisionSharedNtf.CLASS_ID);
                 }
 
 
@@ -277,7 +277,7 @@ namespace Protocol
               {
                 if (obj.stCSSnakeSyncReq == null)
                 {
-                  obj.stCSSnakeSyncReq = (CSSnakeSyncReq)TPool.Get<CSSnakeSyncReq>(CSSnakeSyncReq.CLASS_ID);
+                  obj.stCSSnakeSyncReq = TPool.Get<CSSnakeSyncReq>(CSSnakeSyncReq.CLASS_ID);
                 }
 
 
@@ -293,7 +293,7 @@ namespace Protocol
               {
                 if (obj.stCSSnakeSyncRes == null)
                 {
-                  obj.stCSSnakeSyncRes = (CSSnakeSyncRes)TPool.Get<CSSnakeSyncRes>(CSSnakeSyncRes.CLASS_ID);
+                  obj.stCSSnakeSyncRes = TPool.Get<CSSnakeSyncRes>(CSSnakeSyncRes.CLASS_ID);
                 }
 
 
@@ -309,7 +309,7 @@ namespace Protocol
               {
                 if (obj.stClearBattle == null)
                 {
-                  obj.stClearBattle = (ClearBattle)TPool.Get<ClearBattle>(ClearBattle.CLASS_ID);
+                  obj.stClearBattle = TPool.Get<ClearBattle>(ClearBattle.CLASS_ID);
                 }
 
 
@@ -327,7 +327,7 @@ namespace Protocol
               {
                 if (obj.stCSGetMicroReq == null)
                 {
-                  obj.stCSGetMicroReq = (CSGetMicroReq)TPool.Get<CSGetMicroReq>(CSGetMicroReq.CLASS_ID);
+                  obj.stCSGetMicroReq = TPool.Get<CSGetMicroReq>(CSGetMicroReq.CLASS_ID);
                 }
 
 
@@ -343,7 +343,7 @@ namespace Protocol
               {
                 if (obj.stCSGetMicroRsp == null)
                 {
-                  obj.stCSGetMicroRsp = (CSGetMicroRsp)TPool.Get<CSGetMicroRsp>(CSGetMicroRsp.CLASS_ID);
+                  obj.stCSGetMicroRsp = TPool.Get<CSGetMicroRsp>(CSGetMicroRsp.CLASS_ID);
                 }
 
 
@@ -359,7 +359,7 @@ namespace Protocol
               {
                 if (obj.stMicroInfoNotify == null)
                 {
-                  obj.stMicroInfoNotify = (MicroInfoNotify)TPool.Get<MicroInfoNotify>(MicroInfoNotify.CLASS_ID);
+                  obj.stMicroInfoNotify = TPool.Get<MicroInfoNotify>(MicroInfoNotify.CLASS_ID);
                 }
 
 
@@ -375,7 +375,7 @@ namespace Protocol
               {
                 if (obj.stVoipAccessInfoNtf == null)
                 {
-                  obj.stVoipAccessInfoNtf = (VoipAccessInfoNtf)TPool.Get<VoipAccessInfoNtf>(VoipAccessInfoNtf.CLASS_ID);
+                  obj.stVoipAccessInfoNtf = TPool.Get<VoipAccessInfoNtf>(VoipAccessInfoNtf.CLASS_ID);
                 }
 
 
@@ -391,7 +391,7 @@ namespace Protocol
               {
                 if (obj.stKillReflectionArray == null)
                 {
-                  obj.stKillReflectionArray = (KillReflectionArray)TPool.Get<KillReflectionArray>(KillReflectionArray.CLASS_ID);
+                  obj.stKillReflectionArray = TPool.Get<KillReflectionArray>(KillReflectionArray.CLASS_ID);
                 }
 
 
@@ -409,7 +409,7 @@ namespace Protocol
               {
                 if (obj.stGSFollowReq == null)
                 {
-                  obj.stGSFollowReq = (GSFollowReq)TPool.Get<GSFollowReq>(GSFollowReq.CLASS_ID);
+                  obj.stGSFollowReq = TPool.Get<GSFollowReq>(GSFollowReq.CLASS_ID);
                 }
 
 
@@ -425,7 +425,7 @@ namespace Protocol
               {
                 if (obj.stGSFollowRes == null)
                 {
-                  obj.stGSFollowRes = (GSFollowRes)TPool.Get<GSFollowRes>(GSFollowRes.CLASS_ID);
+                  obj.stGSFollowRes = TPool.Get<GSFollowRes>(GSFollowRes.CLASS_ID);
                 }
 
 
@@ -441,7 +441,7 @@ namespace Protocol
               {
                 if (obj.stGSGetFollowByTimeDescReq == null)
                 {
-                  obj.stGSGetFollowByTimeDescReq = (GSGetFollowByTimeDescReq)TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
+                  obj.stGSGetFollowByTimeDescReq = TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
                 }
 
 
@@ -457,7 +457,7 @@ namespace Protocol
               {
                 if (obj.stGSGetFollowByTimeDescRes == null)
                 {
-                  obj.stGSGetFollowByTimeDescRes = (GSGetFollowByTimeDescRes)TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
+                  obj.stGSGetFollowByTimeDescRes = TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
                 }
 
 
@@ -473,7 +473,7 @@ namespace Protocol
               {
                 if (obj.stGSGetFansByTimeDescReq == null)
                 {
-                  obj.stGSGetFansByTimeDescReq = (GSGetFansByTimeDescReq)TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
+                  obj.stGSGetFansByTimeDescReq = TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
                 }
 
 
@@ -489,7 +489,7 @@ namespace Protocol
               {
                 if (obj.stGSGetFansByTimeDescRes == null)
                 {
-                  obj.stGSGetFansByTimeDescRes = (GSGetFansByTimeDescRes)TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
+                  obj.stGSGetFansByTimeDescRes = TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
                 }
 
 
@@ -505,7 +505,7 @@ namespace Protocol
               {
                 if (obj.stGSFollowInfoNtf == null)
                 {
-                  obj.stGSFollowInfoNtf = (GSFollowInfoNtf)TPool.Get<GSFollowInfoNtf>(GSFollowInfoNtf.CLASS_ID);
+                  obj.stGSFollowInfoNtf = TPool.Get<GSFollowInfoNtf>(GSFollowInfoNtf.CLASS_ID);
                 }
 
 
@@ -521,7 +521,7 @@ namespace Protocol
               {
                 if (obj.stUIAction == null)
                 {
-                  obj.stUIAction = (UIAction)TPool.Get<UIAction>(UIAction.CLASS_ID);
+                  obj.stUIAction = TPool.Get<UIAction>(UIAction.CLASS_ID);
                 }
 
 
@@ -539,7 +539,7 @@ namespace Protocol
               {
                 if (obj.stBattleEndFlagNtf == null)
                 {
-                  obj.stBattleEndFlagNtf = (BattleEndFlagNtf)TPool.Get<BattleEndFlagNtf>(BattleEndFlagNtf.CLASS_ID);
+                  obj.stBattleEndFlagNtf = TPool.Get<BattleEndFlagNtf>(BattleEndFlagNtf.CLASS_ID);
                 }
 
 
@@ -558,7 +558,7 @@ namespace Protocol
               {
                 if (obj.stGSGetOnlineStateReq == null)
                 {
-                  obj.stGSGetOnlineStateReq = (GSGetOnlineStateReq)TPool.Get<GSGetOnlineStateReq>(GSGetOnlineStateReq.CLASS_ID);
+                  obj.stGSGetOnlineStateReq = TPool.Get<GSGetOnlineStateReq>(GSGetOnlineStateReq.CLASS_ID);
                 }
 
 
@@ -574,7 +574,7 @@ namespace Protocol
               {
                 if (obj.stGSGetOnlineStateRes == null)
                 {
-                  obj.stGSGetOnlineStateRes = (GSGetOnlineStateRes)TPool.Get<GSGetOnlineStateRes>(GSGetOnlineStateRes.CLASS_ID);
+                  obj.stGSGetOnlineStateRes = TPool.Get<GSGetOnlineStateRes>(GSGetOnlineStateRes.CLASS_ID);
                 }
 
 
@@ -590,7 +590,7 @@ namespace Protocol
               {
                 if (obj.stGSBackLobbyNtf == null)
                 {
-                  obj.stGSBackLobbyNtf = (GSBackLobbyNtf)TPool.Get<GSBackLobbyNtf>(GSBackLobbyNtf.CLASS_ID);
+                  obj.stGSBackLobbyNtf = TPool.Get<GSBackLobbyNtf>(GSBackLobbyNtf.CLASS_ID);
                 }
 
 
@@ -606,7 +606,7 @@ namespace Protocol
               {
                 if (obj.stGSWatchRelMemberReq == null)
                 {
-                  obj.stGSWatchRelMemberReq = (GSWatchRelMemberReq)TPool.Get<GSWatchRelMemberReq>(GSWatchRelMemberReq.CLASS_ID);
+                  obj.stGSWatchRelMemberReq = TPool.Get<GSWatchRelMemberReq>(GSWatchRelMemberReq.CLASS_ID);
                 }
 
 
@@ -622,7 +622,7 @@ namespace Protocol
               {
                 if (obj.stGSWatchRelMemberRes == null)
                 {
-                  obj.stGSWatchRelMemberRes = (GSWatchRelMemberRes)TPool.Get<GSWatchRelMemberRes>(GSWatchRelMemberRes.CLASS_ID);
+                  obj.stGSWatchRelMemberRes = TPool.Get<GSWatchRelMemberRes>(GSWatchRelMemberRes.CLASS_ID);
                 }
 
 
@@ -638,7 +638,7 @@ namespace Protocol
               {
                 if (obj.stGSFlushFeedReq == null)
                 {
-                  obj.stGSFlushFeedReq = (GSFlushFeedReq)TPool.Get<GSFlushFeedReq>(GSFlushFeedReq.CLASS_ID);
+                  obj.stGSFlushFeedReq = TPool.Get<GSFlushFeedReq>(GSFlushFeedReq.CLASS_ID);
                 }
 
 
@@ -654,7 +654,7 @@ namespace Protocol
               {
                 if (obj.stGSFlushFeedRes == null)
                 {
-                  obj.stGSFlushFeedRes = (GSFlushFeedRes)TPool.Get<GSFlushFeedRes>(GSFlushFeedRes.CLASS_ID);
+                  obj.stGSFlushFeedRes = TPool.Get<GSFlushFeedRes>(GSFlushFeedRes.CLASS_ID);
                 }
 
 
@@ -670,7 +670,7 @@ namespace Protocol
               {
                 if (obj.stSmallRoomVoipAccessInfoNtf == null)
                 {
-                  obj.stSmallRoomVoipAccessInfoNtf = (SmallRoomVoipAccessInfoNtf)TPool.Get<SmallRoomVoipAccessInfoNtf>(SmallRoomVoipAccessInfoNtf.CLASS_ID);
+                  obj.stSmallRoomVoipAccessInfoNtf = TPool.Get<SmallRoomVoipAccessInfoNtf>(SmallRoomVoipAccessInfoNtf.CLASS_ID);
                 }
 
 
@@ -688,7 +688,7 @@ namespace Protocol
               {
                 if (obj.stGSSearchPlayerReq == null)
                 {
-                  obj.stGSSearchPlayerReq = (GSSearchPlayerReq)TPool.Get<GSSearchPlayerReq>(GSSearchPlayerReq.CLASS_ID);
+                  obj.stGSSearchPlayerReq = TPool.Get<GSSearchPlayerReq>(GSSearchPlayerReq.CLASS_ID);
                 }
 
 

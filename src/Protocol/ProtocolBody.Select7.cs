@@ -27,7 +27,7 @@ namespace Protocol
                         // TPool.Get is keyed by CLASS_ID and returns the base interface, so the
                         // cast to the field's type is needed. The CLASS_ID must belong to the same
                         // type as the cast.
-                        obj.stGSSearchPlayerRes = (GSSearchPlayerRes) tsf4g_tdr_csharp.TPool.Get<GSSearchPlayerRes>(GSSearchPlayerRes.CLASS_ID);
+                        obj.stGSSearchPlayerRes = tsf4g_tdr_csharp.TPool.Get<GSSearchPlayerRes>(GSSearchPlayerRes.CLASS_ID);
                     }
                     return obj.stGSSearchPlayerRes;
 
@@ -36,14 +36,14 @@ namespace Protocol
                 case 8052L:
                     if (obj.stSnakeMoveElemNtf == null)
                     {
-                        obj.stSnakeMoveElemNtf = (SnakeMoveElemNtf) tsf4g_tdr_csharp.TPool.Get<SnakeMoveElemNtf>(SnakeMoveElemNtf.CLASS_ID);
+                        obj.stSnakeMoveElemNtf = tsf4g_tdr_csharp.TPool.Get<SnakeMoveElemNtf>(SnakeMoveElemNtf.CLASS_ID);
                     }
                     return obj.stSnakeMoveElemNtf;
 
                 case 8053L:
                     if (obj.stSnakeHeadPosElemNtf == null)
                     {
-                        obj.stSnakeHeadPosElemNtf = (SnakeHeadPosElemNtf) tsf4g_tdr_csharp.TPool.Get<SnakeHeadPosElemNtf>(SnakeHeadPosElemNtf.CLASS_ID);
+                        obj.stSnakeHeadPosElemNtf = tsf4g_tdr_csharp.TPool.Get<SnakeHeadPosElemNtf>(SnakeHeadPosElemNtf.CLASS_ID);
                     }
                     return obj.stSnakeHeadPosElemNtf;
 
@@ -52,98 +52,98 @@ namespace Protocol
                 case 8061L:
                     if (obj.stGSInviteReq == null)
                     {
-                        obj.stGSInviteReq = (GSInviteReq) tsf4g_tdr_csharp.TPool.Get<GSInviteReq>(GSInviteReq.CLASS_ID);
+                        obj.stGSInviteReq = tsf4g_tdr_csharp.TPool.Get<GSInviteReq>(GSInviteReq.CLASS_ID);
                     }
                     return obj.stGSInviteReq;
 
                 case 8062L:
                     if (obj.stGSInviteRes == null)
                     {
-                        obj.stGSInviteRes = (GSInviteRes) tsf4g_tdr_csharp.TPool.Get<GSInviteRes>(GSInviteRes.CLASS_ID);
+                        obj.stGSInviteRes = tsf4g_tdr_csharp.TPool.Get<GSInviteRes>(GSInviteRes.CLASS_ID);
                     }
                     return obj.stGSInviteRes;
 
                 case 8063L:
                     if (obj.stGSNewTeamReq == null)
                     {
-                        obj.stGSNewTeamReq = (GSNewTeamReq) tsf4g_tdr_csharp.TPool.Get<GSNewTeamReq>(GSNewTeamReq.CLASS_ID);
+                        obj.stGSNewTeamReq = tsf4g_tdr_csharp.TPool.Get<GSNewTeamReq>(GSNewTeamReq.CLASS_ID);
                     }
                     return obj.stGSNewTeamReq;
 
                 case 8064L:
                     if (obj.stGSNewTeamRes == null)
                     {
-                        obj.stGSNewTeamRes = (GSNewTeamRes) tsf4g_tdr_csharp.TPool.Get<GSNewTeamRes>(GSNewTeamRes.CLASS_ID);
+                        obj.stGSNewTeamRes = tsf4g_tdr_csharp.TPool.Get<GSNewTeamRes>(GSNewTeamRes.CLASS_ID);
                     }
                     return obj.stGSNewTeamRes;
 
                 case 8065L:
                     if (obj.stGSLeaveTeamNtf == null)
                     {
-                        obj.stGSLeaveTeamNtf = (GSLeaveTeamNtf) tsf4g_tdr_csharp.TPool.Get<GSLeaveTeamNtf>(GSLeaveTeamNtf.CLASS_ID);
+                        obj.stGSLeaveTeamNtf = tsf4g_tdr_csharp.TPool.Get<GSLeaveTeamNtf>(GSLeaveTeamNtf.CLASS_ID);
                     }
                     return obj.stGSLeaveTeamNtf;
 
                 case 8066L:
                     if (obj.stGSKickTeamNtf == null)
                     {
-                        obj.stGSKickTeamNtf = (GSKickTeamNtf) tsf4g_tdr_csharp.TPool.Get<GSKickTeamNtf>(GSKickTeamNtf.CLASS_ID);
+                        obj.stGSKickTeamNtf = tsf4g_tdr_csharp.TPool.Get<GSKickTeamNtf>(GSKickTeamNtf.CLASS_ID);
                     }
                     return obj.stGSKickTeamNtf;
 
                 case 8067L:
                     if (obj.stGSJoinTeamNtf == null)
                     {
-                        obj.stGSJoinTeamNtf = (GSJoinTeamNtf) tsf4g_tdr_csharp.TPool.Get<GSJoinTeamNtf>(GSJoinTeamNtf.CLASS_ID);
+                        obj.stGSJoinTeamNtf = tsf4g_tdr_csharp.TPool.Get<GSJoinTeamNtf>(GSJoinTeamNtf.CLASS_ID);
                     }
                     return obj.stGSJoinTeamNtf;
 
                 case 8068L:
                     if (obj.stGSFlushTeamReq == null)
                     {
-                        obj.stGSFlushTeamReq = (GSFlushTeamReq) tsf4g_tdr_csharp.TPool.Get<GSFlushTeamReq>(GSFlushTeamReq.CLASS_ID);
+                        obj.stGSFlushTeamReq = tsf4g_tdr_csharp.TPool.Get<GSFlushTeamReq>(GSFlushTeamReq.CLASS_ID);
                     }
                     return obj.stGSFlushTeamReq;
 
                 case 8069L:
                     if (obj.stGSFlushTeamRes == null)
                     {
-                        obj.stGSFlushTeamRes = (GSFlushTeamRes) tsf4g_tdr_csharp.TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
+                        obj.stGSFlushTeamRes = tsf4g_tdr_csharp.TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
                     }
                     return obj.stGSFlushTeamRes;
 
                 case 8070L:
                     if (obj.stGSInviteResultNtf == null)
                     {
-                        obj.stGSInviteResultNtf = (GSInviteResultNtf) tsf4g_tdr_csharp.TPool.Get<GSInviteResultNtf>(GSInviteResultNtf.CLASS_ID);
+                        obj.stGSInviteResultNtf = tsf4g_tdr_csharp.TPool.Get<GSInviteResultNtf>(GSInviteResultNtf.CLASS_ID);
                     }
                     return obj.stGSInviteResultNtf;
 
                 case 8071L:
                     if (obj.stGSAcceptInviteReq == null)
                     {
-                        obj.stGSAcceptInviteReq = (GSAcceptInviteReq) tsf4g_tdr_csharp.TPool.Get<GSAcceptInviteReq>(GSAcceptInviteReq.CLASS_ID);
+                        obj.stGSAcceptInviteReq = tsf4g_tdr_csharp.TPool.Get<GSAcceptInviteReq>(GSAcceptInviteReq.CLASS_ID);
                     }
                     return obj.stGSAcceptInviteReq;
 
                 case 8072L:
                     if (obj.stGSAcceptInviteRes == null)
                     {
-                        obj.stGSAcceptInviteRes = (GSAcceptInviteRes) tsf4g_tdr_csharp.TPool.Get<GSAcceptInviteRes>(GSAcceptInviteRes.CLASS_ID);
+                        obj.stGSAcceptInviteRes = tsf4g_tdr_csharp.TPool.Get<GSAcceptInviteRes>(GSAcceptInviteRes.CLASS_ID);
                     }
                     return obj.stGSAcceptInviteRes;
 
                 case 8073L:
                     if (obj.stGSInviteNtf == null)
                     {
-                        obj.stGSInviteNtf = (GSInviteNtf) tsf4g_tdr_csharp.TPool.Get<GSInviteNtf>(GSInviteNtf.CLASS_ID);
+                        obj.stGSInviteNtf = tsf4g_tdr_csharp.TPool.Get<GSInviteNtf>(GSInviteNtf.CLASS_ID);
                     }
                     return obj.stGSInviteNtf;
 
                 case 8074L:
                     if (obj.stGSKickMemberNtf == null)
                     {
-                        obj.stGSKickMemberNtf = (GSKickMemberNtf) tsf4g_tdr_csharp.TPool.Get<GSKickMemberNtf>(GSKickMemberNtf.CLASS_ID);
+                        obj.stGSKickMemberNtf = tsf4g_tdr_csharp.TPool.Get<GSKickMemberNtf>(GSKickMemberNtf.CLASS_ID);
                     }
                     return obj.stGSKickMemberNtf;
 
@@ -153,70 +153,70 @@ namespace Protocol
                 case 8075L:
                     if (obj.stGSPrivateChatSendReq == null)
                     {
-                        obj.stGSPrivateChatSendReq = (GSPrivateChatSendReq) tsf4g_tdr_csharp.TPool.Get<GSPrivateChatSendReq>(GSPrivateChatSendReq.CLASS_ID);
+                        obj.stGSPrivateChatSendReq = tsf4g_tdr_csharp.TPool.Get<GSPrivateChatSendReq>(GSPrivateChatSendReq.CLASS_ID);
                     }
                     return obj.stGSPrivateChatSendReq;
 
                 case 8076L:
                     if (obj.stGSPrivateChatSendRes == null)
                     {
-                        obj.stGSPrivateChatSendRes = (GSPrivateChatSendRes) tsf4g_tdr_csharp.TPool.Get<GSPrivateChatSendRes>(GSPrivateChatSendRes.CLASS_ID);
+                        obj.stGSPrivateChatSendRes = tsf4g_tdr_csharp.TPool.Get<GSPrivateChatSendRes>(GSPrivateChatSendRes.CLASS_ID);
                     }
                     return obj.stGSPrivateChatSendRes;
 
                 case 8077L:
                     if (obj.stGSChatNtf == null)
                     {
-                        obj.stGSChatNtf = (GSChatNtf) tsf4g_tdr_csharp.TPool.Get<GSChatNtf>(GSChatNtf.CLASS_ID);
+                        obj.stGSChatNtf = tsf4g_tdr_csharp.TPool.Get<GSChatNtf>(GSChatNtf.CLASS_ID);
                     }
                     return obj.stGSChatNtf;
 
                 case 8078L:
                     if (obj.stBattleTeamReadyNtf == null)
                     {
-                        obj.stBattleTeamReadyNtf = (BattleTeamReadyNtf) tsf4g_tdr_csharp.TPool.Get<BattleTeamReadyNtf>(BattleTeamReadyNtf.CLASS_ID);
+                        obj.stBattleTeamReadyNtf = tsf4g_tdr_csharp.TPool.Get<BattleTeamReadyNtf>(BattleTeamReadyNtf.CLASS_ID);
                     }
                     return obj.stBattleTeamReadyNtf;
 
                 case 8079L:
                     if (obj.stGSPrivateChatGetReq == null)
                     {
-                        obj.stGSPrivateChatGetReq = (GSPrivateChatGetReq) tsf4g_tdr_csharp.TPool.Get<GSPrivateChatGetReq>(GSPrivateChatGetReq.CLASS_ID);
+                        obj.stGSPrivateChatGetReq = tsf4g_tdr_csharp.TPool.Get<GSPrivateChatGetReq>(GSPrivateChatGetReq.CLASS_ID);
                     }
                     return obj.stGSPrivateChatGetReq;
 
                 case 8080L:
                     if (obj.stGSPrivateChatGetRes == null)
                     {
-                        obj.stGSPrivateChatGetRes = (GSPrivateChatGetRes) tsf4g_tdr_csharp.TPool.Get<GSPrivateChatGetRes>(GSPrivateChatGetRes.CLASS_ID);
+                        obj.stGSPrivateChatGetRes = tsf4g_tdr_csharp.TPool.Get<GSPrivateChatGetRes>(GSPrivateChatGetRes.CLASS_ID);
                     }
                     return obj.stGSPrivateChatGetRes;
 
                 case 8081L:
                     if (obj.stGSPrivateChatReadReq == null)
                     {
-                        obj.stGSPrivateChatReadReq = (GSPrivateChatReadReq) tsf4g_tdr_csharp.TPool.Get<GSPrivateChatReadReq>(GSPrivateChatReadReq.CLASS_ID);
+                        obj.stGSPrivateChatReadReq = tsf4g_tdr_csharp.TPool.Get<GSPrivateChatReadReq>(GSPrivateChatReadReq.CLASS_ID);
                     }
                     return obj.stGSPrivateChatReadReq;
 
                 case 8082L:
                     if (obj.stGSPrivateChatReadRes == null)
                     {
-                        obj.stGSPrivateChatReadRes = (GSPrivateChatReadRes) tsf4g_tdr_csharp.TPool.Get<GSPrivateChatReadRes>(GSPrivateChatReadRes.CLASS_ID);
+                        obj.stGSPrivateChatReadRes = tsf4g_tdr_csharp.TPool.Get<GSPrivateChatReadRes>(GSPrivateChatReadRes.CLASS_ID);
                     }
                     return obj.stGSPrivateChatReadRes;
 
                 case 8083L:
                     if (obj.stGSGetRecentTeamMemberReq == null)
                     {
-                        obj.stGSGetRecentTeamMemberReq = (GSGetRecentTeamMemberReq) tsf4g_tdr_csharp.TPool.Get<GSGetRecentTeamMemberReq>(GSGetRecentTeamMemberReq.CLASS_ID);
+                        obj.stGSGetRecentTeamMemberReq = tsf4g_tdr_csharp.TPool.Get<GSGetRecentTeamMemberReq>(GSGetRecentTeamMemberReq.CLASS_ID);
                     }
                     return obj.stGSGetRecentTeamMemberReq;
 
                 case 8084L:
                     if (obj.stGSGetRecentTeamMemberRes == null)
                     {
-                        obj.stGSGetRecentTeamMemberRes = (GSGetRecentTeamMemberRes) tsf4g_tdr_csharp.TPool.Get<GSGetRecentTeamMemberRes>(GSGetRecentTeamMemberRes.CLASS_ID);
+                        obj.stGSGetRecentTeamMemberRes = tsf4g_tdr_csharp.TPool.Get<GSGetRecentTeamMemberRes>(GSGetRecentTeamMemberRes.CLASS_ID);
                     }
                     return obj.stGSGetRecentTeamMemberRes;
 
@@ -226,14 +226,14 @@ namespace Protocol
                 case 8085L:
                     if (obj.stGSGetFollowForTeamMatchReq == null)
                     {
-                        obj.stGSGetFollowForTeamMatchReq = (GSGetFollowByTimeDescReq) tsf4g_tdr_csharp.TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
+                        obj.stGSGetFollowForTeamMatchReq = tsf4g_tdr_csharp.TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
                     }
                     return obj.stGSGetFollowForTeamMatchReq;
 
                 case 8086L:
                     if (obj.stGSGetFollowForTeamMatchRes == null)
                     {
-                        obj.stGSGetFollowForTeamMatchRes = (GSGetFollowByTimeDescRes) tsf4g_tdr_csharp.TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
+                        obj.stGSGetFollowForTeamMatchRes = tsf4g_tdr_csharp.TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
                     }
                     return obj.stGSGetFollowForTeamMatchRes;
 
@@ -242,21 +242,21 @@ namespace Protocol
                 case 8087L:
                     if (obj.stGSBoxNtf == null)
                     {
-                        obj.stGSBoxNtf = (GSBoxNtf) tsf4g_tdr_csharp.TPool.Get<GSBoxNtf>(GSBoxNtf.CLASS_ID);
+                        obj.stGSBoxNtf = tsf4g_tdr_csharp.TPool.Get<GSBoxNtf>(GSBoxNtf.CLASS_ID);
                     }
                     return obj.stGSBoxNtf;
 
                 case 8088L:
                     if (obj.stGSGetBoxReq == null)
                     {
-                        obj.stGSGetBoxReq = (GSGetBoxReq) tsf4g_tdr_csharp.TPool.Get<GSGetBoxReq>(GSGetBoxReq.CLASS_ID);
+                        obj.stGSGetBoxReq = tsf4g_tdr_csharp.TPool.Get<GSGetBoxReq>(GSGetBoxReq.CLASS_ID);
                     }
                     return obj.stGSGetBoxReq;
 
                 case 8089L:
                     if (obj.stGSGetBoxRes == null)
                     {
-                        obj.stGSGetBoxRes = (GSGetBoxRes) tsf4g_tdr_csharp.TPool.Get<GSGetBoxRes>(GSGetBoxRes.CLASS_ID);
+                        obj.stGSGetBoxRes = tsf4g_tdr_csharp.TPool.Get<GSGetBoxRes>(GSGetBoxRes.CLASS_ID);
                     }
                     return obj.stGSGetBoxRes;
 
@@ -265,42 +265,42 @@ namespace Protocol
                 case 8090L:
                     if (obj.stGSGetFansForChatReq == null)
                     {
-                        obj.stGSGetFansForChatReq = (GSGetFansByTimeDescReq) tsf4g_tdr_csharp.TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
+                        obj.stGSGetFansForChatReq = tsf4g_tdr_csharp.TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
                     }
                     return obj.stGSGetFansForChatReq;
 
                 case 8091L:
                     if (obj.stGSGetFansForChatRes == null)
                     {
-                        obj.stGSGetFansForChatRes = (GSGetFansByTimeDescRes) tsf4g_tdr_csharp.TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
+                        obj.stGSGetFansForChatRes = tsf4g_tdr_csharp.TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
                     }
                     return obj.stGSGetFansForChatRes;
 
                 case 8092L:
                     if (obj.stGSGetFollowByOnlineReq == null)
                     {
-                        obj.stGSGetFollowByOnlineReq = (GSGetFollowByOnlineReq) tsf4g_tdr_csharp.TPool.Get<GSGetFollowByOnlineReq>(GSGetFollowByOnlineReq.CLASS_ID);
+                        obj.stGSGetFollowByOnlineReq = tsf4g_tdr_csharp.TPool.Get<GSGetFollowByOnlineReq>(GSGetFollowByOnlineReq.CLASS_ID);
                     }
                     return obj.stGSGetFollowByOnlineReq;
 
                 case 8093L:
                     if (obj.stGSGetFollowByOnlineRes == null)
                     {
-                        obj.stGSGetFollowByOnlineRes = (GSGetFollowByOnlineRes) tsf4g_tdr_csharp.TPool.Get<GSGetFollowByOnlineRes>(GSGetFollowByOnlineRes.CLASS_ID);
+                        obj.stGSGetFollowByOnlineRes = tsf4g_tdr_csharp.TPool.Get<GSGetFollowByOnlineRes>(GSGetFollowByOnlineRes.CLASS_ID);
                     }
                     return obj.stGSGetFollowByOnlineRes;
 
                 case 8094L:
                     if (obj.stGSGetFansByFansReq == null)
                     {
-                        obj.stGSGetFansByFansReq = (GSGetFansByFansReq) tsf4g_tdr_csharp.TPool.Get<GSGetFansByFansReq>(GSGetFansByFansReq.CLASS_ID);
+                        obj.stGSGetFansByFansReq = tsf4g_tdr_csharp.TPool.Get<GSGetFansByFansReq>(GSGetFansByFansReq.CLASS_ID);
                     }
                     return obj.stGSGetFansByFansReq;
 
                 case 8095L:
                     if (obj.stGSGetFansByFansRes == null)
                     {
-                        obj.stGSGetFansByFansRes = (GSGetFansByFansRes) tsf4g_tdr_csharp.TPool.Get<GSGetFansByFansRes>(GSGetFansByFansRes.CLASS_ID);
+                        obj.stGSGetFansByFansRes = tsf4g_tdr_csharp.TPool.Get<GSGetFansByFansRes>(GSGetFansByFansRes.CLASS_ID);
                     }
                     return obj.stGSGetFansByFansRes;
 
@@ -309,14 +309,14 @@ namespace Protocol
                 case 8096L:
                     if (obj.stSnakeSkillReq == null)
                     {
-                        obj.stSnakeSkillReq = (SnakeSkillReq) tsf4g_tdr_csharp.TPool.Get<SnakeSkillReq>(SnakeSkillReq.CLASS_ID);
+                        obj.stSnakeSkillReq = tsf4g_tdr_csharp.TPool.Get<SnakeSkillReq>(SnakeSkillReq.CLASS_ID);
                     }
                     return obj.stSnakeSkillReq;
 
                 case 8097L:
                     if (obj.stSnakeSkillRsp == null)
                     {
-                        obj.stSnakeSkillRsp = (SnakeSkillRsp) tsf4g_tdr_csharp.TPool.Get<SnakeSkillRsp>(SnakeSkillRsp.CLASS_ID);
+                        obj.stSnakeSkillRsp = tsf4g_tdr_csharp.TPool.Get<SnakeSkillRsp>(SnakeSkillRsp.CLASS_ID);
                     }
                     return obj.stSnakeSkillRsp;
             }

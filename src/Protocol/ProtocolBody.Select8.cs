@@ -14,7 +14,7 @@ namespace Protocol
 		/// </summary>
 		private static tsf4g_csharp_interface select8( ProtocolBody obj, long selector)
 		{
-			long selector_ = (long )(selector);
+			long selector_ = selector;
 			// Both bounds are inclusive: 8098 is the first accepted number and 8140 the last,
 			// matching case 42 below. Widening the range without adding cases only produces more
 			// null results.
@@ -24,7 +24,7 @@ namespace Protocol
 			}
 			// The offset turns the message number into a small case index. For example, 8107 -
 			// 8098 = 9 selects GSSendChatMsgReq, and 8140 - 8098 = 42 selects GSFollowListReq.
-			selector_ = (long) (selector_ - 8098 );
+			selector_ = (selector_ - 8098 );
 			// The range check above keeps the offset within 0..42, so the narrowing cast to int
 			// cannot overflow. The case list has gaps at 6, 31 and 32 (message numbers 8104, 8129
 			// and 8130). Those fall through to the final return null, just like numbers outside
@@ -46,7 +46,7 @@ namespace Protocol
 						{
 							// The object comes from the shared pool rather than from new, so its
 							// lifetime is tied to this body's field once stored here.
-							obj.stGSGetIosReviewReq = (GSGetIosReviewReq)TPool.Get<GSGetIosReviewReq>(GSGetIosReviewReq.CLASS_ID);
+							obj.stGSGetIosReviewReq = TPool.Get<GSGetIosReviewReq>(GSGetIosReviewReq.CLASS_ID);
 						}
 					}
 					// The cast goes through object so that the conversion to
@@ -60,7 +60,7 @@ namespace Protocol
 					{
 						if( obj.stGSGetIosReviewRes == null )
 						{
-							obj.stGSGetIosReviewRes = (GSGetIosReviewRes)TPool.Get<GSGetIosReviewRes>(GSGetIosReviewRes.CLASS_ID);
+							obj.stGSGetIosReviewRes = TPool.Get<GSGetIosReviewRes>(GSGetIosReviewRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSGetIosReviewRes);
@@ -72,7 +72,7 @@ namespace Protocol
 					{
 						if( obj.stGSSendIosReviewReq == null )
 						{
-							obj.stGSSendIosReviewReq = (GSSendIosReviewReq)TPool.Get<GSSendIosReviewReq>(GSSendIosReviewReq.CLASS_ID);
+							obj.stGSSendIosReviewReq = TPool.Get<GSSendIosReviewReq>(GSSendIosReviewReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSSendIosReviewReq);
@@ -84,7 +84,7 @@ namespace Protocol
 					{
 						if( obj.stGSSendIosReviewRes == null )
 						{
-							obj.stGSSendIosReviewRes = (GSSendIosReviewRes)TPool.Get<GSSendIosReviewRes>(GSSendIosReviewRes.CLASS_ID);
+							obj.stGSSendIosReviewRes = TPool.Get<GSSendIosReviewRes>(GSSendIosReviewRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSSendIosReviewRes);
@@ -96,7 +96,7 @@ namespace Protocol
 					{
 						if( obj.stGSBtlControlInfoReq == null )
 						{
-							obj.stGSBtlControlInfoReq = (GSBtlControlInfoReq)TPool.Get<GSBtlControlInfoReq>(GSBtlControlInfoReq.CLASS_ID);
+							obj.stGSBtlControlInfoReq = TPool.Get<GSBtlControlInfoReq>(GSBtlControlInfoReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSBtlControlInfoReq);
@@ -108,7 +108,7 @@ namespace Protocol
 					{
 						if( obj.stGSBtlControlInfoRes == null )
 						{
-							obj.stGSBtlControlInfoRes = (GSBtlControlInfoRes)TPool.Get<GSBtlControlInfoRes>(GSBtlControlInfoRes.CLASS_ID);
+							obj.stGSBtlControlInfoRes = TPool.Get<GSBtlControlInfoRes>(GSBtlControlInfoRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSBtlControlInfoRes);
@@ -121,7 +121,7 @@ namespace Protocol
 					{
 						if( obj.stGSCreateChatRoomReq == null )
 						{
-							obj.stGSCreateChatRoomReq = (GSCreateChatRoomReq)TPool.Get<GSCreateChatRoomReq>(GSCreateChatRoomReq.CLASS_ID);
+							obj.stGSCreateChatRoomReq = TPool.Get<GSCreateChatRoomReq>(GSCreateChatRoomReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSCreateChatRoomReq);
@@ -133,7 +133,7 @@ namespace Protocol
 					{
 						if( obj.stGSCreateChatRoomRes == null )
 						{
-							obj.stGSCreateChatRoomRes = (GSCreateChatRoomRes)TPool.Get<GSCreateChatRoomRes>(GSCreateChatRoomRes.CLASS_ID);
+							obj.stGSCreateChatRoomRes = TPool.Get<GSCreateChatRoomRes>(GSCreateChatRoomRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSCreateChatRoomRes);
@@ -145,7 +145,7 @@ namespace Protocol
 					{
 						if( obj.stGSSendChatMsgReq == null )
 						{
-							obj.stGSSendChatMsgReq = (GSSendChatMsgReq)TPool.Get<GSSendChatMsgReq>(GSSendChatMsgReq.CLASS_ID);
+							obj.stGSSendChatMsgReq = TPool.Get<GSSendChatMsgReq>(GSSendChatMsgReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSSendChatMsgReq);
@@ -157,7 +157,7 @@ namespace Protocol
 					{
 						if( obj.stGSSendChatMsgRes == null )
 						{
-							obj.stGSSendChatMsgRes = (GSSendChatMsgRes)TPool.Get<GSSendChatMsgRes>(GSSendChatMsgRes.CLASS_ID);
+							obj.stGSSendChatMsgRes = TPool.Get<GSSendChatMsgRes>(GSSendChatMsgRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSSendChatMsgRes);
@@ -169,7 +169,7 @@ namespace Protocol
 					{
 						if( obj.stGSChatReadReq == null )
 						{
-							obj.stGSChatReadReq = (GSChatReadReq)TPool.Get<GSChatReadReq>(GSChatReadReq.CLASS_ID);
+							obj.stGSChatReadReq = TPool.Get<GSChatReadReq>(GSChatReadReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSChatReadReq);
@@ -181,7 +181,7 @@ namespace Protocol
 					{
 						if( obj.stGSChatReadRes == null )
 						{
-							obj.stGSChatReadRes = (GSChatReadRes)TPool.Get<GSChatReadRes>(GSChatReadRes.CLASS_ID);
+							obj.stGSChatReadRes = TPool.Get<GSChatReadRes>(GSChatReadRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSChatReadRes);
@@ -193,7 +193,7 @@ namespace Protocol
 					{
 						if( obj.stGSChatNotify == null )
 						{
-							obj.stGSChatNotify = (GSChatNotify)TPool.Get<GSChatNotify>(GSChatNotify.CLASS_ID);
+							obj.stGSChatNotify = TPool.Get<GSChatNotify>(GSChatNotify.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSChatNotify);
@@ -205,7 +205,7 @@ namespace Protocol
 					{
 						if( obj.stGSSetLocationReq == null )
 						{
-							obj.stGSSetLocationReq = (GSSetLocationReq)TPool.Get<GSSetLocationReq>(GSSetLocationReq.CLASS_ID);
+							obj.stGSSetLocationReq = TPool.Get<GSSetLocationReq>(GSSetLocationReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSSetLocationReq);
@@ -217,7 +217,7 @@ namespace Protocol
 					{
 						if( obj.stGSSetLocationRes == null )
 						{
-							obj.stGSSetLocationRes = (GSSetLocationRes)TPool.Get<GSSetLocationRes>(GSSetLocationRes.CLASS_ID);
+							obj.stGSSetLocationRes = TPool.Get<GSSetLocationRes>(GSSetLocationRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSSetLocationRes);
@@ -231,7 +231,7 @@ namespace Protocol
 					{
 						if( obj.stCSGradeConfNtf == null )
 						{
-							obj.stCSGradeConfNtf = (CSGradeConfNtf)TPool.Get<CSGradeConfNtf>(CSGradeConfNtf.CLASS_ID);
+							obj.stCSGradeConfNtf = TPool.Get<CSGradeConfNtf>(CSGradeConfNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stCSGradeConfNtf);
@@ -243,7 +243,7 @@ namespace Protocol
 					{
 						if( obj.stCSBattleProcessNtf == null )
 						{
-							obj.stCSBattleProcessNtf = (CSBattleProcessNtf)TPool.Get<CSBattleProcessNtf>(CSBattleProcessNtf.CLASS_ID);
+							obj.stCSBattleProcessNtf = TPool.Get<CSBattleProcessNtf>(CSBattleProcessNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stCSBattleProcessNtf);
@@ -255,7 +255,7 @@ namespace Protocol
 					{
 						if( obj.stGSTssReq == null )
 						{
-							obj.stGSTssReq = (GSTssReq)TPool.Get<GSTssReq>(GSTssReq.CLASS_ID);
+							obj.stGSTssReq = TPool.Get<GSTssReq>(GSTssReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSTssReq);
@@ -267,7 +267,7 @@ namespace Protocol
 					{
 						if( obj.stGSTssRes == null )
 						{
-							obj.stGSTssRes = (GSTssRes)TPool.Get<GSTssRes>(GSTssRes.CLASS_ID);
+							obj.stGSTssRes = TPool.Get<GSTssRes>(GSTssRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSTssRes);
@@ -279,7 +279,7 @@ namespace Protocol
 					{
 						if( obj.stGSTssNtf == null )
 						{
-							obj.stGSTssNtf = (GSTssNtf)TPool.Get<GSTssNtf>(GSTssNtf.CLASS_ID);
+							obj.stGSTssNtf = TPool.Get<GSTssNtf>(GSTssNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSTssNtf);
@@ -291,7 +291,7 @@ namespace Protocol
 					{
 						if( obj.stGSFollowListNtf == null )
 						{
-							obj.stGSFollowListNtf = (GSFollowListNtf)TPool.Get<GSFollowListNtf>(GSFollowListNtf.CLASS_ID);
+							obj.stGSFollowListNtf = TPool.Get<GSFollowListNtf>(GSFollowListNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSFollowListNtf);
@@ -303,7 +303,7 @@ namespace Protocol
 					{
 						if( obj.stGSDebuMsgNtf == null )
 						{
-							obj.stGSDebuMsgNtf = (GSDebuMsgNtf)TPool.Get<GSDebuMsgNtf>(GSDebuMsgNtf.CLASS_ID);
+							obj.stGSDebuMsgNtf = TPool.Get<GSDebuMsgNtf>(GSDebuMsgNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSDebuMsgNtf);
@@ -315,7 +315,7 @@ namespace Protocol
 					{
 						if( obj.stCSAddBuffNtf == null )
 						{
-							obj.stCSAddBuffNtf = (CSAddBuffNtf)TPool.Get<CSAddBuffNtf>(CSAddBuffNtf.CLASS_ID);
+							obj.stCSAddBuffNtf = TPool.Get<CSAddBuffNtf>(CSAddBuffNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stCSAddBuffNtf);
@@ -327,7 +327,7 @@ namespace Protocol
 					{
 						if( obj.stCSRemoveBuffNtf == null )
 						{
-							obj.stCSRemoveBuffNtf = (CSRemoveBuffNtf)TPool.Get<CSRemoveBuffNtf>(CSRemoveBuffNtf.CLASS_ID);
+							obj.stCSRemoveBuffNtf = TPool.Get<CSRemoveBuffNtf>(CSRemoveBuffNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stCSRemoveBuffNtf);
@@ -340,7 +340,7 @@ namespace Protocol
 					{
 						if( obj.stFrameEndFlag == null )
 						{
-							obj.stFrameEndFlag = (FrameEndFlag)TPool.Get<FrameEndFlag>(FrameEndFlag.CLASS_ID);
+							obj.stFrameEndFlag = TPool.Get<FrameEndFlag>(FrameEndFlag.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stFrameEndFlag);
@@ -352,7 +352,7 @@ namespace Protocol
 					{
 						if( obj.stCSBattleCountingDownNtf == null )
 						{
-							obj.stCSBattleCountingDownNtf = (CSBattleCountingDownNtf)TPool.Get<CSBattleCountingDownNtf>(CSBattleCountingDownNtf.CLASS_ID);
+							obj.stCSBattleCountingDownNtf = TPool.Get<CSBattleCountingDownNtf>(CSBattleCountingDownNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stCSBattleCountingDownNtf);
@@ -364,7 +364,7 @@ namespace Protocol
 					{
 						if( obj.stGSPlatformFriendsReq == null )
 						{
-							obj.stGSPlatformFriendsReq = (GSPlatformFriendsReq)TPool.Get<GSPlatformFriendsReq>(GSPlatformFriendsReq.CLASS_ID);
+							obj.stGSPlatformFriendsReq = TPool.Get<GSPlatformFriendsReq>(GSPlatformFriendsReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSPlatformFriendsReq);
@@ -376,7 +376,7 @@ namespace Protocol
 					{
 						if( obj.stGSPlatformFriendsRes == null )
 						{
-							obj.stGSPlatformFriendsRes = (GSPlatformFriendsRes)TPool.Get<GSPlatformFriendsRes>(GSPlatformFriendsRes.CLASS_ID);
+							obj.stGSPlatformFriendsRes = TPool.Get<GSPlatformFriendsRes>(GSPlatformFriendsRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSPlatformFriendsRes);
@@ -388,7 +388,7 @@ namespace Protocol
 					{
 						if( obj.stCSSnakeRoleChangeNtf == null )
 						{
-							obj.stCSSnakeRoleChangeNtf = (CSSnakeRoleChangeNtf)TPool.Get<CSSnakeRoleChangeNtf>(CSSnakeRoleChangeNtf.CLASS_ID);
+							obj.stCSSnakeRoleChangeNtf = TPool.Get<CSSnakeRoleChangeNtf>(CSSnakeRoleChangeNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stCSSnakeRoleChangeNtf);
@@ -400,7 +400,7 @@ namespace Protocol
 					{
 						if( obj.stCSZombieModeOverviewNtf == null )
 						{
-							obj.stCSZombieModeOverviewNtf = (CSZombieModeOverviewNtf)TPool.Get<CSZombieModeOverviewNtf>(CSZombieModeOverviewNtf.CLASS_ID);
+							obj.stCSZombieModeOverviewNtf = TPool.Get<CSZombieModeOverviewNtf>(CSZombieModeOverviewNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stCSZombieModeOverviewNtf);
@@ -414,7 +414,7 @@ namespace Protocol
 					{
 						if( obj.stCSSnakeSkillSetNtf == null )
 						{
-							obj.stCSSnakeSkillSetNtf = (CSSnakeSkillSetNtf)TPool.Get<CSSnakeSkillSetNtf>(CSSnakeSkillSetNtf.CLASS_ID);
+							obj.stCSSnakeSkillSetNtf = TPool.Get<CSSnakeSkillSetNtf>(CSSnakeSkillSetNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stCSSnakeSkillSetNtf);
@@ -426,7 +426,7 @@ namespace Protocol
 					{
 						if( obj.stGSChatOnlineReq == null )
 						{
-							obj.stGSChatOnlineReq = (GSChatOnlineReq)TPool.Get<GSChatOnlineReq>(GSChatOnlineReq.CLASS_ID);
+							obj.stGSChatOnlineReq = TPool.Get<GSChatOnlineReq>(GSChatOnlineReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSChatOnlineReq);
@@ -438,7 +438,7 @@ namespace Protocol
 					{
 						if( obj.stGSChatOnlineRes == null )
 						{
-							obj.stGSChatOnlineRes = (GSChatOnlineRes)TPool.Get<GSChatOnlineRes>(GSChatOnlineRes.CLASS_ID);
+							obj.stGSChatOnlineRes = TPool.Get<GSChatOnlineRes>(GSChatOnlineRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSChatOnlineRes);
@@ -450,7 +450,7 @@ namespace Protocol
 					{
 						if( obj.stGSGetChatInfoReq == null )
 						{
-							obj.stGSGetChatInfoReq = (GSGetChatInfoReq)TPool.Get<GSGetChatInfoReq>(GSGetChatInfoReq.CLASS_ID);
+							obj.stGSGetChatInfoReq = TPool.Get<GSGetChatInfoReq>(GSGetChatInfoReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSGetChatInfoReq);
@@ -462,7 +462,7 @@ namespace Protocol
 					{
 						if( obj.stGSGetChatInfoRes == null )
 						{
-							obj.stGSGetChatInfoRes = (GSGetChatInfoRes)TPool.Get<GSGetChatInfoRes>(GSGetChatInfoRes.CLASS_ID);
+							obj.stGSGetChatInfoRes = TPool.Get<GSGetChatInfoRes>(GSGetChatInfoRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSGetChatInfoRes);
@@ -474,7 +474,7 @@ namespace Protocol
 					{
 						if( obj.stGSChatOpReq == null )
 						{
-							obj.stGSChatOpReq = (GSChatOpReq)TPool.Get<GSChatOpReq>(GSChatOpReq.CLASS_ID);
+							obj.stGSChatOpReq = TPool.Get<GSChatOpReq>(GSChatOpReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSChatOpReq);
@@ -486,7 +486,7 @@ namespace Protocol
 					{
 						if( obj.stGSChatOpRes == null )
 						{
-							obj.stGSChatOpRes = (GSChatOpRes)TPool.Get<GSChatOpRes>(GSChatOpRes.CLASS_ID);
+							obj.stGSChatOpRes = TPool.Get<GSChatOpRes>(GSChatOpRes.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSChatOpRes);
@@ -498,7 +498,7 @@ namespace Protocol
 					{
 						if( obj.stSnakeInfoNtf == null )
 						{
-							obj.stSnakeInfoNtf = (SnakeInfoNtf)TPool.Get<SnakeInfoNtf>(SnakeInfoNtf.CLASS_ID);
+							obj.stSnakeInfoNtf = TPool.Get<SnakeInfoNtf>(SnakeInfoNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stSnakeInfoNtf);
@@ -510,7 +510,7 @@ namespace Protocol
 					{
 						if( obj.stCSSnakeEmitSkillNtf == null )
 						{
-							obj.stCSSnakeEmitSkillNtf = (CSSnakeEmitSkillNtf)TPool.Get<CSSnakeEmitSkillNtf>(CSSnakeEmitSkillNtf.CLASS_ID);
+							obj.stCSSnakeEmitSkillNtf = TPool.Get<CSSnakeEmitSkillNtf>(CSSnakeEmitSkillNtf.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stCSSnakeEmitSkillNtf);
@@ -524,7 +524,7 @@ namespace Protocol
 					{
 						if( obj.stGSFollowListReq == null )
 						{
-							obj.stGSFollowListReq = (GSFollowListReq)TPool.Get<GSFollowListReq>(GSFollowListReq.CLASS_ID);
+							obj.stGSFollowListReq = TPool.Get<GSFollowListReq>(GSFollowListReq.CLASS_ID);
 						}
 					}
 					return (tsf4g_csharp_interface )(object)(obj.stGSFollowListReq);

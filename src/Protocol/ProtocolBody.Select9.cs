@@ -32,7 +32,7 @@ public partial class ProtocolBody : WTdrObject
 					// than a fresh one. Anything that hands the instance back to the pool or keeps
 					// a reference to it has to allow for that reuse.
 					if (obj.stSnakeMoveFrameNtf == null)
-						obj.stSnakeMoveFrameNtf = (SnakeMoveFrameNtf)TPool.Get<SnakeMoveFrameNtf>(SnakeMoveFrameNtf.CLASS_ID);
+						obj.stSnakeMoveFrameNtf = TPool.Get<SnakeMoveFrameNtf>(SnakeMoveFrameNtf.CLASS_ID);
 				}
 				// The value is returned through the shared interface type. Callers that need the
 				// concrete body must cast it to the type named in this case.
@@ -44,7 +44,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSBatLostNtf == null || !t.IsInstanceOfType(obj.stCSBatLostNtf))
 				{
 					if (obj.stCSBatLostNtf == null)
-						obj.stCSBatLostNtf = (CSBatLostNtf)TPool.Get<CSBatLostNtf>(CSBatLostNtf.CLASS_ID);
+						obj.stCSBatLostNtf = TPool.Get<CSBatLostNtf>(CSBatLostNtf.CLASS_ID);
 				}
 				return obj.stCSBatLostNtf;
 			}
@@ -54,7 +54,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSSnakeSkillStateNtf == null || !t.IsInstanceOfType(obj.stCSSnakeSkillStateNtf))
 				{
 					if (obj.stCSSnakeSkillStateNtf == null)
-						obj.stCSSnakeSkillStateNtf = (CSSnakeSkillStateNtf)TPool.Get<CSSnakeSkillStateNtf>(CSSnakeSkillStateNtf.CLASS_ID);
+						obj.stCSSnakeSkillStateNtf = TPool.Get<CSSnakeSkillStateNtf>(CSSnakeSkillStateNtf.CLASS_ID);
 				}
 				return obj.stCSSnakeSkillStateNtf;
 			}
@@ -67,7 +67,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSSetChatOptionReq == null || !t.IsInstanceOfType(obj.stGSSetChatOptionReq))
 				{
 					if (obj.stGSSetChatOptionReq == null)
-						obj.stGSSetChatOptionReq = (GSSetChatOptionReq)TPool.Get<GSSetChatOptionReq>(GSSetChatOptionReq.CLASS_ID);
+						obj.stGSSetChatOptionReq = TPool.Get<GSSetChatOptionReq>(GSSetChatOptionReq.CLASS_ID);
 				}
 				return obj.stGSSetChatOptionReq;
 			}
@@ -77,7 +77,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSSetChatOptionRes == null || !t.IsInstanceOfType(obj.stGSSetChatOptionRes))
 				{
 					if (obj.stGSSetChatOptionRes == null)
-						obj.stGSSetChatOptionRes = (GSSetChatOptionRes)TPool.Get<GSSetChatOptionRes>(GSSetChatOptionRes.CLASS_ID);
+						obj.stGSSetChatOptionRes = TPool.Get<GSSetChatOptionRes>(GSSetChatOptionRes.CLASS_ID);
 				}
 				return obj.stGSSetChatOptionRes;
 			}
@@ -87,7 +87,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSEnterBattleOKNtf == null || !t.IsInstanceOfType(obj.stGSEnterBattleOKNtf))
 				{
 					if (obj.stGSEnterBattleOKNtf == null)
-						obj.stGSEnterBattleOKNtf = (GSEnterBattleOKNtf)TPool.Get<GSEnterBattleOKNtf>(GSEnterBattleOKNtf.CLASS_ID);
+						obj.stGSEnterBattleOKNtf = TPool.Get<GSEnterBattleOKNtf>(GSEnterBattleOKNtf.CLASS_ID);
 				}
 				return obj.stGSEnterBattleOKNtf;
 			}
@@ -97,7 +97,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSSetChatNameReq == null || !t.IsInstanceOfType(obj.stGSSetChatNameReq))
 				{
 					if (obj.stGSSetChatNameReq == null)
-						obj.stGSSetChatNameReq = (GSSetChatNameReq)TPool.Get<GSSetChatNameReq>(GSSetChatNameReq.CLASS_ID);
+						obj.stGSSetChatNameReq = TPool.Get<GSSetChatNameReq>(GSSetChatNameReq.CLASS_ID);
 				}
 				return obj.stGSSetChatNameReq;
 			}
@@ -107,7 +107,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSSetChatNameRes == null || !t.IsInstanceOfType(obj.stGSSetChatNameRes))
 				{
 					if (obj.stGSSetChatNameRes == null)
-						obj.stGSSetChatNameRes = (GSSetChatNameRes)TPool.Get<GSSetChatNameRes>(GSSetChatNameRes.CLASS_ID);
+						obj.stGSSetChatNameRes = TPool.Get<GSSetChatNameRes>(GSSetChatNameRes.CLASS_ID);
 				}
 				return obj.stGSSetChatNameRes;
 			}
@@ -119,7 +119,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSHiScoreReq == null || !t.IsInstanceOfType(obj.stGSHiScoreReq))
 				{
 					if (obj.stGSHiScoreReq == null)
-						obj.stGSHiScoreReq = (GSHiScoreReq)TPool.Get<GSHiScoreReq>(GSHiScoreReq.CLASS_ID);
+						obj.stGSHiScoreReq = TPool.Get<GSHiScoreReq>(GSHiScoreReq.CLASS_ID);
 				}
 				return obj.stGSHiScoreReq;
 			}
@@ -129,7 +129,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSHiScoreRes == null || !t.IsInstanceOfType(obj.stGSHiScoreRes))
 				{
 					if (obj.stGSHiScoreRes == null)
-						obj.stGSHiScoreRes = (GSHiScoreRes)TPool.Get<GSHiScoreRes>(GSHiScoreRes.CLASS_ID);
+						obj.stGSHiScoreRes = TPool.Get<GSHiScoreRes>(GSHiScoreRes.CLASS_ID);
 				}
 				return obj.stGSHiScoreRes;
 			}
@@ -139,7 +139,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSAddScoreTipsNtf == null || !t.IsInstanceOfType(obj.stCSAddScoreTipsNtf))
 				{
 					if (obj.stCSAddScoreTipsNtf == null)
-						obj.stCSAddScoreTipsNtf = (CSAddScoreTipsNtf)TPool.Get<CSAddScoreTipsNtf>(CSAddScoreTipsNtf.CLASS_ID);
+						obj.stCSAddScoreTipsNtf = TPool.Get<CSAddScoreTipsNtf>(CSAddScoreTipsNtf.CLASS_ID);
 				}
 				return obj.stCSAddScoreTipsNtf;
 			}
@@ -151,7 +151,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSStartTimeBoxReq == null || !t.IsInstanceOfType(obj.stGSStartTimeBoxReq))
 				{
 					if (obj.stGSStartTimeBoxReq == null)
-						obj.stGSStartTimeBoxReq = (GSStartTimeBoxReq)TPool.Get<GSStartTimeBoxReq>(GSStartTimeBoxReq.CLASS_ID);
+						obj.stGSStartTimeBoxReq = TPool.Get<GSStartTimeBoxReq>(GSStartTimeBoxReq.CLASS_ID);
 				}
 				return obj.stGSStartTimeBoxReq;
 			}
@@ -161,7 +161,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSStartTimeBoxRes == null || !t.IsInstanceOfType(obj.stGSStartTimeBoxRes))
 				{
 					if (obj.stGSStartTimeBoxRes == null)
-						obj.stGSStartTimeBoxRes = (GSStartTimeBoxRes)TPool.Get<GSStartTimeBoxRes>(GSStartTimeBoxRes.CLASS_ID);
+						obj.stGSStartTimeBoxRes = TPool.Get<GSStartTimeBoxRes>(GSStartTimeBoxRes.CLASS_ID);
 				}
 				return obj.stGSStartTimeBoxRes;
 			}
@@ -171,7 +171,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSOpenTimeBoxReq == null || !t.IsInstanceOfType(obj.stGSOpenTimeBoxReq))
 				{
 					if (obj.stGSOpenTimeBoxReq == null)
-						obj.stGSOpenTimeBoxReq = (GSOpenTimeBoxReq)TPool.Get<GSOpenTimeBoxReq>(GSOpenTimeBoxReq.CLASS_ID);
+						obj.stGSOpenTimeBoxReq = TPool.Get<GSOpenTimeBoxReq>(GSOpenTimeBoxReq.CLASS_ID);
 				}
 				return obj.stGSOpenTimeBoxReq;
 			}
@@ -181,7 +181,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stGSOpenTimeBoxRes == null || !t.IsInstanceOfType(obj.stGSOpenTimeBoxRes))
 				{
 					if (obj.stGSOpenTimeBoxRes == null)
-						obj.stGSOpenTimeBoxRes = (GSOpenTimeBoxRes)TPool.Get<GSOpenTimeBoxRes>(GSOpenTimeBoxRes.CLASS_ID);
+						obj.stGSOpenTimeBoxRes = TPool.Get<GSOpenTimeBoxRes>(GSOpenTimeBoxRes.CLASS_ID);
 				}
 				return obj.stGSOpenTimeBoxRes;
 			}
@@ -193,7 +193,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildCreateReq == null || !t.IsInstanceOfType(obj.stCSGuildCreateReq))
 				{
 					if (obj.stCSGuildCreateReq == null)
-						obj.stCSGuildCreateReq = (CSGuildCreateReq)TPool.Get<CSGuildCreateReq>(CSGuildCreateReq.CLASS_ID);
+						obj.stCSGuildCreateReq = TPool.Get<CSGuildCreateReq>(CSGuildCreateReq.CLASS_ID);
 				}
 				return obj.stCSGuildCreateReq;
 			}
@@ -203,7 +203,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildCreateRes == null || !t.IsInstanceOfType(obj.stCSGuildCreateRes))
 				{
 					if (obj.stCSGuildCreateRes == null)
-						obj.stCSGuildCreateRes = (CSGuildCreateRes)TPool.Get<CSGuildCreateRes>(CSGuildCreateRes.CLASS_ID);
+						obj.stCSGuildCreateRes = TPool.Get<CSGuildCreateRes>(CSGuildCreateRes.CLASS_ID);
 				}
 				return obj.stCSGuildCreateRes;
 			}
@@ -213,7 +213,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildIconModifyReq == null || !t.IsInstanceOfType(obj.stCSGuildIconModifyReq))
 				{
 					if (obj.stCSGuildIconModifyReq == null)
-						obj.stCSGuildIconModifyReq = (CSGuildIconModifyReq)TPool.Get<CSGuildIconModifyReq>(CSGuildIconModifyReq.CLASS_ID);
+						obj.stCSGuildIconModifyReq = TPool.Get<CSGuildIconModifyReq>(CSGuildIconModifyReq.CLASS_ID);
 				}
 				return obj.stCSGuildIconModifyReq;
 			}
@@ -223,7 +223,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildIconModifyRes == null || !t.IsInstanceOfType(obj.stCSGuildIconModifyRes))
 				{
 					if (obj.stCSGuildIconModifyRes == null)
-						obj.stCSGuildIconModifyRes = (CSGuildIconModifyRes)TPool.Get<CSGuildIconModifyRes>(CSGuildIconModifyRes.CLASS_ID);
+						obj.stCSGuildIconModifyRes = TPool.Get<CSGuildIconModifyRes>(CSGuildIconModifyRes.CLASS_ID);
 				}
 				return obj.stCSGuildIconModifyRes;
 			}
@@ -233,7 +233,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildRecommendReq == null || !t.IsInstanceOfType(obj.stCSGuildRecommendReq))
 				{
 					if (obj.stCSGuildRecommendReq == null)
-						obj.stCSGuildRecommendReq = (CSGuildRecommendReq)TPool.Get<CSGuildRecommendReq>(CSGuildRecommendReq.CLASS_ID);
+						obj.stCSGuildRecommendReq = TPool.Get<CSGuildRecommendReq>(CSGuildRecommendReq.CLASS_ID);
 				}
 				return obj.stCSGuildRecommendReq;
 			}
@@ -243,7 +243,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildRecommendRes == null || !t.IsInstanceOfType(obj.stCSGuildRecommendRes))
 				{
 					if (obj.stCSGuildRecommendRes == null)
-						obj.stCSGuildRecommendRes = (CSGuildRecommendRes)TPool.Get<CSGuildRecommendRes>(CSGuildRecommendRes.CLASS_ID);
+						obj.stCSGuildRecommendRes = TPool.Get<CSGuildRecommendRes>(CSGuildRecommendRes.CLASS_ID);
 				}
 				return obj.stCSGuildRecommendRes;
 			}
@@ -253,7 +253,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildSearchReq == null || !t.IsInstanceOfType(obj.stCSGuildSearchReq))
 				{
 					if (obj.stCSGuildSearchReq == null)
-						obj.stCSGuildSearchReq = (CSGuildSearchReq)TPool.Get<CSGuildSearchReq>(CSGuildSearchReq.CLASS_ID);
+						obj.stCSGuildSearchReq = TPool.Get<CSGuildSearchReq>(CSGuildSearchReq.CLASS_ID);
 				}
 				return obj.stCSGuildSearchReq;
 			}
@@ -263,7 +263,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildSearchRes == null || !t.IsInstanceOfType(obj.stCSGuildSearchRes))
 				{
 					if (obj.stCSGuildSearchRes == null)
-						obj.stCSGuildSearchRes = (CSGuildSearchRes)TPool.Get<CSGuildSearchRes>(CSGuildSearchRes.CLASS_ID);
+						obj.stCSGuildSearchRes = TPool.Get<CSGuildSearchRes>(CSGuildSearchRes.CLASS_ID);
 				}
 				return obj.stCSGuildSearchRes;
 			}
@@ -273,7 +273,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildGetDetailReq == null || !t.IsInstanceOfType(obj.stCSGuildGetDetailReq))
 				{
 					if (obj.stCSGuildGetDetailReq == null)
-						obj.stCSGuildGetDetailReq = (CSGuildGetDetailReq)TPool.Get<CSGuildGetDetailReq>(CSGuildGetDetailReq.CLASS_ID);
+						obj.stCSGuildGetDetailReq = TPool.Get<CSGuildGetDetailReq>(CSGuildGetDetailReq.CLASS_ID);
 				}
 				return obj.stCSGuildGetDetailReq;
 			}
@@ -283,7 +283,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildGetDetailRes == null || !t.IsInstanceOfType(obj.stCSGuildGetDetailRes))
 				{
 					if (obj.stCSGuildGetDetailRes == null)
-						obj.stCSGuildGetDetailRes = (CSGuildGetDetailRes)TPool.Get<CSGuildGetDetailRes>(CSGuildGetDetailRes.CLASS_ID);
+						obj.stCSGuildGetDetailRes = TPool.Get<CSGuildGetDetailRes>(CSGuildGetDetailRes.CLASS_ID);
 				}
 				return obj.stCSGuildGetDetailRes;
 			}
@@ -293,7 +293,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildApplyJoinReq == null || !t.IsInstanceOfType(obj.stCSGuildApplyJoinReq))
 				{
 					if (obj.stCSGuildApplyJoinReq == null)
-						obj.stCSGuildApplyJoinReq = (CSGuildApplyJoinReq)TPool.Get<CSGuildApplyJoinReq>(CSGuildApplyJoinReq.CLASS_ID);
+						obj.stCSGuildApplyJoinReq = TPool.Get<CSGuildApplyJoinReq>(CSGuildApplyJoinReq.CLASS_ID);
 				}
 				return obj.stCSGuildApplyJoinReq;
 			}
@@ -303,7 +303,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildApplyJoinRes == null || !t.IsInstanceOfType(obj.stCSGuildApplyJoinRes))
 				{
 					if (obj.stCSGuildApplyJoinRes == null)
-						obj.stCSGuildApplyJoinRes = (CSGuildApplyJoinRes)TPool.Get<CSGuildApplyJoinRes>(CSGuildApplyJoinRes.CLASS_ID);
+						obj.stCSGuildApplyJoinRes = TPool.Get<CSGuildApplyJoinRes>(CSGuildApplyJoinRes.CLASS_ID);
 				}
 				return obj.stCSGuildApplyJoinRes;
 			}
@@ -313,7 +313,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildFollowReq == null || !t.IsInstanceOfType(obj.stCSGuildFollowReq))
 				{
 					if (obj.stCSGuildFollowReq == null)
-						obj.stCSGuildFollowReq = (CSGuildFollowReq)TPool.Get<CSGuildFollowReq>(CSGuildFollowReq.CLASS_ID);
+						obj.stCSGuildFollowReq = TPool.Get<CSGuildFollowReq>(CSGuildFollowReq.CLASS_ID);
 				}
 				return obj.stCSGuildFollowReq;
 			}
@@ -323,7 +323,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildFollowRes == null || !t.IsInstanceOfType(obj.stCSGuildFollowRes))
 				{
 					if (obj.stCSGuildFollowRes == null)
-						obj.stCSGuildFollowRes = (CSGuildFollowRes)TPool.Get<CSGuildFollowRes>(CSGuildFollowRes.CLASS_ID);
+						obj.stCSGuildFollowRes = TPool.Get<CSGuildFollowRes>(CSGuildFollowRes.CLASS_ID);
 				}
 				return obj.stCSGuildFollowRes;
 			}
@@ -336,7 +336,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSSessionCalcuPreviewNtf == null || !t.IsInstanceOfType(obj.stCSSessionCalcuPreviewNtf))
 				{
 					if (obj.stCSSessionCalcuPreviewNtf == null)
-						obj.stCSSessionCalcuPreviewNtf = (CSSessionCalcuPreviewNtf)TPool.Get<CSSessionCalcuPreviewNtf>(CSSessionCalcuPreviewNtf.CLASS_ID);
+						obj.stCSSessionCalcuPreviewNtf = TPool.Get<CSSessionCalcuPreviewNtf>(CSSessionCalcuPreviewNtf.CLASS_ID);
 				}
 				return obj.stCSSessionCalcuPreviewNtf;
 			}
@@ -346,7 +346,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSSessionCalcuNtf == null || !t.IsInstanceOfType(obj.stCSSessionCalcuNtf))
 				{
 					if (obj.stCSSessionCalcuNtf == null)
-						obj.stCSSessionCalcuNtf = (CSSessionCalcuNtf)TPool.Get<CSSessionCalcuNtf>(CSSessionCalcuNtf.CLASS_ID);
+						obj.stCSSessionCalcuNtf = TPool.Get<CSSessionCalcuNtf>(CSSessionCalcuNtf.CLASS_ID);
 				}
 				return obj.stCSSessionCalcuNtf;
 			}
@@ -356,7 +356,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildMemberReq == null || !t.IsInstanceOfType(obj.stCSGuildMemberReq))
 				{
 					if (obj.stCSGuildMemberReq == null)
-						obj.stCSGuildMemberReq = (CSGuildMemberReq)TPool.Get<CSGuildMemberReq>(CSGuildMemberReq.CLASS_ID);
+						obj.stCSGuildMemberReq = TPool.Get<CSGuildMemberReq>(CSGuildMemberReq.CLASS_ID);
 				}
 				return obj.stCSGuildMemberReq;
 			}
@@ -366,7 +366,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildMemberRes == null || !t.IsInstanceOfType(obj.stCSGuildMemberRes))
 				{
 					if (obj.stCSGuildMemberRes == null)
-						obj.stCSGuildMemberRes = (CSGuildMemberRes)TPool.Get<CSGuildMemberRes>(CSGuildMemberRes.CLASS_ID);
+						obj.stCSGuildMemberRes = TPool.Get<CSGuildMemberRes>(CSGuildMemberRes.CLASS_ID);
 				}
 				return obj.stCSGuildMemberRes;
 			}
@@ -376,7 +376,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildQuickJoinReq == null || !t.IsInstanceOfType(obj.stCSGuildQuickJoinReq))
 				{
 					if (obj.stCSGuildQuickJoinReq == null)
-						obj.stCSGuildQuickJoinReq = (CSGuildQuickJoinReq)TPool.Get<CSGuildQuickJoinReq>(CSGuildQuickJoinReq.CLASS_ID);
+						obj.stCSGuildQuickJoinReq = TPool.Get<CSGuildQuickJoinReq>(CSGuildQuickJoinReq.CLASS_ID);
 				}
 				return obj.stCSGuildQuickJoinReq;
 			}
@@ -386,7 +386,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildQuickJoinRes == null || !t.IsInstanceOfType(obj.stCSGuildQuickJoinRes))
 				{
 					if (obj.stCSGuildQuickJoinRes == null)
-						obj.stCSGuildQuickJoinRes = (CSGuildQuickJoinRes)TPool.Get<CSGuildQuickJoinRes>(CSGuildQuickJoinRes.CLASS_ID);
+						obj.stCSGuildQuickJoinRes = TPool.Get<CSGuildQuickJoinRes>(CSGuildQuickJoinRes.CLASS_ID);
 				}
 				return obj.stCSGuildQuickJoinRes;
 			}
@@ -399,7 +399,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSNewPlayerJoinTipsNtf == null || !t.IsInstanceOfType(obj.stCSNewPlayerJoinTipsNtf))
 				{
 					if (obj.stCSNewPlayerJoinTipsNtf == null)
-						obj.stCSNewPlayerJoinTipsNtf = (CSNewPlayerJoinTipsNtf)TPool.Get<CSNewPlayerJoinTipsNtf>(CSNewPlayerJoinTipsNtf.CLASS_ID);
+						obj.stCSNewPlayerJoinTipsNtf = TPool.Get<CSNewPlayerJoinTipsNtf>(CSNewPlayerJoinTipsNtf.CLASS_ID);
 				}
 				return obj.stCSNewPlayerJoinTipsNtf;
 			}
@@ -409,7 +409,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildQuitReq == null || !t.IsInstanceOfType(obj.stCSGuildQuitReq))
 				{
 					if (obj.stCSGuildQuitReq == null)
-						obj.stCSGuildQuitReq = (CSGuildQuitReq)TPool.Get<CSGuildQuitReq>(CSGuildQuitReq.CLASS_ID);
+						obj.stCSGuildQuitReq = TPool.Get<CSGuildQuitReq>(CSGuildQuitReq.CLASS_ID);
 				}
 				return obj.stCSGuildQuitReq;
 			}
@@ -419,7 +419,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildQuitRes == null || !t.IsInstanceOfType(obj.stCSGuildQuitRes))
 				{
 					if (obj.stCSGuildQuitRes == null)
-						obj.stCSGuildQuitRes = (CSGuildQuitRes)TPool.Get<CSGuildQuitRes>(CSGuildQuitRes.CLASS_ID);
+						obj.stCSGuildQuitRes = TPool.Get<CSGuildQuitRes>(CSGuildQuitRes.CLASS_ID);
 				}
 				return obj.stCSGuildQuitRes;
 			}
@@ -431,7 +431,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildGetLogReq == null || !t.IsInstanceOfType(obj.stCSGuildGetLogReq))
 				{
 					if (obj.stCSGuildGetLogReq == null)
-						obj.stCSGuildGetLogReq = (CSGuildGetLogReq)TPool.Get<CSGuildGetLogReq>(CSGuildGetLogReq.CLASS_ID);
+						obj.stCSGuildGetLogReq = TPool.Get<CSGuildGetLogReq>(CSGuildGetLogReq.CLASS_ID);
 				}
 				return obj.stCSGuildGetLogReq;
 			}
@@ -441,7 +441,7 @@ public partial class ProtocolBody : WTdrObject
 				if (obj.stCSGuildGetLogRes == null || !t.IsInstanceOfType(obj.stCSGuildGetLogRes))
 				{
 					if (obj.stCSGuildGetLogRes == null)
-						obj.stCSGuildGetLogRes = (CSGuildGetLogRes)TPool.Get<CSGuildGetLogRes>(CSGuildGetLogRes.CLASS_ID);
+						obj.stCSGuildGetLogRes = TPool.Get<CSGuildGetLogRes>(CSGuildGetLogRes.CLASS_ID);
 				}
 				return obj.stCSGuildGetLogRes;
 			}

@@ -105,70 +105,70 @@ public partial class ProtocolBody : WTdrObject{
                 if (obj.stGSReqLogin == null || !typeof(GSReqLogin).IsInstanceOfType(obj.stGSReqLogin))
                 {
                     if (obj.stGSReqLogin == null)
-                        obj.stGSReqLogin = (GSReqLogin)TPool.Get<GSReqLogin>(GSReqLogin.CLASS_ID);
+                        obj.stGSReqLogin = TPool.Get<GSReqLogin>(GSReqLogin.CLASS_ID);
                 }
                 return obj.stGSReqLogin;
             case 1://102
                 if (obj.stGSRspLogin == null || !typeof(GSRspLogin).IsInstanceOfType(obj.stGSRspLogin))
                 {
                     if (obj.stGSRspLogin == null)
-                        obj.stGSRspLogin = (GSRspLogin)TPool.Get<GSRspLogin>(GSRspLogin.CLASS_ID);
+                        obj.stGSRspLogin = TPool.Get<GSRspLogin>(GSRspLogin.CLASS_ID);
                 }
                 return obj.stGSRspLogin;
             case 2://103
                 if (obj.stGSReqCheckName == null || !typeof(GSReqCheckName).IsInstanceOfType(obj.stGSReqCheckName))
                 {
                     if (obj.stGSReqCheckName == null)
-                        obj.stGSReqCheckName = (GSReqCheckName)TPool.Get<GSReqCheckName>(GSReqCheckName.CLASS_ID);
+                        obj.stGSReqCheckName = TPool.Get<GSReqCheckName>(GSReqCheckName.CLASS_ID);
                 }
                 return obj.stGSReqCheckName;
             case 3://104
                 if (obj.stGSRspCheckName == null || !typeof(GSRspCheckName).IsInstanceOfType(obj.stGSRspCheckName))
                 {
                     if (obj.stGSRspCheckName == null)
-                        obj.stGSRspCheckName = (GSRspCheckName)TPool.Get<GSRspCheckName>(GSRspCheckName.CLASS_ID);
+                        obj.stGSRspCheckName = TPool.Get<GSRspCheckName>(GSRspCheckName.CLASS_ID);
                 }
                 return obj.stGSRspCheckName;
             case 4://105
                 if (obj.stGSGetBattleInfo == null || !typeof(GSGetBattleInfo).IsInstanceOfType(obj.stGSGetBattleInfo))
                 {
                     if (obj.stGSGetBattleInfo == null)
-                        obj.stGSGetBattleInfo = (GSGetBattleInfo)TPool.Get<GSGetBattleInfo>(GSGetBattleInfo.CLASS_ID);
+                        obj.stGSGetBattleInfo = TPool.Get<GSGetBattleInfo>(GSGetBattleInfo.CLASS_ID);
                 }
                 return obj.stGSGetBattleInfo;
             case 5://106
                 if (obj.stGSRspGetBattleInfo == null || !typeof(GSRspGetBattleInfo).IsInstanceOfType(obj.stGSRspGetBattleInfo))
                 {
                     if (obj.stGSRspGetBattleInfo == null)
-                        obj.stGSRspGetBattleInfo = (GSRspGetBattleInfo)TPool.Get<GSRspGetBattleInfo>(GSRspGetBattleInfo.CLASS_ID);
+                        obj.stGSRspGetBattleInfo = TPool.Get<GSRspGetBattleInfo>(GSRspGetBattleInfo.CLASS_ID);
                 }
                 return obj.stGSRspGetBattleInfo;
             case 6://107
                 if (obj.stGSNotifyBattleInfo == null || !typeof(GSNotifyBattleInfo).IsInstanceOfType(obj.stGSNotifyBattleInfo))
                 {
                     if (obj.stGSNotifyBattleInfo == null)
-                        obj.stGSNotifyBattleInfo = (GSNotifyBattleInfo)TPool.Get<GSNotifyBattleInfo>(GSNotifyBattleInfo.CLASS_ID);
+                        obj.stGSNotifyBattleInfo = TPool.Get<GSNotifyBattleInfo>(GSNotifyBattleInfo.CLASS_ID);
                 }
                 return obj.stGSNotifyBattleInfo;
             case 7://108
                 if (obj.stGSGetRankReq == null || !typeof(GSGetRankReq).IsInstanceOfType(obj.stGSGetRankReq))
                 {
                     if (obj.stGSGetRankReq == null)
-                        obj.stGSGetRankReq = (GSGetRankReq)TPool.Get<GSGetRankReq>(GSGetRankReq.CLASS_ID);
+                        obj.stGSGetRankReq = TPool.Get<GSGetRankReq>(GSGetRankReq.CLASS_ID);
                 }
                 return obj.stGSGetRankReq;
             case 8://109
                 if (obj.stGSGetRankRes == null || !typeof(GSGetRankRes).IsInstanceOfType(obj.stGSGetRankRes))
                 {
                     if (obj.stGSGetRankRes == null)
-                        obj.stGSGetRankRes = (GSGetRankRes)TPool.Get<GSGetRankRes>(GSGetRankRes.CLASS_ID);
+                        obj.stGSGetRankRes = TPool.Get<GSGetRankRes>(GSGetRankRes.CLASS_ID);
                 }
                 return obj.stGSGetRankRes;
             case 9://110
                 if (obj.stGSGetRankNtf == null || !typeof(GSGetRankNtf).IsInstanceOfType(obj.stGSGetRankNtf))
                 {
                     if (obj.stGSGetRankNtf == null)
-                        obj.stGSGetRankNtf = (GSGetRankNtf)TPool.Get<GSGetRankNtf>(GSGetRankNtf.CLASS_ID);
+                        obj.stGSGetRankNtf = TPool.Get<GSGetRankNtf>(GSGetRankNtf.CLASS_ID);
                 }
                 return obj.stGSGetRankNtf;
             // Here the field name and the payload type differ (stGSReqGetRoleData holds a
@@ -178,7 +178,7 @@ public partial class ProtocolBody : WTdrObject{
                 if (obj.stGSReqGetRoleData == null || !typeof(GSReqRoleData).IsInstanceOfType(obj.stGSReqGetRoleData))
                 {
                     if (obj.stGSReqGetRoleData == null)
-                        obj.stGSReqGetRoleData = (GSReqRoleData)TPool.Get<GSReqRoleData>(GSReqRoleData.CLASS_ID);
+                        obj.stGSReqGetRoleData = TPool.Get<GSReqRoleData>(GSReqRoleData.CLASS_ID);
                 }
                 return obj.stGSReqGetRoleData;
             // Same naming mismatch as the previous case: field stGSRspGetRoleData, type
@@ -187,21 +187,21 @@ public partial class ProtocolBody : WTdrObject{
                 if (obj.stGSRspGetRoleData == null || !typeof(GSRspRoleData).IsInstanceOfType(obj.stGSRspGetRoleData))
                 {
                     if (obj.stGSRspGetRoleData == null)
-                        obj.stGSRspGetRoleData = (GSRspRoleData)TPool.Get<GSRspRoleData>(GSRspRoleData.CLASS_ID);
+                        obj.stGSRspGetRoleData = TPool.Get<GSRspRoleData>(GSRspRoleData.CLASS_ID);
                 }
                 return obj.stGSRspGetRoleData;
             case 12://113
                 if (obj.stGSNotifyAccountInfo == null || !typeof(GSNotifyAccountInfo).IsInstanceOfType(obj.stGSNotifyAccountInfo))
                 {
                     if (obj.stGSNotifyAccountInfo == null)
-                        obj.stGSNotifyAccountInfo = (GSNotifyAccountInfo)TPool.Get<GSNotifyAccountInfo>(GSNotifyAccountInfo.CLASS_ID);
+                        obj.stGSNotifyAccountInfo = TPool.Get<GSNotifyAccountInfo>(GSNotifyAccountInfo.CLASS_ID);
                 }
                 return obj.stGSNotifyAccountInfo;
             case 13://114
                 if (obj.stGSKickOffNtf == null || !typeof(GSKickOffNtf).IsInstanceOfType(obj.stGSKickOffNtf))
                 {
                     if (obj.stGSKickOffNtf == null)
-                        obj.stGSKickOffNtf = (GSKickOffNtf)TPool.Get<GSKickOffNtf>(GSKickOffNtf.CLASS_ID);
+                        obj.stGSKickOffNtf = TPool.Get<GSKickOffNtf>(GSKickOffNtf.CLASS_ID);
                 }
                 return obj.stGSKickOffNtf;
             // There is no case 14, so command 115 falls to the default and returns null even
@@ -210,112 +210,112 @@ public partial class ProtocolBody : WTdrObject{
                 if (obj.stCSHeartBeatReq == null || !typeof(CSHeartBeatReq).IsInstanceOfType(obj.stCSHeartBeatReq))
                 {
                     if (obj.stCSHeartBeatReq == null)
-                        obj.stCSHeartBeatReq = (CSHeartBeatReq)TPool.Get<CSHeartBeatReq>(CSHeartBeatReq.CLASS_ID);
+                        obj.stCSHeartBeatReq = TPool.Get<CSHeartBeatReq>(CSHeartBeatReq.CLASS_ID);
                 }
                 return obj.stCSHeartBeatReq;
             case 16://117
                 if (obj.stGSNotifyClientConfInfo == null || !typeof(GSNotifyClientConfInfo).IsInstanceOfType(obj.stGSNotifyClientConfInfo))
                 {
                     if (obj.stGSNotifyClientConfInfo == null)
-                        obj.stGSNotifyClientConfInfo = (GSNotifyClientConfInfo)TPool.Get<GSNotifyClientConfInfo>(GSNotifyClientConfInfo.CLASS_ID);
+                        obj.stGSNotifyClientConfInfo = TPool.Get<GSNotifyClientConfInfo>(GSNotifyClientConfInfo.CLASS_ID);
                 }
                 return obj.stGSNotifyClientConfInfo;
             case 17://118
                 if (obj.stGSNotifyRankConfInfo == null || !typeof(GSNotifyRankConfInfo).IsInstanceOfType(obj.stGSNotifyRankConfInfo))
                 {
                     if (obj.stGSNotifyRankConfInfo == null)
-                        obj.stGSNotifyRankConfInfo = (GSNotifyRankConfInfo)TPool.Get<GSNotifyRankConfInfo>(GSNotifyRankConfInfo.CLASS_ID);
+                        obj.stGSNotifyRankConfInfo = TPool.Get<GSNotifyRankConfInfo>(GSNotifyRankConfInfo.CLASS_ID);
                 }
                 return obj.stGSNotifyRankConfInfo;
             case 18://119
                 if (obj.stCSHeartBeatRes == null || !typeof(CSHeartBeatRes).IsInstanceOfType(obj.stCSHeartBeatRes))
                 {
                     if (obj.stCSHeartBeatRes == null)
-                        obj.stCSHeartBeatRes = (CSHeartBeatRes)TPool.Get<CSHeartBeatRes>(CSHeartBeatRes.CLASS_ID);
+                        obj.stCSHeartBeatRes = TPool.Get<CSHeartBeatRes>(CSHeartBeatRes.CLASS_ID);
                 }
                 return obj.stCSHeartBeatRes;
             case 19://120
                 if (obj.stGSReqBindingCheck == null || !typeof(GSReqBindingCheck).IsInstanceOfType(obj.stGSReqBindingCheck))
                 {
                     if (obj.stGSReqBindingCheck == null)
-                        obj.stGSReqBindingCheck = (GSReqBindingCheck)TPool.Get<GSReqBindingCheck>(GSReqBindingCheck.CLASS_ID);
+                        obj.stGSReqBindingCheck = TPool.Get<GSReqBindingCheck>(GSReqBindingCheck.CLASS_ID);
                 }
                 return obj.stGSReqBindingCheck;
             case 20://121
                 if (obj.stGSRspBindingCheck == null || !typeof(GSRspBindingCheck).IsInstanceOfType(obj.stGSRspBindingCheck))
                 {
                     if (obj.stGSRspBindingCheck == null)
-                        obj.stGSRspBindingCheck = (GSRspBindingCheck)TPool.Get<GSRspBindingCheck>(GSRspBindingCheck.CLASS_ID);
+                        obj.stGSRspBindingCheck = TPool.Get<GSRspBindingCheck>(GSRspBindingCheck.CLASS_ID);
                 }
                 return obj.stGSRspBindingCheck;
             case 21://122
                 if (obj.stGSMailNtf == null || !typeof(GSMailNtf).IsInstanceOfType(obj.stGSMailNtf))
                 {
                     if (obj.stGSMailNtf == null)
-                        obj.stGSMailNtf = (GSMailNtf)TPool.Get<GSMailNtf>(GSMailNtf.CLASS_ID);
+                        obj.stGSMailNtf = TPool.Get<GSMailNtf>(GSMailNtf.CLASS_ID);
                 }
                 return obj.stGSMailNtf;
             case 22://123
                 if (obj.stGSGetMailListReq == null || !typeof(GSGetMailListReq).IsInstanceOfType(obj.stGSGetMailListReq))
                 {
                     if (obj.stGSGetMailListReq == null)
-                        obj.stGSGetMailListReq = (GSGetMailListReq)TPool.Get<GSGetMailListReq>(GSGetMailListReq.CLASS_ID);
+                        obj.stGSGetMailListReq = TPool.Get<GSGetMailListReq>(GSGetMailListReq.CLASS_ID);
                 }
                 return obj.stGSGetMailListReq;
             case 23://124
                 if (obj.stGSGetMailListRes == null || !typeof(GSGetMailListRes).IsInstanceOfType(obj.stGSGetMailListRes))
                 {
                     if (obj.stGSGetMailListRes == null)
-                        obj.stGSGetMailListRes = (GSGetMailListRes)TPool.Get<GSGetMailListRes>(GSGetMailListRes.CLASS_ID);
+                        obj.stGSGetMailListRes = TPool.Get<GSGetMailListRes>(GSGetMailListRes.CLASS_ID);
                 }
                 return obj.stGSGetMailListRes;
             case 24://125
                 if (obj.stGSReceiveMailReq == null || !typeof(GSReceiveMailReq).IsInstanceOfType(obj.stGSReceiveMailReq))
                 {
                     if (obj.stGSReceiveMailReq == null)
-                        obj.stGSReceiveMailReq = (GSReceiveMailReq)TPool.Get<GSReceiveMailReq>(GSReceiveMailReq.CLASS_ID);
+                        obj.stGSReceiveMailReq = TPool.Get<GSReceiveMailReq>(GSReceiveMailReq.CLASS_ID);
                 }
                 return obj.stGSReceiveMailReq;
             case 25://126
                 if (obj.stGSReceiveMailRes == null || !typeof(GSReceiveMailRes).IsInstanceOfType(obj.stGSReceiveMailRes))
                 {
                     if (obj.stGSReceiveMailRes == null)
-                        obj.stGSReceiveMailRes = (GSReceiveMailRes)TPool.Get<GSReceiveMailRes>(GSReceiveMailRes.CLASS_ID);
+                        obj.stGSReceiveMailRes = TPool.Get<GSReceiveMailRes>(GSReceiveMailRes.CLASS_ID);
                 }
                 return obj.stGSReceiveMailRes;
             case 26://127
                 if (obj.stGSMailCountNtf == null || !typeof(GSMailCountNtf).IsInstanceOfType(obj.stGSMailCountNtf))
                 {
                     if (obj.stGSMailCountNtf == null)
-                        obj.stGSMailCountNtf = (GSMailCountNtf)TPool.Get<GSMailCountNtf>(GSMailCountNtf.CLASS_ID);
+                        obj.stGSMailCountNtf = TPool.Get<GSMailCountNtf>(GSMailCountNtf.CLASS_ID);
                 }
                 return obj.stGSMailCountNtf;
             case 27://128
                 if (obj.stGSInBattleInfoNotify == null || !typeof(GSInBattleInfoNotify).IsInstanceOfType(obj.stGSInBattleInfoNotify))
                 {
                     if (obj.stGSInBattleInfoNotify == null)
-                        obj.stGSInBattleInfoNotify = (GSInBattleInfoNotify)TPool.Get<GSInBattleInfoNotify>(GSInBattleInfoNotify.CLASS_ID);
+                        obj.stGSInBattleInfoNotify = TPool.Get<GSInBattleInfoNotify>(GSInBattleInfoNotify.CLASS_ID);
                 }
                 return obj.stGSInBattleInfoNotify;
             case 28://129
                 if (obj.stGSGetShareConfReq == null || !typeof(GSGetShareConfReq).IsInstanceOfType(obj.stGSGetShareConfReq))
                 {
                     if (obj.stGSGetShareConfReq == null)
-                        obj.stGSGetShareConfReq = (GSGetShareConfReq)TPool.Get<GSGetShareConfReq>(GSGetShareConfReq.CLASS_ID);
+                        obj.stGSGetShareConfReq = TPool.Get<GSGetShareConfReq>(GSGetShareConfReq.CLASS_ID);
                 }
                 return obj.stGSGetShareConfReq;
             case 29://130
                 if (obj.stGSGetShareConfRes == null || !typeof(GSGetShareConfRes).IsInstanceOfType(obj.stGSGetShareConfRes))
                 {
                     if (obj.stGSGetShareConfRes == null)
-                        obj.stGSGetShareConfRes = (GSGetShareConfRes)TPool.Get<GSGetShareConfRes>(GSGetShareConfRes.CLASS_ID);
+                        obj.stGSGetShareConfRes = TPool.Get<GSGetShareConfRes>(GSGetShareConfRes.CLASS_ID);
                 }
                 return obj.stGSGetShareConfRes;
             case 30://131
                 if (obj.stClientSwitchNtf == null || !typeof(ClientSwitchNtf).IsInstanceOfType(obj.stClientSwitchNtf))
                 {
                     if (obj.stClientSwitchNtf == null)
-                        obj.stClientSwitchNtf = (ClientSwitchNtf)TPool.Get<ClientSwitchNtf>(ClientSwitchNtf.CLASS_ID);
+                        obj.stClientSwitchNtf = TPool.Get<ClientSwitchNtf>(ClientSwitchNtf.CLASS_ID);
                 }
                 return obj.stClientSwitchNtf;
             case 31://132
@@ -324,42 +324,42 @@ public partial class ProtocolBody : WTdrObject{
                 if (obj.stAcitveSkinNtf == null || !typeof(AcitveSkinNtf).IsInstanceOfType(obj.stAcitveSkinNtf))
                 {
                     if (obj.stAcitveSkinNtf == null)
-                        obj.stAcitveSkinNtf = (AcitveSkinNtf)TPool.Get<AcitveSkinNtf>(AcitveSkinNtf.CLASS_ID);
+                        obj.stAcitveSkinNtf = TPool.Get<AcitveSkinNtf>(AcitveSkinNtf.CLASS_ID);
                 }
                 return obj.stAcitveSkinNtf;
             case 32://133
                 if (obj.stActiveSkinEquipReq == null || !typeof(ActiveSkinEquipReq).IsInstanceOfType(obj.stActiveSkinEquipReq))
                 {
                     if (obj.stActiveSkinEquipReq == null)
-                        obj.stActiveSkinEquipReq = (ActiveSkinEquipReq)TPool.Get<ActiveSkinEquipReq>(ActiveSkinEquipReq.CLASS_ID);
+                        obj.stActiveSkinEquipReq = TPool.Get<ActiveSkinEquipReq>(ActiveSkinEquipReq.CLASS_ID);
                 }
                 return obj.stActiveSkinEquipReq;
             case 33://134
                 if (obj.stActiveSkinEquipRsp == null || !typeof(ActiveSkinEquipRsp).IsInstanceOfType(obj.stActiveSkinEquipRsp))
                 {
                     if (obj.stActiveSkinEquipRsp == null)
-                        obj.stActiveSkinEquipRsp = (ActiveSkinEquipRsp)TPool.Get<ActiveSkinEquipRsp>(ActiveSkinEquipRsp.CLASS_ID);
+                        obj.stActiveSkinEquipRsp = TPool.Get<ActiveSkinEquipRsp>(ActiveSkinEquipRsp.CLASS_ID);
                 }
                 return obj.stActiveSkinEquipRsp;
             case 34://135
                 if (obj.stGSReqChangeName == null || !typeof(GSReqChangeName).IsInstanceOfType(obj.stGSReqChangeName))
                 {
                     if (obj.stGSReqChangeName == null)
-                        obj.stGSReqChangeName = (GSReqChangeName)TPool.Get<GSReqChangeName>(GSReqChangeName.CLASS_ID);
+                        obj.stGSReqChangeName = TPool.Get<GSReqChangeName>(GSReqChangeName.CLASS_ID);
                 }
                 return obj.stGSReqChangeName;
             case 35://136
                 if (obj.stGSRspChangeName == null || !typeof(GSRspChangeName).IsInstanceOfType(obj.stGSRspChangeName))
                 {
                     if (obj.stGSRspChangeName == null)
-                        obj.stGSRspChangeName = (GSRspChangeName)TPool.Get<GSRspChangeName>(GSRspChangeName.CLASS_ID);
+                        obj.stGSRspChangeName = TPool.Get<GSRspChangeName>(GSRspChangeName.CLASS_ID);
                 }
                 return obj.stGSRspChangeName;
             case 36://137
                 if (obj.stGSPVEInfoNotify == null || !typeof(GSPVEInfoNotify).IsInstanceOfType(obj.stGSPVEInfoNotify))
                 {
                     if (obj.stGSPVEInfoNotify == null)
-                        obj.stGSPVEInfoNotify = (GSPVEInfoNotify)TPool.Get<GSPVEInfoNotify>(GSPVEInfoNotify.CLASS_ID);
+                        obj.stGSPVEInfoNotify = TPool.Get<GSPVEInfoNotify>(GSPVEInfoNotify.CLASS_ID);
                 }
                 return obj.stGSPVEInfoNotify;
             // Field stGSSkinCfgNotify holds a GSSkinCfgInfoNtf; the cast and the CLASS_ID passed
@@ -368,7 +368,7 @@ public partial class ProtocolBody : WTdrObject{
                 if (obj.stGSSkinCfgNotify == null || !typeof(GSSkinCfgInfoNtf).IsInstanceOfType(obj.stGSSkinCfgNotify))
                 {
                     if (obj.stGSSkinCfgNotify == null)
-                        obj.stGSSkinCfgNotify = (GSSkinCfgInfoNtf)TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
+                        obj.stGSSkinCfgNotify = TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
                 }
                 return obj.stGSSkinCfgNotify;
             // Field stGSSkinSliceCfgNotify holds a GSSkinSliceCfgInfoNtf, following the same
@@ -377,21 +377,21 @@ public partial class ProtocolBody : WTdrObject{
                 if (obj.stGSSkinSliceCfgNotify == null || !typeof(GSSkinSliceCfgInfoNtf).IsInstanceOfType(obj.stGSSkinSliceCfgNotify))
                 {
                     if (obj.stGSSkinSliceCfgNotify == null)
-                        obj.stGSSkinSliceCfgNotify = (GSSkinSliceCfgInfoNtf)TPool.Get<GSSkinSliceCfgInfoNtf>(GSSkinSliceCfgInfoNtf.CLASS_ID);
+                        obj.stGSSkinSliceCfgNotify = TPool.Get<GSSkinSliceCfgInfoNtf>(GSSkinSliceCfgInfoNtf.CLASS_ID);
                 }
                 return obj.stGSSkinSliceCfgNotify;
             case 39://140
                 if (obj.stGSReqChangeSkin == null || !typeof(GSReqChangeSkin).IsInstanceOfType(obj.stGSReqChangeSkin))
                 {
                     if (obj.stGSReqChangeSkin == null)
-                        obj.stGSReqChangeSkin = (GSReqChangeSkin)TPool.Get<GSReqChangeSkin>(GSReqChangeSkin.CLASS_ID);
+                        obj.stGSReqChangeSkin = TPool.Get<GSReqChangeSkin>(GSReqChangeSkin.CLASS_ID);
                 }
                 return obj.stGSReqChangeSkin;
             case 40://141
                 if (obj.stGSRspChangeSkin == null || !typeof(GSRspChangeSkin).IsInstanceOfType(obj.stGSRspChangeSkin))
                 {
                     if (obj.stGSRspChangeSkin == null)
-                        obj.stGSRspChangeSkin = (GSRspChangeSkin)TPool.Get<GSRspChangeSkin>(GSRspChangeSkin.CLASS_ID);
+                        obj.stGSRspChangeSkin = TPool.Get<GSRspChangeSkin>(GSRspChangeSkin.CLASS_ID);
                 }
                 return obj.stGSRspChangeSkin;
             // Covers offsets with no case here, such as 14 (command 115). The outer select only

@@ -21,7 +21,7 @@ namespace Protocol
 				// The object is looked up in the pool by CLASS_ID and then cast. The CLASS_ID must
 				// belong to the same type as the cast, or the cast throws InvalidCastException at
 				// run time.
-				obj.stCSDonateGuildWishRsp = (CSDonateGuildWishRsp)TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
+				obj.stCSDonateGuildWishRsp = TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
 			}
 			// srcBuf is passed by ref, so its read position moves forward by the bytes this
 			// message takes. On a failure it may already have moved part of the way. cutVer goes
@@ -44,7 +44,7 @@ namespace Protocol
 			// kind reuse one object.
 			if (obj.stCSGuildWishItemNtf == null)
 			{
-				obj.stCSGuildWishItemNtf = (CSGuildWishItemNtf)TPool.Get<CSGuildWishItemNtf>(CSGuildWishItemNtf.CLASS_ID);
+				obj.stCSGuildWishItemNtf = TPool.Get<CSGuildWishItemNtf>(CSGuildWishItemNtf.CLASS_ID);
 			}
 			result = obj.stCSGuildWishItemNtf.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -58,7 +58,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGetMCInfoReq == null)
 			{
-				obj.stCSGetMCInfoReq = (CSGetMCInfoReq)TPool.Get<CSGetMCInfoReq>(CSGetMCInfoReq.CLASS_ID);
+				obj.stCSGetMCInfoReq = TPool.Get<CSGetMCInfoReq>(CSGetMCInfoReq.CLASS_ID);
 			}
 			result = obj.stCSGetMCInfoReq.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -72,7 +72,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSGetMCInfoRes == null)
 			{
-				obj.stCSGetMCInfoRes = (CSGetMCInfoRes)TPool.Get<CSGetMCInfoRes>(CSGetMCInfoRes.CLASS_ID);
+				obj.stCSGetMCInfoRes = TPool.Get<CSGetMCInfoRes>(CSGetMCInfoRes.CLASS_ID);
 			}
 			result = obj.stCSGetMCInfoRes.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -86,7 +86,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stAttrItemFirstGetNtf == null)
 			{
-				obj.stAttrItemFirstGetNtf = (CSAttrItemFirstGetNtf)TPool.Get<CSAttrItemFirstGetNtf>(CSAttrItemFirstGetNtf.CLASS_ID);
+				obj.stAttrItemFirstGetNtf = TPool.Get<CSAttrItemFirstGetNtf>(CSAttrItemFirstGetNtf.CLASS_ID);
 			}
 			result = obj.stAttrItemFirstGetNtf.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -100,7 +100,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSShopInfoNotifyRewrite == null)
 			{
-				obj.stGSShopInfoNotifyRewrite = (GSShopInfoNotifyRewrite)TPool.Get<GSShopInfoNotifyRewrite>(GSShopInfoNotifyRewrite.CLASS_ID);
+				obj.stGSShopInfoNotifyRewrite = TPool.Get<GSShopInfoNotifyRewrite>(GSShopInfoNotifyRewrite.CLASS_ID);
 			}
 			result = obj.stGSShopInfoNotifyRewrite.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -114,7 +114,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSItemsPackageConfNtf == null)
 			{
-				obj.stCSItemsPackageConfNtf = (CSItemsPackageConfNtf)TPool.Get<CSItemsPackageConfNtf>(CSItemsPackageConfNtf.CLASS_ID);
+				obj.stCSItemsPackageConfNtf = TPool.Get<CSItemsPackageConfNtf>(CSItemsPackageConfNtf.CLASS_ID);
 			}
 			result = obj.stCSItemsPackageConfNtf.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -131,7 +131,7 @@ namespace Protocol
 				// The same null check, pool fetch and unpack steps apply here. The object is
 				// reused across frames, so the order of steps must stay as it is: fetch, then
 				// unpack.
-				obj.stBattleIndexChoseNtf = (BattleIndexChoseNtf)TPool.Get<BattleIndexChoseNtf>(BattleIndexChoseNtf.CLASS_ID);
+				obj.stBattleIndexChoseNtf = TPool.Get<BattleIndexChoseNtf>(BattleIndexChoseNtf.CLASS_ID);
 			}
 			result = obj.stBattleIndexChoseNtf.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -145,7 +145,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSOpenItemsPackageReq == null)
 			{
-				obj.stCSOpenItemsPackageReq = (CSOpenItemsPackageReq)TPool.Get<CSOpenItemsPackageReq>(CSOpenItemsPackageReq.CLASS_ID);
+				obj.stCSOpenItemsPackageReq = TPool.Get<CSOpenItemsPackageReq>(CSOpenItemsPackageReq.CLASS_ID);
 			}
 			result = obj.stCSOpenItemsPackageReq.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -159,7 +159,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSOpenItemsPackageRsp == null)
 			{
-				obj.stCSOpenItemsPackageRsp = (CSOpenItemsPackageRsp)TPool.Get<CSOpenItemsPackageRsp>(CSOpenItemsPackageRsp.CLASS_ID);
+				obj.stCSOpenItemsPackageRsp = TPool.Get<CSOpenItemsPackageRsp>(CSOpenItemsPackageRsp.CLASS_ID);
 			}
 			result = obj.stCSOpenItemsPackageRsp.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -177,7 +177,7 @@ namespace Protocol
 			{
 				// LockStepFrameData.CLASS_ID must match the LockStepFrameData cast, as with the
 				// other pool lookups.
-				obj.stLockStepFrameData = (LockStepFrameData)TPool.Get<LockStepFrameData>(LockStepFrameData.CLASS_ID);
+				obj.stLockStepFrameData = TPool.Get<LockStepFrameData>(LockStepFrameData.CLASS_ID);
 			}
 			// The bytes for this frame are consumed from srcBuf here. A nonzero result leaves the
 			// read position partway through the frame.
@@ -193,7 +193,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stLockStepClientOpData == null)
 			{
-				obj.stLockStepClientOpData = (LockStepClientOpData)TPool.Get<LockStepClientOpData>(LockStepClientOpData.CLASS_ID);
+				obj.stLockStepClientOpData = TPool.Get<LockStepClientOpData>(LockStepClientOpData.CLASS_ID);
 			}
 			result = obj.stLockStepClientOpData.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -207,7 +207,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stLockStepSnakeBaseInfo == null)
 			{
-				obj.stLockStepSnakeBaseInfo = (LockStepSnakeBaseInfo)TPool.Get<LockStepSnakeBaseInfo>(LockStepSnakeBaseInfo.CLASS_ID);
+				obj.stLockStepSnakeBaseInfo = TPool.Get<LockStepSnakeBaseInfo>(LockStepSnakeBaseInfo.CLASS_ID);
 			}
 			result = obj.stLockStepSnakeBaseInfo.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -221,7 +221,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stLockStepGameDataReport == null)
 			{
-				obj.stLockStepGameDataReport = (LockStepGameDataReport)TPool.Get<LockStepGameDataReport>(LockStepGameDataReport.CLASS_ID);
+				obj.stLockStepGameDataReport = TPool.Get<LockStepGameDataReport>(LockStepGameDataReport.CLASS_ID);
 			}
 			result = obj.stLockStepGameDataReport.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -235,7 +235,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stLockStepGameConfigure == null)
 			{
-				obj.stLockStepGameConfigure = (LockStepGameConfigure)TPool.Get<LockStepGameConfigure>(LockStepGameConfigure.CLASS_ID);
+				obj.stLockStepGameConfigure = TPool.Get<LockStepGameConfigure>(LockStepGameConfigure.CLASS_ID);
 			}
 			result = obj.stLockStepGameConfigure.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -249,7 +249,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stBattleEndByGMCommand == null)
 			{
-				obj.stBattleEndByGMCommand = (BattleEndByGMCommand)TPool.Get<BattleEndByGMCommand>(BattleEndByGMCommand.CLASS_ID);
+				obj.stBattleEndByGMCommand = TPool.Get<BattleEndByGMCommand>(BattleEndByGMCommand.CLASS_ID);
 			}
 			result = obj.stBattleEndByGMCommand.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -266,7 +266,7 @@ namespace Protocol
 			// is the id used for the lookup.
 			if (obj.stCSUseBattleItemReq == null)
 			{
-				obj.stCSUseBattleItemReq = (UseBattleItemReq)TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
+				obj.stCSUseBattleItemReq = TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
 			}
 			result = obj.stCSUseBattleItemReq.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -282,7 +282,7 @@ namespace Protocol
 			// used for the pool lookup.
 			if (obj.stCSUseBattleItemRsp == null)
 			{
-				obj.stCSUseBattleItemRsp = (UseBattleItemRsp)TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
+				obj.stCSUseBattleItemRsp = TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
 			}
 			result = obj.stCSUseBattleItemRsp.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -298,7 +298,7 @@ namespace Protocol
 			// type's CLASS_ID.
 			if (obj.stCSBattleItemConfNtf == null)
 			{
-				obj.stCSBattleItemConfNtf = (BattleItemConfNtf)TPool.Get<BattleItemConfNtf>(BattleItemConfNtf.CLASS_ID);
+				obj.stCSBattleItemConfNtf = TPool.Get<BattleItemConfNtf>(BattleItemConfNtf.CLASS_ID);
 			}
 			result = obj.stCSBattleItemConfNtf.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -312,7 +312,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSExchangeSliceReq == null)
 			{
-				obj.stCSExchangeSliceReq = (CSExchangeSliceReq)TPool.Get<CSExchangeSliceReq>(CSExchangeSliceReq.CLASS_ID);
+				obj.stCSExchangeSliceReq = TPool.Get<CSExchangeSliceReq>(CSExchangeSliceReq.CLASS_ID);
 			}
 			result = obj.stCSExchangeSliceReq.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -326,7 +326,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSExchangeSliceRsp == null)
 			{
-				obj.stCSExchangeSliceRsp = (CSExchangeSliceRsp)TPool.Get<CSExchangeSliceRsp>(CSExchangeSliceRsp.CLASS_ID);
+				obj.stCSExchangeSliceRsp = TPool.Get<CSExchangeSliceRsp>(CSExchangeSliceRsp.CLASS_ID);
 			}
 			result = obj.stCSExchangeSliceRsp.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -340,7 +340,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSTeamInvitePushReq == null)
 			{
-				obj.stCSTeamInvitePushReq = (CSTeamInvitePushReq)TPool.Get<CSTeamInvitePushReq>(CSTeamInvitePushReq.CLASS_ID);
+				obj.stCSTeamInvitePushReq = TPool.Get<CSTeamInvitePushReq>(CSTeamInvitePushReq.CLASS_ID);
 			}
 			result = obj.stCSTeamInvitePushReq.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -354,7 +354,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSTeamInvitePushRsp == null)
 			{
-				obj.stCSTeamInvitePushRsp = (CSTeamInvitePushRsp)TPool.Get<CSTeamInvitePushRsp>(CSTeamInvitePushRsp.CLASS_ID);
+				obj.stCSTeamInvitePushRsp = TPool.Get<CSTeamInvitePushRsp>(CSTeamInvitePushRsp.CLASS_ID);
 			}
 			result = obj.stCSTeamInvitePushRsp.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -370,7 +370,7 @@ namespace Protocol
 			// fetched by that type's CLASS_ID.
 			if (obj.stCSMonthCardCloseRewardNtf == null)
 			{
-				obj.stCSMonthCardCloseRewardNtf = (MonthCardCloseRewardNtf)TPool.Get<MonthCardCloseRewardNtf>(MonthCardCloseRewardNtf.CLASS_ID);
+				obj.stCSMonthCardCloseRewardNtf = TPool.Get<MonthCardCloseRewardNtf>(MonthCardCloseRewardNtf.CLASS_ID);
 			}
 			result = obj.stCSMonthCardCloseRewardNtf.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -384,7 +384,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSReqComposeAdorn == null)
 			{
-				obj.stGSReqComposeAdorn = (GSReqComposeAdorn)TPool.Get<GSReqComposeAdorn>(GSReqComposeAdorn.CLASS_ID);
+				obj.stGSReqComposeAdorn = TPool.Get<GSReqComposeAdorn>(GSReqComposeAdorn.CLASS_ID);
 			}
 			result = obj.stGSReqComposeAdorn.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -398,7 +398,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSRspComposeAdorn == null)
 			{
-				obj.stGSRspComposeAdorn = (GSRspComposeAdorn)TPool.Get<GSRspComposeAdorn>(GSRspComposeAdorn.CLASS_ID);
+				obj.stGSRspComposeAdorn = TPool.Get<GSRspComposeAdorn>(GSRspComposeAdorn.CLASS_ID);
 			}
 			result = obj.stGSRspComposeAdorn.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -414,7 +414,7 @@ namespace Protocol
 			// After the first decode, each field keeps its object for the life of this body.
 			if (obj.stCSReadPrivacyPolicyReq == null)
 			{
-				obj.stCSReadPrivacyPolicyReq = (CSReadPrivacyPolicyReq)TPool.Get<CSReadPrivacyPolicyReq>(CSReadPrivacyPolicyReq.CLASS_ID);
+				obj.stCSReadPrivacyPolicyReq = TPool.Get<CSReadPrivacyPolicyReq>(CSReadPrivacyPolicyReq.CLASS_ID);
 			}
 			result = obj.stCSReadPrivacyPolicyReq.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -428,7 +428,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSReadPrivacyPolicyRsp == null)
 			{
-				obj.stCSReadPrivacyPolicyRsp = (CSReadPrivacyPolicyRsp)TPool.Get<CSReadPrivacyPolicyRsp>(CSReadPrivacyPolicyRsp.CLASS_ID);
+				obj.stCSReadPrivacyPolicyRsp = TPool.Get<CSReadPrivacyPolicyRsp>(CSReadPrivacyPolicyRsp.CLASS_ID);
 			}
 			result = obj.stCSReadPrivacyPolicyRsp.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -442,7 +442,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSReadParentNotifyReq == null)
 			{
-				obj.stCSReadParentNotifyReq = (CSReadParentNotifyReq)TPool.Get<CSReadParentNotifyReq>(CSReadParentNotifyReq.CLASS_ID);
+				obj.stCSReadParentNotifyReq = TPool.Get<CSReadParentNotifyReq>(CSReadParentNotifyReq.CLASS_ID);
 			}
 			result = obj.stCSReadParentNotifyReq.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -456,7 +456,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSReadParentNotifyRsp == null)
 			{
-				obj.stCSReadParentNotifyRsp = (CSReadParentNotifyRsp)TPool.Get<CSReadParentNotifyRsp>(CSReadParentNotifyRsp.CLASS_ID);
+				obj.stCSReadParentNotifyRsp = TPool.Get<CSReadParentNotifyRsp>(CSReadParentNotifyRsp.CLASS_ID);
 			}
 			result = obj.stCSReadParentNotifyRsp.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -470,7 +470,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSReadPrivacyTermReq == null)
 			{
-				obj.stCSReadPrivacyTermReq = (CSReadPrivacyTermReq)TPool.Get<CSReadPrivacyTermReq>(CSReadPrivacyTermReq.CLASS_ID);
+				obj.stCSReadPrivacyTermReq = TPool.Get<CSReadPrivacyTermReq>(CSReadPrivacyTermReq.CLASS_ID);
 			}
 			result = obj.stCSReadPrivacyTermReq.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -484,7 +484,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSReadPrivacyTermRsp == null)
 			{
-				obj.stCSReadPrivacyTermRsp = (CSReadPrivacyTermRsp)TPool.Get<CSReadPrivacyTermRsp>(CSReadPrivacyTermRsp.CLASS_ID);
+				obj.stCSReadPrivacyTermRsp = TPool.Get<CSReadPrivacyTermRsp>(CSReadPrivacyTermRsp.CLASS_ID);
 			}
 			result = obj.stCSReadPrivacyTermRsp.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -500,7 +500,7 @@ namespace Protocol
 			// in place.
 			if (obj.stCSReadAdvertisingConsentReq == null)
 			{
-				obj.stCSReadAdvertisingConsentReq = (CSReadAdvertisingConsentReq)TPool.Get<CSReadAdvertisingConsentReq>(CSReadAdvertisingConsentReq.CLASS_ID);
+				obj.stCSReadAdvertisingConsentReq = TPool.Get<CSReadAdvertisingConsentReq>(CSReadAdvertisingConsentReq.CLASS_ID);
 			}
 			result = obj.stCSReadAdvertisingConsentReq.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -514,7 +514,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSReadAdvertisingConsentRsp == null)
 			{
-				obj.stCSReadAdvertisingConsentRsp = (CSReadAdvertisingConsentRsp)TPool.Get<CSReadAdvertisingConsentRsp>(CSReadAdvertisingConsentRsp.CLASS_ID);
+				obj.stCSReadAdvertisingConsentRsp = TPool.Get<CSReadAdvertisingConsentRsp>(CSReadAdvertisingConsentRsp.CLASS_ID);
 			}
 			result = obj.stCSReadAdvertisingConsentRsp.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -528,7 +528,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSReportPlayerAdDataReq == null)
 			{
-				obj.stCSReportPlayerAdDataReq = (CSReportPlayerAdDataReq)TPool.Get<CSReportPlayerAdDataReq>(CSReportPlayerAdDataReq.CLASS_ID);
+				obj.stCSReportPlayerAdDataReq = TPool.Get<CSReportPlayerAdDataReq>(CSReportPlayerAdDataReq.CLASS_ID);
 			}
 			result = obj.stCSReportPlayerAdDataReq.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -542,7 +542,7 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stCSReportPlayerAdDataRsp == null)
 			{
-				obj.stCSReportPlayerAdDataRsp = (CSReportPlayerAdDataRsp)TPool.Get<CSReportPlayerAdDataRsp>(CSReportPlayerAdDataRsp.CLASS_ID);
+				obj.stCSReportPlayerAdDataRsp = TPool.Get<CSReportPlayerAdDataRsp>(CSReportPlayerAdDataRsp.CLASS_ID);
 			}
 			result = obj.stCSReportPlayerAdDataRsp.unpack(ref srcBuf, cutVer);
 			if (result != 0)
@@ -558,7 +558,7 @@ namespace Protocol
 			// CLASS_ID, and the cast is to that type.
 			if (obj.stCSReceiveProgressiveVedioRewardReq == null)
 			{
-				obj.stCSReceiveProgressiveVedioRewardReq = (CSReceiveProgressiveVedioRewardReq)TPool.Get<CSReceiveProgressiveVedioRewardReq>(CSReceiveProgressiveVedioRewardReq.CLASS_ID);
+				obj.stCSReceiveProgressiveVedioRewardReq = TPool.Get<CSReceiveProgressiveVedioRewardReq>(CSReceiveProgressiveVedioRewardReq.CLASS_ID);
 			}
 			// The result of unpack is the only signal of success. srcBuf has moved forward whether
 			// the decode succeeds or fails.

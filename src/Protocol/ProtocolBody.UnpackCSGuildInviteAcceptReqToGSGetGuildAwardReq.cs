@@ -19,7 +19,7 @@ namespace Protocol
             {
                 // TPool.Get is keyed by CLASS_ID and returns the base type, hence the cast. The
                 // cast throws if the pool hands back an object of another class for this id.
-                obj.stCSGuildInviteAcceptReq = (CSGuildInviteAcceptReq)(TPool.Get<CSGuildInviteAcceptReq>(CSGuildInviteAcceptReq.CLASS_ID));
+                obj.stCSGuildInviteAcceptReq = TPool.Get<CSGuildInviteAcceptReq>(CSGuildInviteAcceptReq.CLASS_ID);
             }
             // cutVer is passed through unchanged so the member decodes only the fields present up
             // to that version. srcBuf is by ref, so its read position moves past this member's
@@ -44,7 +44,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildInviteAcceptRes == null)
             {
-                obj.stCSGuildInviteAcceptRes = (CSGuildInviteAcceptRes)(TPool.Get<CSGuildInviteAcceptRes>(CSGuildInviteAcceptRes.CLASS_ID));
+                obj.stCSGuildInviteAcceptRes = TPool.Get<CSGuildInviteAcceptRes>(CSGuildInviteAcceptRes.CLASS_ID);
             }
             result = obj.stCSGuildInviteAcceptRes.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -62,7 +62,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildInviteRejectReq == null)
             {
-                obj.stCSGuildInviteRejectReq = (CSGuildInviteRejectReq)(TPool.Get<CSGuildInviteRejectReq>(CSGuildInviteRejectReq.CLASS_ID));
+                obj.stCSGuildInviteRejectReq = TPool.Get<CSGuildInviteRejectReq>(CSGuildInviteRejectReq.CLASS_ID);
             }
             result = obj.stCSGuildInviteRejectReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -81,7 +81,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildInviteRejectRes == null)
             {
-                obj.stCSGuildInviteRejectRes = (CSGuildInviteRejectRes)(TPool.Get<CSGuildInviteRejectRes>(CSGuildInviteRejectRes.CLASS_ID));
+                obj.stCSGuildInviteRejectRes = TPool.Get<CSGuildInviteRejectRes>(CSGuildInviteRejectRes.CLASS_ID);
             }
             result = obj.stCSGuildInviteRejectRes.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -99,7 +99,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildRejectReq == null)
             {
-                obj.stCSGuildRejectReq = (CSGuildRejectReq)(TPool.Get<CSGuildRejectReq>(CSGuildRejectReq.CLASS_ID));
+                obj.stCSGuildRejectReq = TPool.Get<CSGuildRejectReq>(CSGuildRejectReq.CLASS_ID);
             }
             result = obj.stCSGuildRejectReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -117,7 +117,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildRejectRes == null)
             {
-                obj.stCSGuildRejectRes = (CSGuildRejectRes)(TPool.Get<CSGuildRejectRes>(CSGuildRejectRes.CLASS_ID));
+                obj.stCSGuildRejectRes = TPool.Get<CSGuildRejectRes>(CSGuildRejectRes.CLASS_ID);
             }
             result = obj.stCSGuildRejectRes.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -135,7 +135,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildAcceptReq == null)
             {
-                obj.stCSGuildAcceptReq = (CSGuildAcceptReq)(TPool.Get<CSGuildAcceptReq>(CSGuildAcceptReq.CLASS_ID));
+                obj.stCSGuildAcceptReq = TPool.Get<CSGuildAcceptReq>(CSGuildAcceptReq.CLASS_ID);
             }
             result = obj.stCSGuildAcceptReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -153,7 +153,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildAcceptRes == null)
             {
-                obj.stCSGuildAcceptRes = (CSGuildAcceptRes)(TPool.Get<CSGuildAcceptRes>(CSGuildAcceptRes.CLASS_ID));
+                obj.stCSGuildAcceptRes = TPool.Get<CSGuildAcceptRes>(CSGuildAcceptRes.CLASS_ID);
             }
             result = obj.stCSGuildAcceptRes.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -171,7 +171,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildNtf == null)
             {
-                obj.stCSGuildNtf = (CSGuildNtf)(TPool.Get<CSGuildNtf>(CSGuildNtf.CLASS_ID));
+                obj.stCSGuildNtf = TPool.Get<CSGuildNtf>(CSGuildNtf.CLASS_ID);
             }
             result = obj.stCSGuildNtf.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -189,7 +189,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildGetApplyListReq == null)
             {
-                obj.stCSGuildGetApplyListReq = (CSGuildGetApplyListReq)(TPool.Get<CSGuildGetApplyListReq>(CSGuildGetApplyListReq.CLASS_ID));
+                obj.stCSGuildGetApplyListReq = TPool.Get<CSGuildGetApplyListReq>(CSGuildGetApplyListReq.CLASS_ID);
             }
             result = obj.stCSGuildGetApplyListReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -208,7 +208,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildGetApplyListRes == null)
             {
-                obj.stCSGuildGetApplyListRes = (CSGuildGetApplyListRes)(TPool.Get<CSGuildGetApplyListRes>(CSGuildGetApplyListRes.CLASS_ID));
+                obj.stCSGuildGetApplyListRes = TPool.Get<CSGuildGetApplyListRes>(CSGuildGetApplyListRes.CLASS_ID);
             }
             result = obj.stCSGuildGetApplyListRes.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -227,7 +227,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGuildLogin == null)
             {
-                obj.stSSGuildLogin = (SSGuildLogin)(TPool.Get<SSGuildLogin>(SSGuildLogin.CLASS_ID));
+                obj.stSSGuildLogin = TPool.Get<SSGuildLogin>(SSGuildLogin.CLASS_ID);
             }
             result = obj.stSSGuildLogin.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -245,7 +245,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildGetInviteListReq == null)
             {
-                obj.stCSGuildGetInviteListReq = (CSGuildGetInviteListReq)(TPool.Get<CSGuildGetInviteListReq>(CSGuildGetInviteListReq.CLASS_ID));
+                obj.stCSGuildGetInviteListReq = TPool.Get<CSGuildGetInviteListReq>(CSGuildGetInviteListReq.CLASS_ID);
             }
             result = obj.stCSGuildGetInviteListReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -263,7 +263,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildGetInviteListRes == null)
             {
-                obj.stCSGuildGetInviteListRes = (CSGuildGetInviteListRes)(TPool.Get<CSGuildGetInviteListRes>(CSGuildGetInviteListRes.CLASS_ID));
+                obj.stCSGuildGetInviteListRes = TPool.Get<CSGuildGetInviteListRes>(CSGuildGetInviteListRes.CLASS_ID);
             }
             result = obj.stCSGuildGetInviteListRes.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -281,7 +281,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSZombieCandidateOpenNtf == null)
             {
-                obj.stCSZombieCandidateOpenNtf = (CSZombieCandidateOpenNtf)(TPool.Get<CSZombieCandidateOpenNtf>(CSZombieCandidateOpenNtf.CLASS_ID));
+                obj.stCSZombieCandidateOpenNtf = TPool.Get<CSZombieCandidateOpenNtf>(CSZombieCandidateOpenNtf.CLASS_ID);
             }
             result = obj.stCSZombieCandidateOpenNtf.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -299,7 +299,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSZombieCandidateNumNtf == null)
             {
-                obj.stCSZombieCandidateNumNtf = (CSZombieCandidateNumNtf)(TPool.Get<CSZombieCandidateNumNtf>(CSZombieCandidateNumNtf.CLASS_ID));
+                obj.stCSZombieCandidateNumNtf = TPool.Get<CSZombieCandidateNumNtf>(CSZombieCandidateNumNtf.CLASS_ID);
             }
             result = obj.stCSZombieCandidateNumNtf.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -317,7 +317,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSZombieCandidateReq == null)
             {
-                obj.stCSZombieCandidateReq = (CSZombieCandidateReq)(TPool.Get<CSZombieCandidateReq>(CSZombieCandidateReq.CLASS_ID));
+                obj.stCSZombieCandidateReq = TPool.Get<CSZombieCandidateReq>(CSZombieCandidateReq.CLASS_ID);
             }
             result = obj.stCSZombieCandidateReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -335,7 +335,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSZombieCandidateRsp == null)
             {
-                obj.stCSZombieCandidateRsp = (CSZombieCandidateRsp)(TPool.Get<CSZombieCandidateRsp>(CSZombieCandidateRsp.CLASS_ID));
+                obj.stCSZombieCandidateRsp = TPool.Get<CSZombieCandidateRsp>(CSZombieCandidateRsp.CLASS_ID);
             }
             result = obj.stCSZombieCandidateRsp.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -353,7 +353,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetNewbieReq == null)
             {
-                obj.stGSGetNewbieReq = (GSGetNewbieReq)(TPool.Get<GSGetNewbieReq>(GSGetNewbieReq.CLASS_ID));
+                obj.stGSGetNewbieReq = TPool.Get<GSGetNewbieReq>(GSGetNewbieReq.CLASS_ID);
             }
             result = obj.stGSGetNewbieReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -371,7 +371,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetNewbieRes == null)
             {
-                obj.stGSGetNewbieRes = (GSGetNewbieRes)(TPool.Get<GSGetNewbieRes>(GSGetNewbieRes.CLASS_ID));
+                obj.stGSGetNewbieRes = TPool.Get<GSGetNewbieRes>(GSGetNewbieRes.CLASS_ID);
             }
             result = obj.stGSGetNewbieRes.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -389,7 +389,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSShopBuyBoxReq == null)
             {
-                obj.stGSShopBuyBoxReq = (GSShopBuyBoxReq)(TPool.Get<GSShopBuyBoxReq>(GSShopBuyBoxReq.CLASS_ID));
+                obj.stGSShopBuyBoxReq = TPool.Get<GSShopBuyBoxReq>(GSShopBuyBoxReq.CLASS_ID);
             }
             result = obj.stGSShopBuyBoxReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -407,7 +407,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSShopBuyBoxRes == null)
             {
-                obj.stGSShopBuyBoxRes = (GSShopBuyBoxRes)(TPool.Get<GSShopBuyBoxRes>(GSShopBuyBoxRes.CLASS_ID));
+                obj.stGSShopBuyBoxRes = TPool.Get<GSShopBuyBoxRes>(GSShopBuyBoxRes.CLASS_ID);
             }
             result = obj.stGSShopBuyBoxRes.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -425,7 +425,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetShopBoxStatusReq == null)
             {
-                obj.stGSGetShopBoxStatusReq = (GSGetShopBoxStatusReq)(TPool.Get<GSGetShopBoxStatusReq>(GSGetShopBoxStatusReq.CLASS_ID));
+                obj.stGSGetShopBoxStatusReq = TPool.Get<GSGetShopBoxStatusReq>(GSGetShopBoxStatusReq.CLASS_ID);
             }
             result = obj.stGSGetShopBoxStatusReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -443,7 +443,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetShopBoxStatusRes == null)
             {
-                obj.stGSGetShopBoxStatusRes = (GSGetShopBoxStatusRes)(TPool.Get<GSGetShopBoxStatusRes>(GSGetShopBoxStatusRes.CLASS_ID));
+                obj.stGSGetShopBoxStatusRes = TPool.Get<GSGetShopBoxStatusRes>(GSGetShopBoxStatusRes.CLASS_ID);
             }
             result = obj.stGSGetShopBoxStatusRes.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -461,7 +461,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGuildMemberReport == null)
             {
-                obj.stSSGuildMemberReport = (SSGuildMemberReport)(TPool.Get<SSGuildMemberReport>(SSGuildMemberReport.CLASS_ID));
+                obj.stSSGuildMemberReport = TPool.Get<SSGuildMemberReport>(SSGuildMemberReport.CLASS_ID);
             }
             result = obj.stSSGuildMemberReport.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -480,7 +480,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSTeammatePositionNtf == null)
             {
-                obj.stCSTeammatePositionNtf = (CSTeammatePositionNtf)(TPool.Get<CSTeammatePositionNtf>(CSTeammatePositionNtf.CLASS_ID));
+                obj.stCSTeammatePositionNtf = TPool.Get<CSTeammatePositionNtf>(CSTeammatePositionNtf.CLASS_ID);
             }
             result = obj.stCSTeammatePositionNtf.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -498,7 +498,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildActiveConfNtf == null)
             {
-                obj.stCSGuildActiveConfNtf = (CSGuildActiveConfNtf)(TPool.Get<CSGuildActiveConfNtf>(CSGuildActiveConfNtf.CLASS_ID));
+                obj.stCSGuildActiveConfNtf = TPool.Get<CSGuildActiveConfNtf>(CSGuildActiveConfNtf.CLASS_ID);
             }
             result = obj.stCSGuildActiveConfNtf.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -516,7 +516,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSessionNameNtf == null)
             {
-                obj.stCSSessionNameNtf = (CSSessionNameNtf)(TPool.Get<CSSessionNameNtf>(CSSessionNameNtf.CLASS_ID));
+                obj.stCSSessionNameNtf = TPool.Get<CSSessionNameNtf>(CSSessionNameNtf.CLASS_ID);
             }
             result = obj.stCSSessionNameNtf.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -534,7 +534,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGuildRedPointNtf == null)
             {
-                obj.stCSGuildRedPointNtf = (CSGuildRedPointNtf)(TPool.Get<CSGuildRedPointNtf>(CSGuildRedPointNtf.CLASS_ID));
+                obj.stCSGuildRedPointNtf = TPool.Get<CSGuildRedPointNtf>(CSGuildRedPointNtf.CLASS_ID);
             }
             result = obj.stCSGuildRedPointNtf.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -552,7 +552,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReqChangeNickName == null)
             {
-                obj.stGSReqChangeNickName = (GSReqChangeNickName)(TPool.Get<GSReqChangeNickName>(GSReqChangeNickName.CLASS_ID));
+                obj.stGSReqChangeNickName = TPool.Get<GSReqChangeNickName>(GSReqChangeNickName.CLASS_ID);
             }
             result = obj.stGSReqChangeNickName.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -570,7 +570,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspChangeNickName == null)
             {
-                obj.stGSRspChangeNickName = (GSRspChangeNickName)(TPool.Get<GSRspChangeNickName>(GSRspChangeNickName.CLASS_ID));
+                obj.stGSRspChangeNickName = TPool.Get<GSRspChangeNickName>(GSRspChangeNickName.CLASS_ID);
             }
             result = obj.stGSRspChangeNickName.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -588,7 +588,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReqBoundTips == null)
             {
-                obj.stGSReqBoundTips = (GSReqBoundTips)(TPool.Get<GSReqBoundTips>(GSReqBoundTips.CLASS_ID));
+                obj.stGSReqBoundTips = TPool.Get<GSReqBoundTips>(GSReqBoundTips.CLASS_ID);
             }
             result = obj.stGSReqBoundTips.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -606,7 +606,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspBoundTips == null)
             {
-                obj.stGSRspBoundTips = (GSRspBoundTips)(TPool.Get<GSRspBoundTips>(GSRspBoundTips.CLASS_ID));
+                obj.stGSRspBoundTips = TPool.Get<GSRspBoundTips>(GSRspBoundTips.CLASS_ID);
             }
             result = obj.stGSRspBoundTips.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -625,7 +625,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGachaConfInfo == null)
             {
-                obj.stGSGachaConfInfo = (GSGachaConfInfo)(TPool.Get<GSGachaConfInfo>(GSGachaConfInfo.CLASS_ID));
+                obj.stGSGachaConfInfo = TPool.Get<GSGachaConfInfo>(GSGachaConfInfo.CLASS_ID);
             }
             result = obj.stGSGachaConfInfo.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -643,7 +643,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPushSettingReq == null)
             {
-                obj.stGSPushSettingReq = (GSPushSettingReq)(TPool.Get<GSPushSettingReq>(GSPushSettingReq.CLASS_ID));
+                obj.stGSPushSettingReq = TPool.Get<GSPushSettingReq>(GSPushSettingReq.CLASS_ID);
             }
             result = obj.stGSPushSettingReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -661,7 +661,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPushSettingRes == null)
             {
-                obj.stGSPushSettingRes = (GSPushSettingRes)(TPool.Get<GSPushSettingRes>(GSPushSettingRes.CLASS_ID));
+                obj.stGSPushSettingRes = TPool.Get<GSPushSettingRes>(GSPushSettingRes.CLASS_ID);
             }
             result = obj.stGSPushSettingRes.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -679,7 +679,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSPushSettingNtf == null)
             {
-                obj.stGSPushSettingNtf = (GSPushSettingNtf)(TPool.Get<GSPushSettingNtf>(GSPushSettingNtf.CLASS_ID));
+                obj.stGSPushSettingNtf = TPool.Get<GSPushSettingNtf>(GSPushSettingNtf.CLASS_ID);
             }
             result = obj.stGSPushSettingNtf.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)
@@ -697,7 +697,7 @@ namespace Protocol
             var result = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetGuildAwardReq == null)
             {
-                obj.stGSGetGuildAwardReq = (GSGetGuildAwardReq)(TPool.Get<GSGetGuildAwardReq>(GSGetGuildAwardReq.CLASS_ID));
+                obj.stGSGetGuildAwardReq = TPool.Get<GSGetGuildAwardReq>(GSGetGuildAwardReq.CLASS_ID);
             }
             result = obj.stGSGetGuildAwardReq.unpack(ref srcBuf, cutVer);
             if (result != TdrError.ErrorType.TDR_NO_ERROR)

@@ -20,7 +20,7 @@ namespace Protocol
                 // TPool.Get takes the CLASS_ID and returns the base pooled type, so the cast is
                 // needed. The CLASS_ID passed has to belong to the same type as the generic
                 // argument, or the cast fails at run time.
-                obj.stCSReqRewardMode = (CSReqRewardMode)tsf4g_tdr_csharp.TPool.Get<CSReqRewardMode>(CSReqRewardMode.CLASS_ID);
+                obj.stCSReqRewardMode = tsf4g_tdr_csharp.TPool.Get<CSReqRewardMode>(CSReqRewardMode.CLASS_ID);
             }
 
             // cutVer is handed on unchanged, so the nested unpack applies the same version cut as
@@ -51,7 +51,7 @@ namespace Protocol
 
             if(null == obj.stCSRspRewardMode)
             {
-                obj.stCSRspRewardMode = (CSRspRewardMode)tsf4g_tdr_csharp.TPool.Get<CSRspRewardMode>(CSRspRewardMode.CLASS_ID);
+                obj.stCSRspRewardMode = tsf4g_tdr_csharp.TPool.Get<CSRspRewardMode>(CSRspRewardMode.CLASS_ID);
             }
 
             iRet = obj.stCSRspRewardMode.unpack(ref srcBuf, cutVer);
@@ -73,7 +73,7 @@ namespace Protocol
 
             if(null == obj.stCSRewardModeMatchInfo)
             {
-                obj.stCSRewardModeMatchInfo = (CSRewardModeMatchInfo)tsf4g_tdr_csharp.TPool.Get<CSRewardModeMatchInfo>(CSRewardModeMatchInfo.CLASS_ID);
+                obj.stCSRewardModeMatchInfo = tsf4g_tdr_csharp.TPool.Get<CSRewardModeMatchInfo>(CSRewardModeMatchInfo.CLASS_ID);
             }
 
             iRet = obj.stCSRewardModeMatchInfo.unpack(ref srcBuf, cutVer);
@@ -95,7 +95,7 @@ namespace Protocol
 
             if(null == obj.stCSRewardModeBattleInfoNtf)
             {
-                obj.stCSRewardModeBattleInfoNtf = (CSRewardModeBattleInfoNtf)tsf4g_tdr_csharp.TPool.Get<CSRewardModeBattleInfoNtf>(CSRewardModeBattleInfoNtf.CLASS_ID);
+                obj.stCSRewardModeBattleInfoNtf = tsf4g_tdr_csharp.TPool.Get<CSRewardModeBattleInfoNtf>(CSRewardModeBattleInfoNtf.CLASS_ID);
             }
 
             iRet = obj.stCSRewardModeBattleInfoNtf.unpack(ref srcBuf, cutVer);
@@ -117,7 +117,7 @@ namespace Protocol
 
             if(null == obj.stEggClickReq)
             {
-                obj.stEggClickReq = (EggClickReq)tsf4g_tdr_csharp.TPool.Get<EggClickReq>(EggClickReq.CLASS_ID);
+                obj.stEggClickReq = tsf4g_tdr_csharp.TPool.Get<EggClickReq>(EggClickReq.CLASS_ID);
             }
 
             iRet = obj.stEggClickReq.unpack(ref srcBuf, cutVer);
@@ -138,7 +138,7 @@ namespace Protocol
 
             if(null == obj.stEggClickRsp)
             {
-                obj.stEggClickRsp = (EggClickRsp)tsf4g_tdr_csharp.TPool.Get<EggClickRsp>(EggClickRsp.CLASS_ID);
+                obj.stEggClickRsp = tsf4g_tdr_csharp.TPool.Get<EggClickRsp>(EggClickRsp.CLASS_ID);
             }
 
             iRet = obj.stEggClickRsp.unpack(ref srcBuf, cutVer);
@@ -160,7 +160,7 @@ namespace Protocol
 
             if(null == obj.stCSReqReportRewardModeInfo)
             {
-                obj.stCSReqReportRewardModeInfo = (CSReqReportRewardModeInfo)tsf4g_tdr_csharp.TPool.Get<CSReqReportRewardModeInfo>(CSReqReportRewardModeInfo.CLASS_ID);
+                obj.stCSReqReportRewardModeInfo = tsf4g_tdr_csharp.TPool.Get<CSReqReportRewardModeInfo>(CSReqReportRewardModeInfo.CLASS_ID);
             }
 
             iRet = obj.stCSReqReportRewardModeInfo.unpack(ref srcBuf, cutVer);
@@ -182,7 +182,7 @@ namespace Protocol
 
             if(null == obj.stEggInfoNtf)
             {
-                obj.stEggInfoNtf = (EggInfoNtf)tsf4g_tdr_csharp.TPool.Get<EggInfoNtf>(EggInfoNtf.CLASS_ID);
+                obj.stEggInfoNtf = tsf4g_tdr_csharp.TPool.Get<EggInfoNtf>(EggInfoNtf.CLASS_ID);
             }
 
             iRet = obj.stEggInfoNtf.unpack(ref srcBuf, cutVer);
@@ -203,7 +203,7 @@ namespace Protocol
 
             if(null == obj.stCSRewardModeResultStatusReport)
             {
-                obj.stCSRewardModeResultStatusReport = (CSRewardModeResultStatusReport)tsf4g_tdr_csharp.TPool.Get<CSRewardModeResultStatusReport>(CSRewardModeResultStatusReport.CLASS_ID);
+                obj.stCSRewardModeResultStatusReport = tsf4g_tdr_csharp.TPool.Get<CSRewardModeResultStatusReport>(CSRewardModeResultStatusReport.CLASS_ID);
             }
 
             iRet = obj.stCSRewardModeResultStatusReport.unpack(ref srcBuf, cutVer);
@@ -224,7 +224,7 @@ namespace Protocol
 
             if(null == obj.stCSReqRewardInfo)
             {
-                obj.stCSReqRewardInfo = (CSReqRewardInfo)tsf4g_tdr_csharp.TPool.Get<CSReqRewardInfo>(CSReqRewardInfo.CLASS_ID);
+                obj.stCSReqRewardInfo = tsf4g_tdr_csharp.TPool.Get<CSReqRewardInfo>(CSReqRewardInfo.CLASS_ID);
             }
 
             iRet = obj.stCSReqRewardInfo.unpack(ref srcBuf, cutVer);
@@ -245,7 +245,7 @@ namespace Protocol
 
             if(null == obj.stCSRspRewardInfo)
             {
-                obj.stCSRspRewardInfo = (CSRspRewardInfo)tsf4g_tdr_csharp.TPool.Get<CSRspRewardInfo>(CSRspRewardInfo.CLASS_ID);
+                obj.stCSRspRewardInfo = tsf4g_tdr_csharp.TPool.Get<CSRspRewardInfo>(CSRspRewardInfo.CLASS_ID);
             }
 
             iRet = obj.stCSRspRewardInfo.unpack(ref srcBuf, cutVer);
@@ -266,7 +266,7 @@ namespace Protocol
 
             if(null == obj.stCSRewardModeInfo)
             {
-                obj.stCSRewardModeInfo = (CSRewardModeInfo)tsf4g_tdr_csharp.TPool.Get<CSRewardModeInfo>(CSRewardModeInfo.CLASS_ID);
+                obj.stCSRewardModeInfo = tsf4g_tdr_csharp.TPool.Get<CSRewardModeInfo>(CSRewardModeInfo.CLASS_ID);
             }
 
             iRet = obj.stCSRewardModeInfo.unpack(ref srcBuf, cutVer);
@@ -287,7 +287,7 @@ namespace Protocol
 
             if(null == obj.stFlowerSendReq)
             {
-                obj.stFlowerSendReq = (FlowerSendReq)tsf4g_tdr_csharp.TPool.Get<FlowerSendReq>(FlowerSendReq.CLASS_ID);
+                obj.stFlowerSendReq = tsf4g_tdr_csharp.TPool.Get<FlowerSendReq>(FlowerSendReq.CLASS_ID);
             }
 
             iRet = obj.stFlowerSendReq.unpack(ref srcBuf, cutVer);
@@ -308,7 +308,7 @@ namespace Protocol
 
             if(null == obj.stFlowerSendRsp)
             {
-                obj.stFlowerSendRsp = (FlowerSendRsp)tsf4g_tdr_csharp.TPool.Get<FlowerSendRsp>(FlowerSendRsp.CLASS_ID);
+                obj.stFlowerSendRsp = tsf4g_tdr_csharp.TPool.Get<FlowerSendRsp>(FlowerSendRsp.CLASS_ID);
             }
 
             iRet = obj.stFlowerSendRsp.unpack(ref srcBuf, cutVer);
@@ -329,7 +329,7 @@ namespace Protocol
 
             if(null == obj.stFlowerRoleDataReq)
             {
-                obj.stFlowerRoleDataReq = (FlowerRoleDataReq)tsf4g_tdr_csharp.TPool.Get<FlowerRoleDataReq>(FlowerRoleDataReq.CLASS_ID);
+                obj.stFlowerRoleDataReq = tsf4g_tdr_csharp.TPool.Get<FlowerRoleDataReq>(FlowerRoleDataReq.CLASS_ID);
             }
 
             iRet = obj.stFlowerRoleDataReq.unpack(ref srcBuf, cutVer);
@@ -350,7 +350,7 @@ namespace Protocol
 
             if(null == obj.stFlowerRoleDataRsp)
             {
-                obj.stFlowerRoleDataRsp = (FlowerRoleDataRsp)tsf4g_tdr_csharp.TPool.Get<FlowerRoleDataRsp>(FlowerRoleDataRsp.CLASS_ID);
+                obj.stFlowerRoleDataRsp = tsf4g_tdr_csharp.TPool.Get<FlowerRoleDataRsp>(FlowerRoleDataRsp.CLASS_ID);
             }
 
             iRet = obj.stFlowerRoleDataRsp.unpack(ref srcBuf, cutVer);
@@ -371,7 +371,7 @@ namespace Protocol
 
             if(null == obj.stFlowerLogReq)
             {
-                obj.stFlowerLogReq = (FlowerLogReq)tsf4g_tdr_csharp.TPool.Get<FlowerLogReq>(FlowerLogReq.CLASS_ID);
+                obj.stFlowerLogReq = tsf4g_tdr_csharp.TPool.Get<FlowerLogReq>(FlowerLogReq.CLASS_ID);
             }
 
             iRet = obj.stFlowerLogReq.unpack(ref srcBuf, cutVer);
@@ -393,7 +393,7 @@ namespace Protocol
 
             if(null == obj.stFlowerLogRsp)
             {
-                obj.stFlowerLogRsp = (FlowerLogRsp)tsf4g_tdr_csharp.TPool.Get<FlowerLogRsp>(FlowerLogRsp.CLASS_ID);
+                obj.stFlowerLogRsp = tsf4g_tdr_csharp.TPool.Get<FlowerLogRsp>(FlowerLogRsp.CLASS_ID);
             }
 
             iRet = obj.stFlowerLogRsp.unpack(ref srcBuf, cutVer);
@@ -414,7 +414,7 @@ namespace Protocol
 
             if(null == obj.stFlowerConfNtf)
             {
-                obj.stFlowerConfNtf = (FlowerConfNtf)tsf4g_tdr_csharp.TPool.Get<FlowerConfNtf>(FlowerConfNtf.CLASS_ID);
+                obj.stFlowerConfNtf = tsf4g_tdr_csharp.TPool.Get<FlowerConfNtf>(FlowerConfNtf.CLASS_ID);
             }
 
             iRet = obj.stFlowerConfNtf.unpack(ref srcBuf, cutVer);
@@ -435,7 +435,7 @@ namespace Protocol
 
             if(null == obj.stFlowerRoleDataNtf)
             {
-                obj.stFlowerRoleDataNtf = (FlowerRoleDataNtf)tsf4g_tdr_csharp.TPool.Get<FlowerRoleDataNtf>(FlowerRoleDataNtf.CLASS_ID);
+                obj.stFlowerRoleDataNtf = tsf4g_tdr_csharp.TPool.Get<FlowerRoleDataNtf>(FlowerRoleDataNtf.CLASS_ID);
             }
 
             iRet = obj.stFlowerRoleDataNtf.unpack(ref srcBuf, cutVer);
@@ -456,7 +456,7 @@ namespace Protocol
 
             if(null == obj.stCSReqVoipAuthInfo)
             {
-                obj.stCSReqVoipAuthInfo = (CSReqVoipAuthInfo)tsf4g_tdr_csharp.TPool.Get<CSReqVoipAuthInfo>(CSReqVoipAuthInfo.CLASS_ID);
+                obj.stCSReqVoipAuthInfo = tsf4g_tdr_csharp.TPool.Get<CSReqVoipAuthInfo>(CSReqVoipAuthInfo.CLASS_ID);
             }
 
             iRet = obj.stCSReqVoipAuthInfo.unpack(ref srcBuf, cutVer);
@@ -478,7 +478,7 @@ namespace Protocol
 
             if(null == obj.stGSRspVoipAuthInfo)
             {
-                obj.stGSRspVoipAuthInfo = (GSRspVoipAuthInfo)tsf4g_tdr_csharp.TPool.Get<GSRspVoipAuthInfo>(GSRspVoipAuthInfo.CLASS_ID);
+                obj.stGSRspVoipAuthInfo = tsf4g_tdr_csharp.TPool.Get<GSRspVoipAuthInfo>(GSRspVoipAuthInfo.CLASS_ID);
             }
 
             iRet = obj.stGSRspVoipAuthInfo.unpack(ref srcBuf, cutVer);
@@ -499,7 +499,7 @@ namespace Protocol
 
             if(null == obj.stGSVoipAuthInfoNotify)
             {
-                obj.stGSVoipAuthInfoNotify = (GSVoipAuthInfoNotify)tsf4g_tdr_csharp.TPool.Get<GSVoipAuthInfoNotify>(GSVoipAuthInfoNotify.CLASS_ID);
+                obj.stGSVoipAuthInfoNotify = tsf4g_tdr_csharp.TPool.Get<GSVoipAuthInfoNotify>(GSVoipAuthInfoNotify.CLASS_ID);
             }
 
             iRet = obj.stGSVoipAuthInfoNotify.unpack(ref srcBuf, cutVer);
@@ -520,7 +520,7 @@ namespace Protocol
 
             if(null == obj.stGSReqReportOfflineVoiceId)
             {
-                obj.stGSReqReportOfflineVoiceId = (GSReqReportOfflineVoiceId)tsf4g_tdr_csharp.TPool.Get<GSReqReportOfflineVoiceId>(GSReqReportOfflineVoiceId.CLASS_ID);
+                obj.stGSReqReportOfflineVoiceId = tsf4g_tdr_csharp.TPool.Get<GSReqReportOfflineVoiceId>(GSReqReportOfflineVoiceId.CLASS_ID);
             }
 
             iRet = obj.stGSReqReportOfflineVoiceId.unpack(ref srcBuf, cutVer);
@@ -541,7 +541,7 @@ namespace Protocol
 
             if(null == obj.stGSRspReportOfflineVoiceId)
             {
-                obj.stGSRspReportOfflineVoiceId = (GSRspReportOfflineVoiceId)tsf4g_tdr_csharp.TPool.Get<GSRspReportOfflineVoiceId>(GSRspReportOfflineVoiceId.CLASS_ID);
+                obj.stGSRspReportOfflineVoiceId = tsf4g_tdr_csharp.TPool.Get<GSRspReportOfflineVoiceId>(GSRspReportOfflineVoiceId.CLASS_ID);
             }
 
             iRet = obj.stGSRspReportOfflineVoiceId.unpack(ref srcBuf, cutVer);
@@ -562,7 +562,7 @@ namespace Protocol
 
             if(null == obj.stCSReqGetFlowerRank)
             {
-                obj.stCSReqGetFlowerRank = (CSReqGetFlowerRank)tsf4g_tdr_csharp.TPool.Get<CSReqGetFlowerRank>(CSReqGetFlowerRank.CLASS_ID);
+                obj.stCSReqGetFlowerRank = tsf4g_tdr_csharp.TPool.Get<CSReqGetFlowerRank>(CSReqGetFlowerRank.CLASS_ID);
             }
 
             iRet = obj.stCSReqGetFlowerRank.unpack(ref srcBuf, cutVer);
@@ -583,7 +583,7 @@ namespace Protocol
 
             if(null == obj.stGSRspGetFlowerRank)
             {
-                obj.stGSRspGetFlowerRank = (GSRspGetFlowerRank)tsf4g_tdr_csharp.TPool.Get<GSRspGetFlowerRank>(GSRspGetFlowerRank.CLASS_ID);
+                obj.stGSRspGetFlowerRank = tsf4g_tdr_csharp.TPool.Get<GSRspGetFlowerRank>(GSRspGetFlowerRank.CLASS_ID);
             }
 
             iRet = obj.stGSRspGetFlowerRank.unpack(ref srcBuf, cutVer);
@@ -604,7 +604,7 @@ namespace Protocol
 
             if(null == obj.stGSFlowerRankInfoNotify)
             {
-                obj.stGSFlowerRankInfoNotify = (GSFlowerRankInfoNotify)tsf4g_tdr_csharp.TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID);
+                obj.stGSFlowerRankInfoNotify = tsf4g_tdr_csharp.TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID);
             }
 
             iRet = obj.stGSFlowerRankInfoNotify.unpack(ref srcBuf, cutVer);
@@ -626,7 +626,7 @@ namespace Protocol
 
             if(null == obj.stGSReqChangeSigniture)
             {
-                obj.stGSReqChangeSigniture = (GSReqChangeSigniture)tsf4g_tdr_csharp.TPool.Get<GSReqChangeSigniture>(GSReqChangeSigniture.CLASS_ID);
+                obj.stGSReqChangeSigniture = tsf4g_tdr_csharp.TPool.Get<GSReqChangeSigniture>(GSReqChangeSigniture.CLASS_ID);
             }
 
             iRet = obj.stGSReqChangeSigniture.unpack(ref srcBuf, cutVer);
@@ -647,7 +647,7 @@ namespace Protocol
 
             if(null == obj.stGSRspChangeSigniture)
             {
-                obj.stGSRspChangeSigniture = (GSRspChangeSigniture)tsf4g_tdr_csharp.TPool.Get<GSRspChangeSigniture>(GSRspChangeSigniture.CLASS_ID);
+                obj.stGSRspChangeSigniture = tsf4g_tdr_csharp.TPool.Get<GSRspChangeSigniture>(GSRspChangeSigniture.CLASS_ID);
             }
 
             iRet = obj.stGSRspChangeSigniture.unpack(ref srcBuf, cutVer);
@@ -668,7 +668,7 @@ namespace Protocol
 
             if(null == obj.stGSReqListenOfflineVoice)
             {
-                obj.stGSReqListenOfflineVoice = (GSReqListenOfflineVoice)tsf4g_tdr_csharp.TPool.Get<GSReqListenOfflineVoice>(GSReqListenOfflineVoice.CLASS_ID);
+                obj.stGSReqListenOfflineVoice = tsf4g_tdr_csharp.TPool.Get<GSReqListenOfflineVoice>(GSReqListenOfflineVoice.CLASS_ID);
             }
 
             iRet = obj.stGSReqListenOfflineVoice.unpack(ref srcBuf, cutVer);
@@ -689,7 +689,7 @@ namespace Protocol
 
             if(null == obj.stGSRspListenOfflineVoice)
             {
-                obj.stGSRspListenOfflineVoice = (GSRspListenOfflineVoice)tsf4g_tdr_csharp.TPool.Get<GSRspListenOfflineVoice>(GSRspListenOfflineVoice.CLASS_ID);
+                obj.stGSRspListenOfflineVoice = tsf4g_tdr_csharp.TPool.Get<GSRspListenOfflineVoice>(GSRspListenOfflineVoice.CLASS_ID);
             }
 
             iRet = obj.stGSRspListenOfflineVoice.unpack(ref srcBuf, cutVer);
@@ -711,7 +711,7 @@ namespace Protocol
 
             if(null == obj.stGSAvatarFrameCfgNtf)
             {
-                obj.stGSAvatarFrameCfgNtf = (GSAvatarFrameCfgNtf)tsf4g_tdr_csharp.TPool.Get<GSAvatarFrameCfgNtf>(GSAvatarFrameCfgNtf.CLASS_ID);
+                obj.stGSAvatarFrameCfgNtf = tsf4g_tdr_csharp.TPool.Get<GSAvatarFrameCfgNtf>(GSAvatarFrameCfgNtf.CLASS_ID);
             }
 
             iRet = obj.stGSAvatarFrameCfgNtf.unpack(ref srcBuf, cutVer);
@@ -732,7 +732,7 @@ namespace Protocol
 
             if(null == obj.stGSReqChangeAvatarFrame)
             {
-                obj.stGSReqChangeAvatarFrame = (GSReqChangeAvatarFrame)tsf4g_tdr_csharp.TPool.Get<GSReqChangeAvatarFrame>(GSReqChangeAvatarFrame.CLASS_ID);
+                obj.stGSReqChangeAvatarFrame = tsf4g_tdr_csharp.TPool.Get<GSReqChangeAvatarFrame>(GSReqChangeAvatarFrame.CLASS_ID);
             }
 
             iRet = obj.stGSReqChangeAvatarFrame.unpack(ref srcBuf, cutVer);
@@ -753,7 +753,7 @@ namespace Protocol
 
             if(null == obj.stGSRspChangeAvatarFrame)
             {
-                obj.stGSRspChangeAvatarFrame = (GSRspChangeAvatarFrame)tsf4g_tdr_csharp.TPool.Get<GSRspChangeAvatarFrame>(GSRspChangeAvatarFrame.CLASS_ID);
+                obj.stGSRspChangeAvatarFrame = tsf4g_tdr_csharp.TPool.Get<GSRspChangeAvatarFrame>(GSRspChangeAvatarFrame.CLASS_ID);
             }
 
             iRet = obj.stGSRspChangeAvatarFrame.unpack(ref srcBuf, cutVer);
@@ -774,7 +774,7 @@ namespace Protocol
 
             if(null == obj.stFlowerFeedbackReq)
             {
-                obj.stFlowerFeedbackReq = (FlowerFeedbackReq)tsf4g_tdr_csharp.TPool.Get<FlowerFeedbackReq>(FlowerFeedbackReq.CLASS_ID);
+                obj.stFlowerFeedbackReq = tsf4g_tdr_csharp.TPool.Get<FlowerFeedbackReq>(FlowerFeedbackReq.CLASS_ID);
             }
 
             iRet = obj.stFlowerFeedbackReq.unpack(ref srcBuf, cutVer);
@@ -795,7 +795,7 @@ namespace Protocol
 
             if(null == obj.stFlowerFeedbackRsp)
             {
-                obj.stFlowerFeedbackRsp = (FlowerFeedbackRsp)tsf4g_tdr_csharp.TPool.Get<FlowerFeedbackRsp>(FlowerFeedbackRsp.CLASS_ID);
+                obj.stFlowerFeedbackRsp = tsf4g_tdr_csharp.TPool.Get<FlowerFeedbackRsp>(FlowerFeedbackRsp.CLASS_ID);
             }
 
             iRet = obj.stFlowerFeedbackRsp.unpack(ref srcBuf, cutVer);
@@ -817,7 +817,7 @@ namespace Protocol
 
             if(null == obj.stFlowerFeedbackNtf)
             {
-                obj.stFlowerFeedbackNtf = (FlowerFeedbackNtf)tsf4g_tdr_csharp.TPool.Get<FlowerFeedbackNtf>(FlowerFeedbackNtf.CLASS_ID);
+                obj.stFlowerFeedbackNtf = tsf4g_tdr_csharp.TPool.Get<FlowerFeedbackNtf>(FlowerFeedbackNtf.CLASS_ID);
             }
 
             iRet = obj.stFlowerFeedbackNtf.unpack(ref srcBuf, cutVer);

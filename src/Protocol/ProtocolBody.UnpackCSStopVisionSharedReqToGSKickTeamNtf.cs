@@ -23,7 +23,7 @@ public partial class ProtocolBody : WTdrObject
 			// The pool is keyed by CLASS_ID, and the cast assumes the pool hands back an instance
 			// of the type tied to that id. A mismatch would throw InvalidCastException here rather
 			// than report a TDR error.
-			obj.stCSStopVisionSharedReq = (CSStopVisionSharedReq) TPool.Get< CSStopVisionSharedReq >(CSStopVisionSharedReq.CLASS_ID);
+			obj.stCSStopVisionSharedReq = TPool.Get< CSStopVisionSharedReq >(CSStopVisionSharedReq.CLASS_ID);
 		}
 		// cutVer is passed through unchanged, so the nested type decides which of its fields the
 		// given version includes.
@@ -45,7 +45,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stCSStopVisionSharedRes == null)
 		{
-			obj.stCSStopVisionSharedRes = (CSStopVisionSharedRes) TPool.Get< CSStopVisionSharedRes >(CSStopVisionSharedRes.CLASS_ID);
+			obj.stCSStopVisionSharedRes = TPool.Get< CSStopVisionSharedRes >(CSStopVisionSharedRes.CLASS_ID);
 		}
 		iRet = obj.stCSStopVisionSharedRes.unpack(ref srcBuf, cutVer);
 
@@ -63,7 +63,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stCSStopVisionSharedNtf == null)
 		{
-			obj.stCSStopVisionSharedNtf = (CSStopVisionSharedNtf) TPool.Get< CSStopVisionSharedNtf >(CSStopVisionSharedNtf.CLASS_ID);
+			obj.stCSStopVisionSharedNtf = TPool.Get< CSStopVisionSharedNtf >(CSStopVisionSharedNtf.CLASS_ID);
 		}
 		iRet = obj.stCSStopVisionSharedNtf.unpack(ref srcBuf, cutVer);
 
@@ -81,7 +81,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stCSStartVisionSharedNtf == null)
 		{
-			obj.stCSStartVisionSharedNtf = (CSStartVisionSharedNtf) TPool.Get< CSStartVisionSharedNtf >(CSStartVisionSharedNtf.CLASS_ID);
+			obj.stCSStartVisionSharedNtf = TPool.Get< CSStartVisionSharedNtf >(CSStartVisionSharedNtf.CLASS_ID);
 		}
 		iRet = obj.stCSStartVisionSharedNtf.unpack(ref srcBuf, cutVer);
 
@@ -99,7 +99,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stCSSnakeSyncReq == null)
 		{
-			obj.stCSSnakeSyncReq = (CSSnakeSyncReq) TPool.Get< CSSnakeSyncReq >(CSSnakeSyncReq.CLASS_ID);
+			obj.stCSSnakeSyncReq = TPool.Get< CSSnakeSyncReq >(CSSnakeSyncReq.CLASS_ID);
 		}
 		iRet = obj.stCSSnakeSyncReq.unpack(ref srcBuf, cutVer);
 
@@ -116,7 +116,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stCSSnakeSyncRes == null)
 		{
-			obj.stCSSnakeSyncRes = (CSSnakeSyncRes) TPool.Get< CSSnakeSyncRes >(CSSnakeSyncRes.CLASS_ID);
+			obj.stCSSnakeSyncRes = TPool.Get< CSSnakeSyncRes >(CSSnakeSyncRes.CLASS_ID);
 		}
 		iRet = obj.stCSSnakeSyncRes.unpack(ref srcBuf, cutVer);
 
@@ -134,7 +134,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stClearBattle == null)
 		{
-			obj.stClearBattle = (ClearBattle) TPool.Get< ClearBattle >(ClearBattle.CLASS_ID);
+			obj.stClearBattle = TPool.Get< ClearBattle >(ClearBattle.CLASS_ID);
 		}
 		iRet = obj.stClearBattle.unpack(ref srcBuf, cutVer);
 
@@ -151,7 +151,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stCSGetMicroReq == null)
 		{
-			obj.stCSGetMicroReq = (CSGetMicroReq) TPool.Get< CSGetMicroReq >(CSGetMicroReq.CLASS_ID);
+			obj.stCSGetMicroReq = TPool.Get< CSGetMicroReq >(CSGetMicroReq.CLASS_ID);
 		}
 		iRet = obj.stCSGetMicroReq.unpack(ref srcBuf, cutVer);
 
@@ -168,7 +168,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stCSGetMicroRsp == null)
 		{
-			obj.stCSGetMicroRsp = (CSGetMicroRsp) TPool.Get< CSGetMicroRsp >(CSGetMicroRsp.CLASS_ID);
+			obj.stCSGetMicroRsp = TPool.Get< CSGetMicroRsp >(CSGetMicroRsp.CLASS_ID);
 		}
 		iRet = obj.stCSGetMicroRsp.unpack(ref srcBuf, cutVer);
 
@@ -185,7 +185,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stMicroInfoNotify == null)
 		{
-			obj.stMicroInfoNotify = (MicroInfoNotify) TPool.Get< MicroInfoNotify >(MicroInfoNotify.CLASS_ID);
+			obj.stMicroInfoNotify = TPool.Get< MicroInfoNotify >(MicroInfoNotify.CLASS_ID);
 		}
 		iRet = obj.stMicroInfoNotify.unpack(ref srcBuf, cutVer);
 
@@ -203,7 +203,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stVoipAccessInfoNtf == null)
 		{
-			obj.stVoipAccessInfoNtf = (VoipAccessInfoNtf) TPool.Get< VoipAccessInfoNtf >(VoipAccessInfoNtf.CLASS_ID);
+			obj.stVoipAccessInfoNtf = TPool.Get< VoipAccessInfoNtf >(VoipAccessInfoNtf.CLASS_ID);
 		}
 		iRet = obj.stVoipAccessInfoNtf.unpack(ref srcBuf, cutVer);
 
@@ -221,7 +221,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stKillReflectionArray == null)
 		{
-			obj.stKillReflectionArray = (KillReflectionArray) TPool.Get< KillReflectionArray >(KillReflectionArray.CLASS_ID);
+			obj.stKillReflectionArray = TPool.Get< KillReflectionArray >(KillReflectionArray.CLASS_ID);
 		}
 		iRet = obj.stKillReflectionArray.unpack(ref srcBuf, cutVer);
 
@@ -238,7 +238,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSFollowReq == null)
 		{
-			obj.stGSFollowReq = (GSFollowReq) TPool.Get< GSFollowReq >(GSFollowReq.CLASS_ID);
+			obj.stGSFollowReq = TPool.Get< GSFollowReq >(GSFollowReq.CLASS_ID);
 		}
 		iRet = obj.stGSFollowReq.unpack(ref srcBuf, cutVer);
 
@@ -255,7 +255,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSFollowRes == null)
 		{
-			obj.stGSFollowRes = (GSFollowRes) TPool.Get< GSFollowRes >(GSFollowRes.CLASS_ID);
+			obj.stGSFollowRes = TPool.Get< GSFollowRes >(GSFollowRes.CLASS_ID);
 		}
 		iRet = obj.stGSFollowRes.unpack(ref srcBuf, cutVer);
 
@@ -272,7 +272,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSGetFollowByTimeDescReq == null)
 		{
-			obj.stGSGetFollowByTimeDescReq = (GSGetFollowByTimeDescReq) TPool.Get< GSGetFollowByTimeDescReq >(GSGetFollowByTimeDescReq.CLASS_ID);
+			obj.stGSGetFollowByTimeDescReq = TPool.Get< GSGetFollowByTimeDescReq >(GSGetFollowByTimeDescReq.CLASS_ID);
 		}
 		iRet = obj.stGSGetFollowByTimeDescReq.unpack(ref srcBuf, cutVer);
 
@@ -289,7 +289,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSGetFollowByTimeDescRes == null)
 		{
-			obj.stGSGetFollowByTimeDescRes = (GSGetFollowByTimeDescRes) TPool.Get< GSGetFollowByTimeDescRes >(GSGetFollowByTimeDescRes.CLASS_ID);
+			obj.stGSGetFollowByTimeDescRes = TPool.Get< GSGetFollowByTimeDescRes >(GSGetFollowByTimeDescRes.CLASS_ID);
 		}
 		iRet = obj.stGSGetFollowByTimeDescRes.unpack(ref srcBuf, cutVer);
 
@@ -306,7 +306,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSGetFansByTimeDescReq == null)
 		{
-			obj.stGSGetFansByTimeDescReq = (GSGetFansByTimeDescReq) TPool.Get< GSGetFansByTimeDescReq >(GSGetFansByTimeDescReq.CLASS_ID);
+			obj.stGSGetFansByTimeDescReq = TPool.Get< GSGetFansByTimeDescReq >(GSGetFansByTimeDescReq.CLASS_ID);
 		}
 		iRet = obj.stGSGetFansByTimeDescReq.unpack(ref srcBuf, cutVer);
 
@@ -323,7 +323,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSGetFansByTimeDescRes == null)
 		{
-			obj.stGSGetFansByTimeDescRes = (GSGetFansByTimeDescRes) TPool.Get< GSGetFansByTimeDescRes >(GSGetFansByTimeDescRes.CLASS_ID);
+			obj.stGSGetFansByTimeDescRes = TPool.Get< GSGetFansByTimeDescRes >(GSGetFansByTimeDescRes.CLASS_ID);
 		}
 		iRet = obj.stGSGetFansByTimeDescRes.unpack(ref srcBuf, cutVer);
 
@@ -340,7 +340,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSFollowInfoNtf == null)
 		{
-			obj.stGSFollowInfoNtf = (GSFollowInfoNtf) TPool.Get< GSFollowInfoNtf >(GSFollowInfoNtf.CLASS_ID);
+			obj.stGSFollowInfoNtf = TPool.Get< GSFollowInfoNtf >(GSFollowInfoNtf.CLASS_ID);
 		}
 		iRet = obj.stGSFollowInfoNtf.unpack(ref srcBuf, cutVer);
 
@@ -357,7 +357,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stUIAction == null)
 		{
-			obj.stUIAction = (UIAction) TPool.Get< UIAction >(UIAction.CLASS_ID);
+			obj.stUIAction = TPool.Get< UIAction >(UIAction.CLASS_ID);
 		}
 		iRet = obj.stUIAction.unpack(ref srcBuf, cutVer);
 
@@ -374,7 +374,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stBattleEndFlagNtf == null)
 		{
-			obj.stBattleEndFlagNtf = (BattleEndFlagNtf) TPool.Get< BattleEndFlagNtf >(BattleEndFlagNtf.CLASS_ID);
+			obj.stBattleEndFlagNtf = TPool.Get< BattleEndFlagNtf >(BattleEndFlagNtf.CLASS_ID);
 		}
 		iRet = obj.stBattleEndFlagNtf.unpack(ref srcBuf, cutVer);
 
@@ -391,7 +391,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSGetOnlineStateReq == null)
 		{
-			obj.stGSGetOnlineStateReq = (GSGetOnlineStateReq) TPool.Get< GSGetOnlineStateReq >(GSGetOnlineStateReq.CLASS_ID);
+			obj.stGSGetOnlineStateReq = TPool.Get< GSGetOnlineStateReq >(GSGetOnlineStateReq.CLASS_ID);
 		}
 		iRet = obj.stGSGetOnlineStateReq.unpack(ref srcBuf, cutVer);
 
@@ -408,7 +408,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSGetOnlineStateRes == null)
 		{
-			obj.stGSGetOnlineStateRes = (GSGetOnlineStateRes) TPool.Get< GSGetOnlineStateRes >(GSGetOnlineStateRes.CLASS_ID);
+			obj.stGSGetOnlineStateRes = TPool.Get< GSGetOnlineStateRes >(GSGetOnlineStateRes.CLASS_ID);
 		}
 		iRet = obj.stGSGetOnlineStateRes.unpack(ref srcBuf, cutVer);
 
@@ -425,7 +425,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSBackLobbyNtf == null)
 		{
-			obj.stGSBackLobbyNtf = (GSBackLobbyNtf) TPool.Get< GSBackLobbyNtf >(GSBackLobbyNtf.CLASS_ID);
+			obj.stGSBackLobbyNtf = TPool.Get< GSBackLobbyNtf >(GSBackLobbyNtf.CLASS_ID);
 		}
 		iRet = obj.stGSBackLobbyNtf.unpack(ref srcBuf, cutVer);
 
@@ -442,7 +442,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSWatchRelMemberReq == null)
 		{
-			obj.stGSWatchRelMemberReq = (GSWatchRelMemberReq) TPool.Get< GSWatchRelMemberReq >(GSWatchRelMemberReq.CLASS_ID);
+			obj.stGSWatchRelMemberReq = TPool.Get< GSWatchRelMemberReq >(GSWatchRelMemberReq.CLASS_ID);
 		}
 		iRet = obj.stGSWatchRelMemberReq.unpack(ref srcBuf, cutVer);
 
@@ -459,7 +459,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSWatchRelMemberRes == null)
 		{
-			obj.stGSWatchRelMemberRes = (GSWatchRelMemberRes) TPool.Get< GSWatchRelMemberRes >(GSWatchRelMemberRes.CLASS_ID);
+			obj.stGSWatchRelMemberRes = TPool.Get< GSWatchRelMemberRes >(GSWatchRelMemberRes.CLASS_ID);
 		}
 		iRet = obj.stGSWatchRelMemberRes.unpack(ref srcBuf, cutVer);
 
@@ -476,7 +476,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSFlushFeedReq == null)
 		{
-			obj.stGSFlushFeedReq = (GSFlushFeedReq) TPool.Get< GSFlushFeedReq >(GSFlushFeedReq.CLASS_ID);
+			obj.stGSFlushFeedReq = TPool.Get< GSFlushFeedReq >(GSFlushFeedReq.CLASS_ID);
 		}
 		iRet = obj.stGSFlushFeedReq.unpack(ref srcBuf, cutVer);
 
@@ -493,7 +493,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSFlushFeedRes == null)
 		{
-			obj.stGSFlushFeedRes = (GSFlushFeedRes) TPool.Get< GSFlushFeedRes >(GSFlushFeedRes.CLASS_ID);
+			obj.stGSFlushFeedRes = TPool.Get< GSFlushFeedRes >(GSFlushFeedRes.CLASS_ID);
 		}
 		iRet = obj.stGSFlushFeedRes.unpack(ref srcBuf, cutVer);
 
@@ -511,7 +511,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stSmallRoomVoipAccessInfoNtf == null)
 		{
-			obj.stSmallRoomVoipAccessInfoNtf = (SmallRoomVoipAccessInfoNtf) TPool.Get< SmallRoomVoipAccessInfoNtf >(SmallRoomVoipAccessInfoNtf.CLASS_ID);
+			obj.stSmallRoomVoipAccessInfoNtf = TPool.Get< SmallRoomVoipAccessInfoNtf >(SmallRoomVoipAccessInfoNtf.CLASS_ID);
 		}
 		iRet = obj.stSmallRoomVoipAccessInfoNtf.unpack(ref srcBuf, cutVer);
 
@@ -528,7 +528,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSSearchPlayerReq == null)
 		{
-			obj.stGSSearchPlayerReq = (GSSearchPlayerReq) TPool.Get< GSSearchPlayerReq >(GSSearchPlayerReq.CLASS_ID);
+			obj.stGSSearchPlayerReq = TPool.Get< GSSearchPlayerReq >(GSSearchPlayerReq.CLASS_ID);
 		}
 		iRet = obj.stGSSearchPlayerReq.unpack(ref srcBuf, cutVer);
 
@@ -545,7 +545,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSSearchPlayerRes == null)
 		{
-			obj.stGSSearchPlayerRes = (GSSearchPlayerRes) TPool.Get< GSSearchPlayerRes >(GSSearchPlayerRes.CLASS_ID);
+			obj.stGSSearchPlayerRes = TPool.Get< GSSearchPlayerRes >(GSSearchPlayerRes.CLASS_ID);
 		}
 		iRet = obj.stGSSearchPlayerRes.unpack(ref srcBuf, cutVer);
 
@@ -563,7 +563,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stSnakeMoveElemNtf == null)
 		{
-			obj.stSnakeMoveElemNtf = (SnakeMoveElemNtf) TPool.Get< SnakeMoveElemNtf >(SnakeMoveElemNtf.CLASS_ID);
+			obj.stSnakeMoveElemNtf = TPool.Get< SnakeMoveElemNtf >(SnakeMoveElemNtf.CLASS_ID);
 		}
 		iRet = obj.stSnakeMoveElemNtf.unpack(ref srcBuf, cutVer);
 
@@ -581,7 +581,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stSnakeHeadPosElemNtf == null)
 		{
-			obj.stSnakeHeadPosElemNtf = (SnakeHeadPosElemNtf) TPool.Get< SnakeHeadPosElemNtf >(SnakeHeadPosElemNtf.CLASS_ID);
+			obj.stSnakeHeadPosElemNtf = TPool.Get< SnakeHeadPosElemNtf >(SnakeHeadPosElemNtf.CLASS_ID);
 		}
 		iRet = obj.stSnakeHeadPosElemNtf.unpack(ref srcBuf, cutVer);
 
@@ -598,7 +598,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSInviteReq == null)
 		{
-			obj.stGSInviteReq = (GSInviteReq) TPool.Get< GSInviteReq >(GSInviteReq.CLASS_ID);
+			obj.stGSInviteReq = TPool.Get< GSInviteReq >(GSInviteReq.CLASS_ID);
 		}
 		iRet = obj.stGSInviteReq.unpack(ref srcBuf, cutVer);
 
@@ -615,7 +615,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSInviteRes == null)
 		{
-			obj.stGSInviteRes = (GSInviteRes) TPool.Get< GSInviteRes >(GSInviteRes.CLASS_ID);
+			obj.stGSInviteRes = TPool.Get< GSInviteRes >(GSInviteRes.CLASS_ID);
 		}
 		iRet = obj.stGSInviteRes.unpack(ref srcBuf, cutVer);
 
@@ -632,7 +632,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSNewTeamReq == null)
 		{
-			obj.stGSNewTeamReq = (GSNewTeamReq) TPool.Get< GSNewTeamReq >(GSNewTeamReq.CLASS_ID);
+			obj.stGSNewTeamReq = TPool.Get< GSNewTeamReq >(GSNewTeamReq.CLASS_ID);
 		}
 		iRet = obj.stGSNewTeamReq.unpack(ref srcBuf, cutVer);
 
@@ -649,7 +649,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSNewTeamRes == null)
 		{
-			obj.stGSNewTeamRes = (GSNewTeamRes) TPool.Get< GSNewTeamRes >(GSNewTeamRes.CLASS_ID);
+			obj.stGSNewTeamRes = TPool.Get< GSNewTeamRes >(GSNewTeamRes.CLASS_ID);
 		}
 		iRet = obj.stGSNewTeamRes.unpack(ref srcBuf, cutVer);
 
@@ -666,7 +666,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSLeaveTeamNtf == null)
 		{
-			obj.stGSLeaveTeamNtf = (GSLeaveTeamNtf) TPool.Get< GSLeaveTeamNtf >(GSLeaveTeamNtf.CLASS_ID);
+			obj.stGSLeaveTeamNtf = TPool.Get< GSLeaveTeamNtf >(GSLeaveTeamNtf.CLASS_ID);
 		}
 		iRet = obj.stGSLeaveTeamNtf.unpack(ref srcBuf, cutVer);
 
@@ -684,7 +684,7 @@ public partial class ProtocolBody : WTdrObject
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		if (obj.stGSKickTeamNtf == null)
 		{
-			obj.stGSKickTeamNtf = (GSKickTeamNtf) TPool.Get< GSKickTeamNtf >(GSKickTeamNtf.CLASS_ID);
+			obj.stGSKickTeamNtf = TPool.Get< GSKickTeamNtf >(GSKickTeamNtf.CLASS_ID);
 		}
 		iRet = obj.stGSKickTeamNtf.unpack(ref srcBuf, cutVer);
 

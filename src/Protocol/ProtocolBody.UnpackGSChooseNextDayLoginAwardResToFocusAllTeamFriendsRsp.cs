@@ -23,7 +23,7 @@ private static TdrError.ErrorType unpack_stGSChooseNextDayLoginAwardRes(Protocol
 			// The cast depends on TPool handing back an object of the type registered under this
 			// CLASS_ID. A wrong id would throw an InvalidCastException here, before any bytes are
 			// read.
-			obj.stGSChooseNextDayLoginAwardRes = (GSChooseNextDayLoginAwardRes)TPool.Get<GSChooseNextDayLoginAwardRes>(GSChooseNextDayLoginAwardRes.CLASS_ID);
+			obj.stGSChooseNextDayLoginAwardRes = TPool.Get<GSChooseNextDayLoginAwardRes>(GSChooseNextDayLoginAwardRes.CLASS_ID);
 		}
 		// srcBuf is passed by ref, so the read position moves past this message. cutVer goes
 		// through unchanged, letting the nested unpack decide which versioned fields it reads.
@@ -48,7 +48,7 @@ private static TdrError.ErrorType unpack_stGSNextDayLoginInfoNtf(ProtocolBody ob
 	{
 		if (null == obj.stGSNextDayLoginInfoNtf)
 		{
-			obj.stGSNextDayLoginInfoNtf = (GSNextDayLoginInfoNtf)TPool.Get<GSNextDayLoginInfoNtf>(GSNextDayLoginInfoNtf.CLASS_ID);
+			obj.stGSNextDayLoginInfoNtf = TPool.Get<GSNextDayLoginInfoNtf>(GSNextDayLoginInfoNtf.CLASS_ID);
 		}
 		iRet = obj.stGSNextDayLoginInfoNtf.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -68,7 +68,7 @@ private static TdrError.ErrorType unpack_stCSRecommendAwardsInfo(ProtocolBody ob
 	{
 		if (null == obj.stCSRecommendAwardsInfo)
 		{
-			obj.stCSRecommendAwardsInfo = (CSRecommendAwardsInfo)TPool.Get<CSRecommendAwardsInfo>(CSRecommendAwardsInfo.CLASS_ID);
+			obj.stCSRecommendAwardsInfo = TPool.Get<CSRecommendAwardsInfo>(CSRecommendAwardsInfo.CLASS_ID);
 		}
 		iRet = obj.stCSRecommendAwardsInfo.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -88,7 +88,7 @@ private static TdrError.ErrorType unpack_stCSActiveRecommendCodeReq(ProtocolBody
 	{
 		if (null == obj.stCSActiveRecommendCodeReq)
 		{
-			obj.stCSActiveRecommendCodeReq = (CSActiveRecommendCodeReq)TPool.Get<CSActiveRecommendCodeReq>(CSActiveRecommendCodeReq.CLASS_ID);
+			obj.stCSActiveRecommendCodeReq = TPool.Get<CSActiveRecommendCodeReq>(CSActiveRecommendCodeReq.CLASS_ID);
 		}
 		iRet = obj.stCSActiveRecommendCodeReq.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -104,7 +104,7 @@ private static TdrError.ErrorType unpack_stCSActiveRecommendCodeRsp(ProtocolBody
 	{
 		if (null == obj.stCSActiveRecommendCodeRsp)
 		{
-			obj.stCSActiveRecommendCodeRsp = (CSActiveRecommendCodeRsp)TPool.Get<CSActiveRecommendCodeRsp>(CSActiveRecommendCodeRsp.CLASS_ID);
+			obj.stCSActiveRecommendCodeRsp = TPool.Get<CSActiveRecommendCodeRsp>(CSActiveRecommendCodeRsp.CLASS_ID);
 		}
 		iRet = obj.stCSActiveRecommendCodeRsp.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -124,7 +124,7 @@ private static TdrError.ErrorType unpack_stCSRecommendAwardsInfoReq(ProtocolBody
 	{
 		if (null == obj.stCSRecommendAwardsInfoReq)
 		{
-			obj.stCSRecommendAwardsInfoReq = (CSRecommendAwardsInfoReq)TPool.Get<CSRecommendAwardsInfoReq>(CSRecommendAwardsInfoReq.CLASS_ID);
+			obj.stCSRecommendAwardsInfoReq = TPool.Get<CSRecommendAwardsInfoReq>(CSRecommendAwardsInfoReq.CLASS_ID);
 		}
 		iRet = obj.stCSRecommendAwardsInfoReq.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -144,7 +144,7 @@ private static TdrError.ErrorType unpack_stGSReqShopPurchase(ProtocolBody obj,re
 	{
 		if (null == obj.stGSReqShopPurchase)
 		{
-			obj.stGSReqShopPurchase = (GSReqShopPurchase)TPool.Get<GSReqShopPurchase>(GSReqShopPurchase.CLASS_ID);
+			obj.stGSReqShopPurchase = TPool.Get<GSReqShopPurchase>(GSReqShopPurchase.CLASS_ID);
 		}
 		iRet = obj.stGSReqShopPurchase.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -160,7 +160,7 @@ private static TdrError.ErrorType unpack_stGSRspShopPurchase(ProtocolBody obj,re
 	{
 		if (null == obj.stGSRspShopPurchase)
 		{
-			obj.stGSRspShopPurchase = (GSRspShopPurchase)TPool.Get<GSRspShopPurchase>(GSRspShopPurchase.CLASS_ID);
+			obj.stGSRspShopPurchase = TPool.Get<GSRspShopPurchase>(GSRspShopPurchase.CLASS_ID);
 		}
 		iRet = obj.stGSRspShopPurchase.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -180,7 +180,7 @@ private static TdrError.ErrorType unpack_stGSShopInfoNotify(ProtocolBody obj,ref
 	{
 		if (null == obj.stGSShopInfoNotify)
 		{
-			obj.stGSShopInfoNotify = (GSShopInfoNotify)TPool.Get<GSShopInfoNotify>(GSShopInfoNotify.CLASS_ID);
+			obj.stGSShopInfoNotify = TPool.Get<GSShopInfoNotify>(GSShopInfoNotify.CLASS_ID);
 		}
 		iRet = obj.stGSShopInfoNotify.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -200,7 +200,7 @@ private static TdrError.ErrorType unpack_stAchiveInfoReq(ProtocolBody obj,ref Td
 	{
 		if (null == obj.stAchiveInfoReq)
 		{
-			obj.stAchiveInfoReq = (AchiveInfoReq)TPool.Get<AchiveInfoReq>(AchiveInfoReq.CLASS_ID);
+			obj.stAchiveInfoReq = TPool.Get<AchiveInfoReq>(AchiveInfoReq.CLASS_ID);
 		}
 		iRet = obj.stAchiveInfoReq.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -216,7 +216,7 @@ private static TdrError.ErrorType unpack_stAllAchiveSimpleInfoRsp(ProtocolBody o
 	{
 		if (null == obj.stAllAchiveSimpleInfoRsp)
 		{
-			obj.stAllAchiveSimpleInfoRsp = (AllAchiveSimpleInfoRsp)TPool.Get<AllAchiveSimpleInfoRsp>(AllAchiveSimpleInfoRsp.CLASS_ID);
+			obj.stAllAchiveSimpleInfoRsp = TPool.Get<AllAchiveSimpleInfoRsp>(AllAchiveSimpleInfoRsp.CLASS_ID);
 		}
 		iRet = obj.stAllAchiveSimpleInfoRsp.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -232,7 +232,7 @@ private static TdrError.ErrorType unpack_stAchiveDetailInfoReq(ProtocolBody obj,
 	{
 		if (null == obj.stAchiveDetailInfoReq)
 		{
-			obj.stAchiveDetailInfoReq = (AchiveDetailInfoReq)TPool.Get<AchiveDetailInfoReq>(AchiveDetailInfoReq.CLASS_ID);
+			obj.stAchiveDetailInfoReq = TPool.Get<AchiveDetailInfoReq>(AchiveDetailInfoReq.CLASS_ID);
 		}
 		iRet = obj.stAchiveDetailInfoReq.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -252,7 +252,7 @@ private static TdrError.ErrorType unpack_stAchiveDetailInfoRsp(ProtocolBody obj,
 	{
 		if (null == obj.stAchiveDetailInfoRsp)
 		{
-			obj.stAchiveDetailInfoRsp = (AchiveDetailInfoRsp)TPool.Get<AchiveDetailInfoRsp>(AchiveDetailInfoRsp.CLASS_ID);
+			obj.stAchiveDetailInfoRsp = TPool.Get<AchiveDetailInfoRsp>(AchiveDetailInfoRsp.CLASS_ID);
 		}
 		iRet = obj.stAchiveDetailInfoRsp.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -272,7 +272,7 @@ private static TdrError.ErrorType unpack_stGetNewAchivementNotify(ProtocolBody o
 	{
 		if (null == obj.stGetNewAchivementNotify)
 		{
-			obj.stGetNewAchivementNotify = (GetNewAchivementNotify)TPool.Get<GetNewAchivementNotify>(GetNewAchivementNotify.CLASS_ID);
+			obj.stGetNewAchivementNotify = TPool.Get<GetNewAchivementNotify>(GetNewAchivementNotify.CLASS_ID);
 		}
 		iRet = obj.stGetNewAchivementNotify.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -288,7 +288,7 @@ private static TdrError.ErrorType unpack_stGetNewAchiveLevelNotify(ProtocolBody 
 	{
 		if (null == obj.stGetNewAchiveLevelNotify)
 		{
-			obj.stGetNewAchiveLevelNotify = (GetNewAchiveLevelNotify)TPool.Get<GetNewAchiveLevelNotify>(GetNewAchiveLevelNotify.CLASS_ID);
+			obj.stGetNewAchiveLevelNotify = TPool.Get<GetNewAchiveLevelNotify>(GetNewAchiveLevelNotify.CLASS_ID);
 		}
 		iRet = obj.stGetNewAchiveLevelNotify.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -308,7 +308,7 @@ private static TdrError.ErrorType unpack_stGetLevelAwardsReq(ProtocolBody obj,re
 	{
 		if (null == obj.stGetLevelAwardsReq)
 		{
-			obj.stGetLevelAwardsReq = (GetLevelAwardsReq)TPool.Get<GetLevelAwardsReq>(GetLevelAwardsReq.CLASS_ID);
+			obj.stGetLevelAwardsReq = TPool.Get<GetLevelAwardsReq>(GetLevelAwardsReq.CLASS_ID);
 		}
 		iRet = obj.stGetLevelAwardsReq.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -324,7 +324,7 @@ private static TdrError.ErrorType unpack_stGetLevelAwardsRsp(ProtocolBody obj,re
 	{
 		if (null == obj.stGetLevelAwardsRsp)
 		{
-			obj.stGetLevelAwardsRsp = (GetLevelAwardsRsp)TPool.Get<GetLevelAwardsRsp>(GetLevelAwardsRsp.CLASS_ID);
+			obj.stGetLevelAwardsRsp = TPool.Get<GetLevelAwardsRsp>(GetLevelAwardsRsp.CLASS_ID);
 		}
 		iRet = obj.stGetLevelAwardsRsp.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -343,7 +343,7 @@ private static TdrError.ErrorType unpack_stQueryAllLevelAwardsReq(ProtocolBody o
 	{
 		if (null == obj.stQueryAllLevelAwardsReq)
 		{
-			obj.stQueryAllLevelAwardsReq = (QueryAllLevelAwardsReq)TPool.Get<QueryAllLevelAwardsReq>(QueryAllLevelAwardsReq.CLASS_ID);
+			obj.stQueryAllLevelAwardsReq = TPool.Get<QueryAllLevelAwardsReq>(QueryAllLevelAwardsReq.CLASS_ID);
 		}
 		iRet = obj.stQueryAllLevelAwardsReq.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -359,7 +359,7 @@ private static TdrError.ErrorType unpack_stQueryAllLevelAwardsRsp(ProtocolBody o
 	{
 		if (null == obj.stQueryAllLevelAwardsRsp)
 		{
-			obj.stQueryAllLevelAwardsRsp = (QueryAllLevelAwardsRsp)TPool.Get<QueryAllLevelAwardsRsp>(QueryAllLevelAwardsRsp.CLASS_ID);
+			obj.stQueryAllLevelAwardsRsp = TPool.Get<QueryAllLevelAwardsRsp>(QueryAllLevelAwardsRsp.CLASS_ID);
 		}
 		iRet = obj.stQueryAllLevelAwardsRsp.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -379,7 +379,7 @@ private static TdrError.ErrorType unpack_stGSAdornCfgInfoNtf(ProtocolBody obj,re
 	{
 		if (null == obj.stGSAdornCfgInfoNtf)
 		{
-			obj.stGSAdornCfgInfoNtf = (GSAdornCfgInfoNtf)TPool.Get<GSAdornCfgInfoNtf>(GSAdornCfgInfoNtf.CLASS_ID);
+			obj.stGSAdornCfgInfoNtf = TPool.Get<GSAdornCfgInfoNtf>(GSAdornCfgInfoNtf.CLASS_ID);
 		}
 		iRet = obj.stGSAdornCfgInfoNtf.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -395,7 +395,7 @@ private static TdrError.ErrorType unpack_stGSSliceCfgInfoNtf(ProtocolBody obj,re
 	{
 		if (null == obj.stGSSliceCfgInfoNtf)
 		{
-			obj.stGSSliceCfgInfoNtf = (GSSliceCfgInfoNtf)TPool.Get<GSSliceCfgInfoNtf>(GSSliceCfgInfoNtf.CLASS_ID);
+			obj.stGSSliceCfgInfoNtf = TPool.Get<GSSliceCfgInfoNtf>(GSSliceCfgInfoNtf.CLASS_ID);
 		}
 		iRet = obj.stGSSliceCfgInfoNtf.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -414,7 +414,7 @@ private static TdrError.ErrorType unpack_stGSReqChangeAdorn(ProtocolBody obj,ref
 	{
 		if (null == obj.stGSReqChangeAdorn)
 		{
-			obj.stGSReqChangeAdorn = (GSReqChangeAdorn)TPool.Get<GSReqChangeAdorn>(GSReqChangeAdorn.CLASS_ID);
+			obj.stGSReqChangeAdorn = TPool.Get<GSReqChangeAdorn>(GSReqChangeAdorn.CLASS_ID);
 		}
 		iRet = obj.stGSReqChangeAdorn.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -430,7 +430,7 @@ private static TdrError.ErrorType unpack_stGSRspChangeAdorn(ProtocolBody obj,ref
 	{
 		if (null == obj.stGSRspChangeAdorn)
 		{
-			obj.stGSRspChangeAdorn = (GSRspChangeAdorn)TPool.Get<GSRspChangeAdorn>(GSRspChangeAdorn.CLASS_ID);
+			obj.stGSRspChangeAdorn = TPool.Get<GSRspChangeAdorn>(GSRspChangeAdorn.CLASS_ID);
 		}
 		iRet = obj.stGSRspChangeAdorn.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -450,7 +450,7 @@ private static TdrError.ErrorType unpack_stClearNewAchiveRedPoint(ProtocolBody o
 	{
 		if (null == obj.stClearNewAchiveRedPoint)
 		{
-			obj.stClearNewAchiveRedPoint = (ClearNewAchiveRedPoint)TPool.Get<ClearNewAchiveRedPoint>(ClearNewAchiveRedPoint.CLASS_ID);
+			obj.stClearNewAchiveRedPoint = TPool.Get<ClearNewAchiveRedPoint>(ClearNewAchiveRedPoint.CLASS_ID);
 		}
 		iRet = obj.stClearNewAchiveRedPoint.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -466,7 +466,7 @@ private static TdrError.ErrorType unpack_stClearNewAchiveRedPointRsp(ProtocolBod
 	{
 		if (null == obj.stClearNewAchiveRedPointRsp)
 		{
-			obj.stClearNewAchiveRedPointRsp = (ClearNewAchiveRedPointRsp)TPool.Get<ClearNewAchiveRedPointRsp>(ClearNewAchiveRedPointRsp.CLASS_ID);
+			obj.stClearNewAchiveRedPointRsp = TPool.Get<ClearNewAchiveRedPointRsp>(ClearNewAchiveRedPointRsp.CLASS_ID);
 		}
 		iRet = obj.stClearNewAchiveRedPointRsp.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -486,7 +486,7 @@ private static TdrError.ErrorType unpack_stBattleQualityEndReport(ProtocolBody o
 	{
 		if (null == obj.stBattleQualityEndReport)
 		{
-			obj.stBattleQualityEndReport = (BattleQualityEndReport)TPool.Get<BattleQualityEndReport>(BattleQualityEndReport.CLASS_ID);
+			obj.stBattleQualityEndReport = TPool.Get<BattleQualityEndReport>(BattleQualityEndReport.CLASS_ID);
 		}
 		iRet = obj.stBattleQualityEndReport.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -505,7 +505,7 @@ private static TdrError.ErrorType unpack_stGSReqClearShopRedPoint(ProtocolBody o
 	{
 		if (null == obj.stGSReqClearShopRedPoint)
 		{
-			obj.stGSReqClearShopRedPoint = (GSReqClearShopRedPoint)TPool.Get<GSReqClearShopRedPoint>(GSReqClearShopRedPoint.CLASS_ID);
+			obj.stGSReqClearShopRedPoint = TPool.Get<GSReqClearShopRedPoint>(GSReqClearShopRedPoint.CLASS_ID);
 		}
 		iRet = obj.stGSReqClearShopRedPoint.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -521,7 +521,7 @@ private static TdrError.ErrorType unpack_stGSRspClearShopRedPoint(ProtocolBody o
 	{
 		if (null == obj.stGSRspClearShopRedPoint)
 		{
-			obj.stGSRspClearShopRedPoint = (GSRspClearShopRedPoint)TPool.Get<GSRspClearShopRedPoint>(GSRspClearShopRedPoint.CLASS_ID);
+			obj.stGSRspClearShopRedPoint = TPool.Get<GSRspClearShopRedPoint>(GSRspClearShopRedPoint.CLASS_ID);
 		}
 		iRet = obj.stGSRspClearShopRedPoint.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -540,7 +540,7 @@ private static TdrError.ErrorType unpack_stGSReqOpenQQMember(ProtocolBody obj,re
 	{
 		if (null == obj.stGSReqOpenQQMember)
 		{
-			obj.stGSReqOpenQQMember = (GSReqOpenQQMember)TPool.Get<GSReqOpenQQMember>(GSReqOpenQQMember.CLASS_ID);
+			obj.stGSReqOpenQQMember = TPool.Get<GSReqOpenQQMember>(GSReqOpenQQMember.CLASS_ID);
 		}
 		iRet = obj.stGSReqOpenQQMember.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -556,7 +556,7 @@ private static TdrError.ErrorType unpack_stGSRspOpenQQMember(ProtocolBody obj,re
 	{
 		if (null == obj.stGSRspOpenQQMember)
 		{
-			obj.stGSRspOpenQQMember = (GSRspOpenQQMember)TPool.Get<GSRspOpenQQMember>(GSRspOpenQQMember.CLASS_ID);
+			obj.stGSRspOpenQQMember = TPool.Get<GSRspOpenQQMember>(GSRspOpenQQMember.CLASS_ID);
 		}
 		iRet = obj.stGSRspOpenQQMember.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -576,7 +576,7 @@ private static TdrError.ErrorType unpack_stGetForceGuideFinishAwdsReq(ProtocolBo
 	{
 		if (null == obj.stGetForceGuideFinishAwdsReq)
 		{
-			obj.stGetForceGuideFinishAwdsReq = (GetForceGuideFinishAwdsReq)TPool.Get<GetForceGuideFinishAwdsReq>(GetForceGuideFinishAwdsReq.CLASS_ID);
+			obj.stGetForceGuideFinishAwdsReq = TPool.Get<GetForceGuideFinishAwdsReq>(GetForceGuideFinishAwdsReq.CLASS_ID);
 		}
 		iRet = obj.stGetForceGuideFinishAwdsReq.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -592,7 +592,7 @@ private static TdrError.ErrorType unpack_stGetForceGuideFinishAwdsRsp(ProtocolBo
 	{
 		if (null == obj.stGetForceGuideFinishAwdsRsp)
 		{
-			obj.stGetForceGuideFinishAwdsRsp = (GetForceGuideFinishAwdsRsp)TPool.Get<GetForceGuideFinishAwdsRsp>(GetForceGuideFinishAwdsRsp.CLASS_ID);
+			obj.stGetForceGuideFinishAwdsRsp = TPool.Get<GetForceGuideFinishAwdsRsp>(GetForceGuideFinishAwdsRsp.CLASS_ID);
 		}
 		iRet = obj.stGetForceGuideFinishAwdsRsp.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -611,7 +611,7 @@ private static TdrError.ErrorType unpack_stNewerGuideNotify(ProtocolBody obj,ref
 	{
 		if (null == obj.stNewerGuideNotify)
 		{
-			obj.stNewerGuideNotify = (NewerGuideNotify)TPool.Get<NewerGuideNotify>(NewerGuideNotify.CLASS_ID);
+			obj.stNewerGuideNotify = TPool.Get<NewerGuideNotify>(NewerGuideNotify.CLASS_ID);
 		}
 		iRet = obj.stNewerGuideNotify.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -631,7 +631,7 @@ private static TdrError.ErrorType unpack_stBanFoucusRecommendGuideTodayTips(Prot
 	{
 		if (null == obj.stBanFoucusRecommendGuideTodayTips)
 		{
-			obj.stBanFoucusRecommendGuideTodayTips = (BanFoucusRecommendGuideTodayTips)TPool.Get<BanFoucusRecommendGuideTodayTips>(BanFoucusRecommendGuideTodayTips.CLASS_ID);
+			obj.stBanFoucusRecommendGuideTodayTips = TPool.Get<BanFoucusRecommendGuideTodayTips>(BanFoucusRecommendGuideTodayTips.CLASS_ID);
 		}
 		iRet = obj.stBanFoucusRecommendGuideTodayTips.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -647,7 +647,7 @@ private static TdrError.ErrorType unpack_stFoucusRecommendGuideNotify(ProtocolBo
 	{
 		if (null == obj.stFoucusRecommendGuideNotify)
 		{
-			obj.stFoucusRecommendGuideNotify = (FoucusRecommendGuideNotify)TPool.Get<FoucusRecommendGuideNotify>(FoucusRecommendGuideNotify.CLASS_ID);
+			obj.stFoucusRecommendGuideNotify = TPool.Get<FoucusRecommendGuideNotify>(FoucusRecommendGuideNotify.CLASS_ID);
 		}
 		iRet = obj.stFoucusRecommendGuideNotify.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -667,7 +667,7 @@ private static TdrError.ErrorType unpack_stFocusAllTeamFriendsReq(ProtocolBody o
 	{
 		if (null == obj.stFocusAllTeamFriendsReq)
 		{
-			obj.stFocusAllTeamFriendsReq = (FocusAllTeamFriendsReq)TPool.Get<FocusAllTeamFriendsReq>(FocusAllTeamFriendsReq.CLASS_ID);
+			obj.stFocusAllTeamFriendsReq = TPool.Get<FocusAllTeamFriendsReq>(FocusAllTeamFriendsReq.CLASS_ID);
 		}
 		iRet = obj.stFocusAllTeamFriendsReq.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -683,7 +683,7 @@ private static TdrError.ErrorType unpack_stFocusAllTeamFriendsRsp(ProtocolBody o
 	{
 		if (null == obj.stFocusAllTeamFriendsRsp)
 		{
-			obj.stFocusAllTeamFriendsRsp = (FocusAllTeamFriendsRsp)TPool.Get<FocusAllTeamFriendsRsp>(FocusAllTeamFriendsRsp.CLASS_ID);
+			obj.stFocusAllTeamFriendsRsp = TPool.Get<FocusAllTeamFriendsRsp>(FocusAllTeamFriendsRsp.CLASS_ID);
 		}
 		iRet = obj.stFocusAllTeamFriendsRsp.unpack(ref srcBuf,cutVer);
 		if (iRet != TdrError.ErrorType.TDR_NO_ERROR)

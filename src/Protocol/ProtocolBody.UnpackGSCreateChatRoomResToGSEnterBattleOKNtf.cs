@@ -23,7 +23,7 @@ namespace Protocol
 				{
 				// TPool.Get is keyed by CLASS_ID and returns a base type, so the cast must name
 				// the same class as the CLASS_ID. If the two disagree, the cast fails at run time.
-				obj.stGSCreateChatRoomRes = (GSCreateChatRoomRes)(TPool.Get<GSCreateChatRoomRes>(GSCreateChatRoomRes.CLASS_ID));
+				obj.stGSCreateChatRoomRes = TPool.Get<GSCreateChatRoomRes>(GSCreateChatRoomRes.CLASS_ID);
 				}
 		
 				// cutVer is passed through unchanged, so the member decodes against the same cut
@@ -48,7 +48,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSSendChatMsgReq)
 				{
-				obj.stGSSendChatMsgReq = (GSSendChatMsgReq)(TPool.Get<GSSendChatMsgReq>(GSSendChatMsgReq.CLASS_ID));
+				obj.stGSSendChatMsgReq = TPool.Get<GSSendChatMsgReq>(GSSendChatMsgReq.CLASS_ID);
 				}
 		
 				// A chat-message request reuses any GSSendChatMsgReq already held by obj, so its
@@ -67,7 +67,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSSendChatMsgRes)
 				{
-				obj.stGSSendChatMsgRes = (GSSendChatMsgRes)(TPool.Get<GSSendChatMsgRes>(GSSendChatMsgRes.CLASS_ID));
+				obj.stGSSendChatMsgRes = TPool.Get<GSSendChatMsgRes>(GSSendChatMsgRes.CLASS_ID);
 				}
 		
 				ret = obj.stGSSendChatMsgRes.unpack(ref srcBuf, cutVer);
@@ -84,7 +84,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSChatReadReq)
 				{
-				obj.stGSChatReadReq = (GSChatReadReq)(TPool.Get<GSChatReadReq>(GSChatReadReq.CLASS_ID));
+				obj.stGSChatReadReq = TPool.Get<GSChatReadReq>(GSChatReadReq.CLASS_ID);
 				}
 		
 				ret = obj.stGSChatReadReq.unpack(ref srcBuf, cutVer);
@@ -100,7 +100,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSChatReadRes)
 				{
-				obj.stGSChatReadRes = (GSChatReadRes)(TPool.Get<GSChatReadRes>(GSChatReadRes.CLASS_ID));
+				obj.stGSChatReadRes = TPool.Get<GSChatReadRes>(GSChatReadRes.CLASS_ID);
 				}
 		
 				ret = obj.stGSChatReadRes.unpack(ref srcBuf, cutVer);
@@ -117,7 +117,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSChatNotify)
 				{
-				obj.stGSChatNotify = (GSChatNotify)(TPool.Get<GSChatNotify>(GSChatNotify.CLASS_ID));
+				obj.stGSChatNotify = TPool.Get<GSChatNotify>(GSChatNotify.CLASS_ID);
 				}
 		
 				// Notifications such as GSChatNotify are decoded the same way as requests and
@@ -137,7 +137,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSSetLocationReq)
 				{
-				obj.stGSSetLocationReq = (GSSetLocationReq)(TPool.Get<GSSetLocationReq>(GSSetLocationReq.CLASS_ID));
+				obj.stGSSetLocationReq = TPool.Get<GSSetLocationReq>(GSSetLocationReq.CLASS_ID);
 				}
 		
 				// Location requests and responses have separate fields and separate pooled
@@ -156,7 +156,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSSetLocationRes)
 				{
-				obj.stGSSetLocationRes = (GSSetLocationRes)(TPool.Get<GSSetLocationRes>(GSSetLocationRes.CLASS_ID));
+				obj.stGSSetLocationRes = TPool.Get<GSSetLocationRes>(GSSetLocationRes.CLASS_ID);
 				}
 		
 				ret = obj.stGSSetLocationRes.unpack(ref srcBuf, cutVer);
@@ -172,7 +172,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSGradeConfNtf)
 				{
-				obj.stCSGradeConfNtf = (CSGradeConfNtf)(TPool.Get<CSGradeConfNtf>(CSGradeConfNtf.CLASS_ID));
+				obj.stCSGradeConfNtf = TPool.Get<CSGradeConfNtf>(CSGradeConfNtf.CLASS_ID);
 				}
 		
 				ret = obj.stCSGradeConfNtf.unpack(ref srcBuf, cutVer);
@@ -189,7 +189,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSBattleProcessNtf)
 				{
-				obj.stCSBattleProcessNtf = (CSBattleProcessNtf)(TPool.Get<CSBattleProcessNtf>(CSBattleProcessNtf.CLASS_ID));
+				obj.stCSBattleProcessNtf = TPool.Get<CSBattleProcessNtf>(CSBattleProcessNtf.CLASS_ID);
 				}
 		
 				// Battle-progress notifications reuse one pooled object per body, so a body keeps
@@ -207,7 +207,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSTssReq)
 				{
-				obj.stGSTssReq = (GSTssReq)(TPool.Get<GSTssReq>(GSTssReq.CLASS_ID));
+				obj.stGSTssReq = TPool.Get<GSTssReq>(GSTssReq.CLASS_ID);
 				}
 		
 				// The security-check request, response and notification each decode into their own
@@ -226,7 +226,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSTssRes)
 				{
-				obj.stGSTssRes = (GSTssRes)(TPool.Get<GSTssRes>(GSTssRes.CLASS_ID));
+				obj.stGSTssRes = TPool.Get<GSTssRes>(GSTssRes.CLASS_ID);
 				}
 		
 				ret = obj.stGSTssRes.unpack(ref srcBuf, cutVer);
@@ -243,7 +243,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSTssNtf)
 				{
-				obj.stGSTssNtf = (GSTssNtf)(TPool.Get<GSTssNtf>(GSTssNtf.CLASS_ID));
+				obj.stGSTssNtf = TPool.Get<GSTssNtf>(GSTssNtf.CLASS_ID);
 				}
 		
 				ret = obj.stGSTssNtf.unpack(ref srcBuf, cutVer);
@@ -259,7 +259,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSFollowListNtf)
 				{
-				obj.stGSFollowListNtf = (GSFollowListNtf)(TPool.Get<GSFollowListNtf>(GSFollowListNtf.CLASS_ID));
+				obj.stGSFollowListNtf = TPool.Get<GSFollowListNtf>(GSFollowListNtf.CLASS_ID);
 				}
 		
 				ret = obj.stGSFollowListNtf.unpack(ref srcBuf, cutVer);
@@ -278,7 +278,7 @@ namespace Protocol
 				{
 				// The type name GSDebuMsgNtf is used as written, both for the field and for the
 				// pool key.
-				obj.stGSDebuMsgNtf = (GSDebuMsgNtf)(TPool.Get<GSDebuMsgNtf>(GSDebuMsgNtf.CLASS_ID));
+				obj.stGSDebuMsgNtf = TPool.Get<GSDebuMsgNtf>(GSDebuMsgNtf.CLASS_ID);
 				}
 		
 				ret = obj.stGSDebuMsgNtf.unpack(ref srcBuf, cutVer);
@@ -294,7 +294,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSAddBuffNtf)
 				{
-				obj.stCSAddBuffNtf = (CSAddBuffNtf)(TPool.Get<CSAddBuffNtf>(CSAddBuffNtf.CLASS_ID));
+				obj.stCSAddBuffNtf = TPool.Get<CSAddBuffNtf>(CSAddBuffNtf.CLASS_ID);
 				}
 		
 				// Adding and removing a buff are separate messages with separate fields. Decoding
@@ -313,7 +313,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSRemoveBuffNtf)
 				{
-				obj.stCSRemoveBuffNtf = (CSRemoveBuffNtf)(TPool.Get<CSRemoveBuffNtf>(CSRemoveBuffNtf.CLASS_ID));
+				obj.stCSRemoveBuffNtf = TPool.Get<CSRemoveBuffNtf>(CSRemoveBuffNtf.CLASS_ID);
 				}
 		
 				ret = obj.stCSRemoveBuffNtf.unpack(ref srcBuf, cutVer);
@@ -329,7 +329,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stFrameEndFlag)
 				{
-				obj.stFrameEndFlag = (FrameEndFlag)(TPool.Get<FrameEndFlag>(FrameEndFlag.CLASS_ID));
+				obj.stFrameEndFlag = TPool.Get<FrameEndFlag>(FrameEndFlag.CLASS_ID);
 				}
 		
 				// FrameEndFlag takes a pooled object in the same way as the others, even when it
@@ -347,7 +347,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSBattleCountingDownNtf)
 				{
-				obj.stCSBattleCountingDownNtf = (CSBattleCountingDownNtf)(TPool.Get<CSBattleCountingDownNtf>(CSBattleCountingDownNtf.CLASS_ID));
+				obj.stCSBattleCountingDownNtf = TPool.Get<CSBattleCountingDownNtf>(CSBattleCountingDownNtf.CLASS_ID);
 				}
 		
 				// The countdown notification follows the same create-on-null, then read, then
@@ -366,7 +366,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSPlatformFriendsReq)
 				{
-				obj.stGSPlatformFriendsReq = (GSPlatformFriendsReq)(TPool.Get<GSPlatformFriendsReq>(GSPlatformFriendsReq.CLASS_ID));
+				obj.stGSPlatformFriendsReq = TPool.Get<GSPlatformFriendsReq>(GSPlatformFriendsReq.CLASS_ID);
 				}
 		
 				// Platform-friends requests and responses are kept in separate fields, like every
@@ -385,7 +385,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSPlatformFriendsRes)
 				{
-				obj.stGSPlatformFriendsRes = (GSPlatformFriendsRes)(TPool.Get<GSPlatformFriendsRes>(GSPlatformFriendsRes.CLASS_ID));
+				obj.stGSPlatformFriendsRes = TPool.Get<GSPlatformFriendsRes>(GSPlatformFriendsRes.CLASS_ID);
 				}
 		
 				ret = obj.stGSPlatformFriendsRes.unpack(ref srcBuf, cutVer);
@@ -402,7 +402,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSSnakeRoleChangeNtf)
 				{
-				obj.stCSSnakeRoleChangeNtf = (CSSnakeRoleChangeNtf)(TPool.Get<CSSnakeRoleChangeNtf>(CSSnakeRoleChangeNtf.CLASS_ID));
+				obj.stCSSnakeRoleChangeNtf = TPool.Get<CSSnakeRoleChangeNtf>(CSSnakeRoleChangeNtf.CLASS_ID);
 				}
 		
 				ret = obj.stCSSnakeRoleChangeNtf.unpack(ref srcBuf, cutVer);
@@ -418,7 +418,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSZombieModeOverviewNtf)
 				{
-				obj.stCSZombieModeOverviewNtf = (CSZombieModeOverviewNtf)(TPool.Get<CSZombieModeOverviewNtf>(CSZombieModeOverviewNtf.CLASS_ID));
+				obj.stCSZombieModeOverviewNtf = TPool.Get<CSZombieModeOverviewNtf>(CSZombieModeOverviewNtf.CLASS_ID);
 				}
 		
 				// The zombie-mode overview is read in full by its own unpack. This wrapper adds no
@@ -437,7 +437,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSSnakeSkillSetNtf)
 				{
-				obj.stCSSnakeSkillSetNtf = (CSSnakeSkillSetNtf)(TPool.Get<CSSnakeSkillSetNtf>(CSSnakeSkillSetNtf.CLASS_ID));
+				obj.stCSSnakeSkillSetNtf = TPool.Get<CSSnakeSkillSetNtf>(CSSnakeSkillSetNtf.CLASS_ID);
 				}
 		
 				ret = obj.stCSSnakeSkillSetNtf.unpack(ref srcBuf, cutVer);
@@ -454,7 +454,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSChatOnlineReq)
 				{
-				obj.stGSChatOnlineReq = (GSChatOnlineReq)(TPool.Get<GSChatOnlineReq>(GSChatOnlineReq.CLASS_ID));
+				obj.stGSChatOnlineReq = TPool.Get<GSChatOnlineReq>(GSChatOnlineReq.CLASS_ID);
 				}
 		
 				ret = obj.stGSChatOnlineReq.unpack(ref srcBuf, cutVer);
@@ -471,7 +471,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSChatOnlineRes)
 				{
-				obj.stGSChatOnlineRes = (GSChatOnlineRes)(TPool.Get<GSChatOnlineRes>(GSChatOnlineRes.CLASS_ID));
+				obj.stGSChatOnlineRes = TPool.Get<GSChatOnlineRes>(GSChatOnlineRes.CLASS_ID);
 				}
 		
 				ret = obj.stGSChatOnlineRes.unpack(ref srcBuf, cutVer);
@@ -488,7 +488,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSGetChatInfoReq)
 				{
-				obj.stGSGetChatInfoReq = (GSGetChatInfoReq)(TPool.Get<GSGetChatInfoReq>(GSGetChatInfoReq.CLASS_ID));
+				obj.stGSGetChatInfoReq = TPool.Get<GSGetChatInfoReq>(GSGetChatInfoReq.CLASS_ID);
 				}
 		
 				ret = obj.stGSGetChatInfoReq.unpack(ref srcBuf, cutVer);
@@ -504,7 +504,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSGetChatInfoRes)
 				{
-				obj.stGSGetChatInfoRes = (GSGetChatInfoRes)(TPool.Get<GSGetChatInfoRes>(GSGetChatInfoRes.CLASS_ID));
+				obj.stGSGetChatInfoRes = TPool.Get<GSGetChatInfoRes>(GSGetChatInfoRes.CLASS_ID);
 				}
 		
 				ret = obj.stGSGetChatInfoRes.unpack(ref srcBuf, cutVer);
@@ -520,7 +520,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSChatOpReq)
 				{
-				obj.stGSChatOpReq = (GSChatOpReq)(TPool.Get<GSChatOpReq>(GSChatOpReq.CLASS_ID));
+				obj.stGSChatOpReq = TPool.Get<GSChatOpReq>(GSChatOpReq.CLASS_ID);
 				}
 		
 				ret = obj.stGSChatOpReq.unpack(ref srcBuf, cutVer);
@@ -536,7 +536,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSChatOpRes)
 				{
-				obj.stGSChatOpRes = (GSChatOpRes)(TPool.Get<GSChatOpRes>(GSChatOpRes.CLASS_ID));
+				obj.stGSChatOpRes = TPool.Get<GSChatOpRes>(GSChatOpRes.CLASS_ID);
 				}
 		
 				ret = obj.stGSChatOpRes.unpack(ref srcBuf, cutVer);
@@ -552,7 +552,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stSnakeInfoNtf)
 				{
-				obj.stSnakeInfoNtf = (SnakeInfoNtf)(TPool.Get<SnakeInfoNtf>(SnakeInfoNtf.CLASS_ID));
+				obj.stSnakeInfoNtf = TPool.Get<SnakeInfoNtf>(SnakeInfoNtf.CLASS_ID);
 				}
 		
 				// SnakeInfoNtf has no CS or GS prefix, but it is still looked up by its own
@@ -571,7 +571,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSSnakeEmitSkillNtf)
 				{
-				obj.stCSSnakeEmitSkillNtf = (CSSnakeEmitSkillNtf)(TPool.Get<CSSnakeEmitSkillNtf>(CSSnakeEmitSkillNtf.CLASS_ID));
+				obj.stCSSnakeEmitSkillNtf = TPool.Get<CSSnakeEmitSkillNtf>(CSSnakeEmitSkillNtf.CLASS_ID);
 				}
 		
 				ret = obj.stCSSnakeEmitSkillNtf.unpack(ref srcBuf, cutVer);
@@ -587,7 +587,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSFollowListReq)
 				{
-				obj.stGSFollowListReq = (GSFollowListReq)(TPool.Get<GSFollowListReq>(GSFollowListReq.CLASS_ID));
+				obj.stGSFollowListReq = TPool.Get<GSFollowListReq>(GSFollowListReq.CLASS_ID);
 				}
 		
 				ret = obj.stGSFollowListReq.unpack(ref srcBuf, cutVer);
@@ -603,7 +603,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stSnakeMoveFrameNtf)
 				{
-				obj.stSnakeMoveFrameNtf = (SnakeMoveFrameNtf)(TPool.Get<SnakeMoveFrameNtf>(SnakeMoveFrameNtf.CLASS_ID));
+				obj.stSnakeMoveFrameNtf = TPool.Get<SnakeMoveFrameNtf>(SnakeMoveFrameNtf.CLASS_ID);
 				}
 		
 				// Movement frames are the member most likely to be unpacked often, and reusing the
@@ -621,7 +621,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSBatLostNtf)
 				{
-				obj.stCSBatLostNtf = (CSBatLostNtf)(TPool.Get<CSBatLostNtf>(CSBatLostNtf.CLASS_ID));
+				obj.stCSBatLostNtf = TPool.Get<CSBatLostNtf>(CSBatLostNtf.CLASS_ID);
 				}
 		
 				// If this read fails, the error goes straight back to the caller. Any data read
@@ -640,7 +640,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stCSSnakeSkillStateNtf)
 				{
-				obj.stCSSnakeSkillStateNtf = (CSSnakeSkillStateNtf)(TPool.Get<CSSnakeSkillStateNtf>(CSSnakeSkillStateNtf.CLASS_ID));
+				obj.stCSSnakeSkillStateNtf = TPool.Get<CSSnakeSkillStateNtf>(CSSnakeSkillStateNtf.CLASS_ID);
 				}
 		
 				ret = obj.stCSSnakeSkillStateNtf.unpack(ref srcBuf, cutVer);
@@ -656,7 +656,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSSetChatOptionReq)
 				{
-				obj.stGSSetChatOptionReq = (GSSetChatOptionReq)(TPool.Get<GSSetChatOptionReq>(GSSetChatOptionReq.CLASS_ID));
+				obj.stGSSetChatOptionReq = TPool.Get<GSSetChatOptionReq>(GSSetChatOptionReq.CLASS_ID);
 				}
 		
 				ret = obj.stGSSetChatOptionReq.unpack(ref srcBuf, cutVer);
@@ -672,7 +672,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSSetChatOptionRes)
 				{
-				obj.stGSSetChatOptionRes = (GSSetChatOptionRes)(TPool.Get<GSSetChatOptionRes>(GSSetChatOptionRes.CLASS_ID));
+				obj.stGSSetChatOptionRes = TPool.Get<GSSetChatOptionRes>(GSSetChatOptionRes.CLASS_ID);
 				}
 		
 				ret = obj.stGSSetChatOptionRes.unpack(ref srcBuf, cutVer);
@@ -688,7 +688,7 @@ namespace Protocol
 				TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 				if (null == obj.stGSEnterBattleOKNtf)
 				{
-				obj.stGSEnterBattleOKNtf = (GSEnterBattleOKNtf)(TPool.Get<GSEnterBattleOKNtf>(GSEnterBattleOKNtf.CLASS_ID));
+				obj.stGSEnterBattleOKNtf = TPool.Get<GSEnterBattleOKNtf>(GSEnterBattleOKNtf.CLASS_ID);
 				}
 		
 				// This is the last helper in this part of the class and follows the same pattern;

@@ -23,7 +23,7 @@ namespace Protocol{
                 // The cast relies on TPool.Get returning an object of the class whose CLASS_ID is
                 // passed. Pairing one type's CLASS_ID with a different generic argument would make
                 // this cast throw at run time.
-                obj.stGSGetGuildAwardRes = (GSGetGuildAwardRes) TPool.Get<GSGetGuildAwardRes>(GSGetGuildAwardRes.CLASS_ID);
+                obj.stGSGetGuildAwardRes = TPool.Get<GSGetGuildAwardRes>(GSGetGuildAwardRes.CLASS_ID);
             }
             // srcBuf is passed by ref, so its read position after this call is where the next read
             // of the same buffer starts. cutVer is handed through unchanged so the member reads
@@ -40,7 +40,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSLevelConfNtf == null)
             {
-                obj.stCSLevelConfNtf = (CSLevelConfNtf) TPool.Get<CSLevelConfNtf>(CSLevelConfNtf.CLASS_ID);
+                obj.stCSLevelConfNtf = TPool.Get<CSLevelConfNtf>(CSLevelConfNtf.CLASS_ID);
             }
             iRet = obj.stCSLevelConfNtf.unpack(ref srcBuf, cutVer);
             if( iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -52,7 +52,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSLevelUpNtf == null)
             {
-                obj.stCSLevelUpNtf = (CSLevelUpNtf) TPool.Get<CSLevelUpNtf>(CSLevelUpNtf.CLASS_ID);
+                obj.stCSLevelUpNtf = TPool.Get<CSLevelUpNtf>(CSLevelUpNtf.CLASS_ID);
             }
             iRet = obj.stCSLevelUpNtf.unpack(ref srcBuf, cutVer);
             if( iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -65,7 +65,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetGuildAwardProgressNtf == null)
             {
-                obj.stGSGetGuildAwardProgressNtf = (GSGetGuildAwardProgressNtf)TPool.Get<GSGetGuildAwardProgressNtf>(GSGetGuildAwardProgressNtf.CLASS_ID);
+                obj.stGSGetGuildAwardProgressNtf = TPool.Get<GSGetGuildAwardProgressNtf>(GSGetGuildAwardProgressNtf.CLASS_ID);
             }
             iRet = obj.stGSGetGuildAwardProgressNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -79,7 +79,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSOvertimeTipsNtf == null)
             {
-                obj.stCSOvertimeTipsNtf = (CSOvertimeTipsNtf)TPool.Get<CSOvertimeTipsNtf>(CSOvertimeTipsNtf.CLASS_ID);
+                obj.stCSOvertimeTipsNtf = TPool.Get<CSOvertimeTipsNtf>(CSOvertimeTipsNtf.CLASS_ID);
             }
             iRet = obj.stCSOvertimeTipsNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -91,7 +91,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGameItemsIconConfNtf == null)
             {
-                obj.stCSGameItemsIconConfNtf = (CSGameItemsIconConfNtf)TPool.Get<CSGameItemsIconConfNtf>(CSGameItemsIconConfNtf.CLASS_ID);
+                obj.stCSGameItemsIconConfNtf = TPool.Get<CSGameItemsIconConfNtf>(CSGameItemsIconConfNtf.CLASS_ID);
             }
             iRet = obj.stCSGameItemsIconConfNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -103,7 +103,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSTeamGotoPosReq == null)
             {
-                obj.stCSTeamGotoPosReq = (CSTeamGotoPosReq)TPool.Get<CSTeamGotoPosReq>(CSTeamGotoPosReq.CLASS_ID);
+                obj.stCSTeamGotoPosReq = TPool.Get<CSTeamGotoPosReq>(CSTeamGotoPosReq.CLASS_ID);
             }
             iRet = obj.stCSTeamGotoPosReq.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -115,7 +115,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSTeamGotoPosRes == null)
             {
-                obj.stCSTeamGotoPosRes = (CSTeamGotoPosRes)TPool.Get<CSTeamGotoPosRes>(CSTeamGotoPosRes.CLASS_ID);
+                obj.stCSTeamGotoPosRes = TPool.Get<CSTeamGotoPosRes>(CSTeamGotoPosRes.CLASS_ID);
             }
             iRet = obj.stCSTeamGotoPosRes.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -129,7 +129,7 @@ namespace Protocol{
             {
                 // The field is named as a notification but holds a GSFlushTeamRes. The cast and
                 // the CLASS_ID must both name GSFlushTeamRes to match the field's declared type.
-                obj.stGSFlushTeamNtf = (GSFlushTeamRes)TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
+                obj.stGSFlushTeamNtf = TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
             }
             // This reads as GSFlushTeamRes, so the bytes for this message kind must follow that
             // type's layout.
@@ -144,7 +144,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSkillDebugInfoNtf == null)
             {
-                obj.stCSSkillDebugInfoNtf = (CSSkillDebugInfoNtf)TPool.Get<CSSkillDebugInfoNtf>(CSSkillDebugInfoNtf.CLASS_ID);
+                obj.stCSSkillDebugInfoNtf = TPool.Get<CSSkillDebugInfoNtf>(CSSkillDebugInfoNtf.CLASS_ID);
             }
             iRet = obj.stCSSkillDebugInfoNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -158,7 +158,7 @@ namespace Protocol{
             {
                 // This is a request kind, yet it is still decoded here. Any kind routed to this
                 // helper needs a pooled type that can read itself from srcBuf.
-                obj.stCSSwitchChatChannelReq = (CSSwitchChatChannelReq)TPool.Get<CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
+                obj.stCSSwitchChatChannelReq = TPool.Get<CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
             }
             iRet = obj.stCSSwitchChatChannelReq.unpack(ref srcBuf, cutVer);
             if( iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -170,7 +170,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSwitchChatChannelRsp == null)
             {
-                obj.stCSSwitchChatChannelRsp = (CSSwitchChatChannelRsp)TPool.Get<CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
+                obj.stCSSwitchChatChannelRsp = TPool.Get<CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
             }
             iRet = obj.stCSSwitchChatChannelRsp.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -182,7 +182,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSChatChannelOverviewReq == null)
             {
-                obj.stCSChatChannelOverviewReq = (CSChatChannelOverviewReq)TPool.Get<CSChatChannelOverviewReq>(CSChatChannelOverviewReq.CLASS_ID);
+                obj.stCSChatChannelOverviewReq = TPool.Get<CSChatChannelOverviewReq>(CSChatChannelOverviewReq.CLASS_ID);
             }
             iRet = obj.stCSChatChannelOverviewReq.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -194,7 +194,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSChatChannelOverviewRsp == null)
             {
-                obj.stCSChatChannelOverviewRsp = (CSChatChannelOverviewRsp)TPool.Get<CSChatChannelOverviewRsp>(CSChatChannelOverviewRsp.CLASS_ID);
+                obj.stCSChatChannelOverviewRsp = TPool.Get<CSChatChannelOverviewRsp>(CSChatChannelOverviewRsp.CLASS_ID);
             }
             iRet = obj.stCSChatChannelOverviewRsp.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -206,7 +206,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSConnChatChannelReq == null)
             {
-                obj.stCSConnChatChannelReq = (CSConnChatChannelReq)TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
+                obj.stCSConnChatChannelReq = TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
             }
             iRet = obj.stCSConnChatChannelReq.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -218,7 +218,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSConnChatChannelRsp == null)
             {
-                obj.stCSConnChatChannelRsp = (CSConnChatChannelRsp)TPool.Get<CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
+                obj.stCSConnChatChannelRsp = TPool.Get<CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
             }
             iRet = obj.stCSConnChatChannelRsp.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -230,7 +230,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSChatChannelConnAddrReq == null)
             {
-                obj.stCSChatChannelConnAddrReq = (CSChatChannelConnAddrReq)TPool.Get<CSChatChannelConnAddrReq>(CSChatChannelConnAddrReq.CLASS_ID);
+                obj.stCSChatChannelConnAddrReq = TPool.Get<CSChatChannelConnAddrReq>(CSChatChannelConnAddrReq.CLASS_ID);
             }
             iRet = obj.stCSChatChannelConnAddrReq.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -242,7 +242,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSChatChannelConnAddrRsp == null)
             {
-                obj.stCSChatChannelConnAddrRsp = (CSChatChannelConnAddrRsp)TPool.Get<CSChatChannelConnAddrRsp>(CSChatChannelConnAddrRsp.CLASS_ID);
+                obj.stCSChatChannelConnAddrRsp = TPool.Get<CSChatChannelConnAddrRsp>(CSChatChannelConnAddrRsp.CLASS_ID);
             }
             iRet = obj.stCSChatChannelConnAddrRsp.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -255,7 +255,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSActivityGameModeOpenConfNtf == null)
             {
-                obj.stCSActivityGameModeOpenConfNtf = (CSActivityGameModeOpenConfNtf)TPool.Get<CSActivityGameModeOpenConfNtf>(CSActivityGameModeOpenConfNtf.CLASS_ID);
+                obj.stCSActivityGameModeOpenConfNtf = TPool.Get<CSActivityGameModeOpenConfNtf>(CSActivityGameModeOpenConfNtf.CLASS_ID);
             }
             iRet = obj.stCSActivityGameModeOpenConfNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -269,7 +269,7 @@ namespace Protocol{
             // the CS and GS helpers.
             if (obj.stSSKeepChatChannelNtf == null)
             {
-                obj.stSSKeepChatChannelNtf = (SSKeepChatChannelNtf)TPool.Get<SSKeepChatChannelNtf>(SSKeepChatChannelNtf.CLASS_ID);
+                obj.stSSKeepChatChannelNtf = TPool.Get<SSKeepChatChannelNtf>(SSKeepChatChannelNtf.CLASS_ID);
             }
             iRet = obj.stSSKeepChatChannelNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -281,7 +281,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReconnChatChannelNtf == null)
             {
-                obj.stCSReconnChatChannelNtf = (CSReconnChatChannelNtf)TPool.Get<CSReconnChatChannelNtf>(CSReconnChatChannelNtf.CLASS_ID);
+                obj.stCSReconnChatChannelNtf = TPool.Get<CSReconnChatChannelNtf>(CSReconnChatChannelNtf.CLASS_ID);
             }
             iRet = obj.stCSReconnChatChannelNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -293,7 +293,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGradeRewardPreviewNtf == null)
             {
-                obj.stCSGradeRewardPreviewNtf = (CSGradeRewardPreviewNtf)TPool.Get<CSGradeRewardPreviewNtf>(CSGradeRewardPreviewNtf.CLASS_ID);
+                obj.stCSGradeRewardPreviewNtf = TPool.Get<CSGradeRewardPreviewNtf>(CSGradeRewardPreviewNtf.CLASS_ID);
             }
             iRet = obj.stCSGradeRewardPreviewNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -307,7 +307,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSSendFlowerMailNtf == null)
             {
-                obj.stGSSendFlowerMailNtf = (GSSendFlowerMailNtf)TPool.Get<GSSendFlowerMailNtf>(GSSendFlowerMailNtf.CLASS_ID);
+                obj.stGSSendFlowerMailNtf = TPool.Get<GSSendFlowerMailNtf>(GSSendFlowerMailNtf.CLASS_ID);
             }
             iRet = obj.stGSSendFlowerMailNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -319,7 +319,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSObserverCountNtf == null)
             {
-                obj.stCSObserverCountNtf = (CSObserverCountNtf)TPool.Get<CSObserverCountNtf>(CSObserverCountNtf.CLASS_ID);
+                obj.stCSObserverCountNtf = TPool.Get<CSObserverCountNtf>(CSObserverCountNtf.CLASS_ID);
             }
             iRet = obj.stCSObserverCountNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -331,7 +331,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if( obj.stCSSetShowInPicWallReq == null)
             {
-                obj.stCSSetShowInPicWallReq = (CSSetShowInPicWallReq)TPool.Get<CSSetShowInPicWallReq>(CSSetShowInPicWallReq.CLASS_ID);
+                obj.stCSSetShowInPicWallReq = TPool.Get<CSSetShowInPicWallReq>(CSSetShowInPicWallReq.CLASS_ID);
             }
             iRet = obj.stCSSetShowInPicWallReq.unpack(ref srcBuf, cutVer);
             if( iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -343,7 +343,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSetShowInPicWallRsp == null)
             {
-                obj.stCSSetShowInPicWallRsp = (CSSetShowInPicWallRsp)TPool.Get<CSSetShowInPicWallRsp>(CSSetShowInPicWallRsp.CLASS_ID);
+                obj.stCSSetShowInPicWallRsp = TPool.Get<CSSetShowInPicWallRsp>(CSSetShowInPicWallRsp.CLASS_ID);
             }
             iRet = obj.stCSSetShowInPicWallRsp.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -355,7 +355,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGetPicWallReq == null)
             {
-                obj.stCSGetPicWallReq = (CSGetPicWallReq)TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
+                obj.stCSGetPicWallReq = TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
             }
             iRet = obj.stCSGetPicWallReq.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -367,7 +367,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSGetPicWallRsp == null)
             {
-                obj.stCSGetPicWallRsp = (CSGetPicWallRsp)TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
+                obj.stCSGetPicWallRsp = TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
             }
             iRet = obj.stCSGetPicWallRsp.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -381,7 +381,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSChangeRoomTargetNtf == null)
             {
-                obj.stGSChangeRoomTargetNtf = (GSChangeRoomTargetNtf)TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
+                obj.stGSChangeRoomTargetNtf = TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
             }
             iRet = obj.stGSChangeRoomTargetNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -396,7 +396,7 @@ namespace Protocol{
             {
                 // Field and type names drop the CS/GS prefix here. Keep the field, the cast, the
                 // generic argument and CLASS_ID naming the same type when editing.
-                obj.stSendMatchRecordNtf = (SendMatchRecordNtf)TPool.Get<SendMatchRecordNtf>(SendMatchRecordNtf.CLASS_ID);
+                obj.stSendMatchRecordNtf = TPool.Get<SendMatchRecordNtf>(SendMatchRecordNtf.CLASS_ID);
             }
             iRet = obj.stSendMatchRecordNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -409,7 +409,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSMatchConfNtf == null)
             {
-                obj.stCSMatchConfNtf = (CSMatchConfNtf)TPool.Get<CSMatchConfNtf>(CSMatchConfNtf.CLASS_ID);
+                obj.stCSMatchConfNtf = TPool.Get<CSMatchConfNtf>(CSMatchConfNtf.CLASS_ID);
             }
             iRet = obj.stCSMatchConfNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -421,7 +421,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSessionMatchSortNtf == null)
             {
-                obj.stCSSessionMatchSortNtf = (CSSessionMatchSortNtf)TPool.Get<CSSessionMatchSortNtf>(CSSessionMatchSortNtf.CLASS_ID);
+                obj.stCSSessionMatchSortNtf = TPool.Get<CSSessionMatchSortNtf>(CSSessionMatchSortNtf.CLASS_ID);
             }
             iRet = obj.stCSSessionMatchSortNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -435,7 +435,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSBattleTeamReadyRes == null)
             {
-                obj.stCSBattleTeamReadyRes = (CSBattleTeamReadyRes)TPool.Get<CSBattleTeamReadyRes>(CSBattleTeamReadyRes.CLASS_ID);
+                obj.stCSBattleTeamReadyRes = TPool.Get<CSBattleTeamReadyRes>(CSBattleTeamReadyRes.CLASS_ID);
             }
             iRet = obj.stCSBattleTeamReadyRes.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -452,7 +452,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSecretShopItemsNtf == null)
             {
-                obj.stCSSecretShopItemsNtf = (CSSecretShopItemsNtf)TPool.Get<CSSecretShopItemsNtf>(CSSecretShopItemsNtf.CLASS_ID);
+                obj.stCSSecretShopItemsNtf = TPool.Get<CSSecretShopItemsNtf>(CSSecretShopItemsNtf.CLASS_ID);
             }
             iRet = obj.stCSSecretShopItemsNtf.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -464,7 +464,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSecretShopPurchaseReq == null)
             {
-                obj.stCSSecretShopPurchaseReq = (CSSecretShopPurchaseReq)TPool.Get<CSSecretShopPurchaseReq>(CSSecretShopPurchaseReq.CLASS_ID);
+                obj.stCSSecretShopPurchaseReq = TPool.Get<CSSecretShopPurchaseReq>(CSSecretShopPurchaseReq.CLASS_ID);
             }
             iRet = obj.stCSSecretShopPurchaseReq.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -476,7 +476,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSecretShopPurchaseRsp == null)
             {
-                obj.stCSSecretShopPurchaseRsp = (CSSecretShopPurchaseRsp)TPool.Get<CSSecretShopPurchaseRsp>(CSSecretShopPurchaseRsp.CLASS_ID);
+                obj.stCSSecretShopPurchaseRsp = TPool.Get<CSSecretShopPurchaseRsp>(CSSecretShopPurchaseRsp.CLASS_ID);
             }
             iRet = obj.stCSSecretShopPurchaseRsp.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
@@ -488,7 +488,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSSecretShopRefreshReq == null)
             {
-                obj.stCSSecretShopRefreshReq = (CSSecretShopRefreshReq)TPool.Get<CSSecretShopRefreshReq>(CSSecretShopRefreshReq.CLASS_ID);
+                obj.stCSSecretShopRefreshReq = TPool.Get<CSSecretShopRefreshReq>(CSSecretShopRefreshReq.CLASS_ID);
             }
             iRet = obj.stCSSecretShopRefreshReq.unpack(ref srcBuf, cutVer);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)

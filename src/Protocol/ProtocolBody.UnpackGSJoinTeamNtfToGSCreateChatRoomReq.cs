@@ -22,7 +22,7 @@ namespace Protocol
 				// The CLASS_ID passed to TPool.Get is the pool key, and the cast assumes the pool
 				// returns an object of this exact type. Copying this line for a new message means
 				// changing both the type argument and the CLASS_ID.
-				obj.stGSJoinTeamNtf = (GSJoinTeamNtf)TPool.Get<GSJoinTeamNtf>(GSJoinTeamNtf.CLASS_ID);
+				obj.stGSJoinTeamNtf = TPool.Get<GSJoinTeamNtf>(GSJoinTeamNtf.CLASS_ID);
 			}
 			// cutVer is passed through unchanged, so the member reads only the fields present up
 			// to that protocol version. srcBuf is passed by ref, so its read position moves
@@ -45,7 +45,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSFlushTeamReq)
 			{
-				obj.stGSFlushTeamReq = (GSFlushTeamReq)TPool.Get<GSFlushTeamReq>(GSFlushTeamReq.CLASS_ID);
+				obj.stGSFlushTeamReq = TPool.Get<GSFlushTeamReq>(GSFlushTeamReq.CLASS_ID);
 			}
 			ret = obj.stGSFlushTeamReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -59,7 +59,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSFlushTeamRes)
 			{
-				obj.stGSFlushTeamRes = (GSFlushTeamRes)TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
+				obj.stGSFlushTeamRes = TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
 			}
 			ret = obj.stGSFlushTeamRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -75,7 +75,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSInviteResultNtf)
 			{
-				obj.stGSInviteResultNtf = (GSInviteResultNtf)TPool.Get<GSInviteResultNtf>(GSInviteResultNtf.CLASS_ID);
+				obj.stGSInviteResultNtf = TPool.Get<GSInviteResultNtf>(GSInviteResultNtf.CLASS_ID);
 			}
 			ret = obj.stGSInviteResultNtf.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -89,7 +89,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSAcceptInviteReq)
 			{
-				obj.stGSAcceptInviteReq = (GSAcceptInviteReq)TPool.Get<GSAcceptInviteReq>(GSAcceptInviteReq.CLASS_ID);
+				obj.stGSAcceptInviteReq = TPool.Get<GSAcceptInviteReq>(GSAcceptInviteReq.CLASS_ID);
 			}
 			ret = obj.stGSAcceptInviteReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -103,7 +103,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSAcceptInviteRes)
 			{
-				obj.stGSAcceptInviteRes = (GSAcceptInviteRes)TPool.Get<GSAcceptInviteRes>(GSAcceptInviteRes.CLASS_ID);
+				obj.stGSAcceptInviteRes = TPool.Get<GSAcceptInviteRes>(GSAcceptInviteRes.CLASS_ID);
 			}
 			ret = obj.stGSAcceptInviteRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -117,7 +117,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSInviteNtf)
 			{
-				obj.stGSInviteNtf = (GSInviteNtf)TPool.Get<GSInviteNtf>(GSInviteNtf.CLASS_ID);
+				obj.stGSInviteNtf = TPool.Get<GSInviteNtf>(GSInviteNtf.CLASS_ID);
 			}
 			ret = obj.stGSInviteNtf.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -131,7 +131,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSKickMemberNtf)
 			{
-				obj.stGSKickMemberNtf = (GSKickMemberNtf)TPool.Get<GSKickMemberNtf>(GSKickMemberNtf.CLASS_ID);
+				obj.stGSKickMemberNtf = TPool.Get<GSKickMemberNtf>(GSKickMemberNtf.CLASS_ID);
 			}
 			ret = obj.stGSKickMemberNtf.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -149,7 +149,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSPrivateChatSendReq)
 			{
-				obj.stGSPrivateChatSendReq = (GSPrivateChatSendReq)TPool.Get<GSPrivateChatSendReq>(GSPrivateChatSendReq.CLASS_ID);
+				obj.stGSPrivateChatSendReq = TPool.Get<GSPrivateChatSendReq>(GSPrivateChatSendReq.CLASS_ID);
 			}
 			ret = obj.stGSPrivateChatSendReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -163,7 +163,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSPrivateChatSendRes)
 			{
-				obj.stGSPrivateChatSendRes = (GSPrivateChatSendRes)TPool.Get<GSPrivateChatSendRes>(GSPrivateChatSendRes.CLASS_ID);
+				obj.stGSPrivateChatSendRes = TPool.Get<GSPrivateChatSendRes>(GSPrivateChatSendRes.CLASS_ID);
 			}
 			ret = obj.stGSPrivateChatSendRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -180,7 +180,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSChatNtf)
 			{
-				obj.stGSChatNtf = (GSChatNtf)TPool.Get<GSChatNtf>(GSChatNtf.CLASS_ID);
+				obj.stGSChatNtf = TPool.Get<GSChatNtf>(GSChatNtf.CLASS_ID);
 			}
 			ret = obj.stGSChatNtf.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -198,7 +198,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stBattleTeamReadyNtf)
 			{
-				obj.stBattleTeamReadyNtf = (BattleTeamReadyNtf)TPool.Get<BattleTeamReadyNtf>(BattleTeamReadyNtf.CLASS_ID);
+				obj.stBattleTeamReadyNtf = TPool.Get<BattleTeamReadyNtf>(BattleTeamReadyNtf.CLASS_ID);
 			}
 			ret = obj.stBattleTeamReadyNtf.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -212,7 +212,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSPrivateChatGetReq)
 			{
-				obj.stGSPrivateChatGetReq = (GSPrivateChatGetReq)TPool.Get<GSPrivateChatGetReq>(GSPrivateChatGetReq.CLASS_ID);
+				obj.stGSPrivateChatGetReq = TPool.Get<GSPrivateChatGetReq>(GSPrivateChatGetReq.CLASS_ID);
 			}
 			ret = obj.stGSPrivateChatGetReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -226,7 +226,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSPrivateChatGetRes)
 			{
-				obj.stGSPrivateChatGetRes = (GSPrivateChatGetRes)TPool.Get<GSPrivateChatGetRes>(GSPrivateChatGetRes.CLASS_ID);
+				obj.stGSPrivateChatGetRes = TPool.Get<GSPrivateChatGetRes>(GSPrivateChatGetRes.CLASS_ID);
 			}
 			ret = obj.stGSPrivateChatGetRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -240,7 +240,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSPrivateChatReadReq)
 			{
-				obj.stGSPrivateChatReadReq = (GSPrivateChatReadReq)TPool.Get<GSPrivateChatReadReq>(GSPrivateChatReadReq.CLASS_ID);
+				obj.stGSPrivateChatReadReq = TPool.Get<GSPrivateChatReadReq>(GSPrivateChatReadReq.CLASS_ID);
 			}
 			ret = obj.stGSPrivateChatReadReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -254,7 +254,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSPrivateChatReadRes)
 			{
-				obj.stGSPrivateChatReadRes = (GSPrivateChatReadRes)TPool.Get<GSPrivateChatReadRes>(GSPrivateChatReadRes.CLASS_ID);
+				obj.stGSPrivateChatReadRes = TPool.Get<GSPrivateChatReadRes>(GSPrivateChatReadRes.CLASS_ID);
 			}
 			ret = obj.stGSPrivateChatReadRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -268,7 +268,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSGetRecentTeamMemberReq)
 			{
-				obj.stGSGetRecentTeamMemberReq = (GSGetRecentTeamMemberReq)TPool.Get<GSGetRecentTeamMemberReq>(GSGetRecentTeamMemberReq.CLASS_ID);
+				obj.stGSGetRecentTeamMemberReq = TPool.Get<GSGetRecentTeamMemberReq>(GSGetRecentTeamMemberReq.CLASS_ID);
 			}
 			ret = obj.stGSGetRecentTeamMemberReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -282,7 +282,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSGetRecentTeamMemberRes)
 			{
-				obj.stGSGetRecentTeamMemberRes = (GSGetRecentTeamMemberRes)TPool.Get<GSGetRecentTeamMemberRes>(GSGetRecentTeamMemberRes.CLASS_ID);
+				obj.stGSGetRecentTeamMemberRes = TPool.Get<GSGetRecentTeamMemberRes>(GSGetRecentTeamMemberRes.CLASS_ID);
 			}
 			ret = obj.stGSGetRecentTeamMemberRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -299,7 +299,7 @@ namespace Protocol
 				// This field is typed by its wire layout, not by its name: it holds a
 				// GSGetFollowByTimeDescReq. Any other type would fail the cast, so changing the
 				// field's type means changing this Get call and its CLASS_ID together.
-				obj.stGSGetFollowForTeamMatchReq = (GSGetFollowByTimeDescReq)TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
+				obj.stGSGetFollowForTeamMatchReq = TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
 			}
 			ret = obj.stGSGetFollowForTeamMatchReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -315,7 +315,7 @@ namespace Protocol
 			{
 				// Like the request above, this result reuses the GSGetFollowByTimeDescRes layout,
 				// so the pooled object and its CLASS_ID must stay that type.
-				obj.stGSGetFollowForTeamMatchRes = (GSGetFollowByTimeDescRes)TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
+				obj.stGSGetFollowForTeamMatchRes = TPool.Get<GSGetFollowByTimeDescRes>(GSGetFollowByTimeDescRes.CLASS_ID);
 			}
 			ret = obj.stGSGetFollowForTeamMatchRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -332,7 +332,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSBoxNtf)
 			{
-				obj.stGSBoxNtf = (GSBoxNtf)TPool.Get<GSBoxNtf>(GSBoxNtf.CLASS_ID);
+				obj.stGSBoxNtf = TPool.Get<GSBoxNtf>(GSBoxNtf.CLASS_ID);
 			}
 			ret = obj.stGSBoxNtf.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -346,7 +346,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSGetBoxReq)
 			{
-				obj.stGSGetBoxReq = (GSGetBoxReq)TPool.Get<GSGetBoxReq>(GSGetBoxReq.CLASS_ID);
+				obj.stGSGetBoxReq = TPool.Get<GSGetBoxReq>(GSGetBoxReq.CLASS_ID);
 			}
 			ret = obj.stGSGetBoxReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -360,7 +360,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSGetBoxRes)
 			{
-				obj.stGSGetBoxRes = (GSGetBoxRes)TPool.Get<GSGetBoxRes>(GSGetBoxRes.CLASS_ID);
+				obj.stGSGetBoxRes = TPool.Get<GSGetBoxRes>(GSGetBoxRes.CLASS_ID);
 			}
 			ret = obj.stGSGetBoxRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -376,7 +376,7 @@ namespace Protocol
 			{
 				// The chat fans request is read with the GSGetFansByTimeDescReq layout. The pool
 				// key and the cast must name the same class, or the cast throws at run time.
-				obj.stGSGetFansForChatReq = (GSGetFansByTimeDescReq)TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
+				obj.stGSGetFansForChatReq = TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
 			}
 			ret = obj.stGSGetFansForChatReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -392,7 +392,7 @@ namespace Protocol
 			{
 				// The result uses the GSGetFansByTimeDescRes layout too. Keep the CLASS_ID and the
 				// cast in step.
-				obj.stGSGetFansForChatRes = (GSGetFansByTimeDescRes)TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
+				obj.stGSGetFansForChatRes = TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
 			}
 			ret = obj.stGSGetFansForChatRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -406,7 +406,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSGetFollowByOnlineReq)
 			{
-				obj.stGSGetFollowByOnlineReq = (GSGetFollowByOnlineReq)TPool.Get<GSGetFollowByOnlineReq>(GSGetFollowByOnlineReq.CLASS_ID);
+				obj.stGSGetFollowByOnlineReq = TPool.Get<GSGetFollowByOnlineReq>(GSGetFollowByOnlineReq.CLASS_ID);
 			}
 			ret = obj.stGSGetFollowByOnlineReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -420,7 +420,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSGetFollowByOnlineRes)
 			{
-				obj.stGSGetFollowByOnlineRes = (GSGetFollowByOnlineRes)TPool.Get<GSGetFollowByOnlineRes>(GSGetFollowByOnlineRes.CLASS_ID);
+				obj.stGSGetFollowByOnlineRes = TPool.Get<GSGetFollowByOnlineRes>(GSGetFollowByOnlineRes.CLASS_ID);
 			}
 			ret = obj.stGSGetFollowByOnlineRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -434,7 +434,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSGetFansByFansReq)
 			{
-				obj.stGSGetFansByFansReq = (GSGetFansByFansReq)TPool.Get<GSGetFansByFansReq>(GSGetFansByFansReq.CLASS_ID);
+				obj.stGSGetFansByFansReq = TPool.Get<GSGetFansByFansReq>(GSGetFansByFansReq.CLASS_ID);
 			}
 			ret = obj.stGSGetFansByFansReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -448,7 +448,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSGetFansByFansRes)
 			{
-				obj.stGSGetFansByFansRes = (GSGetFansByFansRes)TPool.Get<GSGetFansByFansRes>(GSGetFansByFansRes.CLASS_ID);
+				obj.stGSGetFansByFansRes = TPool.Get<GSGetFansByFansRes>(GSGetFansByFansRes.CLASS_ID);
 			}
 			ret = obj.stGSGetFansByFansRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -466,7 +466,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSnakeSkillReq)
 			{
-				obj.stSnakeSkillReq = (SnakeSkillReq)TPool.Get<SnakeSkillReq>(SnakeSkillReq.CLASS_ID);
+				obj.stSnakeSkillReq = TPool.Get<SnakeSkillReq>(SnakeSkillReq.CLASS_ID);
 			}
 			ret = obj.stSnakeSkillReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -480,7 +480,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stSnakeSkillRsp)
 			{
-				obj.stSnakeSkillRsp = (SnakeSkillRsp)TPool.Get<SnakeSkillRsp>(SnakeSkillRsp.CLASS_ID);
+				obj.stSnakeSkillRsp = TPool.Get<SnakeSkillRsp>(SnakeSkillRsp.CLASS_ID);
 			}
 			ret = obj.stSnakeSkillRsp.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -497,7 +497,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSGetIosReviewReq)
 			{
-				obj.stGSGetIosReviewReq = (GSGetIosReviewReq)TPool.Get<GSGetIosReviewReq>(GSGetIosReviewReq.CLASS_ID);
+				obj.stGSGetIosReviewReq = TPool.Get<GSGetIosReviewReq>(GSGetIosReviewReq.CLASS_ID);
 			}
 			ret = obj.stGSGetIosReviewReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -511,7 +511,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSGetIosReviewRes)
 			{
-				obj.stGSGetIosReviewRes = (GSGetIosReviewRes)TPool.Get<GSGetIosReviewRes>(GSGetIosReviewRes.CLASS_ID);
+				obj.stGSGetIosReviewRes = TPool.Get<GSGetIosReviewRes>(GSGetIosReviewRes.CLASS_ID);
 			}
 			ret = obj.stGSGetIosReviewRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -525,7 +525,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSSendIosReviewReq)
 			{
-				obj.stGSSendIosReviewReq = (GSSendIosReviewReq)TPool.Get<GSSendIosReviewReq>(GSSendIosReviewReq.CLASS_ID);
+				obj.stGSSendIosReviewReq = TPool.Get<GSSendIosReviewReq>(GSSendIosReviewReq.CLASS_ID);
 			}
 			ret = obj.stGSSendIosReviewReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -539,7 +539,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSSendIosReviewRes)
 			{
-				obj.stGSSendIosReviewRes = (GSSendIosReviewRes)TPool.Get<GSSendIosReviewRes>(GSSendIosReviewRes.CLASS_ID);
+				obj.stGSSendIosReviewRes = TPool.Get<GSSendIosReviewRes>(GSSendIosReviewRes.CLASS_ID);
 			}
 			ret = obj.stGSSendIosReviewRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -557,7 +557,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSBtlControlInfoReq)
 			{
-				obj.stGSBtlControlInfoReq = (GSBtlControlInfoReq)TPool.Get<GSBtlControlInfoReq>(GSBtlControlInfoReq.CLASS_ID);
+				obj.stGSBtlControlInfoReq = TPool.Get<GSBtlControlInfoReq>(GSBtlControlInfoReq.CLASS_ID);
 			}
 			ret = obj.stGSBtlControlInfoReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -571,7 +571,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSBtlControlInfoRes)
 			{
-				obj.stGSBtlControlInfoRes = (GSBtlControlInfoRes)TPool.Get<GSBtlControlInfoRes>(GSBtlControlInfoRes.CLASS_ID);
+				obj.stGSBtlControlInfoRes = TPool.Get<GSBtlControlInfoRes>(GSBtlControlInfoRes.CLASS_ID);
 			}
 			ret = obj.stGSBtlControlInfoRes.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -589,7 +589,7 @@ namespace Protocol
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stGSCreateChatRoomReq)
 			{
-				obj.stGSCreateChatRoomReq = (GSCreateChatRoomReq)TPool.Get<GSCreateChatRoomReq>(GSCreateChatRoomReq.CLASS_ID);
+				obj.stGSCreateChatRoomReq = TPool.Get<GSCreateChatRoomReq>(GSCreateChatRoomReq.CLASS_ID);
 			}
 			ret = obj.stGSCreateChatRoomReq.unpack(ref srcBuf,cutVer);
 			if (ret != TdrError.ErrorType.TDR_NO_ERROR)

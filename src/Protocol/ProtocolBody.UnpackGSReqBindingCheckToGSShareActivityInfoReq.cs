@@ -20,7 +20,7 @@ namespace Protocol
             // is decoded again keeps and reuses the member it already holds, so no second pooled
             // object is fetched for the same message kind. The cast is needed because TPool.Get is
             // looked up by CLASS_ID.
-            if(obj.stGSReqBindingCheck == null) obj.stGSReqBindingCheck =  (GSReqBindingCheck)tsf4g_tdr_csharp.TPool.Get<GSReqBindingCheck>(GSReqBindingCheck.CLASS_ID);
+            if(obj.stGSReqBindingCheck == null) obj.stGSReqBindingCheck =  tsf4g_tdr_csharp.TPool.Get<GSReqBindingCheck>(GSReqBindingCheck.CLASS_ID);
 
             // srcBuf is passed by ref so the read position this unpack advances is the one the
             // caller continues from. cutVer goes through unchanged so nested members decode
@@ -42,7 +42,7 @@ namespace Protocol
 
             // Same lazy pooled fetch as above; the member is created once per body and then
             // reused.
-            if(obj.stGSRspBindingCheck == null) obj.stGSRspBindingCheck =  (GSRspBindingCheck)tsf4g_tdr_csharp.TPool.Get<GSRspBindingCheck>(GSRspBindingCheck.CLASS_ID);
+            if(obj.stGSRspBindingCheck == null) obj.stGSRspBindingCheck =  tsf4g_tdr_csharp.TPool.Get<GSRspBindingCheck>(GSRspBindingCheck.CLASS_ID);
 
             iRet = obj.stGSRspBindingCheck.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -57,7 +57,7 @@ namespace Protocol
 
             // Same pattern for the mail notification: fetch from the pool only when null, then
             // read in place.
-            if(obj.stGSMailNtf == null) obj.stGSMailNtf =  (GSMailNtf)tsf4g_tdr_csharp.TPool.Get<GSMailNtf>(GSMailNtf.CLASS_ID);
+            if(obj.stGSMailNtf == null) obj.stGSMailNtf =  tsf4g_tdr_csharp.TPool.Get<GSMailNtf>(GSMailNtf.CLASS_ID);
 
             iRet = obj.stGSMailNtf.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -70,7 +70,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSGetMailListReq == null) obj.stGSGetMailListReq =  (GSGetMailListReq)tsf4g_tdr_csharp.TPool.Get<GSGetMailListReq>(GSGetMailListReq.CLASS_ID);
+            if(obj.stGSGetMailListReq == null) obj.stGSGetMailListReq =  tsf4g_tdr_csharp.TPool.Get<GSGetMailListReq>(GSGetMailListReq.CLASS_ID);
 
             iRet = obj.stGSGetMailListReq.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -85,7 +85,7 @@ namespace Protocol
 
             // Same pattern for the mail list response. If its unpack fails, the error code goes
             // back to the caller and the object already taken from the pool remains on the body.
-            if(obj.stGSGetMailListRes == null) obj.stGSGetMailListRes =  (GSGetMailListRes)tsf4g_tdr_csharp.TPool.Get<GSGetMailListRes>(GSGetMailListRes.CLASS_ID);
+            if(obj.stGSGetMailListRes == null) obj.stGSGetMailListRes =  tsf4g_tdr_csharp.TPool.Get<GSGetMailListRes>(GSGetMailListRes.CLASS_ID);
 
             iRet = obj.stGSGetMailListRes.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -98,7 +98,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSReceiveMailReq == null) obj.stGSReceiveMailReq =  (GSReceiveMailReq)tsf4g_tdr_csharp.TPool.Get<GSReceiveMailReq>(GSReceiveMailReq.CLASS_ID);
+            if(obj.stGSReceiveMailReq == null) obj.stGSReceiveMailReq =  tsf4g_tdr_csharp.TPool.Get<GSReceiveMailReq>(GSReceiveMailReq.CLASS_ID);
 
             iRet = obj.stGSReceiveMailReq.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -111,7 +111,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSReceiveMailRes == null) obj.stGSReceiveMailRes =  (GSReceiveMailRes)tsf4g_tdr_csharp.TPool.Get<GSReceiveMailRes>(GSReceiveMailRes.CLASS_ID);
+            if(obj.stGSReceiveMailRes == null) obj.stGSReceiveMailRes =  tsf4g_tdr_csharp.TPool.Get<GSReceiveMailRes>(GSReceiveMailRes.CLASS_ID);
 
             iRet = obj.stGSReceiveMailRes.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -124,7 +124,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSMailCountNtf == null) obj.stGSMailCountNtf =  (GSMailCountNtf)tsf4g_tdr_csharp.TPool.Get<GSMailCountNtf>(GSMailCountNtf.CLASS_ID);
+            if(obj.stGSMailCountNtf == null) obj.stGSMailCountNtf =  tsf4g_tdr_csharp.TPool.Get<GSMailCountNtf>(GSMailCountNtf.CLASS_ID);
 
             iRet = obj.stGSMailCountNtf.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -139,7 +139,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // Same pattern for the in-battle info notification.
-            if(obj.stGSInBattleInfoNotify == null) obj.stGSInBattleInfoNotify =  (GSInBattleInfoNotify)tsf4g_tdr_csharp.TPool.Get<GSInBattleInfoNotify>(GSInBattleInfoNotify.CLASS_ID);
+            if(obj.stGSInBattleInfoNotify == null) obj.stGSInBattleInfoNotify =  tsf4g_tdr_csharp.TPool.Get<GSInBattleInfoNotify>(GSInBattleInfoNotify.CLASS_ID);
 
             iRet = obj.stGSInBattleInfoNotify.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -152,7 +152,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSGetShareConfReq == null) obj.stGSGetShareConfReq =  (GSGetShareConfReq)tsf4g_tdr_csharp.TPool.Get<GSGetShareConfReq>(GSGetShareConfReq.CLASS_ID);
+            if(obj.stGSGetShareConfReq == null) obj.stGSGetShareConfReq =  tsf4g_tdr_csharp.TPool.Get<GSGetShareConfReq>(GSGetShareConfReq.CLASS_ID);
 
             iRet = obj.stGSGetShareConfReq.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -165,7 +165,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSGetShareConfRes == null) obj.stGSGetShareConfRes =  (GSGetShareConfRes)tsf4g_tdr_csharp.TPool.Get<GSGetShareConfRes>(GSGetShareConfRes.CLASS_ID);
+            if(obj.stGSGetShareConfRes == null) obj.stGSGetShareConfRes =  tsf4g_tdr_csharp.TPool.Get<GSGetShareConfRes>(GSGetShareConfRes.CLASS_ID);
 
             iRet = obj.stGSGetShareConfRes.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -179,7 +179,7 @@ namespace Protocol
 
             // Same pattern. The member, the pooled type and its CLASS_ID must all refer to
             // ClientSwitchNtf.
-            if(obj.stClientSwitchNtf == null) obj.stClientSwitchNtf =  (ClientSwitchNtf)tsf4g_tdr_csharp.TPool.Get<ClientSwitchNtf>(ClientSwitchNtf.CLASS_ID);
+            if(obj.stClientSwitchNtf == null) obj.stClientSwitchNtf =  tsf4g_tdr_csharp.TPool.Get<ClientSwitchNtf>(ClientSwitchNtf.CLASS_ID);
 
             iRet = obj.stClientSwitchNtf.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -194,7 +194,7 @@ namespace Protocol
 
             // The member name, the type and the CLASS_ID are spelled AcitveSkinNtf throughout, and
             // all three must match as they stand.
-            if(obj.stAcitveSkinNtf == null) obj.stAcitveSkinNtf =  (AcitveSkinNtf)tsf4g_tdr_csharp.TPool.Get<AcitveSkinNtf>(AcitveSkinNtf.CLASS_ID);
+            if(obj.stAcitveSkinNtf == null) obj.stAcitveSkinNtf =  tsf4g_tdr_csharp.TPool.Get<AcitveSkinNtf>(AcitveSkinNtf.CLASS_ID);
 
             iRet = obj.stAcitveSkinNtf.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -209,7 +209,7 @@ namespace Protocol
 
             // Same pattern for the skin equip request. The paired response member below is a
             // separate field, so reading one leaves the other as it was.
-            if(obj.stActiveSkinEquipReq == null) obj.stActiveSkinEquipReq =  (ActiveSkinEquipReq)tsf4g_tdr_csharp.TPool.Get<ActiveSkinEquipReq>(ActiveSkinEquipReq.CLASS_ID);
+            if(obj.stActiveSkinEquipReq == null) obj.stActiveSkinEquipReq =  tsf4g_tdr_csharp.TPool.Get<ActiveSkinEquipReq>(ActiveSkinEquipReq.CLASS_ID);
 
             iRet = obj.stActiveSkinEquipReq.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -222,7 +222,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stActiveSkinEquipRsp == null) obj.stActiveSkinEquipRsp =  (ActiveSkinEquipRsp)tsf4g_tdr_csharp.TPool.Get<ActiveSkinEquipRsp>(ActiveSkinEquipRsp.CLASS_ID);
+            if(obj.stActiveSkinEquipRsp == null) obj.stActiveSkinEquipRsp =  tsf4g_tdr_csharp.TPool.Get<ActiveSkinEquipRsp>(ActiveSkinEquipRsp.CLASS_ID);
 
             iRet = obj.stActiveSkinEquipRsp.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -237,7 +237,7 @@ namespace Protocol
 
             // Same pattern for the rename request. The request and response members are separate,
             // each fetched on its own first use.
-            if(obj.stGSReqChangeName == null) obj.stGSReqChangeName =  (GSReqChangeName)tsf4g_tdr_csharp.TPool.Get<GSReqChangeName>(GSReqChangeName.CLASS_ID);
+            if(obj.stGSReqChangeName == null) obj.stGSReqChangeName =  tsf4g_tdr_csharp.TPool.Get<GSReqChangeName>(GSReqChangeName.CLASS_ID);
 
             iRet = obj.stGSReqChangeName.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -250,7 +250,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSRspChangeName == null) obj.stGSRspChangeName =  (GSRspChangeName)tsf4g_tdr_csharp.TPool.Get<GSRspChangeName>(GSRspChangeName.CLASS_ID);
+            if(obj.stGSRspChangeName == null) obj.stGSRspChangeName =  tsf4g_tdr_csharp.TPool.Get<GSRspChangeName>(GSRspChangeName.CLASS_ID);
 
             iRet = obj.stGSRspChangeName.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -264,7 +264,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // Same pattern for the PvE info notification.
-            if(obj.stGSPVEInfoNotify == null) obj.stGSPVEInfoNotify =  (GSPVEInfoNotify)tsf4g_tdr_csharp.TPool.Get<GSPVEInfoNotify>(GSPVEInfoNotify.CLASS_ID);
+            if(obj.stGSPVEInfoNotify == null) obj.stGSPVEInfoNotify =  tsf4g_tdr_csharp.TPool.Get<GSPVEInfoNotify>(GSPVEInfoNotify.CLASS_ID);
 
             iRet = obj.stGSPVEInfoNotify.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -280,7 +280,7 @@ namespace Protocol
             // The field name and the pooled type differ here: stGSSkinCfgNotify holds a
             // GSSkinCfgInfoNtf, and the same CLASS_ID must be passed to TPool.Get and used in the
             // cast, or the cast fails at run time.
-            if(obj.stGSSkinCfgNotify == null) obj.stGSSkinCfgNotify =  (GSSkinCfgInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
+            if(obj.stGSSkinCfgNotify == null) obj.stGSSkinCfgNotify =  tsf4g_tdr_csharp.TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
 
             iRet = obj.stGSSkinCfgNotify.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -295,7 +295,7 @@ namespace Protocol
 
             // stGSSkinSliceCfgNotify likewise holds a GSSkinSliceCfgInfoNtf. Keep the generic
             // argument, CLASS_ID and cast naming the same type.
-            if(obj.stGSSkinSliceCfgNotify == null) obj.stGSSkinSliceCfgNotify =  (GSSkinSliceCfgInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSSkinSliceCfgInfoNtf>(GSSkinSliceCfgInfoNtf.CLASS_ID);
+            if(obj.stGSSkinSliceCfgNotify == null) obj.stGSSkinSliceCfgNotify =  tsf4g_tdr_csharp.TPool.Get<GSSkinSliceCfgInfoNtf>(GSSkinSliceCfgInfoNtf.CLASS_ID);
 
             iRet = obj.stGSSkinSliceCfgNotify.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -309,7 +309,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // Same pattern for the skin change request.
-            if(obj.stGSReqChangeSkin == null) obj.stGSReqChangeSkin =  (GSReqChangeSkin)tsf4g_tdr_csharp.TPool.Get<GSReqChangeSkin>(GSReqChangeSkin.CLASS_ID);
+            if(obj.stGSReqChangeSkin == null) obj.stGSReqChangeSkin =  tsf4g_tdr_csharp.TPool.Get<GSReqChangeSkin>(GSReqChangeSkin.CLASS_ID);
 
             iRet = obj.stGSReqChangeSkin.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -322,7 +322,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSRspChangeSkin == null) obj.stGSRspChangeSkin =  (GSRspChangeSkin)tsf4g_tdr_csharp.TPool.Get<GSRspChangeSkin>(GSRspChangeSkin.CLASS_ID);
+            if(obj.stGSRspChangeSkin == null) obj.stGSRspChangeSkin =  tsf4g_tdr_csharp.TPool.Get<GSRspChangeSkin>(GSRspChangeSkin.CLASS_ID);
 
             iRet = obj.stGSRspChangeSkin.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -336,7 +336,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // Same pattern for the skin purchase request.
-            if(obj.stGSReqPurchaseSkin == null) obj.stGSReqPurchaseSkin =  (GSReqPurchaseSkin)tsf4g_tdr_csharp.TPool.Get<GSReqPurchaseSkin>(GSReqPurchaseSkin.CLASS_ID);
+            if(obj.stGSReqPurchaseSkin == null) obj.stGSReqPurchaseSkin =  tsf4g_tdr_csharp.TPool.Get<GSReqPurchaseSkin>(GSReqPurchaseSkin.CLASS_ID);
 
             iRet = obj.stGSReqPurchaseSkin.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -349,7 +349,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSRspPurchaseSkin == null) obj.stGSRspPurchaseSkin =  (GSRspPurchaseSkin)tsf4g_tdr_csharp.TPool.Get<GSRspPurchaseSkin>(GSRspPurchaseSkin.CLASS_ID);
+            if(obj.stGSRspPurchaseSkin == null) obj.stGSRspPurchaseSkin =  tsf4g_tdr_csharp.TPool.Get<GSRspPurchaseSkin>(GSRspPurchaseSkin.CLASS_ID);
 
             iRet = obj.stGSRspPurchaseSkin.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -363,7 +363,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // Same pattern for the skin compose request.
-            if(obj.stGSReqComposeSkin == null) obj.stGSReqComposeSkin =  (GSReqComposeSkin)tsf4g_tdr_csharp.TPool.Get<GSReqComposeSkin>(GSReqComposeSkin.CLASS_ID);
+            if(obj.stGSReqComposeSkin == null) obj.stGSReqComposeSkin =  tsf4g_tdr_csharp.TPool.Get<GSReqComposeSkin>(GSReqComposeSkin.CLASS_ID);
 
             iRet = obj.stGSReqComposeSkin.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -376,7 +376,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSRspComposeSkin == null) obj.stGSRspComposeSkin =  (GSRspComposeSkin)tsf4g_tdr_csharp.TPool.Get<GSRspComposeSkin>(GSRspComposeSkin.CLASS_ID);
+            if(obj.stGSRspComposeSkin == null) obj.stGSRspComposeSkin =  tsf4g_tdr_csharp.TPool.Get<GSRspComposeSkin>(GSRspComposeSkin.CLASS_ID);
 
             iRet = obj.stGSRspComposeSkin.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -390,7 +390,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // Same pattern for the skin level-up request.
-            if(obj.stGSReqLevelUpSkin == null) obj.stGSReqLevelUpSkin =  (GSReqLevelUpSkin)tsf4g_tdr_csharp.TPool.Get<GSReqLevelUpSkin>(GSReqLevelUpSkin.CLASS_ID);
+            if(obj.stGSReqLevelUpSkin == null) obj.stGSReqLevelUpSkin =  tsf4g_tdr_csharp.TPool.Get<GSReqLevelUpSkin>(GSReqLevelUpSkin.CLASS_ID);
 
             iRet = obj.stGSReqLevelUpSkin.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -403,7 +403,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSRspLevelUpSkin == null) obj.stGSRspLevelUpSkin =  (GSRspLevelUpSkin)tsf4g_tdr_csharp.TPool.Get<GSRspLevelUpSkin>(GSRspLevelUpSkin.CLASS_ID);
+            if(obj.stGSRspLevelUpSkin == null) obj.stGSRspLevelUpSkin =  tsf4g_tdr_csharp.TPool.Get<GSRspLevelUpSkin>(GSRspLevelUpSkin.CLASS_ID);
 
             iRet = obj.stGSRspLevelUpSkin.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -417,7 +417,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // Same pattern for the sign-in notification.
-            if(obj.stGSAddupSignNtf == null) obj.stGSAddupSignNtf =  (GSAddupSignNtf)tsf4g_tdr_csharp.TPool.Get<GSAddupSignNtf>(GSAddupSignNtf.CLASS_ID);
+            if(obj.stGSAddupSignNtf == null) obj.stGSAddupSignNtf =  tsf4g_tdr_csharp.TPool.Get<GSAddupSignNtf>(GSAddupSignNtf.CLASS_ID);
 
             iRet = obj.stGSAddupSignNtf.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -432,7 +432,7 @@ namespace Protocol
 
             // Same pattern for the sign-in award request. The request, the response and the info
             // members are all distinct fields on the body.
-            if(obj.stGSAddupSignAwardReq == null) obj.stGSAddupSignAwardReq =  (GSAddupSignAwardReq)tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardReq>(GSAddupSignAwardReq.CLASS_ID);
+            if(obj.stGSAddupSignAwardReq == null) obj.stGSAddupSignAwardReq =  tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardReq>(GSAddupSignAwardReq.CLASS_ID);
 
             iRet = obj.stGSAddupSignAwardReq.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -445,7 +445,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSAddupSignAwardRes == null) obj.stGSAddupSignAwardRes =  (GSAddupSignAwardRes)tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardRes>(GSAddupSignAwardRes.CLASS_ID);
+            if(obj.stGSAddupSignAwardRes == null) obj.stGSAddupSignAwardRes =  tsf4g_tdr_csharp.TPool.Get<GSAddupSignAwardRes>(GSAddupSignAwardRes.CLASS_ID);
 
             iRet = obj.stGSAddupSignAwardRes.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -458,7 +458,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSGetAddupSignInfoReq == null) obj.stGSGetAddupSignInfoReq =  (GSGetAddupSignInfoReq)tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoReq>(GSGetAddupSignInfoReq.CLASS_ID);
+            if(obj.stGSGetAddupSignInfoReq == null) obj.stGSGetAddupSignInfoReq =  tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoReq>(GSGetAddupSignInfoReq.CLASS_ID);
 
             iRet = obj.stGSGetAddupSignInfoReq.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -471,7 +471,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSGetAddupSignInfoRes == null) obj.stGSGetAddupSignInfoRes =  (GSGetAddupSignInfoRes)tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoRes>(GSGetAddupSignInfoRes.CLASS_ID);
+            if(obj.stGSGetAddupSignInfoRes == null) obj.stGSGetAddupSignInfoRes =  tsf4g_tdr_csharp.TPool.Get<GSGetAddupSignInfoRes>(GSGetAddupSignInfoRes.CLASS_ID);
 
             iRet = obj.stGSGetAddupSignInfoRes.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -486,7 +486,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // Same pattern for entering PvE. The enter and leave messages use separate members.
-            if(obj.stGSPlayerEnterPve == null) obj.stGSPlayerEnterPve =  (GSPlayerEnterPve)tsf4g_tdr_csharp.TPool.Get<GSPlayerEnterPve>(GSPlayerEnterPve.CLASS_ID);
+            if(obj.stGSPlayerEnterPve == null) obj.stGSPlayerEnterPve =  tsf4g_tdr_csharp.TPool.Get<GSPlayerEnterPve>(GSPlayerEnterPve.CLASS_ID);
 
             iRet = obj.stGSPlayerEnterPve.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -499,7 +499,7 @@ namespace Protocol
         {
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
-            if(obj.stGSPlayerLeavePve == null) obj.stGSPlayerLeavePve =  (GSPlayerLeavePve)tsf4g_tdr_csharp.TPool.Get<GSPlayerLeavePve>(GSPlayerLeavePve.CLASS_ID);
+            if(obj.stGSPlayerLeavePve == null) obj.stGSPlayerLeavePve =  tsf4g_tdr_csharp.TPool.Get<GSPlayerLeavePve>(GSPlayerLeavePve.CLASS_ID);
 
             iRet = obj.stGSPlayerLeavePve.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -513,7 +513,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // Same pattern for the battle quality report.
-            if(obj.stBattleQualityReport == null) obj.stBattleQualityReport =  (BattleQualityReport)tsf4g_tdr_csharp.TPool.Get<BattleQualityReport>(BattleQualityReport.CLASS_ID);
+            if(obj.stBattleQualityReport == null) obj.stBattleQualityReport =  tsf4g_tdr_csharp.TPool.Get<BattleQualityReport>(BattleQualityReport.CLASS_ID);
 
             iRet = obj.stBattleQualityReport.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -526,7 +526,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // Same pattern for the skill effect configuration.
-            if(obj.stSkillEffectConf == null) obj.stSkillEffectConf =  (SkillEffectConf)tsf4g_tdr_csharp.TPool.Get<SkillEffectConf>(SkillEffectConf.CLASS_ID);
+            if(obj.stSkillEffectConf == null) obj.stSkillEffectConf =  tsf4g_tdr_csharp.TPool.Get<SkillEffectConf>(SkillEffectConf.CLASS_ID);
 
             iRet = obj.stSkillEffectConf.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -541,7 +541,7 @@ namespace Protocol
 
             // Same pattern for the share activity notification. The request variant below has its
             // own member.
-            if(obj.stGSShareActivityInfoNtf == null) obj.stGSShareActivityInfoNtf =  (GSShareActivityInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoNtf>(GSShareActivityInfoNtf.CLASS_ID);
+            if(obj.stGSShareActivityInfoNtf == null) obj.stGSShareActivityInfoNtf =  tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoNtf>(GSShareActivityInfoNtf.CLASS_ID);
 
             iRet = obj.stGSShareActivityInfoNtf.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -556,7 +556,7 @@ namespace Protocol
 
             // Same pattern for the share activity request. It returns the member's error code
             // unchanged.
-            if(obj.stGSShareActivityInfoReq == null) obj.stGSShareActivityInfoReq =  (GSShareActivityInfoReq)tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoReq>(GSShareActivityInfoReq.CLASS_ID);
+            if(obj.stGSShareActivityInfoReq == null) obj.stGSShareActivityInfoReq =  tsf4g_tdr_csharp.TPool.Get<GSShareActivityInfoReq>(GSShareActivityInfoReq.CLASS_ID);
 
             iRet = obj.stGSShareActivityInfoReq.unpack(ref srcBuf,cutVer);
             if(iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

@@ -23,7 +23,7 @@ namespace Protocol
                 // TPool.Get is keyed by CLASS_ID and returns a base type, so the cast must name
                 // the same class whose CLASS_ID is passed. A mismatched pair compiles but fails
                 // with an InvalidCastException at run time.
-                obj.stGSSetChatNameReq = (GSSetChatNameReq)TPool.Get<GSSetChatNameReq>(GSSetChatNameReq.CLASS_ID);
+                obj.stGSSetChatNameReq = TPool.Get<GSSetChatNameReq>(GSSetChatNameReq.CLASS_ID);
             }
 
             // srcBuf is passed by ref so the read position the member's unpack leaves behind
@@ -54,7 +54,7 @@ namespace Protocol
 
             if (obj.stGSSetChatNameRes == null)
             {
-                obj.stGSSetChatNameRes = (GSSetChatNameRes)TPool.Get<GSSetChatNameRes>(GSSetChatNameRes.CLASS_ID);
+                obj.stGSSetChatNameRes = TPool.Get<GSSetChatNameRes>(GSSetChatNameRes.CLASS_ID);
             }
 
             ret = obj.stGSSetChatNameRes.unpack(ref srcBuf, cutVer);
@@ -77,7 +77,7 @@ namespace Protocol
 
             if (obj.stGSHiScoreReq == null)
             {
-                obj.stGSHiScoreReq = (GSHiScoreReq)TPool.Get<GSHiScoreReq>(GSHiScoreReq.CLASS_ID);
+                obj.stGSHiScoreReq = TPool.Get<GSHiScoreReq>(GSHiScoreReq.CLASS_ID);
             }
 
             ret = obj.stGSHiScoreReq.unpack(ref srcBuf, cutVer);
@@ -100,7 +100,7 @@ namespace Protocol
 
             if (obj.stGSHiScoreRes == null)
             {
-                obj.stGSHiScoreRes = (GSHiScoreRes)TPool.Get<GSHiScoreRes>(GSHiScoreRes.CLASS_ID);
+                obj.stGSHiScoreRes = TPool.Get<GSHiScoreRes>(GSHiScoreRes.CLASS_ID);
             }
 
             ret = obj.stGSHiScoreRes.unpack(ref srcBuf, cutVer);
@@ -123,7 +123,7 @@ namespace Protocol
 
             if (obj.stCSAddScoreTipsNtf == null)
             {
-                obj.stCSAddScoreTipsNtf = (CSAddScoreTipsNtf)TPool.Get<CSAddScoreTipsNtf>(CSAddScoreTipsNtf.CLASS_ID);
+                obj.stCSAddScoreTipsNtf = TPool.Get<CSAddScoreTipsNtf>(CSAddScoreTipsNtf.CLASS_ID);
             }
 
             ret = obj.stCSAddScoreTipsNtf.unpack(ref srcBuf, cutVer);
@@ -145,7 +145,7 @@ namespace Protocol
 
             if (obj.stGSStartTimeBoxReq == null)
             {
-                obj.stGSStartTimeBoxReq = (GSStartTimeBoxReq)TPool.Get<GSStartTimeBoxReq>(GSStartTimeBoxReq.CLASS_ID);
+                obj.stGSStartTimeBoxReq = TPool.Get<GSStartTimeBoxReq>(GSStartTimeBoxReq.CLASS_ID);
             }
 
             ret = obj.stGSStartTimeBoxReq.unpack(ref srcBuf, cutVer);
@@ -167,7 +167,7 @@ namespace Protocol
 
             if (obj.stGSStartTimeBoxRes == null)
             {
-                obj.stGSStartTimeBoxRes = (GSStartTimeBoxRes)TPool.Get<GSStartTimeBoxRes>(GSStartTimeBoxRes.CLASS_ID);
+                obj.stGSStartTimeBoxRes = TPool.Get<GSStartTimeBoxRes>(GSStartTimeBoxRes.CLASS_ID);
             }
 
             ret = obj.stGSStartTimeBoxRes.unpack(ref srcBuf, cutVer);
@@ -189,7 +189,7 @@ namespace Protocol
 
             if (obj.stGSOpenTimeBoxReq == null)
             {
-                obj.stGSOpenTimeBoxReq = (GSOpenTimeBoxReq)TPool.Get<GSOpenTimeBoxReq>(GSOpenTimeBoxReq.CLASS_ID);
+                obj.stGSOpenTimeBoxReq = TPool.Get<GSOpenTimeBoxReq>(GSOpenTimeBoxReq.CLASS_ID);
             }
 
             ret = obj.stGSOpenTimeBoxReq.unpack(ref srcBuf, cutVer);
@@ -211,7 +211,7 @@ namespace Protocol
 
             if (obj.stGSOpenTimeBoxRes == null)
             {
-                obj.stGSOpenTimeBoxRes = (GSOpenTimeBoxRes)TPool.Get<GSOpenTimeBoxRes>(GSOpenTimeBoxRes.CLASS_ID);
+                obj.stGSOpenTimeBoxRes = TPool.Get<GSOpenTimeBoxRes>(GSOpenTimeBoxRes.CLASS_ID);
             }
 
             ret = obj.stGSOpenTimeBoxRes.unpack(ref srcBuf, cutVer);
@@ -234,7 +234,7 @@ namespace Protocol
 
             if (obj.stCSGuildCreateReq == null)
             {
-                obj.stCSGuildCreateReq = (CSGuildCreateReq)TPool.Get<CSGuildCreateReq>(CSGuildCreateReq.CLASS_ID);
+                obj.stCSGuildCreateReq = TPool.Get<CSGuildCreateReq>(CSGuildCreateReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildCreateReq.unpack(ref srcBuf, cutVer);
@@ -256,7 +256,7 @@ namespace Protocol
 
             if (obj.stCSGuildCreateRes == null)
             {
-                obj.stCSGuildCreateRes = (CSGuildCreateRes)TPool.Get<CSGuildCreateRes>(CSGuildCreateRes.CLASS_ID);
+                obj.stCSGuildCreateRes = TPool.Get<CSGuildCreateRes>(CSGuildCreateRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildCreateRes.unpack(ref srcBuf, cutVer);
@@ -278,7 +278,7 @@ namespace Protocol
 
             if (obj.stCSGuildIconModifyReq == null)
             {
-                obj.stCSGuildIconModifyReq = (CSGuildIconModifyReq)TPool.Get<CSGuildIconModifyReq>(CSGuildIconModifyReq.CLASS_ID);
+                obj.stCSGuildIconModifyReq = TPool.Get<CSGuildIconModifyReq>(CSGuildIconModifyReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildIconModifyReq.unpack(ref srcBuf, cutVer);
@@ -300,7 +300,7 @@ namespace Protocol
 
             if (obj.stCSGuildIconModifyRes == null)
             {
-                obj.stCSGuildIconModifyRes = (CSGuildIconModifyRes)TPool.Get<CSGuildIconModifyRes>(CSGuildIconModifyRes.CLASS_ID);
+                obj.stCSGuildIconModifyRes = TPool.Get<CSGuildIconModifyRes>(CSGuildIconModifyRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildIconModifyRes.unpack(ref srcBuf, cutVer);
@@ -322,7 +322,7 @@ namespace Protocol
 
             if (obj.stCSGuildRecommendReq == null)
             {
-                obj.stCSGuildRecommendReq = (CSGuildRecommendReq)TPool.Get<CSGuildRecommendReq>(CSGuildRecommendReq.CLASS_ID);
+                obj.stCSGuildRecommendReq = TPool.Get<CSGuildRecommendReq>(CSGuildRecommendReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildRecommendReq.unpack(ref srcBuf, cutVer);
@@ -344,7 +344,7 @@ namespace Protocol
 
             if (obj.stCSGuildRecommendRes == null)
             {
-                obj.stCSGuildRecommendRes = (CSGuildRecommendRes)TPool.Get<CSGuildRecommendRes>(CSGuildRecommendRes.CLASS_ID);
+                obj.stCSGuildRecommendRes = TPool.Get<CSGuildRecommendRes>(CSGuildRecommendRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildRecommendRes.unpack(ref srcBuf, cutVer);
@@ -366,7 +366,7 @@ namespace Protocol
 
             if (obj.stCSGuildSearchReq == null)
             {
-                obj.stCSGuildSearchReq = (CSGuildSearchReq)TPool.Get<CSGuildSearchReq>(CSGuildSearchReq.CLASS_ID);
+                obj.stCSGuildSearchReq = TPool.Get<CSGuildSearchReq>(CSGuildSearchReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildSearchReq.unpack(ref srcBuf, cutVer);
@@ -389,7 +389,7 @@ namespace Protocol
 
             if (obj.stCSGuildSearchRes == null)
             {
-                obj.stCSGuildSearchRes = (CSGuildSearchRes)TPool.Get<CSGuildSearchRes>(CSGuildSearchRes.CLASS_ID);
+                obj.stCSGuildSearchRes = TPool.Get<CSGuildSearchRes>(CSGuildSearchRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildSearchRes.unpack(ref srcBuf, cutVer);
@@ -411,7 +411,7 @@ namespace Protocol
 
             if (obj.stCSGuildGetDetailReq == null)
             {
-                obj.stCSGuildGetDetailReq = (CSGuildGetDetailReq)TPool.Get<CSGuildGetDetailReq>(CSGuildGetDetailReq.CLASS_ID);
+                obj.stCSGuildGetDetailReq = TPool.Get<CSGuildGetDetailReq>(CSGuildGetDetailReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildGetDetailReq.unpack(ref srcBuf, cutVer);
@@ -433,7 +433,7 @@ namespace Protocol
 
             if (obj.stCSGuildGetDetailRes == null)
             {
-                obj.stCSGuildGetDetailRes = (CSGuildGetDetailRes)TPool.Get<CSGuildGetDetailRes>(CSGuildGetDetailRes.CLASS_ID);
+                obj.stCSGuildGetDetailRes = TPool.Get<CSGuildGetDetailRes>(CSGuildGetDetailRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildGetDetailRes.unpack(ref srcBuf, cutVer);
@@ -455,7 +455,7 @@ namespace Protocol
 
             if (obj.stCSGuildApplyJoinReq == null)
             {
-                obj.stCSGuildApplyJoinReq = (CSGuildApplyJoinReq)TPool.Get<CSGuildApplyJoinReq>(CSGuildApplyJoinReq.CLASS_ID);
+                obj.stCSGuildApplyJoinReq = TPool.Get<CSGuildApplyJoinReq>(CSGuildApplyJoinReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildApplyJoinReq.unpack(ref srcBuf, cutVer);
@@ -477,7 +477,7 @@ namespace Protocol
 
             if (obj.stCSGuildApplyJoinRes == null)
             {
-                obj.stCSGuildApplyJoinRes = (CSGuildApplyJoinRes)TPool.Get<CSGuildApplyJoinRes>(CSGuildApplyJoinRes.CLASS_ID);
+                obj.stCSGuildApplyJoinRes = TPool.Get<CSGuildApplyJoinRes>(CSGuildApplyJoinRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildApplyJoinRes.unpack(ref srcBuf, cutVer);
@@ -499,7 +499,7 @@ namespace Protocol
 
             if (obj.stCSGuildFollowReq == null)
             {
-                obj.stCSGuildFollowReq = (CSGuildFollowReq)TPool.Get<CSGuildFollowReq>(CSGuildFollowReq.CLASS_ID);
+                obj.stCSGuildFollowReq = TPool.Get<CSGuildFollowReq>(CSGuildFollowReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildFollowReq.unpack(ref srcBuf, cutVer);
@@ -521,7 +521,7 @@ namespace Protocol
 
             if (obj.stCSGuildFollowRes == null)
             {
-                obj.stCSGuildFollowRes = (CSGuildFollowRes)TPool.Get<CSGuildFollowRes>(CSGuildFollowRes.CLASS_ID);
+                obj.stCSGuildFollowRes = TPool.Get<CSGuildFollowRes>(CSGuildFollowRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildFollowRes.unpack(ref srcBuf, cutVer);
@@ -544,7 +544,7 @@ namespace Protocol
 
             if (obj.stCSSessionCalcuPreviewNtf == null)
             {
-                obj.stCSSessionCalcuPreviewNtf = (CSSessionCalcuPreviewNtf)TPool.Get<CSSessionCalcuPreviewNtf>(CSSessionCalcuPreviewNtf.CLASS_ID);
+                obj.stCSSessionCalcuPreviewNtf = TPool.Get<CSSessionCalcuPreviewNtf>(CSSessionCalcuPreviewNtf.CLASS_ID);
             }
 
             ret = obj.stCSSessionCalcuPreviewNtf.unpack(ref srcBuf, cutVer);
@@ -566,7 +566,7 @@ namespace Protocol
 
             if (obj.stCSSessionCalcuNtf == null)
             {
-                obj.stCSSessionCalcuNtf = (CSSessionCalcuNtf)TPool.Get<CSSessionCalcuNtf>(CSSessionCalcuNtf.CLASS_ID);
+                obj.stCSSessionCalcuNtf = TPool.Get<CSSessionCalcuNtf>(CSSessionCalcuNtf.CLASS_ID);
             }
 
             ret = obj.stCSSessionCalcuNtf.unpack(ref srcBuf, cutVer);
@@ -588,7 +588,7 @@ namespace Protocol
 
             if (obj.stCSGuildMemberReq == null)
             {
-                obj.stCSGuildMemberReq = (CSGuildMemberReq)TPool.Get<CSGuildMemberReq>(CSGuildMemberReq.CLASS_ID);
+                obj.stCSGuildMemberReq = TPool.Get<CSGuildMemberReq>(CSGuildMemberReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildMemberReq.unpack(ref srcBuf, cutVer);
@@ -611,7 +611,7 @@ namespace Protocol
 
             if (obj.stCSGuildMemberRes == null)
             {
-                obj.stCSGuildMemberRes = (CSGuildMemberRes)TPool.Get<CSGuildMemberRes>(CSGuildMemberRes.CLASS_ID);
+                obj.stCSGuildMemberRes = TPool.Get<CSGuildMemberRes>(CSGuildMemberRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildMemberRes.unpack(ref srcBuf, cutVer);
@@ -633,7 +633,7 @@ namespace Protocol
 
             if (obj.stCSGuildQuickJoinReq == null)
             {
-                obj.stCSGuildQuickJoinReq = (CSGuildQuickJoinReq)TPool.Get<CSGuildQuickJoinReq>(CSGuildQuickJoinReq.CLASS_ID);
+                obj.stCSGuildQuickJoinReq = TPool.Get<CSGuildQuickJoinReq>(CSGuildQuickJoinReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildQuickJoinReq.unpack(ref srcBuf, cutVer);
@@ -655,7 +655,7 @@ namespace Protocol
 
             if (obj.stCSGuildQuickJoinRes == null)
             {
-                obj.stCSGuildQuickJoinRes = (CSGuildQuickJoinRes)TPool.Get<CSGuildQuickJoinRes>(CSGuildQuickJoinRes.CLASS_ID);
+                obj.stCSGuildQuickJoinRes = TPool.Get<CSGuildQuickJoinRes>(CSGuildQuickJoinRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildQuickJoinRes.unpack(ref srcBuf, cutVer);
@@ -677,7 +677,7 @@ namespace Protocol
 
             if (obj.stCSNewPlayerJoinTipsNtf == null)
             {
-                obj.stCSNewPlayerJoinTipsNtf = (CSNewPlayerJoinTipsNtf)TPool.Get<CSNewPlayerJoinTipsNtf>(CSNewPlayerJoinTipsNtf.CLASS_ID);
+                obj.stCSNewPlayerJoinTipsNtf = TPool.Get<CSNewPlayerJoinTipsNtf>(CSNewPlayerJoinTipsNtf.CLASS_ID);
             }
 
             ret = obj.stCSNewPlayerJoinTipsNtf.unpack(ref srcBuf, cutVer);
@@ -699,7 +699,7 @@ namespace Protocol
 
             if (obj.stCSGuildQuitReq == null)
             {
-                obj.stCSGuildQuitReq = (CSGuildQuitReq)TPool.Get<CSGuildQuitReq>(CSGuildQuitReq.CLASS_ID);
+                obj.stCSGuildQuitReq = TPool.Get<CSGuildQuitReq>(CSGuildQuitReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildQuitReq.unpack(ref srcBuf, cutVer);
@@ -721,7 +721,7 @@ namespace Protocol
 
             if (obj.stCSGuildQuitRes == null)
             {
-                obj.stCSGuildQuitRes = (CSGuildQuitRes)TPool.Get<CSGuildQuitRes>(CSGuildQuitRes.CLASS_ID);
+                obj.stCSGuildQuitRes = TPool.Get<CSGuildQuitRes>(CSGuildQuitRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildQuitRes.unpack(ref srcBuf, cutVer);
@@ -743,7 +743,7 @@ namespace Protocol
 
             if (obj.stCSGuildGetLogReq == null)
             {
-                obj.stCSGuildGetLogReq = (CSGuildGetLogReq)TPool.Get<CSGuildGetLogReq>(CSGuildGetLogReq.CLASS_ID);
+                obj.stCSGuildGetLogReq = TPool.Get<CSGuildGetLogReq>(CSGuildGetLogReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildGetLogReq.unpack(ref srcBuf, cutVer);
@@ -765,7 +765,7 @@ namespace Protocol
 
             if (obj.stCSGuildGetLogRes == null)
             {
-                obj.stCSGuildGetLogRes = (CSGuildGetLogRes)TPool.Get<CSGuildGetLogRes>(CSGuildGetLogRes.CLASS_ID);
+                obj.stCSGuildGetLogRes = TPool.Get<CSGuildGetLogRes>(CSGuildGetLogRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildGetLogRes.unpack(ref srcBuf, cutVer);
@@ -787,7 +787,7 @@ namespace Protocol
 
             if (obj.stCSGuildKickReq == null)
             {
-                obj.stCSGuildKickReq = (CSGuildKickReq)TPool.Get<CSGuildKickReq>(CSGuildKickReq.CLASS_ID);
+                obj.stCSGuildKickReq = TPool.Get<CSGuildKickReq>(CSGuildKickReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildKickReq.unpack(ref srcBuf, cutVer);
@@ -809,7 +809,7 @@ namespace Protocol
 
             if (obj.stCSGuildKickRes == null)
             {
-                obj.stCSGuildKickRes = (CSGuildKickRes)TPool.Get<CSGuildKickRes>(CSGuildKickRes.CLASS_ID);
+                obj.stCSGuildKickRes = TPool.Get<CSGuildKickRes>(CSGuildKickRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildKickRes.unpack(ref srcBuf, cutVer);
@@ -831,7 +831,7 @@ namespace Protocol
 
             if (obj.stCSGuildInviteReq == null)
             {
-                obj.stCSGuildInviteReq = (CSGuildInviteReq)TPool.Get<CSGuildInviteReq>(CSGuildInviteReq.CLASS_ID);
+                obj.stCSGuildInviteReq = TPool.Get<CSGuildInviteReq>(CSGuildInviteReq.CLASS_ID);
             }
 
             ret = obj.stCSGuildInviteReq.unpack(ref srcBuf, cutVer);
@@ -855,7 +855,7 @@ namespace Protocol
 
             if (obj.stCSGuildInviteRes == null)
             {
-                obj.stCSGuildInviteRes = (CSGuildInviteRes)TPool.Get<CSGuildInviteRes>(CSGuildInviteRes.CLASS_ID);
+                obj.stCSGuildInviteRes = TPool.Get<CSGuildInviteRes>(CSGuildInviteRes.CLASS_ID);
             }
 
             ret = obj.stCSGuildInviteRes.unpack(ref srcBuf, cutVer);

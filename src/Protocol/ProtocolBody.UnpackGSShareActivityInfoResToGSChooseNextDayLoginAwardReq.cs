@@ -22,7 +22,7 @@ namespace Protocol
             // TPool.Get is keyed by CLASS_ID and the result is cast back to the concrete type, so
             // the id passed here must belong to the same class named in the generic argument or
             // the cast fails at runtime.
-            obj.stGSShareActivityInfoRes = (GSShareActivityInfoRes)TPool.Get<GSShareActivityInfoRes>(GSShareActivityInfoRes.CLASS_ID);
+            obj.stGSShareActivityInfoRes = TPool.Get<GSShareActivityInfoRes>(GSShareActivityInfoRes.CLASS_ID);
         }
 
         // The nested unpack reads from srcBuf, which is passed by ref, so the read position moves
@@ -52,7 +52,7 @@ namespace Protocol
 
         if (obj.stGSShareAwardReq == null)
         {
-            obj.stGSShareAwardReq = (GSShareAwardReq)TPool.Get<GSShareAwardReq>(GSShareAwardReq.CLASS_ID);
+            obj.stGSShareAwardReq = TPool.Get<GSShareAwardReq>(GSShareAwardReq.CLASS_ID);
         }
 
         tmpRet = obj.stGSShareAwardReq.unpack(ref srcBuf, cutVer);
@@ -71,7 +71,7 @@ namespace Protocol
 
         if (obj.stGSShareAwardRes == null)
         {
-            obj.stGSShareAwardRes = (GSShareAwardRes)TPool.Get<GSShareAwardRes>(GSShareAwardRes.CLASS_ID);
+            obj.stGSShareAwardRes = TPool.Get<GSShareAwardRes>(GSShareAwardRes.CLASS_ID);
         }
 
         tmpRet = obj.stGSShareAwardRes.unpack(ref srcBuf, cutVer);
@@ -94,7 +94,7 @@ namespace Protocol
 
         if (obj.stGSGetActivityInfoReq == null)
         {
-            obj.stGSGetActivityInfoReq = (GSGetActivityInfoReq)TPool.Get<GSGetActivityInfoReq>(GSGetActivityInfoReq.CLASS_ID);
+            obj.stGSGetActivityInfoReq = TPool.Get<GSGetActivityInfoReq>(GSGetActivityInfoReq.CLASS_ID);
         }
 
         tmpRet = obj.stGSGetActivityInfoReq.unpack(ref srcBuf, cutVer);
@@ -113,7 +113,7 @@ namespace Protocol
 
         if (obj.stGSGetActivityInfoRes == null)
         {
-            obj.stGSGetActivityInfoRes = (GSGetActivityInfoRes)TPool.Get<GSGetActivityInfoRes>(GSGetActivityInfoRes.CLASS_ID);
+            obj.stGSGetActivityInfoRes = TPool.Get<GSGetActivityInfoRes>(GSGetActivityInfoRes.CLASS_ID);
         }
 
         tmpRet = obj.stGSGetActivityInfoRes.unpack(ref srcBuf, cutVer);
@@ -136,7 +136,7 @@ namespace Protocol
 
         if (obj.stGSActivityInfoNtf == null)
         {
-            obj.stGSActivityInfoNtf = (GSActivityInfoNtf)TPool.Get<GSActivityInfoNtf>(GSActivityInfoNtf.CLASS_ID);
+            obj.stGSActivityInfoNtf = TPool.Get<GSActivityInfoNtf>(GSActivityInfoNtf.CLASS_ID);
         }
 
         tmpRet = obj.stGSActivityInfoNtf.unpack(ref srcBuf, cutVer);
@@ -155,7 +155,7 @@ namespace Protocol
 
         if (obj.stGSSubActivityInfoNtf == null)
         {
-            obj.stGSSubActivityInfoNtf = (GSSubActivityInfoNtf)TPool.Get<GSSubActivityInfoNtf>(GSSubActivityInfoNtf.CLASS_ID);
+            obj.stGSSubActivityInfoNtf = TPool.Get<GSSubActivityInfoNtf>(GSSubActivityInfoNtf.CLASS_ID);
         }
 
         tmpRet = obj.stGSSubActivityInfoNtf.unpack(ref srcBuf, cutVer);
@@ -174,7 +174,7 @@ namespace Protocol
 
         if (obj.stGSGetActivityRewardReq == null)
         {
-            obj.stGSGetActivityRewardReq = (GSGetActivityRewardReq)TPool.Get<GSGetActivityRewardReq>(GSGetActivityRewardReq.CLASS_ID);
+            obj.stGSGetActivityRewardReq = TPool.Get<GSGetActivityRewardReq>(GSGetActivityRewardReq.CLASS_ID);
         }
 
         tmpRet = obj.stGSGetActivityRewardReq.unpack(ref srcBuf, cutVer);
@@ -193,7 +193,7 @@ namespace Protocol
 
         if (obj.stGSGetActivityRewardRes == null)
         {
-            obj.stGSGetActivityRewardRes = (GSGetActivityRewardRes)TPool.Get<GSGetActivityRewardRes>(GSGetActivityRewardRes.CLASS_ID);
+            obj.stGSGetActivityRewardRes = TPool.Get<GSGetActivityRewardRes>(GSGetActivityRewardRes.CLASS_ID);
         }
 
         tmpRet = obj.stGSGetActivityRewardRes.unpack(ref srcBuf, cutVer);
@@ -216,7 +216,7 @@ namespace Protocol
 
         if (obj.stGSActivitySortNtf == null)
         {
-            obj.stGSActivitySortNtf = (GSActivitySortNtf)TPool.Get<GSActivitySortNtf>(GSActivitySortNtf.CLASS_ID);
+            obj.stGSActivitySortNtf = TPool.Get<GSActivitySortNtf>(GSActivitySortNtf.CLASS_ID);
         }
 
         tmpRet = obj.stGSActivitySortNtf.unpack(ref srcBuf, cutVer);
@@ -235,7 +235,7 @@ namespace Protocol
 
         if (obj.stGSNotifyAppleViewJumpInfo == null)
         {
-            obj.stGSNotifyAppleViewJumpInfo = (GSNotifyAppleViewJumpInfo)TPool.Get<GSNotifyAppleViewJumpInfo>(GSNotifyAppleViewJumpInfo.CLASS_ID);
+            obj.stGSNotifyAppleViewJumpInfo = TPool.Get<GSNotifyAppleViewJumpInfo>(GSNotifyAppleViewJumpInfo.CLASS_ID);
         }
 
         tmpRet = obj.stGSNotifyAppleViewJumpInfo.unpack(ref srcBuf, cutVer);
@@ -258,7 +258,7 @@ namespace Protocol
 
         if (obj.stGSReqImageSignature == null)
         {
-            obj.stGSReqImageSignature = (GSReqImageSignature)TPool.Get<GSReqImageSignature>(GSReqImageSignature.CLASS_ID);
+            obj.stGSReqImageSignature = TPool.Get<GSReqImageSignature>(GSReqImageSignature.CLASS_ID);
         }
 
         tmpRet = obj.stGSReqImageSignature.unpack(ref srcBuf, cutVer);
@@ -277,7 +277,7 @@ namespace Protocol
 
         if (obj.stGSResImageSignature == null)
         {
-            obj.stGSResImageSignature = (GSResImageSignature)TPool.Get<GSResImageSignature>(GSResImageSignature.CLASS_ID);
+            obj.stGSResImageSignature = TPool.Get<GSResImageSignature>(GSResImageSignature.CLASS_ID);
         }
 
         tmpRet = obj.stGSResImageSignature.unpack(ref srcBuf, cutVer);
@@ -296,7 +296,7 @@ namespace Protocol
 
         if (obj.stGSImageSignatureNotify == null)
         {
-            obj.stGSImageSignatureNotify = (GSImageSignatureNotify)TPool.Get<GSImageSignatureNotify>(GSImageSignatureNotify.CLASS_ID);
+            obj.stGSImageSignatureNotify = TPool.Get<GSImageSignatureNotify>(GSImageSignatureNotify.CLASS_ID);
         }
 
         tmpRet = obj.stGSImageSignatureNotify.unpack(ref srcBuf, cutVer);
@@ -319,7 +319,7 @@ namespace Protocol
 
         if (obj.stGSReqAddImage == null)
         {
-            obj.stGSReqAddImage = (GSReqAddImage)TPool.Get<GSReqAddImage>(GSReqAddImage.CLASS_ID);
+            obj.stGSReqAddImage = TPool.Get<GSReqAddImage>(GSReqAddImage.CLASS_ID);
         }
 
         tmpRet = obj.stGSReqAddImage.unpack(ref srcBuf, cutVer);
@@ -338,7 +338,7 @@ namespace Protocol
 
         if (obj.stGSResAddImage == null)
         {
-            obj.stGSResAddImage = (GSResAddImage)TPool.Get<GSResAddImage>(GSResAddImage.CLASS_ID);
+            obj.stGSResAddImage = TPool.Get<GSResAddImage>(GSResAddImage.CLASS_ID);
         }
 
         tmpRet = obj.stGSResAddImage.unpack(ref srcBuf, cutVer);
@@ -357,7 +357,7 @@ namespace Protocol
 
         if (obj.stGSReqRemoveImage == null)
         {
-            obj.stGSReqRemoveImage = (GSReqRemoveImage)TPool.Get<GSReqRemoveImage>(GSReqRemoveImage.CLASS_ID);
+            obj.stGSReqRemoveImage = TPool.Get<GSReqRemoveImage>(GSReqRemoveImage.CLASS_ID);
         }
 
         tmpRet = obj.stGSReqRemoveImage.unpack(ref srcBuf, cutVer);
@@ -376,7 +376,7 @@ namespace Protocol
 
         if (obj.stGSResRemoveImage == null)
         {
-            obj.stGSResRemoveImage = (GSResRemoveImage)TPool.Get<GSResRemoveImage>(GSResRemoveImage.CLASS_ID);
+            obj.stGSResRemoveImage = TPool.Get<GSResRemoveImage>(GSResRemoveImage.CLASS_ID);
         }
 
         tmpRet = obj.stGSResRemoveImage.unpack(ref srcBuf, cutVer);
@@ -395,7 +395,7 @@ namespace Protocol
 
         if (obj.stGSImageInfoNotify == null)
         {
-            obj.stGSImageInfoNotify = (GSImageInfoNotify)TPool.Get<GSImageInfoNotify>(GSImageInfoNotify.CLASS_ID);
+            obj.stGSImageInfoNotify = TPool.Get<GSImageInfoNotify>(GSImageInfoNotify.CLASS_ID);
         }
 
         tmpRet = obj.stGSImageInfoNotify.unpack(ref srcBuf, cutVer);
@@ -418,7 +418,7 @@ namespace Protocol
 
         if (obj.stGSReqGetImageInfo == null)
         {
-            obj.stGSReqGetImageInfo = (GSReqGetImageInfo)TPool.Get<GSReqGetImageInfo>(GSReqGetImageInfo.CLASS_ID);
+            obj.stGSReqGetImageInfo = TPool.Get<GSReqGetImageInfo>(GSReqGetImageInfo.CLASS_ID);
         }
 
         tmpRet = obj.stGSReqGetImageInfo.unpack(ref srcBuf, cutVer);
@@ -437,7 +437,7 @@ namespace Protocol
 
         if (obj.stGSResGetImageInfo == null)
         {
-            obj.stGSResGetImageInfo = (GSResGetImageInfo)TPool.Get<GSResGetImageInfo>(GSResGetImageInfo.CLASS_ID);
+            obj.stGSResGetImageInfo = TPool.Get<GSResGetImageInfo>(GSResGetImageInfo.CLASS_ID);
         }
 
         tmpRet = obj.stGSResGetImageInfo.unpack(ref srcBuf, cutVer);
@@ -460,7 +460,7 @@ namespace Protocol
 
         if (obj.stGSSetForceGuideInfoReq == null)
         {
-            obj.stGSSetForceGuideInfoReq = (GSSetForceGuideInfoReq)TPool.Get<GSSetForceGuideInfoReq>(GSSetForceGuideInfoReq.CLASS_ID);
+            obj.stGSSetForceGuideInfoReq = TPool.Get<GSSetForceGuideInfoReq>(GSSetForceGuideInfoReq.CLASS_ID);
         }
 
         tmpRet = obj.stGSSetForceGuideInfoReq.unpack(ref srcBuf, cutVer);
@@ -479,7 +479,7 @@ namespace Protocol
 
         if (obj.stGSSetForceGuideInfoRes == null)
         {
-            obj.stGSSetForceGuideInfoRes = (GSSetForceGuideInfoRes)TPool.Get<GSSetForceGuideInfoRes>(GSSetForceGuideInfoRes.CLASS_ID);
+            obj.stGSSetForceGuideInfoRes = TPool.Get<GSSetForceGuideInfoRes>(GSSetForceGuideInfoRes.CLASS_ID);
         }
 
         tmpRet = obj.stGSSetForceGuideInfoRes.unpack(ref srcBuf, cutVer);
@@ -498,7 +498,7 @@ namespace Protocol
 
         if (obj.stGSReqGetUncheckImageInfo == null)
         {
-            obj.stGSReqGetUncheckImageInfo = (GSReqGetUncheckImageInfo)TPool.Get<GSReqGetUncheckImageInfo>(GSReqGetUncheckImageInfo.CLASS_ID);
+            obj.stGSReqGetUncheckImageInfo = TPool.Get<GSReqGetUncheckImageInfo>(GSReqGetUncheckImageInfo.CLASS_ID);
         }
 
         tmpRet = obj.stGSReqGetUncheckImageInfo.unpack(ref srcBuf, cutVer);
@@ -521,7 +521,7 @@ namespace Protocol
 
         if (obj.stGSResGetUnckeckImageInfo == null)
         {
-            obj.stGSResGetUnckeckImageInfo = (GSResGetUnckeckImageInfo)TPool.Get<GSResGetUnckeckImageInfo>(GSResGetUnckeckImageInfo.CLASS_ID);
+            obj.stGSResGetUnckeckImageInfo = TPool.Get<GSResGetUnckeckImageInfo>(GSResGetUnckeckImageInfo.CLASS_ID);
         }
 
         tmpRet = obj.stGSResGetUnckeckImageInfo.unpack(ref srcBuf, cutVer);
@@ -544,7 +544,7 @@ namespace Protocol
 
         if (obj.stGSUnckeckImageInfoNotiry == null)
         {
-            obj.stGSUnckeckImageInfoNotiry = (GSUnckeckImageInfoNotiry)TPool.Get<GSUnckeckImageInfoNotiry>(GSUnckeckImageInfoNotiry.CLASS_ID);
+            obj.stGSUnckeckImageInfoNotiry = TPool.Get<GSUnckeckImageInfoNotiry>(GSUnckeckImageInfoNotiry.CLASS_ID);
         }
 
         tmpRet = obj.stGSUnckeckImageInfoNotiry.unpack(ref srcBuf, cutVer);
@@ -563,7 +563,7 @@ namespace Protocol
 
         if (obj.stGSReqReportUncheckImageResult == null)
         {
-            obj.stGSReqReportUncheckImageResult = (GSReqReportUncheckImageResult)TPool.Get<GSReqReportUncheckImageResult>(GSReqReportUncheckImageResult.CLASS_ID);
+            obj.stGSReqReportUncheckImageResult = TPool.Get<GSReqReportUncheckImageResult>(GSReqReportUncheckImageResult.CLASS_ID);
         }
 
         tmpRet = obj.stGSReqReportUncheckImageResult.unpack(ref srcBuf, cutVer);
@@ -582,7 +582,7 @@ namespace Protocol
 
         if (obj.stGSResReportUncheckImageResult == null)
         {
-            obj.stGSResReportUncheckImageResult = (GSResReportUncheckImageResult)TPool.Get<GSResReportUncheckImageResult>(GSResReportUncheckImageResult.CLASS_ID);
+            obj.stGSResReportUncheckImageResult = TPool.Get<GSResReportUncheckImageResult>(GSResReportUncheckImageResult.CLASS_ID);
         }
 
         tmpRet = obj.stGSResReportUncheckImageResult.unpack(ref srcBuf, cutVer);
@@ -605,7 +605,7 @@ namespace Protocol
 
         if (obj.stCSOptimizeGuideNtf == null)
         {
-            obj.stCSOptimizeGuideNtf = (CSOptimizeGuideNtf)TPool.Get<CSOptimizeGuideNtf>(CSOptimizeGuideNtf.CLASS_ID);
+            obj.stCSOptimizeGuideNtf = TPool.Get<CSOptimizeGuideNtf>(CSOptimizeGuideNtf.CLASS_ID);
         }
 
         tmpRet = obj.stCSOptimizeGuideNtf.unpack(ref srcBuf, cutVer);
@@ -624,7 +624,7 @@ namespace Protocol
 
         if (obj.stGSAllActivitySortNtf == null)
         {
-            obj.stGSAllActivitySortNtf = (GSAllActivitySortNtf)TPool.Get<GSAllActivitySortNtf>(GSAllActivitySortNtf.CLASS_ID);
+            obj.stGSAllActivitySortNtf = TPool.Get<GSAllActivitySortNtf>(GSAllActivitySortNtf.CLASS_ID);
         }
 
         tmpRet = obj.stGSAllActivitySortNtf.unpack(ref srcBuf, cutVer);
@@ -643,7 +643,7 @@ namespace Protocol
 
         if (obj.stGSActivityCanRewardNtf == null)
         {
-            obj.stGSActivityCanRewardNtf = (GSActivityCanRewardNtf)TPool.Get<GSActivityCanRewardNtf>(GSActivityCanRewardNtf.CLASS_ID);
+            obj.stGSActivityCanRewardNtf = TPool.Get<GSActivityCanRewardNtf>(GSActivityCanRewardNtf.CLASS_ID);
         }
 
         tmpRet = obj.stGSActivityCanRewardNtf.unpack(ref srcBuf, cutVer);
@@ -666,7 +666,7 @@ namespace Protocol
 
         if (obj.stGSReqWatchImage == null)
         {
-            obj.stGSReqWatchImage = (GSReqWatchImage)TPool.Get<GSReqWatchImage>(GSReqWatchImage.CLASS_ID);
+            obj.stGSReqWatchImage = TPool.Get<GSReqWatchImage>(GSReqWatchImage.CLASS_ID);
         }
 
         tmpRet = obj.stGSReqWatchImage.unpack(ref srcBuf, cutVer);
@@ -685,7 +685,7 @@ namespace Protocol
 
         if (obj.stGSResWatchImage == null)
         {
-            obj.stGSResWatchImage = (GSResWatchImage)TPool.Get<GSResWatchImage>(GSResWatchImage.CLASS_ID);
+            obj.stGSResWatchImage = TPool.Get<GSResWatchImage>(GSResWatchImage.CLASS_ID);
         }
 
         tmpRet = obj.stGSResWatchImage.unpack(ref srcBuf, cutVer);
@@ -704,7 +704,7 @@ namespace Protocol
 
         if (obj.stGSReqThumbsupImage == null)
         {
-            obj.stGSReqThumbsupImage = (GSReqThumbsupImage)TPool.Get<GSReqThumbsupImage>(GSReqThumbsupImage.CLASS_ID);
+            obj.stGSReqThumbsupImage = TPool.Get<GSReqThumbsupImage>(GSReqThumbsupImage.CLASS_ID);
         }
 
         tmpRet = obj.stGSReqThumbsupImage.unpack(ref srcBuf, cutVer);
@@ -723,7 +723,7 @@ namespace Protocol
 
         if (obj.stGSResThumbsupImage == null)
         {
-            obj.stGSResThumbsupImage = (GSResThumbsupImage)TPool.Get<GSResThumbsupImage>(GSResThumbsupImage.CLASS_ID);
+            obj.stGSResThumbsupImage = TPool.Get<GSResThumbsupImage>(GSResThumbsupImage.CLASS_ID);
         }
 
         tmpRet = obj.stGSResThumbsupImage.unpack(ref srcBuf, cutVer);
@@ -742,7 +742,7 @@ namespace Protocol
 
         if (obj.stGSReqReportInvalidImage == null)
         {
-            obj.stGSReqReportInvalidImage = (GSReqReportInvalidImage)TPool.Get<GSReqReportInvalidImage>(GSReqReportInvalidImage.CLASS_ID);
+            obj.stGSReqReportInvalidImage = TPool.Get<GSReqReportInvalidImage>(GSReqReportInvalidImage.CLASS_ID);
         }
 
         tmpRet = obj.stGSReqReportInvalidImage.unpack(ref srcBuf, cutVer);
@@ -761,7 +761,7 @@ namespace Protocol
 
         if (obj.stGSResReportInvalidImage == null)
         {
-            obj.stGSResReportInvalidImage = (GSResReportInvalidImage)TPool.Get<GSResReportInvalidImage>(GSResReportInvalidImage.CLASS_ID);
+            obj.stGSResReportInvalidImage = TPool.Get<GSResReportInvalidImage>(GSResReportInvalidImage.CLASS_ID);
         }
 
         tmpRet = obj.stGSResReportInvalidImage.unpack(ref srcBuf, cutVer);
@@ -784,7 +784,7 @@ namespace Protocol
 
         if (obj.stGSChooseNextDayLoginAwardReq == null)
         {
-            obj.stGSChooseNextDayLoginAwardReq = (GSChooseNextDayLoginAwardReq)TPool.Get<GSChooseNextDayLoginAwardReq>(GSChooseNextDayLoginAwardReq.CLASS_ID);
+            obj.stGSChooseNextDayLoginAwardReq = TPool.Get<GSChooseNextDayLoginAwardReq>(GSChooseNextDayLoginAwardReq.CLASS_ID);
         }
 
         tmpRet = obj.stGSChooseNextDayLoginAwardReq.unpack(ref srcBuf, cutVer);

@@ -18,7 +18,7 @@ namespace Protocol {
 				// The cast relies on TPool.Get returning an instance of the class registered under
 				// PriorityNtf.CLASS_ID; passing another class's id would throw an
 				// InvalidCastException here rather than at decode time.
-				obj.stPriorityNtf = (PriorityNtf)TPool.Get<PriorityNtf> (PriorityNtf.CLASS_ID);
+				obj.stPriorityNtf = TPool.Get<PriorityNtf> (PriorityNtf.CLASS_ID);
 			}
 			
 			// cutVer is passed through unchanged so the member decodes with the same version cut
@@ -37,7 +37,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stGSOnlineInfoNtf == null) {
-				obj.stGSOnlineInfoNtf = (GSOnlineInfoNtf)TPool.Get<GSOnlineInfoNtf> (GSOnlineInfoNtf.CLASS_ID);
+				obj.stGSOnlineInfoNtf = TPool.Get<GSOnlineInfoNtf> (GSOnlineInfoNtf.CLASS_ID);
 			}
 			
 			ret = obj.stGSOnlineInfoNtf.unpack (ref srcBuf, cutVer);
@@ -55,7 +55,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stCSSetLanguageReq == null) {
-				obj.stCSSetLanguageReq = (CSSetLanguageReq)TPool.Get<CSSetLanguageReq> (CSSetLanguageReq.CLASS_ID);
+				obj.stCSSetLanguageReq = TPool.Get<CSSetLanguageReq> (CSSetLanguageReq.CLASS_ID);
 			}
 			
 			ret = obj.stCSSetLanguageReq.unpack (ref srcBuf, cutVer);
@@ -68,7 +68,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stCSSetLanguageRsp == null) {
-				obj.stCSSetLanguageRsp = (CSSetLanguageRsp)TPool.Get<CSSetLanguageRsp> (CSSetLanguageRsp.CLASS_ID);
+				obj.stCSSetLanguageRsp = TPool.Get<CSSetLanguageRsp> (CSSetLanguageRsp.CLASS_ID);
 			}
 			
 			ret = obj.stCSSetLanguageRsp.unpack (ref srcBuf, cutVer);
@@ -81,7 +81,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stAttributeChangeNtf == null) {
-				obj.stAttributeChangeNtf = (CSAttributeChangeNtf)TPool.Get<CSAttributeChangeNtf> (CSAttributeChangeNtf.CLASS_ID);
+				obj.stAttributeChangeNtf = TPool.Get<CSAttributeChangeNtf> (CSAttributeChangeNtf.CLASS_ID);
 			}
 			
 			ret = obj.stAttributeChangeNtf.unpack (ref srcBuf, cutVer);
@@ -94,7 +94,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stAttrItemReplaceNtf == null) {
-				obj.stAttrItemReplaceNtf = (CSAttrItemReplaceNtf)TPool.Get<CSAttrItemReplaceNtf> (CSAttrItemReplaceNtf.CLASS_ID);
+				obj.stAttrItemReplaceNtf = TPool.Get<CSAttrItemReplaceNtf> (CSAttrItemReplaceNtf.CLASS_ID);
 			}
 			
 			ret = obj.stAttrItemReplaceNtf.unpack (ref srcBuf, cutVer);
@@ -107,7 +107,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stBattleSignalReq == null) {
-				obj.stBattleSignalReq = (BattleSignalReq)TPool.Get<BattleSignalReq> (BattleSignalReq.CLASS_ID);
+				obj.stBattleSignalReq = TPool.Get<BattleSignalReq> (BattleSignalReq.CLASS_ID);
 			}
 			
 			ret = obj.stBattleSignalReq.unpack (ref srcBuf, cutVer);
@@ -120,7 +120,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stBattleSignalNtf == null) {
-				obj.stBattleSignalNtf = (BattleSignalNtf)TPool.Get<BattleSignalNtf> (BattleSignalNtf.CLASS_ID);
+				obj.stBattleSignalNtf = TPool.Get<BattleSignalNtf> (BattleSignalNtf.CLASS_ID);
 			}
 			
 			ret = obj.stBattleSignalNtf.unpack (ref srcBuf, cutVer);
@@ -137,7 +137,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stBattleUdpConnReq == null) {
-				obj.stBattleUdpConnReq = (BattleUdpConnReq)TPool.Get<BattleUdpConnReq> (BattleUdpConnReq.CLASS_ID);
+				obj.stBattleUdpConnReq = TPool.Get<BattleUdpConnReq> (BattleUdpConnReq.CLASS_ID);
 			}
 			
 			ret = obj.stBattleUdpConnReq.unpack (ref srcBuf, cutVer);
@@ -150,7 +150,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stBattleUdpConnRsp == null) {
-				obj.stBattleUdpConnRsp = (BattleUdpConnRsp)TPool.Get<BattleUdpConnRsp> (BattleUdpConnRsp.CLASS_ID);
+				obj.stBattleUdpConnRsp = TPool.Get<BattleUdpConnRsp> (BattleUdpConnRsp.CLASS_ID);
 			}
 			
 			ret = obj.stBattleUdpConnRsp.unpack (ref srcBuf, cutVer);
@@ -167,7 +167,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stSnakeMoveStatusInfoElemNtf == null) {
-				obj.stSnakeMoveStatusInfoElemNtf = (SnakeMoveStatusInfoElemNtf)TPool.Get<SnakeMoveStatusInfoElemNtf> (SnakeMoveStatusInfoElemNtf.CLASS_ID);
+				obj.stSnakeMoveStatusInfoElemNtf = TPool.Get<SnakeMoveStatusInfoElemNtf> (SnakeMoveStatusInfoElemNtf.CLASS_ID);
 			}
 			
 			ret = obj.stSnakeMoveStatusInfoElemNtf.unpack (ref srcBuf, cutVer);
@@ -180,7 +180,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stSnakeBodyInfo == null) {
-				obj.stSnakeBodyInfo = (SnakeBodyInfo)TPool.Get<SnakeBodyInfo> (SnakeBodyInfo.CLASS_ID);
+				obj.stSnakeBodyInfo = TPool.Get<SnakeBodyInfo> (SnakeBodyInfo.CLASS_ID);
 			}
 			
 			ret = obj.stSnakeBodyInfo.unpack (ref srcBuf, cutVer);
@@ -193,7 +193,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stSnakeBattleRankInfoNtf == null) {
-				obj.stSnakeBattleRankInfoNtf = (SnakeBattleRankInfoNtf)TPool.Get<SnakeBattleRankInfoNtf> (SnakeBattleRankInfoNtf.CLASS_ID);
+				obj.stSnakeBattleRankInfoNtf = TPool.Get<SnakeBattleRankInfoNtf> (SnakeBattleRankInfoNtf.CLASS_ID);
 			}
 			
 			ret = obj.stSnakeBattleRankInfoNtf.unpack (ref srcBuf, cutVer);
@@ -206,7 +206,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stNormalFoodPositionInfo == null) {
-				obj.stNormalFoodPositionInfo = (NormalFoodPositionInfo)TPool.Get<NormalFoodPositionInfo> (NormalFoodPositionInfo.CLASS_ID);
+				obj.stNormalFoodPositionInfo = TPool.Get<NormalFoodPositionInfo> (NormalFoodPositionInfo.CLASS_ID);
 			}
 			
 			ret = obj.stNormalFoodPositionInfo.unpack (ref srcBuf, cutVer);
@@ -223,7 +223,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 
 			if (obj.stNormalFoodPositionInfoNew == null) {
-				obj.stNormalFoodPositionInfoNew = (NormalFoodPositionInfoNew)TPool.Get<NormalFoodPositionInfoNew> (NormalFoodPositionInfoNew.CLASS_ID);
+				obj.stNormalFoodPositionInfoNew = TPool.Get<NormalFoodPositionInfoNew> (NormalFoodPositionInfoNew.CLASS_ID);
 			}
 			
 			ret = obj.stNormalFoodPositionInfoNew.unpack (ref srcBuf, cutVer);
@@ -236,7 +236,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stCSObserveQueryReq == null) {
-				obj.stCSObserveQueryReq = (CSObserveQueryReq)TPool.Get<CSObserveQueryReq> (CSObserveQueryReq.CLASS_ID);
+				obj.stCSObserveQueryReq = TPool.Get<CSObserveQueryReq> (CSObserveQueryReq.CLASS_ID);
 			}
 			
 			ret = obj.stCSObserveQueryReq.unpack (ref srcBuf, cutVer);
@@ -249,7 +249,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stCSObserveQueryRsp == null) {
-				obj.stCSObserveQueryRsp = (CSObserveQueryRsp)TPool.Get<CSObserveQueryRsp> (CSObserveQueryRsp.CLASS_ID);
+				obj.stCSObserveQueryRsp = TPool.Get<CSObserveQueryRsp> (CSObserveQueryRsp.CLASS_ID);
 			}
 			
 			ret = obj.stCSObserveQueryRsp.unpack (ref srcBuf, cutVer);
@@ -262,7 +262,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stCSStartObserveReq == null) {
-				obj.stCSStartObserveReq = (CSStartObserveReq)TPool.Get<CSStartObserveReq> (CSStartObserveReq.CLASS_ID);
+				obj.stCSStartObserveReq = TPool.Get<CSStartObserveReq> (CSStartObserveReq.CLASS_ID);
 			}
 			
 			ret = obj.stCSStartObserveReq.unpack (ref srcBuf, cutVer);
@@ -275,7 +275,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stCSStartObserveRsp == null) {
-				obj.stCSStartObserveRsp = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp> (CSStartObserveRsp.CLASS_ID);
+				obj.stCSStartObserveRsp = TPool.Get<CSStartObserveRsp> (CSStartObserveRsp.CLASS_ID);
 			}
 			
 			ret = obj.stCSStartObserveRsp.unpack (ref srcBuf, cutVer);
@@ -288,7 +288,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stCSStopObserveReq == null) {
-				obj.stCSStopObserveReq = (CSStopObserveReq)TPool.Get<CSStopObserveReq> (CSStopObserveReq.CLASS_ID);
+				obj.stCSStopObserveReq = TPool.Get<CSStopObserveReq> (CSStopObserveReq.CLASS_ID);
 			}
 			
 			ret = obj.stCSStopObserveReq.unpack (ref srcBuf, cutVer);
@@ -301,7 +301,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stCSStopObserveRsp == null) {
-				obj.stCSStopObserveRsp = (CSStopObserveRsp)TPool.Get<CSStopObserveRsp> (CSStopObserveRsp.CLASS_ID);
+				obj.stCSStopObserveRsp = TPool.Get<CSStopObserveRsp> (CSStopObserveRsp.CLASS_ID);
 			}
 			
 			ret = obj.stCSStopObserveRsp.unpack (ref srcBuf, cutVer);
@@ -314,7 +314,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stCSTermObserveNtf == null) {
-				obj.stCSTermObserveNtf = (CSTermObserveNtf)TPool.Get<CSTermObserveNtf> (CSTermObserveNtf.CLASS_ID);
+				obj.stCSTermObserveNtf = TPool.Get<CSTermObserveNtf> (CSTermObserveNtf.CLASS_ID);
 			}
 			
 			ret = obj.stCSTermObserveNtf.unpack (ref srcBuf, cutVer);
@@ -334,7 +334,7 @@ namespace Protocol {
 			if (obj.stSSStartObserveRsp == null) {
 				// The cast and CLASS_ID both name CSStartObserveRsp, and they must keep matching
 				// the declared type of stSSStartObserveRsp or the assignment or the cast fails.
-				obj.stSSStartObserveRsp = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp> (CSStartObserveRsp.CLASS_ID);
+				obj.stSSStartObserveRsp = TPool.Get<CSStartObserveRsp> (CSStartObserveRsp.CLASS_ID);
 			}
 			
 			ret = obj.stSSStartObserveRsp.unpack (ref srcBuf, cutVer);
@@ -354,7 +354,7 @@ namespace Protocol {
 				// This takes a separate pooled CSStartObserveRsp from the one held in
 				// stCSStartObserveRsp or stSSStartObserveRsp; each field owns its own instance
 				// once assigned.
-				obj.stCSStartObserveNtf = (CSStartObserveRsp)TPool.Get<CSStartObserveRsp> (CSStartObserveRsp.CLASS_ID);
+				obj.stCSStartObserveNtf = TPool.Get<CSStartObserveRsp> (CSStartObserveRsp.CLASS_ID);
 			}
 			
 			ret = obj.stCSStartObserveNtf.unpack (ref srcBuf, cutVer);
@@ -368,7 +368,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stSnakeBaseInfo == null) {
-				obj.stSnakeBaseInfo = (SnakeBaseInfo)TPool.Get<SnakeBaseInfo> (SnakeBaseInfo.CLASS_ID);
+				obj.stSnakeBaseInfo = TPool.Get<SnakeBaseInfo> (SnakeBaseInfo.CLASS_ID);
 			}
 			
 			ret = obj.stSnakeBaseInfo.unpack (ref srcBuf, cutVer);
@@ -381,7 +381,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stFoodBaseInfo == null) {
-				obj.stFoodBaseInfo = (FoodBaseInfo)TPool.Get<FoodBaseInfo> (FoodBaseInfo.CLASS_ID);
+				obj.stFoodBaseInfo = TPool.Get<FoodBaseInfo> (FoodBaseInfo.CLASS_ID);
 			}
 			
 			ret = obj.stFoodBaseInfo.unpack (ref srcBuf, cutVer);
@@ -394,7 +394,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stFoodPositionInfo == null) {
-				obj.stFoodPositionInfo = (FoodPositionInfo)TPool.Get<FoodPositionInfo> (FoodPositionInfo.CLASS_ID);
+				obj.stFoodPositionInfo = TPool.Get<FoodPositionInfo> (FoodPositionInfo.CLASS_ID);
 			}
 			
 			ret = obj.stFoodPositionInfo.unpack (ref srcBuf, cutVer);
@@ -407,7 +407,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stBtlPlayerInfo == null) {
-				obj.stBtlPlayerInfo = (BtlPlayerInfo)TPool.Get<BtlPlayerInfo> (BtlPlayerInfo.CLASS_ID);
+				obj.stBtlPlayerInfo = TPool.Get<BtlPlayerInfo> (BtlPlayerInfo.CLASS_ID);
 			}
 			
 			ret = obj.stBtlPlayerInfo.unpack (ref srcBuf, cutVer);
@@ -421,7 +421,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stSnakeMoveReq == null) {
-				obj.stSnakeMoveReq = (SnakeMoveReq)TPool.Get<SnakeMoveReq> (SnakeMoveReq.CLASS_ID);
+				obj.stSnakeMoveReq = TPool.Get<SnakeMoveReq> (SnakeMoveReq.CLASS_ID);
 			}
 			
 			ret = obj.stSnakeMoveReq.unpack (ref srcBuf, cutVer);
@@ -434,7 +434,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stSnakeAccelerateReq == null) {
-				obj.stSnakeAccelerateReq = (SnakeAccelerateReq)TPool.Get<SnakeAccelerateReq> (SnakeAccelerateReq.CLASS_ID);
+				obj.stSnakeAccelerateReq = TPool.Get<SnakeAccelerateReq> (SnakeAccelerateReq.CLASS_ID);
 			}
 			
 			ret = obj.stSnakeAccelerateReq.unpack (ref srcBuf, cutVer);
@@ -447,7 +447,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stFoodDel == null) {
-				obj.stFoodDel = (FoodDel)TPool.Get<FoodDel> (FoodDel.CLASS_ID);
+				obj.stFoodDel = TPool.Get<FoodDel> (FoodDel.CLASS_ID);
 			}
 			
 			ret = obj.stFoodDel.unpack (ref srcBuf, cutVer);
@@ -460,7 +460,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stSnakeDel == null) {
-				obj.stSnakeDel = (SnakeDel)TPool.Get<SnakeDel> (SnakeDel.CLASS_ID);
+				obj.stSnakeDel = TPool.Get<SnakeDel> (SnakeDel.CLASS_ID);
 			}
 			
 			ret = obj.stSnakeDel.unpack (ref srcBuf, cutVer);
@@ -473,7 +473,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stSnakePosNtf == null) {
-				obj.stSnakePosNtf = (SnakePosNtf)TPool.Get<SnakePosNtf> (SnakePosNtf.CLASS_ID);
+				obj.stSnakePosNtf = TPool.Get<SnakePosNtf> (SnakePosNtf.CLASS_ID);
 			}
 			
 			ret = obj.stSnakePosNtf.unpack (ref srcBuf, cutVer);
@@ -486,7 +486,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stBattleRoomReq == null) {
-				obj.stBattleRoomReq = (BattleRoomReq)TPool.Get<BattleRoomReq> (BattleRoomReq.CLASS_ID);
+				obj.stBattleRoomReq = TPool.Get<BattleRoomReq> (BattleRoomReq.CLASS_ID);
 			}
 			
 			ret = obj.stBattleRoomReq.unpack (ref srcBuf, cutVer);
@@ -499,7 +499,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stBattleRoomRsp == null) {
-				obj.stBattleRoomRsp = (BattleRoomRsp)TPool.Get<BattleRoomRsp> (BattleRoomRsp.CLASS_ID);
+				obj.stBattleRoomRsp = TPool.Get<BattleRoomRsp> (BattleRoomRsp.CLASS_ID);
 			}
 			
 			ret = obj.stBattleRoomRsp.unpack (ref srcBuf, cutVer);
@@ -512,7 +512,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stBattleStartReq == null) {
-				obj.stBattleStartReq = (BattleStartReq)TPool.Get<BattleStartReq> (BattleStartReq.CLASS_ID);
+				obj.stBattleStartReq = TPool.Get<BattleStartReq> (BattleStartReq.CLASS_ID);
 			}
 			
 			ret = obj.stBattleStartReq.unpack (ref srcBuf, cutVer);
@@ -525,7 +525,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stBattleStartRsp == null) {
-				obj.stBattleStartRsp = (BattleStartRsp)TPool.Get<BattleStartRsp> (BattleStartRsp.CLASS_ID);
+				obj.stBattleStartRsp = TPool.Get<BattleStartRsp> (BattleStartRsp.CLASS_ID);
 			}
 			
 			ret = obj.stBattleStartRsp.unpack (ref srcBuf, cutVer);
@@ -538,7 +538,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stBattleEndNtf == null) {
-				obj.stBattleEndNtf = (BattleEndNtf)TPool.Get<BattleEndNtf> (BattleEndNtf.CLASS_ID);
+				obj.stBattleEndNtf = TPool.Get<BattleEndNtf> (BattleEndNtf.CLASS_ID);
 			}
 			
 			ret = obj.stBattleEndNtf.unpack (ref srcBuf, cutVer);
@@ -555,7 +555,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stGSGMCmdReq == null) {
-				obj.stGSGMCmdReq = (GSGMCmdReq)TPool.Get<GSGMCmdReq> (GSGMCmdReq.CLASS_ID);
+				obj.stGSGMCmdReq = TPool.Get<GSGMCmdReq> (GSGMCmdReq.CLASS_ID);
 			}
 			
 			ret = obj.stGSGMCmdReq.unpack (ref srcBuf, cutVer);
@@ -572,7 +572,7 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stGSGMCmdRes == null) {
-				obj.stGSGMCmdRes = (GSGMCmdRes)TPool.Get<GSGMCmdRes> (GSGMCmdRes.CLASS_ID);
+				obj.stGSGMCmdRes = TPool.Get<GSGMCmdRes> (GSGMCmdRes.CLASS_ID);
 			}
 			
 			ret = obj.stGSGMCmdRes.unpack (ref srcBuf, cutVer);

@@ -18,7 +18,7 @@ namespace Protocol
             {
                 // The pool is keyed by CLASS_ID, and the cast assumes the pool returns that class
                 // for that id.
-                obj.stSSGuildMemberNtf = (SSGuildMemberNtf) TPool.Get<SSGuildMemberNtf>(SSGuildMemberNtf.CLASS_ID);
+                obj.stSSGuildMemberNtf = TPool.Get<SSGuildMemberNtf>(SSGuildMemberNtf.CLASS_ID);
             }
             // cutVer is passed through unchanged, so the child decides which versioned fields to
             // read. The read position in srcBuf advances through the ref, and later arms continue
@@ -42,7 +42,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGetFollowByTimeDescRes == null)
             {
-                obj.stSSGetFollowByTimeDescRes = (SSGetFollowByTimeDescRes) TPool.Get<SSGetFollowByTimeDescRes>(SSGetFollowByTimeDescRes.CLASS_ID);
+                obj.stSSGetFollowByTimeDescRes = TPool.Get<SSGetFollowByTimeDescRes>(SSGetFollowByTimeDescRes.CLASS_ID);
             }
             errorType = obj.stSSGetFollowByTimeDescRes.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -61,7 +61,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSModGuildActReq == null)
             {
-                obj.stSSModGuildActReq = (SSModGuildActReq) TPool.Get<SSModGuildActReq>(SSModGuildActReq.CLASS_ID);
+                obj.stSSModGuildActReq = TPool.Get<SSModGuildActReq>(SSModGuildActReq.CLASS_ID);
             }
             errorType = obj.stSSModGuildActReq.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -79,7 +79,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSModGuildActRes == null)
             {
-                obj.stSSModGuildActRes = (SSModGuildActRes) TPool.Get<SSModGuildActRes>(SSModGuildActRes.CLASS_ID);
+                obj.stSSModGuildActRes = TPool.Get<SSModGuildActRes>(SSModGuildActRes.CLASS_ID);
             }
             errorType = obj.stSSModGuildActRes.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -97,7 +97,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSModGuildMemActReq == null)
             {
-                obj.stSSModGuildMemActReq = (SSModGuildMemActReq) TPool.Get<SSModGuildMemActReq>(SSModGuildMemActReq.CLASS_ID);
+                obj.stSSModGuildMemActReq = TPool.Get<SSModGuildMemActReq>(SSModGuildMemActReq.CLASS_ID);
             }
             errorType = obj.stSSModGuildMemActReq.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -115,7 +115,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSModGuildMemActRes == null)
             {
-                obj.stSSModGuildMemActRes = (SSModGuildMemActRes) TPool.Get<SSModGuildMemActRes>(SSModGuildMemActRes.CLASS_ID);
+                obj.stSSModGuildMemActRes = TPool.Get<SSModGuildMemActRes>(SSModGuildMemActRes.CLASS_ID);
             }
             errorType = obj.stSSModGuildMemActRes.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -133,7 +133,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGetFollowEachReq == null)
             {
-                obj.stSSGetFollowEachReq = (SSGetFollowEachReq) TPool.Get<SSGetFollowEachReq>(SSGetFollowEachReq.CLASS_ID);
+                obj.stSSGetFollowEachReq = TPool.Get<SSGetFollowEachReq>(SSGetFollowEachReq.CLASS_ID);
             }
             errorType = obj.stSSGetFollowEachReq.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -151,7 +151,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGetFollowEachRes == null)
             {
-                obj.stSSGetFollowEachRes = (SSGetFollowEachRes) TPool.Get<SSGetFollowEachRes>(SSGetFollowEachRes.CLASS_ID);
+                obj.stSSGetFollowEachRes = TPool.Get<SSGetFollowEachRes>(SSGetFollowEachRes.CLASS_ID);
             }
             errorType = obj.stSSGetFollowEachRes.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -169,7 +169,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stEggCheck == null)
             {
-                obj.stEggCheck = (EggCheck) TPool.Get<EggCheck>(EggCheck.CLASS_ID);
+                obj.stEggCheck = TPool.Get<EggCheck>(EggCheck.CLASS_ID);
             }
             errorType = obj.stEggCheck.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -188,7 +188,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSChatChannelMsgNtf == null)
             {
-                obj.stSSChatChannelMsgNtf = (SSChatChannelMsgNtf) TPool.Get<SSChatChannelMsgNtf>(SSChatChannelMsgNtf.CLASS_ID);
+                obj.stSSChatChannelMsgNtf = TPool.Get<SSChatChannelMsgNtf>(SSChatChannelMsgNtf.CLASS_ID);
             }
             errorType = obj.stSSChatChannelMsgNtf.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -206,7 +206,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSRewardModeMatchInfo == null)
             {
-                obj.stSSRewardModeMatchInfo = (SSRewardModeMatchInfo) TPool.Get<SSRewardModeMatchInfo>(SSRewardModeMatchInfo.CLASS_ID);
+                obj.stSSRewardModeMatchInfo = TPool.Get<SSRewardModeMatchInfo>(SSRewardModeMatchInfo.CLASS_ID);
             }
             errorType = obj.stSSRewardModeMatchInfo.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -227,7 +227,7 @@ namespace Protocol
                 // This field is filled with the client-side type CSConnChatChannelReq, not an SS
                 // type, so the server-to-server form of this message shares its wire layout with
                 // the client request. Changing that class changes both.
-                obj.stSSConnChatChannelReq = (CSConnChatChannelReq) TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
+                obj.stSSConnChatChannelReq = TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
             }
             errorType = obj.stSSConnChatChannelReq.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -245,7 +245,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSConnChatChannelRsp == null)
             {
-                obj.stSSConnChatChannelRsp = (CSConnChatChannelRsp) TPool.Get<CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
+                obj.stSSConnChatChannelRsp = TPool.Get<CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
             }
             errorType = obj.stSSConnChatChannelRsp.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -263,7 +263,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSSwitchChatChannelReq == null)
             {
-                obj.stSSSwitchChatChannelReq = (CSSwitchChatChannelReq) TPool.Get<CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
+                obj.stSSSwitchChatChannelReq = TPool.Get<CSSwitchChatChannelReq>(CSSwitchChatChannelReq.CLASS_ID);
             }
             errorType = obj.stSSSwitchChatChannelReq.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -281,7 +281,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSSwitchChatChannelRsp == null)
             {
-                obj.stSSSwitchChatChannelRsp = (CSSwitchChatChannelRsp) TPool.Get<CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
+                obj.stSSSwitchChatChannelRsp = TPool.Get<CSSwitchChatChannelRsp>(CSSwitchChatChannelRsp.CLASS_ID);
             }
             errorType = obj.stSSSwitchChatChannelRsp.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -299,7 +299,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSReqReportRewardModeInfo == null)
             {
-                obj.stSSReqReportRewardModeInfo = (SSReqReportRewardModeInfo) TPool.Get<SSReqReportRewardModeInfo>(SSReqReportRewardModeInfo.CLASS_ID);
+                obj.stSSReqReportRewardModeInfo = TPool.Get<SSReqReportRewardModeInfo>(SSReqReportRewardModeInfo.CLASS_ID);
             }
             errorType = obj.stSSReqReportRewardModeInfo.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -317,7 +317,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSRewardModeRankInfo == null)
             {
-                obj.stSSRewardModeRankInfo = (SSRewardModeRankInfo) TPool.Get<SSRewardModeRankInfo>(SSRewardModeRankInfo.CLASS_ID);
+                obj.stSSRewardModeRankInfo = TPool.Get<SSRewardModeRankInfo>(SSRewardModeRankInfo.CLASS_ID);
             }
             errorType = obj.stSSRewardModeRankInfo.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -335,7 +335,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSRewardResultStatusReport == null)
             {
-                obj.stSSRewardResultStatusReport = (SSRewardResultStatusReport) TPool.Get<SSRewardResultStatusReport>(SSRewardResultStatusReport.CLASS_ID);
+                obj.stSSRewardResultStatusReport = TPool.Get<SSRewardResultStatusReport>(SSRewardResultStatusReport.CLASS_ID);
             }
             errorType = obj.stSSRewardResultStatusReport.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -352,7 +352,7 @@ namespace Protocol
             {
                 // The picture wall request and response reuse the CS types. Only the field name
                 // marks them as server-to-server.
-                obj.stSSGetPicWallReq = (CSGetPicWallReq) TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
+                obj.stSSGetPicWallReq = TPool.Get<CSGetPicWallReq>(CSGetPicWallReq.CLASS_ID);
             }
             errorType = obj.stSSGetPicWallReq.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -370,7 +370,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGetPicWallRsp == null)
             {
-                obj.stSSGetPicWallRsp = (CSGetPicWallRsp) TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
+                obj.stSSGetPicWallRsp = TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
             }
             errorType = obj.stSSGetPicWallRsp.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -390,7 +390,7 @@ namespace Protocol
             {
                 // The field is named as an SS notice but holds a GSChangeRoomTargetNtf. The layout
                 // is the one that type defines.
-                obj.stSSChangeRoomTargetNtf = (GSChangeRoomTargetNtf) TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
+                obj.stSSChangeRoomTargetNtf = TPool.Get<GSChangeRoomTargetNtf>(GSChangeRoomTargetNtf.CLASS_ID);
             }
             errorType = obj.stSSChangeRoomTargetNtf.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -408,7 +408,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSZoneGetFlowerRank == null)
             {
-                obj.stSSZoneGetFlowerRank = (SSZoneGetFlowerRank) TPool.Get<SSZoneGetFlowerRank>(SSZoneGetFlowerRank.CLASS_ID);
+                obj.stSSZoneGetFlowerRank = TPool.Get<SSZoneGetFlowerRank>(SSZoneGetFlowerRank.CLASS_ID);
             }
             errorType = obj.stSSZoneGetFlowerRank.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -426,7 +426,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSZoneGetFlowerRankRsp == null)
             {
-                obj.stSSZoneGetFlowerRankRsp = (SSZoneGetFlowerRankRsp) TPool.Get<SSZoneGetFlowerRankRsp>(SSZoneGetFlowerRankRsp.CLASS_ID);
+                obj.stSSZoneGetFlowerRankRsp = TPool.Get<SSZoneGetFlowerRankRsp>(SSZoneGetFlowerRankRsp.CLASS_ID);
             }
             errorType = obj.stSSZoneGetFlowerRankRsp.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -444,7 +444,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSZoneUpdateFlowerRank == null)
             {
-                obj.stSSZoneUpdateFlowerRank = (SSZoneUpdateFlowerRank) TPool.Get<SSZoneUpdateFlowerRank>(SSZoneUpdateFlowerRank.CLASS_ID);
+                obj.stSSZoneUpdateFlowerRank = TPool.Get<SSZoneUpdateFlowerRank>(SSZoneUpdateFlowerRank.CLASS_ID);
             }
             errorType = obj.stSSZoneUpdateFlowerRank.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -462,7 +462,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSNewRecentNtf == null)
             {
-                obj.stSSNewRecentNtf = (SSNewRecentNtf) TPool.Get<SSNewRecentNtf>(SSNewRecentNtf.CLASS_ID);
+                obj.stSSNewRecentNtf = TPool.Get<SSNewRecentNtf>(SSNewRecentNtf.CLASS_ID);
             }
             errorType = obj.stSSNewRecentNtf.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -480,7 +480,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSNoticeMessageNtf == null)
             {
-                obj.stSSNoticeMessageNtf = (SSNoticeMessageNtf) TPool.Get<SSNoticeMessageNtf>(SSNoticeMessageNtf.CLASS_ID);
+                obj.stSSNoticeMessageNtf = TPool.Get<SSNoticeMessageNtf>(SSNoticeMessageNtf.CLASS_ID);
             }
             errorType = obj.stSSNoticeMessageNtf.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -498,7 +498,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSPayForMonthlyCardSuccNtf == null)
             {
-                obj.stSSPayForMonthlyCardSuccNtf = (SSPayForMonthlyCardSuccNtf) TPool.Get<SSPayForMonthlyCardSuccNtf>(SSPayForMonthlyCardSuccNtf.CLASS_ID);
+                obj.stSSPayForMonthlyCardSuccNtf = TPool.Get<SSPayForMonthlyCardSuccNtf>(SSPayForMonthlyCardSuccNtf.CLASS_ID);
             }
             errorType = obj.stSSPayForMonthlyCardSuccNtf.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -516,7 +516,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSGameShareNtf == null)
             {
-                obj.stSSGameShareNtf = (SSGameShareNtf) TPool.Get<SSGameShareNtf>(SSGameShareNtf.CLASS_ID);
+                obj.stSSGameShareNtf = TPool.Get<SSGameShareNtf>(SSGameShareNtf.CLASS_ID);
             }
             errorType = obj.stSSGameShareNtf.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -534,7 +534,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stNewFansMailNtf == null)
             {
-                obj.stNewFansMailNtf = (NewFansMailNtf) TPool.Get<NewFansMailNtf>(NewFansMailNtf.CLASS_ID);
+                obj.stNewFansMailNtf = TPool.Get<NewFansMailNtf>(NewFansMailNtf.CLASS_ID);
             }
             errorType = obj.stNewFansMailNtf.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -554,7 +554,7 @@ namespace Protocol
             {
                 // The guild wish notice is decoded with the client-side CSGuildWishNtf type. Keep
                 // the two in step when either changes.
-                obj.stSSGuildWishNtf = (CSGuildWishNtf) TPool.Get<CSGuildWishNtf>(CSGuildWishNtf.CLASS_ID);
+                obj.stSSGuildWishNtf = TPool.Get<CSGuildWishNtf>(CSGuildWishNtf.CLASS_ID);
             }
             errorType = obj.stSSGuildWishNtf.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -572,7 +572,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSSendGuildWishReq == null)
             {
-                obj.stSSSendGuildWishReq = (CSSendGuildWishReq) TPool.Get<CSSendGuildWishReq>(CSSendGuildWishReq.CLASS_ID);
+                obj.stSSSendGuildWishReq = TPool.Get<CSSendGuildWishReq>(CSSendGuildWishReq.CLASS_ID);
             }
             errorType = obj.stSSSendGuildWishReq.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -590,7 +590,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSSendGuildWishRsp == null)
             {
-                obj.stSSSendGuildWishRsp = (CSSendGuildWishRsp) TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
+                obj.stSSSendGuildWishRsp = TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
             }
             errorType = obj.stSSSendGuildWishRsp.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -608,7 +608,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSReadGuildDonateNtf == null)
             {
-                obj.stSSReadGuildDonateNtf = (CSReadGuildDonateNtf) TPool.Get<CSReadGuildDonateNtf>(CSReadGuildDonateNtf.CLASS_ID);
+                obj.stSSReadGuildDonateNtf = TPool.Get<CSReadGuildDonateNtf>(CSReadGuildDonateNtf.CLASS_ID);
             }
             errorType = obj.stSSReadGuildDonateNtf.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -626,7 +626,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSDonateGuildWishReq == null)
             {
-                obj.stSSDonateGuildWishReq = (CSDonateGuildWishReq) TPool.Get<CSDonateGuildWishReq>(CSDonateGuildWishReq.CLASS_ID);
+                obj.stSSDonateGuildWishReq = TPool.Get<CSDonateGuildWishReq>(CSDonateGuildWishReq.CLASS_ID);
             }
             errorType = obj.stSSDonateGuildWishReq.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -644,7 +644,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSDonateGuildWishRsp == null)
             {
-                obj.stSSDonateGuildWishRsp = (CSDonateGuildWishRsp) TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
+                obj.stSSDonateGuildWishRsp = TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
             }
             errorType = obj.stSSDonateGuildWishRsp.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -662,7 +662,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSOnGuildActChgNtf == null)
             {
-                obj.stSSOnGuildActChgNtf = (SSOnGuildActChgNtf) TPool.Get<SSOnGuildActChgNtf>(SSOnGuildActChgNtf.CLASS_ID);
+                obj.stSSOnGuildActChgNtf = TPool.Get<SSOnGuildActChgNtf>(SSOnGuildActChgNtf.CLASS_ID);
             }
             errorType = obj.stSSOnGuildActChgNtf.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -683,7 +683,7 @@ namespace Protocol
                 // This field reuses CSDonateGuildWishRsp, the same type as stSSDonateGuildWishRsp
                 // above, so receiving a donation and donating decode the same layout. Each field
                 // holds its own pooled instance, so the two never share one object.
-                obj.stSSReceiveGuildWishDonateRsp = (CSDonateGuildWishRsp) TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
+                obj.stSSReceiveGuildWishDonateRsp = TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
             }
             errorType = obj.stSSReceiveGuildWishDonateRsp.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -701,7 +701,7 @@ namespace Protocol
             TdrError.ErrorType errorType = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSUseBattleItemReq == null)
             {
-                obj.stSSUseBattleItemReq = (UseBattleItemReq) TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
+                obj.stSSUseBattleItemReq = TPool.Get<UseBattleItemReq>(UseBattleItemReq.CLASS_ID);
             }
             errorType = obj.stSSUseBattleItemReq.unpack(ref srcBuf, cutVer);
             if (errorType != TdrError.ErrorType.TDR_NO_ERROR)

@@ -20,7 +20,7 @@ namespace Protocol
                 // TPool.Get is keyed by the type's CLASS_ID, and its result is cast to the
                 // member's type. The type argument, the CLASS_ID and the cast must all name the
                 // same class, or the cast fails at runtime.
-                obj.stSSUseBattleItemRsp = (UseBattleItemRsp)tsf4g_tdr_csharp.TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
+                obj.stSSUseBattleItemRsp = tsf4g_tdr_csharp.TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
             }
 
             // Any error from the nested decode is passed back unchanged. The member stays assigned
@@ -114,7 +114,7 @@ namespace Protocol
             // pool is not done in this handler.
             if (obj.stGSReqLogin == null)
             {
-                obj.stGSReqLogin = (GSReqLogin)tsf4g_tdr_csharp.TPool.Get<GSReqLogin>(GSReqLogin.CLASS_ID);
+                obj.stGSReqLogin = tsf4g_tdr_csharp.TPool.Get<GSReqLogin>(GSReqLogin.CLASS_ID);
             }
 
             // The reader advances past this message's bytes, and the outer load reports that
@@ -132,7 +132,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspLogin == null)
             {
-                obj.stGSRspLogin = (GSRspLogin)tsf4g_tdr_csharp.TPool.Get<GSRspLogin>(GSRspLogin.CLASS_ID);
+                obj.stGSRspLogin = tsf4g_tdr_csharp.TPool.Get<GSRspLogin>(GSRspLogin.CLASS_ID);
             }
 
             ret = obj.stGSRspLogin.load(ref srcBuf, cutVer);
@@ -150,7 +150,7 @@ namespace Protocol
             // same namespace as the other types, so the pattern is unchanged.
             if (obj.stGSReqCheckName == null)
             {
-                obj.stGSReqCheckName = (Protocol.GSReqCheckName)tsf4g_tdr_csharp.TPool.Get<Protocol.GSReqCheckName>(Protocol.GSReqCheckName.CLASS_ID);
+                obj.stGSReqCheckName = tsf4g_tdr_csharp.TPool.Get<Protocol.GSReqCheckName>(Protocol.GSReqCheckName.CLASS_ID);
             }
 
             ret = obj.stGSReqCheckName.load(ref srcBuf, cutVer);
@@ -166,7 +166,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspCheckName == null)
             {
-                obj.stGSRspCheckName = (GSRspCheckName)tsf4g_tdr_csharp.TPool.Get<GSRspCheckName>(GSRspCheckName.CLASS_ID);
+                obj.stGSRspCheckName = tsf4g_tdr_csharp.TPool.Get<GSRspCheckName>(GSRspCheckName.CLASS_ID);
             }
 
             ret = obj.stGSRspCheckName.load(ref srcBuf, cutVer);
@@ -182,7 +182,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetBattleInfo == null)
             {
-                obj.stGSGetBattleInfo = (GSGetBattleInfo)tsf4g_tdr_csharp.TPool.Get<GSGetBattleInfo>(GSGetBattleInfo.CLASS_ID);
+                obj.stGSGetBattleInfo = tsf4g_tdr_csharp.TPool.Get<GSGetBattleInfo>(GSGetBattleInfo.CLASS_ID);
             }
 
             ret = obj.stGSGetBattleInfo.load(ref srcBuf, cutVer);
@@ -198,7 +198,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspGetBattleInfo == null)
             {
-                obj.stGSRspGetBattleInfo = (GSRspGetBattleInfo)tsf4g_tdr_csharp.TPool.Get<GSRspGetBattleInfo>(GSRspGetBattleInfo.CLASS_ID);
+                obj.stGSRspGetBattleInfo = tsf4g_tdr_csharp.TPool.Get<GSRspGetBattleInfo>(GSRspGetBattleInfo.CLASS_ID);
             }
 
             ret = obj.stGSRspGetBattleInfo.load(ref srcBuf, cutVer);
@@ -214,7 +214,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSNotifyBattleInfo == null)
             {
-                obj.stGSNotifyBattleInfo = (GSNotifyBattleInfo)tsf4g_tdr_csharp.TPool.Get<GSNotifyBattleInfo>(GSNotifyBattleInfo.CLASS_ID);
+                obj.stGSNotifyBattleInfo = tsf4g_tdr_csharp.TPool.Get<GSNotifyBattleInfo>(GSNotifyBattleInfo.CLASS_ID);
             }
 
             ret = obj.stGSNotifyBattleInfo.load(ref srcBuf, cutVer);
@@ -230,7 +230,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetRankReq == null)
             {
-                obj.stGSGetRankReq = (GSGetRankReq)tsf4g_tdr_csharp.TPool.Get<GSGetRankReq>(GSGetRankReq.CLASS_ID);
+                obj.stGSGetRankReq = tsf4g_tdr_csharp.TPool.Get<GSGetRankReq>(GSGetRankReq.CLASS_ID);
             }
 
             ret = obj.stGSGetRankReq.load(ref srcBuf, cutVer);
@@ -246,7 +246,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetRankRes == null)
             {
-                obj.stGSGetRankRes = (GSGetRankRes)tsf4g_tdr_csharp.TPool.Get<GSGetRankRes>(GSGetRankRes.CLASS_ID);
+                obj.stGSGetRankRes = tsf4g_tdr_csharp.TPool.Get<GSGetRankRes>(GSGetRankRes.CLASS_ID);
             }
 
             ret = obj.stGSGetRankRes.load(ref srcBuf, cutVer);
@@ -262,7 +262,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetRankNtf == null)
             {
-                obj.stGSGetRankNtf = (GSGetRankNtf)tsf4g_tdr_csharp.TPool.Get<GSGetRankNtf>(GSGetRankNtf.CLASS_ID);
+                obj.stGSGetRankNtf = tsf4g_tdr_csharp.TPool.Get<GSGetRankNtf>(GSGetRankNtf.CLASS_ID);
             }
 
             ret = obj.stGSGetRankNtf.load(ref srcBuf, cutVer);
@@ -280,7 +280,7 @@ namespace Protocol
             // must come from GSReqRoleData, the field's declared type.
             if (obj.stGSReqGetRoleData == null)
             {
-                obj.stGSReqGetRoleData = (GSReqRoleData)tsf4g_tdr_csharp.TPool.Get<GSReqRoleData>(GSReqRoleData.CLASS_ID);
+                obj.stGSReqGetRoleData = tsf4g_tdr_csharp.TPool.Get<GSReqRoleData>(GSReqRoleData.CLASS_ID);
             }
 
             ret = obj.stGSReqGetRoleData.load(ref srcBuf, cutVer);
@@ -299,7 +299,7 @@ namespace Protocol
                 // As with the request, the field is stGSRspGetRoleData while the pooled type is
                 // GSRspRoleData. Keep the type and its CLASS_ID in step with the field
                 // declaration.
-                obj.stGSRspGetRoleData = (GSRspRoleData)tsf4g_tdr_csharp.TPool.Get<GSRspRoleData>(GSRspRoleData.CLASS_ID);
+                obj.stGSRspGetRoleData = tsf4g_tdr_csharp.TPool.Get<GSRspRoleData>(GSRspRoleData.CLASS_ID);
             }
 
             ret = obj.stGSRspGetRoleData.load(ref srcBuf, cutVer);
@@ -318,7 +318,7 @@ namespace Protocol
 
             if (obj.stGSNotifyAccountInfo == null)
             {
-                obj.stGSNotifyAccountInfo = (GSNotifyAccountInfo)tsf4g_tdr_csharp.TPool.Get<GSNotifyAccountInfo>(GSNotifyAccountInfo.CLASS_ID);
+                obj.stGSNotifyAccountInfo = tsf4g_tdr_csharp.TPool.Get<GSNotifyAccountInfo>(GSNotifyAccountInfo.CLASS_ID);
             }
 
             ret = obj.stGSNotifyAccountInfo.load(ref srcBuf, cutVer);
@@ -337,7 +337,7 @@ namespace Protocol
             // reads stGSKickOffNtf after load returns.
             if (obj.stGSKickOffNtf == null)
             {
-                obj.stGSKickOffNtf = (GSKickOffNtf)tsf4g_tdr_csharp.TPool.Get<GSKickOffNtf>(GSKickOffNtf.CLASS_ID);
+                obj.stGSKickOffNtf = tsf4g_tdr_csharp.TPool.Get<GSKickOffNtf>(GSKickOffNtf.CLASS_ID);
             }
 
             ret = obj.stGSKickOffNtf.load(ref srcBuf, cutVer);
@@ -355,7 +355,7 @@ namespace Protocol
             // touch the other.
             if (obj.stCSHeartBeatReq == null)
             {
-                obj.stCSHeartBeatReq = (CSHeartBeatReq)tsf4g_tdr_csharp.TPool.Get<CSHeartBeatReq>(CSHeartBeatReq.CLASS_ID);
+                obj.stCSHeartBeatReq = tsf4g_tdr_csharp.TPool.Get<CSHeartBeatReq>(CSHeartBeatReq.CLASS_ID);
             }
 
             ret = obj.stCSHeartBeatReq.load(ref srcBuf, cutVer);
@@ -371,7 +371,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSNotifyClientConfInfo == null)
             {
-                obj.stGSNotifyClientConfInfo = (GSNotifyClientConfInfo)tsf4g_tdr_csharp.TPool.Get<GSNotifyClientConfInfo>(GSNotifyClientConfInfo.CLASS_ID);
+                obj.stGSNotifyClientConfInfo = tsf4g_tdr_csharp.TPool.Get<GSNotifyClientConfInfo>(GSNotifyClientConfInfo.CLASS_ID);
             }
 
             ret = obj.stGSNotifyClientConfInfo.load(ref srcBuf, cutVer);
@@ -387,7 +387,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSNotifyRankConfInfo == null)
             {
-                obj.stGSNotifyRankConfInfo = (GSNotifyRankConfInfo)tsf4g_tdr_csharp.TPool.Get<GSNotifyRankConfInfo>(GSNotifyRankConfInfo.CLASS_ID);
+                obj.stGSNotifyRankConfInfo = tsf4g_tdr_csharp.TPool.Get<GSNotifyRankConfInfo>(GSNotifyRankConfInfo.CLASS_ID);
             }
 
             ret = obj.stGSNotifyRankConfInfo.load(ref srcBuf, cutVer);
@@ -405,7 +405,7 @@ namespace Protocol
             // overwrite stay from the previous beat.
             if (obj.stCSHeartBeatRes == null)
             {
-                obj.stCSHeartBeatRes = (CSHeartBeatRes)tsf4g_tdr_csharp.TPool.Get<CSHeartBeatRes>(CSHeartBeatRes.CLASS_ID);
+                obj.stCSHeartBeatRes = tsf4g_tdr_csharp.TPool.Get<CSHeartBeatRes>(CSHeartBeatRes.CLASS_ID);
             }
 
             ret = obj.stCSHeartBeatRes.load(ref srcBuf, cutVer);
@@ -421,7 +421,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReqBindingCheck == null)
             {
-                obj.stGSReqBindingCheck = (GSReqBindingCheck)tsf4g_tdr_csharp.TPool.Get<GSReqBindingCheck>(GSReqBindingCheck.CLASS_ID);
+                obj.stGSReqBindingCheck = tsf4g_tdr_csharp.TPool.Get<GSReqBindingCheck>(GSReqBindingCheck.CLASS_ID);
             }
 
             ret = obj.stGSReqBindingCheck.load(ref srcBuf, cutVer);
@@ -437,7 +437,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspBindingCheck == null)
             {
-                obj.stGSRspBindingCheck = (GSRspBindingCheck)tsf4g_tdr_csharp.TPool.Get<GSRspBindingCheck>(GSRspBindingCheck.CLASS_ID);
+                obj.stGSRspBindingCheck = tsf4g_tdr_csharp.TPool.Get<GSRspBindingCheck>(GSRspBindingCheck.CLASS_ID);
             }
 
             ret = obj.stGSRspBindingCheck.load(ref srcBuf, cutVer);
@@ -455,7 +455,7 @@ namespace Protocol
             // Loading one leaves the others' earlier contents in place.
             if (obj.stGSMailNtf == null)
             {
-                obj.stGSMailNtf = (GSMailNtf)tsf4g_tdr_csharp.TPool.Get<GSMailNtf>(GSMailNtf.CLASS_ID);
+                obj.stGSMailNtf = tsf4g_tdr_csharp.TPool.Get<GSMailNtf>(GSMailNtf.CLASS_ID);
             }
 
             ret = obj.stGSMailNtf.load(ref srcBuf, cutVer);
@@ -471,7 +471,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetMailListReq == null)
             {
-                obj.stGSGetMailListReq = (GSGetMailListReq)tsf4g_tdr_csharp.TPool.Get<GSGetMailListReq>(GSGetMailListReq.CLASS_ID);
+                obj.stGSGetMailListReq = tsf4g_tdr_csharp.TPool.Get<GSGetMailListReq>(GSGetMailListReq.CLASS_ID);
             }
 
             ret = obj.stGSGetMailListReq.load(ref srcBuf, cutVer);
@@ -487,7 +487,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetMailListRes == null)
             {
-                obj.stGSGetMailListRes = (GSGetMailListRes)tsf4g_tdr_csharp.TPool.Get<GSGetMailListRes>(GSGetMailListRes.CLASS_ID);
+                obj.stGSGetMailListRes = tsf4g_tdr_csharp.TPool.Get<GSGetMailListRes>(GSGetMailListRes.CLASS_ID);
             }
 
             ret = obj.stGSGetMailListRes.load(ref srcBuf, cutVer);
@@ -503,7 +503,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReceiveMailReq == null)
             {
-                obj.stGSReceiveMailReq = (GSReceiveMailReq)tsf4g_tdr_csharp.TPool.Get<GSReceiveMailReq>(GSReceiveMailReq.CLASS_ID);
+                obj.stGSReceiveMailReq = tsf4g_tdr_csharp.TPool.Get<GSReceiveMailReq>(GSReceiveMailReq.CLASS_ID);
             }
 
             ret = obj.stGSReceiveMailReq.load(ref srcBuf, cutVer);
@@ -519,7 +519,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSReceiveMailRes == null)
             {
-                obj.stGSReceiveMailRes = (GSReceiveMailRes)tsf4g_tdr_csharp.TPool.Get<GSReceiveMailRes>(GSReceiveMailRes.CLASS_ID);
+                obj.stGSReceiveMailRes = tsf4g_tdr_csharp.TPool.Get<GSReceiveMailRes>(GSReceiveMailRes.CLASS_ID);
             }
 
             ret = obj.stGSReceiveMailRes.load(ref srcBuf, cutVer);
@@ -535,7 +535,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSMailCountNtf == null)
             {
-                obj.stGSMailCountNtf = (GSMailCountNtf)tsf4g_tdr_csharp.TPool.Get<GSMailCountNtf>(GSMailCountNtf.CLASS_ID);
+                obj.stGSMailCountNtf = tsf4g_tdr_csharp.TPool.Get<GSMailCountNtf>(GSMailCountNtf.CLASS_ID);
             }
 
             ret = obj.stGSMailCountNtf.load(ref srcBuf, cutVer);
@@ -551,7 +551,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSInBattleInfoNotify == null)
             {
-                obj.stGSInBattleInfoNotify = (GSInBattleInfoNotify)tsf4g_tdr_csharp.TPool.Get<GSInBattleInfoNotify>(GSInBattleInfoNotify.CLASS_ID);
+                obj.stGSInBattleInfoNotify = tsf4g_tdr_csharp.TPool.Get<GSInBattleInfoNotify>(GSInBattleInfoNotify.CLASS_ID);
             }
 
             ret = obj.stGSInBattleInfoNotify.load(ref srcBuf, cutVer);
@@ -568,7 +568,7 @@ namespace Protocol
             // Share-config request and response follow the same reuse-or-fetch rule.
             if (obj.stGSGetShareConfReq == null)
             {
-                obj.stGSGetShareConfReq = (GSGetShareConfReq)tsf4g_tdr_csharp.TPool.Get<GSGetShareConfReq>(GSGetShareConfReq.CLASS_ID);
+                obj.stGSGetShareConfReq = tsf4g_tdr_csharp.TPool.Get<GSGetShareConfReq>(GSGetShareConfReq.CLASS_ID);
             }
             ret = obj.stGSGetShareConfReq.load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -583,7 +583,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetShareConfRes == null)
             {
-                obj.stGSGetShareConfRes = (GSGetShareConfRes)tsf4g_tdr_csharp.TPool.Get<GSGetShareConfRes>(GSGetShareConfRes.CLASS_ID);
+                obj.stGSGetShareConfRes = tsf4g_tdr_csharp.TPool.Get<GSGetShareConfRes>(GSGetShareConfRes.CLASS_ID);
             }
             ret = obj.stGSGetShareConfRes.load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -598,7 +598,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stClientSwitchNtf == null)
             {
-                obj.stClientSwitchNtf = (ClientSwitchNtf)tsf4g_tdr_csharp.TPool.Get<ClientSwitchNtf>(ClientSwitchNtf.CLASS_ID);
+                obj.stClientSwitchNtf = tsf4g_tdr_csharp.TPool.Get<ClientSwitchNtf>(ClientSwitchNtf.CLASS_ID);
             }
             ret = obj.stClientSwitchNtf.load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -615,7 +615,7 @@ namespace Protocol
             // must match exactly for the pool lookup and the cast to line up.
             if (obj.stAcitveSkinNtf == null)
             {
-                obj.stAcitveSkinNtf = (AcitveSkinNtf)tsf4g_tdr_csharp.TPool.Get<AcitveSkinNtf>(AcitveSkinNtf.CLASS_ID);
+                obj.stAcitveSkinNtf = tsf4g_tdr_csharp.TPool.Get<AcitveSkinNtf>(AcitveSkinNtf.CLASS_ID);
             }
             ret = obj.stAcitveSkinNtf.load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -632,7 +632,7 @@ namespace Protocol
             // CLASS_ID.
             if (obj.stActiveSkinEquipReq == null)
             {
-                obj.stActiveSkinEquipReq = (ActiveSkinEquipReq)tsf4g_tdr_csharp.TPool.Get<ActiveSkinEquipReq>(ActiveSkinEquipReq.CLASS_ID);
+                obj.stActiveSkinEquipReq = tsf4g_tdr_csharp.TPool.Get<ActiveSkinEquipReq>(ActiveSkinEquipReq.CLASS_ID);
             }
             ret = obj.stActiveSkinEquipReq.load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -647,7 +647,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stActiveSkinEquipRsp == null)
             {
-                obj.stActiveSkinEquipRsp = (ActiveSkinEquipRsp)tsf4g_tdr_csharp.TPool.Get<ActiveSkinEquipRsp>(ActiveSkinEquipRsp.CLASS_ID);
+                obj.stActiveSkinEquipRsp = tsf4g_tdr_csharp.TPool.Get<ActiveSkinEquipRsp>(ActiveSkinEquipRsp.CLASS_ID);
             }
             ret = obj.stActiveSkinEquipRsp.load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -664,7 +664,7 @@ namespace Protocol
             // both deal with names.
             if (obj.stGSReqChangeName == null)
             {
-                obj.stGSReqChangeName = (GSReqChangeName)tsf4g_tdr_csharp.TPool.Get<GSReqChangeName>(GSReqChangeName.CLASS_ID);
+                obj.stGSReqChangeName = tsf4g_tdr_csharp.TPool.Get<GSReqChangeName>(GSReqChangeName.CLASS_ID);
             }
 
             ret = obj.stGSReqChangeName.load(ref srcBuf, cutVer);
@@ -680,7 +680,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSRspChangeName == null)
             {
-                obj.stGSRspChangeName = (GSRspChangeName)tsf4g_tdr_csharp.TPool.Get<GSRspChangeName>(GSRspChangeName.CLASS_ID);
+                obj.stGSRspChangeName = tsf4g_tdr_csharp.TPool.Get<GSRspChangeName>(GSRspChangeName.CLASS_ID);
             }
             ret = obj.stGSRspChangeName.load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -697,7 +697,7 @@ namespace Protocol
             // assigned after a failure.
             if (obj.stGSPVEInfoNotify == null)
             {
-                obj.stGSPVEInfoNotify = (GSPVEInfoNotify)tsf4g_tdr_csharp.TPool.Get<GSPVEInfoNotify>(GSPVEInfoNotify.CLASS_ID);
+                obj.stGSPVEInfoNotify = tsf4g_tdr_csharp.TPool.Get<GSPVEInfoNotify>(GSPVEInfoNotify.CLASS_ID);
             }
             ret = obj.stGSPVEInfoNotify.load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)
@@ -714,7 +714,7 @@ namespace Protocol
             // cast follow the type, not the field name.
             if (obj.stGSSkinCfgNotify == null)
             {
-                obj.stGSSkinCfgNotify = (GSSkinCfgInfoNtf)tsf4g_tdr_csharp.TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
+                obj.stGSSkinCfgNotify = tsf4g_tdr_csharp.TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
             }
             ret = obj.stGSSkinCfgNotify.load(ref srcBuf, cutVer);
             if (ret != TdrError.ErrorType.TDR_NO_ERROR)

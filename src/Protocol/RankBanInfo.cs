@@ -232,7 +232,7 @@ public class RankBanInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
         }
     
         // With no length prefix, the string is read with the fixed 512 limit.
-        int atom0_refValue = (int)512;
+        int atom0_refValue = 512;
         ret = srcBuf.readCString(ref this.szReason, atom0_refValue);
         if (ret != TdrError.ErrorType.TDR_NO_ERROR)
         {

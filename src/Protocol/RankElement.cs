@@ -14,11 +14,11 @@ namespace Protocol
 			szNick = string.Empty;
 			szFace = string.Empty;
 			szLocation = string.Empty;
-			if (null == stGrade) stGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
-			if (null == stTotalGrade) stTotalGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
-			if (null == stPhoto) stPhoto = (PhotoInfo)TPool.Get<PhotoInfo>(PhotoInfo.CLASS_ID);
-			if (null == stFaceFrame) stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
-			if (null == stPriorityDBData) stPriorityDBData = (PriorityDBData)TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
+			if (null == stGrade) stGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+			if (null == stTotalGrade) stTotalGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+			if (null == stPhoto) stPhoto = TPool.Get<PhotoInfo>(PhotoInfo.CLASS_ID);
+			if (null == stFaceFrame) stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+			if (null == stPriorityDBData) stPriorityDBData = TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
 		}
 
 		/// <summary>
@@ -112,7 +112,7 @@ namespace Protocol
 			}
 
 			// The terminator is written separately; unpack requires it as the last counted byte.
-			iRet = destBuf.writeUInt8((byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -143,7 +143,7 @@ namespace Protocol
 				return iRet;
 			}
 
-			iRet = destBuf.writeUInt8((byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -200,7 +200,7 @@ namespace Protocol
 				return iRet;
 			}
 
-			iRet = destBuf.writeUInt8((byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -870,10 +870,10 @@ namespace Protocol
 		/// <summary>
 		/// Maximum packed size of the nickname, counting the trailing zero byte.
 		/// </summary>
-		public static readonly uint LENGTH_szNick = (uint)64;
+		public static readonly uint LENGTH_szNick = 64;
 		public string szNick;
 
-		public static readonly uint LENGTH_szFace = (uint)256;
+		public static readonly uint LENGTH_szFace = 256;
 		public string szFace;
 		public int iTotalScore;
 		public int iGender;
@@ -881,7 +881,7 @@ namespace Protocol
 		public sbyte chFoState;
 		public sbyte chFromPlatform;
 
-		public static readonly uint LENGTH_szLocation = (uint)128;
+		public static readonly uint LENGTH_szLocation = 128;
 		public string szLocation;
 		public PlayerGradeInfo stGrade;
 		public PlayerGradeInfo stTotalGrade;
@@ -946,11 +946,11 @@ namespace Protocol
 		/// </summary>
 		protected override void onUse()
 		{
-			if (null == stGrade) stGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
-			if (null == stTotalGrade) stTotalGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
-			if (null == stPhoto) stPhoto = (PhotoInfo)TPool.Get<PhotoInfo>(PhotoInfo.CLASS_ID);
-			if (null == stFaceFrame) stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
-			if (null == stPriorityDBData) stPriorityDBData = (PriorityDBData)TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
+			if (null == stGrade) stGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+			if (null == stTotalGrade) stTotalGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+			if (null == stPhoto) stPhoto = TPool.Get<PhotoInfo>(PhotoInfo.CLASS_ID);
+			if (null == stFaceFrame) stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+			if (null == stPriorityDBData) stPriorityDBData = TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
 		}
 	}
 }

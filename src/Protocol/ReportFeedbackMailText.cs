@@ -91,7 +91,7 @@ public class ReportFeedbackMailText : WTdrObject, IPackable, IUnpackable, tsf4g_
 	ret = destBuf.writeCString(ref szMailTitle, (int)LENGTH_szMailTitle); // normal sytle
 	if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 		return ret;
-	ret = destBuf.writeUInt8((byte)0); // '\0'
+	ret = destBuf.writeUInt8(0); // '\0'
 	if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 		return ret;
 		int szMailTitle_USEDLEN = destBuf.getUsedSize() - szMailTitle_SKIPLEN;
@@ -110,7 +110,7 @@ public class ReportFeedbackMailText : WTdrObject, IPackable, IUnpackable, tsf4g_
 	ret = destBuf.writeCString(ref szMailContent, (int)LENGTH_szMailContent); // normal sytle
 	if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 		return ret;
-	ret = destBuf.writeUInt8((byte)0); // '\0'
+	ret = destBuf.writeUInt8(0); // '\0'
 	if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 		return ret;
 		int szMailContent_USEDLEN = destBuf.getUsedSize() - szMailContent_SKIPLEN;
@@ -221,13 +221,13 @@ public class ReportFeedbackMailText : WTdrObject, IPackable, IUnpackable, tsf4g_
 		int szMailTitle_VSIZE = 1024;
 		// read string, srcBuf will consume " used size" = sizeof(char) * (tmp_len + 1)
 
-		ret = srcBuf.readCString(ref szMailTitle, (int)szMailTitle_VSIZE); // length include '\0'
+		ret = srcBuf.readCString(ref szMailTitle, szMailTitle_VSIZE); // length include '\0'
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			return ret;
 		int szMailContent_VSIZE = 1024;
 		// read string, srcBuf will consume " used size" = sizeof(char) * (tmp_len + 1)
 
-		ret = srcBuf.readCString(ref szMailContent, (int)szMailContent_VSIZE); // length include '\0'
+		ret = srcBuf.readCString(ref szMailContent, szMailContent_VSIZE); // length include '\0'
 		if (ret != TdrError.ErrorType.TDR_NO_ERROR)
 			return ret;
 	return ret;
@@ -236,7 +236,7 @@ public class ReportFeedbackMailText : WTdrObject, IPackable, IUnpackable, tsf4g_
 	{
 		TdrVisualBuf destBuf = new TdrVisualBuf();
 		TdrError.ErrorType ret = visualize(ref destBuf, indent, separator);
-		buffer = (string)destBuf.getVisualBuf();
+		buffer = destBuf.getVisualBuf();
 		return  ret;
 	}
 	public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)

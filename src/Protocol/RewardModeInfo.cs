@@ -246,9 +246,9 @@ namespace Protocol
 		/// </summary>
 		protected override void onRelease()
 		{
-			iRank = (int)(0);
-			iPoints = (int)(0);
-			ullRoomId = (ulong)(0);
+			iRank = 0;
+			iPoints = 0;
+			ullRoomId = 0;
 		}
 
 		protected override void onUse()
@@ -350,7 +350,7 @@ namespace Protocol
 				// fresh, zeroed entry.
 				if (null == this.astInfo[i])
 				{
-					this.astInfo[i] = (t_RewardModeInfo)TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
+					this.astInfo[i] = TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
 				}
 				
 				iRet = this.astInfo[i].pack(ref destBuf, cutVer);
@@ -417,7 +417,7 @@ namespace Protocol
 				{
 					if (null == this.astInfo[i0])
 					{
-						this.astInfo[i0] = (t_RewardModeInfo)TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
+						this.astInfo[i0] = TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
 					}
 				}
 			}
@@ -427,7 +427,7 @@ namespace Protocol
 			{
 				if (null == this.astInfo[i])
 				{
-					this.astInfo[i] = (t_RewardModeInfo)TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
+					this.astInfo[i] = TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
 				}
 				
 				iRet = this.astInfo[i].unpack(ref srcBuf, cutVer);
@@ -488,7 +488,7 @@ namespace Protocol
 				{
 					if (null == this.astInfo[i0])
 					{
-						this.astInfo[i0] = (t_RewardModeInfo)TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
+						this.astInfo[i0] = TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
 					}
 				}
 			}
@@ -498,7 +498,7 @@ namespace Protocol
 			{
 				if (null == this.astInfo[i])
 				{
-					this.astInfo[i] = (t_RewardModeInfo)TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
+					this.astInfo[i] = TPool.Get<t_RewardModeInfo>(t_RewardModeInfo.CLASS_ID);
 				}
 				
 				iRet = this.astInfo[i].load(ref srcBuf, cutVer);
@@ -605,8 +605,8 @@ namespace Protocol
 		/// </summary>
 		protected override void onRelease()
 		{
-			dwTotalcount = (uint)(0);
-			iCount = (int)(0);
+			dwTotalcount = 0;
+			iCount = 0;
 			if (null != this.astInfo)
 			{
 				for (int i = 0; i < this.astInfo.Length; ++i)
@@ -646,11 +646,11 @@ namespace Protocol
 		{
 			if (null == this.stCoinRewardModeInfo)
 			{
-				this.stCoinRewardModeInfo =(t_HistoryRewardRoundInfo)TPool.Get<t_HistoryRewardRoundInfo>(t_HistoryRewardRoundInfo.CLASS_ID);
+				this.stCoinRewardModeInfo =TPool.Get<t_HistoryRewardRoundInfo>(t_HistoryRewardRoundInfo.CLASS_ID);
 			}
 			if (null == this.stDiamondRewardModeInfo)
 			{
-				this.stDiamondRewardModeInfo =(t_HistoryRewardRoundInfo)TPool.Get<t_HistoryRewardRoundInfo>(t_HistoryRewardRoundInfo.CLASS_ID);
+				this.stDiamondRewardModeInfo =TPool.Get<t_HistoryRewardRoundInfo>(t_HistoryRewardRoundInfo.CLASS_ID);
 			}
 		}
 		public static readonly int CLASS_ID = 45;
@@ -898,11 +898,11 @@ namespace Protocol
 		{
 			if (null == this.stCoinRewardModeInfo)
 			{
-				this.stCoinRewardModeInfo =(t_HistoryRewardRoundInfo)TPool.Get<t_HistoryRewardRoundInfo>(t_HistoryRewardRoundInfo.CLASS_ID);
+				this.stCoinRewardModeInfo =TPool.Get<t_HistoryRewardRoundInfo>(t_HistoryRewardRoundInfo.CLASS_ID);
 			}
 			if (null == this.stDiamondRewardModeInfo)
 			{
-				this.stDiamondRewardModeInfo =(t_HistoryRewardRoundInfo)TPool.Get<t_HistoryRewardRoundInfo>(t_HistoryRewardRoundInfo.CLASS_ID);
+				this.stDiamondRewardModeInfo =TPool.Get<t_HistoryRewardRoundInfo>(t_HistoryRewardRoundInfo.CLASS_ID);
 			}
 		}
 

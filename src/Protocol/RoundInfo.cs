@@ -16,31 +16,31 @@ public class RoundInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 	{
 		if (null == stHistoryRoundInfo)
 		{
-			stHistoryRoundInfo =  (HistoryRoundInfo)TPool.Get<HistoryRoundInfo>((int)HistoryRoundInfo.CLASS_ID);
+			stHistoryRoundInfo =  TPool.Get<HistoryRoundInfo>(HistoryRoundInfo.CLASS_ID);
 		}
 		if (null == stCurrentRoundInfo)
 		{
-			stCurrentRoundInfo =  (CurrentRoundInfo)TPool.Get<CurrentRoundInfo>((int)CurrentRoundInfo.CLASS_ID);
+			stCurrentRoundInfo =  TPool.Get<CurrentRoundInfo>(CurrentRoundInfo.CLASS_ID);
 		}
 		if (null == stBattleCalcInfo)
 		{
-			stBattleCalcInfo =  (BattleCalcInfo)TPool.Get<BattleCalcInfo>((int)BattleCalcInfo.CLASS_ID);
+			stBattleCalcInfo =  TPool.Get<BattleCalcInfo>(BattleCalcInfo.CLASS_ID);
 		}
 		if (null == stHistoryGradeInfo)
 		{
-			stHistoryGradeInfo =  (HistoryGradeInfo)TPool.Get<HistoryGradeInfo>((int)HistoryGradeInfo.CLASS_ID);
+			stHistoryGradeInfo =  TPool.Get<HistoryGradeInfo>(HistoryGradeInfo.CLASS_ID);
 		}
 		if (null == stCurrentGradeInfo)
 		{
-			stCurrentGradeInfo =  (CurrentGradeInfo)TPool.Get<CurrentGradeInfo>((int)CurrentGradeInfo.CLASS_ID);
+			stCurrentGradeInfo =  TPool.Get<CurrentGradeInfo>(CurrentGradeInfo.CLASS_ID);
 		}
 		if (null == stGameModePlayFlag)
 		{
-			stGameModePlayFlag =  (GameModePlayFlag)TPool.Get<GameModePlayFlag>((int)GameModePlayFlag.CLASS_ID);
+			stGameModePlayFlag =  TPool.Get<GameModePlayFlag>(GameModePlayFlag.CLASS_ID);
 		}
 		if (null == stHistoryMatchRecordInfo)
 		{
-			stHistoryMatchRecordInfo =  (HistoryMatchRecordInfo)TPool.Get<HistoryMatchRecordInfo>((int)HistoryMatchRecordInfo.CLASS_ID);
+			stHistoryMatchRecordInfo =  TPool.Get<HistoryMatchRecordInfo>(HistoryMatchRecordInfo.CLASS_ID);
 		}
 	}
 	
@@ -607,31 +607,31 @@ public class RoundInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interf
 	{
 		if (null == stHistoryRoundInfo)
 		{
-			stHistoryRoundInfo =  (HistoryRoundInfo)TPool.Get<HistoryRoundInfo>((int)HistoryRoundInfo.CLASS_ID);
+			stHistoryRoundInfo =  TPool.Get<HistoryRoundInfo>(HistoryRoundInfo.CLASS_ID);
 		}
 		if (null == stCurrentRoundInfo)
 		{
-			stCurrentRoundInfo =  (CurrentRoundInfo)TPool.Get<CurrentRoundInfo>((int)CurrentRoundInfo.CLASS_ID);
+			stCurrentRoundInfo =  TPool.Get<CurrentRoundInfo>(CurrentRoundInfo.CLASS_ID);
 		}
 		if (null == stBattleCalcInfo)
 		{
-			stBattleCalcInfo =  (BattleCalcInfo)TPool.Get<BattleCalcInfo>((int)BattleCalcInfo.CLASS_ID);
+			stBattleCalcInfo =  TPool.Get<BattleCalcInfo>(BattleCalcInfo.CLASS_ID);
 		}
 		if (null == stHistoryGradeInfo)
 		{
-			stHistoryGradeInfo =  (HistoryGradeInfo)TPool.Get<HistoryGradeInfo>((int)HistoryGradeInfo.CLASS_ID);
+			stHistoryGradeInfo =  TPool.Get<HistoryGradeInfo>(HistoryGradeInfo.CLASS_ID);
 		}
 		if (null == stCurrentGradeInfo)
 		{
-			stCurrentGradeInfo =  (CurrentGradeInfo)TPool.Get<CurrentGradeInfo>((int)CurrentGradeInfo.CLASS_ID);
+			stCurrentGradeInfo =  TPool.Get<CurrentGradeInfo>(CurrentGradeInfo.CLASS_ID);
 		}
 		if (null == stGameModePlayFlag)
 		{
-			stGameModePlayFlag =  (GameModePlayFlag)TPool.Get<GameModePlayFlag>((int)GameModePlayFlag.CLASS_ID);
+			stGameModePlayFlag =  TPool.Get<GameModePlayFlag>(GameModePlayFlag.CLASS_ID);
 		}
 		if (null == stHistoryMatchRecordInfo)
 		{
-			stHistoryMatchRecordInfo =  (HistoryMatchRecordInfo)TPool.Get<HistoryMatchRecordInfo>((int)HistoryMatchRecordInfo.CLASS_ID);
+			stHistoryMatchRecordInfo =  TPool.Get<HistoryMatchRecordInfo>(HistoryMatchRecordInfo.CLASS_ID);
 		}
 	}
 	

@@ -23,7 +23,7 @@ namespace Protocol
 		{
 			if(null == stItem)
 			{
-				stItem = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				stItem = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 		
 		}
@@ -281,7 +281,7 @@ namespace Protocol
 		{
 			if(null == stItem)
 			{
-				stItem = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				stItem = TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 		
 		}

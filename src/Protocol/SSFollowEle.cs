@@ -64,12 +64,12 @@ namespace Protocol
                 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
             }
  
-            ret = destBuf.writeUInt64((ulong)ullUid);
+            ret = destBuf.writeUInt64(ullUid);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
 			}
-            ret = destBuf.writeInt8((sbyte)chFoOther);
+            ret = destBuf.writeInt8(chFoOther);
             if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
@@ -179,12 +179,12 @@ namespace Protocol
         public tsf4g_tdr_csharp.TdrError.ErrorType visualize(ref tsf4g_tdr_csharp.TdrVisualBuf destBuf, int indent, char separator)
         {
         	tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[ullUid]","{0:d}",(ulong)ullUid);
+        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[ullUid]","{0:d}",ullUid);
         	if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;
 			}
-        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[chFoOther]","0x{0:x2}",(sbyte)chFoOther);
+        	ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf,indent,separator,"[chFoOther]","0x{0:x2}",chFoOther);
         	if(ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return ret;

@@ -104,7 +104,7 @@ namespace Protocol
         {
           // Empty slots are filled from the pool and packed as pooled objects, so the wire always
           // carries exactly iCount entries.
-          astElement[i] = (SSFollowEle)tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
+          astElement[i] = tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
         }
       
         ret = astElement[i].pack(ref destBuf, cutVer);
@@ -213,7 +213,7 @@ namespace Protocol
         {
           if (null == astElement[i])
           {
-            astElement[i] = (SSFollowEle)tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
+            astElement[i] = tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
           }
         }
       }
@@ -223,7 +223,7 @@ namespace Protocol
 
         if (null == astElement[i])
         {
-          astElement[i] = (SSFollowEle)tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
+          astElement[i] = tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
         }
       
         ret = astElement[i].unpack(ref srcBuf, cutVer);
@@ -325,7 +325,7 @@ namespace Protocol
         {
           if (null == astElement[i])
           {
-            astElement[i] = (SSFollowEle)tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
+            astElement[i] = tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
           }
         }
       }
@@ -336,7 +336,7 @@ namespace Protocol
 
         if (null == astElement[i])
         {
-          astElement[i] = (SSFollowEle)tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
+          astElement[i] = tsf4g_tdr_csharp.TPool.Get<SSFollowEle>(SSFollowEle.CLASS_ID);
         }
 
         ret = astElement[i].load(ref srcBuf, cutVer);
@@ -512,7 +512,7 @@ namespace Protocol
     protected override void onRelease()
     {
       
-      iCount = (int)0;
+      iCount = 0;
       // Each element goes back to the pool and its slot is cleared, so no pooled element stays
       // referenced from a released message; the 500-slot array itself is kept.
       if (null != astElement)
@@ -527,10 +527,10 @@ namespace Protocol
           }
         }
       }
-      iResult = (int)0;
-      chOnlyFo = (sbyte)0;
-      chOnlyOl = (sbyte)0;
-      chMix = (sbyte)0;
+      iResult = 0;
+      chOnlyFo = 0;
+      chOnlyOl = 0;
+      chMix = 0;
     }
 
     protected override void onUse()

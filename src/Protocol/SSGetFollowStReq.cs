@@ -68,7 +68,7 @@ namespace Protocol
             if (iRet == TdrError.ErrorType.TDR_NO_ERROR)
             {
                 buffer = destBuf.getBeginPtr();
-                usedSize = (int)destBuf.getUsedSize();
+                usedSize = destBuf.getUsedSize();
             }
 
             return iRet;
@@ -123,12 +123,12 @@ namespace Protocol
             	{
             		// Each id takes 8 bytes: for iCount = 3 that is 24 bytes after the 4-byte
             		// count, 28 in all.
-            		Int32 srcLen = iCount * (Int32)8;
+            		Int32 srcLen = iCount * 8;
             		byte[] srcObj = new byte[srcLen];
             		Buffer.BlockCopy(Fuin, 0, srcObj, 0, srcLen);
             		// Ids are byte-swapped per 8-byte element in a copy, so Fuin itself keeps host
             		// order.
-            		TdrBufUtil.covertBytesOrder(srcObj, (int)sizeof(UInt64));
+            		TdrBufUtil.covertBytesOrder(srcObj, sizeof(UInt64));
             		iRet = destBuf.writeBytes(ref srcObj, srcLen);
             		if (iRet != TdrError.ErrorType.TDR_NO_ERROR )
             		{
@@ -150,7 +150,7 @@ namespace Protocol
 
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType iRet = this.unpack(ref srcBuf, cutVer);
-            usedSize = (int)srcBuf.getUsedSize();
+            usedSize = srcBuf.getUsedSize();
 
             return iRet;
         }
@@ -204,7 +204,7 @@ namespace Protocol
 
             	if ( iCount > 0 )
             	{
-            		Int32 destLen = iCount * (Int32)8;
+            		Int32 destLen = iCount * 8;
             		byte[] destObj = new byte[destLen];
 
             		// Bytes are read into a temporary and swapped before copying, so Fuin is left
@@ -214,7 +214,7 @@ namespace Protocol
             		{
             			return iRet;
             		}
-            		TdrBufUtil.covertBytesOrder(destObj, (int)sizeof(UInt64));
+            		TdrBufUtil.covertBytesOrder(destObj, sizeof(UInt64));
             		Buffer.BlockCopy(destObj, 0, Fuin, 0, destLen);
             	}
             	
@@ -232,7 +232,7 @@ namespace Protocol
 
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType iRet = this.load(ref srcBuf, cutVer);
-            usedSize = (int)srcBuf.getUsedSize();
+            usedSize = srcBuf.getUsedSize();
 
             return iRet ;
         }

@@ -65,7 +65,7 @@ namespace Protocol
             if (iRet == TdrError.ErrorType.TDR_NO_ERROR)
             {
                 buffer = destBuf.getBeginPtr();
-                usedSize = (int)destBuf.getUsedSize();
+                usedSize = destBuf.getUsedSize();
             }
 
             return iRet;
@@ -119,12 +119,12 @@ namespace Protocol
             	if ( iCount > 0 )
             	{
             		// One byte per status: for iCount = 3 the body is 4 + 3 = 7 bytes.
-            		Int32 srcLen = iCount * (Int32)1;
+            		Int32 srcLen = iCount * 1;
             		byte[] srcObj = new byte[srcLen];
             		Buffer.BlockCopy(szSt, 0, srcObj, 0, srcLen);
             		// Swapping with an element size of one byte leaves the order unchanged; the
             		// call follows the same shape as wider arrays.
-            		TdrBufUtil.covertBytesOrder(srcObj, (int)sizeof(Byte));
+            		TdrBufUtil.covertBytesOrder(srcObj, sizeof(Byte));
             		iRet = destBuf.writeBytes(ref srcObj, srcLen);
             		if (iRet != TdrError.ErrorType.TDR_NO_ERROR )
             		{
@@ -146,7 +146,7 @@ namespace Protocol
 
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType iRet = this.unpack(ref srcBuf, cutVer);
-            usedSize = (int)srcBuf.getUsedSize();
+            usedSize = srcBuf.getUsedSize();
 
             return iRet;
         }
@@ -200,7 +200,7 @@ namespace Protocol
 
             	if ( iCount > 0 )
             	{
-            		Int32 destLen = iCount * (Int32)1;
+            		Int32 destLen = iCount * 1;
             		byte[] destObj = new byte[destLen];
 
             		// Read into a temporary first, so szSt is not partly overwritten on a short
@@ -210,7 +210,7 @@ namespace Protocol
             		{
             			return iRet;
             		}
-            		TdrBufUtil.covertBytesOrder(destObj, (int)sizeof(Byte));
+            		TdrBufUtil.covertBytesOrder(destObj, sizeof(Byte));
             		Buffer.BlockCopy(destObj, 0, szSt, 0, destLen);
             	}
             	
@@ -228,7 +228,7 @@ namespace Protocol
 
             TdrReadBuf srcBuf = TPool.TdrReadBufGet(ref buffer, size);
             TdrError.ErrorType iRet = this.load(ref srcBuf, cutVer);
-            usedSize = (int)srcBuf.getUsedSize();
+            usedSize = srcBuf.getUsedSize();
 
             return iRet ;
         }

@@ -70,12 +70,12 @@ namespace Protocol
             {
                 return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
             }
-            _ret = destBuf.writeUInt8((Byte)(bReserve));
+            _ret = destBuf.writeUInt8(bReserve);
             if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _ret;
             }
-            _ret = destBuf.writeUInt64((UInt64)(ullGuildId));
+            _ret = destBuf.writeUInt64(ullGuildId);
             if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _ret;
@@ -174,12 +174,12 @@ namespace Protocol
         {
             TdrError.ErrorType _ret = TdrError.ErrorType.TDR_NO_ERROR;
             // bReserve is printed as two-digit hex, for example 10 is shown as 0x0a.
-            _ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[bReserve]", "0x{0:x2}", ((Byte)(bReserve)));
+            _ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[bReserve]", "0x{0:x2}", bReserve);
             if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _ret;
             }
-            _ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[ullGuildId]", "{0:d}", ((UInt64)(ullGuildId)));
+            _ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[ullGuildId]", "{0:d}", ullGuildId);
             if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _ret;

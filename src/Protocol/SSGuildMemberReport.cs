@@ -75,17 +75,17 @@ namespace Protocol
                 return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
             }
             // No range check is made; any Int32 value is written as it is.
-            _ret = destBuf.writeInt32((Int32)(iGuildId));
+            _ret = destBuf.writeInt32(iGuildId);
             if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _ret;
             }
-            _ret = destBuf.writeInt32((Int32)(iActPtDelta));
+            _ret = destBuf.writeInt32(iActPtDelta);
             if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _ret;
             }
-            _ret = destBuf.writeInt32((Int32)(iBattleMode));
+            _ret = destBuf.writeInt32(iBattleMode);
             if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _ret;
@@ -193,17 +193,17 @@ namespace Protocol
         public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
         {
             TdrError.ErrorType _ret = TdrError.ErrorType.TDR_NO_ERROR;
-            _ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iGuildId]", "{0:d}", ((Int32)(iGuildId)));
+            _ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iGuildId]", "{0:d}", iGuildId);
             if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _ret;
             }
-            _ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iActPtDelta]", "{0:d}", ((Int32)(iActPtDelta)));
+            _ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iActPtDelta]", "{0:d}", iActPtDelta);
             if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _ret;
             }
-            _ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iBattleMode]", "{0:d}", ((Int32)(iBattleMode)));
+            _ret = TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iBattleMode]", "{0:d}", iBattleMode);
             if (_ret != TdrError.ErrorType.TDR_NO_ERROR)
             {
                 return _ret;

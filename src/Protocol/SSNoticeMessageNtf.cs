@@ -22,7 +22,7 @@ public class SSNoticeMessageNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csha
 	{
 		if (null == stNoticeMsg)
 		{
-			stNoticeMsg = (NoticeMsg)TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
+			stNoticeMsg = TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
 		}
 	}
 
@@ -249,7 +249,7 @@ public class SSNoticeMessageNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csha
 	{
 		if (null == stNoticeMsg)
 		{
-			stNoticeMsg = (NoticeMsg)TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
+			stNoticeMsg = TPool.Get<NoticeMsg>(NoticeMsg.CLASS_ID);
 		}
 	}
 }

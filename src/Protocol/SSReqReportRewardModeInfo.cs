@@ -346,7 +346,7 @@ namespace Protocol {
                 // An empty slot within the count is filled with a pooled entry, so it packs as an
                 // all-default entry rather than failing.
                 if ((null == this.astBattleInfo[i])) {
-                    this.astBattleInfo[i] = ((t_SSReqReportRewardModeInfo)(TPool.Get<t_SSReqReportRewardModeInfo>(t_SSReqReportRewardModeInfo.CLASS_ID)));
+                    this.astBattleInfo[i] = TPool.Get<t_SSReqReportRewardModeInfo>(t_SSReqReportRewardModeInfo.CLASS_ID);
                 }
                 iRet = this.astBattleInfo[i].pack(ref destBuf, cutVer);
                 if ((iRet != TdrError.ErrorType.TDR_NO_ERROR)) {
@@ -412,7 +412,7 @@ namespace Protocol {
                 this.astBattleInfo = new t_SSReqReportRewardModeInfo[this.iCount];
                 for (int i = 0; (i < this.iCount); i = (i + 1)) {
                     if ((null == this.astBattleInfo[i])) {
-                        this.astBattleInfo[i] = ((t_SSReqReportRewardModeInfo)(TPool.Get<t_SSReqReportRewardModeInfo>(t_SSReqReportRewardModeInfo.CLASS_ID)));
+                        this.astBattleInfo[i] = TPool.Get<t_SSReqReportRewardModeInfo>(t_SSReqReportRewardModeInfo.CLASS_ID);
                     }
                 }
             }
@@ -420,7 +420,7 @@ namespace Protocol {
             // before reading into it.
             for (int i = 0; (i < this.iCount); i = (i + 1)) {
                 if ((null == this.astBattleInfo[i])) {
-                    this.astBattleInfo[i] = ((t_SSReqReportRewardModeInfo)(TPool.Get<t_SSReqReportRewardModeInfo>(t_SSReqReportRewardModeInfo.CLASS_ID)));
+                    this.astBattleInfo[i] = TPool.Get<t_SSReqReportRewardModeInfo>(t_SSReqReportRewardModeInfo.CLASS_ID);
                 }
                 iRet = this.astBattleInfo[i].unpack(ref srcBuf, cutVer);
                 if ((iRet != TdrError.ErrorType.TDR_NO_ERROR)) {
@@ -481,13 +481,13 @@ namespace Protocol {
                 this.astBattleInfo = new t_SSReqReportRewardModeInfo[4];
                 for (int i = 0; (i < 4); i = (i + 1)) {
                     if ((null == this.astBattleInfo[i])) {
-                        this.astBattleInfo[i] = ((t_SSReqReportRewardModeInfo)(TPool.Get<t_SSReqReportRewardModeInfo>(t_SSReqReportRewardModeInfo.CLASS_ID)));
+                        this.astBattleInfo[i] = TPool.Get<t_SSReqReportRewardModeInfo>(t_SSReqReportRewardModeInfo.CLASS_ID);
                     }
                 }
             }
             for (int i = 0; (i < 4); i = (i + 1)) {
                 if ((null == this.astBattleInfo[i])) {
-                    this.astBattleInfo[i] = ((t_SSReqReportRewardModeInfo)(TPool.Get<t_SSReqReportRewardModeInfo>(t_SSReqReportRewardModeInfo.CLASS_ID)));
+                    this.astBattleInfo[i] = TPool.Get<t_SSReqReportRewardModeInfo>(t_SSReqReportRewardModeInfo.CLASS_ID);
                 }
                 iRet = this.astBattleInfo[i].load(ref srcBuf, cutVer);
                 if ((iRet != TdrError.ErrorType.TDR_NO_ERROR)) {

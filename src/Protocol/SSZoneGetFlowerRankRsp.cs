@@ -8,7 +8,7 @@ namespace Protocol
     /// </summary>
     public class SSZoneGetFlowerRankRsp : WTdrObject,IPackable,IUnpackable,tsf4g_csharp_interface
     {
-        public SSZoneGetFlowerRankRsp() { if (null == stGSFlowerRankInfoNotify) { stGSFlowerRankInfoNotify = (GSFlowerRankInfoNotify)TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID); } }
+        public SSZoneGetFlowerRankRsp() { if (null == stGSFlowerRankInfoNotify) { stGSFlowerRankInfoNotify = TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID); } }
         public static readonly int CLASS_ID = 553;
         public GSFlowerRankInfoNotify stGSFlowerRankInfoNotify;
         public ulong ullUinTo;
@@ -208,7 +208,7 @@ namespace Protocol
         }
         protected override void onUse()
         {
-            if (null == stGSFlowerRankInfoNotify) { stGSFlowerRankInfoNotify = (GSFlowerRankInfoNotify)TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID); }
+            if (null == stGSFlowerRankInfoNotify) { stGSFlowerRankInfoNotify = TPool.Get<GSFlowerRankInfoNotify>(GSFlowerRankInfoNotify.CLASS_ID); }
         }
         public static int usereflection = 0;
     }

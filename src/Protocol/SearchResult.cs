@@ -69,30 +69,30 @@ namespace Protocol
         this.szLocation = string.Empty;
         if (this.stPlayerGradeInfo == null)
         {
-            this.stPlayerGradeInfo = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+            this.stPlayerGradeInfo = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
         }
         if (this.stPhoto == null)
         {
-            this.stPhoto = (PhotoInfo)TPool.Get<PhotoInfo>(PhotoInfo.CLASS_ID);
+            this.stPhoto = TPool.Get<PhotoInfo>(PhotoInfo.CLASS_ID);
         }
         this.szGuildName = string.Empty;
         if (this.stPlayerLevelInfo == null)
         {
-            this.stPlayerLevelInfo = (PlayerLevelInfo)TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
+            this.stPlayerLevelInfo = TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
         }
         if (this.stFaceFrame == null)
         {
-            this.stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+            this.stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
         }
         if (this.stFlowerStat == null)
         {
-            this.stFlowerStat = (FlowerStatistic)TPool.Get<FlowerStatistic>(FlowerStatistic.CLASS_ID);
+            this.stFlowerStat = TPool.Get<FlowerStatistic>(FlowerStatistic.CLASS_ID);
         }
         this.szVoipOfflineId = string.Empty;
         this.szSignature = string.Empty;
         if (this.stPriorityDBData == null)
         {
-            this.stPriorityDBData = (PriorityDBData)TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
+            this.stPriorityDBData = TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
         }
     }
 
@@ -218,7 +218,7 @@ namespace Protocol
 
         // The terminator is written explicitly and counted in the prefix. unpack rejects any
         // string whose prefix is below 1 or whose last character is not zero.
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -249,7 +249,7 @@ namespace Protocol
             return ret;
         }
 
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -325,7 +325,7 @@ namespace Protocol
             return ret;
         }
 
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -379,7 +379,7 @@ namespace Protocol
             return ret;
         }
 
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -431,7 +431,7 @@ namespace Protocol
             return ret;
         }
 
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -465,7 +465,7 @@ namespace Protocol
             return ret;
         }
 
-        ret = destBuf.writeUInt8((byte)0);
+        ret = destBuf.writeUInt8(0);
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -901,7 +901,7 @@ namespace Protocol
         // Fixed width equal to LENGTH_szNickName. If one changes, the other must change with it,
         // or every later field is misread.
         int _szNickNameSzNickName = 64;
-        ret = srcBuf.readCString(ref this.szNickName, (int)_szNickNameSzNickName);   //实际读出字节数_szNickNameSzNickName		
+        ret = srcBuf.readCString(ref this.szNickName, _szNickNameSzNickName);   //实际读出字节数_szNickNameSzNickName		
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -909,7 +909,7 @@ namespace Protocol
 
         // Fixed width equal to LENGTH_szPicURL.
         int _szPicURLSzPicURL = 256;
-        ret = srcBuf.readCString(ref this.szPicURL, (int)_szPicURLSzPicURL);   //实际读出字节数_szPicURLSzPicURL		
+        ret = srcBuf.readCString(ref this.szPicURL, _szPicURLSzPicURL);   //实际读出字节数_szPicURLSzPicURL		
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -965,7 +965,7 @@ namespace Protocol
             
         // Fixed width equal to LENGTH_szLocation.
         int _szLocationSzLocation = 128;
-        ret = srcBuf.readCString(ref this.szLocation, (int)_szLocationSzLocation);   //实际读出字节数_szLocationSzLocation		
+        ret = srcBuf.readCString(ref this.szLocation, _szLocationSzLocation);   //实际读出字节数_szLocationSzLocation		
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -994,7 +994,7 @@ namespace Protocol
             
         // Fixed width equal to LENGTH_szGuildName.
         int _szGuildNameSzGuildName = 64;
-        ret = srcBuf.readCString(ref this.szGuildName, (int)_szGuildNameSzGuildName);   //实际读出字节数_szGuildNameSzGuildName		
+        ret = srcBuf.readCString(ref this.szGuildName, _szGuildNameSzGuildName);   //实际读出字节数_szGuildNameSzGuildName		
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -1022,7 +1022,7 @@ namespace Protocol
         }    
         // Fixed width equal to LENGTH_szVoipOfflineId.
         int _szVoipOfflineIdSzVoipOfflineId = 256;
-        ret = srcBuf.readCString(ref this.szVoipOfflineId, (int)_szVoipOfflineIdSzVoipOfflineId);   //实际读出字节数_szVoipOfflineIdSzVoipOfflineId		
+        ret = srcBuf.readCString(ref this.szVoipOfflineId, _szVoipOfflineIdSzVoipOfflineId);   //实际读出字节数_szVoipOfflineIdSzVoipOfflineId		
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -1036,7 +1036,7 @@ namespace Protocol
             
         // Fixed width equal to LENGTH_szSignature.
         int _szSignatureSzSignature = 128;
-        ret = srcBuf.readCString(ref this.szSignature, (int)_szSignatureSzSignature);   //实际读出字节数_szSignatureSzSignature		
+        ret = srcBuf.readCString(ref this.szSignature, _szSignatureSzSignature);   //实际读出字节数_szSignatureSzSignature		
         if(ret != TdrError.ErrorType.TDR_NO_ERROR)
         {
             return ret;
@@ -1382,27 +1382,27 @@ namespace Protocol
     {
         if (this.stPlayerGradeInfo == null)
         {
-            this.stPlayerGradeInfo = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+            this.stPlayerGradeInfo = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
         }
         if (this.stPhoto == null)
         {
-            this.stPhoto = (PhotoInfo)TPool.Get<PhotoInfo>(PhotoInfo.CLASS_ID);
+            this.stPhoto = TPool.Get<PhotoInfo>(PhotoInfo.CLASS_ID);
         }
         if (this.stPlayerLevelInfo == null)
         {
-            this.stPlayerLevelInfo = (PlayerLevelInfo)TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
+            this.stPlayerLevelInfo = TPool.Get<PlayerLevelInfo>(PlayerLevelInfo.CLASS_ID);
         }
         if (this.stFaceFrame == null)
         {
-            this.stFaceFrame = (AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+            this.stFaceFrame = TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
         }
         if (this.stFlowerStat == null)
         {
-            this.stFlowerStat = (FlowerStatistic)TPool.Get<FlowerStatistic>(FlowerStatistic.CLASS_ID);
+            this.stFlowerStat = TPool.Get<FlowerStatistic>(FlowerStatistic.CLASS_ID);
         }
         if (this.stPriorityDBData == null)
         {
-            this.stPriorityDBData = (PriorityDBData)TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
+            this.stPriorityDBData = TPool.Get<PriorityDBData>(PriorityDBData.CLASS_ID);
         }
     }
 

@@ -433,7 +433,7 @@ namespace Protocol
 			// Every instance owns a pooled nested item; onRelease returns it to the pool and onUse
 			// takes a fresh one, so it is non-null while the object is in use.
 			if(this.stBoxItem == null) {
-				this.stBoxItem = (AttrItem)tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.stBoxItem = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 		}
 
@@ -785,7 +785,7 @@ namespace Protocol
 		protected override void onUse()
 		{
 			if(this.stBoxItem == null) {
-				this.stBoxItem = (AttrItem)tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
+				this.stBoxItem = tsf4g_tdr_csharp.TPool.Get<AttrItem>(AttrItem.CLASS_ID);
 			}
 
 		}

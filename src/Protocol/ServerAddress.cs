@@ -85,7 +85,7 @@ namespace Protocol
             }
             // Explicit terminator. unpack requires the last byte counted by the prefix to be '\0'
             // and rejects the record otherwise.
-            ret = destBuf.writeUInt8((byte)0);
+            ret = destBuf.writeUInt8(0);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
                 return ret;
@@ -110,7 +110,7 @@ namespace Protocol
             {
                 return ret;
             }
-            ret = destBuf.writeUInt8((byte)0);
+            ret = destBuf.writeUInt8(0);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret)
             {
                 return ret;

@@ -76,7 +76,7 @@ namespace Protocol
             {
                 // A null slot inside the counted range is filled with a pooled default entry, so
                 // empty strings and index 0 are sent instead of failing.
-                if (null == astServerAddress[i]) astServerAddress[i] = (ServerAddress)TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
+                if (null == astServerAddress[i]) astServerAddress[i] = TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
                 ret = astServerAddress[i].pack(ref destBuf,cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                 {
@@ -131,14 +131,14 @@ namespace Protocol
                 astServerAddress = new ServerAddress[iCount];
                 for (int j = 0; j < iCount; j++)
                 {
-                    if (null == astServerAddress[j]) astServerAddress[j] = (ServerAddress)TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
+                    if (null == astServerAddress[j]) astServerAddress[j] = TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
                 }
             }
             // Each entry is read in sequence from the shared buffer. A failure part-way leaves the
             // earlier entries already overwritten.
             for (int i = 0; i < iCount; i++)
             {
-                if (null == astServerAddress[i]) astServerAddress[i] = (ServerAddress)TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
+                if (null == astServerAddress[i]) astServerAddress[i] = TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
                 ret = astServerAddress[i].unpack(ref srcBuf,cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                 {
@@ -188,12 +188,12 @@ namespace Protocol
                 astServerAddress = new ServerAddress[16];
                 for (int j = 0; j < 16; j++)
                 {
-                    if (null == astServerAddress[j]) astServerAddress[j] = (ServerAddress)TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
+                    if (null == astServerAddress[j]) astServerAddress[j] = TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
                 }
             }
             for (int i = 0; i < 16; i++)
             {
-                if (null == astServerAddress[i]) astServerAddress[i] = (ServerAddress)TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
+                if (null == astServerAddress[i]) astServerAddress[i] = TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
                 ret = astServerAddress[i].load(ref srcBuf,cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != ret)
                 {

@@ -23,11 +23,11 @@ public  class SessionCalcuPreview : WTdrObject,IPackable, IUnpackable, tsf4g_csh
 	{
 		if (stGrade == null)
 		{
-			stGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+			stGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 		}
 		if (stReward == null)
 		{
-			stReward = (AttrItemArray)TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+			stReward = TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
 		}
 	}
 
@@ -284,11 +284,11 @@ public  class SessionCalcuPreview : WTdrObject,IPackable, IUnpackable, tsf4g_csh
 	{
 		if (stGrade == null)
 		{
-			stGrade = (PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+			stGrade = TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
 		}
 		if (stReward == null)
 		{
-			stReward = (AttrItemArray)TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
+			stReward = TPool.Get<AttrItemArray>(AttrItemArray.CLASS_ID);
 		}
 	}
 	

@@ -84,7 +84,7 @@ namespace Protocol
 
                         // The explicit zero terminator counts in the stored length; for "abc" the
                         // length written is 4.
-                        iRet = destBuf.writeUInt8((byte) 0);
+                        iRet = destBuf.writeUInt8( 0);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return iRet;
@@ -116,7 +116,7 @@ namespace Protocol
 				return iRet;
 			}
 
-                        iRet = destBuf.writeUInt8((byte) 0);
+                        iRet = destBuf.writeUInt8( 0);
 			if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
 			{
 				return iRet;

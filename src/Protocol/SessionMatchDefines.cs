@@ -59,13 +59,13 @@ public class SessionMatchSortEntry : WTdrObject, IPackable, IUnpackable, tsf4g_c
 		}
 
 		// Wire layout is iId then iWeight, 4 bytes each, for 8 bytes per entry.
-		iRet = destBuf.writeInt32((int)iId);
+		iRet = destBuf.writeInt32(iId);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
 		}
 
-		iRet = destBuf.writeInt32((int)iWeight);
+		iRet = destBuf.writeInt32(iWeight);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
@@ -186,12 +186,12 @@ public class SessionMatchSortEntry : WTdrObject, IPackable, IUnpackable, tsf4g_c
 	public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
 	{
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
-		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[iId]", "{0:d}", (int)iId);
+		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[iId]", "{0:d}", iId);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
 		}
-		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[iWeight]", "{0:d}", (int)iWeight);
+		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[iWeight]", "{0:d}", iWeight);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
@@ -307,7 +307,7 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 			return	TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
 		}
 
-		iRet = destBuf.writeUInt8((byte)bReset);
+		iRet = destBuf.writeUInt8(bReset);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
@@ -315,7 +315,7 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 
 		// The count is written before it is range-checked, so a rejected count still leaves its
 		// four bytes in destBuf.
-		iRet = destBuf.writeInt32((int)iCount);
+		iRet = destBuf.writeInt32(iCount);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
@@ -339,13 +339,13 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 
 		// Wire layout: bReset (1 byte), iCount (4), iCount entries of 8 bytes each, then bMore
 		// (1). For example, 3 entries take 1 + 4 + 24 + 1 = 30 bytes.
-		for (int i=0; i<(int)iCount;++i)
+		for (int i=0; i<iCount;++i)
 		{
 			// A null slot within iCount is filled from the pool rather than failing the pack, so
 			// the entry written is whatever that pooled object holds.
 			if (null ==	astArray[i] )
 			{
-				astArray[i] = (SessionMatchSortEntry)TPool.Get<SessionMatchSortEntry>((int)SessionMatchSortEntry.CLASS_ID);
+				astArray[i] = TPool.Get<SessionMatchSortEntry>(SessionMatchSortEntry.CLASS_ID);
 			}
 			iRet = astArray[i].pack(ref destBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -354,7 +354,7 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 			}
 		}
 
-		iRet = destBuf.writeUInt8((byte)bMore);
+		iRet = destBuf.writeUInt8(bMore);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
@@ -425,15 +425,15 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 			{
 				if (null ==	astArray[i] )
 				{
-					astArray[i] = (SessionMatchSortEntry)TPool.Get<SessionMatchSortEntry>((int)SessionMatchSortEntry.CLASS_ID);
+					astArray[i] = TPool.Get<SessionMatchSortEntry>(SessionMatchSortEntry.CLASS_ID);
 				}
 			}
 		}
-		for (int i=0; i<(int)iCount;++i)
+		for (int i=0; i<iCount;++i)
 		{
 			if (null ==	astArray[i] )
 			{
-				astArray[i] = (SessionMatchSortEntry)TPool.Get<SessionMatchSortEntry>((int)SessionMatchSortEntry.CLASS_ID);
+				astArray[i] = TPool.Get<SessionMatchSortEntry>(SessionMatchSortEntry.CLASS_ID);
 			}
 			iRet = astArray[i].unpack(ref srcBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -506,7 +506,7 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 			{
 				if (null ==	astArray[i] )
 				{
-					astArray[i] = (SessionMatchSortEntry)TPool.Get<SessionMatchSortEntry>((int)SessionMatchSortEntry.CLASS_ID);
+					astArray[i] = TPool.Get<SessionMatchSortEntry>(SessionMatchSortEntry.CLASS_ID);
 				}
 			}
 		}
@@ -516,7 +516,7 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 		{
 			if (null ==	astArray[i] )
 			{
-				astArray[i] = (SessionMatchSortEntry)TPool.Get<SessionMatchSortEntry>((int)SessionMatchSortEntry.CLASS_ID);
+				astArray[i] = TPool.Get<SessionMatchSortEntry>(SessionMatchSortEntry.CLASS_ID);
 			}
 			iRet = astArray[i].load(ref srcBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
@@ -549,12 +549,12 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 	public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
 	{
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
-		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[bReset]", "0x{0:x2}", (byte)bReset);
+		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[bReset]", "0x{0:x2}", bReset);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
 		}
-		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[iCount]", "{0:d}", (int)iCount);
+		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[iCount]", "{0:d}", iCount);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
@@ -595,7 +595,7 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 				return	iRet;
 			}
 		}
-		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[bMore]", "0x{0:x2}", (byte)bMore);
+		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[bMore]", "0x{0:x2}", bMore);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
@@ -639,7 +639,7 @@ public class CSSessionMatchSortNtf : WTdrObject, IPackable, IUnpackable, tsf4g_c
 		iCount = 0;
 		if (null != astArray)
 		{
-			for (int i=0; i<(int)astArray.Length;++i)
+			for (int i=0; i<astArray.Length;++i)
 			{
 				if (null !=	astArray[i] )
 				{
@@ -717,7 +717,7 @@ public class TSSInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfac
 			return	TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
 		}
 
-		iRet = destBuf.writeInt32((int)iCount);
+		iRet = destBuf.writeInt32(iCount);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
@@ -898,7 +898,7 @@ public class TSSInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfac
 	public TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
 	{
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
-		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[iCount]", "{0:d}", (int)iCount);
+		iRet = TdrBufUtil.printVariable(ref destBuf,indent,separator, "[iCount]", "{0:d}", iCount);
 		if( TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
 			return	iRet;
@@ -917,7 +917,7 @@ public class TSSInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_interfac
 			return iRet;
 		}
 		// Elements are printed one after another, then a single separator ends the line.
-		for (int i=0; i<(int)iCount; ++i)
+		for (int i=0; i<iCount; ++i)
 		{
 			iRet = destBuf.sprintf("{0:d}", Data[i]);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)

@@ -133,7 +133,7 @@ namespace Protocol
                     // Empty slots below iCount are filled from the pool, so pack never skips an
                     // entry. Each of the first iCount slots always puts one record on the wire,
                     // even if the caller never filled it.
-                    astShopInfo[i1] = (CSShopInfoRewrite)tsf4g_tdr_csharp.TPool.Get<CSShopInfoRewrite>((int)CSShopInfoRewrite.CLASS_ID);
+                    astShopInfo[i1] = tsf4g_tdr_csharp.TPool.Get<CSShopInfoRewrite>(CSShopInfoRewrite.CLASS_ID);
                 }
                 ret = astShopInfo[i1].pack(ref destBuf, cutVer);
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -225,7 +225,7 @@ namespace Protocol
                 {
                     if (null == astShopInfo[i1])
                     {
-                        astShopInfo[i1] = (CSShopInfoRewrite)tsf4g_tdr_csharp.TPool.Get<CSShopInfoRewrite>((int)CSShopInfoRewrite.CLASS_ID);
+                        astShopInfo[i1] = tsf4g_tdr_csharp.TPool.Get<CSShopInfoRewrite>(CSShopInfoRewrite.CLASS_ID);
                     }
                 }
             }
@@ -236,7 +236,7 @@ namespace Protocol
             {
                 if (null == astShopInfo[i1])
                 {
-                    astShopInfo[i1] = (CSShopInfoRewrite)tsf4g_tdr_csharp.TPool.Get<CSShopInfoRewrite>((int)CSShopInfoRewrite.CLASS_ID);
+                    astShopInfo[i1] = tsf4g_tdr_csharp.TPool.Get<CSShopInfoRewrite>(CSShopInfoRewrite.CLASS_ID);
                 }
                 ret = astShopInfo[i1].unpack(ref srcBuf, cutVer);
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -317,7 +317,7 @@ namespace Protocol
                 {
                     if (null == astShopInfo[i1])
                     {
-                        astShopInfo[i1] = (CSShopInfoRewrite)tsf4g_tdr_csharp.TPool.Get<CSShopInfoRewrite>((int)CSShopInfoRewrite.CLASS_ID);
+                        astShopInfo[i1] = tsf4g_tdr_csharp.TPool.Get<CSShopInfoRewrite>(CSShopInfoRewrite.CLASS_ID);
                     }
                 }
             }
@@ -327,7 +327,7 @@ namespace Protocol
             {
                 if (null == astShopInfo[i1])
                 {
-                    astShopInfo[i1] = (CSShopInfoRewrite)tsf4g_tdr_csharp.TPool.Get<CSShopInfoRewrite>((int)CSShopInfoRewrite.CLASS_ID);
+                    astShopInfo[i1] = tsf4g_tdr_csharp.TPool.Get<CSShopInfoRewrite>(CSShopInfoRewrite.CLASS_ID);
                 }
                 ret = astShopInfo[i1].load(ref srcBuf, cutVer);
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -395,7 +395,7 @@ namespace Protocol
                     continue;
                 }
 
-                ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[astShopInfo]", (int)i1, true);
+                ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[astShopInfo]", i1, true);
                 if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
                 {
                     return ret;
@@ -448,7 +448,7 @@ namespace Protocol
 
         public override int getClassId()
         {
-            return (int)CLASS_ID;
+            return CLASS_ID;
         }
 
         /// <summary>
@@ -686,7 +686,7 @@ namespace Protocol
 
         public override int getClassId()
         {
-            return (int)CLASS_ID;
+            return CLASS_ID;
         }
 
         /// <summary>
@@ -903,7 +903,7 @@ namespace Protocol
 
         public override int getClassId()
         {
-            return (int)CLASS_ID;
+            return CLASS_ID;
         }
 
         protected override void onRelease()

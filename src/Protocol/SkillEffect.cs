@@ -163,7 +163,7 @@ namespace Protocol {
 			}
 			// The written length counts this terminator. For example, "abc" writes 3 bytes plus 1
 			// zero, so the prefix becomes 4. unpack relies on that trailing zero.
-			iRet = destBuf.writeUInt8((Byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -188,7 +188,7 @@ namespace Protocol {
 			{
 				return iRet;
 			}
-			iRet = destBuf.writeUInt8((Byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -211,7 +211,7 @@ namespace Protocol {
 			{
 				return iRet;
 			}
-			iRet = destBuf.writeUInt8((Byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -234,7 +234,7 @@ namespace Protocol {
 			{
 				return iRet;
 			}
-			iRet = destBuf.writeUInt8((Byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -257,7 +257,7 @@ namespace Protocol {
 			{
 				return iRet;
 			}
-			iRet = destBuf.writeUInt8((Byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if(TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;

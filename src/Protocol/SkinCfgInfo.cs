@@ -16,11 +16,11 @@ namespace Protocol
             // pool.
             if (null == this.stSkinBasicInfo)
             {
-                this.stSkinBasicInfo = (t_SkinBasicInfo)TPool.Get<t_SkinBasicInfo>(t_SkinBasicInfo.CLASS_ID);
+                this.stSkinBasicInfo = TPool.Get<t_SkinBasicInfo>(t_SkinBasicInfo.CLASS_ID);
             }
             if (null == this.stStarUpInfo)
             {
-                this.stStarUpInfo = (t_SkinStarUpInfo)TPool.Get<t_SkinStarUpInfo>(t_SkinStarUpInfo.CLASS_ID);
+                this.stStarUpInfo = TPool.Get<t_SkinStarUpInfo>(t_SkinStarUpInfo.CLASS_ID);
             }
         }
 
@@ -247,11 +247,11 @@ namespace Protocol
         {
             if (null == this.stSkinBasicInfo)
             {
-                this.stSkinBasicInfo = (t_SkinBasicInfo)TPool.Get<t_SkinBasicInfo>(t_SkinBasicInfo.CLASS_ID);
+                this.stSkinBasicInfo = TPool.Get<t_SkinBasicInfo>(t_SkinBasicInfo.CLASS_ID);
             }
             if (null == this.stStarUpInfo)
             {
-                this.stStarUpInfo = (t_SkinStarUpInfo)TPool.Get<t_SkinStarUpInfo>(t_SkinStarUpInfo.CLASS_ID);
+                this.stStarUpInfo = TPool.Get<t_SkinStarUpInfo>(t_SkinStarUpInfo.CLASS_ID);
             }
             return;
         }

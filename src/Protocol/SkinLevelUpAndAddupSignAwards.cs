@@ -547,7 +547,7 @@ namespace Protocol
             this.astItems = new AttrItem[5];
             // The nested bonus record comes from the pool at construction time. pack, unpack and
             // load all dereference it without a null check.
-            if (this.stPriorityBonusData == null)    this.stPriorityBonusData = (PriorityBonusData)TPool.Get<PriorityBonusData>(PriorityBonusData.CLASS_ID);    }
+            if (this.stPriorityBonusData == null)    this.stPriorityBonusData = TPool.Get<PriorityBonusData>(PriorityBonusData.CLASS_ID);    }
         public static readonly int CLASS_ID = 598;
         public static readonly uint BASEVERSION = 1;
         /// <summary>
@@ -571,7 +571,7 @@ namespace Protocol
             for (int i = 0; i < 5; ++i)
             {
                 if (this.astItems[i] == null)
-                    this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
+                    this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
                 nRet = this.astItems[i].construct();
                 if (TdrError.ErrorType.TDR_NO_ERROR != nRet)
                     return nRet;
@@ -648,7 +648,7 @@ namespace Protocol
                 // A null slot is filled from the pool before packing, so an empty slot is sent as
                 // a freshly pooled AttrItem and does not throw.
                 if (this.astItems[i] == null)
-                    this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
+                    this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
                 nRet = this.astItems[i].pack(ref destBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != nRet)
                     return nRet;
@@ -726,7 +726,7 @@ namespace Protocol
                 for (int i = 0; i < this.iCount; i++)
                 {
                     if (this.astItems[i] == null)
-                        this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
+                        this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
                 }
            }
 
@@ -735,7 +735,7 @@ namespace Protocol
             for (int i = 0; i < this.iCount; i++)
             {
                 if (this.astItems[i] == null)
-                    this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
+                    this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
                 nRet = this.astItems[i].unpack(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != nRet)
                     return nRet;
@@ -806,7 +806,7 @@ namespace Protocol
                 for (int i = 0; i < 5; i++)
                 {
                     if (this.astItems[i] == null)
-                        this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
+                        this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
                 }
            }
 
@@ -815,7 +815,7 @@ namespace Protocol
             for (int i = 0; i < 5; i++)
             {
                 if (this.astItems[i] == null)
-                    this.astItems[i] = (AttrItem)TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
+                    this.astItems[i] = TPool.Get<AttrItem>(AttrItem.CLASS_ID); 
                 nRet = this.astItems[i].load(ref srcBuf, cutVer);
                 if (TdrError.ErrorType.TDR_NO_ERROR != nRet)
                     return nRet;
@@ -991,7 +991,7 @@ namespace Protocol
             // This restores the bonus record that onRelease nulled; without it the next
             // serialization would dereference null. Item slots are not restored here and are
             // refilled lazily instead.
-            if (this.stPriorityBonusData == null)    this.stPriorityBonusData = (PriorityBonusData)TPool.Get<PriorityBonusData>(PriorityBonusData.CLASS_ID);        }
+            if (this.stPriorityBonusData == null)    this.stPriorityBonusData = TPool.Get<PriorityBonusData>(PriorityBonusData.CLASS_ID);        }
         #endregion
 
       

@@ -92,7 +92,7 @@ namespace Protocol
 
 				// The terminator is counted inside the prefix. For "abc" the prefix is 4, and
 				// unpack needs that trailing zero.
-				ret = destBuf.writeUInt8((byte)0);
+				ret = destBuf.writeUInt8(0);
 				if( ret != TdrError.ErrorType.TDR_NO_ERROR )
 				{
 					return ret;	
@@ -125,7 +125,7 @@ namespace Protocol
 					return ret;
 				}
 
-				ret = destBuf.writeUInt8((byte)0);
+				ret = destBuf.writeUInt8(0);
 				if( ret != TdrError.ErrorType.TDR_NO_ERROR )
 				{
 					return ret;	
@@ -161,7 +161,7 @@ namespace Protocol
 					return ret;
 				}
 
-				ret = destBuf.writeUInt8((byte)0);
+				ret = destBuf.writeUInt8(0);
 				if( ret != TdrError.ErrorType.TDR_NO_ERROR )
 				{
 					return ret;	

@@ -16,7 +16,7 @@ namespace Protocol
         {
             if (this.stVoipSmallRoomUserAccessInfo == null)
             {
-                this.stVoipSmallRoomUserAccessInfo = (TVoipSmallRoomUserAccessInfo)TPool.Get<TVoipSmallRoomUserAccessInfo>((int)TVoipSmallRoomUserAccessInfo.CLASS_ID);
+                this.stVoipSmallRoomUserAccessInfo = TPool.Get<TVoipSmallRoomUserAccessInfo>(TVoipSmallRoomUserAccessInfo.CLASS_ID);
             }
         }
 
@@ -157,7 +157,7 @@ namespace Protocol
         {
             if (this.stVoipSmallRoomUserAccessInfo == null)
             {
-                this.stVoipSmallRoomUserAccessInfo = (TVoipSmallRoomUserAccessInfo)TPool.Get<TVoipSmallRoomUserAccessInfo>((int)TVoipSmallRoomUserAccessInfo.CLASS_ID);
+                this.stVoipSmallRoomUserAccessInfo = TPool.Get<TVoipSmallRoomUserAccessInfo>(TVoipSmallRoomUserAccessInfo.CLASS_ID);
             }
         }
 

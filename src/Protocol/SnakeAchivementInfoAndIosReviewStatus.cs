@@ -106,7 +106,7 @@ namespace Protocol
 			{
 				if (this.astSnakeAchivementInfoItem[i] == null)
 				{
-					this.astSnakeAchivementInfoItem[i] = (global::Protocol.SnakeAchivementInfoItem)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SnakeAchivementInfoItem>(global::Protocol.SnakeAchivementInfoItem.CLASS_ID);
+					this.astSnakeAchivementInfoItem[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SnakeAchivementInfoItem>(global::Protocol.SnakeAchivementInfoItem.CLASS_ID);
 				}
 				eRet = this.astSnakeAchivementInfoItem[i].pack(ref destBuf, cutVer);
 				if (eRet != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -137,7 +137,7 @@ namespace Protocol
 			{
 				if (this.astNewAchiveInfoItem[i] == null)
 				{
-					this.astNewAchiveInfoItem[i] = (global::Protocol.NewAchiveInfoItem)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.NewAchiveInfoItem>(global::Protocol.NewAchiveInfoItem.CLASS_ID);
+					this.astNewAchiveInfoItem[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.NewAchiveInfoItem>(global::Protocol.NewAchiveInfoItem.CLASS_ID);
 				}
 				eRet = this.astNewAchiveInfoItem[i].pack(ref destBuf, cutVer);
 				if (eRet != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -211,7 +211,7 @@ namespace Protocol
 				{
 					if (this.astSnakeAchivementInfoItem[i] == null)
 					{
-						this.astSnakeAchivementInfoItem[i] = (global::Protocol.SnakeAchivementInfoItem)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SnakeAchivementInfoItem>(global::Protocol.SnakeAchivementInfoItem.CLASS_ID);
+						this.astSnakeAchivementInfoItem[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SnakeAchivementInfoItem>(global::Protocol.SnakeAchivementInfoItem.CLASS_ID);
 					}
 				}
 			}
@@ -221,7 +221,7 @@ namespace Protocol
 			{
 				if (this.astSnakeAchivementInfoItem[i] == null)
 				{
-					this.astSnakeAchivementInfoItem[i] = (global::Protocol.SnakeAchivementInfoItem)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SnakeAchivementInfoItem>(global::Protocol.SnakeAchivementInfoItem.CLASS_ID);
+					this.astSnakeAchivementInfoItem[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SnakeAchivementInfoItem>(global::Protocol.SnakeAchivementInfoItem.CLASS_ID);
 				}
 				eRet = this.astSnakeAchivementInfoItem[i].unpack(ref srcBuf, cutVer);
 				if (eRet != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -252,7 +252,7 @@ namespace Protocol
 				{
 					if (this.astNewAchiveInfoItem[i] == null)
 					{
-						this.astNewAchiveInfoItem[i] = (global::Protocol.NewAchiveInfoItem)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.NewAchiveInfoItem>(global::Protocol.NewAchiveInfoItem.CLASS_ID);
+						this.astNewAchiveInfoItem[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.NewAchiveInfoItem>(global::Protocol.NewAchiveInfoItem.CLASS_ID);
 					}
 				}
 			}
@@ -261,7 +261,7 @@ namespace Protocol
 			{
 				if (this.astNewAchiveInfoItem[i] == null)
 				{
-					this.astNewAchiveInfoItem[i] = (global::Protocol.NewAchiveInfoItem)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.NewAchiveInfoItem>(global::Protocol.NewAchiveInfoItem.CLASS_ID);
+					this.astNewAchiveInfoItem[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.NewAchiveInfoItem>(global::Protocol.NewAchiveInfoItem.CLASS_ID);
 				}
 				eRet = this.astNewAchiveInfoItem[i].unpack(ref srcBuf, cutVer);
 				if (eRet != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -326,7 +326,7 @@ namespace Protocol
 				{
 					if (this.astSnakeAchivementInfoItem[i] == null)
 					{
-						this.astSnakeAchivementInfoItem[i] = (global::Protocol.SnakeAchivementInfoItem)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SnakeAchivementInfoItem>(global::Protocol.SnakeAchivementInfoItem.CLASS_ID);
+						this.astSnakeAchivementInfoItem[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SnakeAchivementInfoItem>(global::Protocol.SnakeAchivementInfoItem.CLASS_ID);
 					}
 				}
 			}
@@ -337,7 +337,7 @@ namespace Protocol
 			{
 				if (this.astSnakeAchivementInfoItem[i] == null)
 				{
-					this.astSnakeAchivementInfoItem[i] = (global::Protocol.SnakeAchivementInfoItem)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SnakeAchivementInfoItem>(global::Protocol.SnakeAchivementInfoItem.CLASS_ID);
+					this.astSnakeAchivementInfoItem[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.SnakeAchivementInfoItem>(global::Protocol.SnakeAchivementInfoItem.CLASS_ID);
 				}
 				eRet = this.astSnakeAchivementInfoItem[i].load(ref srcBuf, cutVer);
 				if (eRet != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -359,7 +359,7 @@ namespace Protocol
 				{
 					if (this.astNewAchiveInfoItem[i] == null)
 					{
-						this.astNewAchiveInfoItem[i] = (global::Protocol.NewAchiveInfoItem)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.NewAchiveInfoItem>(global::Protocol.NewAchiveInfoItem.CLASS_ID);
+						this.astNewAchiveInfoItem[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.NewAchiveInfoItem>(global::Protocol.NewAchiveInfoItem.CLASS_ID);
 					}
 				}
 			}
@@ -369,7 +369,7 @@ namespace Protocol
 			{
 				if (this.astNewAchiveInfoItem[i] == null)
 				{
-					this.astNewAchiveInfoItem[i] = (global::Protocol.NewAchiveInfoItem)global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.NewAchiveInfoItem>(global::Protocol.NewAchiveInfoItem.CLASS_ID);
+					this.astNewAchiveInfoItem[i] = global::tsf4g_tdr_csharp.TPool.Get<global::Protocol.NewAchiveInfoItem>(global::Protocol.NewAchiveInfoItem.CLASS_ID);
 				}
 				eRet = this.astNewAchiveInfoItem[i].load(ref srcBuf, cutVer);
 				if (eRet != global::tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

@@ -39,17 +39,17 @@ namespace Protocol
 		/// </summary>
 		public tsf4g_tdr_csharp.TdrError.ErrorType construct()
 		{
-			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
+			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
 			this.iCount = 0;
 			for (int i = 0; i < 32; ++i)
 			{
 				if (this.astSnakeBaseInfoElem[i] == null)
 				{
-					this.astSnakeBaseInfoElem[i] = (SnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
+					this.astSnakeBaseInfoElem[i] = tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
 				}
 
 				_ret = this.astSnakeBaseInfoElem[i].construct();
-				if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 				{
 					return _ret;
 				}
@@ -75,7 +75,7 @@ namespace Protocol
 
 			tsf4g_tdr_csharp.TdrWriteBuf destBuf = tsf4g_tdr_csharp.TPool.TdrWriteBufGet(ref buffer, size);
 			tsf4g_tdr_csharp.TdrError.ErrorType _ret = this.pack(ref destBuf, cutVer);
-			if((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) == _ret)
+			if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR == _ret)
 			{
 				buffer = destBuf.getBeginPtr();
 				usedSize = destBuf.getUsedSize();
@@ -89,7 +89,7 @@ namespace Protocol
 		/// </summary>
 		public tsf4g_tdr_csharp.TdrError.ErrorType pack(ref tsf4g_tdr_csharp.TdrWriteBuf destBuf, uint cutVer)
 		{
-			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
+			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
 			// Example: with cutVer 0 or 100, entries are written at version 67. With cutVer 5,
 			// version 5 is passed down unchanged to every entry.
 			if (0 == cutVer || cutVer > SnakeBaseInfo.CURRVERSION)
@@ -102,8 +102,8 @@ namespace Protocol
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
 			}
 
-			_ret = destBuf.writeInt32((int)this.iCount);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			_ret = destBuf.writeInt32(this.iCount);
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
@@ -131,11 +131,11 @@ namespace Protocol
 				// the array is filled lazily and no null reaches pack.
 				if (this.astSnakeBaseInfoElem[i] == null)
 				{
-					this.astSnakeBaseInfoElem[i] = (SnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
+					this.astSnakeBaseInfoElem[i] = tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
 				}
 
 				_ret = this.astSnakeBaseInfoElem[i].pack(ref destBuf, cutVer);
-				if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 				{
 					return _ret;
 				}
@@ -169,7 +169,7 @@ namespace Protocol
 		/// </summary>
 		public tsf4g_tdr_csharp.TdrError.ErrorType unpack(ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer)
 		{
-			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
+			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
 			if (0 == cutVer || cutVer > SnakeBaseInfo.CURRVERSION)
 			{
 				cutVer = SnakeBaseInfo.CURRVERSION;
@@ -181,7 +181,7 @@ namespace Protocol
 			}
 
 			_ret = srcBuf.readInt32(ref this.iCount);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
@@ -207,7 +207,7 @@ namespace Protocol
 				{
 					if (this.astSnakeBaseInfoElem[i] == null)
 					{
-						this.astSnakeBaseInfoElem[i] = (SnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
+						this.astSnakeBaseInfoElem[i] = tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
 					}
 				}
 
@@ -217,11 +217,11 @@ namespace Protocol
 			{
 				if (this.astSnakeBaseInfoElem[i] == null)
 				{
-					this.astSnakeBaseInfoElem[i] = (SnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
+					this.astSnakeBaseInfoElem[i] = tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
 				}
 
 				_ret = this.astSnakeBaseInfoElem[i].unpack(ref srcBuf, cutVer);
-				if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 				{
 					return _ret;
 				}
@@ -254,7 +254,7 @@ namespace Protocol
 			// Endian conversion is switched off on the read buffer before any field is read in
 			// this layout.
 			srcBuf.disableEndian();
-			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
+			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
 			if (0 == cutVer || cutVer > SnakeBaseInfo.CURRVERSION)
 			{
 				cutVer = SnakeBaseInfo.CURRVERSION;
@@ -266,7 +266,7 @@ namespace Protocol
 			}
 
 			_ret = srcBuf.readInt32(ref this.iCount);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
@@ -280,7 +280,7 @@ namespace Protocol
 				{
 					if (this.astSnakeBaseInfoElem[i] == null)
 					{
-						this.astSnakeBaseInfoElem[i] = (SnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
+						this.astSnakeBaseInfoElem[i] = tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
 					}
 				}
 
@@ -290,11 +290,11 @@ namespace Protocol
 			{
 				if (this.astSnakeBaseInfoElem[i] == null)
 				{
-					this.astSnakeBaseInfoElem[i] = (SnakeBaseInfoElem)tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
+					this.astSnakeBaseInfoElem[i] = tsf4g_tdr_csharp.TPool.Get<SnakeBaseInfoElem>(SnakeBaseInfoElem.CLASS_ID);
 				}
 
 				_ret = this.astSnakeBaseInfoElem[i].load(ref srcBuf, cutVer);
-				if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 				{
 					return _ret;
 				}
@@ -319,9 +319,9 @@ namespace Protocol
 		/// </summary>
 		public tsf4g_tdr_csharp.TdrError.ErrorType visualize(ref tsf4g_tdr_csharp.TdrVisualBuf destBuf, int indent, char separator)
 		{
-			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
+			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
 			_ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iCount]", "{0:d}", this.iCount);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
@@ -344,7 +344,7 @@ namespace Protocol
 				{
 
 					_ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[astSnakeBaseInfoElem]", i, true);
-					if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+					if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 					{
 						return _ret;
 					}
@@ -359,7 +359,7 @@ namespace Protocol
 					{
 						_ret = this.astSnakeBaseInfoElem[i].visualize(ref destBuf, indent + 1, separator);
 					}
-					if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+					if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 					{
 						return _ret;
 					}

@@ -80,56 +80,56 @@ namespace Protocol
 
 			ullUid = 0;
 
-			wColorId = (ushort)0;
+			wColorId = 0;
 
-			chStatusFlag = (sbyte)0;
+			chStatusFlag = 0;
 
 			ullProtectedEndTime = 0;
 
-			iIndex = (int)0;
+			iIndex = 0;
 
-			iTeam = (int)0;
+			iTeam = 0;
 
-			fDirAngle = (float)0;
+			fDirAngle = 0;
 
 			// -1 is the default gender after construct(); onRelease resets it to 0 instead.
-			chGender = (sbyte)-1;
+			chGender = -1;
 
-			iRole = (int)0;
+			iRole = 0;
 
-			chIsRobot = (sbyte)0;
+			chIsRobot = 0;
 
-			iSwingId = (int)0;
+			iSwingId = 0;
 
-			iTailId = (int)0;
+			iTailId = 0;
 
-			iNeckId = (int)0;
+			iNeckId = 0;
 
-			iSkinResId = (int)0;
+			iSkinResId = 0;
 
-			iNewAccEffectId = (int)0;
+			iNewAccEffectId = 0;
 
-			fSpeedAddRatio = (float)0;
+			fSpeedAddRatio = 0;
 
-			fSpeedAddDelta = (float)0;
+			fSpeedAddDelta = 0;
 
-			fAccSpeedAddRatio = (float)0;
+			fAccSpeedAddRatio = 0;
 
-			fAccSpeedAddDelta = (float)0;
+			fAccSpeedAddDelta = 0;
 
-			fRotSpeedAddRatio = (float)0;
+			fRotSpeedAddRatio = 0;
 
-			fRotSpeedAddDelta = (float)0;
+			fRotSpeedAddDelta = 0;
 
-			fAccRotSpeedAddRatio = (float)0;
+			fAccRotSpeedAddRatio = 0;
 
-			fAccRotSpeedAddDelta = (float)0;
+			fAccRotSpeedAddDelta = 0;
 
-			iDeadId = (int)0;
+			iDeadId = 0;
 
-			iBuffId = (int)0;
+			iBuffId = 0;
 
-			iSkinLevel = (int)0;
+			iSkinLevel = 0;
 
 
         return iRet;
@@ -204,7 +204,7 @@ namespace Protocol
 			{
 				return iRet;
 			}
-			iRet = destBuf.writeUInt8((byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -267,7 +267,7 @@ namespace Protocol
 			{
 				return iRet;
 			}
-			iRet = destBuf.writeUInt8((byte)0);
+			iRet = destBuf.writeUInt8(0);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;

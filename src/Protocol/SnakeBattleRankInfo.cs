@@ -18,7 +18,7 @@ namespace Protocol
             // to null; pack, unpack and load dereference it without a null check.
             if (this.stPosition == null)
             {
-                this.stPosition = (FloatPoint) TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+                this.stPosition = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
             }
         }
         public static readonly int CLASS_ID = 243 ;
@@ -239,7 +239,7 @@ namespace Protocol
                 return iRet;
             }
 
-            uint iStrLen1 =(uint ) 0;
+            uint iStrLen1 = 0;
             iRet = srcBuf.readUInt32(ref iStrLen1);
             if (iRet != TdrError.ErrorType.TDR_NO_ERROR)
             {
@@ -383,7 +383,7 @@ namespace Protocol
             }
 
             Int32 iReadLen2;
-            iReadLen2=(Int32)64;
+            iReadLen2=64;
             iRet = srcBuf.readCString(ref szNickname, iReadLen2);
 
 
@@ -602,7 +602,7 @@ public static int usereflection=0;
         {
             if (this.stPosition == null)
             {
-                this.stPosition = (FloatPoint) TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+                this.stPosition = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
             }
         }
 

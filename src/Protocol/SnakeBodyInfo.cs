@@ -87,7 +87,7 @@ public class SnakeBodyInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 			// still packs, writing default elements.
 			if(null==this.astSnakeBodyInfoElem[i])
 			{
-				this.astSnakeBodyInfoElem[i] = (SnakeBodyInfoElem)TPool.Get<SnakeBodyInfoElem>(SnakeBodyInfoElem.CLASS_ID);
+				this.astSnakeBodyInfoElem[i] = TPool.Get<SnakeBodyInfoElem>(SnakeBodyInfoElem.CLASS_ID);
 			}
 			// Struct Start
 			iRet = astSnakeBodyInfoElem[i].pack(ref destBuf, cutVer);
@@ -153,7 +153,7 @@ public class SnakeBodyInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 			{
 				if(null==this.astSnakeBodyInfoElem[i])
 				{
-					this.astSnakeBodyInfoElem[i] = (SnakeBodyInfoElem)TPool.Get<SnakeBodyInfoElem>(SnakeBodyInfoElem.CLASS_ID);
+					this.astSnakeBodyInfoElem[i] = TPool.Get<SnakeBodyInfoElem>(SnakeBodyInfoElem.CLASS_ID);
 				}
 			}
 		}
@@ -161,7 +161,7 @@ public class SnakeBodyInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 		{
 			if(null==this.astSnakeBodyInfoElem[i])
 			{
-				this.astSnakeBodyInfoElem[i] = (SnakeBodyInfoElem)TPool.Get<SnakeBodyInfoElem>(SnakeBodyInfoElem.CLASS_ID);
+				this.astSnakeBodyInfoElem[i] = TPool.Get<SnakeBodyInfoElem>(SnakeBodyInfoElem.CLASS_ID);
 			}
 			// Struct Start
 			iRet = astSnakeBodyInfoElem[i].unpack(ref srcBuf, cutVer);
@@ -216,7 +216,7 @@ public class SnakeBodyInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 			{
 				if(null==this.astSnakeBodyInfoElem[i])
 				{
-					this.astSnakeBodyInfoElem[i] = (SnakeBodyInfoElem)TPool.Get<SnakeBodyInfoElem>(SnakeBodyInfoElem.CLASS_ID);
+					this.astSnakeBodyInfoElem[i] = TPool.Get<SnakeBodyInfoElem>(SnakeBodyInfoElem.CLASS_ID);
 				}
 			}
 		}
@@ -224,7 +224,7 @@ public class SnakeBodyInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_in
 		{
 			if(null==this.astSnakeBodyInfoElem[i])
 			{
-				this.astSnakeBodyInfoElem[i] = (SnakeBodyInfoElem)TPool.Get<SnakeBodyInfoElem>(SnakeBodyInfoElem.CLASS_ID);
+				this.astSnakeBodyInfoElem[i] = TPool.Get<SnakeBodyInfoElem>(SnakeBodyInfoElem.CLASS_ID);
 			}
 			// Struct Start
 			iRet = astSnakeBodyInfoElem[i].load(ref srcBuf, cutVer);

@@ -56,7 +56,7 @@ namespace Protocol
 
 			tsf4g_tdr_csharp.TdrWriteBuf destBuf = tsf4g_tdr_csharp.TPool.TdrWriteBufGet(ref buffer, size);
 			tsf4g_tdr_csharp.TdrError.ErrorType _ret = this.pack(ref destBuf, cutVer);
-			if((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) == _ret)
+			if(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR == _ret)
 			{
 				buffer = destBuf.getBeginPtr();
 				usedSize = destBuf.getUsedSize();
@@ -70,7 +70,7 @@ namespace Protocol
 		/// </summary>
 		public tsf4g_tdr_csharp.TdrError.ErrorType pack(ref tsf4g_tdr_csharp.TdrWriteBuf destBuf, uint cutVer)
 		{
-			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
+			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
 			if (0 == cutVer || cutVer > SnakeBodyInfoElem.CURRVERSION)
 			{
 				cutVer = SnakeBodyInfoElem.CURRVERSION;
@@ -81,14 +81,14 @@ namespace Protocol
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
 			}
 
-			_ret = destBuf.writeInt32((int)this.iIndex);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			_ret = destBuf.writeInt32(this.iIndex);
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
 
-			_ret = destBuf.writeInt32((int)this.iSnakePointCount);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			_ret = destBuf.writeInt32(this.iSnakePointCount);
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
@@ -116,11 +116,11 @@ namespace Protocol
 				// packed.
 				if (this.astSnakePointInfo[i] == null)
 				{
-					this.astSnakePointInfo[i] = (SnakePointInfo)tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
+					this.astSnakePointInfo[i] = tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
 				}
 
 				_ret = this.astSnakePointInfo[i].pack(ref destBuf, cutVer);
-				if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 				{
 					return _ret;
 				}
@@ -153,7 +153,7 @@ namespace Protocol
 		/// </summary>
 		public tsf4g_tdr_csharp.TdrError.ErrorType unpack(ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer)
 		{
-			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
+			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
 			if (0 == cutVer || cutVer > SnakeBodyInfoElem.CURRVERSION)
 			{
 				cutVer = SnakeBodyInfoElem.CURRVERSION;
@@ -165,13 +165,13 @@ namespace Protocol
 			}
 
 			_ret = srcBuf.readInt32(ref this.iIndex);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
 
 			_ret = srcBuf.readInt32(ref this.iSnakePointCount);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
@@ -196,7 +196,7 @@ namespace Protocol
 				{
 					if (this.astSnakePointInfo[i] == null)
 					{
-						this.astSnakePointInfo[i] = (SnakePointInfo)tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
+						this.astSnakePointInfo[i] = tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
 					}
 				}
 
@@ -206,11 +206,11 @@ namespace Protocol
 			{
 				if (this.astSnakePointInfo[i] == null)
 				{
-					this.astSnakePointInfo[i] = (SnakePointInfo)tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
+					this.astSnakePointInfo[i] = tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
 				}
 
 				_ret = this.astSnakePointInfo[i].unpack(ref srcBuf, cutVer);
-				if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 				{
 					return _ret;
 				}
@@ -242,7 +242,7 @@ namespace Protocol
 		{
 			// Endian conversion is switched off before reading, as in SnakeBaseInfo.load.
 			srcBuf.disableEndian();
-			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
+			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
 			if (0 == cutVer || cutVer > SnakeBodyInfoElem.CURRVERSION)
 			{
 				cutVer = SnakeBodyInfoElem.CURRVERSION;
@@ -254,13 +254,13 @@ namespace Protocol
 			}
 
 			_ret = srcBuf.readInt32(ref this.iIndex);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
 
 			_ret = srcBuf.readInt32(ref this.iSnakePointCount);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
@@ -274,7 +274,7 @@ namespace Protocol
 				{
 					if (this.astSnakePointInfo[i] == null)
 					{
-						this.astSnakePointInfo[i] = (SnakePointInfo)tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
+						this.astSnakePointInfo[i] = tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
 					}
 				}
 
@@ -284,11 +284,11 @@ namespace Protocol
 			{
 				if (this.astSnakePointInfo[i] == null)
 				{
-					this.astSnakePointInfo[i] = (SnakePointInfo)tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
+					this.astSnakePointInfo[i] = tsf4g_tdr_csharp.TPool.Get<SnakePointInfo>(SnakePointInfo.CLASS_ID);
 				}
 
 				_ret = this.astSnakePointInfo[i].load(ref srcBuf, cutVer);
-				if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+				if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 				{
 					return _ret;
 				}
@@ -313,15 +313,15 @@ namespace Protocol
 		/// </summary>
 		public tsf4g_tdr_csharp.TdrError.ErrorType visualize(ref tsf4g_tdr_csharp.TdrVisualBuf destBuf, int indent, char separator)
 		{
-			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
+			tsf4g_tdr_csharp.TdrError.ErrorType _ret = (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR);
 			_ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iIndex]", "{0:d}", this.iIndex);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
 
 			_ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[iSnakePointCount]", "{0:d}", this.iSnakePointCount);
-			if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 			{
 				return _ret;
 			}
@@ -344,7 +344,7 @@ namespace Protocol
 				{
 
 					_ret = tsf4g_tdr_csharp.TdrBufUtil.printVariable(ref destBuf, indent, separator, "[astSnakePointInfo]", i, true);
-					if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+					if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 					{
 						return _ret;
 					}
@@ -359,7 +359,7 @@ namespace Protocol
 					{
 						_ret = this.astSnakePointInfo[i].visualize(ref destBuf, indent + 1, separator);
 					}
-					if ((tsf4g_tdr_csharp.TdrError.ErrorType)(tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR) != _ret)
+					if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != _ret)
 					{
 						return _ret;
 					}

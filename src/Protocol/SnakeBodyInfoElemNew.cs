@@ -31,7 +31,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 		// without a check; onUse restores it after onRelease clears it.
 		if(null == stHeadPosition)
 		{
-			stHeadPosition = (FloatPoint)TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+			stHeadPosition = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
 		}
 	}
 
@@ -106,7 +106,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 			// sets how many points go out.
 			if(null==this.astPosition[i])
 			{
-				this.astPosition[i] = (FloatPoint)TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+				this.astPosition[i] = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
 			}
 			// Struct Start
 			iRet = astPosition[i].pack(ref destBuf, cutVer);
@@ -141,7 +141,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 		{
 			if(null==this.astPositionUint16[i])
 			{
-				this.astPositionUint16[i] = (Uint16Point)TPool.Get<Uint16Point>(Uint16Point.CLASS_ID);
+				this.astPositionUint16[i] = TPool.Get<Uint16Point>(Uint16Point.CLASS_ID);
 			}
 			// Struct Start
 			iRet = astPositionUint16[i].pack(ref destBuf, cutVer);
@@ -220,7 +220,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 			{
 				if(null==this.astPosition[i])
 				{
-					this.astPosition[i] = (FloatPoint)TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+					this.astPosition[i] = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
 				}
 			}
 		}
@@ -228,7 +228,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 		{
 			if(null==this.astPosition[i])
 			{
-				this.astPosition[i] = (FloatPoint)TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+				this.astPosition[i] = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
 			}
 			// Struct Start
 			iRet = astPosition[i].unpack(ref srcBuf, cutVer);
@@ -264,7 +264,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 			{
 				if(null==this.astPositionUint16[i])
 				{
-					this.astPositionUint16[i] = (Uint16Point)TPool.Get<Uint16Point>(Uint16Point.CLASS_ID);
+					this.astPositionUint16[i] = TPool.Get<Uint16Point>(Uint16Point.CLASS_ID);
 				}
 			}
 		}
@@ -272,7 +272,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 		{
 			if(null==this.astPositionUint16[i])
 			{
-				this.astPositionUint16[i] = (Uint16Point)TPool.Get<Uint16Point>(Uint16Point.CLASS_ID);
+				this.astPositionUint16[i] = TPool.Get<Uint16Point>(Uint16Point.CLASS_ID);
 			}
 			// Struct Start
 			iRet = astPositionUint16[i].unpack(ref srcBuf, cutVer);
@@ -343,7 +343,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 			{
 				if(null==this.astPosition[i])
 				{
-					this.astPosition[i] = (FloatPoint)TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+					this.astPosition[i] = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
 				}
 			}
 		}
@@ -352,7 +352,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 		{
 			if(null==this.astPosition[i])
 			{
-				this.astPosition[i] = (FloatPoint)TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+				this.astPosition[i] = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
 			}
 			// Struct Start
 			iRet = astPosition[i].load(ref srcBuf, cutVer);
@@ -378,7 +378,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 			{
 				if(null==this.astPositionUint16[i])
 				{
-					this.astPositionUint16[i] = (Uint16Point)TPool.Get<Uint16Point>(Uint16Point.CLASS_ID);
+					this.astPositionUint16[i] = TPool.Get<Uint16Point>(Uint16Point.CLASS_ID);
 				}
 			}
 		}
@@ -387,7 +387,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 		{
 			if(null==this.astPositionUint16[i])
 			{
-				this.astPositionUint16[i] = (Uint16Point)TPool.Get<Uint16Point>(Uint16Point.CLASS_ID);
+				this.astPositionUint16[i] = TPool.Get<Uint16Point>(Uint16Point.CLASS_ID);
 			}
 			// Struct Start
 			iRet = astPositionUint16[i].load(ref srcBuf, cutVer);
@@ -603,7 +603,7 @@ public class SnakeBodyInfoElemNew : WTdrObject, IPackable, IUnpackable, tsf4g_cs
 	{
 		if(null == stHeadPosition)
 		{
-			stHeadPosition = (FloatPoint)TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+			stHeadPosition = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
 		}
 	}
 }

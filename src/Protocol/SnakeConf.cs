@@ -562,7 +562,7 @@ namespace Protocol
 			}
 			// A length of zero is rejected because the encoding always carries at least the
 			// terminating zero byte.
-			if ((uint)(1) > unSzFoodHotZoneBuff)
+			if (1 > unSzFoodHotZoneBuff)
 			{
 				return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
 			}
@@ -597,7 +597,7 @@ namespace Protocol
 			{
 				return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
 			}
-			if ((uint)(1) > unSzFoodHotZoneBuffWhenRevive)
+			if (1 > unSzFoodHotZoneBuffWhenRevive)
 			{
 				return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
 			}

@@ -110,7 +110,7 @@ namespace Protocol
                 {
                     if (this.astSnakeDelElem[i] == null)
                     {
-                        this.astSnakeDelElem[i] = (SnakeDelElem) TPool.Get<SnakeDelElem>(SnakeDelElem.CLASS_ID);
+                        this.astSnakeDelElem[i] = TPool.Get<SnakeDelElem>(SnakeDelElem.CLASS_ID);
                     }
                 }
             }
@@ -120,7 +120,7 @@ namespace Protocol
             {
                 if (this.astSnakeDelElem[j] == null)
                 {
-                    this.astSnakeDelElem[j] = (SnakeDelElem) TPool.Get<SnakeDelElem>(SnakeDelElem.CLASS_ID);
+                    this.astSnakeDelElem[j] = TPool.Get<SnakeDelElem>(SnakeDelElem.CLASS_ID);
                 }
                 errType = this.astSnakeDelElem[j].load(ref srcBuf, cutVer);
                 if (errType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -217,7 +217,7 @@ namespace Protocol
             {
                 if (this.astSnakeDelElem[i] == null)
                 {
-                    this.astSnakeDelElem[i] = (SnakeDelElem) TPool.Get<SnakeDelElem>(SnakeDelElem.CLASS_ID);
+                    this.astSnakeDelElem[i] = TPool.Get<SnakeDelElem>(SnakeDelElem.CLASS_ID);
                 }
                 errType = this.astSnakeDelElem[i].pack(ref destBuf, cutVer);
                 if (errType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -278,7 +278,7 @@ namespace Protocol
                 {
                     if (this.astSnakeDelElem[j] == null)
                     {
-                        this.astSnakeDelElem[j] = (SnakeDelElem) TPool.Get<SnakeDelElem>(SnakeDelElem.CLASS_ID);
+                        this.astSnakeDelElem[j] = TPool.Get<SnakeDelElem>(SnakeDelElem.CLASS_ID);
                     }    
                 }
             }
@@ -288,7 +288,7 @@ namespace Protocol
             {
                 if (this.astSnakeDelElem[i] == null)
                 {
-                    this.astSnakeDelElem[i] = (SnakeDelElem) TPool.Get<SnakeDelElem>(SnakeDelElem.CLASS_ID);
+                    this.astSnakeDelElem[i] = TPool.Get<SnakeDelElem>(SnakeDelElem.CLASS_ID);
                 }
                 errType = this.astSnakeDelElem[i].unpack(ref srcBuf, cutVer);
                 if (errType != TdrError.ErrorType.TDR_NO_ERROR)

@@ -13,47 +13,47 @@ public class SnakeInfoNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 	{
 		if (null == this.stSnakeBaseInfo)
 		{
-			this.stSnakeBaseInfo = (SnakeBaseInfo)TPool.Get<SnakeBaseInfo>(SnakeBaseInfo.CLASS_ID);
+			this.stSnakeBaseInfo = TPool.Get<SnakeBaseInfo>(SnakeBaseInfo.CLASS_ID);
 		}
 		
 		if (null == this.stSnakeBodyInfo)
 		{
-			this.stSnakeBodyInfo = (SnakeBodyInfoNew)TPool.Get<SnakeBodyInfoNew>(SnakeBodyInfoNew.CLASS_ID);
+			this.stSnakeBodyInfo = TPool.Get<SnakeBodyInfoNew>(SnakeBodyInfoNew.CLASS_ID);
 		}
 		
 		if (null == this.stSnakeMoveStatusInfoElemNtf)
 		{
-			this.stSnakeMoveStatusInfoElemNtf = (SnakeMoveStatusInfoElemNtf)TPool.Get<SnakeMoveStatusInfoElemNtf>(SnakeMoveStatusInfoElemNtf.CLASS_ID);
+			this.stSnakeMoveStatusInfoElemNtf = TPool.Get<SnakeMoveStatusInfoElemNtf>(SnakeMoveStatusInfoElemNtf.CLASS_ID);
 		}
 		
 		if (null == this.stSnakeHeadPosElemNtf)
 		{
-			this.stSnakeHeadPosElemNtf = (SnakeHeadPosElemNtf)TPool.Get<SnakeHeadPosElemNtf>(SnakeHeadPosElemNtf.CLASS_ID);
+			this.stSnakeHeadPosElemNtf = TPool.Get<SnakeHeadPosElemNtf>(SnakeHeadPosElemNtf.CLASS_ID);
 		}
 		
 		if (null == this.stSnakeDel)
 		{
-			this.stSnakeDel = (SnakeDel)TPool.Get<SnakeDel>(SnakeDel.CLASS_ID);
+			this.stSnakeDel = TPool.Get<SnakeDel>(SnakeDel.CLASS_ID);
 		}
 		
 		if (null == this.stFoodBaseInfoNew)
 		{
-			this.stFoodBaseInfoNew = (FoodBaseInfoNew)TPool.Get<FoodBaseInfoNew>(FoodBaseInfoNew.CLASS_ID);
+			this.stFoodBaseInfoNew = TPool.Get<FoodBaseInfoNew>(FoodBaseInfoNew.CLASS_ID);
 		}
 		
 		if (null == this.stFoodPositionInfoNew)
 		{
-			this.stFoodPositionInfoNew = (FoodPositionInfoNew)TPool.Get<FoodPositionInfoNew>(FoodPositionInfoNew.CLASS_ID);
+			this.stFoodPositionInfoNew = TPool.Get<FoodPositionInfoNew>(FoodPositionInfoNew.CLASS_ID);
 		}
 		
 		if (null == this.stNormalFoodPositionInfoNew)
 		{
-			this.stNormalFoodPositionInfoNew = (NormalFoodPositionInfoNew)TPool.Get<NormalFoodPositionInfoNew>(NormalFoodPositionInfoNew.CLASS_ID);
+			this.stNormalFoodPositionInfoNew = TPool.Get<NormalFoodPositionInfoNew>(NormalFoodPositionInfoNew.CLASS_ID);
 		}
 		
 		if (null == this.stFoodDelNew)
 		{
-			this.stFoodDelNew = (FoodDelNew)TPool.Get<FoodDelNew>(FoodDelNew.CLASS_ID);
+			this.stFoodDelNew = TPool.Get<FoodDelNew>(FoodDelNew.CLASS_ID);
 		}
 	
 	}
@@ -95,7 +95,7 @@ public class SnakeInfoNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 	{
 		TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
 		
-		this.dwFrameId = (uint)0;
+		this.dwFrameId = 0;
 		iRet = this.stSnakeBaseInfo.construct();
 		if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
@@ -126,7 +126,7 @@ public class SnakeInfoNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 			return  iRet;
 		}
 		
-		this.iClearBattle = (int)0;
+		this.iClearBattle = 0;
 		iRet = this.stFoodBaseInfoNew.construct();
 		if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 		{
@@ -757,7 +757,7 @@ public class SnakeInfoNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 			this.stSnakeDel = null;
 		}
 		
-		this.iClearBattle = (int)0;
+		this.iClearBattle = 0;
 		if (null != this.stFoodBaseInfoNew)
 		{
 			this.stFoodBaseInfoNew.release();
@@ -791,47 +791,47 @@ public class SnakeInfoNtf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
 	{
 		if (null == this.stSnakeBaseInfo)
 		{
-			this.stSnakeBaseInfo = (SnakeBaseInfo)TPool.Get<SnakeBaseInfo>(SnakeBaseInfo.CLASS_ID);
+			this.stSnakeBaseInfo = TPool.Get<SnakeBaseInfo>(SnakeBaseInfo.CLASS_ID);
 		}
 		
 		if (null == this.stSnakeBodyInfo)
 		{
-			this.stSnakeBodyInfo = (SnakeBodyInfoNew)TPool.Get<SnakeBodyInfoNew>(SnakeBodyInfoNew.CLASS_ID);
+			this.stSnakeBodyInfo = TPool.Get<SnakeBodyInfoNew>(SnakeBodyInfoNew.CLASS_ID);
 		}
 		
 		if (null == this.stSnakeMoveStatusInfoElemNtf)
 		{
-			this.stSnakeMoveStatusInfoElemNtf = (SnakeMoveStatusInfoElemNtf)TPool.Get<SnakeMoveStatusInfoElemNtf>(SnakeMoveStatusInfoElemNtf.CLASS_ID);
+			this.stSnakeMoveStatusInfoElemNtf = TPool.Get<SnakeMoveStatusInfoElemNtf>(SnakeMoveStatusInfoElemNtf.CLASS_ID);
 		}
 		
 		if (null == this.stSnakeHeadPosElemNtf)
 		{
-			this.stSnakeHeadPosElemNtf = (SnakeHeadPosElemNtf)TPool.Get<SnakeHeadPosElemNtf>(SnakeHeadPosElemNtf.CLASS_ID);
+			this.stSnakeHeadPosElemNtf = TPool.Get<SnakeHeadPosElemNtf>(SnakeHeadPosElemNtf.CLASS_ID);
 		}
 		
 		if (null == this.stSnakeDel)
 		{
-			this.stSnakeDel = (SnakeDel)TPool.Get<SnakeDel>(SnakeDel.CLASS_ID);
+			this.stSnakeDel = TPool.Get<SnakeDel>(SnakeDel.CLASS_ID);
 		}
 		
 		if (null == this.stFoodBaseInfoNew)
 		{
-			this.stFoodBaseInfoNew = (FoodBaseInfoNew)TPool.Get<FoodBaseInfoNew>(FoodBaseInfoNew.CLASS_ID);
+			this.stFoodBaseInfoNew = TPool.Get<FoodBaseInfoNew>(FoodBaseInfoNew.CLASS_ID);
 		}
 		
 		if (null == this.stFoodPositionInfoNew)
 		{
-			this.stFoodPositionInfoNew = (FoodPositionInfoNew)TPool.Get<FoodPositionInfoNew>(FoodPositionInfoNew.CLASS_ID);
+			this.stFoodPositionInfoNew = TPool.Get<FoodPositionInfoNew>(FoodPositionInfoNew.CLASS_ID);
 		}
 		
 		if (null == this.stNormalFoodPositionInfoNew)
 		{
-			this.stNormalFoodPositionInfoNew = (NormalFoodPositionInfoNew)TPool.Get<NormalFoodPositionInfoNew>(NormalFoodPositionInfoNew.CLASS_ID);
+			this.stNormalFoodPositionInfoNew = TPool.Get<NormalFoodPositionInfoNew>(NormalFoodPositionInfoNew.CLASS_ID);
 		}
 		
 		if (null == this.stFoodDelNew)
 		{
-			this.stFoodDelNew = (FoodDelNew)TPool.Get<FoodDelNew>(FoodDelNew.CLASS_ID);
+			this.stFoodDelNew = TPool.Get<FoodDelNew>(FoodDelNew.CLASS_ID);
 		}
 	}
 

@@ -76,7 +76,7 @@ public class SnakeMoveStatusInfoElemNtf : WTdrObject, tsf4g_tdr_csharp.IPackable
             // A null slot below iCount is filled with a pooled default element, so packing writes
             // a default entry instead of failing.
             if (null == astSnakeMoveStatusInfoElem[i])
-                astSnakeMoveStatusInfoElem[i] = (SnakeMoveStatusInfoElem)TPool.Get<SnakeMoveStatusInfoElem>(SnakeMoveStatusInfoElem.CLASS_ID);
+                astSnakeMoveStatusInfoElem[i] = TPool.Get<SnakeMoveStatusInfoElem>(SnakeMoveStatusInfoElem.CLASS_ID);
             ret = astSnakeMoveStatusInfoElem[i].pack(ref destBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
                 return ret;
@@ -97,7 +97,7 @@ public class SnakeMoveStatusInfoElemNtf : WTdrObject, tsf4g_tdr_csharp.IPackable
         }
         for (int i=0; i<iMoveDataCount; ++i) {
             if (null == astSnakeMoveDataInfoElem[i])
-                astSnakeMoveDataInfoElem[i] = (SnakeMoveDataInfoElem)TPool.Get<SnakeMoveDataInfoElem>(SnakeMoveDataInfoElem.CLASS_ID);
+                astSnakeMoveDataInfoElem[i] = TPool.Get<SnakeMoveDataInfoElem>(SnakeMoveDataInfoElem.CLASS_ID);
             ret = astSnakeMoveDataInfoElem[i].pack(ref destBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
                 return ret;
@@ -143,14 +143,14 @@ public class SnakeMoveStatusInfoElemNtf : WTdrObject, tsf4g_tdr_csharp.IPackable
             astSnakeMoveStatusInfoElem = new SnakeMoveStatusInfoElem[iCount];
             for (int i=0; i<iCount; ++i) {
                 if (null == astSnakeMoveStatusInfoElem[i])
-                    astSnakeMoveStatusInfoElem[i] = (SnakeMoveStatusInfoElem)TPool.Get<SnakeMoveStatusInfoElem>(SnakeMoveStatusInfoElem.CLASS_ID);
+                    astSnakeMoveStatusInfoElem[i] = TPool.Get<SnakeMoveStatusInfoElem>(SnakeMoveStatusInfoElem.CLASS_ID);
             }
         }
         for (int i=0; i<iCount; ++i) {
             // Slots that onRelease nulled out are refilled from the pool here, so an object reused
             // after release still unpacks without null references.
             if (null == astSnakeMoveStatusInfoElem[i])
-                astSnakeMoveStatusInfoElem[i] = (SnakeMoveStatusInfoElem)TPool.Get<SnakeMoveStatusInfoElem>(SnakeMoveStatusInfoElem.CLASS_ID);
+                astSnakeMoveStatusInfoElem[i] = TPool.Get<SnakeMoveStatusInfoElem>(SnakeMoveStatusInfoElem.CLASS_ID);
             ret = astSnakeMoveStatusInfoElem[i].unpack(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
                 return ret;
@@ -170,12 +170,12 @@ public class SnakeMoveStatusInfoElemNtf : WTdrObject, tsf4g_tdr_csharp.IPackable
             astSnakeMoveDataInfoElem = new SnakeMoveDataInfoElem[iMoveDataCount];
             for (int i=0; i<iMoveDataCount; ++i) {
                 if (null == astSnakeMoveDataInfoElem[i])
-                    astSnakeMoveDataInfoElem[i] = (SnakeMoveDataInfoElem)TPool.Get<SnakeMoveDataInfoElem>(SnakeMoveDataInfoElem.CLASS_ID);
+                    astSnakeMoveDataInfoElem[i] = TPool.Get<SnakeMoveDataInfoElem>(SnakeMoveDataInfoElem.CLASS_ID);
             }
         }
         for (int i=0; i<iMoveDataCount; ++i) {
             if (null == astSnakeMoveDataInfoElem[i])
-                astSnakeMoveDataInfoElem[i] = (SnakeMoveDataInfoElem)TPool.Get<SnakeMoveDataInfoElem>(SnakeMoveDataInfoElem.CLASS_ID);
+                astSnakeMoveDataInfoElem[i] = TPool.Get<SnakeMoveDataInfoElem>(SnakeMoveDataInfoElem.CLASS_ID);
             ret = astSnakeMoveDataInfoElem[i].unpack(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
                 return ret;
@@ -216,12 +216,12 @@ public class SnakeMoveStatusInfoElemNtf : WTdrObject, tsf4g_tdr_csharp.IPackable
             astSnakeMoveStatusInfoElem = new SnakeMoveStatusInfoElem[128];
             for (int i=0; i<128; ++i) {
                 if (null == astSnakeMoveStatusInfoElem[i])
-                    astSnakeMoveStatusInfoElem[i] = (SnakeMoveStatusInfoElem)TPool.Get<SnakeMoveStatusInfoElem>(SnakeMoveStatusInfoElem.CLASS_ID);
+                    astSnakeMoveStatusInfoElem[i] = TPool.Get<SnakeMoveStatusInfoElem>(SnakeMoveStatusInfoElem.CLASS_ID);
             }
         }
         for (int i=0; i<128; ++i) {
             if (null == astSnakeMoveStatusInfoElem[i])
-                astSnakeMoveStatusInfoElem[i] = (SnakeMoveStatusInfoElem)TPool.Get<SnakeMoveStatusInfoElem>(SnakeMoveStatusInfoElem.CLASS_ID);
+                astSnakeMoveStatusInfoElem[i] = TPool.Get<SnakeMoveStatusInfoElem>(SnakeMoveStatusInfoElem.CLASS_ID);
             ret = astSnakeMoveStatusInfoElem[i].load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
                 return ret;
@@ -237,12 +237,12 @@ public class SnakeMoveStatusInfoElemNtf : WTdrObject, tsf4g_tdr_csharp.IPackable
             astSnakeMoveDataInfoElem = new SnakeMoveDataInfoElem[128];
             for (int i=0; i<128; ++i) {
                 if (null == astSnakeMoveDataInfoElem[i])
-                    astSnakeMoveDataInfoElem[i] = (SnakeMoveDataInfoElem)TPool.Get<SnakeMoveDataInfoElem>(SnakeMoveDataInfoElem.CLASS_ID);
+                    astSnakeMoveDataInfoElem[i] = TPool.Get<SnakeMoveDataInfoElem>(SnakeMoveDataInfoElem.CLASS_ID);
             }
         }
         for (int i=0; i<128; ++i) {
             if (null == astSnakeMoveDataInfoElem[i])
-                astSnakeMoveDataInfoElem[i] = (SnakeMoveDataInfoElem)TPool.Get<SnakeMoveDataInfoElem>(SnakeMoveDataInfoElem.CLASS_ID);
+                astSnakeMoveDataInfoElem[i] = TPool.Get<SnakeMoveDataInfoElem>(SnakeMoveDataInfoElem.CLASS_ID);
             ret = astSnakeMoveDataInfoElem[i].load(ref srcBuf, cutVer);
             if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
                 return ret;

@@ -592,7 +592,7 @@ namespace Protocol {
         public SnakePointInfo()
         {
             if (null == stPosition) {
-                stPosition = (FloatPoint)TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+                stPosition = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
             }
 
         }
@@ -853,7 +853,7 @@ namespace Protocol {
         /// </summary>
         protected override void onUse() {
             if (null == stPosition) {
-                stPosition = (FloatPoint)TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
+                stPosition = TPool.Get<FloatPoint>(FloatPoint.CLASS_ID);
             }
         }
     }

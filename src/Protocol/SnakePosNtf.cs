@@ -16,21 +16,21 @@ public class SnakePosNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPackab
     {
         if (null == stSnakeSimpleBase)
         {
-            stSnakeSimpleBase = (SnakeSimpleBase)tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBase>(SnakeSimpleBase.CLASS_ID);
+            stSnakeSimpleBase = tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBase>(SnakeSimpleBase.CLASS_ID);
         }
         if (null == stSnakeSelfSimpleInfo)
         {
-            stSnakeSelfSimpleInfo = (SnakeSelfSimpleInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
+            stSnakeSelfSimpleInfo = tsf4g_tdr_csharp.TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
         }
         if (null == stSnakeEnemyfSimpleInfo)
         {
             // The enemy summary is a second SnakeSelfSimpleInfo fetched on its own. onRelease
             // releases both summary fields, so the two must stay distinct objects.
-            stSnakeEnemyfSimpleInfo = (SnakeSelfSimpleInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
+            stSnakeEnemyfSimpleInfo = tsf4g_tdr_csharp.TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
         }
         if (null == stBattleTargetNotify)
         {
-            stBattleTargetNotify = (BattleTargetNotify)tsf4g_tdr_csharp.TPool.Get<BattleTargetNotify>(BattleTargetNotify.CLASS_ID);
+            stBattleTargetNotify = tsf4g_tdr_csharp.TPool.Get<BattleTargetNotify>(BattleTargetNotify.CLASS_ID);
         }
     }
     
@@ -507,22 +507,22 @@ public class SnakePosNtf : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPackab
     {
         if (null == stSnakeSimpleBase)
         {
-            stSnakeSimpleBase = (SnakeSimpleBase)tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBase>(SnakeSimpleBase.CLASS_ID);
+            stSnakeSimpleBase = tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBase>(SnakeSimpleBase.CLASS_ID);
         }
         
         if (null == stSnakeSelfSimpleInfo)
         {
-            stSnakeSelfSimpleInfo = (SnakeSelfSimpleInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
+            stSnakeSelfSimpleInfo = tsf4g_tdr_csharp.TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
         }
         
         if (null == stSnakeEnemyfSimpleInfo)
         {
-            stSnakeEnemyfSimpleInfo = (SnakeSelfSimpleInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
+            stSnakeEnemyfSimpleInfo = tsf4g_tdr_csharp.TPool.Get<SnakeSelfSimpleInfo>(SnakeSelfSimpleInfo.CLASS_ID);
         }
         
         if (null == stBattleTargetNotify)
         {
-            stBattleTargetNotify = (BattleTargetNotify)tsf4g_tdr_csharp.TPool.Get<BattleTargetNotify>(BattleTargetNotify.CLASS_ID);
+            stBattleTargetNotify = tsf4g_tdr_csharp.TPool.Get<BattleTargetNotify>(BattleTargetNotify.CLASS_ID);
         }
         
         

@@ -17,11 +17,11 @@ public class SnakeSelfSimpleInfo : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp
     {
         if (null == stSnakeSimpleBaseInfo)
         {
-            stSnakeSimpleBaseInfo = (SnakeSimpleBaseInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
+            stSnakeSimpleBaseInfo = tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
         }
         if (null == stSnakeSimplePosInfo)
         {
-            stSnakeSimplePosInfo = (SnakeSimplePosInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSimplePosInfo>(SnakeSimplePosInfo.CLASS_ID);
+            stSnakeSimplePosInfo = tsf4g_tdr_csharp.TPool.Get<SnakeSimplePosInfo>(SnakeSimplePosInfo.CLASS_ID);
         }
     }
     
@@ -426,12 +426,12 @@ public class SnakeSelfSimpleInfo : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp
     {
         if (null == stSnakeSimpleBaseInfo)
         {
-            stSnakeSimpleBaseInfo = (SnakeSimpleBaseInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
+            stSnakeSimpleBaseInfo = tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
         }
         
         if (null == stSnakeSimplePosInfo)
         {
-            stSnakeSimplePosInfo = (SnakeSimplePosInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSimplePosInfo>(SnakeSimplePosInfo.CLASS_ID);
+            stSnakeSimplePosInfo = tsf4g_tdr_csharp.TPool.Get<SnakeSimplePosInfo>(SnakeSimplePosInfo.CLASS_ID);
         }
         
         

@@ -78,7 +78,7 @@ public class SnakeSimpleBase : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPa
 			// Empty slots are filled from the pool before packing, so a slot that was never set
 			// still packs as a pooled object.
 			if (this.astSnakeSimpleBaseInfo[i0] == null)
-				this.astSnakeSimpleBaseInfo[i0] = (SnakeSimpleBaseInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
+				this.astSnakeSimpleBaseInfo[i0] = tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
 
 			ret = this.astSnakeSimpleBaseInfo[i0].pack(ref destBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -134,14 +134,14 @@ public class SnakeSimpleBase : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPa
 			for (int i1=0; i1 < this.iCount; ++i1)
 			{
 				if (this.astSnakeSimpleBaseInfo[i1] == null)
-					this.astSnakeSimpleBaseInfo[i1] = (SnakeSimpleBaseInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
+					this.astSnakeSimpleBaseInfo[i1] = tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
 			}
 		}
 
 		for (int i0=0; i0 < this.iCount; ++i0)
 		{
 			if (this.astSnakeSimpleBaseInfo[i0] == null)
-				this.astSnakeSimpleBaseInfo[i0] = (SnakeSimpleBaseInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
+				this.astSnakeSimpleBaseInfo[i0] = tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
 
 			ret = this.astSnakeSimpleBaseInfo[i0].unpack(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)
@@ -193,14 +193,14 @@ public class SnakeSimpleBase : tsf4g_tdr_csharp.WTdrObject, tsf4g_tdr_csharp.IPa
 			for (int i1=0; i1 < 128; ++i1)
 			{
 				if (this.astSnakeSimpleBaseInfo[i1] == null)
-					this.astSnakeSimpleBaseInfo[i1] = (SnakeSimpleBaseInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
+					this.astSnakeSimpleBaseInfo[i1] = tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
 			}
 		}
 
 		for (int i0=0; i0 < 128; ++i0)
 		{
 			if (this.astSnakeSimpleBaseInfo[i0] == null)
-				this.astSnakeSimpleBaseInfo[i0] = (SnakeSimpleBaseInfo)tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
+				this.astSnakeSimpleBaseInfo[i0] = tsf4g_tdr_csharp.TPool.Get<SnakeSimpleBaseInfo>(SnakeSimpleBaseInfo.CLASS_ID);
 
 			ret = this.astSnakeSimpleBaseInfo[i0].load(ref srcBuf, cutVer);
 			if (tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR != ret)

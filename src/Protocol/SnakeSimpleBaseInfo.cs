@@ -414,13 +414,13 @@ namespace Protocol
 							// The declared nickname length must fit in what is left of the buffer.
 							// It must also be no more than 64 and at least 1, because the
 							// terminator alone takes one byte.
-							if ((long)srcBuf.getLeftSize() < (long)((ulong)num))
+							if (srcBuf.getLeftSize() < (long)((ulong)num))
 							{
 								result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 							}
 							else
 							{
-								if ((ulong)num > (ulong)SnakeSimpleBaseInfo.LENGTH_szNickname)
+								if (num > SnakeSimpleBaseInfo.LENGTH_szNickname)
 								{
 									result = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
 								}

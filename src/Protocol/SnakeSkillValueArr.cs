@@ -83,7 +83,7 @@ namespace Protocol
 				// always written for each counted entry.
 				if ( null == astSkillDataValue[i] )
 				{
-					astSkillDataValue[i] = (SkillDataValue)TPool.Get<SkillDataValue>(SkillDataValue.CLASS_ID);
+					astSkillDataValue[i] = TPool.Get<SkillDataValue>(SkillDataValue.CLASS_ID);
 				}
 				err = astSkillDataValue[i].pack( ref destBuf, cutVer );
 				if ( TdrError.ErrorType.TDR_NO_ERROR != err )
@@ -140,7 +140,7 @@ namespace Protocol
 				{
 					if ( null == astSkillDataValue[i] )
 					{
-						astSkillDataValue[i] = (SkillDataValue)TPool.Get<SkillDataValue>(SkillDataValue.CLASS_ID);
+						astSkillDataValue[i] = TPool.Get<SkillDataValue>(SkillDataValue.CLASS_ID);
 					}
 				}	
 			}
@@ -150,7 +150,7 @@ namespace Protocol
 				// into.
 				if ( null == astSkillDataValue[i] )
 				{
-					astSkillDataValue[i] = (SkillDataValue)TPool.Get<SkillDataValue>(SkillDataValue.CLASS_ID);
+					astSkillDataValue[i] = TPool.Get<SkillDataValue>(SkillDataValue.CLASS_ID);
 				}
 				err = astSkillDataValue[i].unpack( ref srcBuf, cutVer );
 				if ( TdrError.ErrorType.TDR_NO_ERROR != err )
@@ -199,7 +199,7 @@ namespace Protocol
 				{
 					if ( null == astSkillDataValue[i] )
 					{
-						astSkillDataValue[i] = (SkillDataValue)TPool.Get<SkillDataValue>(SkillDataValue.CLASS_ID);
+						astSkillDataValue[i] = TPool.Get<SkillDataValue>(SkillDataValue.CLASS_ID);
 					}
 				}	
 			}
@@ -209,7 +209,7 @@ namespace Protocol
 			{
 				if ( null == astSkillDataValue[i] )
 				{
-					astSkillDataValue[i] = (SkillDataValue)TPool.Get<SkillDataValue>(SkillDataValue.CLASS_ID);
+					astSkillDataValue[i] = TPool.Get<SkillDataValue>(SkillDataValue.CLASS_ID);
 				}
 				err = astSkillDataValue[i].load( ref srcBuf, cutVer );
 				if ( TdrError.ErrorType.TDR_NO_ERROR != err )

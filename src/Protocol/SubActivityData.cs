@@ -15,7 +15,7 @@ public class SubActivityData : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
     // The union is taken from the pool here and again in onUse, because onRelease nulls it; pack,
     // unpack, load and visualize all dereference it without a null check.
     if (null == stSubActivityDataUnion) {
-      stSubActivityDataUnion = (SubActivityDataUnion)TPool.Get<SubActivityDataUnion>(SubActivityDataUnion.CLASS_ID);
+      stSubActivityDataUnion = TPool.Get<SubActivityDataUnion>(SubActivityDataUnion.CLASS_ID);
     }
   }
 
@@ -452,7 +452,7 @@ public class SubActivityData : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
 
   protected override void onUse() {
     if (null == this.stSubActivityDataUnion) {
-      this.stSubActivityDataUnion = (SubActivityDataUnion)TPool.Get<SubActivityDataUnion>(SubActivityDataUnion.CLASS_ID);
+      this.stSubActivityDataUnion = TPool.Get<SubActivityDataUnion>(SubActivityDataUnion.CLASS_ID);
     }
   }
 

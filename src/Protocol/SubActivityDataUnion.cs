@@ -36,7 +36,7 @@ public class SubActivityDataUnion : WTdrObject
 			{
 				if (null == this.stSubActivityCounterData)
 				{
-					this.stSubActivityCounterData = (SubActivityCounterData) TPool.Get<SubActivityCounterData>(SubActivityCounterData.CLASS_ID );
+					this.stSubActivityCounterData = TPool.Get<SubActivityCounterData>(SubActivityCounterData.CLASS_ID );
 				}
 			}
 			return this.stSubActivityCounterData;
@@ -150,7 +150,7 @@ public class SubActivityDataUnion : WTdrObject
 		{
 			if (null == this.stSubActivityCounterData)
 			{
-				this.stSubActivityCounterData = (SubActivityCounterData) TPool.Get<SubActivityCounterData>(SubActivityCounterData.CLASS_ID );
+				this.stSubActivityCounterData = TPool.Get<SubActivityCounterData>(SubActivityCounterData.CLASS_ID );
 			}
 			iRet = this.stSubActivityCounterData.unpack(ref srcBuf, cutVer);
 			if( TdrError.ErrorType.TDR_NO_ERROR != iRet )
@@ -253,7 +253,7 @@ public class SubActivityDataUnion : WTdrObject
 	{
 		if (null == this.stSubActivityCounterData)
 		{
-			this.stSubActivityCounterData = (SubActivityCounterData) TPool.Get<SubActivityCounterData>(SubActivityCounterData.CLASS_ID );
+			this.stSubActivityCounterData = TPool.Get<SubActivityCounterData>(SubActivityCounterData.CLASS_ID );
 		}
 	}
 

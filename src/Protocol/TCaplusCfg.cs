@@ -170,7 +170,7 @@ namespace Protocol
 			{
 				if (this.astDirs[i] == null)
 				{
-					this.astDirs[i] = (TCaplusDir)TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
+					this.astDirs[i] = TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
 				}
 				errorType = this.astDirs[i].pack(ref destBuf, cutVer);
 				if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -200,7 +200,7 @@ namespace Protocol
 			{
 				if (this.astTables[j] == null)
 				{
-					this.astTables[j] = (TCaplusTable)TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
+					this.astTables[j] = TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
 				}
 				errorType = this.astTables[j].pack(ref destBuf, cutVer);
 				if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -258,11 +258,11 @@ namespace Protocol
 			}
 			// The declared length is checked against the bytes left, the 64-byte cap, and a
 			// minimum of 1 before reading, so a bad prefix fails before any read.
-			if ((ulong)num > (ulong)((long)srcBuf.getLeftSize()))
+			if (num > (ulong)((long)srcBuf.getLeftSize()))
 			{
 				return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 			}
-			if ((ulong)num > (ulong)TCaplusCfg.LENGTH_szSig)
+			if (num > TCaplusCfg.LENGTH_szSig)
 			{
 				return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
 			}
@@ -309,7 +309,7 @@ namespace Protocol
 				{
 					if (this.astDirs[i] == null)
 					{
-						this.astDirs[i] = (TCaplusDir)TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
+						this.astDirs[i] = TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
 					}
 				}
 			}
@@ -319,7 +319,7 @@ namespace Protocol
 			{
 				if (this.astDirs[j] == null)
 				{
-					this.astDirs[j] = (TCaplusDir)TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
+					this.astDirs[j] = TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
 				}
 				errorType = this.astDirs[j].unpack(ref srcBuf, cutVer);
 				if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -349,7 +349,7 @@ namespace Protocol
 				{
 					if (this.astTables[k] == null)
 					{
-						this.astTables[k] = (TCaplusTable)TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
+						this.astTables[k] = TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
 					}
 				}
 			}
@@ -357,7 +357,7 @@ namespace Protocol
 			{
 				if (this.astTables[l] == null)
 				{
-					this.astTables[l] = (TCaplusTable)TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
+					this.astTables[l] = TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
 				}
 				errorType = this.astTables[l].unpack(ref srcBuf, cutVer);
 				if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -436,7 +436,7 @@ namespace Protocol
 				{
 					if (this.astDirs[i] == null)
 					{
-						this.astDirs[i] = (TCaplusDir)TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
+						this.astDirs[i] = TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
 					}
 				}
 			}
@@ -444,7 +444,7 @@ namespace Protocol
 			{
 				if (this.astDirs[j] == null)
 				{
-					this.astDirs[j] = (TCaplusDir)TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
+					this.astDirs[j] = TPool.Get<TCaplusDir>(TCaplusDir.CLASS_ID);
 				}
 				errorType = this.astDirs[j].load(ref srcBuf, cutVer);
 				if (errorType != TdrError.ErrorType.TDR_NO_ERROR)
@@ -464,7 +464,7 @@ namespace Protocol
 				{
 					if (this.astTables[k] == null)
 					{
-						this.astTables[k] = (TCaplusTable)TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
+						this.astTables[k] = TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
 					}
 				}
 			}
@@ -472,7 +472,7 @@ namespace Protocol
 			{
 				if (this.astTables[l] == null)
 				{
-					this.astTables[l] = (TCaplusTable)TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
+					this.astTables[l] = TPool.Get<TCaplusTable>(TCaplusTable.CLASS_ID);
 				}
 				errorType = this.astTables[l].load(ref srcBuf, cutVer);
 				if (errorType != TdrError.ErrorType.TDR_NO_ERROR)

@@ -13,8 +13,8 @@ namespace Protocol
 		public static readonly int CLASS_ID = 284;
 		public static readonly uint BASEVERSION = 1;
 		public static readonly uint CURRVERSION = 1;
-		public static readonly uint LENGTH_aszAccessUrl = ((uint)(128));
-		public static readonly uint LENGTH_szOpenId = ((uint)(128));
+		public static readonly uint LENGTH_aszAccessUrl = 128;
+		public static readonly uint LENGTH_szOpenId = 128;
 		
 		//原子服务器Url
 		public int iCount=0;
@@ -31,7 +31,7 @@ namespace Protocol
 		{
 			// All 16 slots start as empty strings so pack never meets a null in the first iCount
 			// entries.
-			aszAccessUrl = new string[(int)(16)];
+			aszAccessUrl = new string[16];
 			for(int i=0; i<16; ++i)
 			{
 				aszAccessUrl[i] = string.Empty;
@@ -121,7 +121,7 @@ namespace Protocol
 				{
 					return iRet;
 				}
-				iRet = destBuf.writeUInt8((byte)(0));
+				iRet = destBuf.writeUInt8(0);
 				if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 				{
 					return iRet;
@@ -151,7 +151,7 @@ namespace Protocol
 			{
 				return iRet;
 			}
-			iRet = destBuf.writeUInt8((byte)(0));
+			iRet = destBuf.writeUInt8(0);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -243,7 +243,7 @@ namespace Protocol
 			// entries past iCount.
 			if (this.aszAccessUrl.Length < this.iCount)
 			{
-				this.aszAccessUrl = new string[(int)(this.iCount)];
+				this.aszAccessUrl = new string[this.iCount];
 				for(int i=0; i<this.iCount; ++i)
 				{
 					this.aszAccessUrl[i] = string.Empty;
@@ -398,7 +398,7 @@ namespace Protocol
 			// The array is grown to 16 so the fixed loop below can fill every slot.
 			if (this.aszAccessUrl.Length < 16)
 			{
-				this.aszAccessUrl = new string[(int)(16)];
+				this.aszAccessUrl = new string[16];
 				for(int i=0; i<16; ++i)
 				{
 					this.aszAccessUrl[i] = string.Empty;

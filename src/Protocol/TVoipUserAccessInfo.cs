@@ -261,7 +261,7 @@ namespace Protocol
             {
                 return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
             }
-            int maxi0 = (int)(128);
+            int maxi0 = 128;
             errno = srcBuf.readCString(ref this.szAccessUrl, maxi0);
             if (errno != TdrError.ErrorType.TDR_NO_ERROR)
             {
@@ -274,7 +274,7 @@ namespace Protocol
                 return errno;
             }
 
-            int maxi1 = (int)(128);
+            int maxi1 = 128;
             errno = srcBuf.readCString(ref this.szOpenId, maxi1);
             if (errno != TdrError.ErrorType.TDR_NO_ERROR)
             {
@@ -371,14 +371,14 @@ namespace Protocol
         protected override void onRelease()
         {
             this.szAccessUrl = string.Empty;
-            this.dwBusinessId = (uint)(0);
+            this.dwBusinessId = 0;
 
             this.szOpenId = string.Empty;
-            this.dwMemberID = (uint)(0);
+            this.dwMemberID = 0;
 
-            this.ullRoomId = (ulong)(0);
+            this.ullRoomId = 0;
 
-            this.ullRoomKey = (ulong)(0);
+            this.ullRoomKey = 0;
 
         }
 

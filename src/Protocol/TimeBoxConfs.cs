@@ -51,10 +51,10 @@ public class TimeBoxSpeedUpConf : WTdrObject, IPackable, IUnpackable, tsf4g_csha
     /// </summary>
     protected override void onRelease()
     {
-        iType = (int)0;
-        iMoney = (int)0;
-        iTime = (int)0;
-        iValue = (int)0;
+        iType = 0;
+        iMoney = 0;
+        iTime = 0;
+        iValue = 0;
     }
 
     protected override void onUse()
@@ -339,9 +339,9 @@ public class TimeBoxSpeedUpConf : WTdrObject, IPackable, IUnpackable, tsf4g_csha
     /// These hide the inherited version constants. pack, unpack and load compare against these,
     /// both 1.
     /// </summary>
-    public new static readonly uint BASEVERSION = (uint)1;
+    public new static readonly uint BASEVERSION = 1;
 
-    public new static readonly uint CURRVERSION = (uint)1;
+    public new static readonly uint CURRVERSION = 1;
 }
 
 
@@ -392,10 +392,10 @@ public class TimeBoxTypeConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
     /// </summary>
     protected override void onRelease()
     {
-        iType = (int)0;
-        iAddPoints = (int)0;
-        iTime = (int)0;
-        iCDConvertTime = (int)0;
+        iType = 0;
+        iAddPoints = 0;
+        iTime = 0;
+        iCDConvertTime = 0;
     }
 
     protected override void onUse()
@@ -675,9 +675,9 @@ public class TimeBoxTypeConf : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_
     /// These hide the base class constants, and all version checks in this class use these values
     /// of 1.
     /// </summary>
-    public new static readonly uint BASEVERSION = (uint)1;
+    public new static readonly uint BASEVERSION = 1;
 
-    public new static readonly uint CURRVERSION = (uint)1;
+    public new static readonly uint CURRVERSION = 1;
 };
 
 }

@@ -64,31 +64,31 @@ namespace Protocol
     
             // The field order here is the wire layout and must match unpack and load exactly.
             // Reordering or inserting a field shifts every later value for the peer.
-            ret = destBuf.writeInt32((Int32)(iYear));
+            ret = destBuf.writeInt32(iYear);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 return ret;
     
-            ret = destBuf.writeInt32((Int32)(iMonth));
+            ret = destBuf.writeInt32(iMonth);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 return ret;
 
-            ret = destBuf.writeInt32((Int32)(iWeekDay));
+            ret = destBuf.writeInt32(iWeekDay);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 return ret;
 
-            ret = destBuf.writeInt32((Int32)(iDate));
+            ret = destBuf.writeInt32(iDate);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 return ret;
 
-            ret = destBuf.writeInt32((Int32)(iHour));
+            ret = destBuf.writeInt32(iHour);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 return ret;
 
-            ret = destBuf.writeInt32((Int32)(iMin));
+            ret = destBuf.writeInt32(iMin);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 return ret;
 
-            ret = destBuf.writeInt32((Int32)(iSecond));
+            ret = destBuf.writeInt32(iSecond);
             if (ret != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                 return ret;
 

@@ -22,7 +22,7 @@ namespace Protocol
     /// </summary>
     public GSTssReq () {
       if (stTSSInfo == null) {
-        stTSSInfo = (TSSInfo)TPool.Get<TSSInfo>(TSSInfo.CLASS_ID);
+        stTSSInfo = TPool.Get<TSSInfo>(TSSInfo.CLASS_ID);
       }
     }
     public TdrError.ErrorType construct() {
@@ -217,7 +217,7 @@ namespace Protocol
     /// </summary>
     protected override void onUse() {
       if (stTSSInfo == null) {
-        stTSSInfo = (TSSInfo)TPool.Get<TSSInfo>(TSSInfo.CLASS_ID);
+        stTSSInfo = TPool.Get<TSSInfo>(TSSInfo.CLASS_ID);
       }
     }
   }
@@ -391,7 +391,7 @@ namespace Protocol
     public TSSInfo stTSSInfo;
     public GSTssNtf () {
       if (stTSSInfo == null) {
-        stTSSInfo = (TSSInfo)TPool.Get<TSSInfo>(TSSInfo.CLASS_ID);
+        stTSSInfo = TPool.Get<TSSInfo>(TSSInfo.CLASS_ID);
       }
     }
     public TdrError.ErrorType construct() {
@@ -554,7 +554,7 @@ namespace Protocol
     }
     protected override void onUse() {
       if (stTSSInfo == null) {
-        stTSSInfo = (TSSInfo)TPool.Get<TSSInfo>(TSSInfo.CLASS_ID);
+        stTSSInfo = TPool.Get<TSSInfo>(TSSInfo.CLASS_ID);
       }
     }
   }

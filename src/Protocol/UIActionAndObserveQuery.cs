@@ -82,7 +82,7 @@ public class UIAction : tsf4g_tdr_csharp.WTdrObject , tsf4g_tdr_csharp.IPackable
 
                     // Remember where the 4-byte length prefix starts, reserve room for it, and
                     // fill it in once the string's length is known.
-                    int iTotalSize = (int)destBuf.getUsedSize();
+                    int iTotalSize = destBuf.getUsedSize();
                     iRet = destBuf.reserve(4);
                     if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     {
@@ -91,7 +91,7 @@ public class UIAction : tsf4g_tdr_csharp.WTdrObject , tsf4g_tdr_csharp.IPackable
 
                     // The length counts from here, after the prefix, so the prefix's own 4 bytes
                     // are not included.
-                    int iBegin = (int)destBuf.getUsedSize();
+                    int iBegin = destBuf.getUsedSize();
                     iRet = destBuf.writeCString(ref szEventID,64);
                     if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     {
@@ -125,14 +125,14 @@ public class UIAction : tsf4g_tdr_csharp.WTdrObject , tsf4g_tdr_csharp.IPackable
 
                     // Same prefix, text, terminator and backfill pattern as szEventID, applied to
                     // szEventDesc.
-                    int iTotalSize1 = (int)destBuf.getUsedSize();
+                    int iTotalSize1 = destBuf.getUsedSize();
                     iRet = destBuf.reserve(4);
                     if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     {
                         return iRet;
                     }
 
-                    int iBegin1 = (int)destBuf.getUsedSize();
+                    int iBegin1 = destBuf.getUsedSize();
                     iRet = destBuf.writeCString(ref szEventDesc,64);
                     if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     {
@@ -152,14 +152,14 @@ public class UIAction : tsf4g_tdr_csharp.WTdrObject , tsf4g_tdr_csharp.IPackable
                     }
 
                     // Same pattern for szEventDesc2.
-                    int iTotalSize2 = (int)destBuf.getUsedSize();
+                    int iTotalSize2 = destBuf.getUsedSize();
                     iRet = destBuf.reserve(4);
                     if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     {
                         return iRet;
                     }
 
-                    int iBegin2 = (int)destBuf.getUsedSize();
+                    int iBegin2 = destBuf.getUsedSize();
                     iRet = destBuf.writeCString(ref szEventDesc2,64);
                     if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     {
@@ -179,14 +179,14 @@ public class UIAction : tsf4g_tdr_csharp.WTdrObject , tsf4g_tdr_csharp.IPackable
                     }
 
                     // Same pattern for szEventDesc3.
-                    int iTotalSize3 = (int)destBuf.getUsedSize();
+                    int iTotalSize3 = destBuf.getUsedSize();
                     iRet = destBuf.reserve(4);
                     if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     {
                         return iRet;
                     }
 
-                    int iBegin3 = (int)destBuf.getUsedSize();
+                    int iBegin3 = destBuf.getUsedSize();
                     iRet = destBuf.writeCString(ref szEventDesc3,64);
                     if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
                     {
@@ -850,7 +850,7 @@ public class CSObserveQueryRsp : tsf4g_tdr_csharp.WTdrObject , tsf4g_tdr_csharp.
         /// and visualize all dereference it without a null check.
         /// </summary>
         public CSObserveQueryRsp() {if( stServerAddress == null ){
-        stServerAddress = (global::Protocol.ServerAddress)tsf4g_tdr_csharp.TPool.Get<global::Protocol.ServerAddress>(global::Protocol.ServerAddress.CLASS_ID);
+        stServerAddress = tsf4g_tdr_csharp.TPool.Get<global::Protocol.ServerAddress>(global::Protocol.ServerAddress.CLASS_ID);
         }
         }
         public static readonly int CLASS_ID = 410;
@@ -1154,7 +1154,7 @@ public class CSObserveQueryRsp : tsf4g_tdr_csharp.WTdrObject , tsf4g_tdr_csharp.
         {
 		if( null == stServerAddress )
                     stServerAddress =
-                        (ServerAddress)tsf4g_tdr_csharp.TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
+                        tsf4g_tdr_csharp.TPool.Get<ServerAddress>(ServerAddress.CLASS_ID);
 
         }
 };}

@@ -103,7 +103,7 @@ namespace Protocol
 
             // The explicit terminator is part of the wire format. unpack rejects a string whose
             // last byte is not zero, so removing this write breaks round trips.
-            iRet = destBuf.writeUInt8((byte)0);
+            iRet = destBuf.writeUInt8(0);
             if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
             {
                 return iRet;

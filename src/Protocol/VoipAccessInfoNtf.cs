@@ -17,7 +17,7 @@ namespace Protocol
         {
             if (this.stVoipUserAccessInfo == null)
             {
-                this.stVoipUserAccessInfo = (TVoipUserAccessInfo)TPool.Get<TVoipUserAccessInfo>((int)TVoipUserAccessInfo.CLASS_ID);
+                this.stVoipUserAccessInfo = TPool.Get<TVoipUserAccessInfo>(TVoipUserAccessInfo.CLASS_ID);
             }
         }
 
@@ -159,7 +159,7 @@ namespace Protocol
         {
             if (this.stVoipUserAccessInfo == null)
             {
-                this.stVoipUserAccessInfo = (TVoipUserAccessInfo)TPool.Get<TVoipUserAccessInfo>((int)TVoipUserAccessInfo.CLASS_ID);
+                this.stVoipUserAccessInfo = TPool.Get<TVoipUserAccessInfo>(TVoipUserAccessInfo.CLASS_ID);
             }
         }
 

@@ -83,7 +83,7 @@ public class VoipAuthInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
     if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
       return ret;
     }
-    ret = destBuf.writeUInt8 ((byte)0);
+    ret = destBuf.writeUInt8 (0);
     if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
       return ret;
     }
@@ -104,7 +104,7 @@ public class VoipAuthInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
     if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
       return ret;
     }
-    ret = destBuf.writeUInt8 ((byte)0);
+    ret = destBuf.writeUInt8 (0);
     if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
       return ret;
     }
@@ -127,7 +127,7 @@ public class VoipAuthInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
     if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
       return ret;
     }
-    ret = destBuf.writeUInt8 ((byte)0);
+    ret = destBuf.writeUInt8 (0);
     if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
       return ret;
     }
@@ -146,7 +146,7 @@ public class VoipAuthInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
     if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
       return ret;
     }
-    ret = destBuf.writeUInt8 ((byte)0);
+    ret = destBuf.writeUInt8 (0);
     if (ret != TdrError.ErrorType.TDR_NO_ERROR) {
       return ret;
     }
@@ -171,7 +171,7 @@ public class VoipAuthInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
     }
     // A zero length writes no key bytes. The expiry then follows the length field directly.
     if (0 <dwAuthkeyLen) {
-      UInt32 bytesofszAuthKey = (UInt32)(dwAuthkeyLen * sizeof(byte));
+      UInt32 bytesofszAuthKey = (dwAuthkeyLen * sizeof(byte));
       ret = destBuf.writeBytes(ref szAuthKey, (int)bytesofszAuthKey);
       if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
         return ret;
@@ -318,7 +318,7 @@ public class VoipAuthInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_int
       szAuthKey = new byte[dwAuthkeyLen];
     }
     if (0 <dwAuthkeyLen) {
-      UInt32 bytesofszAuthKey = (UInt32)(dwAuthkeyLen * sizeof(byte));
+      UInt32 bytesofszAuthKey = (dwAuthkeyLen * sizeof(byte));
       ret = srcBuf.readBytes(ref szAuthKey, (Int32)bytesofszAuthKey);
       if (TdrError.ErrorType.TDR_NO_ERROR != ret) {
         return ret;

@@ -30,11 +30,11 @@ using tsf4g_tdr_csharp;
             szFace = String.Empty;
             if (null == stPlayerGradeInfo)
             {
-                stPlayerGradeInfo=(PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                stPlayerGradeInfo=TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
             }
             if (null == stFaceFrame)
             {
-                stFaceFrame=(AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+                stFaceFrame=TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
             }
         }
 
@@ -168,7 +168,7 @@ using tsf4g_tdr_csharp;
                 return __tdr_error;
 
             uint __size__szNickname=0;
-            __tdr_error = (TdrError.ErrorType)srcBuf.readUInt32(ref __size__szNickname);
+            __tdr_error = srcBuf.readUInt32(ref __size__szNickname);
             if (TdrError.ErrorType.TDR_NO_ERROR != __tdr_error)
                 return __tdr_error;
             // The declared length counts the trailing NUL, so it must be at least 1 and fit in
@@ -181,7 +181,7 @@ using tsf4g_tdr_csharp;
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
             else if (1 > __size__szNickname)
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
-            __tdr_error = (TdrError.ErrorType)srcBuf.readCString(ref szNickname,(int)(__size__szNickname));
+            __tdr_error = srcBuf.readCString(ref szNickname,(int)(__size__szNickname));
             if (TdrError.ErrorType.TDR_NO_ERROR != __tdr_error)
                 return __tdr_error;
             // The last character read must be the NUL written by pack; a mismatch means the length
@@ -193,7 +193,7 @@ using tsf4g_tdr_csharp;
             szNickname = szNickname.Remove(szNickname.Length-1,1);
 
             uint __size__szFace=0;
-            __tdr_error = (TdrError.ErrorType)srcBuf.readUInt32(ref __size__szFace);
+            __tdr_error = srcBuf.readUInt32(ref __size__szFace);
             if (TdrError.ErrorType.TDR_NO_ERROR != __tdr_error)
                 return __tdr_error;
             if(__size__szFace > srcBuf.getLeftSize())
@@ -204,7 +204,7 @@ using tsf4g_tdr_csharp;
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
             else if (1 > __size__szFace)
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
-            __tdr_error = (TdrError.ErrorType)srcBuf.readCString(ref szFace,(int)(__size__szFace));
+            __tdr_error = srcBuf.readCString(ref szFace,(int)(__size__szFace));
             if (TdrError.ErrorType.TDR_NO_ERROR != __tdr_error)
                 return __tdr_error;
             // As with the nickname, a missing final NUL means the prefix and content are
@@ -408,11 +408,11 @@ using tsf4g_tdr_csharp;
         {
             if (null == stPlayerGradeInfo)
             {
-                stPlayerGradeInfo=(PlayerGradeInfo)TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
+                stPlayerGradeInfo=TPool.Get<PlayerGradeInfo>(PlayerGradeInfo.CLASS_ID);
             }
             if (null == stFaceFrame)
             {
-                stFaceFrame=(AvatarFrameData)TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
+                stFaceFrame=TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
             }
         }
     }

@@ -394,7 +394,7 @@ namespace Protocol
 			if (null == stPushSetting) {
 				// The setting comes from the pool keyed by its CLASS_ID, so pack and unpack can
 				// use it without a null check.
-				stPushSetting =   (XGPushSetting)TPool.Get<XGPushSetting>((int)XGPushSetting.CLASS_ID);
+				stPushSetting =   TPool.Get<XGPushSetting>(XGPushSetting.CLASS_ID);
 			}
 		}
 				
@@ -450,7 +450,7 @@ namespace Protocol
 					// Empty slots up to the count are filled from the pool so every counted entry
 					// can be written. Wire size is 4 + 12 per summary + 8 for the setting, e.g. 3
 					// summaries give 4 + 36 + 8 = 48 bytes.
-					astPushSummary[i] =   (XGPushSummary)TPool.Get<XGPushSummary>((int)XGPushSummary.CLASS_ID);
+					astPushSummary[i] =   TPool.Get<XGPushSummary>(XGPushSummary.CLASS_ID);
 				}
 				iRet = (this.astPushSummary[i]).pack(ref destBuf,cutVer);
 				if (iRet !=  TdrError.ErrorType.TDR_NO_ERROR) {
@@ -506,7 +506,7 @@ namespace Protocol
 				astPushSummary = new XGPushSummary[this.iPushCount];
 				for( int i=0;i<this.iPushCount;i++){
 				if (astPushSummary[i] == null) {
-					astPushSummary[i] =   (XGPushSummary)TPool.Get<XGPushSummary>((int)XGPushSummary.CLASS_ID);
+					astPushSummary[i] =   TPool.Get<XGPushSummary>(XGPushSummary.CLASS_ID);
 				}
 				}
 			}
@@ -515,7 +515,7 @@ namespace Protocol
 			// before.
 			for (int i = 0; i < this.iPushCount; i++) {
 				if (astPushSummary[i] == null) {
-					astPushSummary[i] =   (XGPushSummary)TPool.Get<XGPushSummary>((int)XGPushSummary.CLASS_ID);
+					astPushSummary[i] =   TPool.Get<XGPushSummary>(XGPushSummary.CLASS_ID);
 				}
 				iRet = (this.astPushSummary[i]).unpack(ref  srcBuf,cutVer);
 				if (iRet !=  TdrError.ErrorType.TDR_NO_ERROR) {
@@ -565,14 +565,14 @@ namespace Protocol
 				astPushSummary = new XGPushSummary[8];
 				for( int i=0;i<8;i++){
 				if (astPushSummary[i] == null) {
-					astPushSummary[i] =   (XGPushSummary)TPool.Get<XGPushSummary>((int)XGPushSummary.CLASS_ID);
+					astPushSummary[i] =   TPool.Get<XGPushSummary>(XGPushSummary.CLASS_ID);
 				}
 				}
 			}
  
 			for (int i = 0; i < 8; i++) {
 				if (astPushSummary[i] == null) {
-					astPushSummary[i] =   (XGPushSummary)TPool.Get<XGPushSummary>((int)XGPushSummary.CLASS_ID);
+					astPushSummary[i] =   TPool.Get<XGPushSummary>(XGPushSummary.CLASS_ID);
 				}
 				iRet = (this.astPushSummary[i]).load(ref srcBuf,cutVer);
 				if (iRet !=  TdrError.ErrorType.TDR_NO_ERROR) {
@@ -694,7 +694,7 @@ namespace Protocol
 			// onRelease cleared stPushSetting, so a reused object takes a fresh one from the pool
 			// before pack or unpack touch it.
 			if (null == stPushSetting) {
-				stPushSetting = (XGPushSetting)TPool.Get<XGPushSetting>((int)XGPushSetting.CLASS_ID);
+				stPushSetting = TPool.Get<XGPushSetting>(XGPushSetting.CLASS_ID);
 			}
 		}
 	}

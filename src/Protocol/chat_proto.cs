@@ -274,12 +274,12 @@ namespace Protocol
 				return TdrError.ErrorType.TDR_ERR_SHORT_BUF_FOR_READ;
 			}
 
-			if ((UInt32)(LENGTH_szName) < recvLengthH)
+			if (LENGTH_szName < recvLengthH)
 			{
 				return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
 			}
 
-			if ((UInt32)(1) > recvLengthH)
+			if (1 > recvLengthH)
 			{
 				return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_SMALL;
 			}

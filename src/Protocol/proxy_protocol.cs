@@ -44,7 +44,7 @@ public class ProxyHeadData: WTdrObject
             {
                 if (stBroadcast == null || !type.IsInstanceOfType(stBroadcast))
                 {
-                    stBroadcast = (ProxyHeadBroadcast)TPool.Get<ProxyHeadBroadcast>(ProxyHeadBroadcast.CLASS_ID);
+                    stBroadcast = TPool.Get<ProxyHeadBroadcast>(ProxyHeadBroadcast.CLASS_ID);
                 }				
             }
             
@@ -57,7 +57,7 @@ public class ProxyHeadData: WTdrObject
             {
                 if (stSpecServer == null || !type.IsInstanceOfType(stSpecServer))
                 {
-                    stSpecServer = (ProxyHeadSpecServer)TPool.Get<ProxyHeadSpecServer>(ProxyHeadSpecServer.CLASS_ID);
+                    stSpecServer = TPool.Get<ProxyHeadSpecServer>(ProxyHeadSpecServer.CLASS_ID);
                 }				
             }
             
@@ -70,7 +70,7 @@ public class ProxyHeadData: WTdrObject
             {
                 if (stConHash == null || !type.IsInstanceOfType(stConHash))
                 {
-                    stConHash = (ProxyHeadConHash)TPool.Get<ProxyHeadConHash>(ProxyHeadConHash.CLASS_ID);
+                    stConHash = TPool.Get<ProxyHeadConHash>(ProxyHeadConHash.CLASS_ID);
                 }				
             }
             
@@ -83,7 +83,7 @@ public class ProxyHeadData: WTdrObject
             {
                 if (stAliveHash == null || !type.IsInstanceOfType(stAliveHash))
                 {
-                    stAliveHash = (ProxyHeadAliveHash)TPool.Get<ProxyHeadAliveHash>(ProxyHeadAliveHash.CLASS_ID);
+                    stAliveHash = TPool.Get<ProxyHeadAliveHash>(ProxyHeadAliveHash.CLASS_ID);
                 }				
             }
             
@@ -96,7 +96,7 @@ public class ProxyHeadData: WTdrObject
             {
                 if (stUIDTrans == null || !type.IsInstanceOfType(stUIDTrans))
                 {
-                    stUIDTrans = (ProxyHeadUIDTrans)TPool.Get<ProxyHeadUIDTrans>(ProxyHeadUIDTrans.CLASS_ID);
+                    stUIDTrans = TPool.Get<ProxyHeadUIDTrans>(ProxyHeadUIDTrans.CLASS_ID);
                 }				
             }
             
@@ -280,7 +280,7 @@ public class ProxyHeadData: WTdrObject
             
             if (stBroadcast == null || !typeof(ProxyHeadBroadcast).IsInstanceOfType(stBroadcast))
             {
-                stBroadcast = (ProxyHeadBroadcast)TPool.Get<ProxyHeadBroadcast>(ProxyHeadBroadcast.CLASS_ID);
+                stBroadcast = TPool.Get<ProxyHeadBroadcast>(ProxyHeadBroadcast.CLASS_ID);
             }
             
             ret = stBroadcast.unpack(ref srcBuf, cutVer);
@@ -294,7 +294,7 @@ public class ProxyHeadData: WTdrObject
             
             if (stSpecServer == null || !typeof(ProxyHeadSpecServer).IsInstanceOfType(stSpecServer))
             {
-                stSpecServer = (ProxyHeadSpecServer)TPool.Get<ProxyHeadSpecServer>(ProxyHeadSpecServer.CLASS_ID);
+                stSpecServer = TPool.Get<ProxyHeadSpecServer>(ProxyHeadSpecServer.CLASS_ID);
             }
             
             ret = stSpecServer.unpack(ref srcBuf, cutVer);
@@ -308,7 +308,7 @@ public class ProxyHeadData: WTdrObject
             
             if (stConHash == null || !typeof(ProxyHeadConHash).IsInstanceOfType(stConHash))
             {
-                stConHash = (ProxyHeadConHash)TPool.Get<ProxyHeadConHash>(ProxyHeadConHash.CLASS_ID);
+                stConHash = TPool.Get<ProxyHeadConHash>(ProxyHeadConHash.CLASS_ID);
             }
             
             ret = stConHash.unpack(ref srcBuf, cutVer);
@@ -322,7 +322,7 @@ public class ProxyHeadData: WTdrObject
             
             if (stAliveHash == null || !typeof(ProxyHeadAliveHash).IsInstanceOfType(stAliveHash))
             {
-                stAliveHash = (ProxyHeadAliveHash)TPool.Get<ProxyHeadAliveHash>(ProxyHeadAliveHash.CLASS_ID);
+                stAliveHash = TPool.Get<ProxyHeadAliveHash>(ProxyHeadAliveHash.CLASS_ID);
             }
             
             ret = stAliveHash.unpack(ref srcBuf, cutVer);
@@ -336,7 +336,7 @@ public class ProxyHeadData: WTdrObject
             
             if (stUIDTrans == null || !typeof(ProxyHeadUIDTrans).IsInstanceOfType(stUIDTrans))
             {
-                stUIDTrans = (ProxyHeadUIDTrans)TPool.Get<ProxyHeadUIDTrans>(ProxyHeadUIDTrans.CLASS_ID);
+                stUIDTrans = TPool.Get<ProxyHeadUIDTrans>(ProxyHeadUIDTrans.CLASS_ID);
             }
             
             ret = stUIDTrans.unpack(ref srcBuf, cutVer);
@@ -464,27 +464,27 @@ public class ProxyHeadData: WTdrObject
     {
         if (stBroadcast == null)
         {
-            stBroadcast = (ProxyHeadBroadcast)TPool.Get<ProxyHeadBroadcast>(ProxyHeadBroadcast.CLASS_ID);
+            stBroadcast = TPool.Get<ProxyHeadBroadcast>(ProxyHeadBroadcast.CLASS_ID);
         }
         
         if (stSpecServer == null)
         {
-            stSpecServer = (ProxyHeadSpecServer)TPool.Get<ProxyHeadSpecServer>(ProxyHeadSpecServer.CLASS_ID);
+            stSpecServer = TPool.Get<ProxyHeadSpecServer>(ProxyHeadSpecServer.CLASS_ID);
         }
         
         if (stConHash == null)
         {
-            stConHash = (ProxyHeadConHash)TPool.Get<ProxyHeadConHash>(ProxyHeadConHash.CLASS_ID);
+            stConHash = TPool.Get<ProxyHeadConHash>(ProxyHeadConHash.CLASS_ID);
         }
         
         if (stAliveHash == null)
         {
-            stAliveHash = (ProxyHeadAliveHash)TPool.Get<ProxyHeadAliveHash>(ProxyHeadAliveHash.CLASS_ID);
+            stAliveHash = TPool.Get<ProxyHeadAliveHash>(ProxyHeadAliveHash.CLASS_ID);
         }
         
         if (stUIDTrans == null)
         {
-            stUIDTrans = (ProxyHeadUIDTrans)TPool.Get<ProxyHeadUIDTrans>(ProxyHeadUIDTrans.CLASS_ID);
+            stUIDTrans = TPool.Get<ProxyHeadUIDTrans>(ProxyHeadUIDTrans.CLASS_ID);
         }
     }
 }
@@ -508,7 +508,7 @@ public class PkgProxyHead: WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
     {
         if (stHeadData == null)
         {
-            stHeadData = (ProxyHeadData)TPool.Get<ProxyHeadData>(ProxyHeadData.CLASS_ID);
+            stHeadData = TPool.Get<ProxyHeadData>(ProxyHeadData.CLASS_ID);
         }
     }
     public readonly static int CLASS_ID = 914;
@@ -814,7 +814,7 @@ public class PkgProxyHead: WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
     {
         if (stHeadData == null)
         {
-            stHeadData = (ProxyHeadData)TPool.Get<ProxyHeadData>(ProxyHeadData.CLASS_ID);
+            stHeadData = TPool.Get<ProxyHeadData>(ProxyHeadData.CLASS_ID);
         }
     }
 }

@@ -121,7 +121,7 @@ public class stRoundInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
 			}
 			
 			int __curr = destBuf.getUsedSize();
-			iRet = destBuf.writeCString(ref szInBattleName,(int) 64);
+			iRet = destBuf.writeCString(ref szInBattleName, 64);
 			if (TdrError.ErrorType.TDR_NO_ERROR != iRet)
 			{
 				return iRet;
@@ -236,7 +236,7 @@ public class stRoundInfo : WTdrObject, IPackable, IUnpackable, tsf4g_csharp_inte
 			}
 			// The prefix counts the NUL too, so at most 64 bytes are accepted, that is 63 visible
 			// characters plus the terminator.
-			if ((int)__len > (long)LENGTH_szInBattleName)
+			if ((int)__len > LENGTH_szInBattleName)
 			{
 				return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
 			}

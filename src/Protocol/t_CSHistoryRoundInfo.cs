@@ -119,7 +119,7 @@ namespace Protocol
 		// default pooled round.
 		for (int i = 0; i < iCount; i++) {
 			if (astRoundInfo[i] == null) {
-				astRoundInfo[i] = (stRoundInfo)TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+				astRoundInfo[i] = TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 			}
 			
 			ret = astRoundInfo[i].pack(ref destBuf, cutVer);
@@ -199,7 +199,7 @@ namespace Protocol
 			astRoundInfo = new stRoundInfo[iCount];
 			for (int i = 0; i < iCount; i++) {
 				if (astRoundInfo[i] == null) {
-					astRoundInfo[i] = (stRoundInfo)TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+					astRoundInfo[i] = TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 				}
 			}
 		}
@@ -209,7 +209,7 @@ namespace Protocol
 		// overwritten.
 		for (int i = 0; i < iCount; i++) {
 			if (astRoundInfo[i] == null) {
-				astRoundInfo[i] = (stRoundInfo)TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+				astRoundInfo[i] = TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 			}
 			
 			ret = astRoundInfo[i].unpack(ref srcBuf, cutVer);
@@ -277,7 +277,7 @@ namespace Protocol
 			astRoundInfo = new stRoundInfo[10];
 			for (int i = 0; i < 10; i++) {
 				if (astRoundInfo[i] == null) {
-					astRoundInfo[i] = (stRoundInfo)TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+					astRoundInfo[i] = TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 				}
 			}
 		}
@@ -286,7 +286,7 @@ namespace Protocol
 		// A failure partway leaves earlier entries loaded and later ones unchanged.
 		for (int i = 0; i < (10); i++) {
 			if (astRoundInfo[i] == null) {
-				astRoundInfo[i] = (stRoundInfo)TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+				astRoundInfo[i] = TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 			}
 			
 			ret = astRoundInfo[i].load(ref srcBuf, cutVer);

@@ -59,7 +59,7 @@ namespace Protocol
 			{
 				if (this.astRewardInfo[i] == null)
 				{
-					this.astRewardInfo[i] = (CS_RewardModeRewardInfo)tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
+					this.astRewardInfo[i] = tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
 				}
 				result = this.astRewardInfo[i].construct();
 				if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -153,7 +153,7 @@ namespace Protocol
 			{
 				if (this.astRewardInfo[i] == null)
 				{
-					this.astRewardInfo[i] = (CS_RewardModeRewardInfo)tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
+					this.astRewardInfo[i] = tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
 				}
 				result = this.astRewardInfo[i].pack(ref destBuf, cutVer);
 				if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -260,7 +260,7 @@ namespace Protocol
 				{
 					if (this.astRewardInfo[i] == null)
 					{
-						this.astRewardInfo[i] = (CS_RewardModeRewardInfo)tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
+						this.astRewardInfo[i] = tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
 					}
 				}
 			}
@@ -268,7 +268,7 @@ namespace Protocol
 			{
 				if (this.astRewardInfo[i] == null)
 				{
-					this.astRewardInfo[i] = (CS_RewardModeRewardInfo)tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
+					this.astRewardInfo[i] = tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
 				}
 				// Each player record is a variable-length unpack, so a failure here stops before
 				// any of the trailing fields are read.
@@ -368,7 +368,7 @@ namespace Protocol
 				{
 					if (this.astRewardInfo[i] == null)
 					{
-						this.astRewardInfo[i] = (CS_RewardModeRewardInfo)tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
+						this.astRewardInfo[i] = tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
 					}
 				}
 			}
@@ -376,7 +376,7 @@ namespace Protocol
 			{
 				if (this.astRewardInfo[i] == null)
 				{
-					this.astRewardInfo[i] = (CS_RewardModeRewardInfo)tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
+					this.astRewardInfo[i] = tsf4g_tdr_csharp.TPool.Get<CS_RewardModeRewardInfo>(CS_RewardModeRewardInfo.CLASS_ID);
 				}
 				result = this.astRewardInfo[i].load(ref srcBuf, cutVer);
 				if (result != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)

@@ -33,7 +33,7 @@ namespace Protocol {
             szNickName = string.Empty;
             szPicURL = string.Empty;
             if ((this.stFaceFrame == null)) {
-                this.stFaceFrame = ((AvatarFrameData)(tsf4g_tdr_csharp.TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID)));
+                this.stFaceFrame = tsf4g_tdr_csharp.TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
             }
         }
 
@@ -419,9 +419,9 @@ namespace Protocol {
             this.szNickName = string.Empty;
             this.szPicURL = string.Empty;
             this.ullUid = 0;
-            this.bMode = ((byte)(0));
+            this.bMode = 0;
             this.ullRoomId = 0;
-            this.chGender = ((sbyte)(0));
+            this.chGender = 0;
             this.iSkinId = 0;
             if ((this.stFaceFrame != null)) {
                 this.stFaceFrame.release();
@@ -432,7 +432,7 @@ namespace Protocol {
 
         protected override void onUse() {
             if ((this.stFaceFrame == null)) {
-                this.stFaceFrame = ((AvatarFrameData)(tsf4g_tdr_csharp.TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID)));
+                this.stFaceFrame = tsf4g_tdr_csharp.TPool.Get<AvatarFrameData>(AvatarFrameData.CLASS_ID);
             }
         }
     }

@@ -37,7 +37,7 @@ namespace Protocol
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
-			tsf4g_tdr_csharp.TdrWriteBuf destBuf = tsf4g_tdr_csharp.TPool.TdrWriteBufGet(ref buffer, (int)size);
+			tsf4g_tdr_csharp.TdrWriteBuf destBuf = tsf4g_tdr_csharp.TPool.TdrWriteBufGet(ref buffer, size);
 			tsf4g_tdr_csharp.TdrError.ErrorType iRet = this.pack(ref destBuf, cutVer);
 			if (iRet == tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
 			{
@@ -91,7 +91,7 @@ namespace Protocol
 				{
 					if (this.astRoundInfo[i] == null )
 					{
-						this.astRoundInfo[i] = (stRoundInfo)tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+						this.astRoundInfo[i] = tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 					}
 					iRet = this.astRoundInfo[i].pack(ref destBuf, cutVer);
 					if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -111,10 +111,10 @@ namespace Protocol
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
-			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, (int)size);
+			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
 			
 			tsf4g_tdr_csharp.TdrError.ErrorType iRet = this.unpack(ref srcBuf, cutVer);
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
 			return iRet;
 		}
 		public tsf4g_tdr_csharp.TdrError.ErrorType unpack(ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer)
@@ -157,7 +157,7 @@ namespace Protocol
 					{
 						if (this.astRoundInfo[i] == null)
 						{
-							this.astRoundInfo[i] = (stRoundInfo)tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+							this.astRoundInfo[i] = tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 						}
 					}
 				}
@@ -165,7 +165,7 @@ namespace Protocol
 				{
 					if ( this.astRoundInfo[i] == null )
 					{
-						this.astRoundInfo[i] = (stRoundInfo)tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+						this.astRoundInfo[i] = tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 					}
 					iRet = this.astRoundInfo[i].unpack(ref srcBuf, cutVer);
 					if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -182,10 +182,10 @@ namespace Protocol
 			{
 				return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER;
 			}
-			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, (int)size);
+			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
 			
 			tsf4g_tdr_csharp.TdrError.ErrorType iRet = this.load(ref srcBuf, cutVer);
-			usedSize = (int)srcBuf.getUsedSize();
+			usedSize = srcBuf.getUsedSize();
 			return iRet;
 		}
 		/// <summary>
@@ -222,7 +222,7 @@ namespace Protocol
 					{
 						if ( this.astRoundInfo[i] == null )
 						{
-							this.astRoundInfo[i] = (stRoundInfo)tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+							this.astRoundInfo[i] = tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 						}
 					}
 				}
@@ -230,7 +230,7 @@ namespace Protocol
 				{
 					if ( this.astRoundInfo[i] == null )
 					{
-						this.astRoundInfo[i] = (stRoundInfo)tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
+						this.astRoundInfo[i] = tsf4g_tdr_csharp.TPool.Get<stRoundInfo>(stRoundInfo.CLASS_ID);
 					}
 					iRet = this.astRoundInfo[i].load(ref srcBuf, cutVer);
 					if (iRet != tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR)
@@ -303,7 +303,7 @@ namespace Protocol
 			{
 				 return tsf4g_tdr_csharp.TdrError.ErrorType.TDR_ERR_INVALID_BUFFER_PARAMETER; 
 			}
-			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, (int)size);
+			tsf4g_tdr_csharp.TdrReadBuf srcBuf = tsf4g_tdr_csharp.TPool.TdrReadBufGet(ref buffer, size);
 			
 			tsf4g_tdr_csharp.TdrError.ErrorType iRet = this.getSizeInfo(srcBuf, ref sizeInfo);
 			return iRet;

@@ -57,7 +57,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
         // stSkillInfo is taken from the pool, so pack, unpack and load can use it without a null
         // check. onRelease returns it to the pool and clears it, and onUse fetches it again.
         if (this.stSkillInfo == null) {
-            this.stSkillInfo = (SkillInfo)TPool.Get<SkillInfo>(SkillInfo.CLASS_ID);
+            this.stSkillInfo = TPool.Get<SkillInfo>(SkillInfo.CLASS_ID);
         }
         this.szAttrNote = string.Empty;
         this.IconId = new int[10];
@@ -118,7 +118,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
             return TdrError.ErrorType.TDR_ERR_CUTVER_TOO_SMALL;
         }
 
-        _error = destBuf.writeInt32((int)(this.iId));
+        _error = destBuf.writeInt32(this.iId);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
@@ -136,7 +136,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeUInt8((byte)(0));
+        _error = destBuf.writeUInt8(0);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
@@ -149,23 +149,23 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iRareInfo));
+        _error = destBuf.writeInt32(this.iRareInfo);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iQuality));
+        _error = destBuf.writeInt32(this.iQuality);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iStarLevel));
+        _error = destBuf.writeInt32(this.iStarLevel);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iMoneyType));
+        _error = destBuf.writeInt32(this.iMoneyType);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iPrice));
+        _error = destBuf.writeInt32(this.iPrice);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
@@ -180,7 +180,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeUInt8((byte)(0));
+        _error = destBuf.writeUInt8(0);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
@@ -189,47 +189,47 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iMaxLevel));
+        _error = destBuf.writeInt32(this.iMaxLevel);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iComposeSliceCount));
+        _error = destBuf.writeInt32(this.iComposeSliceCount);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iComposeMoneyType));
+        _error = destBuf.writeInt32(this.iComposeMoneyType);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iComposePrice));
+        _error = destBuf.writeInt32(this.iComposePrice);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iObtainType));
+        _error = destBuf.writeInt32(this.iObtainType);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iBuyType));
+        _error = destBuf.writeInt32(this.iBuyType);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iSliceId));
+        _error = destBuf.writeInt32(this.iSliceId);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iRobotAccess));
+        _error = destBuf.writeInt32(this.iRobotAccess);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeUInt64((ulong)(this.ullOpenTime));
+        _error = destBuf.writeUInt64(this.ullOpenTime);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeUInt64((ulong)(this.ullCloseTime));
+        _error = destBuf.writeUInt64(this.ullCloseTime);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iSkillCount));
+        _error = destBuf.writeInt32(this.iSkillCount);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
@@ -292,15 +292,15 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
                 return _error;
             }
         }
-        _error = destBuf.writeInt32((int)(this.iPurchaseLimit));
+        _error = destBuf.writeInt32(this.iPurchaseLimit);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iLabel));
+        _error = destBuf.writeInt32(this.iLabel);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iAccEffectId));
+        _error = destBuf.writeInt32(this.iAccEffectId);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
@@ -315,7 +315,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeUInt8((byte)(0));
+        _error = destBuf.writeUInt8(0);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
@@ -324,23 +324,23 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeUInt64((ulong)(this.ullValidPeriod));
+        _error = destBuf.writeUInt64(this.ullValidPeriod);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iBoxLevel));
+        _error = destBuf.writeInt32(this.iBoxLevel);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iLevel));
+        _error = destBuf.writeInt32(this.iLevel);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iCurLevel));
+        _error = destBuf.writeInt32(this.iCurLevel);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iComposeSkinSliceNeed));
+        _error = destBuf.writeInt32(this.iComposeSkinSliceNeed);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
@@ -351,7 +351,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeInt32((int)(this.iAllUseSliceId));
+        _error = destBuf.writeInt32(this.iAllUseSliceId);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
@@ -366,7 +366,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
-        _error = destBuf.writeUInt8((byte)(0));
+        _error = destBuf.writeUInt8(0);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
         }
@@ -757,7 +757,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
 
         // In table data the name occupies a fixed 128 bytes. There is no length prefix and no
         // terminator check, unlike in unpack.
-        int varName=(int)(128);
+        int varName=128;
         _error = srcBuf.readCString(ref this.szName,varName);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
@@ -783,7 +783,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
             return _error;
         }
 
-        int varContent=(int)(256);
+        int varContent=256;
         _error = srcBuf.readCString(ref this.szContent,varContent);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
@@ -865,7 +865,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
             return _error;
         }
 
-        int varGetPath=(int)(256);
+        int varGetPath=256;
         _error = srcBuf.readCString(ref this.szGetPath,varGetPath);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
@@ -900,7 +900,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
             return _error;
         }
 
-        int varAttrNote=(int)(256);
+        int varAttrNote=256;
         _error = srcBuf.readCString(ref this.szAttrNote,varAttrNote);
         if (_error != TdrError.ErrorType.TDR_NO_ERROR){
             return _error;
@@ -1223,7 +1223,7 @@ public  class t_SkinBasicInfo: WTdrObject,  IPackable, IUnpackable,tsf4g_csharp_
     protected override void onUse()
     {
         if (this.stSkillInfo == null) {
-            this.stSkillInfo = (SkillInfo)TPool.Get<SkillInfo>(SkillInfo.CLASS_ID);
+            this.stSkillInfo = TPool.Get<SkillInfo>(SkillInfo.CLASS_ID);
         }
     }
 } // end of class t_SkinBasicInfo

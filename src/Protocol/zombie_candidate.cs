@@ -83,7 +83,7 @@ namespace Protocol
             }
             // Every packed string ends in a single zero byte. The unpack code requires it to be
             // the last counted byte.
-            iRet = destBuf.writeUInt8((Byte)0);
+            iRet = destBuf.writeUInt8(0);
             if(TdrError.ErrorType.TDR_NO_ERROR != iRet){
                 return iRet;
             }
@@ -153,7 +153,7 @@ namespace Protocol
             }
             // The count may not exceed LENGTH_szReason (256), and that limit includes the
             // terminator. So the longest accepted text is 255 characters.
-            if((UInt32)LENGTH_szReason < uiCountSzReason)
+            if(LENGTH_szReason < uiCountSzReason)
             {
                 return TdrError.ErrorType.TDR_ERR_STR_LEN_TOO_BIG;
             }
