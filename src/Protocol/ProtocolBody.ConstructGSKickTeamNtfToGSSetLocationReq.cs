@@ -13,7 +13,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSKickTeamNtf == null)
             {
-                obj.stGSKickTeamNtf = (GSKickTeamNtf) TPool.Get<GSKickTeamNtf>( GSKickTeamNtf.CLASS_ID);
+                obj.stGSKickTeamNtf = TPool.Get<GSKickTeamNtf>( GSKickTeamNtf.CLASS_ID);
             }
             
             ret = obj.stGSKickTeamNtf.construct();
@@ -30,7 +30,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSJoinTeamNtf == null)
             {
-                obj.stGSJoinTeamNtf = (GSJoinTeamNtf) TPool.Get<GSJoinTeamNtf>( GSJoinTeamNtf.CLASS_ID);
+                obj.stGSJoinTeamNtf = TPool.Get<GSJoinTeamNtf>( GSJoinTeamNtf.CLASS_ID);
             }
             
             ret = obj.stGSJoinTeamNtf.construct();
@@ -47,7 +47,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSFlushTeamReq == null)
             {
-                obj.stGSFlushTeamReq = (GSFlushTeamReq) TPool.Get<GSFlushTeamReq>( GSFlushTeamReq.CLASS_ID);
+                obj.stGSFlushTeamReq = TPool.Get<GSFlushTeamReq>( GSFlushTeamReq.CLASS_ID);
             }
             
             ret = obj.stGSFlushTeamReq.construct();
@@ -64,7 +64,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSFlushTeamRes == null)
             {
-                obj.stGSFlushTeamRes = (GSFlushTeamRes) TPool.Get<GSFlushTeamRes>( GSFlushTeamRes.CLASS_ID);
+                obj.stGSFlushTeamRes = TPool.Get<GSFlushTeamRes>( GSFlushTeamRes.CLASS_ID);
             }
             
             ret = obj.stGSFlushTeamRes.construct();
@@ -81,7 +81,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSInviteResultNtf == null)
             {
-                obj.stGSInviteResultNtf = (GSInviteResultNtf) TPool.Get<GSInviteResultNtf>( GSInviteResultNtf.CLASS_ID);
+                obj.stGSInviteResultNtf = TPool.Get<GSInviteResultNtf>( GSInviteResultNtf.CLASS_ID);
             }
             
             ret = obj.stGSInviteResultNtf.construct();
@@ -98,7 +98,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSAcceptInviteReq == null)
             {
-                obj.stGSAcceptInviteReq = (GSAcceptInviteReq) TPool.Get<GSAcceptInviteReq>( GSAcceptInviteReq.CLASS_ID);
+                obj.stGSAcceptInviteReq = TPool.Get<GSAcceptInviteReq>( GSAcceptInviteReq.CLASS_ID);
             }
             
             ret = obj.stGSAcceptInviteReq.construct();
@@ -115,7 +115,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSAcceptInviteRes == null)
             {
-                obj.stGSAcceptInviteRes = (GSAcceptInviteRes) TPool.Get<GSAcceptInviteRes>( GSAcceptInviteRes.CLASS_ID);
+                obj.stGSAcceptInviteRes = TPool.Get<GSAcceptInviteRes>( GSAcceptInviteRes.CLASS_ID);
             }
             
             ret = obj.stGSAcceptInviteRes.construct();
@@ -132,7 +132,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSInviteNtf == null)
             {
-                obj.stGSInviteNtf = (GSInviteNtf) TPool.Get<GSInviteNtf>( GSInviteNtf.CLASS_ID);
+                obj.stGSInviteNtf = TPool.Get<GSInviteNtf>( GSInviteNtf.CLASS_ID);
             }
             
             ret = obj.stGSInviteNtf.construct();
@@ -149,7 +149,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSKickMemberNtf == null)
             {
-                obj.stGSKickMemberNtf = (GSKickMemberNtf) TPool.Get<GSKickMemberNtf>( GSKickMemberNtf.CLASS_ID);
+                obj.stGSKickMemberNtf = TPool.Get<GSKickMemberNtf>( GSKickMemberNtf.CLASS_ID);
             }
             
             ret = obj.stGSKickMemberNtf.construct();
@@ -166,7 +166,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSPrivateChatSendReq == null)
             {
-                obj.stGSPrivateChatSendReq = (GSPrivateChatSendReq) TPool.Get<GSPrivateChatSendReq>( GSPrivateChatSendReq.CLASS_ID);
+                obj.stGSPrivateChatSendReq = TPool.Get<GSPrivateChatSendReq>( GSPrivateChatSendReq.CLASS_ID);
             }
             
             ret = obj.stGSPrivateChatSendReq.construct();
@@ -183,7 +183,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSPrivateChatSendRes == null)
             {
-                obj.stGSPrivateChatSendRes = (GSPrivateChatSendRes) TPool.Get<GSPrivateChatSendRes>( GSPrivateChatSendRes.CLASS_ID);
+                obj.stGSPrivateChatSendRes = TPool.Get<GSPrivateChatSendRes>( GSPrivateChatSendRes.CLASS_ID);
             }
             
             ret = obj.stGSPrivateChatSendRes.construct();
@@ -200,7 +200,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSChatNtf == null)
             {
-                obj.stGSChatNtf = (GSChatNtf) TPool.Get<GSChatNtf>( GSChatNtf.CLASS_ID);
+                obj.stGSChatNtf = TPool.Get<GSChatNtf>( GSChatNtf.CLASS_ID);
             }
             
             ret = obj.stGSChatNtf.construct();
@@ -217,7 +217,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stBattleTeamReadyNtf == null)
             {
-                obj.stBattleTeamReadyNtf = (BattleTeamReadyNtf) TPool.Get<BattleTeamReadyNtf>( BattleTeamReadyNtf.CLASS_ID);
+                obj.stBattleTeamReadyNtf = TPool.Get<BattleTeamReadyNtf>( BattleTeamReadyNtf.CLASS_ID);
             }
             
             ret = obj.stBattleTeamReadyNtf.construct();
@@ -234,7 +234,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSPrivateChatGetReq == null)
             {
-                obj.stGSPrivateChatGetReq = (GSPrivateChatGetReq) TPool.Get<GSPrivateChatGetReq>( GSPrivateChatGetReq.CLASS_ID);
+                obj.stGSPrivateChatGetReq = TPool.Get<GSPrivateChatGetReq>( GSPrivateChatGetReq.CLASS_ID);
             }
             
             ret = obj.stGSPrivateChatGetReq.construct();
@@ -251,7 +251,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSPrivateChatGetRes == null)
             {
-                obj.stGSPrivateChatGetRes = (GSPrivateChatGetRes) TPool.Get<GSPrivateChatGetRes>( GSPrivateChatGetRes.CLASS_ID);
+                obj.stGSPrivateChatGetRes = TPool.Get<GSPrivateChatGetRes>( GSPrivateChatGetRes.CLASS_ID);
             }
             
             ret = obj.stGSPrivateChatGetRes.construct();
@@ -268,7 +268,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSPrivateChatReadReq == null)
             {
-                obj.stGSPrivateChatReadReq = (GSPrivateChatReadReq) TPool.Get<GSPrivateChatReadReq>( GSPrivateChatReadReq.CLASS_ID);
+                obj.stGSPrivateChatReadReq = TPool.Get<GSPrivateChatReadReq>( GSPrivateChatReadReq.CLASS_ID);
             }
             
             ret = obj.stGSPrivateChatReadReq.construct();
@@ -285,7 +285,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSPrivateChatReadRes == null)
             {
-                obj.stGSPrivateChatReadRes = (GSPrivateChatReadRes) TPool.Get<GSPrivateChatReadRes>( GSPrivateChatReadRes.CLASS_ID);
+                obj.stGSPrivateChatReadRes = TPool.Get<GSPrivateChatReadRes>( GSPrivateChatReadRes.CLASS_ID);
             }
             
             ret = obj.stGSPrivateChatReadRes.construct();
@@ -302,7 +302,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetRecentTeamMemberReq == null)
             {
-                obj.stGSGetRecentTeamMemberReq = (GSGetRecentTeamMemberReq) TPool.Get<GSGetRecentTeamMemberReq>( GSGetRecentTeamMemberReq.CLASS_ID);
+                obj.stGSGetRecentTeamMemberReq = TPool.Get<GSGetRecentTeamMemberReq>( GSGetRecentTeamMemberReq.CLASS_ID);
             }
             
             ret = obj.stGSGetRecentTeamMemberReq.construct();
@@ -319,7 +319,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetRecentTeamMemberRes == null)
             {
-                obj.stGSGetRecentTeamMemberRes = (GSGetRecentTeamMemberRes) TPool.Get<GSGetRecentTeamMemberRes>( GSGetRecentTeamMemberRes.CLASS_ID);
+                obj.stGSGetRecentTeamMemberRes = TPool.Get<GSGetRecentTeamMemberRes>( GSGetRecentTeamMemberRes.CLASS_ID);
             }
             
             ret = obj.stGSGetRecentTeamMemberRes.construct();
@@ -336,7 +336,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetFollowForTeamMatchReq == null)
             {
-                obj.stGSGetFollowForTeamMatchReq = (GSGetFollowByTimeDescReq) TPool.Get<GSGetFollowByTimeDescReq>( GSGetFollowByTimeDescReq.CLASS_ID);
+                obj.stGSGetFollowForTeamMatchReq = TPool.Get<GSGetFollowByTimeDescReq>( GSGetFollowByTimeDescReq.CLASS_ID);
             }
             
             ret = obj.stGSGetFollowForTeamMatchReq.construct();
@@ -353,7 +353,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetFollowForTeamMatchRes == null)
             {
-                obj.stGSGetFollowForTeamMatchRes = (GSGetFollowByTimeDescRes) TPool.Get<GSGetFollowByTimeDescRes>( GSGetFollowByTimeDescRes.CLASS_ID);
+                obj.stGSGetFollowForTeamMatchRes = TPool.Get<GSGetFollowByTimeDescRes>( GSGetFollowByTimeDescRes.CLASS_ID);
             }
             
             ret = obj.stGSGetFollowForTeamMatchRes.construct();
@@ -370,7 +370,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSBoxNtf == null)
             {
-                obj.stGSBoxNtf = (GSBoxNtf) TPool.Get<GSBoxNtf>( GSBoxNtf.CLASS_ID);
+                obj.stGSBoxNtf = TPool.Get<GSBoxNtf>( GSBoxNtf.CLASS_ID);
             }
             
             ret = obj.stGSBoxNtf.construct();
@@ -387,7 +387,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetBoxReq == null)
             {
-                obj.stGSGetBoxReq = (GSGetBoxReq) TPool.Get<GSGetBoxReq>( GSGetBoxReq.CLASS_ID);
+                obj.stGSGetBoxReq = TPool.Get<GSGetBoxReq>( GSGetBoxReq.CLASS_ID);
             }
             
             ret = obj.stGSGetBoxReq.construct();
@@ -404,7 +404,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetBoxRes == null)
             {
-                obj.stGSGetBoxRes = (GSGetBoxRes) TPool.Get<GSGetBoxRes>( GSGetBoxRes.CLASS_ID);
+                obj.stGSGetBoxRes = TPool.Get<GSGetBoxRes>( GSGetBoxRes.CLASS_ID);
             }
             
             ret = obj.stGSGetBoxRes.construct();
@@ -421,7 +421,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetFansForChatReq == null)
             {
-                obj.stGSGetFansForChatReq = (GSGetFansByTimeDescReq) TPool.Get<GSGetFansByTimeDescReq>( GSGetFansByTimeDescReq.CLASS_ID);
+                obj.stGSGetFansForChatReq = TPool.Get<GSGetFansByTimeDescReq>( GSGetFansByTimeDescReq.CLASS_ID);
             }
             
             ret = obj.stGSGetFansForChatReq.construct();
@@ -438,7 +438,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetFansForChatRes == null)
             {
-                obj.stGSGetFansForChatRes = (GSGetFansByTimeDescRes) TPool.Get<GSGetFansByTimeDescRes>( GSGetFansByTimeDescRes.CLASS_ID);
+                obj.stGSGetFansForChatRes = TPool.Get<GSGetFansByTimeDescRes>( GSGetFansByTimeDescRes.CLASS_ID);
             }
             
             ret = obj.stGSGetFansForChatRes.construct();
@@ -455,7 +455,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetFollowByOnlineReq == null)
             {
-                obj.stGSGetFollowByOnlineReq = (GSGetFollowByOnlineReq) TPool.Get<GSGetFollowByOnlineReq>( GSGetFollowByOnlineReq.CLASS_ID);
+                obj.stGSGetFollowByOnlineReq = TPool.Get<GSGetFollowByOnlineReq>( GSGetFollowByOnlineReq.CLASS_ID);
             }
             
             ret = obj.stGSGetFollowByOnlineReq.construct();
@@ -472,7 +472,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetFollowByOnlineRes == null)
             {
-                obj.stGSGetFollowByOnlineRes = (GSGetFollowByOnlineRes) TPool.Get<GSGetFollowByOnlineRes>( GSGetFollowByOnlineRes.CLASS_ID);
+                obj.stGSGetFollowByOnlineRes = TPool.Get<GSGetFollowByOnlineRes>( GSGetFollowByOnlineRes.CLASS_ID);
             }
             
             ret = obj.stGSGetFollowByOnlineRes.construct();
@@ -489,7 +489,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetFansByFansReq == null)
             {
-                obj.stGSGetFansByFansReq = (GSGetFansByFansReq) TPool.Get<GSGetFansByFansReq>( GSGetFansByFansReq.CLASS_ID);
+                obj.stGSGetFansByFansReq = TPool.Get<GSGetFansByFansReq>( GSGetFansByFansReq.CLASS_ID);
             }
             
             ret = obj.stGSGetFansByFansReq.construct();
@@ -506,7 +506,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetFansByFansRes == null)
             {
-                obj.stGSGetFansByFansRes = (GSGetFansByFansRes) TPool.Get<GSGetFansByFansRes>( GSGetFansByFansRes.CLASS_ID);
+                obj.stGSGetFansByFansRes = TPool.Get<GSGetFansByFansRes>( GSGetFansByFansRes.CLASS_ID);
             }
             
             ret = obj.stGSGetFansByFansRes.construct();
@@ -523,7 +523,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stSnakeSkillReq == null)
             {
-                obj.stSnakeSkillReq = (SnakeSkillReq) TPool.Get<SnakeSkillReq>( SnakeSkillReq.CLASS_ID);
+                obj.stSnakeSkillReq = TPool.Get<SnakeSkillReq>( SnakeSkillReq.CLASS_ID);
             }
             
             ret = obj.stSnakeSkillReq.construct();
@@ -540,7 +540,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stSnakeSkillRsp == null)
             {
-                obj.stSnakeSkillRsp = (SnakeSkillRsp) TPool.Get<SnakeSkillRsp>( SnakeSkillRsp.CLASS_ID);
+                obj.stSnakeSkillRsp = TPool.Get<SnakeSkillRsp>( SnakeSkillRsp.CLASS_ID);
             }
             
             ret = obj.stSnakeSkillRsp.construct();
@@ -557,7 +557,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetIosReviewReq == null)
             {
-                obj.stGSGetIosReviewReq = (GSGetIosReviewReq) TPool.Get<GSGetIosReviewReq>( GSGetIosReviewReq.CLASS_ID);
+                obj.stGSGetIosReviewReq = TPool.Get<GSGetIosReviewReq>( GSGetIosReviewReq.CLASS_ID);
             }
             
             ret = obj.stGSGetIosReviewReq.construct();
@@ -574,7 +574,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSGetIosReviewRes == null)
             {
-                obj.stGSGetIosReviewRes = (GSGetIosReviewRes) TPool.Get<GSGetIosReviewRes>( GSGetIosReviewRes.CLASS_ID);
+                obj.stGSGetIosReviewRes = TPool.Get<GSGetIosReviewRes>( GSGetIosReviewRes.CLASS_ID);
             }
             
             ret = obj.stGSGetIosReviewRes.construct();
@@ -591,7 +591,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSSendIosReviewReq == null)
             {
-                obj.stGSSendIosReviewReq = (GSSendIosReviewReq) TPool.Get<GSSendIosReviewReq>( GSSendIosReviewReq.CLASS_ID);
+                obj.stGSSendIosReviewReq = TPool.Get<GSSendIosReviewReq>( GSSendIosReviewReq.CLASS_ID);
             }
             
             ret = obj.stGSSendIosReviewReq.construct();
@@ -608,7 +608,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSSendIosReviewRes == null)
             {
-                obj.stGSSendIosReviewRes = (GSSendIosReviewRes) TPool.Get<GSSendIosReviewRes>( GSSendIosReviewRes.CLASS_ID);
+                obj.stGSSendIosReviewRes = TPool.Get<GSSendIosReviewRes>( GSSendIosReviewRes.CLASS_ID);
             }
             
             ret = obj.stGSSendIosReviewRes.construct();
@@ -625,7 +625,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSBtlControlInfoReq == null)
             {
-                obj.stGSBtlControlInfoReq = (GSBtlControlInfoReq) TPool.Get<GSBtlControlInfoReq>( GSBtlControlInfoReq.CLASS_ID);
+                obj.stGSBtlControlInfoReq = TPool.Get<GSBtlControlInfoReq>( GSBtlControlInfoReq.CLASS_ID);
             }
             
             ret = obj.stGSBtlControlInfoReq.construct();
@@ -642,7 +642,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSBtlControlInfoRes == null)
             {
-                obj.stGSBtlControlInfoRes = (GSBtlControlInfoRes) TPool.Get<GSBtlControlInfoRes>( GSBtlControlInfoRes.CLASS_ID);
+                obj.stGSBtlControlInfoRes = TPool.Get<GSBtlControlInfoRes>( GSBtlControlInfoRes.CLASS_ID);
             }
             
             ret = obj.stGSBtlControlInfoRes.construct();
@@ -659,7 +659,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSCreateChatRoomReq == null)
             {
-                obj.stGSCreateChatRoomReq = (GSCreateChatRoomReq) TPool.Get<GSCreateChatRoomReq>( GSCreateChatRoomReq.CLASS_ID);
+                obj.stGSCreateChatRoomReq = TPool.Get<GSCreateChatRoomReq>( GSCreateChatRoomReq.CLASS_ID);
             }
             
             ret = obj.stGSCreateChatRoomReq.construct();
@@ -676,7 +676,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSCreateChatRoomRes == null)
             {
-                obj.stGSCreateChatRoomRes = (GSCreateChatRoomRes) TPool.Get<GSCreateChatRoomRes>( GSCreateChatRoomRes.CLASS_ID);
+                obj.stGSCreateChatRoomRes = TPool.Get<GSCreateChatRoomRes>( GSCreateChatRoomRes.CLASS_ID);
             }
             
             ret = obj.stGSCreateChatRoomRes.construct();
@@ -693,7 +693,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSSendChatMsgReq == null)
             {
-                obj.stGSSendChatMsgReq = (GSSendChatMsgReq) TPool.Get<GSSendChatMsgReq>( GSSendChatMsgReq.CLASS_ID);
+                obj.stGSSendChatMsgReq = TPool.Get<GSSendChatMsgReq>( GSSendChatMsgReq.CLASS_ID);
             }
             
             ret = obj.stGSSendChatMsgReq.construct();
@@ -710,7 +710,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSSendChatMsgRes == null)
             {
-                obj.stGSSendChatMsgRes = (GSSendChatMsgRes) TPool.Get<GSSendChatMsgRes>( GSSendChatMsgRes.CLASS_ID);
+                obj.stGSSendChatMsgRes = TPool.Get<GSSendChatMsgRes>( GSSendChatMsgRes.CLASS_ID);
             }
             
             ret = obj.stGSSendChatMsgRes.construct();
@@ -727,7 +727,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSChatReadReq == null)
             {
-                obj.stGSChatReadReq = (GSChatReadReq) TPool.Get<GSChatReadReq>( GSChatReadReq.CLASS_ID);
+                obj.stGSChatReadReq = TPool.Get<GSChatReadReq>( GSChatReadReq.CLASS_ID);
             }
             
             ret = obj.stGSChatReadReq.construct();
@@ -744,7 +744,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSChatReadRes == null)
             {
-                obj.stGSChatReadRes = (GSChatReadRes) TPool.Get<GSChatReadRes>( GSChatReadRes.CLASS_ID);
+                obj.stGSChatReadRes = TPool.Get<GSChatReadRes>( GSChatReadRes.CLASS_ID);
             }
             
             ret = obj.stGSChatReadRes.construct();
@@ -761,7 +761,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSChatNotify == null)
             {
-                obj.stGSChatNotify = (GSChatNotify) TPool.Get<GSChatNotify>( GSChatNotify.CLASS_ID);
+                obj.stGSChatNotify = TPool.Get<GSChatNotify>( GSChatNotify.CLASS_ID);
             }
             
             ret = obj.stGSChatNotify.construct();
@@ -778,7 +778,7 @@ namespace Protocol
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if(obj.stGSSetLocationReq == null)
             {
-                obj.stGSSetLocationReq = (GSSetLocationReq) TPool.Get<GSSetLocationReq>( GSSetLocationReq.CLASS_ID);
+                obj.stGSSetLocationReq = TPool.Get<GSSetLocationReq>( GSSetLocationReq.CLASS_ID);
             }
             
             ret = obj.stGSSetLocationReq.construct();
