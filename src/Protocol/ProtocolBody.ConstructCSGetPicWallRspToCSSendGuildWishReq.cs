@@ -15,9 +15,9 @@ namespace Protocol
             // pooled object on every call and leave the old one unreferenced by this body.
             if (null == obj.stCSGetPicWallRsp)
             {
-                // The pool is keyed by the class's own CLASS_ID, and the result is cast to the
-                // field type. Both must name the same message class, or the cast fails at run
-                // time.
+                // The pool is keyed by the class's own CLASS_ID, and TPool.Get casts the pooled
+                // object to its type argument. Both must name the same message class, or that cast
+                // fails at run time.
                 obj.stCSGetPicWallRsp = tsf4g_tdr_csharp.TPool.Get<CSGetPicWallRsp>(CSGetPicWallRsp.CLASS_ID);
             }
             // construct runs on every call, whether the object came fresh from the pool or was
@@ -76,7 +76,7 @@ namespace Protocol
 
         /// <summary>
         /// Prepares the match configuration notification slot. The generic type argument and the
-        /// CLASS_ID must stay in step with the field type for the cast to hold.
+        /// CLASS_ID must stay in step with the field type for the cast inside TPool.Get to hold.
         /// </summary>
         private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSMatchConfNtf(ProtocolBody obj)
         {

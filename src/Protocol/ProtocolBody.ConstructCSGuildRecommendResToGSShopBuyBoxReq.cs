@@ -14,8 +14,9 @@ tsf4g_tdr_csharp.TdrError.ErrorType error = tsf4g_tdr_csharp.TdrError.ErrorType.
 // The null test is the only thing that decides whether the pool is asked. A non-null field is
 // never swapped for a fresh pooled object here.
 if (obj.stCSGuildRecommendRes == null) {
-// The cast relies on CLASS_ID picking the matching pooled type. If the pool hands back another
-// type, the cast throws InvalidCastException instead of returning an error code.
+// The cast inside TPool.Get relies on CLASS_ID picking the matching pooled type. If the pool
+// hands back another type, that cast throws InvalidCastException instead of returning an
+// error code.
 obj.stCSGuildRecommendRes = tsf4g_tdr_csharp.TPool.Get<CSGuildRecommendRes>(CSGuildRecommendRes.CLASS_ID);
 }
 // construct() runs on both fresh and reused instances. This resets values left over from an
@@ -170,8 +171,8 @@ return error;
 }
 
 /// <summary>
-/// Same pattern for stCSSessionCalcuPreviewNtf. Its CLASS_ID selects the pooled type that the cast
-/// expects.
+/// Same pattern for stCSSessionCalcuPreviewNtf. Its CLASS_ID selects the pooled type that TPool.Get
+/// casts to.
 /// </summary>
 private static tsf4g_tdr_csharp.TdrError.ErrorType construct_stCSSessionCalcuPreviewNtf(ProtocolBody obj)
 {

@@ -17,9 +17,9 @@ namespace Protocol
             // stays in place and goes through construct below just as a fresh one does.
             if (obj.stCSSendGuildWishRsp == null)
             {
-                // The pool is keyed by CLASS_ID, and the cast relies on the pool handing back that
-                // exact type. A mismatch throws InvalidCastException here rather than returning an
-                // error code.
+                // The pool is keyed by CLASS_ID, and TPool.Get's cast to its type argument relies on the
+                // pool handing back that exact type. A mismatch throws InvalidCastException here rather
+                // than returning an error code.
                 obj.stCSSendGuildWishRsp = TPool.Get<CSSendGuildWishRsp>(CSSendGuildWishRsp.CLASS_ID);
             }
 
@@ -167,7 +167,7 @@ namespace Protocol
 
         /// <summary>
         /// The field name drops the CS prefix, but the part held is CSAttrItemFirstGetNtf. Any
-        /// change to the field's type must keep the pool key and the cast matching.
+        /// change to the field's type must keep the pool key and the type argument matching.
         /// </summary>
         private static TdrError.ErrorType construct_stAttrItemFirstGetNtf(ProtocolBody obj)
         {
@@ -424,7 +424,7 @@ namespace Protocol
 
         /// <summary>
         /// The field is named stCSUseBattleItemReq but holds UseBattleItemReq, without the CS
-        /// prefix. The cast and the CLASS_ID key must both name that type.
+        /// prefix. The type argument and the CLASS_ID key must both name that type.
         /// </summary>
         private static TdrError.ErrorType construct_stCSUseBattleItemReq(ProtocolBody obj)
         {
@@ -573,8 +573,8 @@ namespace Protocol
         }
 
         /// <summary>
-        /// The field is named with a CS prefix, but the type is MonthCardCloseRewardNtf. The cast
-        /// and key follow the type, not the field name.
+        /// The field is named with a CS prefix, but the type is MonthCardCloseRewardNtf. The type
+        /// argument and key follow the type, not the field name.
         /// </summary>
         private static TdrError.ErrorType construct_stCSMonthCardCloseRewardNtf(ProtocolBody obj)
         {

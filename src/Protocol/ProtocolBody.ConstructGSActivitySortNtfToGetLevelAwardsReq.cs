@@ -19,8 +19,8 @@ namespace Protocol
 			// is used again keeps the same object, and construct() below runs on it again.
 			if (obj.stGSActivitySortNtf == null)
 			{
-				// The pool is asked by CLASS_ID, and the result is cast to the concrete type. If
-				// the pool hands back an object of another type for that id, the cast throws
+				// The pool is asked by CLASS_ID, and TPool.Get casts the result to the concrete type. If
+				// the pool hands back an object of another type for that id, that cast throws
 				// InvalidCastException instead of returning an error code.
 				obj.stGSActivitySortNtf = TPool.Get<GSActivitySortNtf>(GSActivitySortNtf.CLASS_ID);
 			}
@@ -69,8 +69,8 @@ namespace Protocol
 			// leaves the others null or as they were.
 			if (obj.stGSReqImageSignature == null)
 			{
-				// The instance comes from the pool by this type's CLASS_ID, so the id and the cast
-				// type must name the same class.
+				// The instance comes from the pool by this type's CLASS_ID, so the id and the type
+				// argument must name the same class.
 				obj.stGSReqImageSignature = TPool.Get<GSReqImageSignature>(GSReqImageSignature.CLASS_ID);
 			}
 

@@ -229,7 +229,7 @@ namespace Protocol{
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (null == obj.stAcitveSkinNtf)
 			{
-				// The type is spelled AcitveSkinNtf, and the field, the pool call and the cast all
+				// The type is spelled AcitveSkinNtf, and the field, the type argument and the CLASS_ID all
 				// use that spelling, so a rename has to change all of them together.
 				obj.stAcitveSkinNtf = TPool.Get<AcitveSkinNtf>(AcitveSkinNtf.CLASS_ID);
 			}
@@ -341,7 +341,7 @@ namespace Protocol{
 			if (obj.stGSSkinCfgNotify == null)
 			{
 				// The field name ends in Notify while the pooled type is GSSkinCfgInfoNtf; the
-				// type argument and CLASS_ID must name the same class as the cast, or the cast
+				// type argument and CLASS_ID must name the same class, or the cast inside TPool.Get
 				// throws InvalidCastException.
 				obj.stGSSkinCfgNotify = TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
 			}
@@ -362,8 +362,8 @@ namespace Protocol{
 			if (obj.stGSSkinSliceCfgNotify == null)
 			{
 				// As with the skin config slot, the field name differs from its type;
-				// GSSkinSliceCfgInfoNtf must be used in the type argument, the CLASS_ID and the
-				// cast alike.
+				// GSSkinSliceCfgInfoNtf must be used in the type argument and the CLASS_ID
+				// alike.
 				obj.stGSSkinSliceCfgNotify = TPool.Get<GSSkinSliceCfgInfoNtf>(GSSkinSliceCfgInfoNtf.CLASS_ID);
 			}
 			ret = obj.stGSSkinSliceCfgNotify.construct();

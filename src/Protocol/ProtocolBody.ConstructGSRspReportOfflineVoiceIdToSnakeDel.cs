@@ -17,8 +17,8 @@ public partial class ProtocolBody : WTdrObject {
 		// pooled object nor replaces the one already held.
 		if (obj.stGSRspReportOfflineVoiceId == null)
 		{
-			// TPool.Get is keyed by CLASS_ID and its result is cast to the field's type, so the id
-			// and the cast must name the same class.
+			// TPool.Get is keyed by CLASS_ID and casts its result to its type argument, so the id
+			// and the type argument must name the same class.
 			obj.stGSRspReportOfflineVoiceId = TPool.Get<GSRspReportOfflineVoiceId>(GSRspReportOfflineVoiceId.CLASS_ID);
 		}
 		// Runs on both paths, for a freshly pooled object and for one already present, so the
@@ -580,7 +580,7 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stSSStartObserveRsp == null)
 		{
-			// The SS-named field is pooled and cast as CSStartObserveRsp, so changing either that
+			// The SS-named field is pooled as CSStartObserveRsp, so changing either that
 			// class or its id changes this field too.
 			obj.stSSStartObserveRsp = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
 		}
@@ -599,8 +599,8 @@ public partial class ProtocolBody : WTdrObject {
 
 		if (obj.stCSStartObserveNtf == null)
 		{
-			// Pooled under CSStartObserveRsp.CLASS_ID, not a notification type, so the cast must
-			// stay CSStartObserveRsp.
+			// Pooled under CSStartObserveRsp.CLASS_ID, not a notification type, so the type argument
+			// must stay CSStartObserveRsp.
 			obj.stCSStartObserveNtf = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
 		}
 		ret = obj.stCSStartObserveNtf.construct();

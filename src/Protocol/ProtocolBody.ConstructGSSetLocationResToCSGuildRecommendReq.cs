@@ -20,8 +20,8 @@ namespace Protocol {
 			TdrError.ErrorType rt = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (null == obj.stGSSetLocationRes) {
-				// The pool is keyed by CLASS_ID as well as the type argument, and the result is
-				// cast back to GSSetLocationRes. If the id and the type disagree, this cast throws
+				// The pool is keyed by CLASS_ID as well as the type argument, and TPool.Get casts
+				// the result back to GSSetLocationRes. If the id and the type disagree, that cast throws
 				// InvalidCastException instead of returning an error code.
 				obj.stGSSetLocationRes = TPool.Get<GSSetLocationRes>(GSSetLocationRes.CLASS_ID);
 			}

@@ -21,8 +21,8 @@ public partial class ProtocolBody : WTdrObject
 	    // left in that object.
 	    if (null == obj.stGSShopBuyBoxRes)
 	    {
-           // TPool.Get is keyed by CLASS_ID, and the returned object is cast to the requested
-           // type. The CLASS_ID and the cast must name the same class, or the cast throws
+           // TPool.Get is keyed by CLASS_ID, and it casts the pooled object to the requested
+           // type. The CLASS_ID and the type argument must name the same class, or that cast throws
            // InvalidCastException. Once assigned, the object stays attached to this body until
            // something else clears the field.
            obj.stGSShopBuyBoxRes = TPool.Get<GSShopBuyBoxRes>(GSShopBuyBoxRes.CLASS_ID);
@@ -454,7 +454,7 @@ public partial class ProtocolBody : WTdrObject
 	    if (null == obj.stGSFlushTeamNtf)
 	    {
            // The field here is filled with a GSFlushTeamRes, not a type named after the field. The
-           // cast and the CLASS_ID passed to TPool.Get both name GSFlushTeamRes and must change
+           // type argument and the CLASS_ID passed to TPool.Get both name GSFlushTeamRes and must change
            // together. A pooled object of one type cast to another throws InvalidCastException at
            // runtime, not at compile time.
            obj.stGSFlushTeamNtf = TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);

@@ -13,9 +13,9 @@ namespace Protocol
 			// object and re-runs its construct() instead of taking another one from the pool.
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGetLevelAwardsRsp == null) {
-				// The pool is keyed by CLASS_ID and the result is cast to the field's type, so the
+				// The pool is keyed by CLASS_ID and TPool.Get casts the result to its type argument, so the
 				// CLASS_ID passed here must belong to GetLevelAwardsRsp. Passing another type's id
-				// would make this cast throw, or would hand back an instance of the wrong kind.
+				// would make that cast throw, or would hand back an instance of the wrong kind.
 				obj.stGetLevelAwardsRsp = TPool.Get< GetLevelAwardsRsp>(GetLevelAwardsRsp.CLASS_ID);
 			}
 			// construct() runs on both the freshly pooled object and one left over from an earlier
@@ -37,7 +37,7 @@ namespace Protocol
 			TdrError.ErrorType @ret = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stQueryAllLevelAwardsReq == null) {
 				// Same rule as the other helpers: the CLASS_ID must belong to
-				// QueryAllLevelAwardsReq, or the cast fails.
+				// QueryAllLevelAwardsReq, or the cast inside TPool.Get fails.
 				obj.stQueryAllLevelAwardsReq = TPool.Get< QueryAllLevelAwardsReq>(QueryAllLevelAwardsReq.CLASS_ID);
 			}
 			@ret = obj.stQueryAllLevelAwardsReq.construct();
@@ -503,7 +503,7 @@ namespace Protocol
 			if (obj.stFlowerSendReq == null) {
 				// For the flower messages, each Req, Rsp and Ntf type takes its own CLASS_ID.
 				// Copying a block without changing both the type and the id gives a mismatched
-				// cast.
+				// cast inside TPool.Get.
 				obj.stFlowerSendReq = TPool.Get< FlowerSendReq>(FlowerSendReq.CLASS_ID);
 			}
 			@ret = obj.stFlowerSendReq.construct();

@@ -18,8 +18,8 @@ namespace Protocol
 
 			if (obj.stPayStatusNtf == null)
 			{
-				// TPool.Get is keyed by CLASS_ID, and the cast assumes the pool hands back an
-				// object of exactly this type for that id. A wrong id surfaces as an
+				// TPool.Get is keyed by CLASS_ID, and its cast to the type argument assumes the pool hands
+				// back an object of exactly this type for that id. A wrong id surfaces as an
 				// InvalidCastException, not as a TdrError.
 				obj.stPayStatusNtf = TPool.Get<PayStatusNtf>(PayStatusNtf.CLASS_ID);
 			}
@@ -168,9 +168,9 @@ namespace Protocol
 
 			if (obj.stSSBattleRoomReq == null)
 			{
-				// The member is stSSBattleRoomReq but the pooled type is BattleRoomReq. The cast
-				// and the CLASS_ID key must name the same type, or the object taken from the pool
-				// will not cast.
+				// The member is stSSBattleRoomReq but the pooled type is BattleRoomReq. The type
+				// argument and the CLASS_ID key must name the same type, or the object taken from the
+				// pool will not cast.
 				obj.stSSBattleRoomReq = TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
 			}
 
@@ -193,7 +193,7 @@ namespace Protocol
 			if (obj.stSSBattleRoomRsp == null)
 			{
 				// As with the request, the response field uses the unprefixed BattleRoomRsp type
-				// for both the pool key and the cast.
+				// for both the pool key and the type argument.
 				obj.stSSBattleRoomRsp = TPool.Get<BattleRoomRsp>(BattleRoomRsp.CLASS_ID);
 			}
 
@@ -383,7 +383,7 @@ namespace Protocol
 
 			if (obj.stSSBattleGMCmd == null)
 			{
-				// The pool key and the cast both name BattleGMCmd, which is the declared type here
+				// The pool key and the type argument both name BattleGMCmd, which is the declared type here
 				// rather than a name built from the field.
 				obj.stSSBattleGMCmd = TPool.Get<BattleGMCmd>(BattleGMCmd.CLASS_ID);
 			}
@@ -1096,8 +1096,8 @@ namespace Protocol
 			if (obj.stSSConnChatChannelReq == null)
 			{
 				// The field is named with an SS prefix but holds a CSConnChatChannelReq, so the
-				// pool is asked for that type's CLASS_ID and the cast must name that type too. If
-				// the field's declared type and this pooled type ever stop matching, the cast
+				// pool is asked for that type's CLASS_ID and the type argument must name that type too. If
+				// the CLASS_ID and the type argument ever stop matching, the cast inside TPool.Get
 				// throws at runtime instead of returning an error code.
 				obj.stSSConnChatChannelReq = TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID);
 			}

@@ -6,7 +6,7 @@ namespace Protocol
     {
         /// <summary>
         /// Each construct_ helper follows the same rule. If the field is null, a pooled instance is
-        /// fetched by CLASS_ID and cast. The field is then initialised through construct() whether
+        /// fetched by CLASS_ID as the field's type. The field is then initialised through construct() whether
         /// it was new or reused. A construct error is returned as-is. The instance stays assigned
         /// to the field even when construct fails.
         /// </summary>
@@ -15,7 +15,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSConnChatChannelRsp == null)
             {
-                // The cast relies on TPool returning an object of the requested type for this
+                // TPool.Get's cast relies on the pool returning an object of the requested type for this
                 // CLASS_ID. A mismatch would throw here rather than return an error code.
                 obj.stSSConnChatChannelRsp = TPool.Get<CSConnChatChannelRsp>(CSConnChatChannelRsp.CLASS_ID);
             }
@@ -383,7 +383,7 @@ namespace Protocol
             TdrError.ErrorType noError = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSReceiveGuildWishDonateRsp == null)
             {
-                // The cast and CLASS_ID here are CSDonateGuildWishRsp, matching the type used for
+                // The type argument and CLASS_ID here are CSDonateGuildWishRsp, matching the type used for
                 // the donate response above.
                 obj.stSSReceiveGuildWishDonateRsp = TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
             }

@@ -14,9 +14,9 @@ namespace Protocol
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stSnakePosNtf == null)
 			{
-				// The cast depends on TPool handing back an object of the type registered under
-				// SnakePosNtf.CLASS_ID. Pairing a CLASS_ID with a different type would fail here
-				// at run time.
+				// The cast inside TPool.Get depends on the pool handing back an object of the type
+				// registered under SnakePosNtf.CLASS_ID. Pairing a CLASS_ID with a different type would
+				// fail here at run time.
 				obj.stSnakePosNtf = TPool.Get<SnakePosNtf>(SnakePosNtf.CLASS_ID);
 			}
 			// construct() also runs when the field was already set. Without it, a reused

@@ -14,7 +14,7 @@ using tsf4g_tdr_csharp;
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stBattleEndFlagNtf == null)
             {
-                // The pool is keyed by CLASS_ID, and the cast relies on the pool returning an
+                // The pool is keyed by CLASS_ID, and TPool.Get's cast relies on the pool returning an
                 // instance of the requested type for that id. A mismatched id would throw
                 // InvalidCastException here, before any bytes are read.
                 obj.stBattleEndFlagNtf = TPool.Get<BattleEndFlagNtf>(BattleEndFlagNtf.CLASS_ID);
@@ -713,8 +713,8 @@ using tsf4g_tdr_csharp;
 
         /// <summary>
         /// The field name mentions team match, but the payload type is GSGetFollowByTimeDescReq,
-        /// and both the pool lookup and the cast must use that type's CLASS_ID. Changing the
-        /// field's type means changing both lines together.
+        /// and the pool lookup's type argument and CLASS_ID must both name that type. Changing the
+        /// field's type means changing both together.
         /// </summary>
         static TdrError.ErrorType load_stGSGetFollowForTeamMatchReq(ProtocolBody obj, ref TdrReadBuf srcBuf, uint cutVer)
         {
@@ -733,7 +733,7 @@ using tsf4g_tdr_csharp;
         }
 
         /// <summary>
-        /// The response likewise uses GSGetFollowByTimeDescRes, so its pool id, cast and field type
+        /// The response likewise uses GSGetFollowByTimeDescRes, so its pool id, type argument and field type
         /// must stay in agreement.
         /// </summary>
         static TdrError.ErrorType load_stGSGetFollowForTeamMatchRes(ProtocolBody obj, ref TdrReadBuf srcBuf, uint cutVer)

@@ -17,8 +17,8 @@ namespace Protocol
 			if (obj.stCSGuildFollowRes == null)
 			{
 				// The instance comes from TPool keyed by the message's CLASS_ID rather than from
-				// new. The cast matches that id, so changing the id or the type on only one side
-				// would break the cast.
+				// new. The type argument matches that id, so changing the id or the type on only one side
+				// would break the cast inside TPool.Get.
 				obj.stCSGuildFollowRes = TPool.Get<CSGuildFollowRes>(CSGuildFollowRes.CLASS_ID);
 			}
 			// srcBuf is passed by ref so the read position moves past this member. The caller's

@@ -18,8 +18,8 @@ namespace Protocol
             // repeated messages of the same kind.
             if (obj.stCSReqVoipAuthInfo == null)
             {
-                // The pool is asked by CLASS_ID and the result is cast to the member type. The id
-                // and the cast type must name the same class, or the cast throws at run time.
+                // The pool is asked by CLASS_ID and TPool.Get casts the result to the member type. The id
+                // and the type argument must name the same class, or that cast throws at run time.
                 obj.stCSReqVoipAuthInfo = TPool.Get<CSReqVoipAuthInfo>(CSReqVoipAuthInfo.CLASS_ID);
             }
             // srcBuf goes by ref, so the read position it holds after this call is the one the
@@ -171,7 +171,7 @@ namespace Protocol
 
         /// <summary>
         /// The member name and its type keep the spelling "Signiture". A renamed type would also
-        /// need its CLASS_ID and cast updated here.
+        /// need its CLASS_ID and type argument updated here.
         /// </summary>
         private static TdrError.ErrorType load_stGSReqChangeSigniture(ProtocolBody obj, ref TdrReadBuf srcBuf, uint cutVer)
         {

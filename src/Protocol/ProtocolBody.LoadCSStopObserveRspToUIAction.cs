@@ -18,9 +18,9 @@ namespace Protocol {
             // sees the same object reference across decodes.
             if(obj.stCSStopObserveRsp == null)
             {
-                // The pool is keyed by CLASS_ID and returns a base object, so the explicit cast
-                // must name the same type whose CLASS_ID is passed. Otherwise the cast throws at
-                // runtime.
+                // The pool is keyed by CLASS_ID and TPool.Get casts the pooled object to its type argument,
+                // so the type argument must name the same type whose CLASS_ID is passed. Otherwise the
+                // cast throws at runtime.
                 obj.stCSStopObserveRsp = TPool.Get<CSStopObserveRsp>(CSStopObserveRsp.CLASS_ID);
             }
 
@@ -66,7 +66,7 @@ namespace Protocol {
         }
 
         /// <summary>
-        /// Loads the member stSSStartObserveRsp. The pooled type and cast are CSStartObserveRsp, so
+        /// Loads the member stSSStartObserveRsp. The pooled type is CSStartObserveRsp, so
         /// the pool hands out that class for this member.
         /// </summary>
         private static tsf4g_tdr_csharp.TdrError.ErrorType load_stSSStartObserveRsp(ProtocolBody obj, ref TdrReadBuf srcBuf, uint cutVer)
@@ -98,7 +98,7 @@ namespace Protocol {
 
             if(obj.stCSStartObserveNtf == null)
             {
-                // The CLASS_ID passed here and the cast must stay the same type. The field must
+                // The CLASS_ID passed here and the type argument must stay the same type. The field must
                 // also be able to hold that type, or this line will not compile.
                 obj.stCSStartObserveNtf = TPool.Get<CSStartObserveRsp>(CSStartObserveRsp.CLASS_ID);
             }

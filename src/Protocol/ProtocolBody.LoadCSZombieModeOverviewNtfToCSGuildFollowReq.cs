@@ -17,7 +17,7 @@ namespace Protocol
             TdrError.ErrorType type = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSZombieModeOverviewNtf == null)
             {
-                // The pooled object is cast to the concrete type; the CLASS_ID passed in must
+                // TPool.Get casts the pooled object to the concrete type; the CLASS_ID passed in must
                 // belong to the same type named in the generic argument, or the cast fails.
                 obj.stCSZombieModeOverviewNtf = TPool.Get<CSZombieModeOverviewNtf>(CSZombieModeOverviewNtf.CLASS_ID);
             }
@@ -496,7 +496,7 @@ namespace Protocol
         }
 
         /// <summary>
-        /// Loads the guild-create request. The type named in the cast, the generic argument and the
+        /// Loads the guild-create request. The field's type, the generic argument and the
         /// CLASS_ID must all match.
         /// </summary>
         private static TdrError.ErrorType load_stCSGuildCreateReq(ProtocolBody obj, ref TdrReadBuf srcBuf, uint cutVer)

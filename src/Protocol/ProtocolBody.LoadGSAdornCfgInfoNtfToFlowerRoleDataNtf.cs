@@ -18,7 +18,7 @@ namespace Protocol
 			// message is reused as is, so the nested load must overwrite every field it owns.
 			if(obj.stGSAdornCfgInfoNtf == null)
 			{
-				// The cast is needed because TPool.Get hands back a base type. The CLASS_ID must
+				// TPool.Get casts the pooled object to its generic argument. The CLASS_ID must
 				// belong to the same type named in the generic argument, or the cast fails at run
 				// time.
 				obj.stGSAdornCfgInfoNtf = TPool.Get<GSAdornCfgInfoNtf>(GSAdornCfgInfoNtf.CLASS_ID);

@@ -19,8 +19,8 @@ namespace Protocol
             // is reused across messages asks the pool for each member only once.
             if (obj.stGSBoxNtf == null)
             {
-               // TPool.Get is keyed by the class id, and its result is cast to the concrete type.
-               // If the id and the type parameter ever disagree, the cast throws
+               // TPool.Get is keyed by the class id, and casts its result to the concrete type.
+               // If the id and the type parameter ever disagree, that cast throws
                // InvalidCastException instead of returning a TDR error.
                obj.stGSBoxNtf = TPool.Get<GSBoxNtf>(GSBoxNtf.CLASS_ID);
             }
@@ -78,15 +78,15 @@ namespace Protocol
         }
 
         /// <summary>
-        /// The field name says "ForChat", but the object is a GSGetFansByTimeDescReq. Both the cast
-        /// and the class id must name that type.
+        /// The field name says "ForChat", but the object is a GSGetFansByTimeDescReq. Both the type
+        /// argument and the class id must name that type.
         /// </summary>
         private static TdrError.ErrorType load_stGSGetFansForChatReq(ProtocolBody obj, ref TdrReadBuf srcBuf, UInt32 cutVer)
         {
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetFansForChatReq == null)
             {
-               // The class id must belong to GSGetFansByTimeDescReq, the same type as the cast.
+               // The class id must belong to GSGetFansByTimeDescReq, the same type as the type argument.
                obj.stGSGetFansForChatReq = TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
             }
         
@@ -109,7 +109,7 @@ namespace Protocol
         TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSGetFansForChatRes == null)
             {
-               // The class id and the cast both name GSGetFansByTimeDescRes and must be kept in
+               // The class id and the type argument both name GSGetFansByTimeDescRes and must be kept in
                // step.
                obj.stGSGetFansForChatRes = TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
             }

@@ -14,7 +14,7 @@ namespace Protocol
             // contents.
             if (obj.stGSGetShopBoxStatusReq == null)
             {
-                // The pool is keyed by CLASS_ID, and the returned object is cast to the concrete
+                // The pool is keyed by CLASS_ID, and TPool.Get casts the pooled object to the concrete
                 // message type, so the id and the generic type argument must name the same class.
                 obj.stGSGetShopBoxStatusReq = tsf4g_tdr_csharp.TPool.Get<Protocol.GSGetShopBoxStatusReq>(GSGetShopBoxStatusReq.CLASS_ID);
 

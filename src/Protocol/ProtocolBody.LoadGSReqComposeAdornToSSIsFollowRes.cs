@@ -17,8 +17,8 @@ namespace Protocol
             // new message into the same object the previous one used.
             if (obj.stGSReqComposeAdorn == null)
             {
-                // The cast needs the pooled object to be a GSReqComposeAdorn. If TPool.Get hands
-                // back another type for this CLASS_ID, the cast throws InvalidCastException before
+                // TPool.Get's cast needs the pooled object to be a GSReqComposeAdorn. If the pool hands
+                // back another type for this CLASS_ID, that cast throws InvalidCastException before
                 // anything is read.
                 obj.stGSReqComposeAdorn = TPool.Get<GSReqComposeAdorn>(GSReqComposeAdorn.CLASS_ID);
             }
@@ -74,8 +74,8 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReadPrivacyPolicyRsp == null)
             {
-                // The cast fails at run time if the pool's object for this CLASS_ID is not a
-                // CSReadPrivacyPolicyRsp.
+                // The cast inside TPool.Get fails at run time if the pool's object for this CLASS_ID
+                // is not a CSReadPrivacyPolicyRsp.
                 obj.stCSReadPrivacyPolicyRsp = TPool.Get<CSReadPrivacyPolicyRsp>(CSReadPrivacyPolicyRsp.CLASS_ID);
             }
             error = obj.stCSReadPrivacyPolicyRsp.load(ref srcBuf, cutVer);
@@ -156,7 +156,7 @@ namespace Protocol
             if (obj.stCSReadAdvertisingConsentReq == null)
             {
                 // The type name is long, but it must match the member's declared type exactly, or
-                // the cast below fails.
+                // the assignment below will not compile.
                 obj.stCSReadAdvertisingConsentReq = TPool.Get<CSReadAdvertisingConsentReq>(CSReadAdvertisingConsentReq.CLASS_ID);
             }
             error = obj.stCSReadAdvertisingConsentReq.load(ref srcBuf, cutVer);
@@ -219,8 +219,8 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stCSReceiveProgressiveVedioRewardReq == null)
             {
-                // The name is used as it stands. The member, the cast target and the CLASS_ID all
-                // name the same class, and the cast needs them to agree.
+                // The name is used as it stands. The member, the type argument and the CLASS_ID all
+                // name the same class, and the cast inside TPool.Get needs them to agree.
                 obj.stCSReceiveProgressiveVedioRewardReq = TPool.Get<CSReceiveProgressiveVedioRewardReq>(CSReceiveProgressiveVedioRewardReq.CLASS_ID);
             }
             error = obj.stCSReceiveProgressiveVedioRewardReq.load(ref srcBuf, cutVer);
@@ -396,11 +396,11 @@ namespace Protocol
         private static TdrError.ErrorType load_stSSBattleRoomReq(ProtocolBody obj, ref TdrReadBuf srcBuf, uint cutVer)
         {
             // The member name carries an SS prefix but its type is BattleRoomReq. Both the
-            // CLASS_ID and the cast use BattleRoomReq, not a type named after the member.
+            // CLASS_ID and the type argument use BattleRoomReq, not a type named after the member.
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSSBattleRoomReq == null)
             {
-                // The pool is asked for BattleRoomReq.CLASS_ID, and the cast must match the
+                // The pool is asked for BattleRoomReq.CLASS_ID, and the type argument must match the
                 // member's declared type BattleRoomReq.
                 obj.stSSBattleRoomReq = TPool.Get<BattleRoomReq>(BattleRoomReq.CLASS_ID);
             }
@@ -497,8 +497,8 @@ namespace Protocol
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stBattleTeamMemberReadyNtf == null)
             {
-                // The cast target and the CLASS_ID both use BattleTeamMemberReadyNtf. Changing one
-                // without the other breaks the cast.
+                // The type argument and the CLASS_ID both use BattleTeamMemberReadyNtf. Changing one
+                // without the other breaks the cast inside TPool.Get.
                 obj.stBattleTeamMemberReadyNtf = TPool.Get<BattleTeamMemberReadyNtf>(BattleTeamMemberReadyNtf.CLASS_ID);
             }
             error = obj.stBattleTeamMemberReadyNtf.load(ref srcBuf, cutVer);
@@ -527,8 +527,8 @@ namespace Protocol
         private static TdrError.ErrorType load_stSSPayInBattle(ProtocolBody obj, ref TdrReadBuf srcBuf, uint cutVer)
         {
             TdrError.ErrorType error = TdrError.ErrorType.TDR_NO_ERROR;
-            // The member is stSSPayInBattle but its type is PayInBattle, so the pool lookup and
-            // the cast use PayInBattle.
+            // The member is stSSPayInBattle but its type is PayInBattle, so the pool lookup's
+            // CLASS_ID and type argument use PayInBattle.
             if (obj.stSSPayInBattle == null)
             {
                 obj.stSSPayInBattle = TPool.Get<PayInBattle>(PayInBattle.CLASS_ID);

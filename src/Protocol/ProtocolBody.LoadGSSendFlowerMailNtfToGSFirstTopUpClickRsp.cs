@@ -23,9 +23,9 @@ namespace Protocol
             // an earlier decode will see the new values once load runs.
             if (null == obj.stGSSendFlowerMailNtf)
             {
-                // The object comes from the TDR pool, keyed by the type's CLASS_ID. The cast is
-                // needed because Get hands back the pooled base type. The field is assigned before
-                // load runs, so it stays set even if decoding then fails.
+                // The object comes from the TDR pool, keyed by the type's CLASS_ID, and Get casts it to
+                // its type argument. The field is assigned before load runs, so it stays set even if
+                // decoding then fails.
                 obj.stGSSendFlowerMailNtf = tsf4g_tdr_csharp.TPool.Get<GSSendFlowerMailNtf>(GSSendFlowerMailNtf.CLASS_ID);
             }
             // srcBuf is passed by ref, so the read position this member consumes carries back to

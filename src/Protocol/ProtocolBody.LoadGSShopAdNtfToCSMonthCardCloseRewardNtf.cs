@@ -19,8 +19,8 @@
                 // from the previous message are replaced only as far as load writes them.
                 if (null == obj.stGSShopAdNtf)
                 {
-                    // The pooled object is requested by CLASS_ID and then cast to the field's
-                    // type. The id and the cast type must name the same class. If they did not,
+                    // The pooled object is requested by CLASS_ID and TPool.Get casts it to the field's
+                    // type. The id and the type argument must name the same class. If they did not,
                     // this line would throw InvalidCastException before any bytes are read.
                     obj.stGSShopAdNtf = TPool.Get<GSShopAdNtf>(GSShopAdNtf.CLASS_ID);
                 }
@@ -577,7 +577,7 @@
 
             /// <summary>
             /// Here the field is named stCSUseBattleItemReq, but the type it holds is
-            /// UseBattleItemReq. The field name, the cast and the pool id all have to agree.
+            /// UseBattleItemReq. The field name, the type argument and the pool id all have to agree.
             /// </summary>
             private static TdrError.ErrorType load_stCSUseBattleItemReq(ProtocolBody obj, ref TdrReadBuf srcBuf, uint cutVer)
             {

@@ -41,9 +41,9 @@ namespace Protocol
 		{
 		
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
-			// The cast is needed because TPool.Get is called with the generic type and the
-			// CLASS_ID of that same type. The id and the cast type must name the same class for
-			// the cast to hold.
+			// TPool.Get is called with the generic type and the CLASS_ID of that same type, and
+			// casts the pooled object to the generic type. The id and the type must name the same
+			// class for the cast to hold.
 			if (null == obj.stSSIsFansRes)
 				obj.stSSIsFansRes = tsf4g_tdr_csharp.TPool.Get<Protocol.SSIsFansRes>(Protocol.SSIsFansRes.CLASS_ID);
 			ret = obj.stSSIsFansRes.load(ref srcBuf, cutVer);
@@ -215,7 +215,7 @@ namespace Protocol
 		
 		/// <summary>
 		/// This loads the SSDeleteOrAddItem member. Its pool key is SSDeleteOrAddItem.CLASS_ID,
-		/// which matches the cast on the same line.
+		/// which matches the type argument on the same line.
 		/// </summary>
 		private static tsf4g_tdr_csharp.TdrError.ErrorType load_stSSDeleteOrAddItem(Protocol.ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer)
 		{
@@ -503,7 +503,7 @@ namespace Protocol
 		}
 
         /// <summary>
-        /// The member stSSConnChatChannelReq holds a CSConnChatChannelReq object. Pool id, cast and
+        /// The member stSSConnChatChannelReq holds a CSConnChatChannelReq object. Pool id, type argument and
         /// load all use the CS type, so changing the field's type means changing all three
         /// together.
         /// </summary>
@@ -643,7 +643,7 @@ namespace Protocol
 		}
 		
 		/// <summary>
-		/// The member stSSGetPicWallReq holds a CSGetPicWallReq object. The CS type's pool id, cast
+		/// The member stSSGetPicWallReq holds a CSGetPicWallReq object. The CS type's pool id, type argument
 		/// and load are used throughout.
 		/// </summary>
 		private static tsf4g_tdr_csharp.TdrError.ErrorType load_stSSGetPicWallReq(Protocol.ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer)
@@ -663,7 +663,7 @@ namespace Protocol
 		}
 		
 		/// <summary>
-		/// The member stSSGetPicWallRsp holds a CSGetPicWallRsp object. The CS type's pool id, cast
+		/// The member stSSGetPicWallRsp holds a CSGetPicWallRsp object. The CS type's pool id, type argument
 		/// and load are used throughout.
 		/// </summary>
 		private static tsf4g_tdr_csharp.TdrError.ErrorType load_stSSGetPicWallRsp(Protocol.ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer)
@@ -684,7 +684,7 @@ namespace Protocol
 		
 		/// <summary>
 		/// The member stSSChangeRoomTargetNtf holds a GSChangeRoomTargetNtf object, so the pool key
-		/// and cast use the GS type's CLASS_ID.
+		/// and type argument use the GS type and its CLASS_ID.
 		/// </summary>
 		private static tsf4g_tdr_csharp.TdrError.ErrorType load_stSSChangeRoomTargetNtf(Protocol.ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer)
 		{

@@ -467,8 +467,8 @@ namespace Protocol
 			tsf4g_tdr_csharp.TdrError.ErrorType ret = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 			if (obj.stGSReqGetRoleData == null) {
 				// The field name stGSReqGetRoleData and the pooled type GSReqRoleData differ; the
-				// cast and CLASS_ID must both match the field's declared type or the cast fails at
-				// run time.
+				// type argument and CLASS_ID must both match the field's declared type or the cast
+				// inside TPool.Get fails at run time.
 				obj.stGSReqGetRoleData = tsf4g_tdr_csharp.TPool.Get<GSReqRoleData>(GSReqRoleData.CLASS_ID);
 			}
 			ret = obj.stGSReqGetRoleData.unpack(ref srcBuf, cutVer);

@@ -26,7 +26,7 @@ namespace Protocol
 			    // from the pool only when the member is null, and returns the member. When adding
 			    // a message, copy this pattern exactly and keep the identifier, the type, the
 			    // member and the CLASS_ID in step. A mismatched CLASS_ID in the pool call would be
-			    // hidden by the cast that follows it.
+			    // hidden by the cast inside TPool.Get.
 			    case 8185:
 			        {
 			            Type t = typeof(CSGuildKickReq);

@@ -36,7 +36,7 @@ namespace Protocol
                             {
                                 // The pooled object is stored on obj before it is returned, so
                                 // every later call gets this same instance instead of taking
-                                // another one from the pool. The cast throws InvalidCastException
+                                // another one from the pool. The cast inside TPool.Get throws InvalidCastException
                                 // if the pool returns a different type for this CLASS_ID.
                                 obj.stGSPushSettingNtf = TPool.Get<GSPushSettingNtf>(GSPushSettingNtf.CLASS_ID);
                             }
@@ -53,7 +53,7 @@ namespace Protocol
                         {
                             if (null == obj.stGSGetGuildAwardReq)
                             {
-                                // CLASS_ID is cast to int because TPool.Get takes an int key. The
+                                // CLASS_ID is already the int key TPool.Get takes. The
                                 // value has to match the key this type's pooled instances are
                                 // registered under.
                                 obj.stGSGetGuildAwardReq = TPool.Get<GSGetGuildAwardReq>(GSGetGuildAwardReq.CLASS_ID);
@@ -172,7 +172,7 @@ namespace Protocol
                 case 8297:
                     {
                         // The field stGSFlushTeamNtf is declared with type GSFlushTeamRes. The
-                        // type test, the pool request and the cast all use GSFlushTeamRes, so they
+                        // type test and the pool request both use GSFlushTeamRes, so they
                         // have to stay consistent with the field's declared type.
                         if (typeof(GSFlushTeamRes).IsInstanceOfType(obj.stGSFlushTeamNtf))
                             return obj.stGSFlushTeamNtf;

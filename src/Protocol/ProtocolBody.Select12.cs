@@ -28,7 +28,7 @@ namespace Protocol {
 							// here is reused as is and keeps whatever state it carries until
 							// something else clears or replaces it.
 							if (obj.stCSShopBoxPreviewNtf == null) {
-								// TPool.Get is keyed by the type's CLASS_ID; the cast assumes the
+								// TPool.Get is keyed by the type's CLASS_ID; its cast assumes the
 								// pool hands back an instance of the requested type for that id.
 								obj.stCSShopBoxPreviewNtf = TPool.Get<CSShopBoxPreviewNtf>(CSShopBoxPreviewNtf.CLASS_ID);
 							}

@@ -34,9 +34,9 @@ namespace Protocol
                     {
                         if (obj.stGSShopInfoNotifyRewrite == null)
                         {
-                            // TPool.Get is keyed by the payload's CLASS_ID, and the result is cast
+                            // TPool.Get is keyed by the payload's CLASS_ID, and casts the result
                             // to the field's type. If the pool ever returned a different type for
-                            // that id, the cast would throw InvalidCastException here and not
+                            // that id, that cast would throw InvalidCastException here and not
                             // later.
                             obj.stGSShopInfoNotifyRewrite = TPool.Get<GSShopInfoNotifyRewrite>(GSShopInfoNotifyRewrite.CLASS_ID);
                         }

@@ -27,9 +27,9 @@ namespace Protocol
                     // ProtocolBody.
                     if (obj.stGSRspKickPlayer == null)
                     {
-                        // The pool is keyed by CLASS_ID as well as by the generic type, and the
-                        // result is cast back to the slot's type. If the id and the type ever
-                        // disagree, this cast throws.
+                        // The pool is keyed by CLASS_ID as well as by the generic type, and TPool.Get
+                        // casts the result back to the slot's type. If the id and the type ever
+                        // disagree, that cast throws.
                         obj.stGSRspKickPlayer = tsf4g_tdr_csharp.TPool.Get<GSRspKickPlayer>(GSRspKickPlayer.CLASS_ID);
                     }
                 }

@@ -42,8 +42,8 @@ namespace Protocol {
 				case 2:
 					type4 = typeof(CSConnChatChannelReq);
 					// Members named stSS... can hold CS... types. The field name and the pooled
-					// type are separate, and the type check and the cast follow the type, not the
-					// name.
+					// type are separate, and the type check and the type argument follow the type,
+					// not the name.
 					if (obj.stSSConnChatChannelReq == null || (!type4.IsInstanceOfType(obj.stSSConnChatChannelReq))) {
 						if (obj.stSSConnChatChannelReq == null) { obj.stSSConnChatChannelReq = tsf4g_tdr_csharp.TPool.Get<CSConnChatChannelReq>(CSConnChatChannelReq.CLASS_ID); }
 					}

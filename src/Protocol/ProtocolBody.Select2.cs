@@ -41,8 +41,8 @@ namespace Protocol
                             // branch never replaces an existing object.
                             if ((obj.stGSReqPurchaseSkin == null)) {
                                 // The object comes from TPool by its CLASS_ID rather than from
-                                // new, so the member may hold a reused instance; the cast assumes
-                                // TPool returns an object of the requested type for that id.
+                                // new, so the member may hold a reused instance; TPool.Get's cast
+                                // assumes the pool returns an object of the requested type for that id.
                                 obj.stGSReqPurchaseSkin = tsf4g_tdr_csharp.TPool.Get<GSReqPurchaseSkin>(GSReqPurchaseSkin.CLASS_ID);
                             }
                         }

@@ -29,8 +29,8 @@ public partial class ProtocolBody : tsf4g_tdr_csharp.WTdrObject
 					// with whatever data it already holds.
 					if(obj.stGSReqGetUncheckImageInfo == null)
 					{
-						// The pool is keyed by the class's CLASS_ID, and the result is cast to the
-						// generic type. The cast throws InvalidCastException if the pool hands
+						// The pool is keyed by the class's CLASS_ID, and TPool.Get casts the result to the
+						// generic type. That cast throws InvalidCastException if the pool hands
 						// back an object of another class for that id, so CLASS_ID and the type
 						// argument must name the same class.
 						obj.stGSReqGetUncheckImageInfo = tsf4g_tdr_csharp.TPool.Get<GSReqGetUncheckImageInfo>(GSReqGetUncheckImageInfo.CLASS_ID);

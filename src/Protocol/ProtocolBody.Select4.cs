@@ -16,7 +16,7 @@ namespace Protocol
 		{
 			switch (selector)
 			{
-			// Case labels are cast to long to match the selector's type. A selector above int
+			// Case labels convert to long to match the selector's type. A selector above int
 			// range still compares correctly and falls through to null.
 			case 223:
 				{

@@ -31,7 +31,7 @@ namespace Protocol
 					{
 						// The object comes from TPool under the type's CLASS_ID and is stored on
 						// obj, so it stays tied to this body until the field is cleared again; the
-						// cast assumes the pool hands back that exact type for that id.
+						// cast inside TPool.Get assumes the pool hands back that exact type for that id.
 						obj.stGSReqChangeSigniture = TPool.Get<GSReqChangeSigniture>(GSReqChangeSigniture.CLASS_ID);
 					}
 				}
@@ -493,7 +493,7 @@ namespace Protocol
 			case 7010:
 			{
 				// Command 7010 also takes a CSStartObserveRsp from the pool, stored in
-				// stCSStartObserveNtf; the type check and cast here name CSStartObserveRsp, so
+				// stCSStartObserveNtf; the type check and pool call here name CSStartObserveRsp, so
 				// that field must hold that type.
 				var type = typeof(CSStartObserveRsp);
 				if(obj.stCSStartObserveNtf != null && type.IsInstanceOfType(obj.stCSStartObserveNtf)) {

@@ -45,7 +45,7 @@ namespace Protocol
                 if (obj.stFoodDel == null)
                 {
                   // The object comes from TPool by its CLASS_ID rather than from new. The pool key
-                  // and the generic type must name the same class, or the cast on this line fails.
+                  // and the generic type must name the same class, or the cast inside TPool.Get fails.
                   obj.stFoodDel = TPool.Get<FoodDel>(FoodDel.CLASS_ID);
                 }
 

@@ -24,9 +24,9 @@ namespace Protocol
                     // slot is empty.
                     if (obj.stGSSearchPlayerRes == null)
                     {
-                        // TPool.Get is keyed by CLASS_ID and returns the base interface, so the
-                        // cast to the field's type is needed. The CLASS_ID must belong to the same
-                        // type as the cast.
+                        // TPool.Get is keyed by CLASS_ID and casts the pooled object to its type
+                        // argument, the field's type. The CLASS_ID must belong to that same
+                        // type.
                         obj.stGSSearchPlayerRes = tsf4g_tdr_csharp.TPool.Get<GSSearchPlayerRes>(GSSearchPlayerRes.CLASS_ID);
                     }
                     return obj.stGSSearchPlayerRes;

@@ -12,8 +12,8 @@ public partial class ProtocolBody : WTdrObject
 	static tsf4g_csharp_interface select9(ProtocolBody obj, long selector)
 	{
 		// Every case value pairs one type number with one member and one pooled type, keyed by
-		// that type's CLASS_ID. When adding a message, all three must agree. If the cast and the
-		// Get type argument disagree, the cast throws at run time.
+		// that type's CLASS_ID. When adding a message, all three must agree. If the CLASS_ID and the
+		// Get type argument disagree, the cast inside Get throws at run time.
 		switch(selector)
 		{
 			// The first three numbers, 8141 to 8143, select the in-battle notifications: movement

@@ -362,7 +362,7 @@ public partial class ProtocolBody : WTdrObject{
                         obj.stGSPVEInfoNotify = TPool.Get<GSPVEInfoNotify>(GSPVEInfoNotify.CLASS_ID);
                 }
                 return obj.stGSPVEInfoNotify;
-            // Field stGSSkinCfgNotify holds a GSSkinCfgInfoNtf; the cast and the CLASS_ID passed
+            // Field stGSSkinCfgNotify holds a GSSkinCfgInfoNtf; the type argument and the CLASS_ID passed
             // to the pool must name that type.
             case 37://138
                 if (obj.stGSSkinCfgNotify == null || !typeof(GSSkinCfgInfoNtf).IsInstanceOfType(obj.stGSSkinCfgNotify))

@@ -18,8 +18,8 @@ namespace Protocol
 			// overwrite.
 			if (obj.stCSDonateGuildWishRsp == null)
 			{
-				// The object is looked up in the pool by CLASS_ID and then cast. The CLASS_ID must
-				// belong to the same type as the cast, or the cast throws InvalidCastException at
+				// The object is looked up in the pool by CLASS_ID and cast by TPool.Get. The CLASS_ID must
+				// belong to the same type as the type argument, or that cast throws InvalidCastException at
 				// run time.
 				obj.stCSDonateGuildWishRsp = TPool.Get<CSDonateGuildWishRsp>(CSDonateGuildWishRsp.CLASS_ID);
 			}
@@ -175,7 +175,7 @@ namespace Protocol
 			// on every frame after the first one.
 			if (obj.stLockStepFrameData == null)
 			{
-				// LockStepFrameData.CLASS_ID must match the LockStepFrameData cast, as with the
+				// LockStepFrameData.CLASS_ID must match the LockStepFrameData type argument, as with the
 				// other pool lookups.
 				obj.stLockStepFrameData = TPool.Get<LockStepFrameData>(LockStepFrameData.CLASS_ID);
 			}
@@ -555,7 +555,7 @@ namespace Protocol
 		{
 			TdrError.ErrorType result = TdrError.ErrorType.TDR_NO_ERROR;
 			// The type name is used as it is spelled. The pool lookup uses the same type's
-			// CLASS_ID, and the cast is to that type.
+			// CLASS_ID, and TPool.Get casts to that type.
 			if (obj.stCSReceiveProgressiveVedioRewardReq == null)
 			{
 				obj.stCSReceiveProgressiveVedioRewardReq = TPool.Get<CSReceiveProgressiveVedioRewardReq>(CSReceiveProgressiveVedioRewardReq.CLASS_ID);

@@ -17,7 +17,7 @@ namespace Protocol
             // previous message.
             if (obj.stCSGuildInviteAcceptReq == null)
             {
-                // TPool.Get is keyed by CLASS_ID and returns the base type, hence the cast. The
+                // TPool.Get is keyed by CLASS_ID and casts the pooled object to its type argument. The
                 // cast throws if the pool hands back an object of another class for this id.
                 obj.stCSGuildInviteAcceptReq = TPool.Get<CSGuildInviteAcceptReq>(CSGuildInviteAcceptReq.CLASS_ID);
             }

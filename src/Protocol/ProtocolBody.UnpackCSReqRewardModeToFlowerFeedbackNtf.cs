@@ -17,8 +17,8 @@ namespace Protocol
             // cutVer keeps whatever value it had before.
             if(null == obj.stCSReqRewardMode)
             {
-                // TPool.Get takes the CLASS_ID and returns the base pooled type, so the cast is
-                // needed. The CLASS_ID passed has to belong to the same type as the generic
+                // TPool.Get takes the CLASS_ID and casts the pooled object to the generic argument.
+                // The CLASS_ID passed has to belong to the same type as the generic
                 // argument, or the cast fails at run time.
                 obj.stCSReqRewardMode = tsf4g_tdr_csharp.TPool.Get<CSReqRewardMode>(CSReqRewardMode.CLASS_ID);
             }

@@ -20,7 +20,7 @@ public partial class ProtocolBody : WTdrObject
 		// kind causes no new pool request.
 		if (obj.stCSStopVisionSharedReq == null)
 		{
-			// The pool is keyed by CLASS_ID, and the cast assumes the pool hands back an instance
+			// The pool is keyed by CLASS_ID, and TPool.Get's cast assumes the pool hands back an instance
 			// of the type tied to that id. A mismatch would throw InvalidCastException here rather
 			// than report a TDR error.
 			obj.stCSStopVisionSharedReq = TPool.Get< CSStopVisionSharedReq >(CSStopVisionSharedReq.CLASS_ID);

@@ -20,9 +20,9 @@ private static TdrError.ErrorType unpack_stGSChooseNextDayLoginAwardRes(Protocol
 		// unpack overwrites it.
 		if (null == obj.stGSChooseNextDayLoginAwardRes)
 		{
-			// The cast depends on TPool handing back an object of the type registered under this
-			// CLASS_ID. A wrong id would throw an InvalidCastException here, before any bytes are
-			// read.
+			// The cast inside TPool.Get depends on the pool handing back an object of the type
+			// registered under this CLASS_ID. A wrong id would throw an InvalidCastException here,
+			// before any bytes are read.
 			obj.stGSChooseNextDayLoginAwardRes = TPool.Get<GSChooseNextDayLoginAwardRes>(GSChooseNextDayLoginAwardRes.CLASS_ID);
 		}
 		// srcBuf is passed by ref, so the read position moves past this message. cutVer goes

@@ -21,7 +21,7 @@ namespace Protocol
 				// into it, so nothing new is taken from the pool.
 				if (null == obj.stGSCreateChatRoomRes)
 				{
-				// TPool.Get is keyed by CLASS_ID and returns a base type, so the cast must name
+				// TPool.Get is keyed by CLASS_ID and casts to its type argument, which must name
 				// the same class as the CLASS_ID. If the two disagree, the cast fails at run time.
 				obj.stGSCreateChatRoomRes = TPool.Get<GSCreateChatRoomRes>(GSCreateChatRoomRes.CLASS_ID);
 				}

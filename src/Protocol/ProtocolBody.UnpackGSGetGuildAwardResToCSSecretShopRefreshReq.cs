@@ -20,9 +20,9 @@ namespace Protocol{
             // does not set keeps what the last message of this kind left there.
             if (obj.stGSGetGuildAwardRes == null)
             {
-                // The cast relies on TPool.Get returning an object of the class whose CLASS_ID is
+                // TPool.Get's cast relies on the pool returning an object of the class whose CLASS_ID is
                 // passed. Pairing one type's CLASS_ID with a different generic argument would make
-                // this cast throw at run time.
+                // that cast throw at run time.
                 obj.stGSGetGuildAwardRes = TPool.Get<GSGetGuildAwardRes>(GSGetGuildAwardRes.CLASS_ID);
             }
             // srcBuf is passed by ref, so its read position after this call is where the next read
@@ -127,7 +127,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stGSFlushTeamNtf == null)
             {
-                // The field is named as a notification but holds a GSFlushTeamRes. The cast and
+                // The field is named as a notification but holds a GSFlushTeamRes. The type argument and
                 // the CLASS_ID must both name GSFlushTeamRes to match the field's declared type.
                 obj.stGSFlushTeamNtf = TPool.Get<GSFlushTeamRes>(GSFlushTeamRes.CLASS_ID);
             }
@@ -394,7 +394,7 @@ namespace Protocol{
             TdrError.ErrorType iRet = TdrError.ErrorType.TDR_NO_ERROR;
             if (obj.stSendMatchRecordNtf == null)
             {
-                // Field and type names drop the CS/GS prefix here. Keep the field, the cast, the
+                // Field and type names drop the CS/GS prefix here. Keep the field, the
                 // generic argument and CLASS_ID naming the same type when editing.
                 obj.stSendMatchRecordNtf = TPool.Get<SendMatchRecordNtf>(SendMatchRecordNtf.CLASS_ID);
             }

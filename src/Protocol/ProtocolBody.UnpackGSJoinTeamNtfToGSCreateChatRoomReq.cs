@@ -19,7 +19,7 @@ namespace Protocol
 			// throw instead of returning a TdrError code.
 			if (null == obj.stGSJoinTeamNtf)
 			{
-				// The CLASS_ID passed to TPool.Get is the pool key, and the cast assumes the pool
+				// The CLASS_ID passed to TPool.Get is the pool key, and its cast assumes the pool
 				// returns an object of this exact type. Copying this line for a new message means
 				// changing both the type argument and the CLASS_ID.
 				obj.stGSJoinTeamNtf = TPool.Get<GSJoinTeamNtf>(GSJoinTeamNtf.CLASS_ID);
@@ -297,7 +297,7 @@ namespace Protocol
 			if (null == obj.stGSGetFollowForTeamMatchReq)
 			{
 				// This field is typed by its wire layout, not by its name: it holds a
-				// GSGetFollowByTimeDescReq. Any other type would fail the cast, so changing the
+				// GSGetFollowByTimeDescReq. Any other type would fail the cast inside TPool.Get, so changing the
 				// field's type means changing this Get call and its CLASS_ID together.
 				obj.stGSGetFollowForTeamMatchReq = TPool.Get<GSGetFollowByTimeDescReq>(GSGetFollowByTimeDescReq.CLASS_ID);
 			}
@@ -375,7 +375,7 @@ namespace Protocol
 			if (null == obj.stGSGetFansForChatReq)
 			{
 				// The chat fans request is read with the GSGetFansByTimeDescReq layout. The pool
-				// key and the cast must name the same class, or the cast throws at run time.
+				// key and the type argument must name the same class, or TPool.Get's cast throws at run time.
 				obj.stGSGetFansForChatReq = TPool.Get<GSGetFansByTimeDescReq>(GSGetFansByTimeDescReq.CLASS_ID);
 			}
 			ret = obj.stGSGetFansForChatReq.unpack(ref srcBuf,cutVer);
@@ -391,7 +391,7 @@ namespace Protocol
 			if (null == obj.stGSGetFansForChatRes)
 			{
 				// The result uses the GSGetFansByTimeDescRes layout too. Keep the CLASS_ID and the
-				// cast in step.
+				// type argument in step.
 				obj.stGSGetFansForChatRes = TPool.Get<GSGetFansByTimeDescRes>(GSGetFansByTimeDescRes.CLASS_ID);
 			}
 			ret = obj.stGSGetFansForChatRes.unpack(ref srcBuf,cutVer);

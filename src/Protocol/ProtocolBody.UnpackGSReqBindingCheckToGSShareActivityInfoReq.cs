@@ -18,8 +18,8 @@ namespace Protocol
 
             // A new object is taken from TPool only when the member is null. A ProtocolBody that
             // is decoded again keeps and reuses the member it already holds, so no second pooled
-            // object is fetched for the same message kind. The cast is needed because TPool.Get is
-            // looked up by CLASS_ID.
+            // object is fetched for the same message kind. TPool.Get looks the pool up by CLASS_ID and
+            // casts what it finds to its type argument.
             if(obj.stGSReqBindingCheck == null) obj.stGSReqBindingCheck =  tsf4g_tdr_csharp.TPool.Get<GSReqBindingCheck>(GSReqBindingCheck.CLASS_ID);
 
             // srcBuf is passed by ref so the read position this unpack advances is the one the
@@ -278,8 +278,8 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // The field name and the pooled type differ here: stGSSkinCfgNotify holds a
-            // GSSkinCfgInfoNtf, and the same CLASS_ID must be passed to TPool.Get and used in the
-            // cast, or the cast fails at run time.
+            // GSSkinCfgInfoNtf, and that type's CLASS_ID must be passed to TPool.Get with it as the
+            // type argument, or the cast inside TPool.Get fails at run time.
             if(obj.stGSSkinCfgNotify == null) obj.stGSSkinCfgNotify =  tsf4g_tdr_csharp.TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
 
             iRet = obj.stGSSkinCfgNotify.unpack(ref srcBuf,cutVer);
@@ -294,7 +294,7 @@ namespace Protocol
             tsf4g_tdr_csharp.TdrError.ErrorType iRet = tsf4g_tdr_csharp.TdrError.ErrorType.TDR_NO_ERROR;
 
             // stGSSkinSliceCfgNotify likewise holds a GSSkinSliceCfgInfoNtf. Keep the generic
-            // argument, CLASS_ID and cast naming the same type.
+            // argument and CLASS_ID naming the same type.
             if(obj.stGSSkinSliceCfgNotify == null) obj.stGSSkinSliceCfgNotify =  tsf4g_tdr_csharp.TPool.Get<GSSkinSliceCfgInfoNtf>(GSSkinSliceCfgInfoNtf.CLASS_ID);
 
             iRet = obj.stGSSkinSliceCfgNotify.unpack(ref srcBuf,cutVer);

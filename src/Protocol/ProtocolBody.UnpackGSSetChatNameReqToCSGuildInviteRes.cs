@@ -20,7 +20,7 @@ namespace Protocol
             // to TPool.
             if (obj.stGSSetChatNameReq == null)
             {
-                // TPool.Get is keyed by CLASS_ID and returns a base type, so the cast must name
+                // TPool.Get is keyed by CLASS_ID and casts to its type argument, which must name
                 // the same class whose CLASS_ID is passed. A mismatched pair compiles but fails
                 // with an InvalidCastException at run time.
                 obj.stGSSetChatNameReq = TPool.Get<GSSetChatNameReq>(GSSetChatNameReq.CLASS_ID);
@@ -846,7 +846,7 @@ namespace Protocol
 
         /// <summary>
         /// Guild invite response: same pattern. A new message type added to this file should copy
-        /// this shape exactly, with the field name, cast type and CLASS_ID all naming the same
+        /// this shape exactly, with the field name, type argument and CLASS_ID all naming the same
         /// class.
         /// </summary>
         private static TdrError.ErrorType unpack_stCSGuildInviteRes(ProtocolBody obj, ref TdrReadBuf srcBuf, uint cutVer)

@@ -19,7 +19,7 @@ namespace Protocol
         // object in place instead of allocating.
         if (obj.stGSShareActivityInfoRes == null)
         {
-            // TPool.Get is keyed by CLASS_ID and the result is cast back to the concrete type, so
+            // TPool.Get is keyed by CLASS_ID and casts the result back to the concrete type, so
             // the id passed here must belong to the same class named in the generic argument or
             // the cast fails at runtime.
             obj.stGSShareActivityInfoRes = TPool.Get<GSShareActivityInfoRes>(GSShareActivityInfoRes.CLASS_ID);

@@ -15,7 +15,7 @@ namespace Protocol {
 			// The pool lookup happens only on first use of this member, so repeated messages of
 			// the same kind decode into one object instead of asking the pool each time.
 			if (obj.stPriorityNtf == null) {
-				// The cast relies on TPool.Get returning an instance of the class registered under
+				// TPool.Get's cast relies on the pool returning an instance of the class registered under
 				// PriorityNtf.CLASS_ID; passing another class's id would throw an
 				// InvalidCastException here rather than at decode time.
 				obj.stPriorityNtf = TPool.Get<PriorityNtf> (PriorityNtf.CLASS_ID);
@@ -332,8 +332,8 @@ namespace Protocol {
 			TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
 			
 			if (obj.stSSStartObserveRsp == null) {
-				// The cast and CLASS_ID both name CSStartObserveRsp, and they must keep matching
-				// the declared type of stSSStartObserveRsp or the assignment or the cast fails.
+				// The type argument and CLASS_ID both name CSStartObserveRsp, and they must keep matching
+				// the declared type of stSSStartObserveRsp, or the assignment or TPool.Get's cast fails.
 				obj.stSSStartObserveRsp = TPool.Get<CSStartObserveRsp> (CSStartObserveRsp.CLASS_ID);
 			}
 			

@@ -16,7 +16,7 @@ namespace Protocol
             // unpack, which keeps repeated decoding from drawing a fresh object each time.
             if (obj.stSSGuildMemberNtf == null)
             {
-                // The pool is keyed by CLASS_ID, and the cast assumes the pool returns that class
+                // The pool is keyed by CLASS_ID, and TPool.Get's cast assumes the pool returns that class
                 // for that id.
                 obj.stSSGuildMemberNtf = TPool.Get<SSGuildMemberNtf>(SSGuildMemberNtf.CLASS_ID);
             }

@@ -17,8 +17,8 @@ namespace Protocol
             // decode does not write keep their old values.
             if (obj.stSSUseBattleItemRsp == null)
             {
-                // TPool.Get is keyed by the type's CLASS_ID, and its result is cast to the
-                // member's type. The type argument, the CLASS_ID and the cast must all name the
+                // TPool.Get is keyed by the type's CLASS_ID, and casts its result to the
+                // member's type. The type argument, the CLASS_ID and the member's type must all name the
                 // same class, or the cast fails at runtime.
                 obj.stSSUseBattleItemRsp = tsf4g_tdr_csharp.TPool.Get<UseBattleItemRsp>(UseBattleItemRsp.CLASS_ID);
             }
@@ -276,7 +276,7 @@ namespace Protocol
         private static TdrError.ErrorType load_stGSReqGetRoleData(ProtocolBody obj, ref tsf4g_tdr_csharp.TdrReadBuf srcBuf, uint cutVer)
         {
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
-            // The field name says GetRoleData but its type is GSReqRoleData. CLASS_ID and the cast
+            // The field name says GetRoleData but its type is GSReqRoleData. CLASS_ID and the type argument
             // must come from GSReqRoleData, the field's declared type.
             if (obj.stGSReqGetRoleData == null)
             {
@@ -612,7 +612,7 @@ namespace Protocol
         {
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             // Acitve is spelled this way in the field, the type and the handler name. All three
-            // must match exactly for the pool lookup and the cast to line up.
+            // must match exactly for the pool lookup and its cast to line up.
             if (obj.stAcitveSkinNtf == null)
             {
                 obj.stAcitveSkinNtf = tsf4g_tdr_csharp.TPool.Get<AcitveSkinNtf>(AcitveSkinNtf.CLASS_ID);
@@ -711,7 +711,7 @@ namespace Protocol
         {
             TdrError.ErrorType ret = TdrError.ErrorType.TDR_NO_ERROR;
             // The field is stGSSkinCfgNotify but its type is GSSkinCfgInfoNtf. CLASS_ID and the
-            // cast follow the type, not the field name.
+            // type argument follow the type, not the field name.
             if (obj.stGSSkinCfgNotify == null)
             {
                 obj.stGSSkinCfgNotify = tsf4g_tdr_csharp.TPool.Get<GSSkinCfgInfoNtf>(GSSkinCfgInfoNtf.CLASS_ID);
