@@ -94,16 +94,16 @@ public class GSCSVObjMapper
                     {
                         break;
                     }
-                    string text = csvdata.m_FieldNameRow[j];
-                    string text2 = csvdata.m_Column[i - 1][text];
-                    if (!text.Contains("."))
+                    string fieldName = csvdata.m_FieldNameRow[j];
+                    string cellValue = csvdata.m_Column[i - 1][fieldName];
+                    if (!fieldName.Contains("."))
                     {
                         // Every plain header must name a public field of T, or field is null and
                         // the next line throws.
-                        FieldInfo field = type.GetField(text);
+                        FieldInfo field = type.GetField(fieldName);
                         if (this.IsSampeType(field.FieldType))
                         {
-                            object objForFieldSample = this.GetObjForFieldSample(field.FieldType, text2);
+                            object objForFieldSample = this.GetObjForFieldSample(field.FieldType, cellValue);
                             field.SetValue(t, objForFieldSample);
                         }
                         else
@@ -112,20 +112,20 @@ public class GSCSVObjMapper
                             // at their default value in this mapper.
                             if (this.IsList(field))
                             {
-                                Type type2 = field.FieldType.GetGenericArguments()[0];
-                                object obj = Activator.CreateInstance(field.FieldType);
-                                MethodInfo method = field.FieldType.GetMethod("Add");
-                                int num = i;
+                                Type elementType = field.FieldType.GetGenericArguments()[0];
+                                object listValue = Activator.CreateInstance(field.FieldType);
+                                MethodInfo addMethod = field.FieldType.GetMethod("Add");
+                                int recordRow = i;
                                 // Collects one element per row, starting at the record's own row
                                 // and continuing while rows have an empty key and a non-empty cell
                                 // in this column. Example: keys "1","","","2" with cells 5,6,7,8
                                 // give record 1 the list [5,6,7].
                                 for (int k = i; k < csvdata.m_KeyCol.Count; k++)
                                 {
-                                    if (k == num || (k > num && csvdata.m_KeyCol[k] == string.Empty && csvdata.m_Column[k - 1][text] != string.Empty))
+                                    if (k == recordRow || (k > recordRow && csvdata.m_KeyCol[k] == string.Empty && csvdata.m_Column[k - 1][fieldName] != string.Empty))
                                     {
-                                        object objForFieldSample2 = this.GetObjForFieldSample(type2, csvdata.m_Column[k - 1][text]);
-                                        method.Invoke(obj, new object[]
+                                        object objForFieldSample2 = this.GetObjForFieldSample(elementType, csvdata.m_Column[k - 1][fieldName]);
+                                        addMethod.Invoke(listValue, new object[]
                                         {
                                             objForFieldSample2
                                         });
@@ -135,28 +135,28 @@ public class GSCSVObjMapper
                                         break;
                                     }
                                 }
-                                field.SetValue(t, obj);
+                                field.SetValue(t, listValue);
                             }
                         }
                     }
                     else
                     {
-                        string leftValue = this.GetLeftValue(text);
-                        FieldInfo field2 = type.GetField(leftValue);
-                        if (!this.IsList(field2))
+                        string leftValue = this.GetLeftValue(fieldName);
+                        FieldInfo nestedField = type.GetField(leftValue);
+                        if (!this.IsList(nestedField))
                         {
                             // The nested-record columns must be adjacent and grouped under the
                             // same prefix; the scan stops at the first column whose prefix
                             // differs.
-                            int num2 = j;
-                            Dictionary<string, string> dictionary = new Dictionary<string, string>();
+                            int groupStart = j;
+                            Dictionary<string, string> subFieldValues = new Dictionary<string, string>();
                             int l;
                             for (l = j; l < csvdata.m_FieldNameRow.Count; l++)
                             {
-                                string text3 = csvdata.m_Column[i - 1][csvdata.m_FieldNameRow[l]];
+                                string subCell = csvdata.m_Column[i - 1][csvdata.m_FieldNameRow[l]];
                                 if (this.GetLeftValue(csvdata.m_FieldNameRow[l]) == leftValue)
                                 {
-                                    dictionary[this.GetRightValue(csvdata.m_FieldNameRow[l])] = text3;
+                                    subFieldValues[this.GetRightValue(csvdata.m_FieldNameRow[l])] = subCell;
                                 }
                                 else
                                 {
@@ -167,44 +167,44 @@ public class GSCSVObjMapper
                             // column per public field of the nested type. Example: if the nested
                             // type has 3 fields and the group starts at j=4, j becomes 6, then 7
                             // after the j++ below.
-                            j = num2 + field2.FieldType.GetFields().Length - 1;
-                            object objForFieldIntricacy = this.GetObjForFieldIntricacy(field2.FieldType, dictionary);
-                            field2.SetValue(t, objForFieldIntricacy);
+                            j = groupStart + nestedField.FieldType.GetFields().Length - 1;
+                            object objForFieldIntricacy = this.GetObjForFieldIntricacy(nestedField.FieldType, subFieldValues);
+                            nestedField.SetValue(t, objForFieldIntricacy);
                         }
                         else
                         {
-                            Type type3 = field2.FieldType.GetGenericArguments()[0];
-                            object obj2 = Activator.CreateInstance(field2.FieldType);
-                            MethodInfo method2 = field2.FieldType.GetMethod("Add");
-                            int num3 = i;
-                            int num4 = j;
+                            Type elementType = nestedField.FieldType.GetGenericArguments()[0];
+                            object listValue = Activator.CreateInstance(nestedField.FieldType);
+                            MethodInfo addMethod = nestedField.FieldType.GetMethod("Add");
+                            int recordRow = i;
+                            int groupStart = j;
                             for (int m = i; m < csvdata.m_KeyCol.Count; m++)
                             {
                                 // Only the first column of the group decides whether a
                                 // continuation row adds an element. If that cell is blank, the
                                 // list ends there.
-                                string b = csvdata.m_Column[m - 1][csvdata.m_FieldNameRow[j]];
-                                if (m == num3 || (m > num3 && csvdata.m_KeyCol[m] == string.Empty && b != string.Empty))
+                                string groupFirstCell = csvdata.m_Column[m - 1][csvdata.m_FieldNameRow[j]];
+                                if (m == recordRow || (m > recordRow && csvdata.m_KeyCol[m] == string.Empty && groupFirstCell != string.Empty))
                                 {
-                                    Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
+                                    Dictionary<string, string> subFieldValues = new Dictionary<string, string>();
                                     int n;
                                     for (n = j; n < csvdata.m_FieldNameRow.Count; n++)
                                     {
-                                        string text3 = csvdata.m_Column[m - 1][csvdata.m_FieldNameRow[n]];
+                                        string subCell = csvdata.m_Column[m - 1][csvdata.m_FieldNameRow[n]];
                                         // Unlike the single nested record, an empty cell also ends
                                         // the group here. Sub-fields after it keep their defaults
                                         // for this element.
-                                        if (this.GetLeftValue(csvdata.m_FieldNameRow[n]) == leftValue && text3 != string.Empty)
+                                        if (this.GetLeftValue(csvdata.m_FieldNameRow[n]) == leftValue && subCell != string.Empty)
                                         {
-                                            dictionary2[this.GetRightValue(csvdata.m_FieldNameRow[n])] = text3;
+                                            subFieldValues[this.GetRightValue(csvdata.m_FieldNameRow[n])] = subCell;
                                         }
                                         else
                                         {
                                             break;
                                         }
                                     }
-                                    object objForFieldIntricacy2 = this.GetObjForFieldIntricacy(type3, dictionary2);
-                                    method2.Invoke(obj2, new object[]
+                                    object objForFieldIntricacy2 = this.GetObjForFieldIntricacy(elementType, subFieldValues);
+                                    addMethod.Invoke(listValue, new object[]
                                     {
                                         objForFieldIntricacy2
                                     });
@@ -216,8 +216,8 @@ public class GSCSVObjMapper
                             }
                             // Same column skip as the single nested record, counted from the
                             // element type's fields.
-                            j = num4 + type3.GetFields().Length - 1;
-                            field2.SetValue(t, obj2);
+                            j = groupStart + elementType.GetFields().Length - 1;
+                            nestedField.SetValue(t, listValue);
                         }
                     }
                     j++;
@@ -277,9 +277,9 @@ public class GSCSVObjMapper
     {
         if (type == typeof(int))
         {
-            int num = 0;
-            int.TryParse(valuestring, out num);
-            return num;
+            int intValue = 0;
+            int.TryParse(valuestring, out intValue);
+            return intValue;
         }
         if (type == typeof(string))
         {
@@ -288,21 +288,21 @@ public class GSCSVObjMapper
         }
         if (type == typeof(float))
         {
-            float num2 = 0f;
-            float.TryParse(valuestring, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num2);
-            return num2;
+            float floatValue = 0f;
+            float.TryParse(valuestring, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out floatValue);
+            return floatValue;
         }
         if (type == typeof(uint))
         {
-            uint num3 = 0u;
-            uint.TryParse(valuestring, out num3);
-            return num3;
+            uint uintValue = 0u;
+            uint.TryParse(valuestring, out uintValue);
+            return uintValue;
         }
         if (type == typeof(ulong))
         {
-            ulong num4 = 0uL;
-            ulong.TryParse(valuestring, out num4);
-            return num4;
+            ulong ulongValue = 0uL;
+            ulong.TryParse(valuestring, out ulongValue);
+            return ulongValue;
         }
         if (type.IsEnum)
         {
@@ -316,9 +316,9 @@ public class GSCSVObjMapper
         {
             if (type == typeof(bool))
             {
-                bool flag = false;
-                bool.TryParse(valuestring, out flag);
-                return flag;
+                bool boolValue = false;
+                bool.TryParse(valuestring, out boolValue);
+                return boolValue;
             }
             UnityEngine.Debug.LogError(string.Concat(new string[]
             {
@@ -339,9 +339,9 @@ public class GSCSVObjMapper
     {
         if (type == typeof(int))
         {
-            int num = 0;
-            int.TryParse(valuestring, out num);
-            return num;
+            int intValue = 0;
+            int.TryParse(valuestring, out intValue);
+            return intValue;
         }
         if (type == typeof(string))
         {
@@ -350,9 +350,9 @@ public class GSCSVObjMapper
         }
         if (type == typeof(float))
         {
-            float num2 = 0f;
-            float.TryParse(valuestring, out num2);
-            return num2;
+            float floatValue = 0f;
+            float.TryParse(valuestring, out floatValue);
+            return floatValue;
         }
         if (type == typeof(List<int>))
         {
@@ -362,10 +362,10 @@ public class GSCSVObjMapper
             List<int> list = new List<int>();
             for (int i = 0; i < stringList.Length; i++)
             {
-                int num3;
-                if (int.TryParse(stringList[i], out num3))
+                int entry;
+                if (int.TryParse(stringList[i], out entry))
                 {
-                    list.Add(num3);
+                    list.Add(entry);
                 }
             }
             return list;
@@ -386,10 +386,10 @@ public class GSCSVObjMapper
             List<float> list3 = new List<float>();
             for (int k = 0; k < stringList3.Length; k++)
             {
-                float num4;
-                if (float.TryParse(stringList3[k], out num4))
+                float entry;
+                if (float.TryParse(stringList3[k], out entry))
                 {
-                    list3.Add(num4);
+                    list3.Add(entry);
                 }
             }
             return list3;
@@ -403,7 +403,7 @@ public class GSCSVObjMapper
             // Vector3 is read as "x;y;z". Missing or unparsable parts stay 0, and anything after
             // the third part is ignored.
             string[] stringList4 = this.GetStringList(valuestring);
-            Vector3 zero = Vector3.zero;
+            Vector3 vector = Vector3.zero;
             for (int l = 0; l < stringList4.Length; l++)
             {
                 switch (l)
@@ -413,7 +413,7 @@ public class GSCSVObjMapper
                             float x;
                             if (float.TryParse(stringList4[l], out x))
                             {
-                                zero.x = x;
+                                vector.x = x;
                             }
                             continue;
                         }
@@ -422,7 +422,7 @@ public class GSCSVObjMapper
                             float y;
                             if (float.TryParse(stringList4[l], out y))
                             {
-                                zero.y = y;
+                                vector.y = y;
                             }
                             continue;
                         }
@@ -431,14 +431,14 @@ public class GSCSVObjMapper
                             float z;
                             if (float.TryParse(stringList4[l], out z))
                             {
-                                zero.z = z;
+                                vector.z = z;
                             }
                             continue;
                         }
                 }
-                return zero;
+                return vector;
             }
-            return zero;
+            return vector;
         }
         if (type.IsEnum)
         {
@@ -527,38 +527,38 @@ public class GSCSVObjMapper
         }
         TextWriter textWriter = new StreamWriter(savePath, false);
         string text = string.Empty;
-        List<string> list;
+        List<string> fieldNames;
         // Only fields of simple types, lists of simple types, or records whose fields are all
         // simple can be saved. Anything else stops the save before any text is written, and the
         // file is left empty.
-        if (!GetFristRowStr(saveList, out list))
+        if (!GetFristRowStr(saveList, out fieldNames))
         {
             UnityEngine.Debug.LogError("Check here SaveToCSVNew!!  ");
             textWriter.Close();
             return;
         }
-        PrintRow(list, ref text);
-        List<List<string>> list2 = new List<List<string>>();
+        PrintRow(fieldNames, ref text);
+        List<List<string>> rows = new List<List<string>>();
         for (int i = 0; i < saveList.Count; i++)
         {
-            // list2.Count is the next free row, so each record starts below the rows used by the
+            // rows.Count is the next free row, so each record starts below the rows used by the
             // previous record's longest list.
-            if (!GetDataLine(saveList[i], list2.Count, list, ref list2))
+            if (!GetDataLine(saveList[i], rows.Count, fieldNames, ref rows))
             {
                 UnityEngine.Debug.LogError("Check here SaveToCSVNew!!  ");
                 textWriter.Close();
                 return;
             }
         }
-        for (int j = 0; j < list2.Count; j++)
+        for (int j = 0; j < rows.Count; j++)
         {
-            for (int k = 0; k < list2[j].Count; k++)
+            for (int k = 0; k < rows[j].Count; k++)
             {
                 // Rows shorter than the header are written short. Trailing empty columns are
                 // omitted, and the reader pads them back.
-                text = text + list2[j][k] + ((k != list2[j].Count - 1) ? "," : string.Empty);
+                text = text + rows[j][k] + ((k != rows[j].Count - 1) ? "," : string.Empty);
             }
-            text += ((j != list2.Count - 1) ? "\r" : string.Empty);
+            text += ((j != rows.Count - 1) ? "\r" : string.Empty);
         }
         try
         {
@@ -602,12 +602,12 @@ public class GSCSVObjMapper
                     {
                         // A null list field gives a null enumerable here, and the foreach throws.
                         IEnumerable enumerable = value as IEnumerable;
-                        int num = 0;
+                        int elementIndex = 0;
                         foreach (object current in enumerable)
                         {
                             string oneFieldValue = this.GetOneFieldValue(current);
-                            SetRealFieldValue(oneFieldValue, dataindex + num, i, ref strlines);
-                            num++;
+                            SetRealFieldValue(oneFieldValue, dataindex + elementIndex, i, ref strlines);
+                            elementIndex++;
                         }
                     }
                     else
@@ -616,14 +616,14 @@ public class GSCSVObjMapper
                     }
                     continue;
                 }
-                object value2 = field.GetValue(data);
+                object fieldValue = field.GetValue(data);
                 // A null non-list field, such as a null string, aborts the whole save.
-                if (value2 == null)
+                if (fieldValue == null)
                 {
                     UnityEngine.Debug.LogError("==>>Check here!");
                     return false;
                 }
-                string oneFieldValue2 = this.GetOneFieldValue(value2);
+                string oneFieldValue2 = this.GetOneFieldValue(fieldValue);
                 SetRealFieldValue(oneFieldValue2, dataindex, i, ref strlines);
             }
             else
@@ -643,20 +643,20 @@ public class GSCSVObjMapper
                 }
                 else
                 {
-                    object value3 = field2.GetValue(data);
+                    object nestedList = field2.GetValue(data);
                     if (Array.IndexOf<Type>(field2.FieldType.GetInterfaces(), typeof(IEnumerable)) <= -1)
                     {
                         return false;
                     }
-                    IEnumerable enumerable2 = value3 as IEnumerable;
-                    int num2 = 0;
-                    foreach (object item in enumerable2)
+                    IEnumerable nestedEnumerable = nestedList as IEnumerable;
+                    int elementIndex = 0;
+                    foreach (object item in nestedEnumerable)
                     {
-                        if (!this.GetSpeTypeList(fieldnames[i], item, dataindex + num2, i, ref strlines, true))
+                        if (!this.GetSpeTypeList(fieldnames[i], item, dataindex + elementIndex, i, ref strlines, true))
                         {
                             return false;
                         }
-                        num2++;
+                        elementIndex++;
                     }
                 }
             }
@@ -738,7 +738,7 @@ public class GSCSVObjMapper
     /// </summary>
     private bool GetFristRowStr<T>(List<T> saveList, out List<string> fieldnamelist)
     {
-        List<string> list = new List<string>();
+        List<string> names = new List<string>();
         using (List<T>.Enumerator enumerator = saveList.GetEnumerator())
         {
             if (enumerator.MoveNext())
@@ -748,10 +748,10 @@ public class GSCSVObjMapper
                 FieldInfo[] fields = type.GetFields();
                 for (int i = 0; i < fields.Length; i++)
                 {
-                    List<string> list2;
-                    if (this.GetFieldName(fields[i], out list2))
+                    List<string> fieldNames;
+                    if (this.GetFieldName(fields[i], out fieldNames))
                     {
-                        list.AddRange(list2);
+                        names.AddRange(fieldNames);
                     }
                     else
                     {
@@ -761,7 +761,7 @@ public class GSCSVObjMapper
                 }
             }
         }
-        fieldnamelist = list;
+        fieldnamelist = names;
         return true;
     }
 
@@ -772,40 +772,40 @@ public class GSCSVObjMapper
     /// </summary>
     private bool GetFieldName(FieldInfo fieldinfo, out List<string> names)
     {
-        List<string> list = new List<string>();
+        List<string> headers = new List<string>();
         if (this.IsSampeType(fieldinfo.FieldType) || (this.IsList(fieldinfo) && this.IsSampeType(fieldinfo.FieldType.GetGenericArguments()[0])))
         {
-            list.Add(fieldinfo.Name);
+            headers.Add(fieldinfo.Name);
         }
         else
         {
-            FieldInfo[] array;
+            FieldInfo[] subFields;
             if (this.IsList(fieldinfo) && !this.IsSampeType(fieldinfo.FieldType.GetGenericArguments()[0]))
             {
-                array = fieldinfo.FieldType.GetGenericArguments()[0].GetFields();
+                subFields = fieldinfo.FieldType.GetGenericArguments()[0].GetFields();
             }
             else
             {
-                array = fieldinfo.FieldType.GetFields();
+                subFields = fieldinfo.FieldType.GetFields();
             }
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < subFields.Length; i++)
             {
-                if (this.IsSampeType(array[i].FieldType))
+                if (this.IsSampeType(subFields[i].FieldType))
                 {
-                    string str = fieldinfo.Name + ".";
-                    str += array[i].Name;
-                    list.Add(str);
+                    string header = fieldinfo.Name + ".";
+                    header += subFields[i].Name;
+                    headers.Add(header);
                 }
                 else
                 {
-                    list.Clear();
+                    headers.Clear();
                     UnityEngine.Debug.LogError("==>>>>>>>GetFieldName");
                     names = null;
                     return false;
                 }
             }
         }
-        names = list;
+        names = headers;
         return true;
     }
 
@@ -849,21 +849,21 @@ public class GSCSVObjMapper
     /// </summary>
     private void SaveAllItems<T1, T2>(Dictionary<T1, T2> saveList, FieldInfo[] fields, ref string text)
     {
-        int num = 0;
+        int entryIndex = 0;
         foreach (KeyValuePair<T1, T2> keyValuePair in saveList)
         {
-            string text2 = this.GetOneFieldValue(keyValuePair.Key) + ",";
+            string line = this.GetOneFieldValue(keyValuePair.Key) + ",";
             for (int i = 0; i < fields.Length; i++)
             {
                 object value = fields[i].GetValue(keyValuePair.Value);
-                text2 += this.GetOneFieldValue(value);
+                line += this.GetOneFieldValue(value);
                 if (i < fields.Length - 1)
                 {
-                    text2 += ",";
+                    line += ",";
                 }
             }
-            text = text + text2 + ((num >= saveList.Values.Count - 1) ? string.Empty : "\r");
-            num++;
+            text = text + line + ((entryIndex >= saveList.Values.Count - 1) ? string.Empty : "\r");
+            entryIndex++;
         }
     }
 
@@ -974,7 +974,7 @@ public class GSCSVObjMapper
     /// </summary>
     private FieldInfo[] SaveFirstRow<T1, T2>(Dictionary<T1, T2> saveList, ref string text)
     {
-        FieldInfo[] array = null;
+        FieldInfo[] fields = null;
         text += "key,";
         using (Dictionary<T1, T2>.ValueCollection.Enumerator enumerator = saveList.Values.GetEnumerator())
         {
@@ -982,19 +982,19 @@ public class GSCSVObjMapper
             {
                 T2 current = enumerator.Current;
                 Type type = current.GetType();
-                array = type.GetFields();
-                string text2 = string.Empty;
-                for (int i = 0; i < array.Length; i++)
+                fields = type.GetFields();
+                string header = string.Empty;
+                for (int i = 0; i < fields.Length; i++)
                 {
-                    text2 += array[i].Name;
-                    if (i < array.Length - 1)
+                    header += fields[i].Name;
+                    if (i < fields.Length - 1)
                     {
-                        text2 += ",";
+                        header += ",";
                     }
                 }
-                text = text + text2 + "\r";
+                text = text + header + "\r";
             }
         }
-        return array;
+        return fields;
     }
 }

@@ -50,7 +50,7 @@ public class GSCSVReader
         // Cells are split on plain commas, with no quoting support.
         string[] row = fullString.Split(new char[] { '\r' });
         List<List<string>> allValues = new List<List<string>>();
-        float num = 0;
+        float columnCount = 0;
 
         for (int i = 0; i < row.Length; i++)
         {
@@ -66,12 +66,12 @@ public class GSCSVReader
                 {
                     // The header's column count fixes every row's width. Short rows are padded
                     // with "" and extra cells are dropped.
-                    num = column.Length;
+                    columnCount = column.Length;
                 }
 
-                for (int num2 = 0; num2 < num; num2++)
+                for (int col = 0; col < columnCount; col++)
                 {
-                    valueCol.Add(num2 >= column.Length ? string.Empty : column[num2]);
+                    valueCol.Add(col >= column.Length ? string.Empty : column[col]);
                 }
 
                 allValues.Add(valueCol);
@@ -86,10 +86,10 @@ public class GSCSVReader
             for (int k = 1; k < allValues.Count; k++)
             {
                 Dictionary<string, string> valueRow = new Dictionary<string, string>();
-                for (int num3 = 0; num3 < allValues[k].Count; num3++)
+                for (int col = 0; col < allValues[k].Count; col++)
                 {
                     // A duplicate header name keeps only the rightmost column's value.
-                    valueRow[allValues[0][num3]] = allValues[k][num3];
+                    valueRow[allValues[0][col]] = allValues[k][col];
                 }
                 allContentByColumn.Add(valueRow);
             }
