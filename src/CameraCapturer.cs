@@ -158,15 +158,15 @@ public class CameraCapturer : MonoBehaviour
 		this.scaleTo_colors = new Color32[this.scaleTo_width * this.scaleTo_height];
 		for (int i = 0; i < this.scaleTo_height; i++)
 		{
-			int num = (int)Mathf.Floor(i * this.scale_ratioY);
-			int num2 = num * this.texToScale_width;
-			int num3 = (num + 1) * this.texToScale_width;
-			int num4 = i * this.scaleTo_width;
+			int srcRow = (int)Mathf.Floor(i * this.scale_ratioY);
+			int srcRowStart = srcRow * this.texToScale_width;
+			int nextSrcRowStart = (srcRow + 1) * this.texToScale_width;
+			int destRowStart = i * this.scaleTo_width;
 			for (int j = 0; j < this.scaleTo_width; j++)
 			{
-				int num5 = (int)Mathf.Floor(j * this.scale_ratioX);
-				float value = (float)j * this.scale_ratioX - num5;
-				this.scaleTo_colors[num4 + j] = CameraCapturer.ColorLerpUnclamped(CameraCapturer.ColorLerpUnclamped(this.texToScale_colors[num2 + num5], this.texToScale_colors[num2 + num5 + 1], value), CameraCapturer.ColorLerpUnclamped(this.texToScale_colors[num3 + num5], this.texToScale_colors[num3 + num5 + 1], value), (float)i * this.scale_ratioY - num);
+				int srcCol = (int)Mathf.Floor(j * this.scale_ratioX);
+				float colT = (float)j * this.scale_ratioX - srcCol;
+				this.scaleTo_colors[destRowStart + j] = CameraCapturer.ColorLerpUnclamped(CameraCapturer.ColorLerpUnclamped(this.texToScale_colors[srcRowStart + srcCol], this.texToScale_colors[srcRowStart + srcCol + 1], colT), CameraCapturer.ColorLerpUnclamped(this.texToScale_colors[nextSrcRowStart + srcCol], this.texToScale_colors[nextSrcRowStart + srcCol + 1], colT), (float)i * this.scale_ratioY - srcRow);
 			}
 		}
 		this.mutex.WaitOne();
@@ -181,14 +181,14 @@ public class CameraCapturer : MonoBehaviour
 
 	private RenderTexture CloneRenderTextureWithFormat(RenderTexture rt, int limitWidth)
 	{
-		int num = rt.width;
-		int num2 = rt.height;
-		if (limitWidth > 0 && num > limitWidth)
+		int width = rt.width;
+		int height = rt.height;
+		if (limitWidth > 0 && width > limitWidth)
 		{
-			num = limitWidth;
-			num2 = (int)((float)num2 / rt.width * limitWidth);
+			width = limitWidth;
+			height = (int)((float)height / rt.width * limitWidth);
 		}
-		RenderTexture renderTexture = new RenderTexture(num, num2, 0, rt.format);
+		RenderTexture renderTexture = new RenderTexture(width, height, 0, rt.format);
 		renderTexture.Create();
 		return renderTexture;
 	}

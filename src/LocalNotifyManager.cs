@@ -47,19 +47,19 @@ public class LocalNotifyManager : IManager
 		{
 			return;
 		}
-		object[] array = Manager.Get<LuaManager>().CallLuaFunction("TreasureDataCenter.GetXGPushNoDisturb", new object[0]);
+		object[] noDisturbResult = Manager.Get<LuaManager>().CallLuaFunction("TreasureDataCenter.GetXGPushNoDisturb", new object[0]);
 		// The first Lua return value must be a bool, or the cast throws.
-		bool flag = (bool)array[0];
+		bool noDisturb = (bool)noDisturbResult[0];
 		for (int i = 0; i < this.profileLocalRecallPush.localRecallPushConfigs.Count; i++)
 		{
 			Profile.LocalRecallPushInfo localRecallPushInfo = this.profileLocalRecallPush.localRecallPushConfigs[i];
 			// Delays are in minutes, the unit GetNoDisturbDelay works in.
-			int num = localRecallPushInfo.Delay;
-			if (flag)
+			int delay = localRecallPushInfo.Delay;
+			if (noDisturb)
 			{
-				num = this.GetNoDisturbDelay(num, default(DateTime?));
+				delay = this.GetNoDisturbDelay(delay, default(DateTime?));
 			}
-			iMSDKManager.RegistLocalPushWithDelay(localRecallPushInfo.Title, localRecallPushInfo.Message, num, false);
+			iMSDKManager.RegistLocalPushWithDelay(localRecallPushInfo.Title, localRecallPushInfo.Message, delay, false);
 		}
 	}
 
@@ -77,32 +77,32 @@ public class LocalNotifyManager : IManager
 		{
 			return;
 		}
-		object[] array = Manager.Get<LuaManager>().CallLuaFunction("TreasureDataCenter.GetXGPushNoDisturb", new object[0]);
-		bool flag = (bool)array[0];
-		object[] array2 = Manager.Get<LuaManager>().CallLuaFunction("GradeCenter.GetCurSessionRemainTimeInMinutes", new object[0]);
+		object[] noDisturbResult = Manager.Get<LuaManager>().CallLuaFunction("TreasureDataCenter.GetXGPushNoDisturb", new object[0]);
+		bool noDisturb = (bool)noDisturbResult[0];
+		object[] remainResult = Manager.Get<LuaManager>().CallLuaFunction("GradeCenter.GetCurSessionRemainTimeInMinutes", new object[0]);
 		// The remaining time is parsed from its text, so non-numeric output throws.
-		int num = int.Parse(array2[0].ToString());
-		if (num > 0)
+		int remainMinutes = int.Parse(remainResult[0].ToString());
+		if (remainMinutes > 0)
 		{
-			int num2 = num;
-			if (flag)
+			int delay = remainMinutes;
+			if (noDisturb)
 			{
-				num2 = this.GetNoDisturbDelay(num2, default(DateTime?));
+				delay = this.GetNoDisturbDelay(delay, default(DateTime?));
 			}
-			object[] array3 = Manager.Get<LuaManager>().CallLuaFunction("GradeCenter.GetCurSessionName", new object[0]);
-			string text = string.Empty;
-			if (array3 != null && array3[0] != null)
+			object[] sessionNameResult = Manager.Get<LuaManager>().CallLuaFunction("GradeCenter.GetCurSessionName", new object[0]);
+			string sessionName = string.Empty;
+			if (sessionNameResult != null && sessionNameResult[0] != null)
 			{
-				text = array3[0].ToString();
+				sessionName = sessionNameResult[0].ToString();
 			}
-			string arg = Manager.Get<LocalizationManager>().Get("C_LOCAL_PUSH_SESSION_END_TITLE");
+			string title = Manager.Get<LocalizationManager>().Get("C_LOCAL_PUSH_SESSION_END_TITLE");
 			string format = Manager.Get<LocalizationManager>().Get("C_LOCAL_PUSH_SESSION_END_DESC");
-			string message = string.Format(format, text);
-			iMSDKManager.RegistLocalPushWithDelay(arg, message, num2, true);
+			string message = string.Format(format, sessionName);
+			iMSDKManager.RegistLocalPushWithDelay(title, message, delay, true);
 		}
 		else
 		{
-			string msg = "curSessionRemainTimeInMinutes is not positive: " + num;
+			string msg = "curSessionRemainTimeInMinutes is not positive: " + remainMinutes;
 			Debug.LogError(msg);
 			Util.BuglyReportException("LogicError", msg, null);
 		}
@@ -110,10 +110,10 @@ public class LocalNotifyManager : IManager
 
 	private void Test_GetNoDisturbDelay()
 	{
-		int num = 2;
-		int noDisturbDelay = this.GetNoDisturbDelay(num, new DateTime?(new DateTime(2000, 1, 1, 10, 30, 15)));
-		int noDisturbDelay2 = this.GetNoDisturbDelay(num, new DateTime?(new DateTime(2000, 1, 1, 5, 30, 15)));
-		int noDisturbDelay3 = this.GetNoDisturbDelay(num, new DateTime?(new DateTime(2000, 1, 1, 23, 30, 15)));
+		int delayInMinutes = 2;
+		int noDisturbDelay = this.GetNoDisturbDelay(delayInMinutes, new DateTime?(new DateTime(2000, 1, 1, 10, 30, 15)));
+		int noDisturbDelay2 = this.GetNoDisturbDelay(delayInMinutes, new DateTime?(new DateTime(2000, 1, 1, 5, 30, 15)));
+		int noDisturbDelay3 = this.GetNoDisturbDelay(delayInMinutes, new DateTime?(new DateTime(2000, 1, 1, 23, 30, 15)));
 	}
 
 	/// <summary>
@@ -130,14 +130,14 @@ public class LocalNotifyManager : IManager
 		}
 		DateTime now2 = now;
 		TimeSpan value = new TimeSpan(0, delayInMinutes, 0);
-		DateTime dateTime = now2 + value;
-		if (dateTime.Hour >= 0 && dateTime.Hour < 8)
+		DateTime fireTime = now2 + value;
+		if (fireTime.Hour >= 0 && fireTime.Hour < 8)
 		{
-			return delayInMinutes + (8 - dateTime.Hour) * 60 - dateTime.Minute;
+			return delayInMinutes + (8 - fireTime.Hour) * 60 - fireTime.Minute;
 		}
-		if (dateTime.Hour >= 23)
+		if (fireTime.Hour >= 23)
 		{
-			return delayInMinutes + (24 - dateTime.Hour + 8) * 60 - dateTime.Minute;
+			return delayInMinutes + (24 - fireTime.Hour + 8) * 60 - fireTime.Minute;
 		}
 		return delayInMinutes;
 	}
