@@ -126,7 +126,7 @@ public class AccBtn : MonoBehaviour
     /// <summary>
     /// initFlag false keeps hasShownTip, so the ready tip is not shown a second time.
     /// </summary>
-    private void InitStatus(bool initFlag = true)
+    private void InitStatus(bool resetTip = true)
     {
         // Every call appends to checkList, so the same delegates can be added more than once.
         checkList.Add(CheckAccBtnEnable);
@@ -152,7 +152,7 @@ public class AccBtn : MonoBehaviour
 
         hasAcced = false;
 
-        if (initFlag)
+        if (resetTip)
         {
             hasShownTip = false;
         }
@@ -313,17 +313,17 @@ public class AccBtn : MonoBehaviour
     //进入游戏模式(非观战)
     protected void OnEnterNormalGameMode(Zalvolio.Event evt)
     {
-        bool flag = true;
+        bool resetTip = true;
         // A first argument of true keeps the earlier tip state.
         if (evt.args.Length > 0)
         {
             if (evt.args[0].Equals(true))
             {
-                flag = false;
+                resetTip = false;
             }
         }
 
-        InitStatus(flag);
+        InitStatus(resetTip);
     }
 
     protected void OnSettingChanged(Zalvolio.Event evt)

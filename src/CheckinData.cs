@@ -101,9 +101,9 @@ public class CheckinData
   
         // Builds an empty Lua table by running a script, then fills it from key 1 up, following
         // the Lua array convention.
-        uLuaInterface.LuaTable array = (uLuaInterface.LuaTable)Zalvolio.Manager.Get<Zalvolio.LuaManager>().lua.DoString("return {}")[0];  
+        uLuaInterface.LuaTable luaTable = (uLuaInterface.LuaTable)Zalvolio.Manager.Get<Zalvolio.LuaManager>().lua.DoString("return {}")[0];  
         for (int index = 0; index < list.Count; ++index)  
-            array[index + 1] = list[index];  
-        return array;  
+            luaTable[index + 1] = list[index];  
+        return luaTable;  
     }  
 }  

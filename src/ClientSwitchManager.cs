@@ -156,9 +156,9 @@ public partial class ClientSwitchManager
             int[] gradeConfig = new int[4];
             for (int i = 0; i < inits.Length; ++i )
             {
-                string str = inits[i];
+                string gradeText = inits[i];
                 int grade = 0;
-                if (int.TryParse(str, out grade))
+                if (int.TryParse(gradeText, out grade))
                 {
                     gradeConfig[i] = grade;
                 }
@@ -207,9 +207,9 @@ public partial class ClientSwitchManager
             int[] gradeConfig = new int[4];
             for (int i = 0; i < inits.Length; ++i)
             {
-                string str = inits[i];
+                string gradeText = inits[i];
                 int grade = 0;
-                if (int.TryParse(str, out grade))
+                if (int.TryParse(gradeText, out grade))
                 {
                     gradeConfig[i] = grade;
                 }

@@ -44,10 +44,10 @@ public class Effect {
 
     public void SetAutoDestroy(float duration) {
         // Throws if gameObject is null, for example after a failed Create.
-        EffectAutoDestroyComponent component = Utils.AddMissingComponent<EffectAutoDestroyComponent>(gameObject);
-        if(component != null) {
-            component.owner = this;
-            component.SetDuration(duration);
+        EffectAutoDestroyComponent autoDestroy = Utils.AddMissingComponent<EffectAutoDestroyComponent>(gameObject);
+        if(autoDestroy != null) {
+            autoDestroy.owner = this;
+            autoDestroy.SetDuration(duration);
         }
 
     }

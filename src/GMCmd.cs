@@ -84,24 +84,24 @@ public class GMCmd : Window
             return false;
         // Splits the input field text rather than desc, so the check above and the parse here only
         // agree when the caller passes input.text.
-        string[] p = Util.GetSplit(input.text, ":");
-        if (p.Length < 2) return false;
-        int p2;
-        if (!int.TryParse(p[1], out p2)) return false;
+        string[] parts = Util.GetSplit(input.text, ":");
+        if (parts.Length < 2) return false;
+        int loopCount;
+        if (!int.TryParse(parts[1], out loopCount)) return false;
         float x = 1;
         float y = 1;
-        float a = Time.realtimeSinceStartup;
-        float c = NativeSnake.Util_TestCompute(p2);
-        float b = Time.realtimeSinceStartup;
-        for (int i = 0; i < p2; i++)
+        float nativeStart = Time.realtimeSinceStartup;
+        float nativeResult = NativeSnake.Util_TestCompute(loopCount);
+        float managedStart = Time.realtimeSinceStartup;
+        for (int i = 0; i < loopCount; i++)
         {
             x += y;
             y = x * y;
         }
-        float d = Time.realtimeSinceStartup;
+        float managedEnd = Time.realtimeSinceStartup;
         // D1 and D2 are elapsed seconds for native and managed runs; R1 and R2 are their results,
         // shown so the two loops are not judged on speed alone.
-        string info = string.Format("Times = {0} D1 = {1} D2 = {2} R1 = {3} R2 = {4}", p2, b - a, d - b, c, y);
+        string info = string.Format("Times = {0} D1 = {1} D2 = {2} R1 = {3} R2 = {4}", loopCount, managedStart - nativeStart, managedEnd - managedStart, nativeResult, y);
 
         Manager.Get<UIManager>().CreateWindow("MessageBox", true, info, "test", MessageBox.BoxType.Ok, "Test");
 

@@ -182,10 +182,10 @@ public class GMTrigger : MonoBehaviour
         int cmd = 0;
         if (!int.TryParse(allArg[0], out cmd))
         {
-            object obj = System.Enum.Parse(typeof(PbProtocol.GMCmd), allArg[0].ToUpper());
-            if (obj != null && System.Enum.IsDefined(typeof(PbProtocol.GMCmd), obj))
+            object parsedCmd = System.Enum.Parse(typeof(PbProtocol.GMCmd), allArg[0].ToUpper());
+            if (parsedCmd != null && System.Enum.IsDefined(typeof(PbProtocol.GMCmd), parsedCmd))
             {
-                PbProtocol.GMCmd gmCmd = (PbProtocol.GMCmd)obj;
+                PbProtocol.GMCmd gmCmd = (PbProtocol.GMCmd)parsedCmd;
                 cmd = (int)gmCmd;
             }
         }

@@ -171,12 +171,12 @@ public class GSCSVReader
 
     public string GetByDoubleKey(CSVData data, string keyRow, string keycolumn)
     {
-        Dictionary<string, string> value = null;
+        Dictionary<string, string> row = null;
         string result = null;
-        data.m_Row.TryGetValue(keyRow, out value);
-        if (value!=null)
+        data.m_Row.TryGetValue(keyRow, out row);
+        if (row!=null)
         {
-            value.TryGetValue(keycolumn, out result);
+            row.TryGetValue(keycolumn, out result);
         }
 
         return result;

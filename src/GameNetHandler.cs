@@ -1283,14 +1283,14 @@ public class GameNetHandler : BaseNetHandler
 
                 for (int j = 0; j < playerParams.Length; j++)
                 {
-                    string[] tmp = Util.GetSplit(playerParams[j], ",");
+                    string[] modeAndFlag = Util.GetSplit(playerParams[j], ",");
 
-                    if (tmp.Length == 2)
+                    if (modeAndFlag.Length == 2)
                     {
                         // int.Parse throws on a non-numeric pair. This branch has no try/catch,
                         // unlike the three branches above.
-                        int playedMode = int.Parse(tmp[0]);
-                        bool IsOpen = int.Parse(tmp[1]) == 1 ? false : true;
+                        int playedMode = int.Parse(modeAndFlag[0]);
+                        bool IsOpen = int.Parse(modeAndFlag[1]) == 1 ? false : true;
 
                         GameData.Instance.SetPlayedMode(playedMode, IsOpen);
                     }
@@ -1641,15 +1641,15 @@ public class GameNetHandler : BaseNetHandler
         if (string.IsNullOrEmpty(conf))
             return;
 
-        string[] temp = conf.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] tuples = conf.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
 
-        if (temp == null || temp.Length == 0)
+        if (tuples == null || tuples.Length == 0)
             return;
-        for (int i = 0; i < temp.Length; ++i)
+        for (int i = 0; i < tuples.Length; ++i)
         {
-            temp[i] = temp[i].Replace("(", string.Empty);
-            temp[i] = temp[i].Replace(")", string.Empty);
-            string[] conffields = temp[i].Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            tuples[i] = tuples[i].Replace("(", string.Empty);
+            tuples[i] = tuples[i].Replace(")", string.Empty);
+            string[] conffields = tuples[i].Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
             EventManager em = Manager.Get<EventManager>();
             em.Dispatch(Zalvolio.GlobalEvent.KEY_AND_TOUCHAREA_SIWTCH_UPDATE_EVENT_NTF, conffields);
         }
@@ -1663,14 +1663,14 @@ public class GameNetHandler : BaseNetHandler
     {
         if (string.IsNullOrEmpty(conf))
             return;
-        string[] temp = conf.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
-        if (temp == null || temp.Length == 0)
+        string[] tuples = conf.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
+        if (tuples == null || tuples.Length == 0)
             return;
-        for (int i = 0; i < temp.Length; ++i)
+        for (int i = 0; i < tuples.Length; ++i)
         {
-            temp[i] = temp[i].Replace("(", string.Empty);
-            temp[i] = temp[i].Replace(")", string.Empty);
-            string[] conffields = temp[i].Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            tuples[i] = tuples[i].Replace("(", string.Empty);
+            tuples[i] = tuples[i].Replace(")", string.Empty);
+            string[] conffields = tuples[i].Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
             if (conffields == null || conffields.Length != 2)
                 continue;
             if (string.IsNullOrEmpty(conffields[0]) || string.IsNullOrEmpty(conffields[1]))

@@ -48,14 +48,14 @@ public class HUD_ObserverNumber : MonoBehaviour , Zalvolio.RecycleInterface
 			return;
 		}
 
-		int num = (int)evt.args[0];
+		int observerCount = (int)evt.args[0];
 
 		// Zero or a negative count hides the label and keeps the old text.
-		txtLength.enabled = num > 0;
+		txtLength.enabled = observerCount > 0;
 
-		if      ( num > 0 )
+		if      ( observerCount > 0 )
 		{
-			txtLength.text = string.Format(Manager.Get<LocalizationManager>().Get("ObserverNumber"), num);
+			txtLength.text = string.Format(Manager.Get<LocalizationManager>().Get("ObserverNumber"), observerCount);
 		}
 	}
 

@@ -26,8 +26,8 @@ public class LoginHandler : MonoBehaviour
 
 	public void SetAccount(string username, string password)
 	{
-		ulong num = 0UL;
-		if (!ulong.TryParse(username, out num))
+		ulong accountNumber = 0UL;
+		if (!ulong.TryParse(username, out accountNumber))
 		{
 			return;
 		}
