@@ -485,10 +485,10 @@ public class GMCmd : Window
             return;
         // HUD parts are looked up by their instantiated clone names under "canvas"; a missing part
         // is silently skipped.
-        Transform go = attach.Find("canvas/" + name);
-        if (go == null)
+        Transform hudPart = attach.Find("canvas/" + name);
+        if (hudPart == null)
             return;
-        go.gameObject.SetActive(!go.gameObject.activeSelf);
+        hudPart.gameObject.SetActive(!hudPart.gameObject.activeSelf);
     }
 
     void OnBtnOpenComment(GameObject go)

@@ -23,8 +23,8 @@ namespace Game.UI.UIComponent
             _originalSize = (transform as RectTransform).sizeDelta;
             _size = _originalSize;
             // An ImageWrapper must exist here or below, or Awake fails.
-            var go = GetComponentInChildren<ImageWrapper>();
-            _fillMethod = go.fillMethod;
+            var image = GetComponentInChildren<ImageWrapper>();
+            _fillMethod = image.fillMethod;
         }
 
         public Vector2 Size { get { return _size; } set { _size = value;
