@@ -227,8 +227,7 @@ public class BTAvatar : Agent, IEventSystemHandler, IPointerDownHandler, IPointe
         CSGachaConfInfo gachaCof = dataMgr.GetGachaConfigInfo(1);
         if (gachaCof != null)
             interval = gachaCof.Value;        
-        var ret = durTime > interval;
-        return ret;
+        return durTime > interval;
 
     }
     

@@ -283,8 +283,7 @@ public class GSCSVObjMapper
         }
         if (type == typeof(string))
         {
-            string text = valuestring;
-            return text;
+            return valuestring;
         }
         if (type == typeof(float))
         {
@@ -345,8 +344,7 @@ public class GSCSVObjMapper
         }
         if (type == typeof(string))
         {
-            string text = valuestring;
-            return text;
+            return valuestring;
         }
         if (type == typeof(float))
         {
@@ -476,11 +474,10 @@ public class GSCSVObjMapper
     {
         // A null cell would throw here. An empty cell gives one empty entry, which the numeric
         // lists then drop.
-        string[] array = tmpvalue.Split(new char[]
+        return tmpvalue.Split(new char[]
         {
             ';'
         });
-        return array;
     }
 
     /// <summary>
@@ -944,7 +941,7 @@ public class GSCSVObjMapper
             Vector3 vector = (Vector3)obj;
             // Vector3 is written as "(x,y,z)". The commas inside split the cell into extra
             // columns, so this does not match the "x;y;z" form GetObjForField reads.
-            string text4 = string.Concat(new object[]
+            return string.Concat(new object[]
             {
                 "(",
                 vector.x,
@@ -954,7 +951,6 @@ public class GSCSVObjMapper
                 vector.z,
                 ")"
             });
-            return text4;
         }
         if (type.IsEnum)
         {

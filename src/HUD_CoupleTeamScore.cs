@@ -142,8 +142,7 @@ public class HUD_CoupleTeamScore : MonoBehaviour {
     public void Refresh()
     {
         InitDatas();
-        int temp = GameData.Instance.BattleEndScore;
-        LbBattleEndScore.text = temp.ToString();
+        LbBattleEndScore.text = GameData.Instance.BattleEndScore.ToString();
 
         // Restarts the one-row-per-frame redraw from the first row.
         mCurrRefreshIndex = 0;

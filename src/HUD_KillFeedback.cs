@@ -335,8 +335,7 @@ public class HUD_KillFeedback : MonoBehaviour
             string msg = Manager.Get<LocalizationManager>().Get("JointTeam", "Snake");
             string displayTeamMsg2 = string.Format("<color={0}>{1}</color>", GetTeamColor(teamId), teamName);
 
-            string comMsg = string.Format(msg, displayTeamMsg2);
-            return comMsg;
+            return string.Format(msg, displayTeamMsg2);
         }
         return null;
        

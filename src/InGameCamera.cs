@@ -402,8 +402,7 @@ public class InGameCamera : MonoBehaviour
         bool shouldScale = IsInAccAddScaleCamera();
         if (shouldScale && m_IsInAccScaleChanging && acc_scale_camera_cur_passed_time > acc_scale_camera_need_passed_time)
         {
-            float targetScaleTemp = camera_scale * acc_camera_scale_relat_should;
-            return targetScaleTemp;
+            return camera_scale * acc_camera_scale_relat_should;
         }
         return camera_scale;
     }

@@ -300,8 +300,7 @@ public class AuthTask : ILoginTask
                 return Util.GetText("NeedRealNameAuth");
         }
 
-        string rs = Util.GetText("AuthTaskFailed");
-        return rs;
+        return Util.GetText("AuthTaskFailed");
     }
 
     private void LoginTssSdk(ApolloAccountInfo accountInfo)
