@@ -108,7 +108,7 @@ public class BaseNetHandler
 			}
 			
             // Result -63 gets no tip; the text is built but not shown.
-            if (pkg.CSHead.Result == -63)
+            if (pkg.CSHead.Result == (int)PbProtocol.GameErrorCode.GEC_AppleViewJump)
             {
                 return;
             }

@@ -210,7 +210,7 @@ public class FoodManager
         WFood food = FindFood(posInfo.iFoodId);
         if (food != null)
         {
-            if (GameData.Instance.GameMode == 2)
+            if (GameData.Instance.GameMode == (int)Protocol.BattleMode.BM_PVE)
             {
                 food.ForceSyncFoodPosInfo(
                         new Vector2(posInfo.wPositionX, posInfo.wPositionY),
@@ -234,7 +234,7 @@ public class FoodManager
         WFood food = FindFood(posInfo.iFoodId);
         if (food != null)
         {
-            if (GameData.Instance.GameMode == 2)
+            if (GameData.Instance.GameMode == (int)Protocol.BattleMode.BM_PVE)
             {
                 food.ForceSyncFoodPosInfo(
                     Util.FloatPoint2Vector2(posInfo.stPosition),

@@ -139,7 +139,7 @@ public class GameData
         set { 
             mMapSize = value;
 
-            Manager.Get<EventManager>().Dispatch(8, mMapSize);
+            Manager.Get<EventManager>().Dispatch(BattleEvents.BattleMapSizeChange, mMapSize);
         }
     }
 
@@ -897,7 +897,7 @@ public class GameData
         {
             mMainPlayerUin = id;
             mMainPlayerName = battleRankNtf.stSelfInfo.szNickname;
-            if (GameMode == 1 || GameMode == 5 || GameMode == 3)// Team 或者 夫妻
+            if (GameMode == (int)Protocol.BattleMode.BM_Team || GameMode == (int)Protocol.BattleMode.BM_Team2P || GameMode == (int)Protocol.BattleMode.BM_Room555)// Team 或者 夫妻
             {
                 if (mGameHud)
                 {
@@ -926,19 +926,19 @@ public class GameData
 
         // Modes 1 and 3 share the team update, 5 uses the couple variant, and 4 updates only the
         // remaining time. Every other mode uses the solo leaderboard.
-        if (GameMode == 1)
+        if (GameMode == (int)Protocol.BattleMode.BM_Team)
         {
             UpdateTeamMode(battleRankNtf);
         }
-        else if (GameMode == 5)
+        else if (GameMode == (int)Protocol.BattleMode.BM_Team2P)
         {
             UpdateCoupleTeamMode(battleRankNtf);
         }
-        else if (GameMode == 3)
+        else if (GameMode == (int)Protocol.BattleMode.BM_Room555)
         {
             UpdateTeamMode(battleRankNtf);
         }
-        else if (GameMode == 4)
+        else if (GameMode == (int)Protocol.BattleMode.BM_Zombie)
         { 
             UpdateZombieMode(battleRankNtf);
         }

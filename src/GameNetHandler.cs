@@ -347,7 +347,7 @@ public class GameNetHandler : BaseNetHandler
             {
                 // Both 0 and -11 count as a successful login here. Any other head result falls
                 // through to the error handling below.
-                if (pkg.CSHead.Result == 0 || pkg.CSHead.Result == -11) //--登录成功
+                if (pkg.CSHead.Result == 0 || pkg.CSHead.Result == (int)PbProtocol.GameErrorCode.GEC_VersionNeedUpdateUnForce) //--登录成功
                 {
                     data.Uid = pkg.CSHead.Uin;
                     data.GetSingleModeTopScore();
@@ -435,7 +435,7 @@ public class GameNetHandler : BaseNetHandler
             {
 
             }
-            else if (pkg.CSHead != null && pkg.CSHead.Result == -67) //-- nead update pkg source file
+            else if (pkg.CSHead != null && pkg.CSHead.Result == (int)PbProtocol.GameErrorCode.GEC_RevertResource) //-- nead update pkg source file
             {
                 // -67 wipes the platform's downloaded resource folder under persistentDataPath
                 // ("ios" on iPhone, otherwise "android"). It then recreates the folder empty and
@@ -463,7 +463,7 @@ public class GameNetHandler : BaseNetHandler
             {
                 // A missing head or result -63 ends here silently. There is no fail callback and
                 // no disconnect.
-                if (pkg.CSHead == null || pkg.CSHead.Result == -63) return;
+                if (pkg.CSHead == null || pkg.CSHead.Result == (int)PbProtocol.GameErrorCode.GEC_AppleViewJump) return;
 
                 if (this.ActionLoginFail != null)
                 {
