@@ -236,11 +236,11 @@ public partial class ClientSwitchManager
     public string GetActivityString(string confStr)
     {
         string re = null;
-        string[] strs = confStr.Split(':');
-        if (strs.Length > 3)
+        string[] confParts = confStr.Split(':');
+        if (confParts.Length > 3)
         {
-            string[] startTimes = strs[2].Split(',');
-            string[] endTimes = strs[3].Split(',');
+            string[] startTimes = confParts[2].Split(',');
+            string[] endTimes = confParts[3].Split(',');
             string timeStr = string.Empty;
             for (int i = 0; i < startTimes.Length; ++i)
             {
@@ -274,15 +274,15 @@ public partial class ClientSwitchManager
     public bool IsActivityValid(string confStr)
     {
         bool re = false;
-        string[] strs = confStr.Split(':');
-        if (strs.Length > 3)
+        string[] confParts = confStr.Split(':');
+        if (confParts.Length > 3)
         {
             long startDate = 0L;
-            long.TryParse(strs[0], out startDate);
+            long.TryParse(confParts[0], out startDate);
             long endDate = 0L;
-            long.TryParse(strs[1], out endDate);
-            string[] startTimes = strs[2].Split(',');
-            string[] endTimes = strs[3].Split(',');
+            long.TryParse(confParts[1], out endDate);
+            string[] startTimes = confParts[2].Split(',');
+            string[] endTimes = confParts[3].Split(',');
 
             for (int i = 0; i < startTimes.Length; ++i)
             {

@@ -397,12 +397,12 @@ public class DebugConsole : MonoBehaviour
         }
         else if (c_lower.StartsWith("predictmode"))
         {
-            string[] strss = c_lower.Split(new char[] { ' ' });
-            if (strss.Length > 1)
+            string[] words = c_lower.Split(new char[] { ' ' });
+            if (words.Length > 1)
             {
                 // A non-numeric argument makes int.Parse throw, and the setting is left unchanged.
                 // Without an argument the command only logs the current value.
-                int value = int.Parse(strss[1]);
+                int value = int.Parse(words[1]);
                 GameData.Instance.SnakeBodyNodeMode = value;
             }
 
@@ -410,10 +410,10 @@ public class DebugConsole : MonoBehaviour
         }
         else if (c_lower.StartsWith("delaypredictmode"))
         {
-            string[] strss = c_lower.Split(new char[] { ' ' });
-            if (strss.Length > 1)
+            string[] words = c_lower.Split(new char[] { ' ' });
+            if (words.Length > 1)
             {
-                int value = int.Parse(strss[1]);
+                int value = int.Parse(words[1]);
                 GameData.Instance.DelayPredictMode = value;
             }
 
@@ -421,11 +421,11 @@ public class DebugConsole : MonoBehaviour
         }
         else if (c_lower.StartsWith("delayframe"))
         {
-            string[] strss = c_lower.Split(new char[] { ' ' });
+            string[] words = c_lower.Split(new char[] { ' ' });
             var zennemexMgr = Manager.Get<ZennemexMgr>();
-            if (strss.Length > 1)
+            if (words.Length > 1)
             {
-                int value = int.Parse(strss[1]);
+                int value = int.Parse(words[1]);
                 zennemexMgr.delayedFrame = value;
             }
 
@@ -433,11 +433,11 @@ public class DebugConsole : MonoBehaviour
         }
         else if (c_lower.StartsWith("cacheParam1".ToLower()))
         {
-            string[] strss = c_lower.Split(new char[] { ' ' });
+            string[] words = c_lower.Split(new char[] { ' ' });
             var zennemexMgr = Manager.Get<ZennemexMgr>();
-            if (strss.Length > 1)
+            if (words.Length > 1)
             {
-                float value = float.Parse(strss[1]);
+                float value = float.Parse(words[1]);
                 zennemexMgr.cacheParam1 = value;
             }
 

@@ -450,9 +450,9 @@ public class GSCSVObjMapper
         {
             if (type == typeof(bool))
             {
-                bool flag = false;
-                bool.TryParse(valuestring, out flag);
-                return flag;
+                bool boolValue = false;
+                bool.TryParse(valuestring, out boolValue);
+                return boolValue;
             }
             return null;
         }
@@ -712,19 +712,19 @@ public class GSCSVObjMapper
             {
                 return false;
             }
-            Type type2 = value.GetType();
-            FieldInfo field2 = type2.GetField(split[1]);
-            object value2 = field2.GetValue(value);
-            string oneFieldValue = this.GetOneFieldValue(value2);
+            Type nestedType = value.GetType();
+            FieldInfo subField = nestedType.GetField(split[1]);
+            object subValue = subField.GetValue(value);
+            string oneFieldValue = this.GetOneFieldValue(subValue);
             SetRealFieldValue(oneFieldValue, rowindex, fieldindex, ref strlines);
         }
         else
         {
-            Type type3 = obj.GetType();
-            FieldInfo field3 = type3.GetField(split[1]);
-            object value3 = field3.GetValue(obj);
-            string oneFieldValue2 = this.GetOneFieldValue(value3);
-            SetRealFieldValue(oneFieldValue2, rowindex, fieldindex, ref strlines);
+            Type elementType = obj.GetType();
+            FieldInfo subField = elementType.GetField(split[1]);
+            object subValue = subField.GetValue(obj);
+            string oneFieldValue = this.GetOneFieldValue(subValue);
+            SetRealFieldValue(oneFieldValue, rowindex, fieldindex, ref strlines);
         }
         return true;
     }
@@ -885,52 +885,52 @@ public class GSCSVObjMapper
         }
         if (type == typeof(List<int>))
         {
-            List<int> list = (List<int>)obj;
-            string text = string.Empty;
-            for (int i = 0; i < list.Count; i++)
+            List<int> ints = (List<int>)obj;
+            string joined = string.Empty;
+            for (int i = 0; i < ints.Count; i++)
             {
-                if (i < list.Count)
+                if (i < ints.Count)
                 {
-                    text = string.Concat(new object[]
+                    joined = string.Concat(new object[]
                     {
-                        text,
-                        list[i],
-                        (i >= list.Count - 1) ? string.Empty : ";"
+                        joined,
+                        ints[i],
+                        (i >= ints.Count - 1) ? string.Empty : ";"
                     });
                 }
             }
-            return text;
+            return joined;
         }
         if (type == typeof(List<string>))
         {
-            List<string> list2 = (List<string>)obj;
-            string text2 = string.Empty;
-            for (int j = 0; j < list2.Count; j++)
+            List<string> strings = (List<string>)obj;
+            string joined = string.Empty;
+            for (int j = 0; j < strings.Count; j++)
             {
-                if (j < list2.Count)
+                if (j < strings.Count)
                 {
-                    text2 = text2 + list2[j] + ((j >= list2.Count - 1) ? string.Empty : ";");
+                    joined = joined + strings[j] + ((j >= strings.Count - 1) ? string.Empty : ";");
                 }
             }
-            return text2;
+            return joined;
         }
         if (type == typeof(List<float>))
         {
-            List<float> list3 = (List<float>)obj;
-            string text3 = string.Empty;
-            for (int k = 0; k < list3.Count; k++)
+            List<float> floats = (List<float>)obj;
+            string joined = string.Empty;
+            for (int k = 0; k < floats.Count; k++)
             {
-                if (k < list3.Count)
+                if (k < floats.Count)
                 {
-                    text3 = string.Concat(new object[]
+                    joined = string.Concat(new object[]
                     {
-                        text3,
-                        list3[k],
-                        (k >= list3.Count - 1) ? string.Empty : ";"
+                        joined,
+                        floats[k],
+                        (k >= floats.Count - 1) ? string.Empty : ";"
                     });
                 }
             }
-            return text3;
+            return joined;
         }
         if (type == typeof(Color))
         {
