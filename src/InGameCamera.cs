@@ -311,27 +311,27 @@ public class InGameCamera : MonoBehaviour
         }
         else
         {
-            Profile.ConstData constableData2 = Zalvolio.Manager.Get<Zalvolio.Data>().ConstData;
+            Profile.ConstData constData = Zalvolio.Manager.Get<Zalvolio.Data>().ConstData;
 
-            if (constableData2.acc_camera_scale_relat_should >= 1f)
+            if (constData.acc_camera_scale_relat_should >= 1f)
             {
-                acc_camera_scale_relat_should = constableData2.acc_camera_scale_relat_should;
+                acc_camera_scale_relat_should = constData.acc_camera_scale_relat_should;
             }
-            if (constableData2.acc_camera_scale_begin_speed >= 0f)
+            if (constData.acc_camera_scale_begin_speed >= 0f)
             {
-                acc_camera_scale_begin_speed = constableData2.acc_camera_scale_begin_speed;
+                acc_camera_scale_begin_speed = constData.acc_camera_scale_begin_speed;
             }
-            if (constableData2.acc_camera_scale_back_speed <= 0f)
+            if (constData.acc_camera_scale_back_speed <= 0f)
             {
-                acc_camera_scale_back_speed = constableData2.acc_camera_scale_back_speed;
+                acc_camera_scale_back_speed = constData.acc_camera_scale_back_speed;
             }
-            if (constableData2.acc_scale_camera_need_passed_time >= 0f)
+            if (constData.acc_scale_camera_need_passed_time >= 0f)
             {
-                acc_scale_camera_need_passed_time = constableData2.acc_scale_camera_need_passed_time;
+                acc_scale_camera_need_passed_time = constData.acc_scale_camera_need_passed_time;
             }
-            if (constableData2.camera_default_size > 0f)
+            if (constData.camera_default_size > 0f)
             {
-                camera_default_size = constableData2.camera_default_size;
+                camera_default_size = constData.camera_default_size;
             }
         }
     }
