@@ -128,9 +128,8 @@ public class LocalNotifyManager : IManager
 		{
 			now = testNow.Value;
 		}
-		DateTime now2 = now;
 		TimeSpan value = new TimeSpan(0, delayInMinutes, 0);
-		DateTime fireTime = now2 + value;
+		DateTime fireTime = now + value;
 		if (fireTime.Hour >= 0 && fireTime.Hour < 8)
 		{
 			return delayInMinutes + (8 - fireTime.Hour) * 60 - fireTime.Minute;
