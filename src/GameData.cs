@@ -682,7 +682,7 @@ public class GameData
         }
 
         #region 车队得分排名
-        int tmpHScore = 0;
+        int highScore = 0;
         int teamCount = battleRankNtf.stBattleTargetNotify.stTeamRank.iCount;
         TeamScores = new int[teamCount];
         // HighScoreTeamId is 1-based from the array position, and it changes only for a strictly
@@ -690,10 +690,10 @@ public class GameData
         for (int i = 0; i < teamCount; ++i)
         {
             TeamScores[i] = battleRankNtf.stBattleTargetNotify.stTeamRank.astTeamRankElem[i].iTeamLength;
-            if (TeamScores[i] > tmpHScore)
+            if (TeamScores[i] > highScore)
             {
                 HighScoreTeamId = i + 1;
-                tmpHScore = TeamScores[i];
+                highScore = TeamScores[i];
             }
         }
 
@@ -749,16 +749,16 @@ public class GameData
 
         #region 车队得分排名
 
-        int tmpHScore = 0;
+        int highScore = 0;
         int teamCount = battleRankNtf.stBattleTargetNotify.stTeamRank.iCount;
         TeamScores = new int[teamCount];
         for (int i = 0; i < teamCount; ++i)
         {
             TeamScores[i] = battleRankNtf.stBattleTargetNotify.stTeamRank.astTeamRankElem[i].iTeamLength;
-            if (TeamScores[i] > tmpHScore)
+            if (TeamScores[i] > highScore)
             {
                 HighScoreTeamId = i + 1;
-                tmpHScore = TeamScores[i];
+                highScore = TeamScores[i];
             }
         }
 
