@@ -114,10 +114,10 @@ public class AnimationController : MonoBehaviour
 			scales = new Vector3[trans.Length];
 			for (int i = 0; i < transform.childCount; i++)
 			{
-				var g = transform.GetChild (i);
-				if (g.name != "Black")
+				var child = transform.GetChild (i);
+				if (child.name != "Black")
 				{
-					trans [i] = g;
+					trans [i] = child;
 					scales [i] = trans [i].localScale;
 				}
 			}
