@@ -462,8 +462,7 @@ public class GMCmd : Window
         txt = goLanguage.GetComponentInChildren<Text>();
         if(txt != null)
         {
-            string val = Manager.Get<LocalizationManager>().curLanguage.ToString();
-            txt.text = val;
+            txt.text = Manager.Get<LocalizationManager>().curLanguage.ToString();
         }
     }
 
