@@ -642,7 +642,7 @@ namespace w.snake.lockstep
                     NativeSnake.Team_SetSuccessLength(info.iWinTeamLength);
                     NativeSnake.Team_SetTimeLimit(info.iBattleTime);
                     break;
-                case Protocol.MACROS_KEYWORDS.BM_LockStepNormal://小地图
+                case (int)Protocol.BattleMode.BM_LockStepNormal://小地图
                     NativeSnake.Normal_SetTimeLimit(info.iBattleTime);
                     WTerminal.inst.GamePlaySeconds = info.iBattleTime;
                     break;
@@ -783,7 +783,7 @@ namespace w.snake.lockstep
                             reqNtf.stSnakePosNtf.stBattleTargetNotify, reqNtf.stBoxNotify});
                     }
                 }
-                else if (GameData.Instance.GameMode == Protocol.MACROS_KEYWORDS.BM_LockStepNormal)
+                else if (GameData.Instance.GameMode == (int)Protocol.BattleMode.BM_LockStepNormal)
                 {
                     Manager.Get<UIManager>().CreateWindow("GameOverWindow", true, new object[] 
                     { 

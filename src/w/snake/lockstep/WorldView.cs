@@ -129,7 +129,7 @@ namespace w.snake.lockstep
 				//自己数据
 				GameObject hudScorePrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_score") as GameObject;
 				WSingleton<BattleHudMgr>.Inst.AddHud(new ScoreHud(GameObject.Instantiate(hudScorePrefab)));
-			} else if (GameData.Instance.GameMode == Protocol.MACROS_KEYWORDS.BM_LockStepNormal){
+			} else if (GameData.Instance.GameMode == (int)Protocol.BattleMode.BM_LockStepNormal){
 				// 技能UI
 				GameObject hudSkillPrefab = AssetsManager.Inst.Load("Prefab/UI/Battle/hud_skill") as GameObject;
 				GameObject skillGo =  Manager.Get<DefaultInstantiate>().Instantiate(hudSkillPrefab);
