@@ -117,7 +117,7 @@ public class BattleTests : IDisposable
     {
         Manager.Get<Data>().SetBattleServer(null, "127.0.0.1", battlePort);
         bool connected = false;
-        Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_CONNECTED, e => connected = true);
+        Manager.Get<EventManager>().AddListen(GameEvent.SNAKE_CONNECTED, e => connected = true);
         WBattleNetHandler handler = Util.GetBattleHandler(true);
         request(handler);
         Until(() => connected);
@@ -175,7 +175,7 @@ public class BattleTests : IDisposable
         Assert.True(DataManager.Instance.IsInBattle);
 
         int ended = 0;
-        Manager.Get<EventManager>().AddListen((int)GameEvent.SNAKE_BATTLE_END, e => ended++);
+        Manager.Get<EventManager>().AddListen(GameEvent.SNAKE_BATTLE_END, e => ended++);
         Until(() => ended > 0 && !handler.IsNetConnected());
         EngineLoop.Run(10);
         Assert.Equal(1, ended);
@@ -208,7 +208,7 @@ public class BattleTests : IDisposable
         ZennemexMgr snakes = Manager.Get<ZennemexMgr>();
         Until(() => snakes.MainSnake != null);
         bool started = false;
-        Manager.Get<EventManager>().AddListen((int)GameEvent.USE_SKILL_OK, e => started = true);
+        Manager.Get<EventManager>().AddListen(GameEvent.USE_SKILL_OK, e => started = true);
         handler.RequestSkill((int)skill_type.ACC, 1);
         Until(() => started && snakes.MainSnake.isAcc);
         Assert.True(started);

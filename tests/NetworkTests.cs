@@ -93,7 +93,7 @@ public class NetworkTests : IDisposable
         Assert.Equal(player.Coins, Manager.Get<AttributeManager>().GetAttr((int)AttrType.AT_MONEY, 1).Data.GameMoney.Amount);
 
         int heartbeats = 0;
-        Manager.Get<EventManager>().AddListen((int)GlobalEvent.GS_CLIENT_UPDATE_SERVER_TIME, e => heartbeats++, this);
+        Manager.Get<EventManager>().AddListen(GlobalEvent.GS_CLIENT_UPDATE_SERVER_TIME, e => heartbeats++, this);
         EngineLoop.Run(40 * Application.targetFrameRate);
         Assert.True(heartbeats >= 2, "heartbeats answered in 40 s: " + heartbeats);
         Assert.Equal(TNetwork.ConnStatus.Connected, Game.ConnectStatus);
@@ -224,11 +224,11 @@ public class NetworkTests : IDisposable
         EventManager events = Manager.Get<EventManager>();
         List<string> seen = new List<string>();
         string tips = null;
-        events.AddListen((int)GlobalEvent.FOLLOW_NUM_CHANGED_EVENT, e => seen.Add("remind " + e.args[0] + " " + e.args[1]), this);
-        events.AddListen((int)GlobalEvent.ON_OBSERVE_QUERY, e => seen.Add("observe " + e.args[0]), this);
-        events.AddListen((int)GlobalEvent.GS_CLIENT_BOUND_TIPS_NTF, e => seen.Add("tips " + (tips = (string)e.args[0])), this);
-        events.AddListen((int)GlobalEvent.REQ_EQUIP_ACTIVITY_SKIN, e => seen.Add("equip"), this);
-        events.AddListen((int)GlobalEvent.REQ_OFF_ACTIVITY_SKIN, e => seen.Add("off"), this);
+        events.AddListen(GlobalEvent.FOLLOW_NUM_CHANGED_EVENT, e => seen.Add("remind " + e.args[0] + " " + e.args[1]), this);
+        events.AddListen(GlobalEvent.ON_OBSERVE_QUERY, e => seen.Add("observe " + e.args[0]), this);
+        events.AddListen(GlobalEvent.GS_CLIENT_BOUND_TIPS_NTF, e => seen.Add("tips " + (tips = (string)e.args[0])), this);
+        events.AddListen(GlobalEvent.REQ_EQUIP_ACTIVITY_SKIN, e => seen.Add("equip"), this);
+        events.AddListen(GlobalEvent.REQ_OFF_ACTIVITY_SKIN, e => seen.Add("off"), this);
         ResponseResult? review = null;
         handler.RequestRemind(42);
         handler.RequestObserverQuery(player.Uin);

@@ -39,7 +39,7 @@ namespace GameServer
         /// then the countdowns, role changes and overview due.</summary>
         private void TickZombie()
         {
-            uint comingFrame = (uint)(ZombieComingSeconds * 1000 / FrameMs);
+            uint comingFrame = ZombieComingSeconds * 1000 / FrameMs;
             List<SnakeWorld.Snake> turned = new List<SnakeWorld.Snake>();
             if (frame == comingFrame)
             {
