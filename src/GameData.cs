@@ -845,7 +845,7 @@ public class GameData
         }
 
         // 更新剩余时间
-        mServerLeftTime = (battleRankNtf.ullBattleEndTime - battleRankNtf.ullServerTime);
+        mServerLeftTime = battleRankNtf.ullBattleEndTime - battleRankNtf.ullServerTime;
         if (mGameHud)
         {
             mGameHud.UpdateServerLeftTime(mServerLeftTime);
@@ -855,7 +855,7 @@ public class GameData
     private void UpdateZombieMode(Protocol.SnakeBattleRankInfoNtf battleRankNtf)
     {
         // 更新剩余时间
-        mServerLeftTime = (battleRankNtf.ullBattleEndTime - battleRankNtf.ullServerTime);
+        mServerLeftTime = battleRankNtf.ullBattleEndTime - battleRankNtf.ullServerTime;
         if (mGameHud)
         {
             mGameHud.UpdateServerLeftTime(mServerLeftTime);

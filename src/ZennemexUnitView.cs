@@ -505,7 +505,7 @@ public class ZennemexUnitView : MonoBehaviour, IRecylable, IZennemexView
             protect_timer = 0;
             // ullProtectedEndTime is treated as milliseconds of duration, so 3000 gives 3 s with
             // the warning at 1.5 s.
-            maxProtectTime = (baseInfo.ullProtectedEndTime * 0.001f);
+            maxProtectTime = baseInfo.ullProtectedEndTime * 0.001f;
             protectWarningTime = maxProtectTime * 0.5f;
             is_warning = false;
         }
