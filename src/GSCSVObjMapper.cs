@@ -119,10 +119,11 @@ public class GSCSVObjMapper
                                 // Collects one element per row, starting at the record's own row
                                 // and continuing while rows have an empty key and a non-empty cell
                                 // in this column. Example: keys "1","","","2" with cells 5,6,7,8
-                                // give record 1 the list [5,6,7].
+                                // give record 1 the list [5,6,7]. An empty cell on the record's own
+                                // row, as a saved empty list leaves, gives an empty list.
                                 for (int k = i; k < csvdata.m_KeyCol.Count; k++)
                                 {
-                                    if (k == recordRow || (k > recordRow && csvdata.m_KeyCol[k] == string.Empty && csvdata.m_Column[k - 1][fieldName] != string.Empty))
+                                    if ((k == recordRow || (k > recordRow && csvdata.m_KeyCol[k] == string.Empty)) && csvdata.m_Column[k - 1][fieldName] != string.Empty)
                                     {
                                         object objForFieldSample2 = this.GetObjForFieldSample(elementType, csvdata.m_Column[k - 1][fieldName]);
                                         addMethod.Invoke(listValue, new object[]
@@ -180,11 +181,11 @@ public class GSCSVObjMapper
                             int groupStart = j;
                             for (int m = i; m < csvdata.m_KeyCol.Count; m++)
                             {
-                                // Only the first column of the group decides whether a
-                                // continuation row adds an element. If that cell is blank, the
-                                // list ends there.
+                                // Only the first column of the group decides whether a row adds
+                                // an element. If that cell is blank, the list ends there, so a
+                                // blank one on the record's own row gives an empty list.
                                 string groupFirstCell = csvdata.m_Column[m - 1][csvdata.m_FieldNameRow[j]];
-                                if (m == recordRow || (m > recordRow && csvdata.m_KeyCol[m] == string.Empty && groupFirstCell != string.Empty))
+                                if ((m == recordRow || (m > recordRow && csvdata.m_KeyCol[m] == string.Empty)) && groupFirstCell != string.Empty)
                                 {
                                     Dictionary<string, string> subFieldValues = new Dictionary<string, string>();
                                     int n;

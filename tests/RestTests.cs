@@ -116,6 +116,38 @@ public class RestTests
         Assert.Equal("Blade", data.m_Column[0]["name"]);
     }
 
+    public class CsvPart
+    {
+        public int count;
+        public string name;
+    }
+
+    public class CsvRecord
+    {
+        public string id;
+        public System.Collections.Generic.List<int> scores;
+        public System.Collections.Generic.List<CsvPart> parts;
+    }
+
+    // GSCSVObjMapper: a table saved with SaveToCSVNew reads back with GetCSVNew as saved, an empty list as empty.
+    [Fact]
+    public void CsvMapperReadsBackEmptyListsAsSaved()
+    {
+        string path = Path.Combine(Directory.CreateTempSubdirectory().FullName, "records.csv");
+        var saved = new System.Collections.Generic.List<CsvRecord>
+        {
+            new CsvRecord { id = "a", scores = new() { }, parts = new() { } },
+            new CsvRecord { id = "b", scores = new() { 3, 4 }, parts = new() { new CsvPart { count = 2, name = "tail" } } },
+        };
+        GSCSVObjMapper.Instance.SaveToCSVNew(saved, path);
+        var read = GSCSVObjMapper.Instance.GetCSVNew<CsvRecord>(path);
+        Assert.Equal(new[] { "a", "b" }, read.ConvertAll(r => r.id));
+        Assert.Empty(read[0].scores);
+        Assert.Empty(read[0].parts);
+        Assert.Equal(new[] { 3, 4 }, read[1].scores);
+        Assert.Equal("tail", Assert.Single(read[1].parts).name);
+    }
+
     // KickOffBehave, on the server's kick-off notice: one that leaves the game running shows nothing; one that quits
     // shows the server's tip in a message box whose OK quits the game. Its box with the server's own buttons (the
     // login's version alert) is the pre-launch message box, in the game's window list too.
