@@ -27,8 +27,8 @@ public class WTask
     }
     
     /// <summary>
-    /// Returns true only for Completed. A failed condition forces Error and returns false, and
-    /// Failed calls TryContinueTask so composites can move on instead of ending.
+    /// Returns true once the task has ended, Completed or Failed. A failed condition forces Error
+    /// and returns false, and Failed first calls TryContinueTask so composites can move on.
     /// </summary>
     public bool CheckOver()
     {
@@ -49,6 +49,7 @@ public class WTask
 
             case Status.Failed:
                 TryContinueTask();
+                isOver = true;
                 break;
                 
             default:

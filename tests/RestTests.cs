@@ -148,6 +148,27 @@ public class RestTests
         Assert.Equal("tail", Assert.Single(read[1].parts).name);
     }
 
+    // The behaviour tree's decorators end once their child fails: the succeeder with Completed, the failer with
+    // Failed, the inverter with Completed.
+    [Fact]
+    public void DecoratorsEndWhenTheirChildFails()
+    {
+        foreach ((Func<WTask, WTask> make, WTask.Status expected) in new (Func<WTask, WTask>, WTask.Status)[]
+        {
+            (child => new WSucceederTask(child), WTask.Status.Completed),
+            (child => new WFailerTask(child), WTask.Status.Failed),
+            (child => new WNotTask(child), WTask.Status.Completed),
+        })
+        {
+            WTask child = new WTask();
+            WTask node = make(child);
+            node.DoUpdate(0.1f);
+            child.CurrStatus = WTask.Status.Failed;
+            node.DoUpdate(0.1f);
+            Assert.Equal(expected, node.CurrStatus);
+        }
+    }
+
     // KickOffBehave, on the server's kick-off notice: one that leaves the game running shows nothing; one that quits
     // shows the server's tip in a message box whose OK quits the game. Its box with the server's own buttons (the
     // login's version alert) is the pre-launch message box, in the game's window list too.
