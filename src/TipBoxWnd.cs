@@ -32,7 +32,7 @@ public class TipBoxWnd : Zalvolio.Window
 		EventTriggerListener.Get ( sureBtn ).onClick = OnSure;
 
 		title.text = m_tip.title;
-		// Any content type other than BOX_TYPE_TEXT is shown as a picture from m_tip.tex.
+		// Any content type other than OnlyString is shown as a picture from m_tip.tex.
 		if (m_tip.tipenum == TipBox.tipeEnum.OnlyString) 
 		{
 			content.text = m_tip.Content;
