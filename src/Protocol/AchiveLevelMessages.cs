@@ -17,8 +17,8 @@ namespace Protocol
 
         public GetNewAchiveLevelNotify()
         {
-            // The array starts with three null slots; construct calls into every slot, so it must
-            // only run once slots have been filled.
+            // The array starts with three null slots; construct, pack, unpack and load fill an
+            // empty slot from the pool before using it.
             this.astNextLevAwards = new AttrItem[3];
         }
 
