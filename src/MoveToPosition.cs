@@ -45,8 +45,8 @@ public class MoveToPosition : MonoBehaviour
     }
 
     /// <summary>
-    /// Only a followed Transform drives UpdateMoveSpeed, so on this fixed-point path the first
-    /// OnUpdate fires the listener and stops.
+    /// Moves toward a fixed point: with no followed Transform, UpdateMoveSpeed keeps the point
+    /// given here as the target.
     /// </summary>
     public void MoveToTargetPos(Vector3 targetPos, float moveTime)
     {
@@ -73,9 +73,12 @@ public class MoveToPosition : MonoBehaviour
     /// </summary>
     private void UpdateMoveSpeed(float deltaTime)
     {
-        if (targetTransform != null && moveTime > 0.001)
+        if (moveTime > 0.001)
         {
-            mTargetPos = targetTransform.position;
+            if (targetTransform != null)
+            {
+                mTargetPos = targetTransform.position;
+            }
             Vector3 defaultVec = transform.position - mTargetPos;
             mDistance = defaultVec.magnitude;
             mMoveSpeed = mDistance / moveTime;
