@@ -49,7 +49,7 @@ public class SnakePreviewer : MonoBehaviour
 
     void CalNodeCount()
     {
-        // One node is sampled per fixed frame, so the node count is length over distance per
+        // One node is sampled per TargetFPS frame, so the node count is length over distance per
         // frame: 126 / (234 / 30) = 126 / 7.8 ≈ 16 nodes.
         this.nodeCount = Mathf.RoundToInt(this.SnakeLength / (this.SnakeSpeed / this.TargetFPS));
         this.zennemexNodes = new Vector2[this.nodeCount];
@@ -156,8 +156,11 @@ public class SnakePreviewer : MonoBehaviour
     {
         float period = 1f / TargetFPS;
         updateTimer += Time.deltaTime;
-        OnUpdate();
-        updateTimer -= period;
+        while (updateTimer >= period)
+        {
+            OnUpdate();
+            updateTimer -= period;
+        }
         // Boost visuals switch on once playback passes accStartPercent of the route, e.g. after 50
         // of 100 points with 0.5.
         zennemexRend.IsAcc = route.Count > 0 && (float)curTailNodeIdx / route.Count > accStartPercent;
