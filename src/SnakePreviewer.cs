@@ -168,10 +168,12 @@ public class SnakePreviewer : MonoBehaviour
     #endregion
 
     /// <summary>
-    /// Wraps f into [0, m]; m must be positive or the loops never end.
+    /// Wraps f into [0, m]; a grid size of zero or less leaves f unwrapped.
     /// </summary>
     float ModFloat(float f, float m)
     {
+        if (m <= 0)
+            return f;
         while (f < 0)
             f += m;
         while (f > m)
