@@ -147,8 +147,8 @@ public class SpSkillPause : SpSkill {
             Zennemex.Attribute.AddAccSpeed.rate -= (int)(addedSpeedRatio * 10000);
             // Fades the ratio linearly to 0 over the remaining time; e.g. ratio 5, 0.5 s left, 0.1
             // s step gives delta 1. At the final step the ratio can drop to or below 0, which is
-            // then clamped.
-            float delta = addedSpeedRatio / accelerateLeftTime * deltaTime;
+            // then clamped; with no time left the whole ratio is taken off.
+            float delta = accelerateLeftTime > 0 ? addedSpeedRatio / accelerateLeftTime * deltaTime : addedSpeedRatio;
             addedSpeedRatio -= delta;
             if (addedSpeedRatio <= 0)
             {
