@@ -76,7 +76,8 @@ public class SpSkillShoot : SpSkill {
         {
             accelerateLeftTime -= deltaTime;
             Zennemex.Attribute.AddAccSpeed.rate -= (int)(addedSpeedRatio * 10000);
-            float delta = addedSpeedRatio / accelerateLeftTime * deltaTime;
+            // With no time left the whole ratio is taken off.
+            float delta = accelerateLeftTime > 0 ? addedSpeedRatio / accelerateLeftTime * deltaTime : addedSpeedRatio;
             addedSpeedRatio -= delta;
             if (addedSpeedRatio <= 0)
             {
