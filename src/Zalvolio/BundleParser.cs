@@ -195,7 +195,7 @@ namespace Zalvolio
         private string GetFilePathOnCdn(string file)
         {
             string cdnUrl = Manager.Get<GameSettings>().GetString("bundleCdnUrl");
-            return string.Format(string.IsNullOrEmpty(cdnUrl) ? "http://cdn.gameassets.example/BOT/Android/{0}" : cdnUrl + "{0}", file);
+            return string.Format("{0}{1}/{2}", string.IsNullOrEmpty(cdnUrl) ? "http://cdn.gameassets.example/BOT/" : cdnUrl, _platform, file);
         }
 
         IEnumerator LoadBundle(string path, Action finish)
