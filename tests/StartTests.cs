@@ -196,6 +196,38 @@ public class StartTests
     }
 
     [Fact]
+    public void BundleTheCdnDeliversUnlikeTheResourceListLeavesTheLocalBundleInPlace()
+    {
+        // After a first start, the update's folder holds a bundle "extra" its manifest and resource list name; the
+        // bundle CDN, a folder here, delivers other bytes for it.
+        string cdn = TestGame.FreshPersistentFolder("start") + "-bundles/";
+        StartGame();
+        string platform = BundleParser.GetPlatformDirName(), dir = Path.Combine(DolphinManager.dolphinPersistantDataPath, platform);
+        string manifest = Path.Combine(dir, platform), list = Path.Combine(dir, "ResourceList.json"), extra = Path.Combine(dir, "extra");
+        string manifestText = File.ReadAllText(manifest), listText = File.ReadAllText(list);
+        try
+        {
+            File.WriteAllText(extra, "packaged");
+            File.WriteAllText(manifest, "extra\n");
+            File.WriteAllText(list, "[{\"relaPath\":\"" + platform + "\",\"md5\":\"" + Util.md5file(manifest)
+                + "\"},{\"relaPath\":\"extra\",\"md5\":\"" + Util.md5file(extra) + "\"}]");
+            Directory.CreateDirectory(cdn + platform);
+            File.WriteAllText(cdn + platform + "/extra", "altered");
+            PlayerPrefs.SetString("bundleCdnUrl", "file://" + cdn);
+            PlayerPrefs.SetInt("BundleFromCdn", 1);
+
+            Assert.Equal("PreBattleStage", StartGame());
+            Assert.Equal("packaged", File.ReadAllText(extra));
+        }
+        finally
+        {
+            File.WriteAllText(manifest, manifestText);
+            File.WriteAllText(list, listText);
+            File.Delete(extra);
+        }
+    }
+
+    [Fact]
     public void InitFileKeyIsOverriddenByPlayerPrefs()
     {
         TestGame.FreshPersistentFolder("start");

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Security.Cryptography;
 using UnityEngine;
 using UnityEngine.Networking;
 using Object = UnityEngine.Object;
@@ -198,6 +199,35 @@ namespace Zalvolio
             return string.Format("{0}{1}/{2}", string.IsNullOrEmpty(cdnUrl) ? "http://cdn.gameassets.example/BOT/" : cdnUrl, _platform, file);
         }
 
+        /// <summary>
+        /// Whether the bytes have the md5 that the resource list in dataDir, which the update validates
+        /// that folder against, gives for the file; a file the list does not name never matches.
+        /// </summary>
+        private bool MatchesResourceList(string dataDir, string file, byte[] bytes)
+        {
+            string resListPath = dataDir + "/" + DolphinManager.resourceListFileName;
+            if (false == File.Exists(resListPath))
+            {
+                return false;
+            }
+
+            string md5;
+            using (MD5 hash = MD5.Create())
+            {
+                md5 = BitConverter.ToString(hash.ComputeHash(bytes)).Replace("-", string.Empty).ToLower();
+            }
+
+            foreach (object info in (List<object>)MiniJSON.Json.Deserialize(File.ReadAllText(resListPath)))
+            {
+                var resInfo = info as Dictionary<string, object>;
+                if (resInfo["relaPath"].ToString() == file)
+                {
+                    return resInfo["md5"].ToString() == md5;
+                }
+            }
+            return false;
+        }
+
         IEnumerator LoadBundle(string path, Action finish)
         {
             _threadCount++;
@@ -219,7 +249,9 @@ namespace Zalvolio
                 bundleSourceFile = GetFilePathOnCdn(path);             
                 var request = new WWW(bundleSourceFile);
                 yield return request;
-                if (string.IsNullOrEmpty(request.error))
+                // The download replaces the local bundle only when it is the bundle the resource list
+                // names; any other content is refused like a failed download.
+                if (string.IsNullOrEmpty(request.error) && MatchesResourceList(dataDir, path, request.bytes))
                 {
 
                     try
@@ -243,7 +275,7 @@ namespace Zalvolio
                     PlayerPrefs.SetInt("BundleFromCdn", 0);
                     PlayerPrefs.Save();
 
-                    Debug.LogError(request.error);
+                    Debug.LogError(string.IsNullOrEmpty(request.error) ? "bundle differs from the resource list: " + bundleSourceFile : request.error);
                     request.Dispose();
                     if (finish != null)
                         finish();
