@@ -157,6 +157,22 @@ public class StartTests
         Assert.True(wnd.gameObject.activeSelf);
     }
 
+    // The in-game HUDs the start prewarmed in the DontDestroy group (AppLauncher.PreloadIngameHuds): the group enabled
+    // again parks a new instance of each, the last one too.
+    [Fact]
+    public void DontDestroyGroupEnabledAgainParksEachPrefabAnew()
+    {
+        TestGame.FreshPersistentFolder("start");
+        StartGame();
+        PrefabRecycler recycler = Manager.Get<PrefabRecycler>();
+        GameObject first = recycler.CreateDontDestroyWithPreserve("Snake/Prefab/Canvas");
+
+        recycler.EnableRecycler(PrefabRecycler.DontDestroy);
+        GameObject parked = recycler.CreateDontDestroyWithPreserve("Snake/Prefab/Canvas");
+        Assert.NotSame(first, parked);
+        Assert.False(parked.activeSelf);
+    }
+
     [Fact]
     public void LocalizedTextFollowsTheLanguageSwitch()
     {

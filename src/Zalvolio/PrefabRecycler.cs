@@ -74,8 +74,8 @@ namespace Zalvolio
         }
 
         /// <summary>
-        /// Existing stage instances are destroyed before the group is prewarmed. If a path is
-        /// already in the DontDestroy pool, Prewarm's Add throws.
+        /// Existing stage instances are destroyed before the group is prewarmed. A path already in
+        /// the DontDestroy pool gets the new instance in its slot.
         /// </summary>
         public void EnableRecycler(string group)
         {
@@ -269,7 +269,7 @@ namespace Zalvolio
             go.transform.SetParent (_root.transform);
             go.SetActive (false);
 			if (group.Equals (DontDestroy)) {
-				_dontDestroyPrefabs.Add (path, go);
+				_dontDestroyPrefabs [path] = go;
 			} else {
 				_prefabs.Add (path, go);
 			}
