@@ -25,11 +25,10 @@ public class SpFoodView : ISpFoodListener
 
     public void OnCreate(ISpFood self)
     {
-        // Culling is still null here, so CanSee returns false and nothing is sent on creation. The
-        // food first shows up on a later move.
-        Update();
-
+        // Culling is set first, so a food created in view is sent at once.
         culling = SPGame.TheGame.Culling.FoodRenderArea;
+
+        Update();
     }
 
     public void OnEaten(ISpFood self, ISPSnake eater)

@@ -191,6 +191,19 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     }
 
     [Fact]
+    public void FoodPutInViewIsShownAsItIsMade()
+    {
+        PreGame game = EnterPreBattle();
+        EngineLoop.Step();
+        int shown = FoodManager.Instance.Foods.Count;
+        // a basic food, which never moves, put beside the player's head as the tutorial's TutorialGenerateFood puts it
+        ((PreFoodManager)game.FoodMgr).GenerateBasicFood(game.SnakeMgr.MainSnake.HeadPos + new Vector2(0f, 200f));
+        Assert.Equal(shown + 1, FoodManager.Instance.Foods.Count);
+        // the next test's pre-battle starts without it
+        LeaveForLobby();
+    }
+
+    [Fact]
     public void SinglePlayerSnakeEatsFoodAiSnakesMoveAndRanksFollowLength()
     {
         SPGame game = EnterFromLobby(JumpToSingleMode);
