@@ -112,7 +112,8 @@ public class WFoodPool
     }
     /// <summary>
     /// Accepts any type, creating its queue on first recycle, so pools grow with whatever was in
-    /// play.
+    /// play. Movable food goes back under the key WFoodFactory.CreateFood took it by: the special
+    /// one while the festival or zombie food switch is on.
     /// </summary>
     public void Recycle(WFood food)
     {
@@ -120,6 +121,8 @@ public class WFoodPool
             return;
 
         int type = food.FoodInfo.chFoodType;
+        if (type == Protocol.MACROS_KEYWORDS.FT_Movable && WFoodFactory.UseSpecialMovableFood)
+            type = SpecialMovableFoodType;
         Queue<WFood> queue = null;
         if(!pool.TryGetValue(type, out queue))
         {

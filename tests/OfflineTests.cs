@@ -204,6 +204,25 @@ public class OfflineTests : IClassFixture<OfflineTests.Started>
     }
 
     [Fact]
+    public void FestivalMovableFoodIsPooledForTheNextOne()
+    {
+        EnterFromLobby(JumpToSingleMode);
+        Protocol.FoodBaseInfoElem movable = new Protocol.FoodBaseInfoElem { chFoodType = Protocol.MACROS_KEYWORDS.FT_Movable };
+        WFoodFactory.IsFestivalOpen = true;
+        try
+        {
+            // a movable food made in the festival's look, once recycled, is the one the next is made from
+            WFood festival = FoodManager.Instance.WCreateFood(movable);
+            WFoodPool.Instance.Recycle(festival);
+            Assert.Same(festival, FoodManager.Instance.WCreateFood(movable));
+        }
+        finally
+        {
+            WFoodFactory.IsFestivalOpen = false;
+        }
+    }
+
+    [Fact]
     public void SinglePlayerSnakeEatsFoodAiSnakesMoveAndRanksFollowLength()
     {
         SPGame game = EnterFromLobby(JumpToSingleMode);
