@@ -138,6 +138,7 @@ namespace Zalvolio
             {                
                 if (type != null)
                 {
+                    tmpFileItem.name = item.name;
                     tmpFileItem.load_path = item.load_path;
                     tmpFileItem.reletive_path = item.reletive_path;
                     tmpFileItem.type = type;

@@ -216,13 +216,15 @@ namespace Zalvolio
 
         protected override IEnumerator InternalLoadAsync(FileItem item, Action<UnityEngine.Object> cb)
         {
-            // Always loads as UnityEngine.Object, so Sprite items skip LoadSprite's by-name
-            // lookup. cb may receive null.
+            // Loads as UnityEngine.Object; a Sprite item is then picked by name out of its atlas,
+            // as InternalLoad does, from a copy taken before the wait (AssetsManager reuses one
+            // item for every typed load). cb may receive null.
+            FileItem spriteItem = item.type == typeof(Sprite) ? new FileItem { name = item.name, load_path = item.load_path } : null;
             ResourceRequest resAsync = Resources.LoadAsync(item.load_path, typeof(UnityEngine.Object));
             yield return resAsync;
             if (cb != null)
             {
-                cb(resAsync.asset);
+                cb(spriteItem != null ? LoadSprite(spriteItem) : resAsync.asset);
             }
         }
     }
