@@ -205,11 +205,10 @@ public class WSnakeBattleNetHandler : IManager, ITickable
     {
         if(mDoubleConn != doubleConn)
         {
-            mDoubleConn = doubleConn;
-            
-            // Changing the mode tears down the current links; it takes effect on the next
-            // NetConnect.
+            // Changing the mode tears down the current links, under the mode they were made in so
+            // that a TCP link is shut too; the new mode takes effect on the next NetConnect.
             NetShutdown();
+            mDoubleConn = doubleConn;
         }
     }
 

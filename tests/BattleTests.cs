@@ -168,6 +168,23 @@ public class BattleTests : IDisposable
     }
 
     [Fact]
+    public void SwitchingToOneLinkShutsTheTcpLinkAndKeepsItsBytes()
+    {
+        // the battle entered on both links (the default battle transport, TCP, adds a TCP link to the RUDP one)
+        WBattleNetHandler handler = Enter(60);
+        Until(() => DataManager.Instance.IsInBattle);
+        Assert.True(handler.GetDoubleConn());
+        WNetwork tcp = (WNetwork)typeof(WSnakeBattleNetHandler).GetField("mPrimaryNet", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(handler);
+        Assert.Equal(WNetwork.ConnStatus.Connected, tcp.ConnectStatus);
+        int received = handler.TotalRecvBytes();
+
+        // switched to the RUDP link alone: the TCP link is shut too, and what it received still counts
+        handler.SetDoubleConn(false);
+        Assert.Equal(WNetwork.ConnStatus.NotConnect, tcp.ConnectStatus);
+        Assert.Equal(received, handler.TotalRecvBytes());
+    }
+
+    [Fact]
     public void BattleEndNoticeEndsTheBattleAndTheNextOneStarts()
     {
         WBattleNetHandler handler = Enter(2);
