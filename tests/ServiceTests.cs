@@ -148,6 +148,37 @@ public class ServiceTests : IClassFixture<ServiceTests.StartedGame>
     }
 
     [Fact]
+    public void CaptureFromTheBattleHudSlidesItsTipInAfterACollection()
+    {
+        Camera camera = new GameObject("CaptureCamera").AddComponent<Camera>();
+        ScreenCaptureManager capture = Manager.Get<ScreenCaptureManager>();
+        capture.SetCamera(camera);
+        GameData.Instance.GameMode = (int)Protocol.BattleMode.BM_Normal;
+        GameObject view = UnityEngine.Object.Instantiate(Resources.Load<GameObject>("Snake/Prefab/Hud/HUD_CaptureShare"));
+        w.snake.lockstep.CaptureHud hud = new w.snake.lockstep.CaptureHud(view);
+        RectTransform tip = (RectTransform)view.transform.Find("Content/Tip");
+        try
+        {
+            // the capture button's picture taken, its tip starts sliding in from y -42 (hidden) to 0 (shown), its
+            // schedule a lambda on ShowTip's locals; a collection then must not stop it
+            TestGame.Click(view.transform.Find("Content/BtnCapture").gameObject);
+            TestGame.Until(() => capture.GetUserCaptureDatas().Count > 0, 5);
+            Assert.Equal(-42f, tip.anchoredPosition.y, 1f);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            TestGame.Until(() => tip.anchoredPosition.y > -1f, 120);
+            Assert.True(tip.anchoredPosition.y > -1f, "tip at " + tip.anchoredPosition.y);
+        }
+        finally
+        {
+            hud.Release();
+            capture.Clear();
+            UnityEngine.Object.DestroyImmediate(view);
+            UnityEngine.Object.DestroyImmediate(camera.gameObject);
+        }
+    }
+
+    [Fact]
     public void LinkShareToFacebookIsSentToTheShareSdk()
     {
         List<string> logged = new List<string>();

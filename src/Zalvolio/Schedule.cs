@@ -1,15 +1,19 @@
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace Zalvolio
 {
     /// <summary>
-    /// Callbacks are held by a weak reference, so a schedule does not keep its target alive.
+    /// Callbacks are held by a weak reference, so a schedule does not keep its target alive. A
+    /// lambda's captured variables, an object the compiler makes that only the callback holds, are
+    /// held strongly, or they would be collected and the callback stop firing.
     /// </summary>
     public abstract class Schedule
     {
         public ScheduleType type;
         public WeakReference refObj;
+        private object closure;
         public MethodInfo method;
         public float delay;
         public int loop_count;
@@ -32,6 +36,10 @@ namespace Zalvolio
             if (func != null && func.Target != null)
             {
                 refObj = new WeakReference(func.Target);
+                if (func.Target.GetType().IsDefined(typeof(CompilerGeneratedAttribute), false))
+                {
+                    closure = func.Target;
+                }
             }
             if (func != null)
             {
