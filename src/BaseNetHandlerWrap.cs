@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using uLuaInterface;
 
 /// <summary>
@@ -7,6 +8,13 @@ using uLuaInterface;
 /// </summary>
 public class BaseNetHandlerWrap {
 	static Type classType = typeof(BaseNetHandler);
+
+	/// <summary>
+	/// The delegate made for each Lua function registered, with its handler and message id. A script
+	/// unregisters by passing the same function, and a delegate made anew never equals the
+	/// registered one, so UnregisterNotify hands back the one kept here.
+	/// </summary>
+	static List<(BaseNetHandler handler, int msgId, LuaFunction func, TNetwork.NotifyCallback callback)> luaNotifies = new List<(BaseNetHandler, int, LuaFunction, TNetwork.NotifyCallback)>();
 
 	public static void Register(IntPtr L) {
 		LuaMethod[] regs = new LuaMethod[] {
@@ -106,6 +114,7 @@ public class BaseNetHandlerWrap {
 				func.EndPCall(top);
 			}
 			;
+			luaNotifies.Add((obj, arg0, func, arg1));
 		}
 
 		obj.RegisterNotify(arg0, arg1);
@@ -121,6 +130,7 @@ public class BaseNetHandlerWrap {
 		if (count == 2) {
 			BaseNetHandler obj = (BaseNetHandler)LuaScriptMgr.GetNetObjectSelf(L, 1, "BaseNetHandler");
 			int arg0 = (int)LuaScriptMgr.GetNumber(L, 2);
+			luaNotifies.RemoveAll(n => n.handler == obj && n.msgId == arg0);
 			obj.UnregisterNotify(arg0);
 			return 0;
 		}
@@ -134,16 +144,13 @@ public class BaseNetHandlerWrap {
 				 arg1 = (TNetwork.NotifyCallback)LuaScriptMgr.GetNetObject(L, 3, typeof(TNetwork.NotifyCallback));
 			}
 			else {
+				// The delegate registered last for the same function, handler and id.
 				LuaFunction func = LuaScriptMgr.GetLuaFunction(L, 3);
-				arg1 = (PbProtocol.CSPkg param0, System.Byte[] param1) =>
-				{
-					int top = func.BeginPCall();
-					LuaScriptMgr.PushObject(L, param0);
-					LuaScriptMgr.PushArray(L, param1);
-					func.PCall(top, 2);
-					func.EndPCall(top);
+				int index = luaNotifies.FindLastIndex(n => n.handler == obj && n.msgId == arg0 && n.func.Equals(func));
+				if (index >= 0) {
+					arg1 = luaNotifies[index].callback;
+					luaNotifies.RemoveAt(index);
 				}
-				;
 			}
 
 			obj.UnregisterNotify(arg0, arg1);

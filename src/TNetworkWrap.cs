@@ -12,6 +12,12 @@ public class TNetworkWrap
 {
     private static Type classType = typeof( TNetwork );
 
+    /// <summary>
+    /// The delegate RegisterNotification made for each Lua function, with its network and protocol:
+    /// a delegate made anew never equals it, so UnregisterNotification takes off the one kept here.
+    /// </summary>
+    private static List<( TNetwork network, int protocol, LuaFunction func, TNetwork.NotifyCallback callback )> luaNotifications = new List<( TNetwork, int, LuaFunction, TNetwork.NotifyCallback )>();
+
     #region Register Code
     public static void Register( IntPtr L )
     {
@@ -520,7 +526,9 @@ public class TNetworkWrap
         }
         else
         {
-            callback = CreateNotifyCallback( L, LuaScriptMgr.GetLuaFunction( L, 3 ) );
+            LuaFunction func = LuaScriptMgr.GetLuaFunction( L, 3 );
+            callback = CreateNotifyCallback( L, func );
+            luaNotifications.Add( ( network, protocol, func, callback ) );
         }
 
         network.RegisterNotification( protocol, callback );
@@ -551,18 +559,26 @@ public class TNetworkWrap
         {
             TNetwork network = ( TNetwork )LuaScriptMgr.GetNetObjectSelf( L, 1, "TNetwork" );
             int protocol = ( int )LuaScriptMgr.GetNumber( L, 2 );
+            luaNotifications.RemoveAll( n => n.network == network && n.protocol == protocol );
             network.UnregisterNotification( protocol );
             return 0;
         }
 
         // A LuaFunction argument is matched before the NotifyCallback form. It goes to the
-        // overload that takes the LuaFunction unwrapped.
+        // overload that takes the LuaFunction unwrapped, and takes off the delegate
+        // RegisterNotification made for the same function.
         if( count == 3 && LuaScriptMgr.CheckTypes( L, 1, typeof( TNetwork ), typeof( int ), typeof( LuaFunction ) ) )
         {
             TNetwork network = ( TNetwork )LuaScriptMgr.GetNetObjectSelf( L, 1, "TNetwork" );
             int protocol = ( int )LuaDLL.lua_tonumber( L, 2 );
             LuaFunction callback = LuaScriptMgr.ToLuaFunction( L, 3 );
             network.UnregisterNotification( protocol, callback );
+            int index = luaNotifications.FindLastIndex( n => n.network == network && n.protocol == protocol && n.func.Equals( callback ) );
+            if( index >= 0 )
+            {
+                network.UnregisterNotification( protocol, luaNotifications[index].callback );
+                luaNotifications.RemoveAt( index );
+            }
             return 0;
         }
 

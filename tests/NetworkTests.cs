@@ -297,6 +297,20 @@ public class NetworkTests : IDisposable
         Until(() => received != null);
         Assert.Equal("hello snakes", received);
         Assert.Equal(new object[] { 1.0, "hello snakes" }, lua.DoString("local m = ChatCenter.messages[#ChatCenter.messages] return m.channelId, m.text"));
+
+        // a script's listener given back by the same function (to the chat handler, or the chat network's own) hears no more
+        lua.DoString(@"
+            Heard = 0
+            function CountMessage() Heard = Heard + 1 end
+            local chat = Zalvolio.Manager.Get('TNetworkManager'):GetNetwork(ServerType.ChatNetwork)
+            chat:RegisterNotification(28130, CountMessage)
+            chat:UnregisterNotification(28130, CountMessage)
+            ChatCenter.handler:UnregisterNotify(28130, ChatCenter.OnMessage)");
+        received = null;
+        chat.SendRequest(Pkg(MsgIdDef.GS_SendChatMsg_Req, b => b.GSSendChatMsgReq = new GSSendChatMsgReq { ChatContent = "bye" }), null);
+        Until(() => received != null);
+        Assert.Equal("bye", received);
+        Assert.Equal(new object[] { "hello snakes", 0.0 }, lua.DoString("return ChatCenter.messages[#ChatCenter.messages].text, Heard"));
     }
 
     private class AdsHeard : IUnityAdsListener

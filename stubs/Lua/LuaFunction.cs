@@ -35,6 +35,24 @@ namespace uLuaInterface
         {
             Dispose();
         }
+
+        /// <summary>Two handles are equal when they hold the same Lua value of the same open state, as in the runtime
+        /// (a handle is made anew each time a value is read).</summary>
+        public override bool Equals(object o)
+        {
+            LuaBase other = o as LuaBase;
+            if (other == null || reference == 0 || other.reference == 0 || !LuaScriptMgr.IsOpen(L) || !LuaScriptMgr.IsOpen(other.L) ||
+                LuaScriptMgr.K(L).MainThread.Handle != LuaScriptMgr.K(other.L).MainThread.Handle)
+            {
+                return false;
+            }
+            Lua lua = LuaScriptMgr.K(L);
+            Push(L);
+            other.Push(L);
+            bool equal = lua.RawEqual(-1, -2);
+            lua.Pop(2);
+            return equal;
+        }
     }
 
     public class LuaFunction : LuaBase
