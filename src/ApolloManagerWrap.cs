@@ -10,6 +10,13 @@ public class ApolloManagerWrap
 {
 	static Type classType = typeof(ApolloManager);
 
+	/// <summary>
+	/// The delegate made for each Lua function given as a login handler, until RemoveCallback takes
+	/// it back. The account service's login event adds and removes handlers by delegate equality,
+	/// and a delegate made anew for the same function never equals the one added.
+	/// </summary>
+	static List<(LuaFunction func, AccountLoginHandle handler)> loginHandlers = new List<(LuaFunction, AccountLoginHandle)>();
+
 	public static void Register(IntPtr L)
 	{
 		LuaMethod[] regs = new LuaMethod[]
@@ -124,6 +131,12 @@ public class ApolloManagerWrap
 				func.PCall(top, 2);
 				func.EndPCall(top);
 			};
+			// A function given before gets the delegate made then, which the login event keeps once.
+			int index = loginHandlers.FindIndex(h => h.func.Equals(func));
+			if (index >= 0)
+				arg1 = loginHandlers[index].handler;
+			else
+				loginHandlers.Add((func, arg1));
 		}
 		obj.LoginPlatform(arg0, arg1);
 		return 0;
@@ -144,14 +157,13 @@ public class ApolloManagerWrap
 		else
 		{
 			LuaFunction func = LuaScriptMgr.GetLuaFunction(L, 2);
-			arg0 = (param0, param1) =>
+			// The delegate made when the same function was given at a login.
+			int index = loginHandlers.FindIndex(h => h.func.Equals(func));
+			if (index >= 0)
 			{
-				int top = func.BeginPCall();
-				LuaScriptMgr.PushObject(L, param0);
-				LuaScriptMgr.PushObject(L, param1);
-				func.PCall(top, 2);
-				func.EndPCall(top);
-			};
+				arg0 = loginHandlers[index].handler;
+				loginHandlers.RemoveAt(index);
+			}
 		}
 		obj.RemoveCallback(arg0);
 		return 0;

@@ -15,6 +15,13 @@ public class IMSDKManagerWrap
 	/// </summary>
 	private static Type classType = typeof(IMSDKManager);
 
+	/// <summary>
+	/// The delegate made for each Lua function given as a login callback, until RemoveCallback takes
+	/// it back. IMSDKManager adds and removes callbacks by delegate equality, and a delegate made
+	/// anew for the same function never equals the one added.
+	/// </summary>
+	private static List<(IMSDKManager manager, LuaFunction func, IMSDKCallback<IMLoginResult> callback)> loginCallbacks = new List<(IMSDKManager, LuaFunction, IMSDKCallback<IMLoginResult>)>();
+
 	public static void Register(IntPtr L)
 	{
 		LuaMethod[] regs = new LuaMethod[]
@@ -373,6 +380,12 @@ public class IMSDKManagerWrap
 				func.PCall(top, 1);
 				func.EndPCall(top);
 			};
+			// A function given before gets the delegate made then, which IMSDKManager keeps once.
+			int index = loginCallbacks.FindIndex(c => c.manager == obj && c.func.Equals(func));
+			if (index >= 0)
+				arg1 = loginCallbacks[index].callback;
+			else
+				loginCallbacks.Add((obj, func, arg1));
 		}
 
 		obj.QuickLogin(arg0, arg1);
@@ -421,6 +434,12 @@ public class IMSDKManagerWrap
 				func.PCall(top, 1);
 				func.EndPCall(top);
 			};
+			// A function given before gets the delegate made then, which IMSDKManager keeps once.
+			int index = loginCallbacks.FindIndex(c => c.manager == obj && c.func.Equals(func));
+			if (index >= 0)
+				arg1 = loginCallbacks[index].callback;
+			else
+				loginCallbacks.Add((obj, func, arg1));
 		}
 
 		obj.LoginPlatform(arg0, arg1);
@@ -495,14 +514,13 @@ public class IMSDKManagerWrap
 		else
 		{
 			LuaFunction func = LuaScriptMgr.GetLuaFunction(L, 2);
-			// Each call that passes a Lua function builds a new delegate around it here.
-			arg0 = (param0) =>
+			// The delegate made when the same function was given at a login.
+			int index = loginCallbacks.FindIndex(c => c.manager == obj && c.func.Equals(func));
+			if (index >= 0)
 			{
-				int top = func.BeginPCall();
-				LuaScriptMgr.PushObject(L, param0);
-				func.PCall(top, 1);
-				func.EndPCall(top);
-			};
+				arg0 = loginCallbacks[index].callback;
+				loginCallbacks.RemoveAt(index);
+			}
 		}
 
 		obj.RemoveCallback(arg0);

@@ -58,6 +58,30 @@ public class LuaTests
     }
 
     [Fact]
+    public void ScriptTakesBackTheLoginCallbackItGaveByTheSameFunction()
+    {
+        LuaManager lua = NewLua();
+        object[] r = lua.DoString(@"
+            local heard = { sdk = 0, apollo = 0 }
+            local function OnSdk(result) heard.sdk = heard.sdk + 1 end
+            local function OnApollo(result, info) heard.apollo = heard.apollo + 1 end
+            local function Other() end
+            local sdk, apollo = IMSDKManager.New(), ApolloManager.New()
+            -- given at two logins, a callback is kept once; taken back by the same function, it is heard no more
+            for i = 1, 2 do
+                sdk:LoginPlatform(Apollo.ApolloPlatform.Guest, OnSdk)
+                apollo:LoginPlatform(Apollo.ApolloPlatform.Guest, OnApollo)
+            end
+            sdk:RemoveCallback(OnSdk)
+            apollo:RemoveCallback(OnApollo)
+            sdk:LoginPlatform(Apollo.ApolloPlatform.Guest, Other)
+            apollo:LoginPlatform(Apollo.ApolloPlatform.Guest, Other)
+            apollo:RemoveCallback(Other)
+            return heard.sdk, heard.apollo");
+        Assert.Equal(new object[] { 2.0, 2.0 }, r);
+    }
+
+    [Fact]
     public void SwitchToStageEntersTheLuaStage()
     {
         EngineLoop.Reset();
