@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using uLuaInterface;
 /// <summary>
 /// Binds Zalvolio.EventManager, registered with EventDispatcher as its base so Lua also sees the
@@ -6,6 +7,13 @@ using uLuaInterface;
 /// </summary>
 public class Zalvolio_EventManagerWrap
 {
+	/// <summary>
+	/// The delegate made for each Lua function added as a listener, with its manager and event id,
+	/// until RemoveListen takes it back. Listeners are kept once and removed by delegate target, and
+	/// a delegate made anew for the same function never matches the one added.
+	/// </summary>
+	static List<(global::Zalvolio.EventManager manager, int evtName, LuaFunction func, global::Zalvolio.EventDelegate callback)> luaListeners = new List<(global::Zalvolio.EventManager, int, LuaFunction, global::Zalvolio.EventDelegate)>();
+
 	public static void Register(IntPtr L)
 	{
 		LuaMethod[] regs = new LuaMethod[]{
@@ -112,6 +120,12 @@ public class Zalvolio_EventManagerWrap
 				func.EndPCall(oldTop);
 			};
 			arg1 = method;
+			// A function added before to the same event gets the delegate made then.
+			int index = luaListeners.FindIndex(l => l.manager == obj && l.evtName == arg0 && l.func.Equals(func));
+			if (index >= 0)
+				arg1 = luaListeners[index].callback;
+			else
+				luaListeners.Add((obj, arg0, func, arg1));
 		}
 		System.Object arg2 = LuaScriptMgr.GetVarObject(L, 4);
 		obj.AddListen(arg0,arg1,arg2);
@@ -128,6 +142,7 @@ public class Zalvolio_EventManagerWrap
 		{
 			global::Zalvolio.EventManager obj = (global::Zalvolio.EventManager)LuaScriptMgr.GetNetObjectSelf(L, 1, "Zalvolio.EventManager");
 			System.Int32 arg0 = (System.Int32)LuaScriptMgr.GetNumber(L, 2);
+			luaListeners.RemoveAll(l => l.manager == obj && l.evtName == arg0);
 			obj.RemoveListen(arg0);
 			return 0;
 		}
@@ -145,8 +160,8 @@ public class Zalvolio_EventManagerWrap
 			}
 			else
 			{
-				// This builds a fresh wrapper closure, which is a different delegate instance from
-				// the one made when the listener was added, even for the same Lua function.
+				// The delegate made when the same Lua function was added to this event. A fresh
+				// wrapper closure, which matches nothing, is left for a function never added.
 				LuaFunction func = LuaScriptMgr.GetLuaFunction(L, 3);
 				global::Zalvolio.EventDelegate method = (global::Zalvolio.Event param0)=>{
 					int oldTop = func.BeginPCall();
@@ -155,6 +170,12 @@ public class Zalvolio_EventManagerWrap
 					func.EndPCall(oldTop);
 				};
 				arg1 = method;
+				int index = luaListeners.FindIndex(l => l.manager == obj && l.evtName == arg0 && l.func.Equals(func));
+				if (index >= 0)
+				{
+					arg1 = luaListeners[index].callback;
+					luaListeners.RemoveAt(index);
+				}
 			}
 			obj.RemoveListen(arg0,arg1);
 			return 0;

@@ -82,6 +82,26 @@ public class LuaTests
     }
 
     [Fact]
+    public void ScriptListenerIsHeardAfterACollectionUntilTakenBackByTheSameFunction()
+    {
+        LuaManager lua = NewLua();
+        lua.DoString(@"
+            Heard = 0
+            function OnEvent(e) Heard = Heard + 1 end
+            Events = Zalvolio.EventManager.New()
+            Events:Init()
+            Events:AddListen(7, OnEvent, nil)");
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        object[] r = lua.DoString(@"
+            Events:Dispatch(7)
+            Events:RemoveListen(7, OnEvent)
+            Events:Dispatch(7)
+            return Heard");
+        Assert.Equal(1.0, r[0]);
+    }
+
+    [Fact]
     public void SwitchToStageEntersTheLuaStage()
     {
         EngineLoop.Reset();
